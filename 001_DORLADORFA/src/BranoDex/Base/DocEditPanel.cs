@@ -1,0 +1,302 @@
+using System.Windows.Forms;
+using CN.Common;
+
+namespace DORLADOR.FA.BranoDex.Base
+{
+    public partial class DocEditPanel : CN.Common.FormEditPanel
+    {
+        /// <summary>
+        /// Fields follow one pattern for each data column: a PanelViewItem, an AyLabel, an editor,
+        /// and for some columns an AyLabel tailer.
+        /// </summary>
+        private CN.Common.PanelView _Panel0;
+
+        private CN.Common.PanelViewItem _CDIR_item;
+        private CN.Common.AyLabel _CDIR_label;
+        private CN.Common.AySelectTextBox _CDIR;
+        private CN.Common.PanelViewItem _TITLE_item;
+        private CN.Common.AyLabel _TITLE_label;
+        private CN.Common.AySelectTextBox _TITLE;
+        private CN.Common.PanelViewItem _SCRIPT_item;
+        private CN.Common.AyLabel _SCRIPT_label;
+        private CN.Common.AyMulTextBox _SCRIPT;
+        private CN.Common.PanelViewItem _TYPE_item;
+        private CN.Common.AyLabel _TYPE_label;
+        private CN.Common.AySelectTextBox _TYPE;
+        /// <summary>
+        /// A tailer exists only for TYPE, JHBH, YEAR and the DEP, ORG and GRP fields.
+        /// </summary>
+        private CN.Common.AyLabel _TYPE_tailer;
+        private CN.Common.PanelViewItem _BLSJ_item;
+        private CN.Common.AyLabel _BLSJ_label;
+        private CN.Common.DateBox _BLSJ;
+        private CN.Common.PanelViewItem _BILLCODE_item;
+        private CN.Common.AyLabel _BILLCODE_label;
+        private CN.Common.AySelectTextBox _BILLCODE;
+        private CN.Common.PanelViewItem _JHBH_item;
+        private CN.Common.AyLabel _JHBH_label;
+        private CN.Common.AySelectTextBox _JHBH;
+        private CN.Common.AyLabel _JHBH_tailer;
+        private CN.Common.PanelViewItem _YEAR_item;
+        private CN.Common.AyLabel _YEAR_label;
+        private CN.Common.AySelectTextBox _YEAR;
+        private CN.Common.AyLabel _YEAR_tailer;
+        private CN.Common.PanelViewItem _DEPCDIR_item;
+        private CN.Common.AyLabel _DEPCDIR_label;
+        private CN.Common.AySelectTextBox _DEPCDIR;
+        private CN.Common.AyLabel _DEPCDIR_tailer;
+        private CN.Common.PanelViewItem _DEPTITLE_item;
+        private CN.Common.AyLabel _DEPTITLE_label;
+        private CN.Common.AySelectTextBox _DEPTITLE;
+        private CN.Common.AyLabel _DEPTITLE_tailer;
+        private CN.Common.PanelViewItem _ORGCDIR_item;
+        private CN.Common.AyLabel _ORGCDIR_label;
+        private CN.Common.AySelectTextBox _ORGCDIR;
+        private CN.Common.AyLabel _ORGCDIR_tailer;
+        private CN.Common.PanelViewItem _ORGTITLE_item;
+        private CN.Common.AyLabel _ORGTITLE_label;
+        private CN.Common.AySelectTextBox _ORGTITLE;
+        private CN.Common.AyLabel _ORGTITLE_tailer;
+        private CN.Common.PanelViewItem _GRPCDIR_item;
+        private CN.Common.AyLabel _GRPCDIR_label;
+        private CN.Common.AySelectTextBox _GRPCDIR;
+        private CN.Common.AyLabel _GRPCDIR_tailer;
+        private CN.Common.PanelViewItem _GRPTITLE_item;
+        private CN.Common.AyLabel _GRPTITLE_label;
+        private CN.Common.AySelectTextBox _GRPTITLE;
+        private CN.Common.AyLabel _GRPTITLE_tailer;
+        private CN.Common.PanelViewItem _S1_item;
+        private CN.Common.AyLabel _S1_label;
+        private CN.Common.AySelectTextBox _S1;
+        private CN.Common.PanelViewItem _S2_item;
+        private CN.Common.AyLabel _S2_label;
+        private CN.Common.AySelectTextBox _S2;
+        private CN.Common.PanelViewItem _S3_item;
+        private CN.Common.AyLabel _S3_label;
+        private CN.Common.AySelectTextBox _S3;
+        private CN.Common.PanelViewItem _S4_item;
+        private CN.Common.AyLabel _S4_label;
+        private CN.Common.AySelectTextBox _S4;
+        private CN.Common.PanelViewItem _S5_item;
+        private CN.Common.AyLabel _S5_label;
+        private CN.Common.AySelectTextBox _S5;
+        private CN.Common.PanelViewItem _S6_item;
+        private CN.Common.AyLabel _S6_label;
+        private CN.Common.AySelectTextBox _S6;
+        private CN.Common.PanelViewItem _S7_item;
+        private CN.Common.AyLabel _S7_label;
+        private CN.Common.AySelectTextBox _S7;
+        private CN.Common.PanelViewItem _S8_item;
+        private CN.Common.AyLabel _S8_label;
+        private CN.Common.AySelectTextBox _S8;
+        private CN.Common.PanelViewItem _S9_item;
+        private CN.Common.AyLabel _S9_label;
+        private CN.Common.AySelectTextBox _S9;
+        private CN.Common.PanelViewItem _S10_item;
+        private CN.Common.AyLabel _S10_label;
+        private CN.Common.AySelectTextBox _S10;
+        private CN.Common.PanelViewItem _S11_item;
+        private CN.Common.AyLabel _S11_label;
+        private CN.Common.AySelectTextBox _S11;
+        private CN.Common.PanelViewItem _S12_item;
+        private CN.Common.AyLabel _S12_label;
+        private CN.Common.AySelectTextBox _S12;
+        private CN.Common.PanelViewItem _S13_item;
+        private CN.Common.AyLabel _S13_label;
+        private CN.Common.AySelectTextBox _S13;
+        private CN.Common.PanelViewItem _S14_item;
+        private CN.Common.AyLabel _S14_label;
+        private CN.Common.AySelectTextBox _S14;
+
+        /// <summary>
+        /// The constructor is empty. Setup is done by the InitializePara and DefineComponent
+        /// overrides.
+        /// </summary>
+        public DocEditPanel()
+        {
+				
+        }
+
+        /// <summary>
+        /// Key under which the panel's layout is stored.
+        /// </summary>
+        protected override string DefaultDesignPath()
+        {
+            // The key is the full type name with a leading and a trailing dot. Renaming the class
+            // or namespace without changing this string leaves the stored layout under the old
+            // key.
+            return ".DORLADOR.FA.BranoDex.Base.DocEditPanel.";
+        }
+
+        /// <summary>
+        /// Names the module, table and view this panel edits. The base call runs first, so these
+        /// three values replace anything it assigned.
+        /// </summary>
+        protected override void InitializePara()
+        {
+            base.InitializePara();
+            
+            // The three names together give "BranoDex", "Base" and "Doc", which matches the namespace
+            // DORLADOR.FA.BranoDex.Base and the class name DocEditPanel.
+            this.ModName = "BranoDex";
+            this.TableName = "Base";
+            this.VieName = "Doc";
+        }
+
+        /// <summary>
+        /// Enables every field of the view. Each field is a set of three flags: an item, a label
+        /// and an editor. TYPE, JHBH, YEAR and the six DEP, ORG and GRP fields also set a tailer
+        /// flag. A new field needs its flags set here and its item flag reset in Dispose.
+        /// </summary>
+        protected override void DefineComponent()
+        {
+            // The base call comes first, so these flags are set after whatever the base class
+            // defines.
+            base.DefineComponent();
+
+            // Panel0 is enabled before any item, matching Dispose, which clears it after the
+            // items.
+            this.HasPanel0 = true;
+            this.HasCDIR_item = true;
+            this.HasCDIR_label = true;
+            this.HasCDIR = true;
+            this.HasTITLE_item = true;
+            this.HasTITLE_label = true;
+            this.HasTITLE = true;
+            // SCRIPT is backed by a multi-line box (AyMulTextBox), not the select box used by most
+            // fields.
+            this.HasSCRIPT_item = true;
+            this.HasSCRIPT_label = true;
+            this.HasSCRIPT = true;
+            this.HasTYPE_item = true;
+            this.HasTYPE_label = true;
+            this.HasTYPE = true;
+            this.HasTYPE_tailer = true;
+            // BLSJ is the only field backed by a DateBox.
+            this.HasBLSJ_item = true;
+            this.HasBLSJ_label = true;
+            this.HasBLSJ = true;
+            this.HasBILLCODE_item = true;
+            this.HasBILLCODE_label = true;
+            this.HasBILLCODE = true;
+            this.HasJHBH_item = true;
+            this.HasJHBH_label = true;
+            this.HasJHBH = true;
+            this.HasJHBH_tailer = true;
+            this.HasYEAR_item = true;
+            this.HasYEAR_label = true;
+            this.HasYEAR = true;
+            this.HasYEAR_tailer = true;
+            this.HasDEPCDIR_item = true;
+            this.HasDEPCDIR_label = true;
+            this.HasDEPCDIR = true;
+            this.HasDEPCDIR_tailer = true;
+            this.HasDEPTITLE_item = true;
+            this.HasDEPTITLE_label = true;
+            this.HasDEPTITLE = true;
+            this.HasDEPTITLE_tailer = true;
+            this.HasORGCDIR_item = true;
+            this.HasORGCDIR_label = true;
+            this.HasORGCDIR = true;
+            this.HasORGCDIR_tailer = true;
+            this.HasORGTITLE_item = true;
+            this.HasORGTITLE_label = true;
+            this.HasORGTITLE = true;
+            this.HasORGTITLE_tailer = true;
+            this.HasGRPCDIR_item = true;
+            this.HasGRPCDIR_label = true;
+            this.HasGRPCDIR = true;
+            this.HasGRPCDIR_tailer = true;
+            this.HasGRPTITLE_item = true;
+            this.HasGRPTITLE_label = true;
+            this.HasGRPTITLE = true;
+            this.HasGRPTITLE_tailer = true;
+            // S1 to S14 are the fourteen spare fields. Each has an item, a label and a select box,
+            // with no tailer.
+            this.HasS1_item = true;
+            this.HasS1_label = true;
+            this.HasS1 = true;
+            this.HasS2_item = true;
+            this.HasS2_label = true;
+            this.HasS2 = true;
+            this.HasS3_item = true;
+            this.HasS3_label = true;
+            this.HasS3 = true;
+            this.HasS4_item = true;
+            this.HasS4_label = true;
+            this.HasS4 = true;
+            this.HasS5_item = true;
+            this.HasS5_label = true;
+            this.HasS5 = true;
+            this.HasS6_item = true;
+            this.HasS6_label = true;
+            this.HasS6 = true;
+            this.HasS7_item = true;
+            this.HasS7_label = true;
+            this.HasS7 = true;
+            this.HasS8_item = true;
+            this.HasS8_label = true;
+            this.HasS8 = true;
+            this.HasS9_item = true;
+            this.HasS9_label = true;
+            this.HasS9 = true;
+            this.HasS10_item = true;
+            this.HasS10_label = true;
+            this.HasS10 = true;
+            this.HasS11_item = true;
+            this.HasS11_label = true;
+            this.HasS11 = true;
+            this.HasS12_item = true;
+            this.HasS12_label = true;
+            this.HasS12 = true;
+            this.HasS13_item = true;
+            this.HasS13_label = true;
+            this.HasS13 = true;
+            this.HasS14_item = true;
+            this.HasS14_label = true;
+            this.HasS14 = true;
+        }
+
+        /// <summary>
+        /// Only the item flags and Panel0 are reset here, never the label, editor or tailer flags.
+        /// Every item is cleared while Panel0 is still set, and Panel0 is cleared after the last
+        /// item. Keep that order, and keep both before base.Dispose, so the base class disposes
+        /// only after these flags are reset.
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            this.HasCDIR_item = false;
+            this.HasTITLE_item = false;
+            this.HasSCRIPT_item = false;
+            this.HasTYPE_item = false;
+            this.HasBLSJ_item = false;
+            this.HasBILLCODE_item = false;
+            this.HasJHBH_item = false;
+            this.HasYEAR_item = false;
+            this.HasDEPCDIR_item = false;
+            this.HasDEPTITLE_item = false;
+            this.HasORGCDIR_item = false;
+            this.HasORGTITLE_item = false;
+            this.HasGRPCDIR_item = false;
+            this.HasGRPTITLE_item = false;
+            this.HasS1_item = false;
+            this.HasS2_item = false;
+            this.HasS3_item = false;
+            this.HasS4_item = false;
+            this.HasS5_item = false;
+            this.HasS6_item = false;
+            this.HasS7_item = false;
+            this.HasS8_item = false;
+            this.HasS9_item = false;
+            this.HasS10_item = false;
+            this.HasS11_item = false;
+            this.HasS12_item = false;
+            this.HasS13_item = false;
+            this.HasS14_item = false;
+            // Panel0 goes last, after all twenty-eight items, because each item was enabled under
+            // it.
+            this.HasPanel0 = false;
+            base.Dispose(disposing);
+        }
+    }
+}

@@ -1,0 +1,500 @@
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+using CN.Common;
+
+namespace DORLADOR.FA.FAFb.Ac {
+/// <summary>
+/// Edit panel for the FAFb/Ac record: one Panel0 holding CDIR, TITLE and MESSAGE items, each with a
+/// label and an input control. Every part is held in a field whose Has* flag creates or disposes
+/// it.
+/// </summary>
+public class EditEditPanel : FormEditPanel 
+{
+
+	private PanelView _Panel0;
+	private PanelViewItem _CDIR_item;
+	private AyLabel _CDIR_label;
+	private AySelectTextBox _CDIR;
+	private PanelViewItem _TITLE_item;
+	private AyLabel _TITLE_label;
+	private AySelectTextBox _TITLE;
+	private PanelViewItem _MESSAGE_item;
+	private AyLabel _MESSAGE_label;
+	private AyMulTextBox _MESSAGE;
+public EditEditPanel() {}
+
+protected override string DefaultDesignPath()
+{
+	return ".DORLADOR.FA.FAFb.Ac.EditEditPanel.";
+}
+
+protected override void InitializePara() {
+	base.InitializePara();
+	ModName = "FAFb";
+	TableName = "Ac";
+	VieName = "Edit";
+}
+
+protected override void DefineComponent() {
+	base.DefineComponent();
+
+	HasPanel0 = true;
+	HasCDIR_item = true;
+	HasCDIR_label = true;
+	HasCDIR = true;
+	HasTITLE_item = true;
+	HasTITLE_label = true;
+	HasTITLE = true;
+	HasMESSAGE_item = true;
+	HasMESSAGE_label = true;
+	HasMESSAGE = true;
+}
+
+/// <summary>
+/// Only the three items and Panel0 are cleared here. Labels and input controls are left for the
+/// base Dispose to handle.
+/// </summary>
+protected override void Dispose(bool disposing) {
+	HasCDIR_item = false;
+	HasTITLE_item = false;
+	HasMESSAGE_item = false;
+	HasPanel0 = false;
+
+	base.Dispose(disposing);
+}
+
+protected override void InitializeComponent() {
+	base.InitializeComponent();
+	this.comboBoxTable = new DataTable("comboBox");
+	this.comboBoxTable.Columns.AddRange(new DataColumn[] { new DataColumn("DIR", typeof(string)), new DataColumn("CDIR", typeof(string)), new DataColumn("TITLE", typeof(string)), new DataColumn("DEFAULTVALUE", typeof(string)), });
+	comboBoxTable.CaseSensitive = true;
+	comboBoxTable.BeginLoadData();
+	comboBoxTable.LoadDataRow(new object[] { ".", "_NULL", "", "" }, true);
+	comboBoxTable.EndLoadData();
+
+	Panel0.Engineer.ReputBeginAll();
+	Panel0.Name = "Panel0";
+	Panel0.Text = "基本信息";
+	Panel0.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1, -1, 1, 1);
+	Panel0.Raio = 1F;
+	Panel0.ColumnsCount = 3;
+
+	CDIR_label.Name = "CDIR_label";
+	CDIR_label.Size = new Size(120, 21);
+	CDIR_label.Text = "编号";
+	CDIR_label.TextAlign = ContentAlignment.MiddleRight;
+	CDIR_label.Dock = DockStyle.Left;
+
+	CDIR.Dock = DockStyle.Fill;
+	CDIR.Name = "CDIR";
+	CDIR.ForeColor = System.Drawing.Color.Blue;
+
+	CDIR_item.Title = "编号";
+	CDIR_item.Name = "CDIR";
+	CDIR_item.Label = CDIR_label;
+	CDIR_item.Control = CDIR;
+	CDIR_item.ValueChanged += new ConvertEventHandler(OnValueChanged);
+	CDIR_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1, -1, 1, 1);
+	Panel0.Add(CDIR_item);
+	Items.Add(CDIR_item);
+
+	TITLE_label.Name = "TITLE_label";
+	TITLE_label.Size = new Size(120, 21);
+	TITLE_label.Text = "标题";
+	TITLE_label.TextAlign = ContentAlignment.MiddleRight;
+	TITLE_label.Dock = DockStyle.Left;
+
+	TITLE.Dock = DockStyle.Fill;
+	TITLE.Name = "TITLE";
+	TITLE.ForeColor = System.Drawing.Color.Blue;
+
+	TITLE_item.Title = "标题";
+	TITLE_item.Name = "TITLE";
+	TITLE_item.Label = TITLE_label;
+	TITLE_item.Control = TITLE;
+	TITLE_item.ValueChanged += new ConvertEventHandler(OnValueChanged);
+	TITLE_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1, -1, 2, 1);
+	Panel0.Add(TITLE_item);
+	Items.Add(TITLE_item);
+
+	MESSAGE_label.Name = "MESSAGE_label";
+	MESSAGE_label.Size = new Size(120, 168);
+	MESSAGE_label.Text = "消息";
+	MESSAGE_label.TextAlign = ContentAlignment.MiddleRight;
+	MESSAGE_label.Dock = DockStyle.Left;
+
+	MESSAGE.Dock = DockStyle.Fill;
+	MESSAGE.Name = "MESSAGE";
+	MESSAGE.ForeColor = System.Drawing.Color.Blue;
+
+	MESSAGE_item.Title = "消息";
+	MESSAGE_item.Name = "MESSAGE";
+	MESSAGE_item.Label = MESSAGE_label;
+	MESSAGE_item.Control = MESSAGE;
+	MESSAGE_item.ValueChanged += new ConvertEventHandler(OnValueChanged);
+	MESSAGE_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1, -1, 3, 6);
+	Panel0.Add(MESSAGE_item);
+	Items.Add(MESSAGE_item);
+	Panel0.Engineer.ReputEndAll();
+
+	PanelViewRow.Engineer.ReputBegin();
+	PanelViewRow.Items.Add(Panel0);
+	PanelViewRow.Engineer.ReputEnd();
+	Title = "编辑";
+}
+
+/// <summary>
+/// Factory used when HasPanel0 becomes true. Override it to supply a PanelView subclass, and the
+/// Panel0 property change handling still runs.
+/// </summary>
+protected virtual PanelView DefaultPanel0()
+{
+	return new PanelView();
+}
+
+/// <summary>
+/// Setting true creates a fresh default only when the field is null. Setting false routes null
+/// through Panel0, so the old instance is disposed. Repeating the same value is a no-op.
+/// </summary>
+public bool HasPanel0 {
+	get { return (_Panel0 != null); }
+	set { if (HasPanel0 == value) return; 
+		Panel0 = (value) ? DefaultPanel0() : null; }
+}
+
+/// <summary>
+/// The new value is stored before OnPanel0Changed and the event run, so handlers already read the
+/// new instance. Assigning the same reference returns early without disposing it.
+/// </summary>
+public PanelView Panel0 {
+	get { return _Panel0; }
+	set { if (_Panel0 == value) return;
+		PropertyChangeArgs<PanelView> e = new PropertyChangeArgs<PanelView>(_Panel0, value);
+		_Panel0 = value;
+		OnPanel0Changed(e);
+		Panel0Changed?.Invoke(this, e); }
+}
+public event PropertyChangeHandler<PanelView> Panel0Changed;
+
+/// <summary>
+/// The panel owns the replaced instance and disposes it, so a caller must not keep using an old
+/// Panel0 after swapping it. A new instance is initialised only if it is not yet inited, so a
+/// pre-initialised object is accepted as is.
+/// </summary>
+protected virtual void OnPanel0Changed(PropertyChangeArgs<PanelView> e) {
+	if (e.OldValue != null) {
+		e.OldValue.Dispose();
+	}
+	if (e.NewValue != null) {
+		if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "Panel0", new object[] { });
+	}
+}
+
+/// <summary>
+/// Factory for CDIR_item. The Has* flag, property and change handler below follow the same pattern
+/// as Panel0.
+/// </summary>
+protected virtual PanelViewItem DefaultCDIR_item()
+{
+	return new PanelViewItem();
+}
+
+public bool HasCDIR_item {
+	get { return (_CDIR_item != null); }
+	set { if (HasCDIR_item == value) return; 
+		CDIR_item = (value) ? DefaultCDIR_item() : null; }
+}
+
+public PanelViewItem CDIR_item {
+	get { return _CDIR_item; }
+	set { if (_CDIR_item == value) return;
+		PropertyChangeArgs<PanelViewItem> e = new PropertyChangeArgs<PanelViewItem>(_CDIR_item, value);
+		_CDIR_item = value;
+		OnCDIR_itemChanged(e);
+		CDIR_itemChanged?.Invoke(this, e); }
+}
+public event PropertyChangeHandler<PanelViewItem> CDIR_itemChanged;
+
+/// <summary>
+/// Disposes the replaced item. The new one is initialised under the name "CDIR_item", which must
+/// match the property name passed here.
+/// </summary>
+protected virtual void OnCDIR_itemChanged(PropertyChangeArgs<PanelViewItem> e) {
+	if (e.OldValue != null) {
+		e.OldValue.Dispose();
+	}
+	if (e.NewValue != null) {
+		if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "CDIR_item", new object[] { });
+	}
+}
+
+protected virtual AyLabel DefaultCDIR_label()
+{
+	return new AyLabel();
+}
+
+public bool HasCDIR_label {
+	get { return (_CDIR_label != null); }
+	set { if (HasCDIR_label == value) return; 
+		CDIR_label = (value) ? DefaultCDIR_label() : null; }
+}
+
+public AyLabel CDIR_label {
+	get { return _CDIR_label; }
+	set { if (_CDIR_label == value) return;
+		PropertyChangeArgs<AyLabel> e = new PropertyChangeArgs<AyLabel>(_CDIR_label, value);
+		_CDIR_label = value;
+		OnCDIR_labelChanged(e);
+		CDIR_labelChanged?.Invoke(this, e); }
+}
+public event PropertyChangeHandler<AyLabel> CDIR_labelChanged;
+
+protected virtual void OnCDIR_labelChanged(PropertyChangeArgs<AyLabel> e) {
+	if (e.OldValue != null) {
+		e.OldValue.Dispose();
+	}
+	if (e.NewValue != null) {
+		if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "CDIR_label", new object[] { });
+	}
+}
+
+/// <summary>
+/// Factory for the CDIR input control, a single-line select text box like TITLE.
+/// </summary>
+protected virtual AySelectTextBox DefaultCDIR()
+{
+	return new AySelectTextBox();
+}
+
+public bool HasCDIR {
+	get { return (_CDIR != null); }
+	set { if (HasCDIR == value) return; 
+		CDIR = (value) ? DefaultCDIR() : null; }
+}
+
+public AySelectTextBox CDIR {
+	get { return _CDIR; }
+	set { if (_CDIR == value) return;
+		PropertyChangeArgs<AySelectTextBox> e = new PropertyChangeArgs<AySelectTextBox>(_CDIR, value);
+		_CDIR = value;
+		OnCDIRChanged(e);
+		CDIRChanged?.Invoke(this, e); }
+}
+public event PropertyChangeHandler<AySelectTextBox> CDIRChanged;
+
+protected virtual void OnCDIRChanged(PropertyChangeArgs<AySelectTextBox> e) {
+	if (e.OldValue != null) {
+		e.OldValue.Dispose();
+	}
+	if (e.NewValue != null) {
+		if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "CDIR", new object[] { });
+	}
+}
+
+/// <summary>
+/// Factory for TITLE_item, wired the same way as CDIR_item.
+/// </summary>
+protected virtual PanelViewItem DefaultTITLE_item()
+{
+	return new PanelViewItem();
+}
+
+public bool HasTITLE_item {
+	get { return (_TITLE_item != null); }
+	set { if (HasTITLE_item == value) return; 
+		TITLE_item = (value) ? DefaultTITLE_item() : null; }
+}
+
+public PanelViewItem TITLE_item {
+	get { return _TITLE_item; }
+	set { if (_TITLE_item == value) return;
+		PropertyChangeArgs<PanelViewItem> e = new PropertyChangeArgs<PanelViewItem>(_TITLE_item, value);
+		_TITLE_item = value;
+		OnTITLE_itemChanged(e);
+		TITLE_itemChanged?.Invoke(this, e); }
+}
+public event PropertyChangeHandler<PanelViewItem> TITLE_itemChanged;
+
+protected virtual void OnTITLE_itemChanged(PropertyChangeArgs<PanelViewItem> e) {
+	if (e.OldValue != null) {
+		e.OldValue.Dispose();
+	}
+	if (e.NewValue != null) {
+		if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "TITLE_item", new object[] { });
+	}
+}
+
+protected virtual AyLabel DefaultTITLE_label()
+{
+	return new AyLabel();
+}
+
+public bool HasTITLE_label {
+	get { return (_TITLE_label != null); }
+	set { if (HasTITLE_label == value) return; 
+		TITLE_label = (value) ? DefaultTITLE_label() : null; }
+}
+
+public AyLabel TITLE_label {
+	get { return _TITLE_label; }
+	set { if (_TITLE_label == value) return;
+		PropertyChangeArgs<AyLabel> e = new PropertyChangeArgs<AyLabel>(_TITLE_label, value);
+		_TITLE_label = value;
+		OnTITLE_labelChanged(e);
+		TITLE_labelChanged?.Invoke(this, e); }
+}
+public event PropertyChangeHandler<AyLabel> TITLE_labelChanged;
+
+protected virtual void OnTITLE_labelChanged(PropertyChangeArgs<AyLabel> e) {
+	if (e.OldValue != null) {
+		e.OldValue.Dispose();
+	}
+	if (e.NewValue != null) {
+		if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "TITLE_label", new object[] { });
+	}
+}
+
+protected virtual AySelectTextBox DefaultTITLE()
+{
+	return new AySelectTextBox();
+}
+
+public bool HasTITLE {
+	get { return (_TITLE != null); }
+	set { if (HasTITLE == value) return; 
+		TITLE = (value) ? DefaultTITLE() : null; }
+}
+
+public AySelectTextBox TITLE {
+	get { return _TITLE; }
+	set { if (_TITLE == value) return;
+		PropertyChangeArgs<AySelectTextBox> e = new PropertyChangeArgs<AySelectTextBox>(_TITLE, value);
+		_TITLE = value;
+		OnTITLEChanged(e);
+		TITLEChanged?.Invoke(this, e); }
+}
+public event PropertyChangeHandler<AySelectTextBox> TITLEChanged;
+
+protected virtual void OnTITLEChanged(PropertyChangeArgs<AySelectTextBox> e) {
+	if (e.OldValue != null) {
+		e.OldValue.Dispose();
+	}
+	if (e.NewValue != null) {
+		if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "TITLE", new object[] { });
+	}
+}
+
+/// <summary>
+/// Factory for MESSAGE_item. In layout it spans 3 columns by 6 rows, matching its 168-pixel-high
+/// label (8 × 21).
+/// </summary>
+protected virtual PanelViewItem DefaultMESSAGE_item()
+{
+	return new PanelViewItem();
+}
+
+public bool HasMESSAGE_item {
+	get { return (_MESSAGE_item != null); }
+	set { if (HasMESSAGE_item == value) return; 
+		MESSAGE_item = (value) ? DefaultMESSAGE_item() : null; }
+}
+
+public PanelViewItem MESSAGE_item {
+	get { return _MESSAGE_item; }
+	set { if (_MESSAGE_item == value) return;
+		PropertyChangeArgs<PanelViewItem> e = new PropertyChangeArgs<PanelViewItem>(_MESSAGE_item, value);
+		_MESSAGE_item = value;
+		OnMESSAGE_itemChanged(e);
+		MESSAGE_itemChanged?.Invoke(this, e); }
+}
+public event PropertyChangeHandler<PanelViewItem> MESSAGE_itemChanged;
+
+protected virtual void OnMESSAGE_itemChanged(PropertyChangeArgs<PanelViewItem> e) {
+	if (e.OldValue != null) {
+		e.OldValue.Dispose();
+	}
+	if (e.NewValue != null) {
+		if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "MESSAGE_item", new object[] { });
+	}
+}
+
+protected virtual AyLabel DefaultMESSAGE_label()
+{
+	return new AyLabel();
+}
+
+public bool HasMESSAGE_label {
+	get { return (_MESSAGE_label != null); }
+	set { if (HasMESSAGE_label == value) return; 
+		MESSAGE_label = (value) ? DefaultMESSAGE_label() : null; }
+}
+
+public AyLabel MESSAGE_label {
+	get { return _MESSAGE_label; }
+	set { if (_MESSAGE_label == value) return;
+		PropertyChangeArgs<AyLabel> e = new PropertyChangeArgs<AyLabel>(_MESSAGE_label, value);
+		_MESSAGE_label = value;
+		OnMESSAGE_labelChanged(e);
+		MESSAGE_labelChanged?.Invoke(this, e); }
+}
+public event PropertyChangeHandler<AyLabel> MESSAGE_labelChanged;
+
+protected virtual void OnMESSAGE_labelChanged(PropertyChangeArgs<AyLabel> e) {
+	if (e.OldValue != null) {
+		e.OldValue.Dispose();
+	}
+	if (e.NewValue != null) {
+		if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "MESSAGE_label", new object[] { });
+	}
+}
+
+/// <summary>
+/// MESSAGE is the only multi-line control in this panel, an AyMulTextBox rather than a select text
+/// box.
+/// </summary>
+protected virtual AyMulTextBox DefaultMESSAGE()
+{
+	return new AyMulTextBox();
+}
+
+public bool HasMESSAGE {
+	get { return (_MESSAGE != null); }
+	set { if (HasMESSAGE == value) return; 
+		MESSAGE = (value) ? DefaultMESSAGE() : null; }
+}
+
+public AyMulTextBox MESSAGE {
+	get { return _MESSAGE; }
+	set { if (_MESSAGE == value) return;
+		PropertyChangeArgs<AyMulTextBox> e = new PropertyChangeArgs<AyMulTextBox>(_MESSAGE, value);
+		_MESSAGE = value;
+		OnMESSAGEChanged(e);
+		MESSAGEChanged?.Invoke(this, e); }
+}
+public event PropertyChangeHandler<AyMulTextBox> MESSAGEChanged;
+
+/// <summary>
+/// Same ownership rule as the other parts: the old control is disposed on replacement and the new
+/// one is initialised only once.
+/// </summary>
+protected virtual void OnMESSAGEChanged(PropertyChangeArgs<AyMulTextBox> e) {
+	if (e.OldValue != null) {
+		e.OldValue.Dispose();
+	}
+	if (e.NewValue != null) {
+		if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "MESSAGE", new object[] { });
+	}
+}
+
+/// <summary>
+/// Defers to the base class. No menu items are added for a new menu strip.
+/// </summary>
+protected override void OnMenuStripChanged(PropertyChangeArgs<AyMenuStrip> e) {
+	base.OnMenuStripChanged(e);
+	if (e.NewValue != null) {
+	}
+}
+}
+}

@@ -1,0 +1,308 @@
+using System;
+using System.ComponentModel;
+using System.Windows.Forms;
+using System.Drawing;
+using System.Data;
+using CN.Common;
+
+namespace DORLADOR.FA.FAFile.Ac
+{
+    public partial class ProcEditPanel: FormEditPanel
+    {
+		PanelView _Panel1;
+		PanelView _Panel2;
+		PanelViewItem _MESSAGE_item;
+		AyLabel _MESSAGE_label;
+		MESSAGETextBox _MESSAGE;
+        public ProcEditPanel(){}
+
+        protected override string DefaultDesignPath()
+        {
+            return ".DORLADOR.FA.FAFile.Ac.ProcEditPanel.";
+        }	
+        protected override void InitializePara() 
+        {
+            base.InitializePara();
+			
+				base.ModName = "FAFile";
+				base.TableName = "Ac";
+				base.VieName = "Proc";
+        }
+        protected override void DefineComponent() 
+        {
+            base.DefineComponent();
+			
+				HasPanel1=true;
+				HasMESSAGE_item=true;
+				HasMESSAGE_label=true;
+				HasMESSAGE=true;
+				HasPanel2=true;
+        }
+        protected override void Dispose(bool disposing)
+        {
+			HasMESSAGE_item = false;
+			HasPanel1=false;
+			HasPanel2=false;
+            base.Dispose(disposing);
+        }
+        protected override void InitializeComponent()
+        {
+            base.InitializeComponent();
+			
+				comboBoxTable = new DataTable("comboBox");
+				comboBoxTable.Columns.AddRange(new DataColumn[] {
+				new DataColumn("DIR", typeof(string)), new DataColumn("CDIR", typeof(string)), new DataColumn("TITLE", typeof(string)), new DataColumn("DEFAULTVALUE", typeof(string))
+				});
+
+				comboBoxTable.CaseSensitive = true;
+				comboBoxTable.BeginLoadData();
+				comboBoxTable.LoadDataRow(new object[] { ".", "_NULL", "", "" }, true);
+				comboBoxTable.EndLoadData();
+            Panel2.ReputBeginAll();
+            Panel1.ReputBeginAll();
+			// 
+			// Panel1
+			// 
+			Panel1.Name = "Panel1";
+			Panel1.Text = "视图";
+			Panel1.AyLayout.DefaultBounds = new Rectangle(-1, -1, 1, 1);
+			Panel1.Raio = 1F;
+			Panel1.ColumnsCount = 3;
+			Panel1.AutoSize = true;
+			// 
+			// MESSAGE_label
+			// 
+			MESSAGE_label.Name = "MESSAGE_label";
+			MESSAGE_label.Size = new Size(120,168);
+			MESSAGE_label.Text = "意见内容";
+			MESSAGE_label.TextAlign = ContentAlignment.MiddleRight;
+			MESSAGE_label.Dock = DockStyle.Left;
+			// 
+			// MESSAGE
+			// 
+			MESSAGE.Dock = DockStyle.Fill;
+			MESSAGE.Name = "MESSAGE";
+			MESSAGE.ForeColor = Color.Blue;
+			// 
+			// MESSAGE_item
+			// 
+			MESSAGE_item.Title = "意见内容";
+			MESSAGE_item.Name = "MESSAGE";
+			MESSAGE_item.Label = MESSAGE_label;
+			MESSAGE_item.Control = MESSAGE;
+            MESSAGE_item.ValueChanged += OnValueChanged;
+			MESSAGE_item.AyLayout.DefaultBounds = new Rectangle(-1, -1, 3, 3);
+			Panel1.Add(MESSAGE_item);
+            Items.Add(MESSAGE_item);
+			// 
+			// Panel2
+			// 
+			Panel2.Name = "Panel2";
+			Panel2.Text = "视图";
+			Panel2.AyLayout.DefaultBounds = new Rectangle(-1, -1, 1, 1);
+			Panel2.Raio = 1F;
+			Panel2.ColumnsCount = 1;
+			Panel2.AutoSize = true;
+            Panel1.ReputEndAll();
+            Panel2.ReputEndAll();
+            PanelViewRow.ReputBegin();
+			PanelViewRow.Items.Add(Panel1);
+			PanelViewRow.Items.Add(Panel2);
+            PanelViewRow.ReputEnd();
+			Title = "办理权";
+        }
+		protected virtual PanelView DefaultPanel1()
+		{
+		    return new PanelView();
+		}
+		public bool HasPanel1
+		{
+		    get { return (_Panel1 != null); }
+		    set {   
+		         if (HasPanel1 == value) return;
+		         Panel1 = value ?  DefaultPanel1() : null;
+		    }
+		}
+		public PanelView Panel1
+		{
+		     get{ return _Panel1; }
+		     set{if (ReferenceEquals(_Panel1, value)) return; var e = new PropertyChangeArgs<PanelView>(_Panel1, value); _Panel1 = value; OnPanel1Changed(e); if (Panel1Changed != null) Panel1Changed(this, e); }
+		}
+		public event PropertyChangeHandler<PanelView> Panel1Changed;
+		protected virtual void OnPanel1Changed(PropertyChangeArgs<PanelView> e)
+		{
+		    if (e.OldValue != null) {
+		        e.OldValue.Dispose();
+		    }
+		    if (e.NewValue != null) {
+		        if (!e.NewValue.IsInited) e.NewValue.Init(false,  this, "Panel1"); }
+		}
+		protected virtual PanelView DefaultPanel2()
+		{
+		    return new PanelView();
+		}
+		public bool HasPanel2
+		{
+		    get { return (_Panel2 != null); }
+		    set {   
+		         if (HasPanel2 == value) return;
+		         Panel2 = value ?  DefaultPanel2() : null;
+		    }
+		}
+		public PanelView Panel2
+		{
+		     get{ return _Panel2; }
+		     set{if (ReferenceEquals(_Panel2, value)) return; var e = new PropertyChangeArgs<PanelView>(_Panel2, value); _Panel2 = value; OnPanel2Changed(e); if (Panel2Changed != null) Panel2Changed(this, e); }
+		}
+		public event PropertyChangeHandler<PanelView> Panel2Changed;
+		protected virtual void OnPanel2Changed(PropertyChangeArgs<PanelView> e)
+		{
+		    if (e.OldValue != null) {
+		        e.OldValue.Dispose();
+		    }
+		    if (e.NewValue != null) {
+		        if (!e.NewValue.IsInited) e.NewValue.Init(false,  this, "Panel2"); }
+		}
+		protected virtual PanelViewItem DefaultMESSAGE_item()
+		{
+		    return new PanelViewItem();
+		}
+		public bool HasMESSAGE_item
+		{
+		    get { return (_MESSAGE_item != null); }
+		    set {   
+		         if (HasMESSAGE_item == value) return;
+		         MESSAGE_item = value ?  DefaultMESSAGE_item() : null;
+		    }
+		}
+		public PanelViewItem MESSAGE_item
+		{
+		     get{ return _MESSAGE_item; }
+		     set{if (ReferenceEquals(_MESSAGE_item, value)) return; var e = new PropertyChangeArgs<PanelViewItem>(_MESSAGE_item, value); _MESSAGE_item = value; OnMESSAGE_itemChanged(e); if (MESSAGE_itemChanged != null) MESSAGE_itemChanged(this, e); }
+		}
+		public event PropertyChangeHandler<PanelViewItem> MESSAGE_itemChanged;
+		protected virtual void OnMESSAGE_itemChanged(PropertyChangeArgs<PanelViewItem> e)
+		{
+		    if (e.OldValue != null) {
+		        e.OldValue.Dispose();
+		    }
+		    if (e.NewValue != null) {
+		        if (!e.NewValue.IsInited) e.NewValue.Init(false,  this, "MESSAGE_item"); }
+		}
+		protected virtual AyLabel DefaultMESSAGE_label()
+		{
+		    return new AyLabel();
+		}
+		public bool HasMESSAGE_label
+		{
+		    get { return (_MESSAGE_label != null); }
+		    set {   
+		         if (HasMESSAGE_label == value) return;
+		         MESSAGE_label = value ?  DefaultMESSAGE_label() : null;
+		    }
+		}
+		public AyLabel MESSAGE_label
+		{
+		     get{ return _MESSAGE_label; }
+		     set{if (ReferenceEquals(_MESSAGE_label, value)) return; var e = new PropertyChangeArgs<AyLabel>(_MESSAGE_label, value); _MESSAGE_label = value; OnMESSAGE_labelChanged(e); if (MESSAGE_labelChanged != null) MESSAGE_labelChanged(this, e); }
+		}
+		public event PropertyChangeHandler<AyLabel> MESSAGE_labelChanged;
+		protected virtual void OnMESSAGE_labelChanged(PropertyChangeArgs<AyLabel> e)
+		{
+		    if (e.OldValue != null) {
+		        e.OldValue.Dispose();
+		    }
+		    if (e.NewValue != null) {
+		        if (!e.NewValue.IsInited) e.NewValue.Init(false,  this, "MESSAGE_label"); }
+		}
+		protected virtual MESSAGETextBox DefaultMESSAGE()
+		{
+		    return new MESSAGETextBox();
+		}
+		public bool HasMESSAGE
+		{
+		    get { return (_MESSAGE != null); }
+		    set {   
+		         if (HasMESSAGE == value) return;
+		         MESSAGE = value ?  DefaultMESSAGE() : null;
+		    }
+		}
+		public MESSAGETextBox MESSAGE
+		{
+		     get{ return _MESSAGE; }
+		     set{if (ReferenceEquals(_MESSAGE, value)) return; var e = new PropertyChangeArgs<MESSAGETextBox>(_MESSAGE, value); _MESSAGE = value; OnMESSAGEChanged(e); if (MESSAGEChanged != null) MESSAGEChanged(this, e); }
+		}
+		public event PropertyChangeHandler<MESSAGETextBox> MESSAGEChanged;
+		protected virtual void OnMESSAGEChanged(PropertyChangeArgs<MESSAGETextBox> e)
+		{
+		    if (e.OldValue != null) {
+		        e.OldValue.Dispose();
+		    }
+		    if (e.NewValue != null) {
+		        if (!e.NewValue.IsInited) e.NewValue.Init(false,  this, "MESSAGE"); }
+		}
+        protected override void OnShown(FormEventArgs e)
+        {
+				var LOADED = DataDB.GetOrAdd(ModName, "Base");
+				var testView = LOADED.DBSeach("*", ModName + "Base", "UUID = " + Current["HOST"]?.ToString(), null, null, 0, 0);
+				var grid = (DataRowView)testView[0];
+				if (!"草稿".Equals(grid["STATUS"].ToString()) && !grid["OWNERUUID"].ToString().Equals(Current["OWNERUUID"]))
+				{
+					MESSAGE.ReadOnly = true;
+				}
+            if (Current["OWNERUUID"].ToString().Equals(AppRunner.Clienter.Uuid))
+            {
+                MESSAGE.ReadOnly = false;
+            }
+            base.OnShown(e);
+        }
+        protected override void OnCurrentChanged(EventArgs e)
+        {
+            base.OnCurrentChanged(e);
+            if (Current != null)
+            {
+                MESSAGE_label.Text = Current["TITLE"] as string;
+            }
+        }
+		AyToolStripMenuItem _ToolStrip_Menu_Edit_Text_Input;
+        protected virtual AyToolStripMenuItem DefaultToolStrip_Menu_Edit_Text_Input()
+        {
+            return new AyToolStripMenuItem();
+        }
+        public bool HasToolStrip_Menu_Edit_Text_Input
+        {
+            get { return (_ToolStrip_Menu_Edit_Text_Input != null); }
+            set
+            {
+                ToolStrip_Menu_Edit_Text_Input = value ? DefaultToolStrip_Menu_Edit_Text_Input() : null;
+            }
+        }
+        public AyToolStripMenuItem ToolStrip_Menu_Edit_Text_Input
+        {
+            get { return _ToolStrip_Menu_Edit_Text_Input; }
+            set
+            {
+                if (ReferenceEquals(_ToolStrip_Menu_Edit_Text_Input, value)) return;
+                var e = new PropertyChangeArgs<AyToolStripMenuItem>(_ToolStrip_Menu_Edit_Text_Input, value);
+                OnToolStrip_Menu_Edit_Text_InputChanging(e);
+                _ToolStrip_Menu_Edit_Text_Input = value;
+                OnToolStrip_Menu_Edit_Text_InputChanged(e);
+            }
+        }
+        protected virtual void OnToolStrip_Menu_Edit_Text_InputChanging(PropertyChangeArgs<AyToolStripMenuItem> e)
+        {
+            if (e.OldValue != null)
+            {
+                e.OldValue.Dispose();
+            }
+        }
+        protected override void OnToolStripChanged(PropertyChangeArgs<AyToolStrip> e)
+        {
+            base.OnToolStripChanged(e);
+            if (e.NewValue != null)
+            {
+                HasToolStrip_Menu_Edit_Text_Input = true;
+            }
+        }
+    }
+}

@@ -1,0 +1,818 @@
+using System.Resources;
+using CN.Common;
+
+
+namespace DORLADOR.FA.FAFile.At {
+    public partial class InfoPanel : CN.Common.FormEditPanel {
+
+			/// <summary>
+			/// Overridable factory used when HasCREATEUUID_item is switched on; a subclass can
+			/// return a configured or derived container in its place.
+			/// </summary>
+			protected virtual PanelViewItem DefaultCREATEUUID_item() {
+			  return new PanelViewItem();
+      }
+
+      /// <summary>
+      /// Setting true only creates a control when the slot is empty, and setting false disposes the
+      /// current one through the property setter. Setting the current state again does nothing, so
+      /// an existing control is never replaced by a fresh default.
+      /// </summary>
+      public bool HasCREATEUUID_item {
+        get { return _CREATEUUID_item!=null; }
+				set {
+					if (HasCREATEUUID_item==value) return;
+					CREATEUUID_item = value ? DefaultCREATEUUID_item() : null;
+				}
+			}
+
+			/// <summary>
+			/// Assigning null hides and disposes the container in the same way as setting
+			/// HasCREATEUUID_item to false.
+			/// </summary>
+			public PanelViewItem CREATEUUID_item {
+				get { return _CREATEUUID_item; }
+				set {
+					// Assigning the same instance again returns here, which matters because going
+					// on would dispose the control that is still in use and raise a change that
+					// did not happen.
+					if (_CREATEUUID_item==value) return;
+					PropertyChangeArgs<PanelViewItem> e = new PropertyChangeArgs<PanelViewItem>(_CREATEUUID_item, value);
+					// The field is written before the hook and the event run, so code they call
+					// already reads the new control from the property.
+					_CREATEUUID_item = value;
+					OnCREATEUUID_itemChanged(e);
+					CREATEUUID_itemChanged?.Invoke(this, e);
+				}
+			}
+
+			public event PropertyChangeHandler<PanelViewItem> CREATEUUID_itemChanged;
+
+			/// <summary>
+			/// The panel owns every control stored here: replacing or clearing the slot disposes
+			/// the previous control, so a control taken out of this slot must not be used again or
+			/// put into another slot. This runs before the public CREATEUUID_itemChanged event, so
+			/// handlers receive an old value that is already disposed and should only compare it,
+			/// not touch it.
+			/// </summary>
+			protected virtual void OnCREATEUUID_itemChanged(PropertyChangeArgs<PanelViewItem> e) {
+				if (e.OldValue!=null) {
+          e.OldValue.Dispose();
+        }
+        if (e.NewValue!=null) {
+          // Init runs only when the new control reports it is not yet inited, so a control that
+          // was prepared elsewhere is not set up twice. The name passed is the property name, and
+          // it must stay in step with the property if it is renamed.
+          if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "CREATEUUID_item");
+        }
+			} // OnCREATEUUID_itemChanged
+
+			protected virtual AyLabel DefaultCREATEUUID_label() {
+			  return new AyLabel();
+      }
+
+      public bool HasCREATEUUID_label {
+        get { return _CREATEUUID_label!=null; }
+				set {
+					if (HasCREATEUUID_label==value) return;
+					CREATEUUID_label = value ? DefaultCREATEUUID_label() : null;
+				}
+			}
+
+			public AyLabel CREATEUUID_label {
+				get { return _CREATEUUID_label; }
+				set {
+					if (_CREATEUUID_label==value) return;
+					PropertyChangeArgs<AyLabel> e = new PropertyChangeArgs<AyLabel>(_CREATEUUID_label, value);
+					_CREATEUUID_label = value;
+					OnCREATEUUID_labelChanged(e);
+					CREATEUUID_labelChanged?.Invoke(this, e);
+				}
+			}
+
+			public event PropertyChangeHandler<AyLabel> CREATEUUID_labelChanged;
+
+			/// <summary>
+			/// Same ownership rule as the container: the old label is disposed first and the new
+			/// one is inited as "CREATEUUID_label" only if it has not been inited already.
+			/// </summary>
+			protected virtual void OnCREATEUUID_labelChanged(PropertyChangeArgs<AyLabel> e) {
+				if (e.OldValue!=null) {
+          e.OldValue.Dispose();
+        }
+        if (e.NewValue!=null) {
+          if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "CREATEUUID_label");
+        }
+			} // OnCREATEUUID_labelChanged
+
+			/// <summary>
+			/// Factory for the input box that HasCREATEUUID creates; override it to supply a
+			/// different box.
+			/// </summary>
+			protected virtual AySelectTextBox DefaultCREATEUUID() {
+			  return new AySelectTextBox();
+      }
+
+      public bool HasCREATEUUID {
+        get { return _CREATEUUID!=null; }
+				set {
+					if (HasCREATEUUID==value) return;
+					CREATEUUID = value ? DefaultCREATEUUID() : null;
+				}
+			}
+
+			public AySelectTextBox CREATEUUID {
+				get { return _CREATEUUID; }
+				set {
+					if (_CREATEUUID==value) return;
+					PropertyChangeArgs<AySelectTextBox> e = new PropertyChangeArgs<AySelectTextBox>(_CREATEUUID, value);
+					_CREATEUUID = value;
+					OnCREATEUUIDChanged(e);
+					CREATEUUIDChanged?.Invoke(this, e);
+				}
+			}
+
+			public event PropertyChangeHandler<AySelectTextBox> CREATEUUIDChanged;
+
+			/// <summary>
+			/// The old input box is disposed before subscribers to CREATEUUIDChanged see the
+			/// change, so they must not read its value from the event arguments.
+			/// </summary>
+			protected virtual void OnCREATEUUIDChanged(PropertyChangeArgs<AySelectTextBox> e) {
+				if (e.OldValue!=null) {
+          e.OldValue.Dispose();
+        }
+        if (e.NewValue!=null) {
+          if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "CREATEUUID");
+        }
+			} // OnCREATEUUIDChanged
+
+			protected virtual PanelViewItem DefaultCREATETITLE_item() {
+			  return new PanelViewItem();
+      }
+
+      public bool HasCREATETITLE_item {
+        get { return _CREATETITLE_item!=null; }
+				set {
+					if (HasCREATETITLE_item==value) return;
+					CREATETITLE_item = value ? DefaultCREATETITLE_item() : null;
+				}
+			}
+
+			public PanelViewItem CREATETITLE_item {
+				get { return _CREATETITLE_item; }
+				set {
+					if (_CREATETITLE_item==value) return;
+					PropertyChangeArgs<PanelViewItem> e = new PropertyChangeArgs<PanelViewItem>(_CREATETITLE_item, value);
+					_CREATETITLE_item = value;
+					OnCREATETITLE_itemChanged(e);
+					CREATETITLE_itemChanged?.Invoke(this, e);
+				}
+			}
+
+			public event PropertyChangeHandler<PanelViewItem> CREATETITLE_itemChanged;
+
+			/// <summary>
+			/// Same dispose-then-init rule, with the name "CREATETITLE_item" passed to Init.
+			/// </summary>
+			protected virtual void OnCREATETITLE_itemChanged(PropertyChangeArgs<PanelViewItem> e) {
+				if (e.OldValue!=null) {
+          e.OldValue.Dispose();
+        }
+        if (e.NewValue!=null) {
+          if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "CREATETITLE_item");
+        }
+			} // OnCREATETITLE_itemChanged
+
+			protected virtual AyLabel DefaultCREATETITLE_label() {
+			  return new AyLabel();
+      }
+
+      public bool HasCREATETITLE_label {
+        get { return _CREATETITLE_label!=null; }
+				set {
+					if (HasCREATETITLE_label==value) return;
+					CREATETITLE_label = value ? DefaultCREATETITLE_label() : null;
+				}
+			}
+
+			public AyLabel CREATETITLE_label {
+				get { return _CREATETITLE_label; }
+				set {
+					if (_CREATETITLE_label==value) return;
+					PropertyChangeArgs<AyLabel> e = new PropertyChangeArgs<AyLabel>(_CREATETITLE_label, value);
+					_CREATETITLE_label = value;
+					OnCREATETITLE_labelChanged(e);
+					CREATETITLE_labelChanged?.Invoke(this, e);
+				}
+			}
+
+			public event PropertyChangeHandler<AyLabel> CREATETITLE_labelChanged;
+
+			protected virtual void OnCREATETITLE_labelChanged(PropertyChangeArgs<AyLabel> e) {
+				if (e.OldValue!=null) {
+          e.OldValue.Dispose();
+        }
+        if (e.NewValue!=null) {
+          if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "CREATETITLE_label");
+        }
+			} // OnCREATETITLE_labelChanged
+
+			protected virtual AySelectTextBox DefaultCREATETITLE() {
+			  return new AySelectTextBox();
+      }
+
+      public bool HasCREATETITLE {
+        get { return _CREATETITLE!=null; }
+				set {
+					if (HasCREATETITLE==value) return;
+					CREATETITLE = value ? DefaultCREATETITLE() : null;
+				}
+			}
+
+			public AySelectTextBox CREATETITLE {
+				get { return _CREATETITLE; }
+				set {
+					if (_CREATETITLE==value) return;
+					PropertyChangeArgs<AySelectTextBox> e = new PropertyChangeArgs<AySelectTextBox>(_CREATETITLE, value);
+					_CREATETITLE = value;
+					OnCREATETITLEChanged(e);
+					CREATETITLEChanged?.Invoke(this, e);
+				}
+			}
+
+			public event PropertyChangeHandler<AySelectTextBox> CREATETITLEChanged;
+
+			/// <summary>
+			/// Disposes the replaced title box and inits the new one as "CREATETITLE" when it is
+			/// not inited yet.
+			/// </summary>
+			protected virtual void OnCREATETITLEChanged(PropertyChangeArgs<AySelectTextBox> e) {
+				if (e.OldValue!=null) {
+          e.OldValue.Dispose();
+        }
+        if (e.NewValue!=null) {
+          if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "CREATETITLE");
+        }
+			} // OnCREATETITLEChanged
+
+			protected virtual PanelViewItem DefaultCREATETIME_item() {
+			  return new PanelViewItem();
+      }
+
+      public bool HasCREATETIME_item {
+        get { return _CREATETIME_item!=null; }
+				set {
+					if (HasCREATETIME_item==value) return;
+					CREATETIME_item = value ? DefaultCREATETIME_item() : null;
+				}
+			}
+
+			public PanelViewItem CREATETIME_item {
+				get { return _CREATETIME_item; }
+				set {
+					if (_CREATETIME_item==value) return;
+					PropertyChangeArgs<PanelViewItem> e = new PropertyChangeArgs<PanelViewItem>(_CREATETIME_item, value);
+					_CREATETIME_item = value;
+					OnCREATETIME_itemChanged(e);
+					CREATETIME_itemChanged?.Invoke(this, e);
+				}
+			}
+
+			public event PropertyChangeHandler<PanelViewItem> CREATETIME_itemChanged;
+
+			protected virtual void OnCREATETIME_itemChanged(PropertyChangeArgs<PanelViewItem> e) {
+				if (e.OldValue!=null) {
+          e.OldValue.Dispose();
+        }
+        if (e.NewValue!=null) {
+          if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "CREATETIME_item");
+        }
+			} // OnCREATETIME_itemChanged
+
+			protected virtual AyLabel DefaultCREATETIME_label() {
+			  return new AyLabel();
+      }
+
+      public bool HasCREATETIME_label {
+        get { return _CREATETIME_label!=null; }
+				set {
+					if (HasCREATETIME_label==value) return;
+					CREATETIME_label = value ? DefaultCREATETIME_label() : null;
+				}
+			}
+
+			public AyLabel CREATETIME_label {
+				get { return _CREATETIME_label; }
+				set {
+					if (_CREATETIME_label==value) return;
+					PropertyChangeArgs<AyLabel> e = new PropertyChangeArgs<AyLabel>(_CREATETIME_label, value);
+					_CREATETIME_label = value;
+					OnCREATETIME_labelChanged(e);
+					CREATETIME_labelChanged?.Invoke(this, e);
+				}
+			}
+
+			public event PropertyChangeHandler<AyLabel> CREATETIME_labelChanged;
+
+			protected virtual void OnCREATETIME_labelChanged(PropertyChangeArgs<AyLabel> e) {
+				if (e.OldValue!=null) {
+          e.OldValue.Dispose();
+        }
+        if (e.NewValue!=null) {
+          if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "CREATETIME_label");
+        }
+			} // OnCREATETIME_labelChanged
+
+			/// <summary>
+			/// The creation time uses a DateTimeBox and not a select text box, so an override must
+			/// still return a DateTimeBox.
+			/// </summary>
+			protected virtual DateTimeBox DefaultCREATETIME() {
+			  return new DateTimeBox();
+      }
+
+      public bool HasCREATETIME {
+        get { return _CREATETIME!=null; }
+				set {
+					if (HasCREATETIME==value) return;
+					CREATETIME = value ? DefaultCREATETIME() : null;
+				}
+			}
+
+			/// <summary>
+			/// Equal instances return early; otherwise the old box is disposed by the hook below.
+			/// </summary>
+			public DateTimeBox CREATETIME {
+				get { return _CREATETIME; }
+				set {
+					if (_CREATETIME==value) return;
+					PropertyChangeArgs<DateTimeBox> e = new PropertyChangeArgs<DateTimeBox>(_CREATETIME, value);
+					_CREATETIME = value;
+					OnCREATETIMEChanged(e);
+					CREATETIMEChanged?.Invoke(this, e);
+				}
+			}
+
+			public event PropertyChangeHandler<DateTimeBox> CREATETIMEChanged;
+
+			/// <summary>
+			/// Disposes the replaced date box before the CREATETIMEChanged event fires, and inits
+			/// the new one under the name "CREATETIME" when needed.
+			/// </summary>
+			protected virtual void OnCREATETIMEChanged(PropertyChangeArgs<DateTimeBox> e) {
+				if (e.OldValue!=null) {
+          e.OldValue.Dispose();
+        }
+        if (e.NewValue!=null) {
+          if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "CREATETIME");
+        }
+			} // OnCREATETIMEChanged
+
+			protected virtual PanelViewItem DefaultKIND_item() {
+			  return new PanelViewItem();
+      }
+
+      public bool HasKIND_item {
+        get { return _KIND_item!=null; }
+				set {
+					if (HasKIND_item==value) return;
+					KIND_item = value ? DefaultKIND_item() : null;
+				}
+			}
+
+			public PanelViewItem KIND_item {
+				get { return _KIND_item; }
+				set {
+					if (_KIND_item==value) return;
+					PropertyChangeArgs<PanelViewItem> e = new PropertyChangeArgs<PanelViewItem>(_KIND_item, value);
+					_KIND_item = value;
+					OnKIND_itemChanged(e);
+					KIND_itemChanged?.Invoke(this, e);
+				}
+			}
+
+			public event PropertyChangeHandler<PanelViewItem> KIND_itemChanged;
+
+			/// <summary>
+			/// Same rule for the kind container: the old one is disposed, and the new one is inited
+			/// as "KIND_item" when needed.
+			/// </summary>
+			protected virtual void OnKIND_itemChanged(PropertyChangeArgs<PanelViewItem> e) {
+				if (e.OldValue!=null) {
+          e.OldValue.Dispose();
+        }
+        if (e.NewValue!=null) {
+          if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "KIND_item");
+        }
+			} // OnKIND_itemChanged
+
+			protected virtual AyLabel DefaultKIND_label() {
+			  return new AyLabel();
+      }
+
+      public bool HasKIND_label {
+        get { return _KIND_label!=null; }
+				set {
+					if (HasKIND_label==value) return;
+					KIND_label = value ? DefaultKIND_label() : null;
+				}
+			}
+
+			public AyLabel KIND_label {
+				get { return _KIND_label; }
+				set {
+					if (_KIND_label==value) return;
+					PropertyChangeArgs<AyLabel> e = new PropertyChangeArgs<AyLabel>(_KIND_label, value);
+					_KIND_label = value;
+					OnKIND_labelChanged(e);
+					KIND_labelChanged?.Invoke(this, e);
+				}
+			}
+
+			public event PropertyChangeHandler<AyLabel> KIND_labelChanged;
+
+			protected virtual void OnKIND_labelChanged(PropertyChangeArgs<AyLabel> e) {
+				if (e.OldValue!=null) {
+          e.OldValue.Dispose();
+        }
+        if (e.NewValue!=null) {
+          if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "KIND_label");
+        }
+			} // OnKIND_labelChanged
+
+			protected virtual AySelectTextBox DefaultKIND() {
+			  return new AySelectTextBox();
+      }
+
+      public bool HasKIND {
+        get { return _KIND!=null; }
+				set {
+					if (HasKIND==value) return;
+					KIND = value ? DefaultKIND() : null;
+				}
+			}
+
+			public AySelectTextBox KIND {
+				get { return _KIND; }
+				set {
+					if (_KIND==value) return;
+					PropertyChangeArgs<AySelectTextBox> e = new PropertyChangeArgs<AySelectTextBox>(_KIND, value);
+					_KIND = value;
+					OnKINDChanged(e);
+					KINDChanged?.Invoke(this, e);
+				}
+			}
+
+			public event PropertyChangeHandler<AySelectTextBox> KINDChanged;
+
+			/// <summary>
+			/// Disposes the old kind box and inits the new one as "KIND" unless it is inited
+			/// already.
+			/// </summary>
+			protected virtual void OnKINDChanged(PropertyChangeArgs<AySelectTextBox> e) {
+				if (e.OldValue!=null) {
+          e.OldValue.Dispose();
+        }
+        if (e.NewValue!=null) {
+          if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "KIND");
+        }
+			} // OnKINDChanged
+
+			protected virtual PanelViewItem DefaultSTATUS_item() {
+			  return new PanelViewItem();
+      }
+
+      public bool HasSTATUS_item {
+        get { return _STATUS_item!=null; }
+				set {
+					if (HasSTATUS_item==value) return;
+					STATUS_item = value ? DefaultSTATUS_item() : null;
+				}
+			}
+
+			public PanelViewItem STATUS_item {
+				get { return _STATUS_item; }
+				set {
+					if (_STATUS_item==value) return;
+					PropertyChangeArgs<PanelViewItem> e = new PropertyChangeArgs<PanelViewItem>(_STATUS_item, value);
+					_STATUS_item = value;
+					OnSTATUS_itemChanged(e);
+					STATUS_itemChanged?.Invoke(this, e);
+				}
+			}
+
+			public event PropertyChangeHandler<PanelViewItem> STATUS_itemChanged;
+
+			/// <summary>
+			/// Disposes the old status container and inits the new one under "STATUS_item".
+			/// </summary>
+			protected virtual void OnSTATUS_itemChanged(PropertyChangeArgs<PanelViewItem> e) {
+				if (e.OldValue!=null) {
+          e.OldValue.Dispose();
+        }
+        if (e.NewValue!=null) {
+          if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "STATUS_item");
+        }
+			} // OnSTATUS_itemChanged
+
+			protected virtual AyLabel DefaultSTATUS_label() {
+			  return new AyLabel();
+      }
+
+      public bool HasSTATUS_label {
+        get { return _STATUS_label!=null; }
+				set {
+					if (HasSTATUS_label==value) return;
+					STATUS_label = value ? DefaultSTATUS_label() : null;
+				}
+			}
+
+			public AyLabel STATUS_label {
+				get { return _STATUS_label; }
+				set {
+					if (_STATUS_label==value) return;
+					PropertyChangeArgs<AyLabel> e = new PropertyChangeArgs<AyLabel>(_STATUS_label, value);
+					_STATUS_label = value;
+					OnSTATUS_labelChanged(e);
+					STATUS_labelChanged?.Invoke(this, e);
+				}
+			}
+
+			public event PropertyChangeHandler<AyLabel> STATUS_labelChanged;
+
+			protected virtual void OnSTATUS_labelChanged(PropertyChangeArgs<AyLabel> e) {
+				if (e.OldValue!=null) {
+          e.OldValue.Dispose();
+        }
+        if (e.NewValue!=null) {
+          if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "STATUS_label");
+        }
+			} // OnSTATUS_labelChanged
+
+			protected virtual AySelectTextBox DefaultSTATUS() {
+			  return new AySelectTextBox();
+      }
+
+      public bool HasSTATUS {
+        get { return _STATUS!=null; }
+				set {
+					if (HasSTATUS==value) return;
+					STATUS = value ? DefaultSTATUS() : null;
+				}
+			}
+
+			public AySelectTextBox STATUS {
+				get { return _STATUS; }
+				set {
+					if (_STATUS==value) return;
+					PropertyChangeArgs<AySelectTextBox> e = new PropertyChangeArgs<AySelectTextBox>(_STATUS, value);
+					_STATUS = value;
+					OnSTATUSChanged(e);
+					STATUSChanged?.Invoke(this, e);
+				}
+			}
+
+			public event PropertyChangeHandler<AySelectTextBox> STATUSChanged;
+
+			/// <summary>
+			/// Disposes the old status box and inits the new one under "STATUS" when it is not yet
+			/// inited.
+			/// </summary>
+			protected virtual void OnSTATUSChanged(PropertyChangeArgs<AySelectTextBox> e) {
+				if (e.OldValue!=null) {
+          e.OldValue.Dispose();
+        }
+        if (e.NewValue!=null) {
+          if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "STATUS");
+        }
+			} // OnSTATUSChanged
+
+			protected virtual PanelViewItem DefaultMARK_item() {
+			  return new PanelViewItem();
+      }
+
+      public bool HasMARK_item {
+        get { return _MARK_item!=null; }
+				set {
+					if (HasMARK_item==value) return;
+					MARK_item = value ? DefaultMARK_item() : null;
+				}
+			}
+
+			public PanelViewItem MARK_item {
+				get { return _MARK_item; }
+				set {
+					if (_MARK_item==value) return;
+					PropertyChangeArgs<PanelViewItem> e = new PropertyChangeArgs<PanelViewItem>(_MARK_item, value);
+					_MARK_item = value;
+					OnMARK_itemChanged(e);
+					MARK_itemChanged?.Invoke(this, e);
+				}
+			}
+
+			public event PropertyChangeHandler<PanelViewItem> MARK_itemChanged;
+
+			/// <summary>
+			/// Disposes the old mark container and inits the new one under "MARK_item".
+			/// </summary>
+			protected virtual void OnMARK_itemChanged(PropertyChangeArgs<PanelViewItem> e) {
+				if (e.OldValue!=null) {
+          e.OldValue.Dispose();
+        }
+        if (e.NewValue!=null) {
+          if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "MARK_item");
+        }
+			} // OnMARK_itemChanged
+
+			protected virtual AyLabel DefaultMARK_label() {
+			  return new AyLabel();
+      }
+
+      public bool HasMARK_label {
+        get { return _MARK_label!=null; }
+				set {
+					if (HasMARK_label==value) return;
+					MARK_label = value ? DefaultMARK_label() : null;
+				}
+			}
+
+			public AyLabel MARK_label {
+				get { return _MARK_label; }
+				set {
+					if (_MARK_label==value) return;
+					PropertyChangeArgs<AyLabel> e = new PropertyChangeArgs<AyLabel>(_MARK_label, value);
+					_MARK_label = value;
+					OnMARK_labelChanged(e);
+					MARK_labelChanged?.Invoke(this, e);
+				}
+			}
+
+			public event PropertyChangeHandler<AyLabel> MARK_labelChanged;
+
+			protected virtual void OnMARK_labelChanged(PropertyChangeArgs<AyLabel> e) {
+				if (e.OldValue!=null) {
+          e.OldValue.Dispose();
+        }
+        if (e.NewValue!=null) {
+          if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "MARK_label");
+        }
+			} // OnMARK_labelChanged
+
+			protected virtual AySelectTextBox DefaultMARK() {
+			  return new AySelectTextBox();
+      }
+
+      public bool HasMARK {
+        get { return _MARK!=null; }
+				set {
+					if (HasMARK==value) return;
+					MARK = value ? DefaultMARK() : null;
+				}
+			}
+
+			public AySelectTextBox MARK {
+				get { return _MARK; }
+				set {
+					if (_MARK==value) return;
+					PropertyChangeArgs<AySelectTextBox> e = new PropertyChangeArgs<AySelectTextBox>(_MARK, value);
+					_MARK = value;
+					OnMARKChanged(e);
+					MARKChanged?.Invoke(this, e);
+				}
+			}
+
+			public event PropertyChangeHandler<AySelectTextBox> MARKChanged;
+
+			/// <summary>
+			/// Disposes the old mark box and inits the new one under "MARK".
+			/// </summary>
+			protected virtual void OnMARKChanged(PropertyChangeArgs<AySelectTextBox> e) {
+				if (e.OldValue!=null) {
+          e.OldValue.Dispose();
+        }
+        if (e.NewValue!=null) {
+          if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "MARK");
+        }
+			} // OnMARKChanged
+
+			protected virtual PanelViewItem DefaultPRI_item() {
+			  return new PanelViewItem();
+      }
+
+      public bool HasPRI_item {
+        get { return _PRI_item!=null; }
+				set {
+					if (HasPRI_item==value) return;
+					PRI_item = value ? DefaultPRI_item() : null;
+				}
+			}
+
+			public PanelViewItem PRI_item {
+				get { return _PRI_item; }
+				set {
+					if (_PRI_item==value) return;
+					PropertyChangeArgs<PanelViewItem> e = new PropertyChangeArgs<PanelViewItem>(_PRI_item, value);
+					_PRI_item = value;
+					OnPRI_itemChanged(e);
+					PRI_itemChanged?.Invoke(this, e);
+				}
+			}
+
+			public event PropertyChangeHandler<PanelViewItem> PRI_itemChanged;
+
+			/// <summary>
+			/// Disposes the old priority container and inits the new one under "PRI_item".
+			/// </summary>
+			protected virtual void OnPRI_itemChanged(PropertyChangeArgs<PanelViewItem> e) {
+				if (e.OldValue!=null) {
+          e.OldValue.Dispose();
+        }
+        if (e.NewValue!=null) {
+          if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "PRI_item");
+        }
+			} // OnPRI_itemChanged
+
+			protected virtual AyLabel DefaultPRI_label() {
+			  return new AyLabel();
+      }
+
+      public bool HasPRI_label {
+        get { return _PRI_label!=null; }
+				set {
+					if (HasPRI_label==value) return;
+					PRI_label = value ? DefaultPRI_label() : null;
+				}
+			}
+
+			public AyLabel PRI_label {
+				get { return _PRI_label; }
+				set {
+					if (_PRI_label==value) return;
+					PropertyChangeArgs<AyLabel> e = new PropertyChangeArgs<AyLabel>(_PRI_label, value);
+					_PRI_label = value;
+					OnPRI_labelChanged(e);
+					PRI_labelChanged?.Invoke(this, e);
+				}
+			}
+
+			public event PropertyChangeHandler<AyLabel> PRI_labelChanged;
+
+			protected virtual void OnPRI_labelChanged(PropertyChangeArgs<AyLabel> e) {
+				if (e.OldValue!=null) {
+          e.OldValue.Dispose();
+        }
+        if (e.NewValue!=null) {
+          if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "PRI_label");
+        }
+			} // OnPRI_labelChanged
+
+			protected virtual AySelectTextBox DefaultPRI() {
+			  return new AySelectTextBox();
+      }
+
+      public bool HasPRI {
+        get { return _PRI!=null; }
+				set {
+					if (HasPRI==value) return;
+					PRI = value ? DefaultPRI() : null;
+				}
+			}
+
+			public AySelectTextBox PRI {
+				get { return _PRI; }
+				set {
+					if (_PRI==value) return;
+					PropertyChangeArgs<AySelectTextBox> e = new PropertyChangeArgs<AySelectTextBox>(_PRI, value);
+					_PRI = value;
+					OnPRIChanged(e);
+					PRIChanged?.Invoke(this, e);
+				}
+			}
+
+			public event PropertyChangeHandler<AySelectTextBox> PRIChanged;
+
+			/// <summary>
+			/// Disposes the old priority box and inits the new one under "PRI". Every slot in this
+			/// panel follows the same order: store the value, run the hook, then raise the event.
+			/// </summary>
+			protected virtual void OnPRIChanged(PropertyChangeArgs<AySelectTextBox> e) {
+				if (e.OldValue!=null) {
+          e.OldValue.Dispose();
+        }
+        if (e.NewValue!=null) {
+          if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "PRI");
+        }
+			} // OnPRIChanged
+
+      /// <summary>
+      /// Adds nothing to the base behaviour; it is kept as the place where this panel can react
+      /// when its menu strip is replaced.
+      /// </summary>
+      protected override void OnMenuStripChanged(PropertyChangeArgs<AyMenuStrip> e) {
+        base.OnMenuStripChanged(e);
+      } // OnMenuStripChanged
+
+    } // InfoPanel
+
+} // DORLADOR.FA.FAFile.At

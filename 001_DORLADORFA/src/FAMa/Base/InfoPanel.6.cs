@@ -1,0 +1,941 @@
+using System.Windows.Forms;
+using LORVORIX.Common;
+
+namespace DORLADOR.FA.FAMa.Base
+{
+    public partial class InfoPanel:FormEditPanel
+    {
+        /// <summary>
+        /// Override point for a derived panel that wants another row instance. HasCREATEUUID_item =
+        /// true uses it only when the row is currently absent.
+        /// </summary>
+        protected virtual PanelViewItem DefaultCREATEUUID_item()
+        {
+            return new PanelViewItem();
+        }
+        /// <summary>
+        /// Switching a part on builds it through the Default factory. Switching it off assigns
+        /// null, which disposes the current instance and raises the change event with NewValue
+        /// null. Setting the state the part is already in neither rebuilds it nor raises the event.
+        /// </summary>
+        public bool HasCREATEUUID_item
+        {
+            get
+            {
+                // A part counts as present whenever its field is non-null, whether the factory
+                // built it or a caller assigned it.
+                return _CREATEUUID_item != null;
+            }
+            set
+            {
+                if (HasCREATEUUID_item == value) return;
+                // Passing through the property setter, not the field, keeps disposal, Init and the
+                // event on one path.
+                CREATEUUID_item = value ? DefaultCREATEUUID_item() : null;
+            }
+        }
+        public PanelViewItem CREATEUUID_item
+        {
+            get { return _CREATEUUID_item; }
+            set
+            {
+                // Setting the instance the property already holds does nothing: nothing is
+                // disposed, no Init runs and no event fires.
+                if (_CREATEUUID_item == value) return;
+                var e = new PropertyChangeArgs<PanelViewItem>(_CREATEUUID_item, value);
+                // The field is assigned before the hook and the event run, so code there that
+                // reads CREATEUUID_item already sees the new value.
+                _CREATEUUID_item = value;
+                // The hook disposes the old value before outside subscribers are called, so a
+                // CREATEUUID_itemChanged handler gets an OldValue that is already disposed and
+                // must not use it.
+                OnCREATEUUID_itemChanged(e);
+                CREATEUUID_itemChanged?.Invoke(this, e);
+            }
+        }
+        public event PropertyChangeHandler<PanelViewItem> CREATEUUID_itemChanged;
+        /// <summary>
+        /// The panel owns whatever it holds. Replacing or clearing a part disposes the old
+        /// instance, so a control moved out of one property and then assigned elsewhere ends up
+        /// disposed. Overrides should call this base method, or the old part is never released and
+        /// the new one never initialised.
+        /// </summary>
+        protected virtual void OnCREATEUUID_itemChanged(PropertyChangeArgs<PanelViewItem> e)
+        {
+            // Null is a valid value on both sides: the first assignment has no old value, and
+            // switching a part off has no new one.
+            if (e.OldValue != null)
+            {
+                e.OldValue.Dispose();
+            }
+            if (e.NewValue != null)
+            {
+                // PanelViewItem is used through AyTableLayoutPanel here, so an override of
+                // DefaultCREATEUUID_item, or any value assigned, must be convertible to that type,
+                // or the cast throws after the field has already changed. The name string has to
+                // match the property name.
+                if (!((AyTableLayoutPanel)e.NewValue).IsInited) ((AyTableLayoutPanel)e.NewValue).Init(false, this, "CREATEUUID_item");
+            }
+        }
+
+        /// <summary>
+        /// Same contract as the row factory: it is used only when HasCREATEUUID_label turns true.
+        /// </summary>
+        protected virtual AyLabel DefaultCREATEUUID_label()
+        {
+            return new AyLabel();
+        }
+        public bool HasCREATEUUID_label
+        {
+            get
+            {
+                return _CREATEUUID_label != null;
+            }
+            set
+            {
+                if (HasCREATEUUID_label == value) return;
+                CREATEUUID_label = value ? DefaultCREATEUUID_label() : null;
+            }
+        }
+        public AyLabel CREATEUUID_label
+        {
+            get { return _CREATEUUID_label; }
+            set
+            {
+                if (_CREATEUUID_label == value) return;
+                var e = new PropertyChangeArgs<AyLabel>(_CREATEUUID_label, value);
+                _CREATEUUID_label = value;
+                OnCREATEUUID_labelChanged(e);
+                CREATEUUID_labelChanged?.Invoke(this, e);
+            }
+        }
+        public event PropertyChangeHandler<AyLabel> CREATEUUID_labelChanged;
+        protected virtual void OnCREATEUUID_labelChanged(PropertyChangeArgs<AyLabel> e)
+        {
+            if (e.OldValue != null)
+            {
+                e.OldValue.Dispose();
+            }
+            if (e.NewValue != null)
+            {
+                // The label is bound under its own member name, which is separate from the row and
+                // the input of the same field.
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "CREATEUUID_label");
+            }
+        }
+
+        /// <summary>
+        /// Override to supply a different input box. The Has switch calls it each time the field
+        /// goes from off to on, so each switch gives a fresh instance.
+        /// </summary>
+        protected virtual AySelectTextBox DefaultCREATEUUID()
+        {
+            return new AySelectTextBox();
+        }
+        public bool HasCREATEUUID
+        {
+            get
+            {
+                return _CREATEUUID != null;
+            }
+            set
+            {
+                if (HasCREATEUUID == value) return;
+                CREATEUUID = value ? DefaultCREATEUUID() : null;
+            }
+        }
+        public AySelectTextBox CREATEUUID
+        {
+            get { return _CREATEUUID; }
+            set
+            {
+                // Reference comparison keeps an identical reassignment from disposing the control
+                // it is about to store.
+                if (_CREATEUUID == value) return;
+                var e = new PropertyChangeArgs<AySelectTextBox>(_CREATEUUID, value);
+                // Stored before the hook runs, as for the row above.
+                _CREATEUUID = value;
+                OnCREATEUUIDChanged(e);
+                CREATEUUIDChanged?.Invoke(this, e);
+            }
+        }
+        public event PropertyChangeHandler<AySelectTextBox> CREATEUUIDChanged;
+        protected virtual void OnCREATEUUIDChanged(PropertyChangeArgs<AySelectTextBox> e)
+        {
+            if (e.OldValue != null)
+            {
+                e.OldValue.Dispose();
+            }
+            if (e.NewValue != null)
+            {
+                // Bound under the name CREATEUUID. Renaming the property without changing this
+                // string breaks the match between the two.
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "CREATEUUID");
+            }
+        }
+
+        protected virtual PanelViewItem DefaultCREATETITLE_item()
+        {
+            return new PanelViewItem();
+        }
+        public bool HasCREATETITLE_item
+        {
+            get
+            {
+                return _CREATETITLE_item != null;
+            }
+            set
+            {
+                if (HasCREATETITLE_item == value) return;
+                CREATETITLE_item = value ? DefaultCREATETITLE_item() : null;
+            }
+        }
+        public PanelViewItem CREATETITLE_item
+        {
+            get { return _CREATETITLE_item; }
+            set
+            {
+                if (_CREATETITLE_item == value) return;
+                var e = new PropertyChangeArgs<PanelViewItem>(_CREATETITLE_item, value);
+                _CREATETITLE_item = value;
+                OnCREATETITLE_itemChanged(e);
+                CREATETITLE_itemChanged?.Invoke(this, e);
+            }
+        }
+        public event PropertyChangeHandler<PanelViewItem> CREATETITLE_itemChanged;
+        protected virtual void OnCREATETITLE_itemChanged(PropertyChangeArgs<PanelViewItem> e)
+        {
+            if (e.OldValue != null)
+            {
+                e.OldValue.Dispose();
+            }
+            if (e.NewValue != null)
+            {
+                // Same cast rule as the CREATEUUID row: a replacement row type must be convertible
+                // to AyTableLayoutPanel.
+                if (!((AyTableLayoutPanel)e.NewValue).IsInited) ((AyTableLayoutPanel)e.NewValue).Init(false, this, "CREATETITLE_item");
+            }
+        }
+
+        protected virtual AyLabel DefaultCREATETITLE_label()
+        {
+            return new AyLabel();
+        }
+        public bool HasCREATETITLE_label
+        {
+            get
+            {
+                return _CREATETITLE_label != null;
+            }
+            set
+            {
+                if (HasCREATETITLE_label == value) return;
+                CREATETITLE_label = value ? DefaultCREATETITLE_label() : null;
+            }
+        }
+        public AyLabel CREATETITLE_label
+        {
+            get { return _CREATETITLE_label; }
+            set
+            {
+                if (_CREATETITLE_label == value) return;
+                var e = new PropertyChangeArgs<AyLabel>(_CREATETITLE_label, value);
+                _CREATETITLE_label = value;
+                OnCREATETITLE_labelChanged(e);
+                CREATETITLE_labelChanged?.Invoke(this, e);
+            }
+        }
+        public event PropertyChangeHandler<AyLabel> CREATETITLE_labelChanged;
+        protected virtual void OnCREATETITLE_labelChanged(PropertyChangeArgs<AyLabel> e)
+        {
+            if (e.OldValue != null)
+            {
+                e.OldValue.Dispose();
+            }
+            if (e.NewValue != null)
+            {
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "CREATETITLE_label");
+            }
+        }
+
+        protected virtual AySelectTextBox DefaultCREATETITLE()
+        {
+            return new AySelectTextBox();
+        }
+        public bool HasCREATETITLE
+        {
+            get
+            {
+                return _CREATETITLE != null;
+            }
+            set
+            {
+                if (HasCREATETITLE == value) return;
+                CREATETITLE = value ? DefaultCREATETITLE() : null;
+            }
+        }
+        public AySelectTextBox CREATETITLE
+        {
+            get { return _CREATETITLE; }
+            set
+            {
+                // The title input follows the same owner and dispose rules as CREATEUUID.
+                if (_CREATETITLE == value) return;
+                var e = new PropertyChangeArgs<AySelectTextBox>(_CREATETITLE, value);
+                _CREATETITLE = value;
+                OnCREATETITLEChanged(e);
+                CREATETITLEChanged?.Invoke(this, e);
+            }
+        }
+        public event PropertyChangeHandler<AySelectTextBox> CREATETITLEChanged;
+        protected virtual void OnCREATETITLEChanged(PropertyChangeArgs<AySelectTextBox> e)
+        {
+            if (e.OldValue != null)
+            {
+                e.OldValue.Dispose();
+            }
+            if (e.NewValue != null)
+            {
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "CREATETITLE");
+            }
+        }
+
+        protected virtual PanelViewItem DefaultCREATETIME_item()
+        {
+            return new PanelViewItem();
+        }
+        public bool HasCREATETIME_item
+        {
+            get
+            {
+                return _CREATETIME_item != null;
+            }
+            set
+            {
+                if (HasCREATETIME_item == value) return;
+                CREATETIME_item = value ? DefaultCREATETIME_item() : null;
+            }
+        }
+        public PanelViewItem CREATETIME_item
+        {
+            get { return _CREATETIME_item; }
+            set
+            {
+                if (_CREATETIME_item == value) return;
+                var e = new PropertyChangeArgs<PanelViewItem>(_CREATETIME_item, value);
+                _CREATETIME_item = value;
+                OnCREATETIME_itemChanged(e);
+                CREATETIME_itemChanged?.Invoke(this, e);
+            }
+        }
+        public event PropertyChangeHandler<PanelViewItem> CREATETIME_itemChanged;
+        protected virtual void OnCREATETIME_itemChanged(PropertyChangeArgs<PanelViewItem> e)
+        {
+            if (e.OldValue != null)
+            {
+                e.OldValue.Dispose();
+            }
+            if (e.NewValue != null)
+            {
+                // Same cast rule as the other rows.
+                if (!((AyTableLayoutPanel)e.NewValue).IsInited) ((AyTableLayoutPanel)e.NewValue).Init(false, this, "CREATETIME_item");
+            }
+        }
+
+        protected virtual AyLabel DefaultCREATETIME_label()
+        {
+            return new AyLabel();
+        }
+        public bool HasCREATETIME_label
+        {
+            get
+            {
+                return _CREATETIME_label != null;
+            }
+            set
+            {
+                if (HasCREATETIME_label == value) return;
+                CREATETIME_label = value ? DefaultCREATETIME_label() : null;
+            }
+        }
+        public AyLabel CREATETIME_label
+        {
+            get { return _CREATETIME_label; }
+            set
+            {
+                if (_CREATETIME_label == value) return;
+                var e = new PropertyChangeArgs<AyLabel>(_CREATETIME_label, value);
+                _CREATETIME_label = value;
+                OnCREATETIME_labelChanged(e);
+                CREATETIME_labelChanged?.Invoke(this, e);
+            }
+        }
+        public event PropertyChangeHandler<AyLabel> CREATETIME_labelChanged;
+        protected virtual void OnCREATETIME_labelChanged(PropertyChangeArgs<AyLabel> e)
+        {
+            if (e.OldValue != null)
+            {
+                e.OldValue.Dispose();
+            }
+            if (e.NewValue != null)
+            {
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "CREATETIME_label");
+            }
+        }
+
+        /// <summary>
+        /// The time field is the only one whose input is a DateTimeBox. An override has to return
+        /// that type or a subclass of it.
+        /// </summary>
+        protected virtual DateTimeBox DefaultCREATETIME()
+        {
+            return new DateTimeBox();
+        }
+        public bool HasCREATETIME
+        {
+            get
+            {
+                return _CREATETIME != null;
+            }
+            set
+            {
+                if (HasCREATETIME == value) return;
+                CREATETIME = value ? DefaultCREATETIME() : null;
+            }
+        }
+        public DateTimeBox CREATETIME
+        {
+            get { return _CREATETIME; }
+            set
+            {
+                // Reassigning the same DateTimeBox keeps its state, because nothing is disposed or
+                // re-initialised.
+                if (_CREATETIME == value) return;
+                var e = new PropertyChangeArgs<DateTimeBox>(_CREATETIME, value);
+                _CREATETIME = value;
+                OnCREATETIMEChanged(e);
+                CREATETIMEChanged?.Invoke(this, e);
+            }
+        }
+        public event PropertyChangeHandler<DateTimeBox> CREATETIMEChanged;
+        protected virtual void OnCREATETIMEChanged(PropertyChangeArgs<DateTimeBox> e)
+        {
+            if (e.OldValue != null)
+            {
+                e.OldValue.Dispose();
+            }
+            if (e.NewValue != null)
+            {
+                // Bound under the name CREATETIME, which matches the property.
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "CREATETIME");
+            }
+        }
+
+        protected virtual PanelViewItem DefaultKIND_item()
+        {
+            return new PanelViewItem();
+        }
+        public bool HasKIND_item
+        {
+            get
+            {
+                return _KIND_item != null;
+            }
+            set
+            {
+                if (HasKIND_item == value) return;
+                KIND_item = value ? DefaultKIND_item() : null;
+            }
+        }
+        public PanelViewItem KIND_item
+        {
+            get { return _KIND_item; }
+            set
+            {
+                if (_KIND_item == value) return;
+                var e = new PropertyChangeArgs<PanelViewItem>(_KIND_item, value);
+                _KIND_item = value;
+                OnKIND_itemChanged(e);
+                KIND_itemChanged?.Invoke(this, e);
+            }
+        }
+        public event PropertyChangeHandler<PanelViewItem> KIND_itemChanged;
+        protected virtual void OnKIND_itemChanged(PropertyChangeArgs<PanelViewItem> e)
+        {
+            if (e.OldValue != null)
+            {
+                e.OldValue.Dispose();
+            }
+            if (e.NewValue != null)
+            {
+                // Same cast rule as the other rows.
+                if (!((AyTableLayoutPanel)e.NewValue).IsInited) ((AyTableLayoutPanel)e.NewValue).Init(false, this, "KIND_item");
+            }
+        }
+
+        protected virtual AyLabel DefaultKIND_label()
+        {
+            return new AyLabel();
+        }
+        public bool HasKIND_label
+        {
+            get
+            {
+                return _KIND_label != null;
+            }
+            set
+            {
+                if (HasKIND_label == value) return;
+                KIND_label = value ? DefaultKIND_label() : null;
+            }
+        }
+        public AyLabel KIND_label
+        {
+            get { return _KIND_label; }
+            set
+            {
+                if (_KIND_label == value) return;
+                var e = new PropertyChangeArgs<AyLabel>(_KIND_label, value);
+                _KIND_label = value;
+                OnKIND_labelChanged(e);
+                KIND_labelChanged?.Invoke(this, e);
+            }
+        }
+        public event PropertyChangeHandler<AyLabel> KIND_labelChanged;
+        protected virtual void OnKIND_labelChanged(PropertyChangeArgs<AyLabel> e)
+        {
+            if (e.OldValue != null)
+            {
+                e.OldValue.Dispose();
+            }
+            if (e.NewValue != null)
+            {
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "KIND_label");
+            }
+        }
+
+        protected virtual AySelectTextBox DefaultKIND()
+        {
+            return new AySelectTextBox();
+        }
+        public bool HasKIND
+        {
+            get
+            {
+                return _KIND != null;
+            }
+            set
+            {
+                if (HasKIND == value) return;
+                KIND = value ? DefaultKIND() : null;
+            }
+        }
+        public AySelectTextBox KIND
+        {
+            get { return _KIND; }
+            set
+            {
+                if (_KIND == value) return;
+                var e = new PropertyChangeArgs<AySelectTextBox>(_KIND, value);
+                _KIND = value;
+                OnKINDChanged(e);
+                KINDChanged?.Invoke(this, e);
+            }
+        }
+        public event PropertyChangeHandler<AySelectTextBox> KINDChanged;
+        protected virtual void OnKINDChanged(PropertyChangeArgs<AySelectTextBox> e)
+        {
+            if (e.OldValue != null)
+            {
+                e.OldValue.Dispose();
+            }
+            if (e.NewValue != null)
+            {
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "KIND");
+            }
+        }
+
+        protected virtual PanelViewItem DefaultSTATUS_item()
+        {
+            return new PanelViewItem();
+        }
+        public bool HasSTATUS_item
+        {
+            get
+            {
+                return _STATUS_item != null;
+            }
+            set
+            {
+                if (HasSTATUS_item == value) return;
+                STATUS_item = value ? DefaultSTATUS_item() : null;
+            }
+        }
+        public PanelViewItem STATUS_item
+        {
+            get { return _STATUS_item; }
+            set
+            {
+                if (_STATUS_item == value) return;
+                var e = new PropertyChangeArgs<PanelViewItem>(_STATUS_item, value);
+                _STATUS_item = value;
+                OnSTATUS_itemChanged(e);
+                STATUS_itemChanged?.Invoke(this, e);
+            }
+        }
+        public event PropertyChangeHandler<PanelViewItem> STATUS_itemChanged;
+        protected virtual void OnSTATUS_itemChanged(PropertyChangeArgs<PanelViewItem> e)
+        {
+            if (e.OldValue != null)
+            {
+                e.OldValue.Dispose();
+            }
+            if (e.NewValue != null)
+            {
+                // Same cast rule as the other rows.
+                if (!((AyTableLayoutPanel)e.NewValue).IsInited) ((AyTableLayoutPanel)e.NewValue).Init(false, this, "STATUS_item");
+            }
+        }
+
+        protected virtual AyLabel DefaultSTATUS_label()
+        {
+            return new AyLabel();
+        }
+        public bool HasSTATUS_label
+        {
+            get
+            {
+                return _STATUS_label != null;
+            }
+            set
+            {
+                if (HasSTATUS_label == value) return;
+                STATUS_label = value ? DefaultSTATUS_label() : null;
+            }
+        }
+        public AyLabel STATUS_label
+        {
+            get { return _STATUS_label; }
+            set
+            {
+                if (_STATUS_label == value) return;
+                var e = new PropertyChangeArgs<AyLabel>(_STATUS_label, value);
+                _STATUS_label = value;
+                OnSTATUS_labelChanged(e);
+                STATUS_labelChanged?.Invoke(this, e);
+            }
+        }
+        public event PropertyChangeHandler<AyLabel> STATUS_labelChanged;
+        protected virtual void OnSTATUS_labelChanged(PropertyChangeArgs<AyLabel> e)
+        {
+            if (e.OldValue != null)
+            {
+                e.OldValue.Dispose();
+            }
+            if (e.NewValue != null)
+            {
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "STATUS_label");
+            }
+        }
+
+        protected virtual AySelectTextBox DefaultSTATUS()
+        {
+            return new AySelectTextBox();
+        }
+        public bool HasSTATUS
+        {
+            get
+            {
+                return _STATUS != null;
+            }
+            set
+            {
+                if (HasSTATUS == value) return;
+                STATUS = value ? DefaultSTATUS() : null;
+            }
+        }
+        public AySelectTextBox STATUS
+        {
+            get { return _STATUS; }
+            set
+            {
+                if (_STATUS == value) return;
+                var e = new PropertyChangeArgs<AySelectTextBox>(_STATUS, value);
+                _STATUS = value;
+                OnSTATUSChanged(e);
+                STATUSChanged?.Invoke(this, e);
+            }
+        }
+        public event PropertyChangeHandler<AySelectTextBox> STATUSChanged;
+        protected virtual void OnSTATUSChanged(PropertyChangeArgs<AySelectTextBox> e)
+        {
+            if (e.OldValue != null)
+            {
+                e.OldValue.Dispose();
+            }
+            if (e.NewValue != null)
+            {
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "STATUS");
+            }
+        }
+
+        protected virtual PanelViewItem DefaultMARK_item()
+        {
+            return new PanelViewItem();
+        }
+        public bool HasMARK_item
+        {
+            get
+            {
+                return _MARK_item != null;
+            }
+            set
+            {
+                if (HasMARK_item == value) return;
+                MARK_item = value ? DefaultMARK_item() : null;
+            }
+        }
+        public PanelViewItem MARK_item
+        {
+            get { return _MARK_item; }
+            set
+            {
+                if (_MARK_item == value) return;
+                var e = new PropertyChangeArgs<PanelViewItem>(_MARK_item, value);
+                _MARK_item = value;
+                OnMARK_itemChanged(e);
+                MARK_itemChanged?.Invoke(this, e);
+            }
+        }
+        public event PropertyChangeHandler<PanelViewItem> MARK_itemChanged;
+        protected virtual void OnMARK_itemChanged(PropertyChangeArgs<PanelViewItem> e)
+        {
+            if (e.OldValue != null)
+            {
+                e.OldValue.Dispose();
+            }
+            if (e.NewValue != null)
+            {
+                // Same cast rule as the other rows.
+                if (!((AyTableLayoutPanel)e.NewValue).IsInited) ((AyTableLayoutPanel)e.NewValue).Init(false, this, "MARK_item");
+            }
+        }
+
+        protected virtual AyLabel DefaultMARK_label()
+        {
+            return new AyLabel();
+        }
+        public bool HasMARK_label
+        {
+            get
+            {
+                return _MARK_label != null;
+            }
+            set
+            {
+                if (HasMARK_label == value) return;
+                MARK_label = value ? DefaultMARK_label() : null;
+            }
+        }
+        public AyLabel MARK_label
+        {
+            get { return _MARK_label; }
+            set
+            {
+                if (_MARK_label == value) return;
+                var e = new PropertyChangeArgs<AyLabel>(_MARK_label, value);
+                _MARK_label = value;
+                OnMARK_labelChanged(e);
+                MARK_labelChanged?.Invoke(this, e);
+            }
+        }
+        public event PropertyChangeHandler<AyLabel> MARK_labelChanged;
+        protected virtual void OnMARK_labelChanged(PropertyChangeArgs<AyLabel> e)
+        {
+            if (e.OldValue != null)
+            {
+                e.OldValue.Dispose();
+            }
+            if (e.NewValue != null)
+            {
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "MARK_label");
+            }
+        }
+
+        protected virtual AySelectTextBox DefaultMARK()
+        {
+            return new AySelectTextBox();
+        }
+        public bool HasMARK
+        {
+            get
+            {
+                return _MARK != null;
+            }
+            set
+            {
+                if (HasMARK == value) return;
+                MARK = value ? DefaultMARK() : null;
+            }
+        }
+        public AySelectTextBox MARK
+        {
+            get { return _MARK; }
+            set
+            {
+                if (_MARK == value) return;
+                var e = new PropertyChangeArgs<AySelectTextBox>(_MARK, value);
+                _MARK = value;
+                OnMARKChanged(e);
+                MARKChanged?.Invoke(this, e);
+            }
+        }
+        public event PropertyChangeHandler<AySelectTextBox> MARKChanged;
+        protected virtual void OnMARKChanged(PropertyChangeArgs<AySelectTextBox> e)
+        {
+            if (e.OldValue != null)
+            {
+                e.OldValue.Dispose();
+            }
+            if (e.NewValue != null)
+            {
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "MARK");
+            }
+        }
+
+        protected virtual PanelViewItem DefaultPRI_item()
+        {
+            return new PanelViewItem();
+        }
+        public bool HasPRI_item
+        {
+            get
+            {
+                return _PRI_item != null;
+            }
+            set
+            {
+                if (HasPRI_item == value) return;
+                PRI_item = value ? DefaultPRI_item() : null;
+            }
+        }
+        public PanelViewItem PRI_item
+        {
+            get { return _PRI_item; }
+            set
+            {
+                if (_PRI_item == value) return;
+                var e = new PropertyChangeArgs<PanelViewItem>(_PRI_item, value);
+                _PRI_item = value;
+                OnPRI_itemChanged(e);
+                PRI_itemChanged?.Invoke(this, e);
+            }
+        }
+        public event PropertyChangeHandler<PanelViewItem> PRI_itemChanged;
+        protected virtual void OnPRI_itemChanged(PropertyChangeArgs<PanelViewItem> e)
+        {
+            if (e.OldValue != null)
+            {
+                e.OldValue.Dispose();
+            }
+            if (e.NewValue != null)
+            {
+                // Same cast rule as the other rows.
+                if (!((AyTableLayoutPanel)e.NewValue).IsInited) ((AyTableLayoutPanel)e.NewValue).Init(false, this, "PRI_item");
+            }
+        }
+
+        protected virtual AyLabel DefaultPRI_label()
+        {
+            return new AyLabel();
+        }
+        public bool HasPRI_label
+        {
+            get
+            {
+                return _PRI_label != null;
+            }
+            set
+            {
+                if (HasPRI_label == value) return;
+                PRI_label = value ? DefaultPRI_label() : null;
+            }
+        }
+        public AyLabel PRI_label
+        {
+            get { return _PRI_label; }
+            set
+            {
+                if (_PRI_label == value) return;
+                var e = new PropertyChangeArgs<AyLabel>(_PRI_label, value);
+                _PRI_label = value;
+                OnPRI_labelChanged(e);
+                PRI_labelChanged?.Invoke(this, e);
+            }
+        }
+        public event PropertyChangeHandler<AyLabel> PRI_labelChanged;
+        protected virtual void OnPRI_labelChanged(PropertyChangeArgs<AyLabel> e)
+        {
+            if (e.OldValue != null)
+            {
+                e.OldValue.Dispose();
+            }
+            if (e.NewValue != null)
+            {
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "PRI_label");
+            }
+        }
+
+        protected virtual AySelectTextBox DefaultPRI()
+        {
+            return new AySelectTextBox();
+        }
+        public bool HasPRI
+        {
+            get
+            {
+                return _PRI != null;
+            }
+            set
+            {
+                if (HasPRI == value) return;
+                // Turning priority off disposes the current box. Turning it back on builds a new
+                // one, so any value entered before is not carried over.
+                PRI = value ? DefaultPRI() : null;
+            }
+        }
+        public AySelectTextBox PRI
+        {
+            get { return _PRI; }
+            set
+            {
+                if (_PRI == value) return;
+                var e = new PropertyChangeArgs<AySelectTextBox>(_PRI, value);
+                _PRI = value;
+                OnPRIChanged(e);
+                PRIChanged?.Invoke(this, e);
+            }
+        }
+        public event PropertyChangeHandler<AySelectTextBox> PRIChanged;
+        protected virtual void OnPRIChanged(PropertyChangeArgs<AySelectTextBox> e)
+        {
+            if (e.OldValue != null)
+            {
+                e.OldValue.Dispose();
+            }
+            if (e.NewValue != null)
+            {
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "PRI");
+            }
+        }
+
+        /// <summary>
+        /// Passes straight through to the base handling, and adds no work of its own when the menu
+        /// strip changes.
+        /// </summary>
+        protected override void OnMenuStripChanged(PropertyChangeArgs<AyMenuStrip> e)
+        {
+            base.OnMenuStripChanged(e);
+        }
+    }
+}

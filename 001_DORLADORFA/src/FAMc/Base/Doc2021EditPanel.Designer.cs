@@ -1,0 +1,1002 @@
+#pragma warning disable 1591
+
+using System.Windows.Forms;
+using CN.Common;
+
+namespace DORLADOR.FA.FAMc.Base
+{
+    partial class Doc2021EditPanel
+    {
+        /// <summary>
+        /// 设计器支持所需的方法 - 不要修改
+        /// 使用代码编辑器修改此方法的内容。
+        /// </summary>
+		protected override void InitializeComponent()
+		{
+			base.InitializeComponent();
+
+			#region ComboBoxTable初始化
+			this.comboBoxTable = new System.Data.DataTable("comboBox");
+			this.comboBoxTable.Columns.AddRange(new System.Data.DataColumn []{
+						new System.Data.DataColumn("DIR", typeof(System.String)),
+                        new System.Data.DataColumn("CDIR", typeof(System.String)),
+						new System.Data.DataColumn("TITLE", typeof(System.String)),
+						new System.Data.DataColumn("DEFAULTVALUE", typeof(System.String))
+    
+					});
+			this.comboBoxTable.CaseSensitive = true;
+			this.comboBoxTable.BeginLoadData();
+			this.comboBoxTable.LoadDataRow(new object[]
+						{
+							".",
+                            "_NULL",
+                            "",
+							""
+						}, true);
+  
+			this.comboBoxTable.EndLoadData();
+			#endregion
+        
+			((Engineer)this.Panel0.Engineer).ReputBeginAll();
+            // 
+            // Panel0
+            // 
+			this.Panel0.Name = "Panel0";
+			this.Panel0.Text = "基本信息";
+			// 
+            // Panel0.AyLayout
+            // 
+			this.Panel0.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1, -1, 1, 1);
+            this.Panel0.Raio = 1.0F;
+            this.Panel0.ColumnsCount = 3;
+			//
+			// CDIR_label
+			//
+			this.CDIR_label.Name = "CDIR_label" ;
+			this.CDIR_label.Size = new System.Drawing.Size(120,21) ;
+			this.CDIR_label.Text = "编号" ;
+			this.CDIR_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.CDIR_label.Dock = System.Windows.Forms.DockStyle.Left;
+			//
+			// CDIR
+			//
+			this.CDIR.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.CDIR.Name = "CDIR" ;
+			this.CDIR.ForeColor = System.Drawing.Color.Blue;
+			// 
+            // CDIR_item
+            //
+			this.CDIR_item.Title = "编号";
+            this.CDIR_item.Name = "CDIR";
+			this.CDIR_item.Label = (IControl)CDIR_label;
+			this.CDIR_item.Control = (IControl)CDIR;
+            this.CDIR_item.ValueChanged += new ConvertEventHandler(this.OnValueChanged);
+			// 
+            // CDIR_item.AyLayout
+            // 
+			this.CDIR_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1, -1, 1, 1);
+			this.Panel0.Add(this.CDIR_item);
+			this.Items.Add(this.CDIR_item);
+ 
+            //
+			// TITLE_label
+			//
+			this.TITLE_label.Name = "TITLE_label" ;
+			this.TITLE_label.Size = new System.Drawing.Size(120,21) ;
+			this.TITLE_label.Text = "标题" ;
+			this.TITLE_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.TITLE_label.Dock = System.Windows.Forms.DockStyle.Left;
+			//
+			// TITLE
+			//
+			this.TITLE.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.TITLE.Name = "TITLE" ;
+			this.TITLE.ForeColor = System.Drawing.Color.Blue;
+			// 
+            // TITLE_item
+            //
+			this.TITLE_item.Title = "标题";
+            this.TITLE_item.Name = "TITLE";
+			this.TITLE_item.Label = (IControl)TITLE_label;
+			this.TITLE_item.Control = (IControl)TITLE;
+            this.TITLE_item.ValueChanged += new ConvertEventHandler(this.OnValueChanged);
+			// 
+            // TITLE_item.AyLayout
+            // 
+			this.TITLE_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1, -1, 2, 1);
+			this.Panel0.Add(this.TITLE_item);
+			this.Items.Add(this.TITLE_item);
+ 
+            //
+			// SCRIPT_label
+			//
+			this.SCRIPT_label.Name = "SCRIPT_label" ;
+			this.SCRIPT_label.Size = new System.Drawing.Size(120,168) ;
+			this.SCRIPT_label.Text = "备注" ;
+			this.SCRIPT_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.SCRIPT_label.Dock = System.Windows.Forms.DockStyle.Left;
+			//
+			// SCRIPT
+			//
+			this.SCRIPT.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.SCRIPT.Name = "SCRIPT" ;
+			this.SCRIPT.ForeColor = System.Drawing.Color.Blue;
+			// 
+            // SCRIPT_item
+            //
+			this.SCRIPT_item.Title = "备注";
+            this.SCRIPT_item.Name = "SCRIPT";
+			this.SCRIPT_item.Label = (IControl)SCRIPT_label;
+			this.SCRIPT_item.Control = (IControl)SCRIPT;
+            this.SCRIPT_item.ValueChanged += new ConvertEventHandler(this.OnValueChanged);
+			// 
+            // SCRIPT_item.AyLayout
+            // 
+			this.SCRIPT_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1, -1, 3, 6);
+			this.Panel0.Add(this.SCRIPT_item);
+			this.Items.Add(this.SCRIPT_item);
+ 
+            //
+			// TYPE_label
+			//
+			this.TYPE_label.Name = "TYPE_label" ;
+			this.TYPE_label.Size = new System.Drawing.Size(120,21) ;
+			this.TYPE_label.Text = "类型" ;
+			this.TYPE_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.TYPE_label.Dock = System.Windows.Forms.DockStyle.Left;
+			//
+			// TYPE_tailer
+			//
+			this.TYPE_tailer.Name = "TYPE_tailer" ;
+			this.TYPE_tailer.Size = new System.Drawing.Size(40,21) ;
+			this.TYPE_tailer.Dock = System.Windows.Forms.DockStyle.Right;
+			this.TYPE_tailer.Text = "≡";
+            //
+			// TYPE
+			//
+			this.TYPE.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.TYPE.Name = "TYPE" ;
+			this.TYPE.ForeColor = System.Drawing.Color.Blue;
+			// 
+            // TYPE_item
+            //
+			this.TYPE_item.Title = "类型";
+            this.TYPE_item.Name = "TYPE";
+			this.TYPE_item.Label = (IControl)TYPE_label;
+			this.TYPE_item.Control = (IControl)TYPE;
+            this.TYPE_item.Tailer = (IControl) this.TYPE_tailer;
+            this.TYPE_item.ValueChanged += new ConvertEventHandler(this.OnValueChanged);
+			// 
+            // TYPE_item.AyLayout
+            // 
+			this.TYPE_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1, -1, 1, 1);
+ 
+			this.TYPE.ModTable = ModTable;
+			this.TYPE.GroupBy = "TYPE";
+			this.TYPE_tailer.Click += (sender ,e) => {
+				this.TYPE.ShowPopupMenu();
+			};
+			this.Panel0.Add(this.TYPE_item);
+			this.Items.Add(this.TYPE_item);
+ 
+            //
+			// BLSJ_label
+			//
+			this.BLSJ_label.Name = "BLSJ_label" ;
+			this.BLSJ_label.Size = new System.Drawing.Size(120,21) ;
+			this.BLSJ_label.Text = "报送时间" ;
+			this.BLSJ_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.BLSJ_label.Dock = System.Windows.Forms.DockStyle.Left;
+			//
+			// BLSJ
+			//
+			this.BLSJ.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.BLSJ.Name = "BLSJ" ;
+			this.BLSJ.ForeColor = System.Drawing.Color.Blue;
+			// 
+            // BLSJ_item
+            //
+			this.BLSJ_item.Title = "报送时间";
+            this.BLSJ_item.Name = "BLSJ";
+			this.BLSJ_item.Label = (IControl)BLSJ_label;
+			this.BLSJ_item.Control = (IControl)BLSJ;
+            this.BLSJ_item.ValueChanged += new ConvertEventHandler(this.OnValueChanged);
+			// 
+            // BLSJ_item.AyLayout
+            // 
+			this.BLSJ_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1, -1, 1, 1);
+			this.Panel0.Add(this.BLSJ_item);
+			this.Items.Add(this.BLSJ_item);
+ 
+            //
+			// BILLCODE_label
+			//
+			this.BILLCODE_label.Name = "BILLCODE_label" ;
+			this.BILLCODE_label.Size = new System.Drawing.Size(120,21) ;
+			this.BILLCODE_label.Text = "年综表编号" ;
+			this.BILLCODE_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.BILLCODE_label.Dock = System.Windows.Forms.DockStyle.Left;
+			//
+			// BILLCODE
+			//
+			this.BILLCODE.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.BILLCODE.Name = "BILLCODE" ;
+			this.BILLCODE.ForeColor = System.Drawing.Color.Blue;
+			// 
+            // BILLCODE_item
+            //
+			this.BILLCODE_item.Title = "年综表编号";
+            this.BILLCODE_item.Name = "BILLCODE";
+			this.BILLCODE_item.Label = (IControl)BILLCODE_label;
+			this.BILLCODE_item.Control = (IControl)BILLCODE;
+            this.BILLCODE_item.ValueChanged += new ConvertEventHandler(this.OnValueChanged);
+			// 
+            // BILLCODE_item.AyLayout
+            // 
+			this.BILLCODE_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1, -1, 1, 1);
+			this.Panel0.Add(this.BILLCODE_item);
+			this.Items.Add(this.BILLCODE_item);
+ 
+            //
+			// JHBH_label
+			//
+			this.JHBH_label.Name = "JHBH_label" ;
+			this.JHBH_label.Size = new System.Drawing.Size(120,21) ;
+			this.JHBH_label.Text = "表号" ;
+			this.JHBH_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.JHBH_label.Dock = System.Windows.Forms.DockStyle.Left;
+			//
+			// JHBH_tailer
+			//
+			this.JHBH_tailer.Name = "JHBH_tailer" ;
+			this.JHBH_tailer.Size = new System.Drawing.Size(40,21) ;
+			this.JHBH_tailer.Dock = System.Windows.Forms.DockStyle.Right;
+			this.JHBH_tailer.Text = "≡";
+            //
+			// JHBH
+			//
+			this.JHBH.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.JHBH.Name = "JHBH" ;
+			this.JHBH.ForeColor = System.Drawing.Color.Blue;
+			// 
+            // JHBH_item
+            //
+			this.JHBH_item.Title = "表号";
+            this.JHBH_item.Name = "JHBH";
+			this.JHBH_item.Label = (IControl)JHBH_label;
+			this.JHBH_item.Control = (IControl)JHBH;
+            this.JHBH_item.Tailer = (IControl) this.JHBH_tailer;
+            this.JHBH_item.ValueChanged += new ConvertEventHandler(this.OnValueChanged);
+			// 
+            // JHBH_item.AyLayout
+            // 
+			this.JHBH_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1, -1, 1, 1);
+ 
+			this.JHBH.ModTable = ModTable;
+			this.JHBH.GroupBy = "JHBH";
+			this.JHBH_tailer.Click += (sender ,e) => {
+				this.JHBH.ShowPopupMenu();
+			};
+			this.Panel0.Add(this.JHBH_item);
+			this.Items.Add(this.JHBH_item);
+ 
+            //
+			// YEAR_label
+			//
+			this.YEAR_label.Name = "YEAR_label" ;
+			this.YEAR_label.Size = new System.Drawing.Size(120,21) ;
+			this.YEAR_label.Text = "统计年份" ;
+			this.YEAR_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.YEAR_label.Dock = System.Windows.Forms.DockStyle.Left;
+			//
+			// YEAR_tailer
+			//
+			this.YEAR_tailer.Name = "YEAR_tailer" ;
+			this.YEAR_tailer.Size = new System.Drawing.Size(40,21) ;
+			this.YEAR_tailer.Dock = System.Windows.Forms.DockStyle.Right;
+			this.YEAR_tailer.Text = "≡";
+            //
+			// YEAR
+			//
+			this.YEAR.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.YEAR.Name = "YEAR" ;
+			this.YEAR.ForeColor = System.Drawing.Color.Blue;
+			// 
+            // YEAR_item
+            //
+			this.YEAR_item.Title = "统计年份";
+            this.YEAR_item.Name = "YEAR";
+			this.YEAR_item.Label = (IControl)YEAR_label;
+			this.YEAR_item.Control = (IControl)YEAR;
+            this.YEAR_item.Tailer = (IControl) this.YEAR_tailer;
+            this.YEAR_item.ValueChanged += new ConvertEventHandler(this.OnValueChanged);
+			// 
+            // YEAR_item.AyLayout
+            // 
+			this.YEAR_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1, -1, 1, 1);
+ 
+			this.YEAR.ModTable = ModTable;
+			this.YEAR.GroupBy = "YEAR";
+			this.YEAR_tailer.Click += (sender ,e) => {
+				this.YEAR.ShowPopupMenu();
+			};
+			this.Panel0.Add(this.YEAR_item);
+			this.Items.Add(this.YEAR_item);
+ 
+            //
+			// DEPCDIR_label
+			//
+			this.DEPCDIR_label.Name = "DEPCDIR_label" ;
+			this.DEPCDIR_label.Size = new System.Drawing.Size(120,21) ;
+			this.DEPCDIR_label.Text = "填表单位编号" ;
+			this.DEPCDIR_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.DEPCDIR_label.Dock = System.Windows.Forms.DockStyle.Left;
+			//
+			// DEPCDIR_tailer
+			//
+			this.DEPCDIR_tailer.Name = "DEPCDIR_tailer" ;
+			this.DEPCDIR_tailer.Size = new System.Drawing.Size(40,21) ;
+			this.DEPCDIR_tailer.Dock = System.Windows.Forms.DockStyle.Right;
+			this.DEPCDIR_tailer.Text = "≡";
+            //
+			// DEPCDIR
+			//
+			this.DEPCDIR.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.DEPCDIR.Name = "DEPCDIR" ;
+			this.DEPCDIR.ForeColor = System.Drawing.Color.Blue;
+			// 
+            // DEPCDIR_item
+            //
+			this.DEPCDIR_item.Title = "填表单位编号";
+            this.DEPCDIR_item.Name = "DEPCDIR";
+			this.DEPCDIR_item.Label = (IControl)DEPCDIR_label;
+			this.DEPCDIR_item.Control = (IControl)DEPCDIR;
+            this.DEPCDIR_item.Tailer = (IControl) this.DEPCDIR_tailer;
+            this.DEPCDIR_item.ValueChanged += new ConvertEventHandler(this.OnValueChanged);
+			// 
+            // DEPCDIR_item.AyLayout
+            // 
+			this.DEPCDIR_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1, -1, 1, 1);
+ 
+			this.DEPCDIR.ModTable = ModTable;
+			this.DEPCDIR.GroupBy = "DEPCDIR";
+			this.DEPCDIR_tailer.Click += (sender ,e) => {
+				this.DEPCDIR.ShowPopupMenu();
+			};
+			this.Panel0.Add(this.DEPCDIR_item);
+			this.Items.Add(this.DEPCDIR_item);
+ 
+            //
+			// DEPTITLE_label
+			//
+			this.DEPTITLE_label.Name = "DEPTITLE_label" ;
+			this.DEPTITLE_label.Size = new System.Drawing.Size(120,21) ;
+			this.DEPTITLE_label.Text = "填表单位" ;
+			this.DEPTITLE_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.DEPTITLE_label.Dock = System.Windows.Forms.DockStyle.Left;
+			//
+			// DEPTITLE_tailer
+			//
+			this.DEPTITLE_tailer.Name = "DEPTITLE_tailer" ;
+			this.DEPTITLE_tailer.Size = new System.Drawing.Size(40,21) ;
+			this.DEPTITLE_tailer.Dock = System.Windows.Forms.DockStyle.Right;
+			this.DEPTITLE_tailer.Text = "≡";
+            //
+			// DEPTITLE
+			//
+			this.DEPTITLE.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.DEPTITLE.Name = "DEPTITLE" ;
+			this.DEPTITLE.ForeColor = System.Drawing.Color.Blue;
+			// 
+            // DEPTITLE_item
+            //
+			this.DEPTITLE_item.Title = "填表单位";
+            this.DEPTITLE_item.Name = "DEPTITLE";
+			this.DEPTITLE_item.Label = (IControl)DEPTITLE_label;
+			this.DEPTITLE_item.Control = (IControl)DEPTITLE;
+            this.DEPTITLE_item.Tailer = (IControl) this.DEPTITLE_tailer;
+            this.DEPTITLE_item.ValueChanged += new ConvertEventHandler(this.OnValueChanged);
+			// 
+            // DEPTITLE_item.AyLayout
+            // 
+			this.DEPTITLE_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1, -1, 1, 1);
+ 
+			this.DEPTITLE.ModTable = ModTable;
+			this.DEPTITLE.GroupBy = "DEPTITLE";
+			this.DEPTITLE_tailer.Click += (sender ,e) => {
+				this.DEPTITLE.ShowPopupMenu();
+			};
+			this.Panel0.Add(this.DEPTITLE_item);
+			this.Items.Add(this.DEPTITLE_item);
+ 
+            //
+			// ORGCDIR_label
+			//
+			this.ORGCDIR_label.Name = "ORGCDIR_label" ;
+			this.ORGCDIR_label.Size = new System.Drawing.Size(120,21) ;
+			this.ORGCDIR_label.Text = "地区编号" ;
+			this.ORGCDIR_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.ORGCDIR_label.Dock = System.Windows.Forms.DockStyle.Left;
+			//
+			// ORGCDIR_tailer
+			//
+			this.ORGCDIR_tailer.Name = "ORGCDIR_tailer" ;
+			this.ORGCDIR_tailer.Size = new System.Drawing.Size(40,21) ;
+			this.ORGCDIR_tailer.Dock = System.Windows.Forms.DockStyle.Right;
+			this.ORGCDIR_tailer.Text = "≡";
+            //
+			// ORGCDIR
+			//
+			this.ORGCDIR.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.ORGCDIR.Name = "ORGCDIR" ;
+			this.ORGCDIR.ForeColor = System.Drawing.Color.Blue;
+			// 
+            // ORGCDIR_item
+            //
+			this.ORGCDIR_item.Title = "地区编号";
+            this.ORGCDIR_item.Name = "ORGCDIR";
+			this.ORGCDIR_item.Label = (IControl)ORGCDIR_label;
+			this.ORGCDIR_item.Control = (IControl)ORGCDIR;
+            this.ORGCDIR_item.Tailer = (IControl) this.ORGCDIR_tailer;
+            this.ORGCDIR_item.ValueChanged += new ConvertEventHandler(this.OnValueChanged);
+			// 
+            // ORGCDIR_item.AyLayout
+            // 
+			this.ORGCDIR_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1, -1, 1, 1);
+ 
+			this.ORGCDIR.ModTable = ModTable;
+			this.ORGCDIR.GroupBy = "ORGCDIR";
+			this.ORGCDIR_tailer.Click += (sender ,e) => {
+				this.ORGCDIR.ShowPopupMenu();
+			};
+			this.Panel0.Add(this.ORGCDIR_item);
+			this.Items.Add(this.ORGCDIR_item);
+ 
+            //
+			// ORGTITLE_label
+			//
+			this.ORGTITLE_label.Name = "ORGTITLE_label" ;
+			this.ORGTITLE_label.Size = new System.Drawing.Size(120,21) ;
+			this.ORGTITLE_label.Text = "地区名称" ;
+			this.ORGTITLE_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.ORGTITLE_label.Dock = System.Windows.Forms.DockStyle.Left;
+			//
+			// ORGTITLE_tailer
+			//
+			this.ORGTITLE_tailer.Name = "ORGTITLE_tailer" ;
+			this.ORGTITLE_tailer.Size = new System.Drawing.Size(40,21) ;
+			this.ORGTITLE_tailer.Dock = System.Windows.Forms.DockStyle.Right;
+			this.ORGTITLE_tailer.Text = "≡";
+            //
+			// ORGTITLE
+			//
+			this.ORGTITLE.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.ORGTITLE.Name = "ORGTITLE" ;
+			this.ORGTITLE.ForeColor = System.Drawing.Color.Blue;
+			// 
+            // ORGTITLE_item
+            //
+			this.ORGTITLE_item.Title = "地区名称";
+            this.ORGTITLE_item.Name = "ORGTITLE";
+			this.ORGTITLE_item.Label = (IControl)ORGTITLE_label;
+			this.ORGTITLE_item.Control = (IControl)ORGTITLE;
+            this.ORGTITLE_item.Tailer = (IControl) this.ORGTITLE_tailer;
+            this.ORGTITLE_item.ValueChanged += new ConvertEventHandler(this.OnValueChanged);
+			// 
+            // ORGTITLE_item.AyLayout
+            // 
+			this.ORGTITLE_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1, -1, 1, 1);
+ 
+			this.ORGTITLE.ModTable = ModTable;
+			this.ORGTITLE.GroupBy = "ORGTITLE";
+			this.ORGTITLE_tailer.Click += (sender ,e) => {
+				this.ORGTITLE.ShowPopupMenu();
+			};
+			this.Panel0.Add(this.ORGTITLE_item);
+			this.Items.Add(this.ORGTITLE_item);
+ 
+            //
+			// GRPCDIR_label
+			//
+			this.GRPCDIR_label.Name = "GRPCDIR_label" ;
+			this.GRPCDIR_label.Size = new System.Drawing.Size(120,21) ;
+			this.GRPCDIR_label.Text = "单位编号" ;
+			this.GRPCDIR_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.GRPCDIR_label.Dock = System.Windows.Forms.DockStyle.Left;
+			//
+			// GRPCDIR_tailer
+			//
+			this.GRPCDIR_tailer.Name = "GRPCDIR_tailer" ;
+			this.GRPCDIR_tailer.Size = new System.Drawing.Size(40,21) ;
+			this.GRPCDIR_tailer.Dock = System.Windows.Forms.DockStyle.Right;
+			this.GRPCDIR_tailer.Text = "≡";
+            //
+			// GRPCDIR
+			//
+			this.GRPCDIR.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.GRPCDIR.Name = "GRPCDIR" ;
+			this.GRPCDIR.ForeColor = System.Drawing.Color.Blue;
+			// 
+            // GRPCDIR_item
+            //
+			this.GRPCDIR_item.Title = "单位编号";
+            this.GRPCDIR_item.Name = "GRPCDIR";
+			this.GRPCDIR_item.Label = (IControl)GRPCDIR_label;
+			this.GRPCDIR_item.Control = (IControl)GRPCDIR;
+            this.GRPCDIR_item.Tailer = (IControl) this.GRPCDIR_tailer;
+            this.GRPCDIR_item.ValueChanged += new ConvertEventHandler(this.OnValueChanged);
+			// 
+            // GRPCDIR_item.AyLayout
+            // 
+			this.GRPCDIR_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1, -1, 1, 1);
+ 
+			this.GRPCDIR.ModTable = ModTable;
+			this.GRPCDIR.GroupBy = "GRPCDIR";
+			this.GRPCDIR_tailer.Click += (sender ,e) => {
+				this.GRPCDIR.ShowPopupMenu();
+			};
+			this.Panel0.Add(this.GRPCDIR_item);
+			this.Items.Add(this.GRPCDIR_item);
+ 
+            //
+			// GRPTITLE_label
+			//
+			this.GRPTITLE_label.Name = "GRPTITLE_label" ;
+			this.GRPTITLE_label.Size = new System.Drawing.Size(120,21) ;
+			this.GRPTITLE_label.Text = "单位名称" ;
+			this.GRPTITLE_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.GRPTITLE_label.Dock = System.Windows.Forms.DockStyle.Left;
+			//
+			// GRPTITLE_tailer
+			//
+			this.GRPTITLE_tailer.Name = "GRPTITLE_tailer" ;
+			this.GRPTITLE_tailer.Size = new System.Drawing.Size(40,21) ;
+			this.GRPTITLE_tailer.Dock = System.Windows.Forms.DockStyle.Right;
+			this.GRPTITLE_tailer.Text = "≡";
+            //
+			// GRPTITLE
+			//
+			this.GRPTITLE.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.GRPTITLE.Name = "GRPTITLE" ;
+			this.GRPTITLE.ForeColor = System.Drawing.Color.Blue;
+			// 
+            // GRPTITLE_item
+            //
+			this.GRPTITLE_item.Title = "单位名称";
+            this.GRPTITLE_item.Name = "GRPTITLE";
+			this.GRPTITLE_item.Label = (IControl)GRPTITLE_label;
+			this.GRPTITLE_item.Control = (IControl)GRPTITLE;
+            this.GRPTITLE_item.Tailer = (IControl) this.GRPTITLE_tailer;
+            this.GRPTITLE_item.ValueChanged += new ConvertEventHandler(this.OnValueChanged);
+			// 
+            // GRPTITLE_item.AyLayout
+            // 
+			this.GRPTITLE_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1, -1, 1, 1);
+ 
+			this.GRPTITLE.ModTable = ModTable;
+			this.GRPTITLE.GroupBy = "GRPTITLE";
+			this.GRPTITLE_tailer.Click += (sender ,e) => {
+				this.GRPTITLE.ShowPopupMenu();
+			};
+			this.Panel0.Add(this.GRPTITLE_item);
+			this.Items.Add(this.GRPTITLE_item);
+ 
+            //
+			// S1_label
+			//
+			this.S1_label.Name = "S1_label" ;
+			this.S1_label.Size = new System.Drawing.Size(415,21) ;
+			this.S1_label.Text = "一、家庭农场基本情况-（一）家庭农场数量(个)" ;
+			this.S1_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.S1_label.Dock = System.Windows.Forms.DockStyle.Left;
+			//
+			// S1
+			//
+			this.S1.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.S1.Name = "S1" ;
+			this.S1.ForeColor = System.Drawing.Color.Blue;
+			// 
+            // S1_item
+            //
+			this.S1_item.Title = "一、家庭农场基本情况-（一）家庭农场数量(个)";
+            this.S1_item.Name = "S1";
+			this.S1_item.Label = (IControl)S1_label;
+			this.S1_item.Control = (IControl)S1;
+            this.S1_item.ValueChanged += new ConvertEventHandler(this.OnValueChanged);
+			// 
+            // S1_item.AyLayout
+            // 
+			this.S1_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1, -1, 1, 1);
+			this.Panel0.Add(this.S1_item);
+			this.Items.Add(this.S1_item);
+ 
+            //
+			// S2_label
+			//
+			this.S2_label.Name = "S2_label" ;
+			this.S2_label.Size = new System.Drawing.Size(675,21) ;
+			this.S2_label.Text = "一、家庭农场基本情况-其中:县级及以上农业农村部门评定的示范家庭农场(个)" ;
+			this.S2_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.S2_label.Dock = System.Windows.Forms.DockStyle.Left;
+			//
+			// S2
+			//
+			this.S2.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.S2.Name = "S2" ;
+			this.S2.ForeColor = System.Drawing.Color.Blue;
+			// 
+            // S2_item
+            //
+			this.S2_item.Title = "一、家庭农场基本情况-其中:县级及以上农业农村部门评定的示范家庭农场(个)";
+            this.S2_item.Name = "S2";
+			this.S2_item.Label = (IControl)S2_label;
+			this.S2_item.Control = (IControl)S2;
+            this.S2_item.ValueChanged += new ConvertEventHandler(this.OnValueChanged);
+			// 
+            // S2_item.AyLayout
+            // 
+			this.S2_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1, -1, 1, 1);
+			this.Panel0.Add(this.S2_item);
+			this.Items.Add(this.S2_item);
+ 
+            //
+			// S3_label
+			//
+			this.S3_label.Name = "S3_label" ;
+			this.S3_label.Size = new System.Drawing.Size(493,21) ;
+			this.S3_label.Text = "一、家庭农场基本情况-（二）家庭农场经营土地面积(亩)" ;
+			this.S3_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.S3_label.Dock = System.Windows.Forms.DockStyle.Left;
+			//
+			// S3
+			//
+			this.S3.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.S3.Name = "S3" ;
+			this.S3.ForeColor = System.Drawing.Color.Blue;
+			// 
+            // S3_item
+            //
+			this.S3_item.Title = "一、家庭农场基本情况-（二）家庭农场经营土地面积(亩)";
+            this.S3_item.Name = "S3";
+			this.S3_item.Label = (IControl)S3_label;
+			this.S3_item.Control = (IControl)S3;
+            this.S3_item.ValueChanged += new ConvertEventHandler(this.OnValueChanged);
+			// 
+            // S3_item.AyLayout
+            // 
+			this.S3_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1, -1, 1, 1);
+			this.Panel0.Add(this.S3_item);
+			this.Items.Add(this.S3_item);
+ 
+            //
+			// S4_label
+			//
+			this.S4_label.Name = "S4_label" ;
+			this.S4_label.Size = new System.Drawing.Size(292,21) ;
+			this.S4_label.Text = "一、家庭农场基本情况-1.耕地(亩)" ;
+			this.S4_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.S4_label.Dock = System.Windows.Forms.DockStyle.Left;
+			//
+			// S4
+			//
+			this.S4.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.S4.Name = "S4" ;
+			this.S4.ForeColor = System.Drawing.Color.Blue;
+			// 
+            // S4_item
+            //
+			this.S4_item.Title = "一、家庭农场基本情况-1.耕地(亩)";
+            this.S4_item.Name = "S4";
+			this.S4_item.Label = (IControl)S4_label;
+			this.S4_item.Control = (IControl)S4;
+            this.S4_item.ValueChanged += new ConvertEventHandler(this.OnValueChanged);
+			// 
+            // S4_item.AyLayout
+            // 
+			this.S4_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1, -1, 1, 1);
+			this.Panel0.Add(this.S4_item);
+			this.Items.Add(this.S4_item);
+ 
+            //
+			// S5_label
+			//
+			this.S5_label.Name = "S5_label" ;
+			this.S5_label.Size = new System.Drawing.Size(467,21) ;
+			this.S5_label.Text = "一、家庭农场基本情况- 其中：（1）家庭承包经营(亩)" ;
+			this.S5_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.S5_label.Dock = System.Windows.Forms.DockStyle.Left;
+			//
+			// S5
+			//
+			this.S5.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.S5.Name = "S5" ;
+			this.S5.ForeColor = System.Drawing.Color.Blue;
+			// 
+            // S5_item
+            //
+			this.S5_item.Title = "一、家庭农场基本情况- 其中：（1）家庭承包经营(亩)";
+            this.S5_item.Name = "S5";
+			this.S5_item.Label = (IControl)S5_label;
+			this.S5_item.Control = (IControl)S5;
+            this.S5_item.ValueChanged += new ConvertEventHandler(this.OnValueChanged);
+			// 
+            // S5_item.AyLayout
+            // 
+			this.S5_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1, -1, 1, 1);
+			this.Panel0.Add(this.S5_item);
+			this.Items.Add(this.S5_item);
+ 
+            //
+			// S6_label
+			//
+			this.S6_label.Name = "S6_label" ;
+			this.S6_label.Size = new System.Drawing.Size(363,21) ;
+			this.S6_label.Text = "一、家庭农场基本情况-（2）流转经营(亩)" ;
+			this.S6_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.S6_label.Dock = System.Windows.Forms.DockStyle.Left;
+			//
+			// S6
+			//
+			this.S6.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.S6.Name = "S6" ;
+			this.S6.ForeColor = System.Drawing.Color.Blue;
+			// 
+            // S6_item
+            //
+			this.S6_item.Title = "一、家庭农场基本情况-（2）流转经营(亩)";
+            this.S6_item.Name = "S6";
+			this.S6_item.Label = (IControl)S6_label;
+			this.S6_item.Control = (IControl)S6;
+            this.S6_item.ValueChanged += new ConvertEventHandler(this.OnValueChanged);
+			// 
+            // S6_item.AyLayout
+            // 
+			this.S6_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1, -1, 1, 1);
+			this.Panel0.Add(this.S6_item);
+			this.Items.Add(this.S6_item);
+ 
+            //
+			// S7_label
+			//
+			this.S7_label.Name = "S7_label" ;
+			this.S7_label.Size = new System.Drawing.Size(292,21) ;
+			this.S7_label.Text = "一、家庭农场基本情况-2.草地(亩)" ;
+			this.S7_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.S7_label.Dock = System.Windows.Forms.DockStyle.Left;
+			//
+			// S7
+			//
+			this.S7.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.S7.Name = "S7" ;
+			this.S7.ForeColor = System.Drawing.Color.Blue;
+			// 
+            // S7_item
+            //
+			this.S7_item.Title = "一、家庭农场基本情况-2.草地(亩)";
+            this.S7_item.Name = "S7";
+			this.S7_item.Label = (IControl)S7_label;
+			this.S7_item.Control = (IControl)S7;
+            this.S7_item.ValueChanged += new ConvertEventHandler(this.OnValueChanged);
+			// 
+            // S7_item.AyLayout
+            // 
+			this.S7_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1, -1, 1, 1);
+			this.Panel0.Add(this.S7_item);
+			this.Items.Add(this.S7_item);
+ 
+            //
+			// S8_label
+			//
+			this.S8_label.Name = "S8_label" ;
+			this.S8_label.Size = new System.Drawing.Size(292,21) ;
+			this.S8_label.Text = "一、家庭农场基本情况-3.水面(亩)" ;
+			this.S8_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.S8_label.Dock = System.Windows.Forms.DockStyle.Left;
+			//
+			// S8
+			//
+			this.S8.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.S8.Name = "S8" ;
+			this.S8.ForeColor = System.Drawing.Color.Blue;
+			// 
+            // S8_item
+            //
+			this.S8_item.Title = "一、家庭农场基本情况-3.水面(亩)";
+            this.S8_item.Name = "S8";
+			this.S8_item.Label = (IControl)S8_label;
+			this.S8_item.Control = (IControl)S8;
+            this.S8_item.ValueChanged += new ConvertEventHandler(this.OnValueChanged);
+			// 
+            // S8_item.AyLayout
+            // 
+			this.S8_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1, -1, 1, 1);
+			this.Panel0.Add(this.S8_item);
+			this.Items.Add(this.S8_item);
+ 
+            //
+			// S9_label
+			//
+			this.S9_label.Name = "S9_label" ;
+			this.S9_label.Size = new System.Drawing.Size(292,21) ;
+			this.S9_label.Text = "一、家庭农场基本情况-4.其他(亩)" ;
+			this.S9_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.S9_label.Dock = System.Windows.Forms.DockStyle.Left;
+			//
+			// S9
+			//
+			this.S9.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.S9.Name = "S9" ;
+			this.S9.ForeColor = System.Drawing.Color.Blue;
+			// 
+            // S9_item
+            //
+			this.S9_item.Title = "一、家庭农场基本情况-4.其他(亩)";
+            this.S9_item.Name = "S9";
+			this.S9_item.Label = (IControl)S9_label;
+			this.S9_item.Control = (IControl)S9;
+            this.S9_item.ValueChanged += new ConvertEventHandler(this.OnValueChanged);
+			// 
+            // S9_item.AyLayout
+            // 
+			this.S9_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1, -1, 1, 1);
+			this.Panel0.Add(this.S9_item);
+			this.Items.Add(this.S9_item);
+ 
+            //
+			// S10_label
+			//
+			this.S10_label.Name = "S10_label" ;
+			this.S10_label.Size = new System.Drawing.Size(474,21) ;
+			this.S10_label.Text = "一、家庭农场基本情况-（三）家庭农场劳动力数量(个)" ;
+			this.S10_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.S10_label.Dock = System.Windows.Forms.DockStyle.Left;
+			//
+			// S10
+			//
+			this.S10.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.S10.Name = "S10" ;
+			this.S10.ForeColor = System.Drawing.Color.Blue;
+			// 
+            // S10_item
+            //
+			this.S10_item.Title = "一、家庭农场基本情况-（三）家庭农场劳动力数量(个)";
+            this.S10_item.Name = "S10";
+			this.S10_item.Label = (IControl)S10_label;
+			this.S10_item.Control = (IControl)S10;
+            this.S10_item.ValueChanged += new ConvertEventHandler(this.OnValueChanged);
+			// 
+            // S10_item.AyLayout
+            // 
+			this.S10_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1, -1, 1, 1);
+			this.Panel0.Add(this.S10_item);
+			this.Items.Add(this.S10_item);
+ 
+            //
+			// S11_label
+			//
+			this.S11_label.Name = "S11_label" ;
+			this.S11_label.Size = new System.Drawing.Size(389,21) ;
+			this.S11_label.Text = "一、家庭农场基本情况-1.家庭成员劳动力(个)" ;
+			this.S11_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.S11_label.Dock = System.Windows.Forms.DockStyle.Left;
+			//
+			// S11
+			//
+			this.S11.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.S11.Name = "S11" ;
+			this.S11.ForeColor = System.Drawing.Color.Blue;
+			// 
+            // S11_item
+            //
+			this.S11_item.Title = "一、家庭农场基本情况-1.家庭成员劳动力(个)";
+            this.S11_item.Name = "S11";
+			this.S11_item.Label = (IControl)S11_label;
+			this.S11_item.Control = (IControl)S11;
+            this.S11_item.ValueChanged += new ConvertEventHandler(this.OnValueChanged);
+			// 
+            // S11_item.AyLayout
+            // 
+			this.S11_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1, -1, 1, 1);
+			this.Panel0.Add(this.S11_item);
+			this.Items.Add(this.S11_item);
+ 
+            //
+			// S12_label
+			//
+			this.S12_label.Name = "S12_label" ;
+			this.S12_label.Size = new System.Drawing.Size(389,21) ;
+			this.S12_label.Text = "一、家庭农场基本情况-2.常年雇工劳动力(个)" ;
+			this.S12_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.S12_label.Dock = System.Windows.Forms.DockStyle.Left;
+			//
+			// S12
+			//
+			this.S12.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.S12.Name = "S12" ;
+			this.S12.ForeColor = System.Drawing.Color.Blue;
+			// 
+            // S12_item
+            //
+			this.S12_item.Title = "一、家庭农场基本情况-2.常年雇工劳动力(个)";
+            this.S12_item.Name = "S12";
+			this.S12_item.Label = (IControl)S12_label;
+			this.S12_item.Control = (IControl)S12;
+            this.S12_item.ValueChanged += new ConvertEventHandler(this.OnValueChanged);
+			// 
+            // S12_item.AyLayout
+            // 
+			this.S12_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1, -1, 1, 1);
+			this.Panel0.Add(this.S12_item);
+			this.Items.Add(this.S12_item);
+ 
+            //
+			// S13_label
+			//
+			this.S13_label.Name = "S13_label" ;
+			this.S13_label.Size = new System.Drawing.Size(402,21) ;
+			this.S13_label.Text = "二、家庭农场行业分布情况-1.农业(种植业)(个)" ;
+			this.S13_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.S13_label.Dock = System.Windows.Forms.DockStyle.Left;
+			//
+			// S13
+			//
+			this.S13.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.S13.Name = "S13" ;
+			this.S13.ForeColor = System.Drawing.Color.Blue;
+			// 
+            // S13_item
+            //
+			this.S13_item.Title = "二、家庭农场行业分布情况-1.农业(种植业)(个)";
+            this.S13_item.Name = "S13";
+			this.S13_item.Label = (IControl)S13_label;
+			this.S13_item.Control = (IControl)S13;
+            this.S13_item.ValueChanged += new ConvertEventHandler(this.OnValueChanged);
+			// 
+            // S13_item.AyLayout
+            // 
+			this.S13_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1, -1, 1, 1);
+			this.Panel0.Add(this.S13_item);
+			this.Items.Add(this.S13_item);
+ 
+            //
+			// S14_label
+			//
+			this.S14_label.Name = "S14_label" ;
+			this.S14_label.Size = new System.Drawing.Size(415,21) ;
+			this.S14_label.Text = "二、家庭农场行业分布情况-其中：粮食产业(个)" ;
+			this.S14_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.S14_label.Dock = System.Windows.Forms.DockStyle.Left;
+			//
+			// S14
+			//
+			this.S14.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.S14.Name = "S14" ;
+			this.S14.ForeColor = System.Drawing.Color.Blue;
+			// 
+            // S14_item
+            //
+			this.S14_item.Title = "二、家庭农场行业分布情况-其中：粮食产业(个)";
+            this.S14_item.Name = "S14";
+			this.S14_item.Label = (IControl)S14_label;
+			this.S14_item.Control = (IControl)S14;
+            this.S14_item.ValueChanged += new ConvertEventHandler(this.OnValueChanged);
+			// 
+            // S14_item.AyLayout
+            // 
+			this.S14_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1, -1, 1, 1);
+			this.Panel0.Add(this.S14_item);
+			this.Items.Add(this.S14_item);
+ 
+            ((Engineer)this.Panel0.Engineer).ReputEndAll();
+            // 
+            // PanelViewRow
+            // 
+            ((Engineer)this.PanelViewRow.Engineer).ReputBegin();
+            this.PanelViewRow.Items.Add(this.Panel0);
+            ((Engineer)this.PanelViewRow.Engineer).ReputEnd();
+			this.Title = "2021表三";
+        }
+    }
+}
+
+#pragma warning restore 1591

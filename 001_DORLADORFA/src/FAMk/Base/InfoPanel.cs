@@ -1,0 +1,591 @@
+using CN.Common;
+
+namespace DORLADOR.FA.FAMk.Base
+{
+    public partial class InfoPanel : FormEditPanel
+    {
+        /// <summary>
+        /// Every field below is declared as a group of three: a PanelViewItem, its AyLabel and an
+        /// input control. The control type depends on the field. Time fields use DateTimeBox, some
+        /// text fields use AyMulTextBox, PROPERTY uses FormRichTextBox and the rest use
+        /// AySelectTextBox.
+        /// </summary>
+        PanelView _Panel0;
+
+        PanelViewItem _UUID_item;
+        AyLabel _UUID_label;
+        AySelectTextBox _UUID;
+
+        PanelViewItem _TID_item;
+        AyLabel _TID_label;
+        AySelectTextBox _TID;
+
+        PanelViewItem _BZ_item;
+        AyLabel _BZ_label;
+        AySelectTextBox _BZ;
+
+        PanelViewItem _NODES_item;
+        AyLabel _NODES_label;
+        AySelectTextBox _NODES;
+
+        PanelViewItem _VER_item;
+        AyLabel _VER_label;
+        AySelectTextBox _VER;
+
+        PanelViewItem _LCK_item;
+        AyLabel _LCK_label;
+        AySelectTextBox _LCK;
+
+        PanelViewItem _LCKTITLE_item;
+        AyLabel _LCKTITLE_label;
+        AySelectTextBox _LCKTITLE;
+
+        /// <summary>
+        /// A DateTimeBox, unlike the lock fields before it.
+        /// </summary>
+        PanelViewItem _LCKTIME_item;
+        AyLabel _LCKTIME_label;
+        DateTimeBox _LCKTIME;
+
+        PanelViewItem _CHK_item;
+        AyLabel _CHK_label;
+        AySelectTextBox _CHK;
+
+        PanelViewItem _CHKTITLE_item;
+        AyLabel _CHKTITLE_label;
+        AySelectTextBox _CHKTITLE;
+
+        PanelViewItem _CHKTIME_item;
+        AyLabel _CHKTIME_label;
+        DateTimeBox _CHKTIME;
+
+        PanelViewItem _CHKPATH_item;
+        AyLabel _CHKPATH_label;
+        /// <summary>
+        /// An AyMulTextBox, unlike the other check fields.
+        /// </summary>
+        AyMulTextBox _CHKPATH;
+
+        PanelViewItem _CRC_item;
+        AyLabel _CRC_label;
+        AySelectTextBox _CRC;
+
+        PanelViewItem _NODESCOUNT_item;
+        AyLabel _NODESCOUNT_label;
+        AySelectTextBox _NODESCOUNT;
+
+        PanelViewItem _VIE_item;
+        AyLabel _VIE_label;
+        AySelectTextBox _VIE;
+
+        PanelViewItem _DIR_item;
+        AyLabel _DIR_label;
+        AyMulTextBox _DIR;
+
+        PanelViewItem _PATH_item;
+        AyLabel _PATH_label;
+        AyMulTextBox _PATH;
+
+        PanelViewItem _SN_item;
+        AyLabel _SN_label;
+        AySelectTextBox _SN;
+
+        PanelViewItem _STA_item;
+        AyLabel _STA_label;
+        AySelectTextBox _STA;
+
+        PanelViewItem _PERIODUUID_item;
+        AyLabel _PERIODUUID_label;
+        AySelectTextBox _PERIODUUID;
+
+        PanelViewItem _POSITIONUUID_item;
+        AyLabel _POSITIONUUID_label;
+        AySelectTextBox _POSITIONUUID;
+
+        PanelViewItem _HOST_item;
+        AyLabel _HOST_label;
+        AySelectTextBox _HOST;
+
+        PanelViewItem _LINKER_item;
+        AyLabel _LINKER_label;
+        AyMulTextBox _LINKER;
+
+        PanelViewItem _NSP_item;
+        AyLabel _NSP_label;
+        AyMulTextBox _NSP;
+
+        PanelViewItem _X_item;
+        AyLabel _X_label;
+        AySelectTextBox _X;
+
+        PanelViewItem _Y_item;
+        AyLabel _Y_label;
+        AySelectTextBox _Y;
+
+        PanelViewItem _Z_item;
+        AyLabel _Z_label;
+        AySelectTextBox _Z;
+
+        PanelViewItem _ANGLE_item;
+        AyLabel _ANGLE_label;
+        AySelectTextBox _ANGLE;
+
+        PanelViewItem _WIDTH_item;
+        AyLabel _WIDTH_label;
+        AySelectTextBox _WIDTH;
+
+        PanelViewItem _HEIGHT_item;
+        AyLabel _HEIGHT_label;
+        AySelectTextBox _HEIGHT;
+
+        PanelViewItem _THICK_item;
+        AyLabel _THICK_label;
+        AySelectTextBox _THICK;
+
+        PanelViewItem _FONT_item;
+        AyLabel _FONT_label;
+        AyMulTextBox _FONT;
+
+        PanelViewItem _FORECOLOR_item;
+        AyLabel _FORECOLOR_label;
+        AySelectTextBox _FORECOLOR;
+
+        PanelViewItem _BACKCOLOR_item;
+        AyLabel _BACKCOLOR_label;
+        AySelectTextBox _BACKCOLOR;
+
+        PanelViewItem _IMAGE_item;
+        AyLabel _IMAGE_label;
+        AySelectTextBox _IMAGE;
+
+        PanelViewItem _BACKIMAGE_item;
+        AyLabel _BACKIMAGE_label;
+        AySelectTextBox _BACKIMAGE;
+
+        PanelViewItem _PROPERTY_item;
+        AyLabel _PROPERTY_label;
+        /// <summary>
+        /// The only FormRichTextBox on this panel. Changing its type also means checking anything
+        /// that reads it as a rich text box.
+        /// </summary>
+        FormRichTextBox _PROPERTY;
+
+        PanelViewItem _ACOWNER_item;
+        AyLabel _ACOWNER_label;
+        AyMulTextBox _ACOWNER;
+
+        PanelViewItem _OWNERUUID_item;
+        AyLabel _OWNERUUID_label;
+        AySelectTextBox _OWNERUUID;
+
+        PanelViewItem _OWNERTITLE_item;
+        AyLabel _OWNERTITLE_label;
+        AySelectTextBox _OWNERTITLE;
+
+        PanelViewItem _OWNERTIME_item;
+        AyLabel _OWNERTIME_label;
+        DateTimeBox _OWNERTIME;
+
+        PanelViewItem _MODIFYUUID_item;
+        AyLabel _MODIFYUUID_label;
+        AySelectTextBox _MODIFYUUID;
+
+        PanelViewItem _MODIFYTITLE_item;
+        AyLabel _MODIFYTITLE_label;
+        AySelectTextBox _MODIFYTITLE;
+
+        PanelViewItem _MODIFYTIME_item;
+        AyLabel _MODIFYTIME_label;
+        DateTimeBox _MODIFYTIME;
+
+        PanelViewItem _CREATEUUID_item;
+        AyLabel _CREATEUUID_label;
+        AySelectTextBox _CREATEUUID;
+
+        PanelViewItem _CREATETITLE_item;
+        AyLabel _CREATETITLE_label;
+        AySelectTextBox _CREATETITLE;
+
+        PanelViewItem _CREATETIME_item;
+        AyLabel _CREATETIME_label;
+        DateTimeBox _CREATETIME;
+
+        PanelViewItem _KIND_item;
+        AyLabel _KIND_label;
+        AySelectTextBox _KIND;
+
+        PanelViewItem _STATUS_item;
+        AyLabel _STATUS_label;
+        AySelectTextBox _STATUS;
+
+        PanelViewItem _MARK_item;
+        AyLabel _MARK_label;
+        AySelectTextBox _MARK;
+
+        PanelViewItem _PRI_item;
+        AyLabel _PRI_label;
+        AySelectTextBox _PRI;
+
+        /// <summary>
+        /// The returned string repeats this file's namespace and class name, with a dot at each
+        /// end. If the class is renamed or moved, update it by hand. Keep the dots as they are,
+        /// since the string is returned unchanged.
+        /// </summary>
+        protected override string DefaultDesignPath() {
+            return ".DORLADOR.FA.FAMk.Base.InfoPanel.";
+        }
+
+        /// <summary>
+        /// base.InitializePara runs before the assignments, so ModName and TableName here replace
+        /// any values the base class gives them.
+        /// </summary>
+        protected override void InitializePara() {
+            base.InitializePara();
+
+            // ModName matches the module segment of the namespace, and TableName matches the
+            // segment after it.
+            ModName = "FAMk";
+            TableName = "Base";
+        }
+
+        /// <summary>
+        /// base.DefineComponent runs first, so every flag below is set after, and on top of,
+        /// whatever the base class sets. Each field has three flags: the PanelViewItem, its AyLabel
+        /// and the input control. All three are set to true here.
+        /// </summary>
+        protected override void DefineComponent() {
+            base.DefineComponent();
+
+            // The panel flag is set before any item flag. Dispose clears them in the reverse
+            // order.
+            HasPanel0 = true;
+
+            // Adding a field takes four edits: the three declarations above, these three flags,
+            // and the matching _item flag in Dispose. Leaving one out makes this method and
+            // Dispose disagree about which fields exist.
+            HasUUID_item = true;
+            HasUUID_label = true;
+            HasUUID = true;
+
+            HasTID_item = true;
+            HasTID_label = true;
+            HasTID = true;
+
+            HasBZ_item = true;
+            HasBZ_label = true;
+            HasBZ = true;
+
+            HasNODES_item = true;
+            HasNODES_label = true;
+            HasNODES = true;
+
+            HasVER_item = true;
+            HasVER_label = true;
+            HasVER = true;
+
+            HasLCK_item = true;
+            HasLCK_label = true;
+            HasLCK = true;
+
+            HasLCKTITLE_item = true;
+            HasLCKTITLE_label = true;
+            HasLCKTITLE = true;
+
+            HasLCKTIME_item = true;
+            HasLCKTIME_label = true;
+            HasLCKTIME = true;
+
+            HasCHK_item = true;
+            HasCHK_label = true;
+            HasCHK = true;
+
+            HasCHKTITLE_item = true;
+            HasCHKTITLE_label = true;
+            HasCHKTITLE = true;
+
+            HasCHKTIME_item = true;
+            HasCHKTIME_label = true;
+            HasCHKTIME = true;
+
+            HasCHKPATH_item = true;
+            HasCHKPATH_label = true;
+            HasCHKPATH = true;
+
+            HasCRC_item = true;
+            HasCRC_label = true;
+            HasCRC = true;
+
+            HasNODESCOUNT_item = true;
+            HasNODESCOUNT_label = true;
+            HasNODESCOUNT = true;
+
+            HasVIE_item = true;
+            HasVIE_label = true;
+            HasVIE = true;
+
+            HasDIR_item = true;
+            HasDIR_label = true;
+            HasDIR = true;
+
+            HasPATH_item = true;
+            HasPATH_label = true;
+            HasPATH = true;
+
+            HasSN_item = true;
+            HasSN_label = true;
+            HasSN = true;
+
+            HasSTA_item = true;
+            HasSTA_label = true;
+            HasSTA = true;
+
+            HasPERIODUUID_item = true;
+            HasPERIODUUID_label = true;
+            HasPERIODUUID = true;
+
+            HasPOSITIONUUID_item = true;
+            HasPOSITIONUUID_label = true;
+            HasPOSITIONUUID = true;
+
+            HasHOST_item = true;
+            HasHOST_label = true;
+            HasHOST = true;
+
+            HasLINKER_item = true;
+            HasLINKER_label = true;
+            HasLINKER = true;
+
+            HasNSP_item = true;
+            HasNSP_label = true;
+            HasNSP = true;
+
+            HasX_item = true;
+            HasX_label = true;
+            HasX = true;
+
+            HasY_item = true;
+            HasY_label = true;
+            HasY = true;
+
+            HasZ_item = true;
+            HasZ_label = true;
+            HasZ = true;
+
+            HasANGLE_item = true;
+            HasANGLE_label = true;
+            HasANGLE = true;
+
+            HasWIDTH_item = true;
+            HasWIDTH_label = true;
+            HasWIDTH = true;
+
+            HasHEIGHT_item = true;
+            HasHEIGHT_label = true;
+            HasHEIGHT = true;
+
+            HasTHICK_item = true;
+            HasTHICK_label = true;
+            HasTHICK = true;
+
+            HasFONT_item = true;
+            HasFONT_label = true;
+            HasFONT = true;
+
+            HasFORECOLOR_item = true;
+            HasFORECOLOR_label = true;
+            HasFORECOLOR = true;
+
+            HasBACKCOLOR_item = true;
+            HasBACKCOLOR_label = true;
+            HasBACKCOLOR = true;
+
+            HasIMAGE_item = true;
+            HasIMAGE_label = true;
+            HasIMAGE = true;
+
+            HasBACKIMAGE_item = true;
+            HasBACKIMAGE_label = true;
+            HasBACKIMAGE = true;
+
+            HasPROPERTY_item = true;
+            HasPROPERTY_label = true;
+            HasPROPERTY = true;
+
+            HasACOWNER_item = true;
+            HasACOWNER_label = true;
+            HasACOWNER = true;
+
+            HasOWNERUUID_item = true;
+            HasOWNERUUID_label = true;
+            HasOWNERUUID = true;
+
+            HasOWNERTITLE_item = true;
+            HasOWNERTITLE_label = true;
+            HasOWNERTITLE = true;
+
+            HasOWNERTIME_item = true;
+            HasOWNERTIME_label = true;
+            HasOWNERTIME = true;
+
+            HasMODIFYUUID_item = true;
+            HasMODIFYUUID_label = true;
+            HasMODIFYUUID = true;
+
+            HasMODIFYTITLE_item = true;
+            HasMODIFYTITLE_label = true;
+            HasMODIFYTITLE = true;
+
+            HasMODIFYTIME_item = true;
+            HasMODIFYTIME_label = true;
+            HasMODIFYTIME = true;
+
+            HasCREATEUUID_item = true;
+            HasCREATEUUID_label = true;
+            HasCREATEUUID = true;
+
+            HasCREATETITLE_item = true;
+            HasCREATETITLE_label = true;
+            HasCREATETITLE = true;
+
+            HasCREATETIME_item = true;
+            HasCREATETIME_label = true;
+            HasCREATETIME = true;
+
+            HasKIND_item = true;
+            HasKIND_label = true;
+            HasKIND = true;
+
+            HasSTATUS_item = true;
+            HasSTATUS_label = true;
+            HasSTATUS = true;
+
+            HasMARK_item = true;
+            HasMARK_label = true;
+            HasMARK = true;
+
+            HasPRI_item = true;
+            HasPRI_label = true;
+            HasPRI = true;
+        }
+
+        /// <summary>
+        /// Only the _item flag of each field is switched off here. The _label and field flags set
+        /// in DefineComponent stay as they are. All of this runs whatever the value of disposing,
+        /// before base.Dispose, so the base class still exists while the flags change.
+        /// </summary>
+        protected override void Dispose(bool disposing) {
+            // The item flags are cleared in the same order as their declarations and as
+            // DefineComponent.
+            HasUUID_item = false;
+
+            HasTID_item = false;
+
+            HasBZ_item = false;
+
+            HasNODES_item = false;
+
+            HasVER_item = false;
+
+            HasLCK_item = false;
+
+            HasLCKTITLE_item = false;
+
+            HasLCKTIME_item = false;
+
+            HasCHK_item = false;
+
+            HasCHKTITLE_item = false;
+
+            HasCHKTIME_item = false;
+
+            HasCHKPATH_item = false;
+
+            HasCRC_item = false;
+
+            HasNODESCOUNT_item = false;
+
+            HasVIE_item = false;
+
+            HasDIR_item = false;
+
+            HasPATH_item = false;
+
+            HasSN_item = false;
+
+            HasSTA_item = false;
+
+            HasPERIODUUID_item = false;
+
+            HasPOSITIONUUID_item = false;
+
+            HasHOST_item = false;
+
+            HasLINKER_item = false;
+
+            HasNSP_item = false;
+
+            HasX_item = false;
+
+            HasY_item = false;
+
+            HasZ_item = false;
+
+            HasANGLE_item = false;
+
+            HasWIDTH_item = false;
+
+            HasHEIGHT_item = false;
+
+            HasTHICK_item = false;
+
+            HasFONT_item = false;
+
+            HasFORECOLOR_item = false;
+
+            HasBACKCOLOR_item = false;
+
+            HasIMAGE_item = false;
+
+            HasBACKIMAGE_item = false;
+
+            HasPROPERTY_item = false;
+
+            HasACOWNER_item = false;
+
+            HasOWNERUUID_item = false;
+
+            HasOWNERTITLE_item = false;
+
+            HasOWNERTIME_item = false;
+
+            HasMODIFYUUID_item = false;
+
+            HasMODIFYTITLE_item = false;
+
+            HasMODIFYTIME_item = false;
+
+            HasCREATEUUID_item = false;
+
+            HasCREATETITLE_item = false;
+
+            HasCREATETIME_item = false;
+
+            HasKIND_item = false;
+
+            HasSTATUS_item = false;
+
+            HasMARK_item = false;
+
+            HasPRI_item = false;
+
+            // HasPanel0 is cleared only after every item flag, the reverse of DefineComponent,
+            // where the panel flag is set before any item. Keep this order if fields are added or
+            // removed.
+            HasPanel0 = false;
+
+            // Base disposal comes last so the flag changes above happen while the base class is
+            // still intact.
+            base.Dispose(disposing);
+        }
+    }
+}

@@ -1,0 +1,10 @@
+using CN.Common;
+
+
+
+namespace DORLADOR.FA.FiInd.Ac
+{
+    public partial class InfoPanel : FormEditPanel
+    {
+    } // InfoPanel
+} // DORLADOR.FA.FiInd.Ac

@@ -1,0 +1,98 @@
+namespace DORLADOR.FA.FiInf.Ac
+{
+    using System.Windows.Forms;
+    using NFnt = DORLADOR.Properties.NFnt;
+    using NIcon = DORLADOR.Properties.NIcon;
+    using NImg = DORLADOR.Properties.NImg;
+    using Msg = DORLADOR.Properties.Message;
+    using WResource = DORLADOR.Properties.Resources;
+
+    partial class ReadEditGrid
+    {
+        protected override string DefaultDesignPath()
+            => ".DORLADOR.FA.FiInf.Ac.ReadEditGrid.";
+
+        protected override void InitializePara()
+        {
+            base.InitializePara();
+            ModName = "FiInf";
+            TableName = "Ac";
+            VieName = "Read";
+        }
+
+        protected override void DefineComponent()
+        {
+            base.DefineComponent();
+            HasCDIR = true;
+            HasTITLE = true;
+            HasREADABLE = true;
+            HasWRITEABLE = true;
+            HasHOSTVER = true;
+            HasHOSTTITLE = true;
+            HasMESSAGE = true;
+            HasSCRIPT = true;
+        }
+
+        protected override void InitializeComponent()
+        {
+            base.InitializeComponent();
+            CDIR.DataPropertyName = "CDIR";
+            CDIR.HeaderText = "编号";
+            CDIR.MinimumWidth = 40;
+            CDIR.Name = "CDIR";
+            CDIR.ValueType = typeof(string);
+            TITLE.DataPropertyName = "TITLE";
+            TITLE.HeaderText = "标题";
+            TITLE.MinimumWidth = 40;
+            TITLE.Name = "TITLE";
+            TITLE.ValueType = typeof(string);
+            READABLE.DataPropertyName = "READABLE";
+            READABLE.HeaderText = "允许读取";
+            READABLE.MinimumWidth = 40;
+            READABLE.Name = "READABLE";
+            READABLE.ValueType = typeof(string);
+            WRITEABLE.DataPropertyName = "WRITEABLE";
+            WRITEABLE.HeaderText = "允许写入";
+            WRITEABLE.MinimumWidth = 40;
+            WRITEABLE.Name = "WRITEABLE";
+            WRITEABLE.ValueType = typeof(string);
+            HOSTVER.DataPropertyName = "HOSTVER";
+            HOSTVER.HeaderText = "主版本";
+            HOSTVER.MinimumWidth = 40;
+            HOSTVER.Name = "HOSTVER";
+            HOSTVER.ValueType = typeof(int);
+            HOSTVER.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+            HOSTTITLE.DataPropertyName = "HOSTTITLE";
+            HOSTTITLE.HeaderText = "主标题";
+            HOSTTITLE.MinimumWidth = 40;
+            HOSTTITLE.Name = "HOSTTITLE";
+            HOSTTITLE.ValueType = typeof(string);
+            MESSAGE.DataPropertyName = "MESSAGE";
+            MESSAGE.HeaderText = "消息";
+            MESSAGE.MinimumWidth = 40;
+            MESSAGE.Name = "MESSAGE";
+            MESSAGE.ValueType = typeof(string);
+            SCRIPT.DataPropertyName = "SCRIPT";
+            SCRIPT.HeaderText = "备注";
+            SCRIPT.MinimumWidth = 40;
+            SCRIPT.Name = "SCRIPT";
+            SCRIPT.ValueType = typeof(string);
+            InitializeComboBox();
+            Title = "办结";
+        }
+
+        protected override void AfterInitializeComponent()
+        {
+            base.AfterInitializeComponent();
+        }
+
+        protected override void OnMenuStripChanged(CN.Common.PropertyChangeArgs<CN.Common.AyMenuStrip> e)
+        {
+            base.OnMenuStripChanged(e);
+            if (e.NewValue != null)
+            {
+
+            }
+        }
+    }
+}

@@ -1,0 +1,6 @@
+namespace DORLADOR.FA.FiInf.Base
+{
+    public partial class EditTree : CN.Common.FormTreeBase
+    {
+    }
+}

@@ -1,0 +1,42 @@
+namespace DORLADOR.FA.FiInf.Base
+{
+    using System.Windows.Forms;
+    using NFnt = DORLADOR.Properties.NFnt;
+    using NIcon = DORLADOR.Properties.NIcon;
+    using NImg = DORLADOR.Properties.NImg;
+    using Msg = DORLADOR.Properties.Message;
+    using WResource = DORLADOR.Properties.Resources;
+
+    partial class EditTree
+    {
+        protected override string DefaultDesignPath()
+            => ".DORLADOR.FA.FiInf.Base.EditTree.";
+
+        protected override void InitializePara()
+        {
+            base.InitializePara();
+            ModName = "FiInf";
+            TableName = "Base";
+        }
+
+        protected override void DefineComponent()
+        {
+            base.DefineComponent();
+        }
+
+        protected override void InitializeComponent()
+        {
+            base.InitializeComponent();
+            Title = "目录";
+        }
+
+        protected override void OnMenuStripChanged(CN.Common.PropertyChangeArgs<CN.Common.AyMenuStrip> e)
+        {
+            base.OnMenuStripChanged(e);
+            if (e.NewValue != null)
+            {
+
+            }
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using System.Windows.Forms;
+using CN.Common;
+using DORLADOR.Daemon;
+using DORLADOR.Pd.BmA.Ac;
+using DORLADOR.Pd.BmA;
+
+namespace DORLADOR.Fi.BmA.Ac
+{
+    public partial class ProcEditPanel
+    {
+        /// <summary>
+        /// Construction logic lives in the base class and the hook overrides.
+        /// </summary>
+        public ProcEditPanel()
+        {
+        }
+    }
+}

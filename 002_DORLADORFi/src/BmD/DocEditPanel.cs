@@ -1,0 +1,121 @@
+#region Using
+using System.Windows.Forms;
+using Microsoft.VisualBasic;
+
+using CN.Common;
+using DORLADOR.Pd;
+using DORLADOR.Pd.BmD.Ac;
+using DORLADOR.Pd.BmD.Base;
+using CN.Common.Finger;
+using CN.Common.Finger.Ac;
+using CN.Common.Finger.Base;
+using CN.Common.Finger.Bill.Af;
+using CN.Common.Finger.Bill.Ap;
+using CN.Common.Finger.Bill.As;
+using CN.Common.Finger.Bill.At;
+using CN.Common.Finger.Print.PcAc;
+using CN.Common.Finger.Print.PcAf;
+using CN.Common.Finger.Print.PcAp;
+using CN.Common.Finger.Print.PcAs;
+using CN.Common.Finger.Print.PcAt;
+using CN.Common.Finger.Print.PcBase;
+using CN.Common.Finger.Report.RpAc;
+using CN.Common.Finger.Report.RpAf;
+using CN.Common.Finger.Report.RpAp;
+using CN.Common.Finger.Report.RpAs;
+using CN.Common.Finger.Report.RpAt;
+using CN.Common.Finger.Report.RpBase;
+using CN.Common.Finger.Report.RpPur;
+using CN.Common.Finger.Report.RpSl;
+using DORLADOR.Daemon;
+using DORLADOR.Daemon.BmD;
+#endregion
+
+namespace DORLADOR.Fi.BmD
+{
+	/// <summary>
+	/// 文档编辑窗口
+	/// </summary>
+	public class DocEditPanel : ModEdit
+	{
+		/// <summary>
+		/// Document edit panel; it adds the Doc view name to the usual module and table pair.
+		/// </summary>
+		public DocEditPanel()
+			: base()
+		{
+			return;
+		}
+
+
+		#region 私有变量
+
+
+
+		#endregion
+
+		#region 属性
+
+
+		#endregion
+
+		#region 重载函数
+
+		protected override void Dispose(bool disposing)
+		{
+
+			base.Dispose(disposing);
+
+			return;
+		}
+
+		protected override string DefaultDesignPath()
+		{
+			return ".DORLADOR.Fi.BmD.DocEditPanel.";
+		}
+
+		protected override void InitializePara()
+		{
+			base.InitializePara();
+
+			ModName = "BmD";
+			TableName = "Base";
+			// The view name is set only here, which sets this panel apart from the other Base
+			// windows.
+			VieName = "Doc";
+
+			return;
+		}
+
+		protected override void DefineComponent()
+		{
+			base.DefineComponent();
+
+
+
+			return;
+		}
+
+		protected override void InitializeComponent()
+		{
+			base.InitializeComponent();
+
+			Title = "库存物资清查";
+
+			return;
+		}
+
+		protected override void OnMenuStripChanged(PropertyChangeArgs<AyMenuStrip> e)
+		{
+			base.OnMenuStripChanged(e);
+
+			if (e.NewValue != null)
+			{
+			}
+
+			return;
+		}
+
+		#endregion
+	}
+}

@@ -1,0 +1,943 @@
+using System.Windows.Forms;
+
+using CN.Common;
+using DORLADOR.Pd;
+
+namespace DORLADOR.Fi.BmFile.Log
+{
+	/// <summary>
+	///<comment>
+	///操作日志: 操作日志
+	///</comment>
+	///</summary>
+	public class InfoPanel : FormEditPanel
+	{
+		/// <summary>
+		/// Each log field has three members: a PanelViewItem row, an AyLabel caption and an editor.
+		/// The editor type depends on the field. The time fields use DateTimeBox, PROPERTY uses
+		/// FormRichTextBox, the folder, path, contact, namespace, font and authorised-scope fields
+		/// use AyMulTextBox, and the rest use AySelectTextBox. The whole set sits in _Panel0.
+		/// </summary>
+		private PanelView _Panel0;
+		private PanelViewItem _UUID_item;
+		private AyLabel _UUID_label;
+		private AySelectTextBox _UUID;
+		private PanelViewItem _TID_item;
+		private AyLabel _TID_label;
+		private AySelectTextBox _TID;
+		private PanelViewItem _BZ_item;
+		private AyLabel _BZ_label;
+		private AySelectTextBox _BZ;
+		private PanelViewItem _NODES_item;
+		private AyLabel _NODES_label;
+		private AySelectTextBox _NODES;
+		private PanelViewItem _VER_item;
+		private AyLabel _VER_label;
+		private AySelectTextBox _VER;
+		private PanelViewItem _LCK_item;
+		private AyLabel _LCK_label;
+		private AySelectTextBox _LCK;
+		private PanelViewItem _LCKTITLE_item;
+		private AyLabel _LCKTITLE_label;
+		private AySelectTextBox _LCKTITLE;
+		private PanelViewItem _LCKTIME_item;
+		private AyLabel _LCKTIME_label;
+		/// <summary>
+		/// LCKTIME uses a date editor, like CHKTIME, OWNERTIME, MODIFYTIME and CREATETIME. A value
+		/// kept as text elsewhere has to be convertible to a date before it goes into this editor.
+		/// </summary>
+		private DateTimeBox _LCKTIME;
+		private PanelViewItem _CHK_item;
+		private AyLabel _CHK_label;
+		private AySelectTextBox _CHK;
+		private PanelViewItem _CHKTITLE_item;
+		private AyLabel _CHKTITLE_label;
+		private AySelectTextBox _CHKTITLE;
+		private PanelViewItem _CHKTIME_item;
+		private AyLabel _CHKTIME_label;
+		private DateTimeBox _CHKTIME;
+		private PanelViewItem _CHKPATH_item;
+		private AyLabel _CHKPATH_label;
+		private AyMulTextBox _CHKPATH;
+		private PanelViewItem _CRC_item;
+		private AyLabel _CRC_label;
+		private AySelectTextBox _CRC;
+		private PanelViewItem _NODESCOUNT_item;
+		private AyLabel _NODESCOUNT_label;
+		private AySelectTextBox _NODESCOUNT;
+		private PanelViewItem _VIE_item;
+		private AyLabel _VIE_label;
+		private AySelectTextBox _VIE;
+		private PanelViewItem _DIR_item;
+		private AyLabel _DIR_label;
+		private AyMulTextBox _DIR;
+		private PanelViewItem _PATH_item;
+		private AyLabel _PATH_label;
+		private AyMulTextBox _PATH;
+		private PanelViewItem _SN_item;
+		private AyLabel _SN_label;
+		private AySelectTextBox _SN;
+		private PanelViewItem _STA_item;
+		private AyLabel _STA_label;
+		private AySelectTextBox _STA;
+		private PanelViewItem _PERIODUUID_item;
+		private AyLabel _PERIODUUID_label;
+		private AySelectTextBox _PERIODUUID;
+		private PanelViewItem _POSITIONUUID_item;
+		private AyLabel _POSITIONUUID_label;
+		private AySelectTextBox _POSITIONUUID;
+		private PanelViewItem _HOST_item;
+		private AyLabel _HOST_label;
+		private AySelectTextBox _HOST;
+		private PanelViewItem _LINKER_item;
+		private AyLabel _LINKER_label;
+		private AyMulTextBox _LINKER;
+		private PanelViewItem _NSP_item;
+		private AyLabel _NSP_label;
+		private AyMulTextBox _NSP;
+		private PanelViewItem _X_item;
+		private AyLabel _X_label;
+		private AySelectTextBox _X;
+		private PanelViewItem _Y_item;
+		private AyLabel _Y_label;
+		private AySelectTextBox _Y;
+		private PanelViewItem _Z_item;
+		private AyLabel _Z_label;
+		private AySelectTextBox _Z;
+		private PanelViewItem _ANGLE_item;
+		private AyLabel _ANGLE_label;
+		private AySelectTextBox _ANGLE;
+		private PanelViewItem _WIDTH_item;
+		private AyLabel _WIDTH_label;
+		private AySelectTextBox _WIDTH;
+		private PanelViewItem _HEIGHT_item;
+		private AyLabel _HEIGHT_label;
+		private AySelectTextBox _HEIGHT;
+		private PanelViewItem _THICK_item;
+		private AyLabel _THICK_label;
+		private AySelectTextBox _THICK;
+		private PanelViewItem _FONT_item;
+		private AyLabel _FONT_label;
+		private AyMulTextBox _FONT;
+		private PanelViewItem _FORECOLOR_item;
+		private AyLabel _FORECOLOR_label;
+		private AySelectTextBox _FORECOLOR;
+		private PanelViewItem _BACKCOLOR_item;
+		private AyLabel _BACKCOLOR_label;
+		private AySelectTextBox _BACKCOLOR;
+		private PanelViewItem _IMAGE_item;
+		private AyLabel _IMAGE_label;
+		private AySelectTextBox _IMAGE;
+		private PanelViewItem _BACKIMAGE_item;
+		private AyLabel _BACKIMAGE_label;
+		private AySelectTextBox _BACKIMAGE;
+		private PanelViewItem _PROPERTY_item;
+		private AyLabel _PROPERTY_label;
+		/// <summary>
+		/// PROPERTY is the only field with a rich text editor.
+		/// </summary>
+		private FormRichTextBox _PROPERTY;
+		private PanelViewItem _ACOWNER_item;
+		private AyLabel _ACOWNER_label;
+		private AyMulTextBox _ACOWNER;
+		private PanelViewItem _OWNERUUID_item;
+		private AyLabel _OWNERUUID_label;
+		private AySelectTextBox _OWNERUUID;
+		private PanelViewItem _OWNERTITLE_item;
+		private AyLabel _OWNERTITLE_label;
+		private AySelectTextBox _OWNERTITLE;
+		private PanelViewItem _OWNERTIME_item;
+		private AyLabel _OWNERTIME_label;
+		private DateTimeBox _OWNERTIME;
+		private PanelViewItem _MODIFYUUID_item;
+		private AyLabel _MODIFYUUID_label;
+		private AySelectTextBox _MODIFYUUID;
+		private PanelViewItem _MODIFYTITLE_item;
+		private AyLabel _MODIFYTITLE_label;
+		private AySelectTextBox _MODIFYTITLE;
+		private PanelViewItem _MODIFYTIME_item;
+		private AyLabel _MODIFYTIME_label;
+		private DateTimeBox _MODIFYTIME;
+		private PanelViewItem _CREATEUUID_item;
+		private AyLabel _CREATEUUID_label;
+		private AySelectTextBox _CREATEUUID;
+		private PanelViewItem _CREATETITLE_item;
+		private AyLabel _CREATETITLE_label;
+		private AySelectTextBox _CREATETITLE;
+		private PanelViewItem _CREATETIME_item;
+		private AyLabel _CREATETIME_label;
+		private DateTimeBox _CREATETIME;
+		private PanelViewItem _KIND_item;
+		private AyLabel _KIND_label;
+		private AySelectTextBox _KIND;
+		private PanelViewItem _STATUS_item;
+		private AyLabel _STATUS_label;
+		private AySelectTextBox _STATUS;
+		private PanelViewItem _MARK_item;
+		private AyLabel _MARK_label;
+		private AySelectTextBox _MARK;
+		private PanelViewItem _PRI_item;
+		private AyLabel _PRI_label;
+		private AySelectTextBox _PRI;
+		/// <summary>
+		/// This flag is for the container that holds every row. DefineComponent sets it true and
+		/// Dispose clears it last.
+		/// </summary>
+		public bool HasPanel0 { get; set; }
+		/// <summary>
+		/// This is the row flag for UUID. Each field has a matching _item flag, which
+		/// DefineComponent sets to true and Dispose sets to false.
+		/// </summary>
+		public bool HasUUID_item { get; set; }
+		/// <summary> 
+		/// UUID_label: 记录唯一标识
+		/// </summary>
+		public bool HasUUID_label { get; set; }
+		/// <summary> 
+		/// UUID: 记录唯一标识
+		/// </summary>
+		public bool HasUUID { get; set; }
+		/// <summary>
+		/// The TID row flag follows the same three-flag pattern as UUID: item, label, editor.
+		/// </summary>
+		public bool HasTID_item { get; set; }
+		/// <summary> 
+		/// TID_label: 流程ID
+		/// </summary>
+		public bool HasTID_label { get; set; }
+		/// <summary> 
+		/// TID: 流程ID
+		/// </summary>
+		public bool HasTID { get; set; }
+		public bool HasBZ_item { get; set; }
+		/// <summary> 
+		/// BZ_label: 备注
+		/// </summary>
+		public bool HasBZ_label { get; set; }
+		/// <summary> 
+		/// BZ: 备注
+		/// </summary>
+		public bool HasBZ { get; set; }
+		public bool HasNODES_item { get; set; }
+		/// <summary> 
+		/// NODES_label: 流程节点
+		/// </summary>
+		public bool HasNODES_label { get; set; }
+		/// <summary> 
+		/// NODES: 流程节点
+		/// </summary>
+		public bool HasNODES { get; set; }
+		public bool HasVER_item { get; set; }
+		/// <summary> 
+		/// VER_label: 流程版本号
+		/// </summary>
+		public bool HasVER_label { get; set; }
+		/// <summary> 
+		/// VER: 流程版本号
+		/// </summary>
+		public bool HasVER { get; set; }
+		/// <summary>
+		/// LCK, LCKTITLE and LCKTIME together describe the check-out. Each has its own item, label
+		/// and editor flags, so they can be turned on separately.
+		/// </summary>
+		public bool HasLCK_item { get; set; }
+		/// <summary> 
+		/// LCK_label: 签出标记
+		/// </summary>
+		public bool HasLCK_label { get; set; }
+		/// <summary> 
+		/// LCK: 签出标记
+		/// </summary>
+		public bool HasLCK { get; set; }
+		public bool HasLCKTITLE_item { get; set; }
+		/// <summary> 
+		/// LCKTITLE_label: 签出者姓名
+		/// </summary>
+		public bool HasLCKTITLE_label { get; set; }
+		/// <summary> 
+		/// LCKTITLE: 签出者姓名
+		/// </summary>
+		public bool HasLCKTITLE { get; set; }
+		public bool HasLCKTIME_item { get; set; }
+		/// <summary> 
+		/// LCKTIME_label: 签出时间
+		/// </summary>
+		public bool HasLCKTIME_label { get; set; }
+		/// <summary> 
+		/// LCKTIME: 签出时间
+		/// </summary>
+		public bool HasLCKTIME { get; set; }
+		/// <summary>
+		/// CHK, CHKTITLE, CHKTIME and CHKPATH together describe the check-in. Each has its own
+		/// item, label and editor flags, so they can be turned on separately.
+		/// </summary>
+		public bool HasCHK_item { get; set; }
+		/// <summary> 
+		/// CHK_label: 签入标记
+		/// </summary>
+		public bool HasCHK_label { get; set; }
+		/// <summary> 
+		/// CHK: 签入标记
+		/// </summary>
+		public bool HasCHK { get; set; }
+		public bool HasCHKTITLE_item { get; set; }
+		/// <summary> 
+		/// CHKTITLE_label: 签入者姓名
+		/// </summary>
+		public bool HasCHKTITLE_label { get; set; }
+		/// <summary> 
+		/// CHKTITLE: 签入者姓名
+		/// </summary>
+		public bool HasCHKTITLE { get; set; }
+		public bool HasCHKTIME_item { get; set; }
+		/// <summary> 
+		/// CHKTIME_label: 签入时间
+		/// </summary>
+		public bool HasCHKTIME_label { get; set; }
+		/// <summary> 
+		/// CHKTIME: 签入时间
+		/// </summary>
+		public bool HasCHKTIME { get; set; }
+		public bool HasCHKPATH_item { get; set; }
+		/// <summary> 
+		/// CHKPATH_label: 变更文件
+		/// </summary>
+		public bool HasCHKPATH_label { get; set; }
+		/// <summary> 
+		/// CHKPATH: 变更文件
+		/// </summary>
+		public bool HasCHKPATH { get; set; }
+		public bool HasCRC_item { get; set; }
+		/// <summary> 
+		/// CRC_label: 值
+		/// </summary>
+		public bool HasCRC_label { get; set; }
+		/// <summary> 
+		/// CRC: 值
+		/// </summary>
+		public bool HasCRC { get; set; }
+		public bool HasNODESCOUNT_item { get; set; }
+		/// <summary> 
+		/// NODESCOUNT_label: 节点总数
+		/// </summary>
+		public bool HasNODESCOUNT_label { get; set; }
+		/// <summary> 
+		/// NODESCOUNT: 节点总数
+		/// </summary>
+		public bool HasNODESCOUNT { get; set; }
+		public bool HasVIE_item { get; set; }
+		/// <summary> 
+		/// VIE_label: 视图
+		/// </summary>
+		public bool HasVIE_label { get; set; }
+		/// <summary> 
+		/// VIE: 视图
+		/// </summary>
+		public bool HasVIE { get; set; }
+		public bool HasDIR_item { get; set; }
+		/// <summary> 
+		/// DIR_label: 文件夹
+		/// </summary>
+		public bool HasDIR_label { get; set; }
+		/// <summary> 
+		/// DIR: 文件夹
+		/// </summary>
+		public bool HasDIR { get; set; }
+		public bool HasPATH_item { get; set; }
+		/// <summary> 
+		/// PATH_label: 路径
+		/// </summary>
+		public bool HasPATH_label { get; set; }
+		/// <summary> 
+		/// PATH: 路径
+		/// </summary>
+		public bool HasPATH { get; set; }
+		public bool HasSN_item { get; set; }
+		/// <summary> 
+		/// SN_label: 序号
+		/// </summary>
+		public bool HasSN_label { get; set; }
+		/// <summary> 
+		/// SN: 序号
+		/// </summary>
+		public bool HasSN { get; set; }
+		/// <summary>
+		/// STA and the later STATUS carry the same caption text. They are separate fields with
+		/// separate flags.
+		/// </summary>
+		public bool HasSTA_item { get; set; }
+		/// <summary> 
+		/// STA_label: 状态
+		/// </summary>
+		public bool HasSTA_label { get; set; }
+		/// <summary> 
+		/// STA: 状态
+		/// </summary>
+		public bool HasSTA { get; set; }
+		public bool HasPERIODUUID_item { get; set; }
+		/// <summary> 
+		/// PERIODUUID_label: 周期
+		/// </summary>
+		public bool HasPERIODUUID_label { get; set; }
+		/// <summary> 
+		/// PERIODUUID: 周期
+		/// </summary>
+		public bool HasPERIODUUID { get; set; }
+		public bool HasPOSITIONUUID_item { get; set; }
+		/// <summary> 
+		/// POSITIONUUID_label: 职位
+		/// </summary>
+		public bool HasPOSITIONUUID_label { get; set; }
+		/// <summary> 
+		/// POSITIONUUID: 职位
+		/// </summary>
+		public bool HasPOSITIONUUID { get; set; }
+		public bool HasHOST_item { get; set; }
+		/// <summary> 
+		/// HOST_label: 所属
+		/// </summary>
+		public bool HasHOST_label { get; set; }
+		/// <summary> 
+		/// HOST: 所属
+		/// </summary>
+		public bool HasHOST { get; set; }
+		public bool HasLINKER_item { get; set; }
+		/// <summary> 
+		/// LINKER_label: 联系
+		/// </summary>
+		public bool HasLINKER_label { get; set; }
+		/// <summary> 
+		/// LINKER: 联系
+		/// </summary>
+		public bool HasLINKER { get; set; }
+		public bool HasNSP_item { get; set; }
+		/// <summary> 
+		/// NSP_label: 命名空间
+		/// </summary>
+		public bool HasNSP_label { get; set; }
+		/// <summary> 
+		/// NSP: 命名空间
+		/// </summary>
+		public bool HasNSP { get; set; }
+		/// <summary>
+		/// X, Y, Z, ANGLE, WIDTH, HEIGHT and THICK are the position and size fields. Each has its
+		/// own three flags.
+		/// </summary>
+		public bool HasX_item { get; set; }
+		/// <summary> 
+		/// X_label: X轴坐标
+		/// </summary>
+		public bool HasX_label { get; set; }
+		/// <summary> 
+		/// X: X轴坐标
+		/// </summary>
+		public bool HasX { get; set; }
+		public bool HasY_item { get; set; }
+		/// <summary> 
+		/// Y_label: Y轴坐标
+		/// </summary>
+		public bool HasY_label { get; set; }
+		/// <summary> 
+		/// Y: Y轴坐标
+		/// </summary>
+		public bool HasY { get; set; }
+		public bool HasZ_item { get; set; }
+		/// <summary> 
+		/// Z_label: Z轴坐标
+		/// </summary>
+		public bool HasZ_label { get; set; }
+		/// <summary> 
+		/// Z: Z轴坐标
+		/// </summary>
+		public bool HasZ { get; set; }
+		public bool HasANGLE_item { get; set; }
+		/// <summary> 
+		/// ANGLE_label: 角度旋转
+		/// </summary>
+		public bool HasANGLE_label { get; set; }
+		/// <summary> 
+		/// ANGLE: 角度旋转
+		/// </summary>
+		public bool HasANGLE { get; set; }
+		public bool HasWIDTH_item { get; set; }
+		/// <summary> 
+		/// WIDTH_label: 沿顶盖X轴延伸的距离
+		/// </summary>
+		public bool HasWIDTH_label { get; set; }
+		/// <summary> 
+		/// WIDTH: 沿顶盖X轴延伸的距离
+		/// </summary>
+		public bool HasWIDTH { get; set; }
+		public bool HasHEIGHT_item { get; set; }
+		/// <summary> 
+		/// HEIGHT_label: 顶盖Y轴延伸的距离
+		/// </summary>
+		public bool HasHEIGHT_label { get; set; }
+		/// <summary> 
+		/// HEIGHT: 顶盖Y轴延伸的距离
+		/// </summary>
+		public bool HasHEIGHT { get; set; }
+		public bool HasTHICK_item { get; set; }
+		/// <summary> 
+		/// THICK_label: 顶盖Z轴延伸的距离
+		/// </summary>
+		public bool HasTHICK_label { get; set; }
+		/// <summary> 
+		/// THICK: 顶盖Z轴延伸的距离
+		/// </summary>
+		public bool HasTHICK { get; set; }
+		public bool HasFONT_item { get; set; }
+		/// <summary> 
+		/// FONT_label: 字体
+		/// </summary>
+		public bool HasFONT_label { get; set; }
+		/// <summary> 
+		/// FONT: 字体
+		/// </summary>
+		public bool HasFONT { get; set; }
+		public bool HasFORECOLOR_item { get; set; }
+		/// <summary> 
+		/// FORECOLOR_label: 前景色
+		/// </summary>
+		public bool HasFORECOLOR_label { get; set; }
+		/// <summary> 
+		/// FORECOLOR: 前景色
+		/// </summary>
+		public bool HasFORECOLOR { get; set; }
+		public bool HasBACKCOLOR_item { get; set; }
+		/// <summary> 
+		/// BACKCOLOR_label: 背景色
+		/// </summary>
+		public bool HasBACKCOLOR_label { get; set; }
+		/// <summary> 
+		/// BACKCOLOR: 背景色
+		/// </summary>
+		public bool HasBACKCOLOR { get; set; }
+		public bool HasIMAGE_item { get; set; }
+		/// <summary> 
+		/// IMAGE_label: 图标
+		/// </summary>
+		public bool HasIMAGE_label { get; set; }
+		/// <summary> 
+		/// IMAGE: 图标
+		/// </summary>
+		public bool HasIMAGE { get; set; }
+		public bool HasBACKIMAGE_item { get; set; }
+		/// <summary> 
+		/// BACKIMAGE_label: 背景图
+		/// </summary>
+		public bool HasBACKIMAGE_label { get; set; }
+		/// <summary> 
+		/// BACKIMAGE: 背景图
+		/// </summary>
+		public bool HasBACKIMAGE { get; set; }
+		public bool HasPROPERTY_item { get; set; }
+		/// <summary> 
+		/// PROPERTY_label: 属性
+		/// </summary>
+		public bool HasPROPERTY_label { get; set; }
+		/// <summary> 
+		/// PROPERTY: 属性
+		/// </summary>
+		public bool HasPROPERTY { get; set; }
+		public bool HasACOWNER_item { get; set; }
+		/// <summary> 
+		/// ACOWNER_label: 授权范围
+		/// </summary>
+		public bool HasACOWNER_label { get; set; }
+		/// <summary> 
+		/// ACOWNER: 授权范围
+		/// </summary>
+		public bool HasACOWNER { get; set; }
+		/// <summary>
+		/// OWNER, MODIFY and CREATE each come as three fields: an identifier, a name and a time.
+		/// Each of the nine fields has its own three flags.
+		/// </summary>
+		public bool HasOWNERUUID_item { get; set; }
+		/// <summary> 
+		/// OWNERUUID_label: 所属者
+		/// </summary>
+		public bool HasOWNERUUID_label { get; set; }
+		/// <summary> 
+		/// OWNERUUID: 所属者
+		/// </summary>
+		public bool HasOWNERUUID { get; set; }
+		public bool HasOWNERTITLE_item { get; set; }
+		/// <summary> 
+		/// OWNERTITLE_label: 所属者名称
+		/// </summary>
+		public bool HasOWNERTITLE_label { get; set; }
+		/// <summary> 
+		/// OWNERTITLE: 所属者名称
+		/// </summary>
+		public bool HasOWNERTITLE { get; set; }
+		public bool HasOWNERTIME_item { get; set; }
+		/// <summary> 
+		/// OWNERTIME_label: 所属时间
+		/// </summary>
+		public bool HasOWNERTIME_label { get; set; }
+		/// <summary> 
+		/// OWNERTIME: 所属时间
+		/// </summary>
+		public bool HasOWNERTIME { get; set; }
+		public bool HasMODIFYUUID_item { get; set; }
+		/// <summary> 
+		/// MODIFYUUID_label: 修改者
+		/// </summary>
+		public bool HasMODIFYUUID_label { get; set; }
+		/// <summary> 
+		/// MODIFYUUID: 修改者
+		/// </summary>
+		public bool HasMODIFYUUID { get; set; }
+		public bool HasMODIFYTITLE_item { get; set; }
+		/// <summary> 
+		/// MODIFYTITLE_label: 修改者名称
+		/// </summary>
+		public bool HasMODIFYTITLE_label { get; set; }
+		/// <summary> 
+		/// MODIFYTITLE: 修改者名称
+		/// </summary>
+		public bool HasMODIFYTITLE { get; set; }
+		public bool HasMODIFYTIME_item { get; set; }
+		/// <summary> 
+		/// MODIFYTIME_label: 修改时间
+		/// </summary>
+		public bool HasMODIFYTIME_label { get; set; }
+		/// <summary> 
+		/// MODIFYTIME: 修改时间
+		/// </summary>
+		public bool HasMODIFYTIME { get; set; }
+		public bool HasCREATEUUID_item { get; set; }
+		/// <summary> 
+		/// CREATEUUID_label: 创建者
+		/// </summary>
+		public bool HasCREATEUUID_label { get; set; }
+		/// <summary> 
+		/// CREATEUUID: 创建者
+		/// </summary>
+		public bool HasCREATEUUID { get; set; }
+		public bool HasCREATETITLE_item { get; set; }
+		/// <summary> 
+		/// CREATETITLE_label: 创建者名称
+		/// </summary>
+		public bool HasCREATETITLE_label { get; set; }
+		/// <summary> 
+		/// CREATETITLE: 创建者名称
+		/// </summary>
+		public bool HasCREATETITLE { get; set; }
+		public bool HasCREATETIME_item { get; set; }
+		/// <summary> 
+		/// CREATETIME_label: 创建时间
+		/// </summary>
+		public bool HasCREATETIME_label { get; set; }
+		/// <summary> 
+		/// CREATETIME: 创建时间
+		/// </summary>
+		public bool HasCREATETIME { get; set; }
+		public bool HasKIND_item { get; set; }
+		/// <summary> 
+		/// KIND_label: 类别
+		/// </summary>
+		public bool HasKIND_label { get; set; }
+		/// <summary> 
+		/// KIND: 类别
+		/// </summary>
+		public bool HasKIND { get; set; }
+		public bool HasSTATUS_item { get; set; }
+		/// <summary> 
+		/// STATUS_label: 状态
+		/// </summary>
+		public bool HasSTATUS_label { get; set; }
+		/// <summary> 
+		/// STATUS: 状态
+		/// </summary>
+		public bool HasSTATUS { get; set; }
+		public bool HasMARK_item { get; set; }
+		/// <summary> 
+		/// MARK_label: 标记
+		/// </summary>
+		public bool HasMARK_label { get; set; }
+		/// <summary> 
+		/// MARK: 标记
+		/// </summary>
+		public bool HasMARK { get; set; }
+		/// <summary>
+		/// PRI is the last field. Any field added after it also needs a line in DefineComponent and
+		/// an _item line in Dispose.
+		/// </summary>
+		public bool HasPRI_item { get; set; }
+		/// <summary> 
+		/// PRI_label: 优先级
+		/// </summary>
+		public bool HasPRI_label { get; set; }
+		/// <summary> 
+		/// PRI: 优先级
+		/// </summary>
+		public bool HasPRI { get; set; }
+
+		/// <summary>
+		///构造函数
+		/// </summary>
+		public InfoPanel()
+		{
+		}
+
+		/// <summary>
+		/// Supplies the design key for this panel to the FormEditPanel base. No other member of
+		/// this class reads it.
+		/// </summary>
+		protected override string DefaultDesignPath()
+		{
+			// The returned key is the full namespace and class name with a dot at each end. It is
+			// a fixed literal and does not follow the type name, so moving or renaming this class
+			// leaves the key pointing at the old name unless this string is changed too.
+			return ".DORLADOR.Fi.BmFile.Log.InfoPanel.";
+		}
+
+		/// <summary>
+		/// 初始化参数
+		/// </summary>
+		protected override void InitializePara() {
+			// The base initialisation runs first, so the ModName and TableName set below overwrite
+			// whatever the base assigned. If they were set before this call, a value set by the
+			// base would replace them.
+			base.InitializePara();
+			//ModName: 模组名称
+			this.ModName = "BmFile";
+			//TableName: 表名
+			this.TableName = "Log";
+		}
+
+		/// <summary>
+		/// 初始化部件
+		/// </summary>
+		protected override void DefineComponent() {
+			// The base definition runs before any flag is set. After this method returns, every
+			// Has flag of this class is true, whatever the base set during its own definition.
+			base.DefineComponent();
+			// This turns on the container flag first, then three flags per log field in
+			// declaration order: the row item, its label and its editor. A field added to the
+			// panel needs all three set here, plus its _item flag cleared in Dispose.
+			HasPanel0 = true;
+			HasUUID_item = true;
+			HasUUID_label = true;
+			HasUUID = true;
+			HasTID_item = true;
+			HasTID_label = true;
+			HasTID = true;
+			HasBZ_item = true;
+			HasBZ_label = true;
+			HasBZ = true;
+			HasNODES_item = true;
+			HasNODES_label = true;
+			HasNODES = true;
+			HasVER_item = true;
+			HasVER_label = true;
+			HasVER = true;
+			HasLCK_item = true;
+			HasLCK_label = true;
+			HasLCK = true;
+			HasLCKTITLE_item = true;
+			HasLCKTITLE_label = true;
+			HasLCKTITLE = true;
+			HasLCKTIME_item = true;
+			HasLCKTIME_label = true;
+			HasLCKTIME = true;
+			HasCHK_item = true;
+			HasCHK_label = true;
+			HasCHK = true;
+			HasCHKTITLE_item = true;
+			HasCHKTITLE_label = true;
+			HasCHKTITLE = true;
+			HasCHKTIME_item = true;
+			HasCHKTIME_label = true;
+			HasCHKTIME = true;
+			HasCHKPATH_item = true;
+			HasCHKPATH_label = true;
+			HasCHKPATH = true;
+			HasCRC_item = true;
+			HasCRC_label = true;
+			HasCRC = true;
+			HasNODESCOUNT_item = true;
+			HasNODESCOUNT_label = true;
+			HasNODESCOUNT = true;
+			HasVIE_item = true;
+			HasVIE_label = true;
+			HasVIE = true;
+			HasDIR_item = true;
+			HasDIR_label = true;
+			HasDIR = true;
+			HasPATH_item = true;
+			HasPATH_label = true;
+			HasPATH = true;
+			HasSN_item = true;
+			HasSN_label = true;
+			HasSN = true;
+			HasSTA_item = true;
+			HasSTA_label = true;
+			HasSTA = true;
+			HasPERIODUUID_item = true;
+			HasPERIODUUID_label = true;
+			HasPERIODUUID = true;
+			HasPOSITIONUUID_item = true;
+			HasPOSITIONUUID_label = true;
+			HasPOSITIONUUID = true;
+			HasHOST_item = true;
+			HasHOST_label = true;
+			HasHOST = true;
+			HasLINKER_item = true;
+			HasLINKER_label = true;
+			HasLINKER = true;
+			HasNSP_item = true;
+			HasNSP_label = true;
+			HasNSP = true;
+			HasX_item = true;
+			HasX_label = true;
+			HasX = true;
+			HasY_item = true;
+			HasY_label = true;
+			HasY = true;
+			HasZ_item = true;
+			HasZ_label = true;
+			HasZ = true;
+			HasANGLE_item = true;
+			HasANGLE_label = true;
+			HasANGLE = true;
+			HasWIDTH_item = true;
+			HasWIDTH_label = true;
+			HasWIDTH = true;
+			HasHEIGHT_item = true;
+			HasHEIGHT_label = true;
+			HasHEIGHT = true;
+			HasTHICK_item = true;
+			HasTHICK_label = true;
+			HasTHICK = true;
+			HasFONT_item = true;
+			HasFONT_label = true;
+			HasFONT = true;
+			HasFORECOLOR_item = true;
+			HasFORECOLOR_label = true;
+			HasFORECOLOR = true;
+			HasBACKCOLOR_item = true;
+			HasBACKCOLOR_label = true;
+			HasBACKCOLOR = true;
+			HasIMAGE_item = true;
+			HasIMAGE_label = true;
+			HasIMAGE = true;
+			HasBACKIMAGE_item = true;
+			HasBACKIMAGE_label = true;
+			HasBACKIMAGE = true;
+			HasPROPERTY_item = true;
+			HasPROPERTY_label = true;
+			HasPROPERTY = true;
+			HasACOWNER_item = true;
+			HasACOWNER_label = true;
+			HasACOWNER = true;
+			HasOWNERUUID_item = true;
+			HasOWNERUUID_label = true;
+			HasOWNERUUID = true;
+			HasOWNERTITLE_item = true;
+			HasOWNERTITLE_label = true;
+			HasOWNERTITLE = true;
+			HasOWNERTIME_item = true;
+			HasOWNERTIME_label = true;
+			HasOWNERTIME = true;
+			HasMODIFYUUID_item = true;
+			HasMODIFYUUID_label = true;
+			HasMODIFYUUID = true;
+			HasMODIFYTITLE_item = true;
+			HasMODIFYTITLE_label = true;
+			HasMODIFYTITLE = true;
+			HasMODIFYTIME_item = true;
+			HasMODIFYTIME_label = true;
+			HasMODIFYTIME = true;
+			HasCREATEUUID_item = true;
+			HasCREATEUUID_label = true;
+			HasCREATEUUID = true;
+			HasCREATETITLE_item = true;
+			HasCREATETITLE_label = true;
+			HasCREATETITLE = true;
+			HasCREATETIME_item = true;
+			HasCREATETIME_label = true;
+			HasCREATETIME = true;
+			HasKIND_item = true;
+			HasKIND_label = true;
+			HasKIND = true;
+			HasSTATUS_item = true;
+			HasSTATUS_label = true;
+			HasSTATUS = true;
+			HasMARK_item = true;
+			HasMARK_label = true;
+			HasMARK = true;
+			HasPRI_item = true;
+			HasPRI_label = true;
+			HasPRI = true;
+		}
+
+		/// <summary>
+		/// 释放资源
+		/// </summary>
+		protected override void Dispose(bool disposing)
+		{
+			// Disposal clears only the row item flags and the container flag. The _label flags and
+			// the plain editor flags keep the values they had. The item flags are cleared before
+			// HasPanel0, and all of them before the base disposal runs.
+			HasUUID_item = false;
+			HasTID_item = false;
+			HasBZ_item = false;
+			HasNODES_item = false;
+			HasVER_item = false;
+			HasLCK_item = false;
+			HasLCKTITLE_item = false;
+			HasLCKTIME_item = false;
+			HasCHK_item = false;
+			HasCHKTITLE_item = false;
+			HasCHKTIME_item = false;
+			HasCHKPATH_item = false;
+			HasCRC_item = false;
+			HasNODESCOUNT_item = false;
+			HasVIE_item = false;
+			HasDIR_item = false;
+			HasPATH_item = false;
+			HasSN_item = false;
+			HasSTA_item = false;
+			HasPERIODUUID_item = false;
+			HasPOSITIONUUID_item = false;
+			HasHOST_item = false;
+			HasLINKER_item = false;
+			HasNSP_item = false;
+			HasX_item = false;
+			HasY_item = false;
+			HasZ_item = false;
+			HasANGLE_item = false;
+			HasWIDTH_item = false;
+			HasHEIGHT_item = false;
+			HasTHICK_item = false;
+			HasFONT_item = false;
+			HasFORECOLOR_item = false;
+			HasBACKCOLOR_item = false;
+			HasIMAGE_item = false;
+			HasBACKIMAGE_item = false;
+			HasPROPERTY_item = false;
+			HasACOWNER_item = false;
+			HasOWNERUUID_item = false;
+			HasOWNERTITLE_item = false;
+			HasOWNERTIME_item = false;
+			HasMODIFYUUID_item = false;
+			HasMODIFYTITLE_item = false;
+			HasMODIFYTIME_item = false;
+			HasCREATEUUID_item = false;
+			HasCREATETITLE_item = false;
+			HasCREATETIME_item = false;
+			HasKIND_item = false;
+			HasSTATUS_item = false;
+			HasMARK_item = false;
+			HasPRI_item = false;
+			// The container flag is cleared only after every row item flag is false. It is the
+			// last state change before control passes to the base.
+			HasPanel0 = false;
+			// The base disposal comes last, so the flag values above are already set when it runs.
+			base.Dispose(disposing);
+		}
+	}
+}

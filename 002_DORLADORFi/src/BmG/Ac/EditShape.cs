@@ -1,0 +1,69 @@
+using CN.Common;
+using CN.Common.Finger;
+using CN.Common.Finger.Base;
+using CN.Common.Finger.Base.Data;
+using CN.Common.Finger.Base.PropertyInfos;
+using CN.Common.Finger.Daemon;
+using CN.Common.Finger.Mod;
+using System.Windows.Forms;
+using DORLADOR.Pd.Base;
+using DORLADOR.Daemon;
+using System.Runtime.CompilerServices;
+using DORLADOR.Daemon.Mod;
+using CN.Common.Soul;
+
+namespace DORLADOR.Fi.BmG.Ac
+{
+    /// <summary>
+    /// Visual view of table Ac in module BmG; only the title is customised.
+    /// </summary>
+    public class EditShape : FormShapeView
+    {
+
+        #region 要改
+
+		#region 设计
+		#region 设计信息
+		#region 文件路径
+		protected override string DefaultDesignPath()
+		{
+			// Design path key for the Ac visual panel.
+			return ".DORLADOR.Fi.BmG.Ac.EditShape.";
+		}
+		#endregion
+		#region 私有信息
+		protected override void InitializePara()
+		{
+			base.InitializePara();
+			// Bound to table Ac, overriding base defaults.
+			ModName = "BmG";
+			TableName = "Ac";
+		}
+		#endregion
+		#endregion
+
+		#region 创建组件
+		protected override void DefineComponent()
+		{
+			base.DefineComponent();
+		}
+		#endregion
+
+		#region 初始化界面组件
+		protected override void InitializeComponent()
+		{
+			base.InitializeComponent();
+			Title = "可视图";
+		}
+
+		protected override void OnMenuStripChanged(PropertyChangeArgs<AyMenuStrip> e)
+		{
+			base.OnMenuStripChanged(e);
+			if(e.NewValue != null) {
+			}
+		}
+		#endregion
+		#endregion
+		#endregion
+	}
+}

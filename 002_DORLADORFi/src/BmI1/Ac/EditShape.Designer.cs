@@ -1,0 +1,43 @@
+namespace DORLADOR.Fi.BmI1.Ac
+{
+    using CN.Common;
+    using System.Windows.Forms;
+
+    public class EditShape : FormShapeView
+    {
+        public EditShape()
+        {
+        }
+
+        protected override string DefaultDesignPath()
+        {
+            return @".DORLADOR.Fi.BmI1.Ac.EditShape.";
+        }
+
+        protected override void InitializePara()
+        {
+            base.InitializePara();
+            base.ModName = "BmI1";
+            base.TableName = "Ac";
+        }
+
+        protected override void DefineComponent()
+        {
+            base.DefineComponent();
+        }
+
+        protected override void InitializeComponent()
+        {
+            base.InitializeComponent();
+            base.Title = "可视图";
+        }
+
+        protected override void OnMenuStripChanged(PropertyChangeArgs<AyMenuStrip> e)
+        {
+            base.OnMenuStripChanged(e);
+            if (e.NewValue != null)
+            {
+            }
+        }
+    }
+}

@@ -1,0 +1,48 @@
+namespace DORLADOR.Fi.BmI1.Ac
+{
+    using CN.Common;
+    using System.Windows.Forms;
+
+    public class Selecter : ModSelecter
+    {
+        public Selecter()
+        {
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            base.Dispose(disposing);
+        }
+
+        protected override string DefaultDesignPath()
+        {
+            return @".DORLADOR.Fi.BmI1.Ac.Selecter.";
+        }
+
+        protected override void InitializePara()
+        {
+            base.InitializePara();
+            base.ModName = "BmI1";
+            base.TableName = "Ac";
+        }
+
+        protected override void DefineComponent()
+        {
+            base.DefineComponent();
+        }
+
+        protected override void InitializeComponent()
+        {
+            base.InitializeComponent();
+            base.Title = "选择";
+        }
+
+        protected override void OnMenuStripChanged(PropertyChangeArgs<AyMenuStrip> e)
+        {
+            base.OnMenuStripChanged(e);
+            if (e.NewValue != null)
+            {
+            }
+        }
+    }
+}

@@ -1,0 +1,48 @@
+namespace DORLADOR.Fi.BmI1
+{
+    using CN.Common;
+    using System.Windows.Forms;
+
+    public class EditDir : ModEditDir
+    {
+        public EditDir()
+        {
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            base.Dispose(disposing);
+        }
+
+        protected override string DefaultDesignPath()
+        {
+            return @".DORLADOR.Fi.BmI1.EditDir.";
+        }
+
+        protected override void InitializePara()
+        {
+            base.InitializePara();
+            base.ModName = "BmI1";
+            base.TableName = "Base";
+        }
+
+        protected override void DefineComponent()
+        {
+            base.DefineComponent();
+        }
+
+        protected override void InitializeComponent()
+        {
+            base.InitializeComponent();
+            base.Title = "经营性在建工程";
+        }
+
+        protected override void OnMenuStripChanged(PropertyChangeArgs<AyMenuStrip> e)
+        {
+            base.OnMenuStripChanged(e);
+            if (e.NewValue != null)
+            {
+            }
+        }
+    }
+}

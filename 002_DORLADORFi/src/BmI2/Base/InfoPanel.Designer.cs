@@ -1,0 +1,653 @@
+using System.CodeDom.Compiler;
+using CN.Common;
+
+
+namespace DORLADOR.Fi.BmI2.Base {
+  public partial class InfoPanel : FormEditPanel {
+    protected virtual PanelView DefaultPanel0() => new PanelView();
+    public bool HasPanel0 {
+      get { return _Panel0 != null; }
+      set {
+        if(HasPanel0==value) return;
+        Panel0 = value ? DefaultPanel0() : null;
+      }//set
+    }//prop _Panel0
+    public PanelView Panel0 {
+      get { return _Panel0; }
+      set {
+        if(_Panel0==value) return;
+        var e = new PropertyChangeArgs<PanelView>(_Panel0, value);
+        _Panel0 = value;
+          OnPanel0Changed(e);
+        Panel0Changed?.Invoke(this,e);
+      }//set
+    }//prop _Panel0
+    public event PropertyChangeHandler<PanelView> Panel0Changed;
+    protected virtual void OnPanel0Changed(PropertyChangeArgs<PanelView> e) {
+      if(e.OldValue!=null) {
+        e.OldValue.Dispose();
+      }//if
+      if(e.NewValue!=null) {
+        if(!((AyUserControl)e.NewValue).IsInited) ((AyUserControl)e.NewValue).Init(false,this,"Panel0");
+      }//if
+    }//OnPanel0Changed
+
+    protected virtual PanelViewItem DefaultUUID_item() => new PanelViewItem();
+    public bool HasUUID_item {
+      get { return _UUID_item != null; }
+      set {
+        if(HasUUID_item==value) return;
+        UUID_item = value ? DefaultUUID_item() : null;
+      }//set
+    }//prop _UUID_item
+    public PanelViewItem UUID_item {
+      get { return _UUID_item; }
+      set {
+        if(_UUID_item==value) return;
+        var e = new PropertyChangeArgs<PanelViewItem>(_UUID_item, value);
+        _UUID_item = value;
+          OnUUID_itemChanged(e);
+        UUID_itemChanged?.Invoke(this,e);
+      }//set
+    }//prop _UUID_item
+    public event PropertyChangeHandler<PanelViewItem> UUID_itemChanged;
+    protected virtual void OnUUID_itemChanged(PropertyChangeArgs<PanelViewItem> e) {
+      if(e.OldValue!=null) {
+        e.OldValue.Dispose();
+      }//if
+      if(e.NewValue!=null) {
+        if(!((AyTableLayoutPanel)e.NewValue).IsInited) ((AyTableLayoutPanel)e.NewValue).Init(false,this,"UUID_item");
+      }//if
+    }//OnUUID_itemChanged
+
+    protected virtual AyLabel DefaultUUID_label() => new AyLabel();
+    public bool HasUUID_label {
+      get { return _UUID_label != null; }
+      set {
+        if(HasUUID_label==value) return;
+        UUID_label = value ? DefaultUUID_label() : null;
+      }//set
+    }//prop _UUID_label
+    public AyLabel UUID_label {
+      get { return _UUID_label; }
+      set {
+        if(_UUID_label==value) return;
+        var e = new PropertyChangeArgs<AyLabel>(_UUID_label, value);
+        _UUID_label = value;
+          OnUUID_labelChanged(e);
+        UUID_labelChanged?.Invoke(this,e);
+      }//set
+    }//prop _UUID_label
+    public event PropertyChangeHandler<AyLabel> UUID_labelChanged;
+    protected virtual void OnUUID_labelChanged(PropertyChangeArgs<AyLabel> e) {
+      if(e.OldValue!=null) {
+        e.OldValue.Dispose();
+      }//if
+      if(e.NewValue!=null) {
+        if(!e.NewValue.IsInited) e.NewValue.Init(false,this,"UUID_label");
+      }//if
+    }//OnUUID_labelChanged
+
+    protected virtual AySelectTextBox DefaultUUID() => new AySelectTextBox();
+    public bool HasUUID {
+      get { return _UUID != null; }
+      set {
+        if(HasUUID==value) return;
+        UUID = value ? DefaultUUID() : null;
+      }//set
+    }//prop _UUID
+    public AySelectTextBox UUID {
+      get { return _UUID; }
+      set {
+        if(_UUID==value) return;
+        var e = new PropertyChangeArgs<AySelectTextBox>(_UUID, value);
+        _UUID = value;
+          OnUUIDChanged(e);
+        UUIDChanged?.Invoke(this,e);
+      }//set
+    }//prop _UUID
+    public event PropertyChangeHandler<AySelectTextBox> UUIDChanged;
+    protected virtual void OnUUIDChanged(PropertyChangeArgs<AySelectTextBox> e) {
+      if(e.OldValue!=null) {
+        e.OldValue.Dispose();
+      }//if
+      if(e.NewValue!=null) {
+        if(!e.NewValue.IsInited) e.NewValue.Init(false,this,"UUID");
+      }//if
+    }//OnUUIDChanged
+
+    protected virtual PanelViewItem DefaultTID_item() => new PanelViewItem();
+    public bool HasTID_item {
+      get { return _TID_item != null; }
+      set {
+        if(HasTID_item==value) return;
+        TID_item = value ? DefaultTID_item() : null;
+      }//set
+    }//prop _TID_item
+    public PanelViewItem TID_item {
+      get { return _TID_item; }
+      set {
+        if(_TID_item==value) return;
+        var e = new PropertyChangeArgs<PanelViewItem>(_TID_item, value);
+        _TID_item = value;
+          OnTID_itemChanged(e);
+        TID_itemChanged?.Invoke(this,e);
+      }//set
+    }//prop _TID_item
+    public event PropertyChangeHandler<PanelViewItem> TID_itemChanged;
+    protected virtual void OnTID_itemChanged(PropertyChangeArgs<PanelViewItem> e) {
+      if(e.OldValue!=null) {
+        e.OldValue.Dispose();
+      }//if
+      if(e.NewValue!=null) {
+        if(!((AyTableLayoutPanel)e.NewValue).IsInited) ((AyTableLayoutPanel)e.NewValue).Init(false,this,"TID_item");
+      }//if
+    }//OnTID_itemChanged
+
+    protected virtual AyLabel DefaultTID_label() => new AyLabel();
+    public bool HasTID_label {
+      get { return _TID_label != null; }
+      set {
+        if(HasTID_label==value) return;
+        TID_label = value ? DefaultTID_label() : null;
+      }//set
+    }//prop _TID_label
+    public AyLabel TID_label {
+      get { return _TID_label; }
+      set {
+        if(_TID_label==value) return;
+        var e = new PropertyChangeArgs<AyLabel>(_TID_label, value);
+        _TID_label = value;
+          OnTID_labelChanged(e);
+        TID_labelChanged?.Invoke(this,e);
+      }//set
+    }//prop _TID_label
+    public event PropertyChangeHandler<AyLabel> TID_labelChanged;
+    protected virtual void OnTID_labelChanged(PropertyChangeArgs<AyLabel> e) {
+      if(e.OldValue!=null) {
+        e.OldValue.Dispose();
+      }//if
+      if(e.NewValue!=null) {
+        if(!e.NewValue.IsInited) e.NewValue.Init(false,this,"TID_label");
+      }//if
+    }//OnTID_labelChanged
+
+    protected virtual AySelectTextBox DefaultTID() => new AySelectTextBox();
+    public bool HasTID {
+      get { return _TID != null; }
+      set {
+        if(HasTID==value) return;
+        TID = value ? DefaultTID() : null;
+      }//set
+    }//prop _TID
+    public AySelectTextBox TID {
+      get { return _TID; }
+      set {
+        if(_TID==value) return;
+        var e = new PropertyChangeArgs<AySelectTextBox>(_TID, value);
+        _TID = value;
+          OnTIDChanged(e);
+        TIDChanged?.Invoke(this,e);
+      }//set
+    }//prop _TID
+    public event PropertyChangeHandler<AySelectTextBox> TIDChanged;
+    protected virtual void OnTIDChanged(PropertyChangeArgs<AySelectTextBox> e) {
+      if(e.OldValue!=null) {
+        e.OldValue.Dispose();
+      }//if
+      if(e.NewValue!=null) {
+        if(!e.NewValue.IsInited) e.NewValue.Init(false,this,"TID");
+      }//if
+    }//OnTIDChanged
+
+    protected virtual PanelViewItem DefaultBZ_item() => new PanelViewItem();
+    public bool HasBZ_item {
+      get { return _BZ_item != null; }
+      set {
+        if(HasBZ_item==value) return;
+        BZ_item = value ? DefaultBZ_item() : null;
+      }//set
+    }//prop _BZ_item
+    public PanelViewItem BZ_item {
+      get { return _BZ_item; }
+      set {
+        if(_BZ_item==value) return;
+        var e = new PropertyChangeArgs<PanelViewItem>(_BZ_item, value);
+        _BZ_item = value;
+          OnBZ_itemChanged(e);
+        BZ_itemChanged?.Invoke(this,e);
+      }//set
+    }//prop _BZ_item
+    public event PropertyChangeHandler<PanelViewItem> BZ_itemChanged;
+    protected virtual void OnBZ_itemChanged(PropertyChangeArgs<PanelViewItem> e) {
+      if(e.OldValue!=null) {
+        e.OldValue.Dispose();
+      }//if
+      if(e.NewValue!=null) {
+        if(!((AyTableLayoutPanel)e.NewValue).IsInited) ((AyTableLayoutPanel)e.NewValue).Init(false,this,"BZ_item");
+      }//if
+    }//OnBZ_itemChanged
+
+    protected virtual AyLabel DefaultBZ_label() => new AyLabel();
+    public bool HasBZ_label {
+      get { return _BZ_label != null; }
+      set {
+        if(HasBZ_label==value) return;
+        BZ_label = value ? DefaultBZ_label() : null;
+      }//set
+    }//prop _BZ_label
+    public AyLabel BZ_label {
+      get { return _BZ_label; }
+      set {
+        if(_BZ_label==value) return;
+        var e = new PropertyChangeArgs<AyLabel>(_BZ_label, value);
+        _BZ_label = value;
+          OnBZ_labelChanged(e);
+        BZ_labelChanged?.Invoke(this,e);
+      }//set
+    }//prop _BZ_label
+    public event PropertyChangeHandler<AyLabel> BZ_labelChanged;
+    protected virtual void OnBZ_labelChanged(PropertyChangeArgs<AyLabel> e) {
+      if(e.OldValue!=null) {
+        e.OldValue.Dispose();
+      }//if
+      if(e.NewValue!=null) {
+        if(!e.NewValue.IsInited) e.NewValue.Init(false,this,"BZ_label");
+      }//if
+    }//OnBZ_labelChanged
+
+    protected virtual AySelectTextBox DefaultBZ() => new AySelectTextBox();
+    public bool HasBZ {
+      get { return _BZ != null; }
+      set {
+        if(HasBZ==value) return;
+        BZ = value ? DefaultBZ() : null;
+      }//set
+    }//prop _BZ
+    public AySelectTextBox BZ {
+      get { return _BZ; }
+      set {
+        if(_BZ==value) return;
+        var e = new PropertyChangeArgs<AySelectTextBox>(_BZ, value);
+        _BZ = value;
+          OnBZChanged(e);
+        BZChanged?.Invoke(this,e);
+      }//set
+    }//prop _BZ
+    public event PropertyChangeHandler<AySelectTextBox> BZChanged;
+    protected virtual void OnBZChanged(PropertyChangeArgs<AySelectTextBox> e) {
+      if(e.OldValue!=null) {
+        e.OldValue.Dispose();
+      }//if
+      if(e.NewValue!=null) {
+        if(!e.NewValue.IsInited) e.NewValue.Init(false,this,"BZ");
+      }//if
+    }//OnBZChanged
+
+    protected virtual PanelViewItem DefaultNODES_item() => new PanelViewItem();
+    public bool HasNODES_item {
+      get { return _NODES_item != null; }
+      set {
+        if(HasNODES_item==value) return;
+        NODES_item = value ? DefaultNODES_item() : null;
+      }//set
+    }//prop _NODES_item
+    public PanelViewItem NODES_item {
+      get { return _NODES_item; }
+      set {
+        if(_NODES_item==value) return;
+        var e = new PropertyChangeArgs<PanelViewItem>(_NODES_item, value);
+        _NODES_item = value;
+          OnNODES_itemChanged(e);
+        NODES_itemChanged?.Invoke(this,e);
+      }//set
+    }//prop _NODES_item
+    public event PropertyChangeHandler<PanelViewItem> NODES_itemChanged;
+    protected virtual void OnNODES_itemChanged(PropertyChangeArgs<PanelViewItem> e) {
+      if(e.OldValue!=null) {
+        e.OldValue.Dispose();
+      }//if
+      if(e.NewValue!=null) {
+        if(!((AyTableLayoutPanel)e.NewValue).IsInited) ((AyTableLayoutPanel)e.NewValue).Init(false,this,"NODES_item");
+      }//if
+    }//OnNODES_itemChanged
+
+    protected virtual AyLabel DefaultNODES_label() => new AyLabel();
+    public bool HasNODES_label {
+      get { return _NODES_label != null; }
+      set {
+        if(HasNODES_label==value) return;
+        NODES_label = value ? DefaultNODES_label() : null;
+      }//set
+    }//prop _NODES_label
+    public AyLabel NODES_label {
+      get { return _NODES_label; }
+      set {
+        if(_NODES_label==value) return;
+        var e = new PropertyChangeArgs<AyLabel>(_NODES_label, value);
+        _NODES_label = value;
+          OnNODES_labelChanged(e);
+        NODES_labelChanged?.Invoke(this,e);
+      }//set
+    }//prop _NODES_label
+    public event PropertyChangeHandler<AyLabel> NODES_labelChanged;
+    protected virtual void OnNODES_labelChanged(PropertyChangeArgs<AyLabel> e) {
+      if(e.OldValue!=null) {
+        e.OldValue.Dispose();
+      }//if
+      if(e.NewValue!=null) {
+        if(!e.NewValue.IsInited) e.NewValue.Init(false,this,"NODES_label");
+      }//if
+    }//OnNODES_labelChanged
+
+    protected virtual AySelectTextBox DefaultNODES() => new AySelectTextBox();
+    public bool HasNODES {
+      get { return _NODES != null; }
+      set {
+        if(HasNODES==value) return;
+        NODES = value ? DefaultNODES() : null;
+      }//set
+    }//prop _NODES
+    public AySelectTextBox NODES {
+      get { return _NODES; }
+      set {
+        if(_NODES==value) return;
+        var e = new PropertyChangeArgs<AySelectTextBox>(_NODES, value);
+        _NODES = value;
+          OnNODESChanged(e);
+        NODESChanged?.Invoke(this,e);
+      }//set
+    }//prop _NODES
+    public event PropertyChangeHandler<AySelectTextBox> NODESChanged;
+    protected virtual void OnNODESChanged(PropertyChangeArgs<AySelectTextBox> e) {
+      if(e.OldValue!=null) {
+        e.OldValue.Dispose();
+      }//if
+      if(e.NewValue!=null) {
+        if(!e.NewValue.IsInited) e.NewValue.Init(false,this,"NODES");
+      }//if
+    }//OnNODESChanged
+
+    protected virtual PanelViewItem DefaultVER_item() => new PanelViewItem();
+    public bool HasVER_item {
+      get { return _VER_item != null; }
+      set {
+        if(HasVER_item==value) return;
+        VER_item = value ? DefaultVER_item() : null;
+      }//set
+    }//prop _VER_item
+    public PanelViewItem VER_item {
+      get { return _VER_item; }
+      set {
+        if(_VER_item==value) return;
+        var e = new PropertyChangeArgs<PanelViewItem>(_VER_item, value);
+        _VER_item = value;
+          OnVER_itemChanged(e);
+        VER_itemChanged?.Invoke(this,e);
+      }//set
+    }//prop _VER_item
+    public event PropertyChangeHandler<PanelViewItem> VER_itemChanged;
+    protected virtual void OnVER_itemChanged(PropertyChangeArgs<PanelViewItem> e) {
+      if(e.OldValue!=null) {
+        e.OldValue.Dispose();
+      }//if
+      if(e.NewValue!=null) {
+        if(!((AyTableLayoutPanel)e.NewValue).IsInited) ((AyTableLayoutPanel)e.NewValue).Init(false,this,"VER_item");
+      }//if
+    }//OnVER_itemChanged
+
+    protected virtual AyLabel DefaultVER_label() => new AyLabel();
+    public bool HasVER_label {
+      get { return _VER_label != null; }
+      set {
+        if(HasVER_label==value) return;
+        VER_label = value ? DefaultVER_label() : null;
+      }//set
+    }//prop _VER_label
+    public AyLabel VER_label {
+      get { return _VER_label; }
+      set {
+        if(_VER_label==value) return;
+        var e = new PropertyChangeArgs<AyLabel>(_VER_label, value);
+        _VER_label = value;
+          OnVER_labelChanged(e);
+        VER_labelChanged?.Invoke(this,e);
+      }//set
+    }//prop _VER_label
+    public event PropertyChangeHandler<AyLabel> VER_labelChanged;
+    protected virtual void OnVER_labelChanged(PropertyChangeArgs<AyLabel> e) {
+      if(e.OldValue!=null) {
+        e.OldValue.Dispose();
+      }//if
+      if(e.NewValue!=null) {
+        if(!e.NewValue.IsInited) e.NewValue.Init(false,this,"VER_label");
+      }//if
+    }//OnVER_labelChanged
+
+    protected virtual AySelectTextBox DefaultVER() => new AySelectTextBox();
+    public bool HasVER {
+      get { return _VER != null; }
+      set {
+        if(HasVER==value) return;
+        VER = value ? DefaultVER() : null;
+      }//set
+    }//prop _VER
+    public AySelectTextBox VER {
+      get { return _VER; }
+      set {
+        if(_VER==value) return;
+        var e = new PropertyChangeArgs<AySelectTextBox>(_VER, value);
+        _VER = value;
+          OnVERChanged(e);
+        VERChanged?.Invoke(this,e);
+      }//set
+    }//prop _VER
+    public event PropertyChangeHandler<AySelectTextBox> VERChanged;
+    protected virtual void OnVERChanged(PropertyChangeArgs<AySelectTextBox> e) {
+      if(e.OldValue!=null) {
+        e.OldValue.Dispose();
+      }//if
+      if(e.NewValue!=null) {
+        if(!e.NewValue.IsInited) e.NewValue.Init(false,this,"VER");
+      }//if
+    }//OnVERChanged
+
+    protected virtual PanelViewItem DefaultLCK_item() => new PanelViewItem();
+    public bool HasLCK_item {
+      get { return _LCK_item != null; }
+      set {
+        if(HasLCK_item==value) return;
+        LCK_item = value ? DefaultLCK_item() : null;
+      }//set
+    }//prop _LCK_item
+    public PanelViewItem LCK_item {
+      get { return _LCK_item; }
+      set {
+        if(_LCK_item==value) return;
+        var e = new PropertyChangeArgs<PanelViewItem>(_LCK_item, value);
+        _LCK_item = value;
+          OnLCK_itemChanged(e);
+        LCK_itemChanged?.Invoke(this,e);
+      }//set
+    }//prop _LCK_item
+    public event PropertyChangeHandler<PanelViewItem> LCK_itemChanged;
+    protected virtual void OnLCK_itemChanged(PropertyChangeArgs<PanelViewItem> e) {
+      if(e.OldValue!=null) {
+        e.OldValue.Dispose();
+      }//if
+      if(e.NewValue!=null) {
+        if(!((AyTableLayoutPanel)e.NewValue).IsInited) ((AyTableLayoutPanel)e.NewValue).Init(false,this,"LCK_item");
+      }//if
+    }//OnLCK_itemChanged
+
+    protected virtual AyLabel DefaultLCK_label() => new AyLabel();
+    public bool HasLCK_label {
+      get { return _LCK_label != null; }
+      set {
+        if(HasLCK_label==value) return;
+        LCK_label = value ? DefaultLCK_label() : null;
+      }//set
+    }//prop _LCK_label
+    public AyLabel LCK_label {
+      get { return _LCK_label; }
+      set {
+        if(_LCK_label==value) return;
+        var e = new PropertyChangeArgs<AyLabel>(_LCK_label, value);
+        _LCK_label = value;
+          OnLCK_labelChanged(e);
+        LCK_labelChanged?.Invoke(this,e);
+      }//set
+    }//prop _LCK_label
+    public event PropertyChangeHandler<AyLabel> LCK_labelChanged;
+    protected virtual void OnLCK_labelChanged(PropertyChangeArgs<AyLabel> e) {
+      if(e.OldValue!=null) {
+        e.OldValue.Dispose();
+      }//if
+      if(e.NewValue!=null) {
+        if(!e.NewValue.IsInited) e.NewValue.Init(false,this,"LCK_label");
+      }//if
+    }//OnLCK_labelChanged
+
+    protected virtual AySelectTextBox DefaultLCK() => new AySelectTextBox();
+    public bool HasLCK {
+      get { return _LCK != null; }
+      set {
+        if(HasLCK==value) return;
+        LCK = value ? DefaultLCK() : null;
+      }//set
+    }//prop _LCK
+    public AySelectTextBox LCK {
+      get { return _LCK; }
+      set {
+        if(_LCK==value) return;
+        var e = new PropertyChangeArgs<AySelectTextBox>(_LCK, value);
+        _LCK = value;
+          OnLCKChanged(e);
+        LCKChanged?.Invoke(this,e);
+      }//set
+    }//prop _LCK
+    public event PropertyChangeHandler<AySelectTextBox> LCKChanged;
+    protected virtual void OnLCKChanged(PropertyChangeArgs<AySelectTextBox> e) {
+      if(e.OldValue!=null) {
+        e.OldValue.Dispose();
+      }//if
+      if(e.NewValue!=null) {
+        if(!e.NewValue.IsInited) e.NewValue.Init(false,this,"LCK");
+      }//if
+    }//OnLCKChanged
+
+    protected virtual PanelViewItem DefaultLCKTITLE_item() => new PanelViewItem();
+    public bool HasLCKTITLE_item {
+      get { return _LCKTITLE_item != null; }
+      set {
+        if(HasLCKTITLE_item==value) return;
+        LCKTITLE_item = value ? DefaultLCKTITLE_item() : null;
+      }//set
+    }//prop _LCKTITLE_item
+    public PanelViewItem LCKTITLE_item {
+      get { return _LCKTITLE_item; }
+      set {
+        if(_LCKTITLE_item==value) return;
+        var e = new PropertyChangeArgs<PanelViewItem>(_LCKTITLE_item, value);
+        _LCKTITLE_item = value;
+          OnLCKTITLE_itemChanged(e);
+        LCKTITLE_itemChanged?.Invoke(this,e);
+      }//set
+    }//prop _LCKTITLE_item
+    public event PropertyChangeHandler<PanelViewItem> LCKTITLE_itemChanged;
+    protected virtual void OnLCKTITLE_itemChanged(PropertyChangeArgs<PanelViewItem> e) {
+      if(e.OldValue!=null) {
+        e.OldValue.Dispose();
+      }//if
+      if(e.NewValue!=null) {
+        if(!((AyTableLayoutPanel)e.NewValue).IsInited) ((AyTableLayoutPanel)e.NewValue).Init(false,this,"LCKTITLE_item");
+      }//if
+    }//OnLCKTITLE_itemChanged
+
+    protected virtual AyLabel DefaultLCKTITLE_label() => new AyLabel();
+    public bool HasLCKTITLE_label {
+      get { return _LCKTITLE_label != null; }
+      set {
+        if(HasLCKTITLE_label==value) return;
+        LCKTITLE_label = value ? DefaultLCKTITLE_label() : null;
+      }//set
+    }//prop _LCKTITLE_label
+    public AyLabel LCKTITLE_label {
+      get { return _LCKTITLE_label; }
+      set {
+        if(_LCKTITLE_label==value) return;
+        var e = new PropertyChangeArgs<AyLabel>(_LCKTITLE_label, value);
+        _LCKTITLE_label = value;
+          OnLCKTITLE_labelChanged(e);
+        LCKTITLE_labelChanged?.Invoke(this,e);
+      }//set
+    }//prop _LCKTITLE_label
+    public event PropertyChangeHandler<AyLabel> LCKTITLE_labelChanged;
+    protected virtual void OnLCKTITLE_labelChanged(PropertyChangeArgs<AyLabel> e) {
+      if(e.OldValue!=null) {
+        e.OldValue.Dispose();
+      }//if
+      if(e.NewValue!=null) {
+        if(!e.NewValue.IsInited) e.NewValue.Init(false,this,"LCKTITLE_label");
+      }//if
+    }//OnLCKTITLE_labelChanged
+
+    protected virtual AySelectTextBox DefaultLCKTITLE() => new AySelectTextBox();
+    public bool HasLCKTITLE {
+      get { return _LCKTITLE != null; }
+      set {
+        if(HasLCKTITLE==value) return;
+        LCKTITLE = value ? DefaultLCKTITLE() : null;
+      }//set
+    }//prop _LCKTITLE
+    public AySelectTextBox LCKTITLE {
+      get { return _LCKTITLE; }
+      set {
+        if(_LCKTITLE==value) return;
+        var e = new PropertyChangeArgs<AySelectTextBox>(_LCKTITLE, value);
+        _LCKTITLE = value;
+          OnLCKTITLEChanged(e);
+        LCKTITLEChanged?.Invoke(this,e);
+      }//set
+    }//prop _LCKTITLE
+    public event PropertyChangeHandler<AySelectTextBox> LCKTITLEChanged;
+    protected virtual void OnLCKTITLEChanged(PropertyChangeArgs<AySelectTextBox> e) {
+      if(e.OldValue!=null) {
+        e.OldValue.Dispose();
+      }//if
+      if(e.NewValue!=null) {
+        if(!e.NewValue.IsInited) e.NewValue.Init(false,this,"LCKTITLE");
+      }//if
+    }//OnLCKTITLEChanged
+
+    protected virtual PanelViewItem DefaultLCKTIME_item() => new PanelViewItem();
+    public bool HasLCKTIME_item {
+      get { return _LCKTIME_item != null; }
+      set {
+        if(HasLCKTIME_item==value) return;
+        LCKTIME_item = value ? DefaultLCKTIME_item() : null;
+      }//set
+    }//prop _LCKTIME_item
+    public PanelViewItem LCKTIME_item {
+      get { return _LCKTIME_item; }
+      set {
+        if(_LCKTIME_item==value) return;
+        var e = new PropertyChangeArgs<PanelViewItem>(_LCKTIME_item, value);
+        _LCKTIME_item = value;
+          OnLCKTIME_itemChanged(e);
+        LCKTIME_itemChanged?.Invoke(this,e);
+      }//set
+    }//prop _LCKTIME_item
+    public event PropertyChangeHandler<PanelViewItem> LCKTIME_itemChanged;
+    protected virtual void OnLCKTIME_itemChanged(PropertyChangeArgs<PanelViewItem> e) {
+      if(e.OldValue!=null) {
+        e.OldValue.Dispose();
+      }//if
+      if(e.NewValue!=null) {
+        if(!((AyTableLayoutPanel)e.NewValue).IsInited) ((AyTableLayoutPanel)e.NewValue).Init(false,this,"LCKTIME_item");
+      }//if
+    }//OnLCKTIME_itemChanged
+
+    protected virtual AyLabel DefaultLCKTIME_label() => new AyLabel();
+  }//partial-InfoPanel
+}//namespace

@@ -1,0 +1,451 @@
+using System.Windows.Forms;
+using CN.Common;
+
+namespace DORLADOR.Fi.BmI2.Base
+{
+	public partial class InfoPanel : FormEditPanel
+	{
+		/// <summary>
+		/// Each field of the table has three members: a PanelViewItem row, an AyLabel label and an
+		/// input control. Most inputs are AySelectTextBox. Date fields use DateTimeBox, longer text
+		/// fields use AyMulTextBox, and PROPERTY uses FormRichTextBox.
+		/// </summary>
+		private PanelView _Panel0;
+		private PanelViewItem _UUID_item;
+		private AyLabel _UUID_label;
+		private AySelectTextBox _UUID;
+		private PanelViewItem _TID_item;
+		private AyLabel _TID_label;
+		private AySelectTextBox _TID;
+		private PanelViewItem _BZ_item;
+		private AyLabel _BZ_label;
+		private AySelectTextBox _BZ;
+		private PanelViewItem _NODES_item;
+		private AyLabel _NODES_label;
+		private AySelectTextBox _NODES;
+		private PanelViewItem _VER_item;
+		private AyLabel _VER_label;
+		private AySelectTextBox _VER;
+		private PanelViewItem _LCK_item;
+		private AyLabel _LCK_label;
+		private AySelectTextBox _LCK;
+		private PanelViewItem _LCKTITLE_item;
+		private AyLabel _LCKTITLE_label;
+		private AySelectTextBox _LCKTITLE;
+		private PanelViewItem _LCKTIME_item;
+		private AyLabel _LCKTIME_label;
+		/// <summary>
+		/// One of the date fields that use DateTimeBox instead of a text box. The others are
+		/// CHKTIME, OWNERTIME, MODIFYTIME and CREATETIME.
+		/// </summary>
+		private DateTimeBox _LCKTIME;
+		private PanelViewItem _CHK_item;
+		private AyLabel _CHK_label;
+		private AySelectTextBox _CHK;
+		private PanelViewItem _CHKTITLE_item;
+		private AyLabel _CHKTITLE_label;
+		private AySelectTextBox _CHKTITLE;
+		private PanelViewItem _CHKTIME_item;
+		private AyLabel _CHKTIME_label;
+		private DateTimeBox _CHKTIME;
+		private PanelViewItem _CHKPATH_item;
+		private AyLabel _CHKPATH_label;
+		/// <summary>
+		/// One of the multi-line inputs. The others are DIR, PATH, LINKER, NSP, FONT and ACOWNER.
+		/// </summary>
+		private AyMulTextBox _CHKPATH;
+		private PanelViewItem _CRC_item;
+		private AyLabel _CRC_label;
+		private AySelectTextBox _CRC;
+		private PanelViewItem _NODESCOUNT_item;
+		private AyLabel _NODESCOUNT_label;
+		private AySelectTextBox _NODESCOUNT;
+		private PanelViewItem _VIE_item;
+		private AyLabel _VIE_label;
+		private AySelectTextBox _VIE;
+		private PanelViewItem _DIR_item;
+		private AyLabel _DIR_label;
+		private AyMulTextBox _DIR;
+		private PanelViewItem _PATH_item;
+		private AyLabel _PATH_label;
+		private AyMulTextBox _PATH;
+		private PanelViewItem _SN_item;
+		private AyLabel _SN_label;
+		private AySelectTextBox _SN;
+		private PanelViewItem _STA_item;
+		private AyLabel _STA_label;
+		private AySelectTextBox _STA;
+		private PanelViewItem _PERIODUUID_item;
+		private AyLabel _PERIODUUID_label;
+		private AySelectTextBox _PERIODUUID;
+		private PanelViewItem _POSITIONUUID_item;
+		private AyLabel _POSITIONUUID_label;
+		private AySelectTextBox _POSITIONUUID;
+		private PanelViewItem _HOST_item;
+		private AyLabel _HOST_label;
+		private AySelectTextBox _HOST;
+		private PanelViewItem _LINKER_item;
+		private AyLabel _LINKER_label;
+		private AyMulTextBox _LINKER;
+		private PanelViewItem _NSP_item;
+		private AyLabel _NSP_label;
+		private AyMulTextBox _NSP;
+		private PanelViewItem _X_item;
+		private AyLabel _X_label;
+		private AySelectTextBox _X;
+		private PanelViewItem _Y_item;
+		private AyLabel _Y_label;
+		private AySelectTextBox _Y;
+		private PanelViewItem _Z_item;
+		private AyLabel _Z_label;
+		private AySelectTextBox _Z;
+		private PanelViewItem _ANGLE_item;
+		private AyLabel _ANGLE_label;
+		private AySelectTextBox _ANGLE;
+		private PanelViewItem _WIDTH_item;
+		private AyLabel _WIDTH_label;
+		private AySelectTextBox _WIDTH;
+		private PanelViewItem _HEIGHT_item;
+		private AyLabel _HEIGHT_label;
+		private AySelectTextBox _HEIGHT;
+		private PanelViewItem _THICK_item;
+		private AyLabel _THICK_label;
+		private AySelectTextBox _THICK;
+		private PanelViewItem _FONT_item;
+		private AyLabel _FONT_label;
+		private AyMulTextBox _FONT;
+		private PanelViewItem _FORECOLOR_item;
+		private AyLabel _FORECOLOR_label;
+		private AySelectTextBox _FORECOLOR;
+		private PanelViewItem _BACKCOLOR_item;
+		private AyLabel _BACKCOLOR_label;
+		private AySelectTextBox _BACKCOLOR;
+		private PanelViewItem _IMAGE_item;
+		private AyLabel _IMAGE_label;
+		private AySelectTextBox _IMAGE;
+		private PanelViewItem _BACKIMAGE_item;
+		private AyLabel _BACKIMAGE_label;
+		private AySelectTextBox _BACKIMAGE;
+		private PanelViewItem _PROPERTY_item;
+		private AyLabel _PROPERTY_label;
+		/// <summary>
+		/// The only field on this panel that uses FormRichTextBox.
+		/// </summary>
+		private FormRichTextBox _PROPERTY;
+		private PanelViewItem _ACOWNER_item;
+		private AyLabel _ACOWNER_label;
+		private AyMulTextBox _ACOWNER;
+		private PanelViewItem _OWNERUUID_item;
+		private AyLabel _OWNERUUID_label;
+		private AySelectTextBox _OWNERUUID;
+		private PanelViewItem _OWNERTITLE_item;
+		private AyLabel _OWNERTITLE_label;
+		private AySelectTextBox _OWNERTITLE;
+		private PanelViewItem _OWNERTIME_item;
+		private AyLabel _OWNERTIME_label;
+		private DateTimeBox _OWNERTIME;
+		private PanelViewItem _MODIFYUUID_item;
+		private AyLabel _MODIFYUUID_label;
+		private AySelectTextBox _MODIFYUUID;
+		private PanelViewItem _MODIFYTITLE_item;
+		private AyLabel _MODIFYTITLE_label;
+		private AySelectTextBox _MODIFYTITLE;
+		private PanelViewItem _MODIFYTIME_item;
+		private AyLabel _MODIFYTIME_label;
+		private DateTimeBox _MODIFYTIME;
+		private PanelViewItem _CREATEUUID_item;
+		private AyLabel _CREATEUUID_label;
+		private AySelectTextBox _CREATEUUID;
+		private PanelViewItem _CREATETITLE_item;
+		private AyLabel _CREATETITLE_label;
+		private AySelectTextBox _CREATETITLE;
+		private PanelViewItem _CREATETIME_item;
+		private AyLabel _CREATETIME_label;
+		private DateTimeBox _CREATETIME;
+		private PanelViewItem _KIND_item;
+		private AyLabel _KIND_label;
+		private AySelectTextBox _KIND;
+		private PanelViewItem _STATUS_item;
+		private AyLabel _STATUS_label;
+		private AySelectTextBox _STATUS;
+		private PanelViewItem _MARK_item;
+		private AyLabel _MARK_label;
+		private AySelectTextBox _MARK;
+		private PanelViewItem _PRI_item;
+		private AyLabel _PRI_label;
+		private AySelectTextBox _PRI;
+
+		/// <summary>
+		/// The constructor holds no setup of its own. The controls are set up through the
+		/// InitializePara and DefineComponent overrides below.
+		/// </summary>
+		public InfoPanel()
+		{
+
+		}
+
+		/// <summary>
+		/// The leading and trailing dots are part of the returned string. The namespace and class
+		/// name inside them must match this class if it is moved or renamed.
+		/// </summary>
+		protected override string DefaultDesignPath()
+		{
+			return ".DORLADOR.Fi.BmI2.Base.InfoPanel.";
+		}
+
+		/// <summary>
+		/// Names the module and table this panel edits. These values must match the ones the base
+		/// class expects for this table.
+		/// </summary>
+		protected override void InitializePara()
+        {
+            // The base parameters are set first, so the ModName and TableName assigned here are
+            // the values that stay in effect.
+            base.InitializePara();
+            this.ModName = "BmI2";
+            this.TableName = "Base";
+        }
+
+		/// <summary>
+		/// Turns on every field of the Base table: the panel first, then for each field its row,
+		/// its label and its input box, in that order. A field added to the class needs all three
+		/// flags set here and its row flag cleared in Dispose, or it will be left out of one side.
+		/// </summary>
+		protected override void DefineComponent()
+		{
+			// The base definition runs first, so these assignments override any flag it sets
+			// rather than being overridden by it.
+			base.DefineComponent();
+
+			// Set before any row flag, so the panel is on when the rows are turned on.
+			HasPanel0					= true;
+
+			// The field order from here on matches the field declarations above. Each field takes
+			// three lines: row, label, then input box.
+			HasUUID_item				= true;
+			HasUUID_label				= true;
+			HasUUID						= true;
+			HasTID_item				= true;
+			HasTID_label				= true;
+			HasTID						= true;
+			HasBZ_item				= true;
+			HasBZ_label				= true;
+			HasBZ						= true;
+			HasNODES_item				= true;
+			HasNODES_label				= true;
+			HasNODES						= true;
+			HasVER_item				= true;
+			HasVER_label				= true;
+			HasVER						= true;
+			HasLCK_item				= true;
+			HasLCK_label				= true;
+			HasLCK						= true;
+			HasLCKTITLE_item				= true;
+			HasLCKTITLE_label				= true;
+			HasLCKTITLE						= true;
+			HasLCKTIME_item				= true;
+			HasLCKTIME_label				= true;
+			HasLCKTIME						= true;
+			HasCHK_item				= true;
+			HasCHK_label				= true;
+			HasCHK						= true;
+			HasCHKTITLE_item				= true;
+			HasCHKTITLE_label				= true;
+			HasCHKTITLE						= true;
+			HasCHKTIME_item				= true;
+			HasCHKTIME_label				= true;
+			HasCHKTIME						= true;
+			HasCHKPATH_item				= true;
+			HasCHKPATH_label				= true;
+			HasCHKPATH						= true;
+			HasCRC_item				= true;
+			HasCRC_label				= true;
+			HasCRC						= true;
+			HasNODESCOUNT_item				= true;
+			HasNODESCOUNT_label				= true;
+			HasNODESCOUNT						= true;
+			HasVIE_item				= true;
+			HasVIE_label				= true;
+			HasVIE						= true;
+			HasDIR_item				= true;
+			HasDIR_label				= true;
+			HasDIR						= true;
+			HasPATH_item				= true;
+			HasPATH_label				= true;
+			HasPATH						= true;
+			HasSN_item				= true;
+			HasSN_label				= true;
+			HasSN						= true;
+			HasSTA_item				= true;
+			HasSTA_label				= true;
+			HasSTA						= true;
+			HasPERIODUUID_item				= true;
+			HasPERIODUUID_label				= true;
+			HasPERIODUUID						= true;
+			HasPOSITIONUUID_item				= true;
+			HasPOSITIONUUID_label				= true;
+			HasPOSITIONUUID						= true;
+			HasHOST_item				= true;
+			HasHOST_label				= true;
+			HasHOST						= true;
+			HasLINKER_item				= true;
+			HasLINKER_label				= true;
+			HasLINKER						= true;
+			HasNSP_item				= true;
+			HasNSP_label				= true;
+			HasNSP						= true;
+			HasX_item				= true;
+			HasX_label				= true;
+			HasX						= true;
+			HasY_item				= true;
+			HasY_label				= true;
+			HasY						= true;
+			HasZ_item				= true;
+			HasZ_label				= true;
+			HasZ						= true;
+			HasANGLE_item				= true;
+			HasANGLE_label				= true;
+			HasANGLE						= true;
+			HasWIDTH_item				= true;
+			HasWIDTH_label				= true;
+			HasWIDTH						= true;
+			HasHEIGHT_item				= true;
+			HasHEIGHT_label				= true;
+			HasHEIGHT						= true;
+			HasTHICK_item				= true;
+			HasTHICK_label				= true;
+			HasTHICK						= true;
+			HasFONT_item				= true;
+			HasFONT_label				= true;
+			HasFONT						= true;
+			HasFORECOLOR_item				= true;
+			HasFORECOLOR_label				= true;
+			HasFORECOLOR						= true;
+			HasBACKCOLOR_item				= true;
+			HasBACKCOLOR_label				= true;
+			HasBACKCOLOR						= true;
+			HasIMAGE_item				= true;
+			HasIMAGE_label				= true;
+			HasIMAGE						= true;
+			HasBACKIMAGE_item				= true;
+			HasBACKIMAGE_label				= true;
+			HasBACKIMAGE						= true;
+			HasPROPERTY_item				= true;
+			HasPROPERTY_label				= true;
+			HasPROPERTY						= true;
+			HasACOWNER_item				= true;
+			HasACOWNER_label				= true;
+			HasACOWNER						= true;
+			HasOWNERUUID_item				= true;
+			HasOWNERUUID_label				= true;
+			HasOWNERUUID						= true;
+			HasOWNERTITLE_item				= true;
+			HasOWNERTITLE_label				= true;
+			HasOWNERTITLE						= true;
+			HasOWNERTIME_item				= true;
+			HasOWNERTIME_label				= true;
+			HasOWNERTIME						= true;
+			HasMODIFYUUID_item				= true;
+			HasMODIFYUUID_label				= true;
+			HasMODIFYUUID						= true;
+			HasMODIFYTITLE_item				= true;
+			HasMODIFYTITLE_label				= true;
+			HasMODIFYTITLE						= true;
+			HasMODIFYTIME_item				= true;
+			HasMODIFYTIME_label				= true;
+			HasMODIFYTIME						= true;
+			HasCREATEUUID_item				= true;
+			HasCREATEUUID_label				= true;
+			HasCREATEUUID						= true;
+			HasCREATETITLE_item				= true;
+			HasCREATETITLE_label				= true;
+			HasCREATETITLE						= true;
+			HasCREATETIME_item				= true;
+			HasCREATETIME_label				= true;
+			HasCREATETIME						= true;
+			HasKIND_item				= true;
+			HasKIND_label				= true;
+			HasKIND						= true;
+			HasSTATUS_item				= true;
+			HasSTATUS_label				= true;
+			HasSTATUS						= true;
+			HasMARK_item				= true;
+			HasMARK_label				= true;
+			HasMARK						= true;
+			HasPRI_item				= true;
+			HasPRI_label				= true;
+			HasPRI						= true;
+		}
+
+		#region Designer generated code
+		/// <summary>
+		/// Clears only the row flags (the _item ones), never the _label or input flags. Every row
+		/// flag is set false before HasPanel0, and base.Dispose runs last, so the base class is
+		/// torn down only after this panel has released its rows and then the panel.
+		/// </summary>
+		protected override void Dispose(bool disposing)
+		{
+			HasUUID_item				= false;
+			HasTID_item				= false;
+			HasBZ_item				= false;
+			HasNODES_item				= false;
+			HasVER_item				= false;
+			HasLCK_item				= false;
+			HasLCKTITLE_item				= false;
+			HasLCKTIME_item				= false;
+			HasCHK_item				= false;
+			HasCHKTITLE_item				= false;
+			HasCHKTIME_item				= false;
+			HasCHKPATH_item				= false;
+			HasCRC_item				= false;
+			HasNODESCOUNT_item				= false;
+			HasVIE_item				= false;
+			HasDIR_item				= false;
+			HasPATH_item				= false;
+			HasSN_item				= false;
+			HasSTA_item				= false;
+			HasPERIODUUID_item				= false;
+			HasPOSITIONUUID_item				= false;
+			HasHOST_item				= false;
+			HasLINKER_item				= false;
+			HasNSP_item				= false;
+			HasX_item				= false;
+			HasY_item				= false;
+			HasZ_item				= false;
+			HasANGLE_item				= false;
+			HasWIDTH_item				= false;
+			HasHEIGHT_item				= false;
+			HasTHICK_item				= false;
+			HasFONT_item				= false;
+			HasFORECOLOR_item				= false;
+			HasBACKCOLOR_item				= false;
+			HasIMAGE_item				= false;
+			HasBACKIMAGE_item				= false;
+			HasPROPERTY_item				= false;
+			HasACOWNER_item				= false;
+			HasOWNERUUID_item				= false;
+			HasOWNERTITLE_item				= false;
+			HasOWNERTIME_item				= false;
+			HasMODIFYUUID_item				= false;
+			HasMODIFYTITLE_item				= false;
+			HasMODIFYTIME_item				= false;
+			HasCREATEUUID_item				= false;
+			HasCREATETITLE_item				= false;
+			HasCREATETIME_item				= false;
+			HasKIND_item				= false;
+			HasSTATUS_item				= false;
+			HasMARK_item				= false;
+			HasPRI_item				= false;
+			// The panel flag is cleared after every row flag, which is the reverse of
+			// DefineComponent, where HasPanel0 is set before any row. Keep this order when rows
+			// are added or removed.
+			HasPanel0					= false;
+
+			// Called last so the base disposal sees every flag of this class already false. It is
+			// reached whatever the value of disposing, since nothing above depends on it.
+			base.Dispose(disposing);
+		}
+		#endregion
+
+	}
+}

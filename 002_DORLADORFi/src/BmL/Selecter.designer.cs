@@ -1,0 +1,52 @@
+namespace DORLADOR.Fi.BmL
+{
+	/// <summary>
+	///Mod应付款项清查选择
+	///</summary>
+	public partial class Selecter:CN.Common.ModSelecter
+	{
+		#region 生命周期
+
+		public Selecter():base()
+		{
+		}
+		protected override void Dispose(bool disposing)
+		{
+			//Component Dispose
+			base.Dispose(disposing);
+		}		
+		#endregion
+		
+		#region 属性
+
+
+
+		#endregion
+		#region 方法
+		protected override string DefaultDesignPath()
+		{
+			return ".DORLADOR.Fi.BmL.Selecter.";
+		}
+		protected override void InitializePara()
+		{
+			base.InitializePara();
+			ModName = "BmL";
+			TableName = "Base";
+		}
+ 		protected override void DefineComponent()
+		{
+			base.DefineComponent();
+		}        
+		protected override void InitializeComponent()
+		{
+			base.InitializeComponent();
+			Title = "目录选择";
+		}
+
+
+    #endregion
+    #region 事件
+		
+		#endregion
+    }
+}

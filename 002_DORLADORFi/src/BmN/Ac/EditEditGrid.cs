@@ -1,0 +1,406 @@
+using System;
+using System.Windows.Forms;
+using System.Data;
+using System.IO.Compression;
+
+using CN.Common;
+
+namespace DORLADOR.Fi.BmN.Ac {
+	public class EditEditGrid : FormGridView {
+		protected virtual void InitializeComboBox() {
+			// comboBox表
+			comboBoxTable = new DataTable("comboBox");
+			// The lookup table has four string columns and no rows. Subclasses that need drop-down
+			// choices fill it after this runs.
+			comboBoxTable.Columns.AddRange(new DataColumn[] { new DataColumn("DIR", typeof(string)), new DataColumn("CDIR", typeof(string)), new DataColumn("TITLE", typeof(string)), new DataColumn("DEFAULTVALUE", typeof(string)) });
+			// Lookups into this table tell values apart that differ only in letter case.
+			comboBoxTable.CaseSensitive = true;
+			// The load bracket runs with no rows in between, so the table always leaves here
+			// empty.
+			comboBoxTable.BeginLoadData();
+			comboBoxTable.EndLoadData();
+		}
+
+		private AyDataGridViewTextBoxColumn _CDIR;
+		/// <summary>
+		/// This is virtual so a subclass can supply a differently configured column when the flag
+		/// is switched on.
+		/// </summary>
+		protected virtual AyDataGridViewTextBoxColumn DefaultCDIR() {
+			return new AyDataGridViewTextBoxColumn();
+		}
+		public bool HasCDIR {
+			get { return _CDIR != null; }
+			set {
+				// Setting the flag to its current value does nothing, so true never replaces an
+				// existing column with a fresh default. False removes and disposes the column.
+				if (HasCDIR == value) return;
+				CDIR = (value ? DefaultCDIR() : null);
+			}
+		}
+		public AyDataGridViewTextBoxColumn CDIR {
+			get { return _CDIR; }
+			set {
+				// Assigning the same column again does nothing. This keeps the current column from
+				// being removed and disposed in the changed handler.
+				if (_CDIR == value) return;
+				PropertyChangeArgs<AyDataGridViewTextBoxColumn> e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_CDIR, value);
+				// The field is updated before the handler and event run, so both already see the
+				// new column through the property.
+				_CDIR = value;
+				OnCDIRChanged(e);
+				if (CDIRChanged != null) CDIRChanged(this, e);
+			}
+		}
+		public event PropertyChangeHandler<AyDataGridViewTextBoxColumn> CDIRChanged;
+		protected virtual void OnCDIRChanged(PropertyChangeArgs<AyDataGridViewTextBoxColumn> e) {
+			// The old column is taken out of the grid and disposed. A caller must not reuse a
+			// column after replacing it or setting the property to null.
+			if (e.OldValue != null) {
+				DataGridView.Columns.Remove(e.OldValue);
+				e.OldValue.Dispose();
+			}
+			if (e.NewValue != null) {
+				// This is set before DataGridView is touched, so the grid exists before the column
+				// is initialised against it and added.
+				HasDataGridView = true;
+				// A column that was already initialised keeps its own setup. Only a fresh column
+				// is bound here, under the name passed.
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, DataGridView, "CDIR");
+				// Columns.Add appends, so the display order follows the order in which the columns
+				// are first assigned.
+				DataGridView.Columns.Add(e.NewValue);
+			}
+		}
+
+		private AyDataGridViewTextBoxColumn _TITLE;
+		protected virtual AyDataGridViewTextBoxColumn DefaultTITLE() {
+			return new AyDataGridViewTextBoxColumn();
+		}
+		public bool HasTITLE {
+			get { return _TITLE != null; }
+			set {
+				if (HasTITLE == value) return;
+				TITLE = (value ? DefaultTITLE() : null);
+			}
+		}
+		public AyDataGridViewTextBoxColumn TITLE {
+			get { return _TITLE; }
+			set {
+				if (_TITLE == value) return;
+				PropertyChangeArgs<AyDataGridViewTextBoxColumn> e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_TITLE, value);
+				_TITLE = value;
+				OnTITLEChanged(e);
+				if (TITLEChanged != null) TITLEChanged(this, e);
+			}
+		}
+		public event PropertyChangeHandler<AyDataGridViewTextBoxColumn> TITLEChanged;
+		protected virtual void OnTITLEChanged(PropertyChangeArgs<AyDataGridViewTextBoxColumn> e) {
+			if (e.OldValue != null) {
+				DataGridView.Columns.Remove(e.OldValue);
+				e.OldValue.Dispose();
+			}
+			if (e.NewValue != null) {
+				HasDataGridView = true;
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, DataGridView, "TITLE");
+				DataGridView.Columns.Add(e.NewValue);
+			}
+		}
+
+		private AyDataGridViewTextBoxColumn _READABLE;
+		protected virtual AyDataGridViewTextBoxColumn DefaultREADABLE() {
+			return new AyDataGridViewTextBoxColumn();
+		}
+		public bool HasREADABLE {
+			get { return _READABLE != null; }
+			set {
+				if (HasREADABLE == value) return;
+				READABLE = (value ? DefaultREADABLE() : null);
+			}
+		}
+		public AyDataGridViewTextBoxColumn READABLE {
+			get { return _READABLE; }
+			set {
+				if (_READABLE == value) return;
+				PropertyChangeArgs<AyDataGridViewTextBoxColumn> e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_READABLE, value);
+				_READABLE = value;
+				OnREADABLEChanged(e);
+				if (READABLEChanged != null) READABLEChanged(this, e);
+			}
+		}
+		public event PropertyChangeHandler<AyDataGridViewTextBoxColumn> READABLEChanged;
+		protected virtual void OnREADABLEChanged(PropertyChangeArgs<AyDataGridViewTextBoxColumn> e) {
+			if (e.OldValue != null) {
+				DataGridView.Columns.Remove(e.OldValue);
+				e.OldValue.Dispose();
+			}
+			if (e.NewValue != null) {
+				HasDataGridView = true;
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, DataGridView, "READABLE");
+				DataGridView.Columns.Add(e.NewValue);
+			}
+		}
+
+		private AyDataGridViewTextBoxColumn _WRITEABLE;
+		protected virtual AyDataGridViewTextBoxColumn DefaultWRITEABLE() {
+			return new AyDataGridViewTextBoxColumn();
+		}
+		public bool HasWRITEABLE {
+			get { return _WRITEABLE != null; }
+			set {
+				if (HasWRITEABLE == value) return;
+				WRITEABLE = (value ? DefaultWRITEABLE() : null);
+			}
+		}
+		public AyDataGridViewTextBoxColumn WRITEABLE {
+			get { return _WRITEABLE; }
+			set {
+				if (_WRITEABLE == value) return;
+				PropertyChangeArgs<AyDataGridViewTextBoxColumn> e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_WRITEABLE, value);
+				_WRITEABLE = value;
+				OnWRITEABLEChanged(e);
+				if (WRITEABLEChanged != null) WRITEABLEChanged(this, e);
+			}
+		}
+		public event PropertyChangeHandler<AyDataGridViewTextBoxColumn> WRITEABLEChanged;
+		protected virtual void OnWRITEABLEChanged(PropertyChangeArgs<AyDataGridViewTextBoxColumn> e) {
+			if (e.OldValue != null) {
+				DataGridView.Columns.Remove(e.OldValue);
+				e.OldValue.Dispose();
+			}
+			if (e.NewValue != null) {
+				HasDataGridView = true;
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, DataGridView, "WRITEABLE");
+				DataGridView.Columns.Add(e.NewValue);
+			}
+		}
+
+		private AyDataGridViewTextBoxColumn _HOSTVER;
+		protected virtual AyDataGridViewTextBoxColumn DefaultHOSTVER() {
+			return new AyDataGridViewTextBoxColumn();
+		}
+		public bool HasHOSTVER {
+			get { return _HOSTVER != null; }
+			set {
+				if (HasHOSTVER == value) return;
+				HOSTVER = (value ? DefaultHOSTVER() : null);
+			}
+		}
+		public AyDataGridViewTextBoxColumn HOSTVER {
+			get { return _HOSTVER; }
+			set {
+				if (_HOSTVER == value) return;
+				PropertyChangeArgs<AyDataGridViewTextBoxColumn> e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_HOSTVER, value);
+				_HOSTVER = value;
+				OnHOSTVERChanged(e);
+				if (HOSTVERChanged != null) HOSTVERChanged(this, e);
+			}
+		}
+		public event PropertyChangeHandler<AyDataGridViewTextBoxColumn> HOSTVERChanged;
+		protected virtual void OnHOSTVERChanged(PropertyChangeArgs<AyDataGridViewTextBoxColumn> e) {
+			if (e.OldValue != null) {
+				DataGridView.Columns.Remove(e.OldValue);
+				e.OldValue.Dispose();
+			}
+			if (e.NewValue != null) {
+				HasDataGridView = true;
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, DataGridView, "HOSTVER");
+				DataGridView.Columns.Add(e.NewValue);
+			}
+		}
+
+		private AyDataGridViewTextBoxColumn _HOSTTITLE;
+		protected virtual AyDataGridViewTextBoxColumn DefaultHOSTTITLE() {
+			return new AyDataGridViewTextBoxColumn();
+		}
+		public bool HasHOSTTITLE {
+			get { return _HOSTTITLE != null; }
+			set {
+				if (HasHOSTTITLE == value) return;
+				HOSTTITLE = (value ? DefaultHOSTTITLE() : null);
+			}
+		}
+		public AyDataGridViewTextBoxColumn HOSTTITLE {
+			get { return _HOSTTITLE; }
+			set {
+				if (_HOSTTITLE == value) return;
+				PropertyChangeArgs<AyDataGridViewTextBoxColumn> e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_HOSTTITLE, value);
+				_HOSTTITLE = value;
+				OnHOSTTITLEChanged(e);
+				if (HOSTTITLEChanged != null) HOSTTITLEChanged(this, e);
+			}
+		}
+		public event PropertyChangeHandler<AyDataGridViewTextBoxColumn> HOSTTITLEChanged;
+		protected virtual void OnHOSTTITLEChanged(PropertyChangeArgs<AyDataGridViewTextBoxColumn> e) {
+			if (e.OldValue != null) {
+				DataGridView.Columns.Remove(e.OldValue);
+				e.OldValue.Dispose();
+			}
+			if (e.NewValue != null) {
+				HasDataGridView = true;
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, DataGridView, "HOSTTITLE");
+				DataGridView.Columns.Add(e.NewValue);
+			}
+		}
+
+		private AyDataGridViewTextBoxColumn _MESSAGE;
+		protected virtual AyDataGridViewTextBoxColumn DefaultMESSAGE() {
+			return new AyDataGridViewTextBoxColumn();
+		}
+		public bool HasMESSAGE {
+			get { return _MESSAGE != null; }
+			set {
+				if (HasMESSAGE == value) return;
+				MESSAGE = (value ? DefaultMESSAGE() : null);
+			}
+		}
+		public AyDataGridViewTextBoxColumn MESSAGE {
+			get { return _MESSAGE; }
+			set {
+				if (_MESSAGE == value) return;
+				PropertyChangeArgs<AyDataGridViewTextBoxColumn> e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_MESSAGE, value);
+				_MESSAGE = value;
+				OnMESSAGEChanged(e);
+				if (MESSAGEChanged != null) MESSAGEChanged(this, e);
+			}
+		}
+		public event PropertyChangeHandler<AyDataGridViewTextBoxColumn> MESSAGEChanged;
+		protected virtual void OnMESSAGEChanged(PropertyChangeArgs<AyDataGridViewTextBoxColumn> e) {
+			if (e.OldValue != null) {
+				DataGridView.Columns.Remove(e.OldValue);
+				e.OldValue.Dispose();
+			}
+			if (e.NewValue != null) {
+				HasDataGridView = true;
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, DataGridView, "MESSAGE");
+				DataGridView.Columns.Add(e.NewValue);
+			}
+		}
+
+		private AyDataGridViewTextBoxColumn _SCRIPT;
+		protected virtual AyDataGridViewTextBoxColumn DefaultSCRIPT() {
+			return new AyDataGridViewTextBoxColumn();
+		}
+		public bool HasSCRIPT {
+			get { return _SCRIPT != null; }
+			set {
+				if (HasSCRIPT == value) return;
+				SCRIPT = (value ? DefaultSCRIPT() : null);
+			}
+		}
+		public AyDataGridViewTextBoxColumn SCRIPT {
+			get { return _SCRIPT; }
+			set {
+				if (_SCRIPT == value) return;
+				PropertyChangeArgs<AyDataGridViewTextBoxColumn> e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_SCRIPT, value);
+				_SCRIPT = value;
+				OnSCRIPTChanged(e);
+				if (SCRIPTChanged != null) SCRIPTChanged(this, e);
+			}
+		}
+		public event PropertyChangeHandler<AyDataGridViewTextBoxColumn> SCRIPTChanged;
+		protected virtual void OnSCRIPTChanged(PropertyChangeArgs<AyDataGridViewTextBoxColumn> e) {
+			if (e.OldValue != null) {
+				DataGridView.Columns.Remove(e.OldValue);
+				e.OldValue.Dispose();
+			}
+			if (e.NewValue != null) {
+				HasDataGridView = true;
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, DataGridView, "SCRIPT");
+				DataGridView.Columns.Add(e.NewValue);
+			}
+		}
+
+		public EditEditGrid() : base() {
+		}
+		/// <summary>
+		/// The design path is the fully qualified type name with a dot before and after it.
+		/// </summary>
+		protected override string DefaultDesignPath() {
+			return ".DORLADOR.Fi.BmN.Ac.EditEditGrid.";
+		}
+		/// <summary>
+		/// The module, table and view names identify what this grid edits. The base call runs first
+		/// so these values are not overwritten.
+		/// </summary>
+		protected override void InitializePara() {
+			base.InitializePara();
+			ModName = "BmN";
+			TableName = "Ac";
+			VieName = "Edit";
+		}
+		/// <summary>
+		/// The flags are switched on in display order: code, title, read, write, host version, host
+		/// title, message, remark. Reordering these lines reorders the grid columns.
+		/// </summary>
+		protected override void DefineComponent() {
+			base.DefineComponent();
+			HasCDIR = true;
+			HasTITLE = true;
+			HasREADABLE = true;
+			HasWRITEABLE = true;
+			HasHOSTVER = true;
+			HasHOSTTITLE = true;
+			HasMESSAGE = true;
+			HasSCRIPT = true;
+		}
+		/// <summary>
+		/// This relies on DefineComponent having created every column. If a subclass turns a flag
+		/// off, the matching property is null and the lines below that use it throw.
+		/// </summary>
+		protected override void InitializeComponent() {
+			base.InitializeComponent();
+			CDIR.DataPropertyName = "CDIR";
+			CDIR.HeaderText = "编号";
+			CDIR.MinimumWidth = 40;
+			CDIR.Name = "CDIR";
+			CDIR.ValueType = typeof(string);
+			TITLE.DataPropertyName = "TITLE";
+			TITLE.HeaderText = "标题";
+			TITLE.MinimumWidth = 40;
+			TITLE.Name = "TITLE";
+			TITLE.ValueType = typeof(string);
+			READABLE.DataPropertyName = "READABLE";
+			READABLE.HeaderText = "允许读取";
+			READABLE.MinimumWidth = 40;
+			READABLE.Name = "READABLE";
+			READABLE.ValueType = typeof(string);
+			WRITEABLE.DataPropertyName = "WRITEABLE";
+			WRITEABLE.HeaderText = "允许写入";
+			WRITEABLE.MinimumWidth = 40;
+			WRITEABLE.Name = "WRITEABLE";
+			WRITEABLE.ValueType = typeof(string);
+			HOSTVER.DataPropertyName = "HOSTVER";
+			HOSTVER.HeaderText = "主版本";
+			HOSTVER.MinimumWidth = 40;
+			HOSTVER.Name = "HOSTVER";
+			HOSTVER.ValueType = typeof(int);
+			HOSTVER.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+			HOSTTITLE.DataPropertyName = "HOSTTITLE";
+			HOSTTITLE.HeaderText = "主标题";
+			HOSTTITLE.MinimumWidth = 40;
+			HOSTTITLE.Name = "HOSTTITLE";
+			HOSTTITLE.ValueType = typeof(string);
+			MESSAGE.DataPropertyName = "MESSAGE";
+			MESSAGE.HeaderText = "消息";
+			MESSAGE.MinimumWidth = 40;
+			MESSAGE.Name = "MESSAGE";
+			MESSAGE.ValueType = typeof(string);
+			SCRIPT.DataPropertyName = "SCRIPT";
+			SCRIPT.HeaderText = "备注";
+			SCRIPT.MinimumWidth = 40;
+			SCRIPT.Name = "SCRIPT";
+			SCRIPT.ValueType = typeof(string);
+			InitializeComboBox();
+			Title = "编辑";
+		}
+		protected override void AfterInitializeComponent() {
+			base.AfterInitializeComponent();
+		}
+		protected override void OnMenuStripChanged(PropertyChangeArgs<AyMenuStrip> e) {
+			base.OnMenuStripChanged(e);
+			if (e.NewValue != null) {
+			}
+		}
+	}
+}

@@ -1,0 +1,36 @@
+using System.Windows.Forms;
+
+using CN.Common;
+
+namespace DORLADOR.Fi.BmQ.Ac
+{
+	partial class EditShape : FormShapeView
+	{
+		protected override string DefaultDesignPath()
+		{
+			return ".DORLADOR.Fi.BmQ.Ac.EditShape.";
+		}
+		protected override void InitializePara()
+		{
+			base.InitializePara();
+			ModName = "BmQ";
+			TableName = "Ac";
+		}
+		protected override void DefineComponent()
+		{
+			base.DefineComponent();
+		}
+		protected override void InitializeComponent()
+		{
+			base.InitializeComponent();
+			Title = "可视图";
+		}
+		protected override void OnMenuStripChanged(PropertyChangeArgs<AyMenuStrip> e)
+		{
+			base.OnMenuStripChanged(e);
+			if (e.NewValue != null)
+			{
+			}
+		}
+	}
+}

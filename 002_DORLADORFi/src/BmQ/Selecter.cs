@@ -1,0 +1,10 @@
+using System.Windows.Forms;
+
+using CN.Common;
+
+namespace DORLADOR.Fi.BmQ
+{
+	public partial class Selecter
+	{
+	}
+}

@@ -1,0 +1,492 @@
+using CN.Common;
+
+namespace DORLADOR.Fi.BmR.Ac
+{
+	public partial class InfoPanel
+	{
+		public bool HasPanel0 { get => _Panel0 is not null; set { if (HasPanel0 != value) Panel0 = (value ? DefaultPanel0() : null); } }
+		public PanelView Panel0
+		{
+			get => _Panel0;
+			set { if (_Panel0 == value) return; var e = new PropertyChangeArgs<PanelView>(_Panel0, value); _Panel0 = value; OnPanel0Changed(e); Panel0Changed?.Invoke(this, e); }
+		}
+		public event PropertyChangeHandler<PanelView> Panel0Changed;
+		protected virtual void OnPanel0Changed(PropertyChangeArgs<PanelView> e)
+		{
+			if (e.OldValue is not null)
+			{
+				e.OldValue.Dispose();
+			}
+
+			if (e.NewValue is not null)
+			{
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "Panel0");
+			}
+		}
+
+		protected virtual PanelView DefaultPanel0() { return new PanelView(); }
+		public bool HasUUID_item { get => _UUID_item is not null; set { if (HasUUID_item != value) UUID_item = (value ? DefaultUUID_item() : null); } }
+		public PanelViewItem UUID_item
+		{
+			get => _UUID_item;
+			set { if (_UUID_item == value) return; var e = new PropertyChangeArgs<PanelViewItem>(_UUID_item, value); _UUID_item = value; OnUUID_itemChanged(e); UUID_itemChanged?.Invoke(this, e); }
+		}
+		public event PropertyChangeHandler<PanelViewItem> UUID_itemChanged;
+		protected virtual void OnUUID_itemChanged(PropertyChangeArgs<PanelViewItem> e)
+		{
+			if (e.OldValue is not null)
+			{
+				e.OldValue.Dispose();
+			}
+
+			if (e.NewValue is not null)
+			{
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "UUID_item");
+			}
+		}
+
+		protected virtual PanelViewItem DefaultUUID_item() { return new PanelViewItem(); }
+		public bool HasUUID_label { get => _UUID_label is not null; set { if (HasUUID_label != value) UUID_label = (value ? DefaultUUID_label() : null); } }
+		public AyLabel UUID_label
+		{
+			get => _UUID_label;
+			set { if (_UUID_label == value) return; var e = new PropertyChangeArgs<AyLabel>(_UUID_label, value); _UUID_label = value; OnUUID_labelChanged(e); UUID_labelChanged?.Invoke(this, e); }
+		}
+		public event PropertyChangeHandler<AyLabel> UUID_labelChanged;
+		protected virtual void OnUUID_labelChanged(PropertyChangeArgs<AyLabel> e)
+		{
+			if (e.OldValue is not null)
+			{
+				e.OldValue.Dispose();
+			}
+
+			if (e.NewValue is not null)
+			{
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "UUID_label");
+			}
+		}
+
+		protected virtual AyLabel DefaultUUID_label() { return new AyLabel(); }
+		public bool HasUUID { get => _UUID is not null; set { if (HasUUID != value) UUID = (value ? DefaultUUID() : null); } }
+		public AySelectTextBox UUID
+		{
+			get => _UUID;
+			set { if (_UUID == value) return; var e = new PropertyChangeArgs<AySelectTextBox>(_UUID, value); _UUID = value; OnUUIDChanged(e); UUIDChanged?.Invoke(this, e); }
+		}
+		public event PropertyChangeHandler<AySelectTextBox> UUIDChanged;
+		protected virtual void OnUUIDChanged(PropertyChangeArgs<AySelectTextBox> e)
+		{
+			if (e.OldValue is not null)
+			{
+				e.OldValue.Dispose();
+			}
+
+			if (e.NewValue is not null)
+			{
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "UUID");
+			}
+		}
+
+		protected virtual AySelectTextBox DefaultUUID() { return new AySelectTextBox(); }
+		public bool HasTID_item { get => _TID_item is not null; set { if (HasTID_item != value) TID_item = (value ? DefaultTID_item() : null); } }
+		public PanelViewItem TID_item
+		{
+			get => _TID_item;
+			set { if (_TID_item == value) return; var e = new PropertyChangeArgs<PanelViewItem>(_TID_item, value); _TID_item = value; OnTID_itemChanged(e); TID_itemChanged?.Invoke(this, e); }
+		}
+		public event PropertyChangeHandler<PanelViewItem> TID_itemChanged;
+		protected virtual void OnTID_itemChanged(PropertyChangeArgs<PanelViewItem> e)
+		{
+			if (e.OldValue is not null)
+			{
+				e.OldValue.Dispose();
+			}
+
+			if (e.NewValue is not null)
+			{
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "TID_item");
+			}
+		}
+
+		protected virtual PanelViewItem DefaultTID_item() { return new PanelViewItem(); }
+		public bool HasTID_label { get => _TID_label is not null; set { if (HasTID_label != value) TID_label = (value ? DefaultTID_label() : null); } }
+		public AyLabel TID_label
+		{
+			get => _TID_label;
+			set { if (_TID_label == value) return; var e = new PropertyChangeArgs<AyLabel>(_TID_label, value); _TID_label = value; OnTID_labelChanged(e); TID_labelChanged?.Invoke(this, e); }
+		}
+		public event PropertyChangeHandler<AyLabel> TID_labelChanged;
+		protected virtual void OnTID_labelChanged(PropertyChangeArgs<AyLabel> e)
+		{
+			if (e.OldValue is not null)
+			{
+				e.OldValue.Dispose();
+			}
+
+			if (e.NewValue is not null)
+			{
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "TID_label");
+			}
+		}
+
+		protected virtual AyLabel DefaultTID_label() { return new AyLabel(); }
+		public bool HasTID { get => _TID is not null; set { if (HasTID != value) TID = (value ? DefaultTID() : null); } }
+		public AySelectTextBox TID
+		{
+			get => _TID;
+			set { if (_TID == value) return; var e = new PropertyChangeArgs<AySelectTextBox>(_TID, value); _TID = value; OnTIDChanged(e); TIDChanged?.Invoke(this, e); }
+		}
+		public event PropertyChangeHandler<AySelectTextBox> TIDChanged;
+		protected virtual void OnTIDChanged(PropertyChangeArgs<AySelectTextBox> e)
+		{
+			if (e.OldValue is not null)
+			{
+				e.OldValue.Dispose();
+			}
+
+			if (e.NewValue is not null)
+			{
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "TID");
+			}
+		}
+
+		protected virtual AySelectTextBox DefaultTID() { return new AySelectTextBox(); }
+		public bool HasBZ_item { get => _BZ_item is not null; set { if (HasBZ_item != value) BZ_item = (value ? DefaultBZ_item() : null); } }
+		public PanelViewItem BZ_item
+		{
+			get => _BZ_item;
+			set { if (_BZ_item == value) return; var e = new PropertyChangeArgs<PanelViewItem>(_BZ_item, value); _BZ_item = value; OnBZ_itemChanged(e); BZ_itemChanged?.Invoke(this, e); }
+		}
+		public event PropertyChangeHandler<PanelViewItem> BZ_itemChanged;
+		protected virtual void OnBZ_itemChanged(PropertyChangeArgs<PanelViewItem> e)
+		{
+			if (e.OldValue is not null)
+			{
+				e.OldValue.Dispose();
+			}
+
+			if (e.NewValue is not null)
+			{
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "BZ_item");
+			}
+		}
+
+		protected virtual PanelViewItem DefaultBZ_item() { return new PanelViewItem(); }
+		public bool HasBZ_label { get => _BZ_label is not null; set { if (HasBZ_label != value) BZ_label = (value ? DefaultBZ_label() : null); } }
+		public AyLabel BZ_label
+		{
+			get => _BZ_label;
+			set { if (_BZ_label == value) return; var e = new PropertyChangeArgs<AyLabel>(_BZ_label, value); _BZ_label = value; OnBZ_labelChanged(e); BZ_labelChanged?.Invoke(this, e); }
+		}
+		public event PropertyChangeHandler<AyLabel> BZ_labelChanged;
+		protected virtual void OnBZ_labelChanged(PropertyChangeArgs<AyLabel> e)
+		{
+			if (e.OldValue is not null)
+			{
+				e.OldValue.Dispose();
+			}
+
+			if (e.NewValue is not null)
+			{
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "BZ_label");
+			}
+		}
+
+		protected virtual AyLabel DefaultBZ_label() { return new AyLabel(); }
+		public bool HasBZ { get => _BZ is not null; set { if (HasBZ != value) BZ = (value ? DefaultBZ() : null); } }
+		public AySelectTextBox BZ
+		{
+			get => _BZ;
+			set { if (_BZ == value) return; var e = new PropertyChangeArgs<AySelectTextBox>(_BZ, value); _BZ = value; OnBZChanged(e); BZChanged?.Invoke(this, e); }
+		}
+		public event PropertyChangeHandler<AySelectTextBox> BZChanged;
+		protected virtual void OnBZChanged(PropertyChangeArgs<AySelectTextBox> e)
+		{
+			if (e.OldValue is not null)
+			{
+				e.OldValue.Dispose();
+			}
+
+			if (e.NewValue is not null)
+			{
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "BZ");
+			}
+		}
+
+		protected virtual AySelectTextBox DefaultBZ() { return new AySelectTextBox(); }
+		public bool HasNODES_item { get => _NODES_item is not null; set { if (HasNODES_item != value) NODES_item = (value ? DefaultNODES_item() : null); } }
+		public PanelViewItem NODES_item
+		{
+			get => _NODES_item;
+			set { if (_NODES_item == value) return; var e = new PropertyChangeArgs<PanelViewItem>(_NODES_item, value); _NODES_item = value; OnNODES_itemChanged(e); NODES_itemChanged?.Invoke(this, e); }
+		}
+		public event PropertyChangeHandler<PanelViewItem> NODES_itemChanged;
+		protected virtual void OnNODES_itemChanged(PropertyChangeArgs<PanelViewItem> e)
+		{
+			if (e.OldValue is not null)
+			{
+				e.OldValue.Dispose();
+			}
+
+			if (e.NewValue is not null)
+			{
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "NODES_item");
+			}
+		}
+
+		protected virtual PanelViewItem DefaultNODES_item() { return new PanelViewItem(); }
+		public bool HasNODES_label { get => _NODES_label is not null; set { if (HasNODES_label != value) NODES_label = (value ? DefaultNODES_label() : null); } }
+		public AyLabel NODES_label
+		{
+			get => _NODES_label;
+			set { if (_NODES_label == value) return; var e = new PropertyChangeArgs<AyLabel>(_NODES_label, value); _NODES_label = value; OnNODES_labelChanged(e); NODES_labelChanged?.Invoke(this, e); }
+		}
+		public event PropertyChangeHandler<AyLabel> NODES_labelChanged;
+		protected virtual void OnNODES_labelChanged(PropertyChangeArgs<AyLabel> e)
+		{
+			if (e.OldValue is not null)
+			{
+				e.OldValue.Dispose();
+			}
+
+			if (e.NewValue is not null)
+			{
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "NODES_label");
+			}
+		}
+
+		protected virtual AyLabel DefaultNODES_label() { return new AyLabel(); }
+		public bool HasNODES { get => _NODES is not null; set { if (HasNODES != value) NODES = (value ? DefaultNODES() : null); } }
+		public AySelectTextBox NODES
+		{
+			get => _NODES;
+			set { if (_NODES == value) return; var e = new PropertyChangeArgs<AySelectTextBox>(_NODES, value); _NODES = value; OnNODESChanged(e); NODESChanged?.Invoke(this, e); }
+		}
+		public event PropertyChangeHandler<AySelectTextBox> NODESChanged;
+		protected virtual void OnNODESChanged(PropertyChangeArgs<AySelectTextBox> e)
+		{
+			if (e.OldValue is not null)
+			{
+				e.OldValue.Dispose();
+			}
+
+			if (e.NewValue is not null)
+			{
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "NODES");
+			}
+		}
+
+		protected virtual AySelectTextBox DefaultNODES() { return new AySelectTextBox(); }
+		public bool HasVER_item { get => _VER_item is not null; set { if (HasVER_item != value) VER_item = (value ? DefaultVER_item() : null); } }
+		public PanelViewItem VER_item
+		{
+			get => _VER_item;
+			set { if (_VER_item == value) return; var e = new PropertyChangeArgs<PanelViewItem>(_VER_item, value); _VER_item = value; OnVER_itemChanged(e); VER_itemChanged?.Invoke(this, e); }
+		}
+		public event PropertyChangeHandler<PanelViewItem> VER_itemChanged;
+		protected virtual void OnVER_itemChanged(PropertyChangeArgs<PanelViewItem> e)
+		{
+			if (e.OldValue is not null)
+			{
+				e.OldValue.Dispose();
+			}
+
+			if (e.NewValue is not null)
+			{
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "VER_item");
+			}
+		}
+
+		protected virtual PanelViewItem DefaultVER_item() { return new PanelViewItem(); }
+		public bool HasVER_label { get => _VER_label is not null; set { if (HasVER_label != value) VER_label = (value ? DefaultVER_label() : null); } }
+		public AyLabel VER_label
+		{
+			get => _VER_label;
+			set { if (_VER_label == value) return; var e = new PropertyChangeArgs<AyLabel>(_VER_label, value); _VER_label = value; OnVER_labelChanged(e); VER_labelChanged?.Invoke(this, e); }
+		}
+		public event PropertyChangeHandler<AyLabel> VER_labelChanged;
+		protected virtual void OnVER_labelChanged(PropertyChangeArgs<AyLabel> e)
+		{
+			if (e.OldValue is not null)
+			{
+				e.OldValue.Dispose();
+			}
+
+			if (e.NewValue is not null)
+			{
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "VER_label");
+			}
+		}
+
+		protected virtual AyLabel DefaultVER_label() { return new AyLabel(); }
+		public bool HasVER { get => _VER is not null; set { if (HasVER != value) VER = (value ? DefaultVER() : null); } }
+		public AySelectTextBox VER
+		{
+			get => _VER;
+			set { if (_VER == value) return; var e = new PropertyChangeArgs<AySelectTextBox>(_VER, value); _VER = value; OnVERChanged(e); VERChanged?.Invoke(this, e); }
+		}
+		public event PropertyChangeHandler<AySelectTextBox> VERChanged;
+		protected virtual void OnVERChanged(PropertyChangeArgs<AySelectTextBox> e)
+		{
+			if (e.OldValue is not null)
+			{
+				e.OldValue.Dispose();
+			}
+
+			if (e.NewValue is not null)
+			{
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "VER");
+			}
+		}
+
+		protected virtual AySelectTextBox DefaultVER() { return new AySelectTextBox(); }
+		public bool HasLCK_item { get => _LCK_item is not null; set { if (HasLCK_item != value) LCK_item = (value ? DefaultLCK_item() : null); } }
+		public PanelViewItem LCK_item
+		{
+			get => _LCK_item;
+			set { if (_LCK_item == value) return; var e = new PropertyChangeArgs<PanelViewItem>(_LCK_item, value); _LCK_item = value; OnLCK_itemChanged(e); LCK_itemChanged?.Invoke(this, e); }
+		}
+		public event PropertyChangeHandler<PanelViewItem> LCK_itemChanged;
+		protected virtual void OnLCK_itemChanged(PropertyChangeArgs<PanelViewItem> e)
+		{
+			if (e.OldValue is not null)
+			{
+				e.OldValue.Dispose();
+			}
+
+			if (e.NewValue is not null)
+			{
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "LCK_item");
+			}
+		}
+
+		protected virtual PanelViewItem DefaultLCK_item() { return new PanelViewItem(); }
+		public bool HasLCK_label { get => _LCK_label is not null; set { if (HasLCK_label != value) LCK_label = (value ? DefaultLCK_label() : null); } }
+		public AyLabel LCK_label
+		{
+			get => _LCK_label;
+			set { if (_LCK_label == value) return; var e = new PropertyChangeArgs<AyLabel>(_LCK_label, value); _LCK_label = value; OnLCK_labelChanged(e); LCK_labelChanged?.Invoke(this, e); }
+		}
+		public event PropertyChangeHandler<AyLabel> LCK_labelChanged;
+		protected virtual void OnLCK_labelChanged(PropertyChangeArgs<AyLabel> e)
+		{
+			if (e.OldValue is not null)
+			{
+				e.OldValue.Dispose();
+			}
+
+			if (e.NewValue is not null)
+			{
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "LCK_label");
+			}
+		}
+
+		protected virtual AyLabel DefaultLCK_label() { return new AyLabel(); }
+		public bool HasLCK { get => _LCK is not null; set { if (HasLCK != value) LCK = (value ? DefaultLCK() : null); } }
+		public AySelectTextBox LCK
+		{
+			get => _LCK;
+			set { if (_LCK == value) return; var e = new PropertyChangeArgs<AySelectTextBox>(_LCK, value); _LCK = value; OnLCKChanged(e); LCKChanged?.Invoke(this, e); }
+		}
+		public event PropertyChangeHandler<AySelectTextBox> LCKChanged;
+		protected virtual void OnLCKChanged(PropertyChangeArgs<AySelectTextBox> e)
+		{
+			if (e.OldValue is not null)
+			{
+				e.OldValue.Dispose();
+			}
+
+			if (e.NewValue is not null)
+			{
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "LCK");
+			}
+		}
+
+		protected virtual AySelectTextBox DefaultLCK() { return new AySelectTextBox(); }
+		public bool HasLCKTITLE_item { get => _LCKTITLE_item is not null; set { if (HasLCKTITLE_item != value) LCKTITLE_item = (value ? DefaultLCKTITLE_item() : null); } }
+		public PanelViewItem LCKTITLE_item
+		{
+			get => _LCKTITLE_item;
+			set { if (_LCKTITLE_item == value) return; var e = new PropertyChangeArgs<PanelViewItem>(_LCKTITLE_item, value); _LCKTITLE_item = value; OnLCKTITLE_itemChanged(e); LCKTITLE_itemChanged?.Invoke(this, e); }
+		}
+		public event PropertyChangeHandler<PanelViewItem> LCKTITLE_itemChanged;
+		protected virtual void OnLCKTITLE_itemChanged(PropertyChangeArgs<PanelViewItem> e)
+		{
+			if (e.OldValue is not null)
+			{
+				e.OldValue.Dispose();
+			}
+
+			if (e.NewValue is not null)
+			{
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "LCKTITLE_item");
+			}
+		}
+
+		protected virtual PanelViewItem DefaultLCKTITLE_item() { return new PanelViewItem(); }
+		public bool HasLCKTITLE_label { get => _LCKTITLE_label is not null; set { if (HasLCKTITLE_label != value) LCKTITLE_label = (value ? DefaultLCKTITLE_label() : null); } }
+		public AyLabel LCKTITLE_label
+		{
+			get => _LCKTITLE_label;
+			set { if (_LCKTITLE_label == value) return; var e = new PropertyChangeArgs<AyLabel>(_LCKTITLE_label, value); _LCKTITLE_label = value; OnLCKTITLE_labelChanged(e); LCKTITLE_labelChanged?.Invoke(this, e); }
+		}
+		public event PropertyChangeHandler<AyLabel> LCKTITLE_labelChanged;
+		protected virtual void OnLCKTITLE_labelChanged(PropertyChangeArgs<AyLabel> e)
+		{
+			if (e.OldValue is not null)
+			{
+				e.OldValue.Dispose();
+			}
+
+			if (e.NewValue is not null)
+			{
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "LCKTITLE_label");
+			}
+		}
+
+		protected virtual AyLabel DefaultLCKTITLE_label() { return new AyLabel(); }
+		public bool HasLCKTITLE { get => _LCKTITLE is not null; set { if (HasLCKTITLE != value) LCKTITLE = (value ? DefaultLCKTITLE() : null); } }
+		public AySelectTextBox LCKTITLE
+		{
+			get => _LCKTITLE;
+			set { if (_LCKTITLE == value) return; var e = new PropertyChangeArgs<AySelectTextBox>(_LCKTITLE, value); _LCKTITLE = value; OnLCKTITLEChanged(e); LCKTITLEChanged?.Invoke(this, e); }
+		}
+		public event PropertyChangeHandler<AySelectTextBox> LCKTITLEChanged;
+		protected virtual void OnLCKTITLEChanged(PropertyChangeArgs<AySelectTextBox> e)
+		{
+			if (e.OldValue is not null)
+			{
+				e.OldValue.Dispose();
+			}
+
+			if (e.NewValue is not null)
+			{
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "LCKTITLE");
+			}
+		}
+
+		protected virtual AySelectTextBox DefaultLCKTITLE() { return new AySelectTextBox(); }
+		public bool HasLCKTIME_item { get => _LCKTIME_item is not null; set { if (HasLCKTIME_item != value) LCKTIME_item = (value ? DefaultLCKTIME_item() : null); } }
+		public PanelViewItem LCKTIME_item
+		{
+			get => _LCKTIME_item;
+			set { if (_LCKTIME_item == value) return; var e = new PropertyChangeArgs<PanelViewItem>(_LCKTIME_item, value); _LCKTIME_item = value; OnLCKTIME_itemChanged(e); LCKTIME_itemChanged?.Invoke(this, e); }
+		}
+		public event PropertyChangeHandler<PanelViewItem> LCKTIME_itemChanged;
+		protected virtual void OnLCKTIME_itemChanged(PropertyChangeArgs<PanelViewItem> e)
+		{
+			if (e.OldValue is not null)
+			{
+				e.OldValue.Dispose();
+			}
+
+			if (e.NewValue is not null)
+			{
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "LCKTIME_item");
+			}
+		}
+
+		protected virtual PanelViewItem DefaultLCKTIME_item() { return new PanelViewItem(); }
+		protected virtual AyLabel DefaultLCKTIME_label() { return new AyLabel(); }
+	}
+}

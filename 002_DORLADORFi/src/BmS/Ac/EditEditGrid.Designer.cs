@@ -1,0 +1,429 @@
+using System;
+using System.Windows.Forms;
+using System.Data;
+using CN.Common;
+using DORLADOR.Pd;
+using DORLADOR.Daemon;
+using DORLADOR.Fi;
+using System.Data.SqlClient;
+using Microsoft.Reporting.WinForms;
+
+namespace DORLADOR.Fi.BmS.Ac {
+	public class EditEditGrid : CN.Common.FormGridView {
+		private AyDataGridViewTextBoxColumn _CDIR;
+
+		protected virtual void InitializeComboBox() {
+			comboBoxTable = new DataTable("comboBox");
+			comboBoxTable.Columns.AddRange(new DataColumn[]{
+				new DataColumn("DIR", typeof(System.String)),
+				new DataColumn("CDIR", typeof(System.String)),
+				new DataColumn("TITLE", typeof(System.String)),
+				new DataColumn("DEFAULTVALUE", typeof(System.String))
+				});
+			comboBoxTable.CaseSensitive = true;
+			comboBoxTable.BeginLoadData();
+			comboBoxTable.EndLoadData();
+		}
+
+		protected virtual AyDataGridViewTextBoxColumn DefaultCDIR() {
+			return new AyDataGridViewTextBoxColumn();
+		}
+
+		public bool HasCDIR {
+			get { return _CDIR != null; }
+			set {
+				if (HasCDIR==value) return;
+				CDIR = value ? DefaultCDIR() : null;
+			}
+		}
+
+		public AyDataGridViewTextBoxColumn  CDIR{
+			get { return _CDIR; }
+			set {
+				if (_CDIR == value) return;
+				PropertyChangeArgs<AyDataGridViewTextBoxColumn> e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_CDIR,value);
+				_CDIR = value;
+				OnCDIRChanged(e);
+				CDIRChanged?.Invoke(this,e);
+			}
+		}
+
+		public event PropertyChangeHandler<AyDataGridViewTextBoxColumn> CDIRChanged;
+
+		protected virtual void OnCDIRChanged(PropertyChangeArgs<AyDataGridViewTextBoxColumn> e) {
+			if(e.OldValue!=null) {
+				DataGridView.Columns.Remove(e.OldValue);
+				e.OldValue.Dispose();
+			}
+			if(e.NewValue!=null) {
+				HasDataGridView=true;
+				if(!e.NewValue.IsInited) e.NewValue.Init(false,DataGridView,"CDIR");
+				DataGridView.Columns.Add(e.NewValue);
+			}
+		}
+
+		private AyDataGridViewTextBoxColumn _TITLE;
+
+		protected virtual AyDataGridViewTextBoxColumn DefaultTITLE() {
+			return new AyDataGridViewTextBoxColumn();
+		}
+
+		public bool HasTITLE {
+			get { return _TITLE != null; }
+			set {
+				if (HasTITLE==value) return;
+				TITLE = value ? DefaultTITLE() : null;
+			}
+		}
+
+		public AyDataGridViewTextBoxColumn  TITLE{
+			get { return _TITLE; }
+			set {
+				if (_TITLE == value) return;
+				PropertyChangeArgs<AyDataGridViewTextBoxColumn> e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_TITLE,value);
+				_TITLE = value;
+				OnTITLEChanged(e);
+				TITLEChanged?.Invoke(this,e);
+			}
+		}
+
+		public event PropertyChangeHandler<AyDataGridViewTextBoxColumn> TITLEChanged;
+
+		protected virtual void OnTITLEChanged(PropertyChangeArgs<AyDataGridViewTextBoxColumn> e) {
+			if(e.OldValue!=null) {
+				DataGridView.Columns.Remove(e.OldValue);
+				e.OldValue.Dispose();
+			}
+			if(e.NewValue!=null) {
+				HasDataGridView=true;
+				if(!e.NewValue.IsInited) e.NewValue.Init(false,DataGridView,"TITLE");
+				DataGridView.Columns.Add(e.NewValue);
+			}
+		}
+
+		private AyDataGridViewTextBoxColumn _READABLE;
+
+		protected virtual AyDataGridViewTextBoxColumn DefaultREADABLE() {
+			return new AyDataGridViewTextBoxColumn();
+		}
+
+		public bool HasREADABLE {
+			get { return _READABLE != null; }
+			set {
+				if (HasREADABLE==value) return;
+				READABLE = value ? DefaultREADABLE() : null;
+			}
+		}
+
+		public AyDataGridViewTextBoxColumn  READABLE{
+			get { return _READABLE; }
+			set {
+				if (_READABLE == value) return;
+				PropertyChangeArgs<AyDataGridViewTextBoxColumn> e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_READABLE,value);
+				_READABLE = value;
+				OnREADABLEChanged(e);
+				READABLEChanged?.Invoke(this,e);
+			}
+		}
+
+		public event PropertyChangeHandler<AyDataGridViewTextBoxColumn> READABLEChanged;
+
+		protected virtual void OnREADABLEChanged(PropertyChangeArgs<AyDataGridViewTextBoxColumn> e) {
+			if(e.OldValue!=null) {
+				DataGridView.Columns.Remove(e.OldValue);
+				e.OldValue.Dispose();
+			}
+			if(e.NewValue!=null) {
+				HasDataGridView=true;
+				if(!e.NewValue.IsInited) e.NewValue.Init(false,DataGridView,"READABLE");
+				DataGridView.Columns.Add(e.NewValue);
+			}
+		}
+
+		private AyDataGridViewTextBoxColumn _WRITEABLE;
+
+		protected virtual AyDataGridViewTextBoxColumn DefaultWRITEABLE() {
+			return new AyDataGridViewTextBoxColumn();
+		}
+
+		public bool HasWRITEABLE {
+			get { return _WRITEABLE != null; }
+			set {
+				if (HasWRITEABLE==value) return;
+				WRITEABLE = value ? DefaultWRITEABLE() : null;
+			}
+		}
+
+		public AyDataGridViewTextBoxColumn  WRITEABLE{
+			get { return _WRITEABLE; }
+			set {
+				if (_WRITEABLE == value) return;
+				PropertyChangeArgs<AyDataGridViewTextBoxColumn> e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_WRITEABLE,value);
+				_WRITEABLE = value;
+				OnWRITEABLEChanged(e);
+				WRITEABLEChanged?.Invoke(this,e);
+			}
+		}
+
+		public event PropertyChangeHandler<AyDataGridViewTextBoxColumn> WRITEABLEChanged;
+
+		protected virtual void OnWRITEABLEChanged(PropertyChangeArgs<AyDataGridViewTextBoxColumn> e) {
+			if(e.OldValue!=null) {
+				DataGridView.Columns.Remove(e.OldValue);
+				e.OldValue.Dispose();
+			}
+			if(e.NewValue!=null) {
+				HasDataGridView=true;
+				if(!e.NewValue.IsInited) e.NewValue.Init(false,DataGridView,"WRITEABLE");
+				DataGridView.Columns.Add(e.NewValue);
+			}
+		}
+
+		private AyDataGridViewTextBoxColumn _HOSTVER;
+
+		protected virtual AyDataGridViewTextBoxColumn DefaultHOSTVER() {
+			return new AyDataGridViewTextBoxColumn();
+		}
+
+		public bool HasHOSTVER {
+			get { return _HOSTVER != null; }
+			set {
+				if (HasHOSTVER==value) return;
+				HOSTVER = value ? DefaultHOSTVER() : null;
+			}
+		}
+
+		public AyDataGridViewTextBoxColumn  HOSTVER{
+			get { return _HOSTVER; }
+			set {
+				if (_HOSTVER == value) return;
+				PropertyChangeArgs<AyDataGridViewTextBoxColumn> e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_HOSTVER,value);
+				_HOSTVER = value;
+				OnHOSTVERChanged(e);
+				HOSTVERChanged?.Invoke(this,e);
+			}
+		}
+
+		public event PropertyChangeHandler<AyDataGridViewTextBoxColumn> HOSTVERChanged;
+
+		protected virtual void OnHOSTVERChanged(PropertyChangeArgs<AyDataGridViewTextBoxColumn> e) {
+			if(e.OldValue!=null) {
+				DataGridView.Columns.Remove(e.OldValue);
+				e.OldValue.Dispose();
+			}
+			if(e.NewValue!=null) {
+				HasDataGridView=true;
+				if(!e.NewValue.IsInited) e.NewValue.Init(false,DataGridView,"HOSTVER");
+				DataGridView.Columns.Add(e.NewValue);
+			}
+		}
+
+		private AyDataGridViewTextBoxColumn _HOSTTITLE;
+
+		protected virtual AyDataGridViewTextBoxColumn DefaultHOSTTITLE() {
+			return new AyDataGridViewTextBoxColumn();
+		}
+
+		public bool HasHOSTTITLE {
+			get { return _HOSTTITLE != null; }
+			set {
+				if (HasHOSTTITLE==value) return;
+				HOSTTITLE = value ? DefaultHOSTTITLE() : null;
+			}
+		}
+
+		public AyDataGridViewTextBoxColumn  HOSTTITLE{
+			get { return _HOSTTITLE; }
+			set {
+				if (_HOSTTITLE == value) return;
+				PropertyChangeArgs<AyDataGridViewTextBoxColumn> e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_HOSTTITLE,value);
+				_HOSTTITLE = value;
+				OnHOSTTITLEChanged(e);
+				HOSTTITLEChanged?.Invoke(this,e);
+			}
+		}
+
+		public event PropertyChangeHandler<AyDataGridViewTextBoxColumn> HOSTTITLEChanged;
+
+		protected virtual void OnHOSTTITLEChanged(PropertyChangeArgs<AyDataGridViewTextBoxColumn> e) {
+			if(e.OldValue!=null) {
+				DataGridView.Columns.Remove(e.OldValue);
+				e.OldValue.Dispose();
+			}
+			if(e.NewValue!=null) {
+				HasDataGridView=true;
+				if(!e.NewValue.IsInited) e.NewValue.Init(false,DataGridView,"HOSTTITLE");
+				DataGridView.Columns.Add(e.NewValue);
+			}
+		}
+
+		private AyDataGridViewTextBoxColumn _MESSAGE;
+
+		protected virtual AyDataGridViewTextBoxColumn DefaultMESSAGE() {
+			return new AyDataGridViewTextBoxColumn();
+		}
+
+		public bool HasMESSAGE {
+			get { return _MESSAGE != null; }
+			set {
+				if (HasMESSAGE==value) return;
+				MESSAGE = value ? DefaultMESSAGE() : null;
+			}
+		}
+
+		public AyDataGridViewTextBoxColumn  MESSAGE{
+			get { return _MESSAGE; }
+			set {
+				if (_MESSAGE == value) return;
+				PropertyChangeArgs<AyDataGridViewTextBoxColumn> e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_MESSAGE,value);
+				_MESSAGE = value;
+				OnMESSAGEChanged(e);
+				MESSAGEChanged?.Invoke(this,e);
+			}
+		}
+
+		public event PropertyChangeHandler<AyDataGridViewTextBoxColumn> MESSAGEChanged;
+
+		protected virtual void OnMESSAGEChanged(PropertyChangeArgs<AyDataGridViewTextBoxColumn> e) {
+			if(e.OldValue!=null) {
+				DataGridView.Columns.Remove(e.OldValue);
+				e.OldValue.Dispose();
+			}
+			if(e.NewValue!=null) {
+				HasDataGridView=true;
+				if(!e.NewValue.IsInited) e.NewValue.Init(false,DataGridView,"MESSAGE");
+				DataGridView.Columns.Add(e.NewValue);
+			}
+		}
+
+		private AyDataGridViewTextBoxColumn _SCRIPT;
+
+		protected virtual AyDataGridViewTextBoxColumn DefaultSCRIPT() {
+			return new AyDataGridViewTextBoxColumn();
+		}
+
+		public bool HasSCRIPT {
+			get { return _SCRIPT != null; }
+			set {
+				if (HasSCRIPT==value) return;
+				SCRIPT = value ? DefaultSCRIPT() : null;
+			}
+		}
+
+		public AyDataGridViewTextBoxColumn  SCRIPT{
+			get { return _SCRIPT; }
+			set {
+				if (_SCRIPT == value) return;
+				PropertyChangeArgs<AyDataGridViewTextBoxColumn> e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_SCRIPT,value);
+				_SCRIPT = value;
+				OnSCRIPTChanged(e);
+				SCRIPTChanged?.Invoke(this,e);
+			}
+		}
+
+		public event PropertyChangeHandler<AyDataGridViewTextBoxColumn> SCRIPTChanged;
+
+		protected virtual void OnSCRIPTChanged(PropertyChangeArgs<AyDataGridViewTextBoxColumn> e) {
+			if(e.OldValue!=null) {
+				DataGridView.Columns.Remove(e.OldValue);
+				e.OldValue.Dispose();
+			}
+			if(e.NewValue!=null) {
+				HasDataGridView=true;
+				if(!e.NewValue.IsInited) e.NewValue.Init(false,DataGridView,"SCRIPT");
+				DataGridView.Columns.Add(e.NewValue);
+			}
+		}
+
+		public EditEditGrid() : base() {}
+
+		protected override string DefaultDesignPath() {
+			return ".DORLADOR.Fi.BmS.Ac.EditEditGrid.";
+		}
+
+		protected override void InitializePara() {
+			base.InitializePara();
+			ModName="BmS";
+			TableName="Ac";
+			VieName="Edit";
+		}
+
+		protected override void DefineComponent() {
+			base.DefineComponent();
+			HasCDIR=true;
+			HasTITLE=true;
+			HasREADABLE=true;
+			HasWRITEABLE=true;
+			HasHOSTVER=true;
+			HasHOSTTITLE=true;
+			HasMESSAGE=true;
+			HasSCRIPT=true;
+		}
+
+		protected override void InitializeComponent() {
+			base.InitializeComponent();
+			// CDIR
+			this.CDIR.DataPropertyName="CDIR";
+			this.CDIR.HeaderText="编号";
+			this.CDIR.MinimumWidth=40;
+			this.CDIR.Name="CDIR";
+			this.CDIR.ValueType=typeof(String);
+			// TITLE
+			this.TITLE.DataPropertyName="TITLE";
+			this.TITLE.HeaderText="标题";
+			this.TITLE.MinimumWidth=40;
+			this.TITLE.Name="TITLE";
+			this.TITLE.ValueType=typeof(String);
+			// READABLE
+			this.READABLE.DataPropertyName="READABLE";
+			this.READABLE.HeaderText="允许读取";
+			this.READABLE.MinimumWidth=40;
+			this.READABLE.Name="READABLE";
+			this.READABLE.ValueType=typeof(String);
+			// WRITEABLE
+			this.WRITEABLE.DataPropertyName="WRITEABLE";
+			this.WRITEABLE.HeaderText="允许写入";
+			this.WRITEABLE.MinimumWidth=40;
+			this.WRITEABLE.Name="WRITEABLE";
+			this.WRITEABLE.ValueType=typeof(String);
+			// HOSTVER
+			this.HOSTVER.DataPropertyName="HOSTVER";
+			this.HOSTVER.HeaderText="主版本";
+			this.HOSTVER.MinimumWidth=40;
+			this.HOSTVER.Name="HOSTVER";
+			this.HOSTVER.ValueType=typeof(int);
+			this.HOSTVER.DefaultCellStyle.Alignment=DataGridViewContentAlignment.MiddleRight;
+			// HOSTTITLE
+			this.HOSTTITLE.DataPropertyName="HOSTTITLE";
+			this.HOSTTITLE.HeaderText="主标题";
+			this.HOSTTITLE.MinimumWidth=40;
+			this.HOSTTITLE.Name="HOSTTITLE";
+			this.HOSTTITLE.ValueType=typeof(String);
+			// MESSAGE
+			this.MESSAGE.DataPropertyName="MESSAGE";
+			this.MESSAGE.HeaderText="消息";
+			this.MESSAGE.MinimumWidth=40;
+			this.MESSAGE.Name="MESSAGE";
+			this.MESSAGE.ValueType=typeof(String);
+			// SCRIPT
+			this.SCRIPT.DataPropertyName="SCRIPT";
+			this.SCRIPT.HeaderText="备注";
+			this.SCRIPT.MinimumWidth=40;
+			this.SCRIPT.Name="SCRIPT";
+			this.SCRIPT.ValueType=typeof(String);
+
+			InitializeComboBox();
+			Title="编辑";
+		}
+
+		protected override void AfterInitializeComponent() {
+			base.AfterInitializeComponent();
+		}
+
+		protected override void OnMenuStripChanged(PropertyChangeArgs<AyMenuStrip> e) {
+			base.OnMenuStripChanged(e);
+			if(e.NewValue!=null) {
+			}
+		}
+	}
+}

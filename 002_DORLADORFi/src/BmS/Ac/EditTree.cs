@@ -1,0 +1,67 @@
+using System.Windows.Forms;
+
+using CN.Common;
+using CN.Common.DataResult;
+using CN.Common.DataResult.SheetResultSet;
+using CN.Common.Object;
+
+using CN.DbSql;
+
+namespace DORLADOR.Fi.BmS.Ac
+{
+    /// <summary>
+    /// Catalogue tree over the Ac table; unlike most screens here it does not override Dispose.
+    /// </summary>
+    public class EditTree : FormTree
+    {
+		public EditTree() : base()
+		{
+		}
+		
+		// MZFileName
+		protected override string DefaultDesignPath()
+		{
+			// Design resource prefix, matching the namespace and class name.
+			return @".DORLADOR.Fi.BmS.Ac.EditTree.";
+		}
+		
+		protected override void InitializePara()
+		{
+			base.InitializePara();
+			
+			ModName   = "BmS";
+			TableName = "Ac";
+		}
+
+		protected override void DefineComponent()
+		{
+			base.DefineComponent();
+		}
+		
+		#region InitializeComponent
+		/// <summary>
+		/// 主界面初始化组件
+		/// </summary>
+		/// <remarks>
+		/// 默认初始化所有定义过的组件
+		/// 特殊实现略过控件组件或调整初始化顺序
+		/// 除了必要，尽量不要实现
+		/// </remarks>
+		protected override void InitializeComponent()
+		{
+			base.InitializeComponent();
+			
+			Title = "目录";
+		}
+		#endregion
+
+		protected override void OnMenuStripChanged(PropertyChangeArgs<AyMenuStrip> e)
+		{
+			base.OnMenuStripChanged(e);
+			
+			if (e.NewValue != null)
+			{
+			}
+		}
+    }
+}

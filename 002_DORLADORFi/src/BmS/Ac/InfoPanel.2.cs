@@ -1,0 +1,1070 @@
+using System.Data;
+using System.Data.SqlClient;
+using System.Windows.Forms;
+using CN.Common;
+using DORLADOR.Pd;
+using DORLADOR.Daemon;
+
+namespace DORLADOR.Fi.BmS.Ac
+{
+	public partial class InfoPanel: FormEditPanel
+	{
+		/// <summary>
+		/// Builds a three-column form; each field is registered in Panel0 and Items, both wrapped
+		/// between ReputBeginAll and ReputEndAll.
+		/// </summary>
+		protected override void InitializeComponent()
+		{
+			base.InitializeComponent();
+
+			comboBoxTable = new DataTable("comboBox");
+			comboBoxTable.Columns.AddRange(new DataColumn[] {
+				new DataColumn("DIR", typeof(string)),
+				new DataColumn("CDIR", typeof(string)),
+				new DataColumn("TITLE", typeof(string)),
+				new DataColumn("DEFAULTVALUE", typeof(string))
+			});
+			comboBoxTable.CaseSensitive = true;
+
+			comboBoxTable.BeginLoadData();
+			comboBoxTable.LoadDataRow(new object[] { ".", "_NULL", "", "" }, true);
+			comboBoxTable.EndLoadData();
+
+			Panel0.Engineer.ReputBeginAll();
+
+			Panel0.Name = "Panel0";
+			Panel0.Text = "基本信息";
+			Panel0.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1, -1, 1, 1);
+			Panel0.Raio = 1F;
+			Panel0.ColumnsCount = 3;
+
+			this.UUID_label.Name = "UUID_label";
+			this.UUID_label.Size = new System.Drawing.Size(120, 21);
+			this.UUID_label.Text = "全局唯一ID";
+			this.UUID_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.UUID_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			this.UUID.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.UUID.Name = "UUID";
+			this.UUID.ForeColor = System.Drawing.Color.Blue;
+
+			this.UUID_item.Title = "全局唯一ID";
+			this.UUID_item.Name = "UUID";
+			this.UUID_item.Label = UUID_label;
+			this.UUID_item.Control = UUID;
+			this.UUID_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			this.UUID_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1, -1, 1, 1);
+			Panel0.Add(UUID_item);
+
+			this.Items.Add(this.UUID_item);
+
+			this.TID_label.Name = "TID_label";
+			this.TID_label.Size = new System.Drawing.Size(120, 21);
+			this.TID_label.Text = "层次";
+			this.TID_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.TID_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			this.TID.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.TID.Name = "TID";
+			this.TID.ForeColor = System.Drawing.Color.Blue;
+
+			this.TID_item.Title = "层次";
+			this.TID_item.Name = "TID";
+			this.TID_item.Label = TID_label;
+			this.TID_item.Control = TID;
+			this.TID_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			this.TID_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1, -1, 1, 1);
+			Panel0.Add(TID_item);
+
+			this.Items.Add(this.TID_item);
+
+			this.BZ_label.Name = "BZ_label";
+			this.BZ_label.Size = new System.Drawing.Size(120, 21);
+			this.BZ_label.Text = "系统标识";
+			this.BZ_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.BZ_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			this.BZ.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.BZ.Name = "BZ";
+			this.BZ.ForeColor = System.Drawing.Color.Blue;
+
+			this.BZ_item.Title = "系统标识";
+			this.BZ_item.Name = "BZ";
+			this.BZ_item.Label = BZ_label;
+			this.BZ_item.Control = BZ;
+			this.BZ_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			this.BZ_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1, -1, 1, 1);
+			Panel0.Add(BZ_item);
+
+			this.Items.Add(this.BZ_item);
+
+			this.NODES_label.Name = "NODES_label";
+			this.NODES_label.Size = new System.Drawing.Size(120, 21);
+			this.NODES_label.Text = "下级节点";
+			this.NODES_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.NODES_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			this.NODES.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.NODES.Name = "NODES";
+			this.NODES.ForeColor = System.Drawing.Color.Blue;
+
+			this.NODES_item.Title = "下级节点";
+			this.NODES_item.Name = "NODES";
+			this.NODES_item.Label = NODES_label;
+			this.NODES_item.Control = NODES;
+			this.NODES_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			this.NODES_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1, -1, 1, 1);
+			Panel0.Add(NODES_item);
+
+			this.Items.Add(this.NODES_item);
+
+			this.VER_label.Name = "VER_label";
+			this.VER_label.Size = new System.Drawing.Size(120, 21);
+			this.VER_label.Text = "版本";
+			this.VER_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.VER_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			this.VER.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.VER.Name = "VER";
+			this.VER.ForeColor = System.Drawing.Color.Blue;
+
+			this.VER_item.Title = "版本";
+			this.VER_item.Name = "VER";
+			this.VER_item.Label = VER_label;
+			this.VER_item.Control = VER;
+			this.VER_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			this.VER_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1, -1, 1, 1);
+			Panel0.Add(VER_item);
+
+			this.Items.Add(this.VER_item);
+
+			this.LCK_label.Name = "LCK_label";
+			this.LCK_label.Size = new System.Drawing.Size(120, 21);
+			this.LCK_label.Text = "锁定ID";
+			this.LCK_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.LCK_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			this.LCK.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.LCK.Name = "LCK";
+			this.LCK.ForeColor = System.Drawing.Color.Blue;
+
+			this.LCK_item.Title = "锁定ID";
+			this.LCK_item.Name = "LCK";
+			this.LCK_item.Label = LCK_label;
+			this.LCK_item.Control = LCK;
+			this.LCK_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			this.LCK_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1, -1, 1, 1);
+			Panel0.Add(LCK_item);
+
+			this.Items.Add(this.LCK_item);
+
+			this.LCKTITLE_label.Name = "LCKTITLE_label";
+			this.LCKTITLE_label.Size = new System.Drawing.Size(120, 21);
+			this.LCKTITLE_label.Text = "锁定人";
+			this.LCKTITLE_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.LCKTITLE_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			this.LCKTITLE.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.LCKTITLE.Name = "LCKTITLE";
+			this.LCKTITLE.ForeColor = System.Drawing.Color.Blue;
+
+			this.LCKTITLE_item.Title = "锁定人";
+			this.LCKTITLE_item.Name = "LCKTITLE";
+			this.LCKTITLE_item.Label = LCKTITLE_label;
+			this.LCKTITLE_item.Control = LCKTITLE;
+			this.LCKTITLE_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			this.LCKTITLE_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1, -1, 1, 1);
+			Panel0.Add(LCKTITLE_item);
+
+			this.Items.Add(this.LCKTITLE_item);
+
+			this.LCKTIME_label.Name = "LCKTIME_label";
+			this.LCKTIME_label.Size = new System.Drawing.Size(120, 21);
+			this.LCKTIME_label.Text = "锁定时间";
+			this.LCKTIME_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.LCKTIME_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			this.LCKTIME.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.LCKTIME.Name = "LCKTIME";
+			this.LCKTIME.ForeColor = System.Drawing.Color.Blue;
+
+			this.LCKTIME_item.Title = "锁定时间";
+			this.LCKTIME_item.Name = "LCKTIME";
+			this.LCKTIME_item.Label = LCKTIME_label;
+			this.LCKTIME_item.Control = LCKTIME;
+			this.LCKTIME_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			this.LCKTIME_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1, -1, 1, 1);
+			Panel0.Add(LCKTIME_item);
+
+			this.Items.Add(this.LCKTIME_item);
+
+			this.CHK_label.Name = "CHK_label";
+			this.CHK_label.Size = new System.Drawing.Size(120, 21);
+			this.CHK_label.Text = "签出人ID";
+			this.CHK_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.CHK_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			this.CHK.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.CHK.Name = "CHK";
+			this.CHK.ForeColor = System.Drawing.Color.Blue;
+
+			this.CHK_item.Title = "签出人ID";
+			this.CHK_item.Name = "CHK";
+			this.CHK_item.Label = CHK_label;
+			this.CHK_item.Control = CHK;
+			this.CHK_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			this.CHK_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1, -1, 1, 1);
+			Panel0.Add(CHK_item);
+
+			this.Items.Add(this.CHK_item);
+
+			this.CHKTITLE_label.Name = "CHKTITLE_label";
+			this.CHKTITLE_label.Size = new System.Drawing.Size(120, 21);
+			this.CHKTITLE_label.Text = "签出人";
+			this.CHKTITLE_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.CHKTITLE_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			this.CHKTITLE.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.CHKTITLE.Name = "CHKTITLE";
+			this.CHKTITLE.ForeColor = System.Drawing.Color.Blue;
+
+			this.CHKTITLE_item.Title = "签出人";
+			this.CHKTITLE_item.Name = "CHKTITLE";
+			this.CHKTITLE_item.Label = CHKTITLE_label;
+			this.CHKTITLE_item.Control = CHKTITLE;
+			this.CHKTITLE_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			this.CHKTITLE_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1, -1, 1, 1);
+			Panel0.Add(CHKTITLE_item);
+
+			this.Items.Add(this.CHKTITLE_item);
+
+			this.CHKTIME_label.Name = "CHKTIME_label";
+			this.CHKTIME_label.Size = new System.Drawing.Size(120, 21);
+			this.CHKTIME_label.Text = "签出时间";
+			this.CHKTIME_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.CHKTIME_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			this.CHKTIME.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.CHKTIME.Name = "CHKTIME";
+			this.CHKTIME.ForeColor = System.Drawing.Color.Blue;
+
+			this.CHKTIME_item.Title = "签出时间";
+			this.CHKTIME_item.Name = "CHKTIME";
+			this.CHKTIME_item.Label = CHKTIME_label;
+			this.CHKTIME_item.Control = CHKTIME;
+			this.CHKTIME_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			this.CHKTIME_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1, -1, 1, 1);
+			Panel0.Add(CHKTIME_item);
+
+			this.Items.Add(this.CHKTIME_item);
+
+			this.CHKPATH_label.Name = "CHKPATH_label";
+			this.CHKPATH_label.Size = new System.Drawing.Size(120, 21);
+			this.CHKPATH_label.Text = "签出路径";
+			this.CHKPATH_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.CHKPATH_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			this.CHKPATH.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.CHKPATH.Name = "CHKPATH";
+			this.CHKPATH.ForeColor = System.Drawing.Color.Blue;
+
+			this.CHKPATH_item.Title = "签出路径";
+			this.CHKPATH_item.Name = "CHKPATH";
+			this.CHKPATH_item.Label = CHKPATH_label;
+			this.CHKPATH_item.Control = CHKPATH;
+			this.CHKPATH_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			this.CHKPATH_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1, -1, 2, 1);
+			Panel0.Add(CHKPATH_item);
+
+			this.Items.Add(this.CHKPATH_item);
+
+			this.CRC_label.Name = "CRC_label";
+			this.CRC_label.Size = new System.Drawing.Size(120, 21);
+			this.CRC_label.Text = "校验码";
+			this.CRC_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.CRC_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			this.CRC.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.CRC.Name = "CRC";
+			this.CRC.ForeColor = System.Drawing.Color.Blue;
+
+			this.CRC_item.Title = "校验码";
+			this.CRC_item.Name = "CRC";
+			this.CRC_item.Label = CRC_label;
+			this.CRC_item.Control = CRC;
+			this.CRC_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			this.CRC_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1, -1, 1, 1);
+			Panel0.Add(CRC_item);
+
+			this.Items.Add(this.CRC_item);
+
+			this.NODESCOUNT_label.Name = "NODESCOUNT_label";
+			this.NODESCOUNT_label.Size = new System.Drawing.Size(120, 21);
+			this.NODESCOUNT_label.Text = "下级总数";
+			this.NODESCOUNT_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.NODESCOUNT_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			this.NODESCOUNT.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.NODESCOUNT.Name = "NODESCOUNT";
+			this.NODESCOUNT.ForeColor = System.Drawing.Color.Blue;
+
+			this.NODESCOUNT_item.Title = "下级总数";
+			this.NODESCOUNT_item.Name = "NODESCOUNT";
+			this.NODESCOUNT_item.Label = NODESCOUNT_label;
+			this.NODESCOUNT_item.Control = NODESCOUNT;
+			this.NODESCOUNT_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			this.NODESCOUNT_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1, -1, 1, 1);
+			Panel0.Add(NODESCOUNT_item);
+
+			this.Items.Add(this.NODESCOUNT_item);
+
+			this.VIE_label.Name = "VIE_label";
+			this.VIE_label.Size = new System.Drawing.Size(120, 21);
+			this.VIE_label.Text = "视图名";
+			this.VIE_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.VIE_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			this.VIE.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.VIE.Name = "VIE";
+			this.VIE.ForeColor = System.Drawing.Color.Blue;
+
+			this.VIE_item.Title = "视图名";
+			this.VIE_item.Name = "VIE";
+			this.VIE_item.Label = VIE_label;
+			this.VIE_item.Control = VIE;
+			this.VIE_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			this.VIE_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1, -1, 1, 1);
+			Panel0.Add(VIE_item);
+
+			this.Items.Add(this.VIE_item);
+
+			this.DIR_label.Name = "DIR_label";
+			this.DIR_label.Size = new System.Drawing.Size(120, 84);
+			this.DIR_label.Text = "目录";
+			this.DIR_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.DIR_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			this.DIR.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.DIR.Name = "DIR";
+			this.DIR.ForeColor = System.Drawing.Color.Blue;
+
+			this.DIR_item.Title = "目录";
+			this.DIR_item.Name = "DIR";
+			this.DIR_item.Label = DIR_label;
+			this.DIR_item.Control = DIR;
+			this.DIR_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			this.DIR_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1, -1, 3, 2);
+			Panel0.Add(DIR_item);
+
+			this.Items.Add(this.DIR_item);
+
+			this.PATH_label.Name = "PATH_label";
+			this.PATH_label.Size = new System.Drawing.Size(120, 84);
+			this.PATH_label.Text = "路径";
+			this.PATH_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.PATH_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			this.PATH.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.PATH.Name = "PATH";
+			this.PATH.ForeColor = System.Drawing.Color.Blue;
+
+			this.PATH_item.Title = "路径";
+			this.PATH_item.Name = "PATH";
+			this.PATH_item.Label = PATH_label;
+			this.PATH_item.Control = PATH;
+			this.PATH_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			this.PATH_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1, -1, 3, 2);
+			Panel0.Add(PATH_item);
+
+			this.Items.Add(this.PATH_item);
+
+			this.SN_label.Name = "SN_label";
+			this.SN_label.Size = new System.Drawing.Size(120, 21);
+			this.SN_label.Text = "全局顺序号";
+			this.SN_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.SN_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			this.SN.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.SN.Name = "SN";
+			this.SN.ForeColor = System.Drawing.Color.Blue;
+
+			this.SN_item.Title = "全局顺序号";
+			this.SN_item.Name = "SN";
+			this.SN_item.Label = SN_label;
+			this.SN_item.Control = SN;
+			this.SN_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			this.SN_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1, -1, 1, 1);
+			Panel0.Add(SN_item);
+
+			this.Items.Add(this.SN_item);
+
+			this.STA_label.Name = "STA_label";
+			this.STA_label.Size = new System.Drawing.Size(120, 21);
+			this.STA_label.Text = "状态ID";
+			this.STA_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.STA_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			this.STA.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.STA.Name = "STA";
+			this.STA.ForeColor = System.Drawing.Color.Blue;
+
+			this.STA_item.Title = "状态ID";
+			this.STA_item.Name = "STA";
+			this.STA_item.Label = STA_label;
+			this.STA_item.Control = STA;
+			this.STA_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			this.STA_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1, -1, 1, 1);
+			Panel0.Add(STA_item);
+
+			this.Items.Add(this.STA_item);
+
+			this.PERIODUUID_label.Name = "PERIODUUID_label";
+			this.PERIODUUID_label.Size = new System.Drawing.Size(120, 21);
+			this.PERIODUUID_label.Text = "时段UUID";
+			this.PERIODUUID_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.PERIODUUID_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			this.PERIODUUID.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.PERIODUUID.Name = "PERIODUUID";
+			this.PERIODUUID.ForeColor = System.Drawing.Color.Blue;
+
+			this.PERIODUUID_item.Title = "时段UUID";
+			this.PERIODUUID_item.Name = "PERIODUUID";
+			this.PERIODUUID_item.Label = PERIODUUID_label;
+			this.PERIODUUID_item.Control = PERIODUUID;
+			this.PERIODUUID_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			this.PERIODUUID_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1, -1, 1, 1);
+			Panel0.Add(PERIODUUID_item);
+
+			this.Items.Add(this.PERIODUUID_item);
+
+			this.POSITIONUUID_label.Name = "POSITIONUUID_label";
+			this.POSITIONUUID_label.Size = new System.Drawing.Size(120, 21);
+			this.POSITIONUUID_label.Text = "位置UUID";
+			this.POSITIONUUID_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.POSITIONUUID_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			this.POSITIONUUID.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.POSITIONUUID.Name = "POSITIONUUID";
+			this.POSITIONUUID.ForeColor = System.Drawing.Color.Blue;
+
+			this.POSITIONUUID_item.Title = "位置UUID";
+			this.POSITIONUUID_item.Name = "POSITIONUUID";
+			this.POSITIONUUID_item.Label = POSITIONUUID_label;
+			this.POSITIONUUID_item.Control = POSITIONUUID;
+			this.POSITIONUUID_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			this.POSITIONUUID_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1, -1, 1, 1);
+			Panel0.Add(POSITIONUUID_item);
+
+			this.Items.Add(this.POSITIONUUID_item);
+
+			this.HOST_label.Name = "HOST_label";
+			this.HOST_label.Size = new System.Drawing.Size(120, 21);
+			this.HOST_label.Text = "上级ID";
+			this.HOST_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.HOST_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			this.HOST.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.HOST.Name = "HOST";
+			this.HOST.ForeColor = System.Drawing.Color.Blue;
+
+			this.HOST_item.Title = "上级ID";
+			this.HOST_item.Name = "HOST";
+			this.HOST_item.Label = HOST_label;
+			this.HOST_item.Control = HOST;
+			this.HOST_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			this.HOST_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1, -1, 1, 1);
+			Panel0.Add(HOST_item);
+
+			this.Items.Add(this.HOST_item);
+
+			this.LINKER_label.Name = "LINKER_label";
+			this.LINKER_label.Size = new System.Drawing.Size(120, 84);
+			this.LINKER_label.Text = "链接";
+			this.LINKER_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.LINKER_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			this.LINKER.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.LINKER.Name = "LINKER";
+			this.LINKER.ForeColor = System.Drawing.Color.Blue;
+
+			this.LINKER_item.Title = "链接";
+			this.LINKER_item.Name = "LINKER";
+			this.LINKER_item.Label = LINKER_label;
+			this.LINKER_item.Control = LINKER;
+			this.LINKER_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			this.LINKER_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1, -1, 3, 4);
+			Panel0.Add(LINKER_item);
+
+			this.Items.Add(this.LINKER_item);
+
+			this.NSP_label.Name = "NSP_label";
+			this.NSP_label.Size = new System.Drawing.Size(120, 21);
+			this.NSP_label.Text = "空间";
+			this.NSP_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.NSP_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			this.NSP.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.NSP.Name = "NSP";
+			this.NSP.ForeColor = System.Drawing.Color.Blue;
+
+			this.NSP_item.Title = "空间";
+			this.NSP_item.Name = "NSP";
+			this.NSP_item.Label = NSP_label;
+			this.NSP_item.Control = NSP;
+			this.NSP_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			this.NSP_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1, -1, 2, 1);
+			Panel0.Add(NSP_item);
+
+			this.Items.Add(this.NSP_item);
+
+			this.X_label.Name = "X_label";
+			this.X_label.Size = new System.Drawing.Size(120, 21);
+			this.X_label.Text = "X";
+			this.X_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.X_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			this.X.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.X.Name = "X";
+			this.X.ForeColor = System.Drawing.Color.Blue;
+
+			this.X_item.Title = "X";
+			this.X_item.Name = "X";
+			this.X_item.Label = X_label;
+			this.X_item.Control = X;
+			this.X_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			this.X_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1, -1, 1, 1);
+			Panel0.Add(X_item);
+
+			this.Items.Add(this.X_item);
+
+			this.Y_label.Name = "Y_label";
+			this.Y_label.Size = new System.Drawing.Size(120, 21);
+			this.Y_label.Text = "Y";
+			this.Y_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.Y_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			this.Y.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.Y.Name = "Y";
+			this.Y.ForeColor = System.Drawing.Color.Blue;
+
+			this.Y_item.Title = "Y";
+			this.Y_item.Name = "Y";
+			this.Y_item.Label = Y_label;
+			this.Y_item.Control = Y;
+			this.Y_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			this.Y_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1, -1, 1, 1);
+			Panel0.Add(Y_item);
+
+			this.Items.Add(this.Y_item);
+
+			this.Z_label.Name = "Z_label";
+			this.Z_label.Size = new System.Drawing.Size(120, 21);
+			this.Z_label.Text = "Z";
+			this.Z_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.Z_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			this.Z.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.Z.Name = "Z";
+			this.Z.ForeColor = System.Drawing.Color.Blue;
+
+			this.Z_item.Title = "Z";
+			this.Z_item.Name = "Z";
+			this.Z_item.Label = Z_label;
+			this.Z_item.Control = Z;
+			this.Z_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			this.Z_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1, -1, 1, 1);
+			Panel0.Add(Z_item);
+
+			this.Items.Add(this.Z_item);
+
+			this.ANGLE_label.Name = "ANGLE_label";
+			this.ANGLE_label.Size = new System.Drawing.Size(120, 21);
+			this.ANGLE_label.Text = "角度";
+			this.ANGLE_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.ANGLE_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			this.ANGLE.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.ANGLE.Name = "ANGLE";
+			this.ANGLE.ForeColor = System.Drawing.Color.Blue;
+
+			this.ANGLE_item.Title = "角度";
+			this.ANGLE_item.Name = "ANGLE";
+			this.ANGLE_item.Label = ANGLE_label;
+			this.ANGLE_item.Control = ANGLE;
+			this.ANGLE_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			this.ANGLE_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1, -1, 1, 1);
+			Panel0.Add(ANGLE_item);
+
+			this.Items.Add(this.ANGLE_item);
+
+			this.WIDTH_label.Name = "WIDTH_label";
+			this.WIDTH_label.Size = new System.Drawing.Size(120, 21);
+			this.WIDTH_label.Text = "宽";
+			this.WIDTH_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.WIDTH_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			this.WIDTH.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.WIDTH.Name = "WIDTH";
+			this.WIDTH.ForeColor = System.Drawing.Color.Blue;
+
+			this.WIDTH_item.Title = "宽";
+			this.WIDTH_item.Name = "WIDTH";
+			this.WIDTH_item.Label = WIDTH_label;
+			this.WIDTH_item.Control = WIDTH;
+			this.WIDTH_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			this.WIDTH_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1, -1, 1, 1);
+			Panel0.Add(WIDTH_item);
+
+			this.Items.Add(this.WIDTH_item);
+
+			this.HEIGHT_label.Name = "HEIGHT_label";
+			this.HEIGHT_label.Size = new System.Drawing.Size(120, 21);
+			this.HEIGHT_label.Text = "高";
+			this.HEIGHT_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.HEIGHT_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			this.HEIGHT.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.HEIGHT.Name = "HEIGHT";
+			this.HEIGHT.ForeColor = System.Drawing.Color.Blue;
+
+			this.HEIGHT_item.Title = "高";
+			this.HEIGHT_item.Name = "HEIGHT";
+			this.HEIGHT_item.Label = HEIGHT_label;
+			this.HEIGHT_item.Control = HEIGHT;
+			this.HEIGHT_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			this.HEIGHT_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1, -1, 1, 1);
+			Panel0.Add(HEIGHT_item);
+
+			this.Items.Add(this.HEIGHT_item);
+
+			this.THICK_label.Name = "THICK_label";
+			this.THICK_label.Size = new System.Drawing.Size(120, 21);
+			this.THICK_label.Text = "厚";
+			this.THICK_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.THICK_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			this.THICK.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.THICK.Name = "THICK";
+			this.THICK.ForeColor = System.Drawing.Color.Blue;
+
+			this.THICK_item.Title = "厚";
+			this.THICK_item.Name = "THICK";
+			this.THICK_item.Label = THICK_label;
+			this.THICK_item.Control = THICK;
+			this.THICK_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			this.THICK_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1, -1, 1, 1);
+			Panel0.Add(THICK_item);
+
+			this.Items.Add(this.THICK_item);
+
+			this.FONT_label.Name = "FONT_label";
+			this.FONT_label.Size = new System.Drawing.Size(120, 21);
+			this.FONT_label.Text = "字体";
+			this.FONT_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.FONT_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			this.FONT.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.FONT.Name = "FONT";
+			this.FONT.ForeColor = System.Drawing.Color.Blue;
+
+			this.FONT_item.Title = "字体";
+			this.FONT_item.Name = "FONT";
+			this.FONT_item.Label = FONT_label;
+			this.FONT_item.Control = FONT;
+			this.FONT_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			this.FONT_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1, -1, 3, 1);
+			Panel0.Add(FONT_item);
+
+			this.Items.Add(this.FONT_item);
+
+			this.FORECOLOR_label.Name = "FORECOLOR_label";
+			this.FORECOLOR_label.Size = new System.Drawing.Size(120, 21);
+			this.FORECOLOR_label.Text = "前景色";
+			this.FORECOLOR_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.FORECOLOR_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			this.FORECOLOR.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.FORECOLOR.Name = "FORECOLOR";
+			this.FORECOLOR.ForeColor = System.Drawing.Color.Blue;
+
+			this.FORECOLOR_item.Title = "前景色";
+			this.FORECOLOR_item.Name = "FORECOLOR";
+			this.FORECOLOR_item.Label = FORECOLOR_label;
+			this.FORECOLOR_item.Control = FORECOLOR;
+			this.FORECOLOR_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			this.FORECOLOR_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1, -1, 1, 1);
+			Panel0.Add(FORECOLOR_item);
+
+			this.Items.Add(this.FORECOLOR_item);
+
+			this.BACKCOLOR_label.Name = "BACKCOLOR_label";
+			this.BACKCOLOR_label.Size = new System.Drawing.Size(120, 21);
+			this.BACKCOLOR_label.Text = "背景色";
+			this.BACKCOLOR_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.BACKCOLOR_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			this.BACKCOLOR.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.BACKCOLOR.Name = "BACKCOLOR";
+			this.BACKCOLOR.ForeColor = System.Drawing.Color.Blue;
+
+			this.BACKCOLOR_item.Title = "背景色";
+			this.BACKCOLOR_item.Name = "BACKCOLOR";
+			this.BACKCOLOR_item.Label = BACKCOLOR_label;
+			this.BACKCOLOR_item.Control = BACKCOLOR;
+			this.BACKCOLOR_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			this.BACKCOLOR_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1, -1, 1, 1);
+			Panel0.Add(BACKCOLOR_item);
+
+			this.Items.Add(this.BACKCOLOR_item);
+
+			this.IMAGE_label.Name = "IMAGE_label";
+			this.IMAGE_label.Size = new System.Drawing.Size(120, 21);
+			this.IMAGE_label.Text = "图片名";
+			this.IMAGE_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.IMAGE_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			this.IMAGE.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.IMAGE.Name = "IMAGE";
+			this.IMAGE.ForeColor = System.Drawing.Color.Blue;
+
+			this.IMAGE_item.Title = "图片名";
+			this.IMAGE_item.Name = "IMAGE";
+			this.IMAGE_item.Label = IMAGE_label;
+			this.IMAGE_item.Control = IMAGE;
+			this.IMAGE_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			this.IMAGE_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1, -1, 1, 1);
+			Panel0.Add(IMAGE_item);
+
+			this.Items.Add(this.IMAGE_item);
+
+			this.BACKIMAGE_label.Name = "BACKIMAGE_label";
+			this.BACKIMAGE_label.Size = new System.Drawing.Size(120, 21);
+			this.BACKIMAGE_label.Text = "背景图片名";
+			this.BACKIMAGE_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.BACKIMAGE_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			this.BACKIMAGE.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.BACKIMAGE.Name = "BACKIMAGE";
+			this.BACKIMAGE.ForeColor = System.Drawing.Color.Blue;
+
+			this.BACKIMAGE_item.Title = "背景图片名";
+			this.BACKIMAGE_item.Name = "BACKIMAGE";
+			this.BACKIMAGE_item.Label = BACKIMAGE_label;
+			this.BACKIMAGE_item.Control = BACKIMAGE;
+			this.BACKIMAGE_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			this.BACKIMAGE_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1, -1, 1, 1);
+			Panel0.Add(BACKIMAGE_item);
+
+			this.Items.Add(this.BACKIMAGE_item);
+
+			this.PROPERTY_label.Name = "PROPERTY_label";
+			this.PROPERTY_label.Size = new System.Drawing.Size(120, 336);
+			this.PROPERTY_label.Text = "属性";
+			this.PROPERTY_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.PROPERTY_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			this.PROPERTY.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.PROPERTY.Name = "PROPERTY";
+			this.PROPERTY.ForeColor = System.Drawing.Color.Blue;
+
+			this.PROPERTY_item.Title = "属性";
+			this.PROPERTY_item.Name = "PROPERTY";
+			this.PROPERTY_item.Label = PROPERTY_label;
+			this.PROPERTY_item.Control = PROPERTY;
+			this.PROPERTY_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			this.PROPERTY_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1, -1, 1, 1);
+			Panel0.Add(PROPERTY_item);
+
+			this.Items.Add(this.PROPERTY_item);
+
+			this.ACOWNER_label.Name = "ACOWNER_label";
+			this.ACOWNER_label.Size = new System.Drawing.Size(120, 21);
+			this.ACOWNER_label.Text = "状态";
+			this.ACOWNER_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.ACOWNER_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			this.ACOWNER.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.ACOWNER.Name = "ACOWNER";
+			this.ACOWNER.ForeColor = System.Drawing.Color.Blue;
+
+			this.ACOWNER_item.Title = "状态";
+			this.ACOWNER_item.Name = "ACOWNER";
+			this.ACOWNER_item.Label = ACOWNER_label;
+			this.ACOWNER_item.Control = ACOWNER;
+			this.ACOWNER_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			this.ACOWNER_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1, -1, 2, 1);
+			Panel0.Add(ACOWNER_item);
+
+			this.Items.Add(this.ACOWNER_item);
+
+			this.OWNERUUID_label.Name = "OWNERUUID_label";
+			this.OWNERUUID_label.Size = new System.Drawing.Size(120, 21);
+			this.OWNERUUID_label.Text = "当前办理人ID";
+			this.OWNERUUID_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.OWNERUUID_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			this.OWNERUUID.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.OWNERUUID.Name = "OWNERUUID";
+			this.OWNERUUID.ForeColor = System.Drawing.Color.Blue;
+
+			this.OWNERUUID_item.Title = "当前办理人ID";
+			this.OWNERUUID_item.Name = "OWNERUUID";
+			this.OWNERUUID_item.Label = OWNERUUID_label;
+			this.OWNERUUID_item.Control = OWNERUUID;
+			this.OWNERUUID_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			this.OWNERUUID_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1, -1, 1, 1);
+			Panel0.Add(OWNERUUID_item);
+
+			this.Items.Add(this.OWNERUUID_item);
+
+			this.OWNERTITLE_label.Name = "OWNERTITLE_label";
+			this.OWNERTITLE_label.Size = new System.Drawing.Size(120, 21);
+			this.OWNERTITLE_label.Text = "当前办理人";
+			this.OWNERTITLE_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.OWNERTITLE_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			this.OWNERTITLE.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.OWNERTITLE.Name = "OWNERTITLE";
+			this.OWNERTITLE.ForeColor = System.Drawing.Color.Blue;
+
+			this.OWNERTITLE_item.Title = "当前办理人";
+			this.OWNERTITLE_item.Name = "OWNERTITLE";
+			this.OWNERTITLE_item.Label = OWNERTITLE_label;
+			this.OWNERTITLE_item.Control = OWNERTITLE;
+			this.OWNERTITLE_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			this.OWNERTITLE_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1, -1, 1, 1);
+			Panel0.Add(OWNERTITLE_item);
+
+			this.Items.Add(this.OWNERTITLE_item);
+
+			this.OWNERTIME_label.Name = "OWNERTIME_label";
+			this.OWNERTIME_label.Size = new System.Drawing.Size(120, 21);
+			this.OWNERTIME_label.Text = "起始时间";
+			this.OWNERTIME_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.OWNERTIME_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			this.OWNERTIME.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.OWNERTIME.Name = "OWNERTIME";
+			this.OWNERTIME.ForeColor = System.Drawing.Color.Blue;
+
+			this.OWNERTIME_item.Title = "起始时间";
+			this.OWNERTIME_item.Name = "OWNERTIME";
+			this.OWNERTIME_item.Label = OWNERTIME_label;
+			this.OWNERTIME_item.Control = OWNERTIME;
+			this.OWNERTIME_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			this.OWNERTIME_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1, -1, 1, 1);
+			Panel0.Add(OWNERTIME_item);
+
+			this.Items.Add(this.OWNERTIME_item);
+
+			this.MODIFYUUID_label.Name = "MODIFYUUID_label";
+			this.MODIFYUUID_label.Size = new System.Drawing.Size(120, 21);
+			this.MODIFYUUID_label.Text = "修改者ID";
+			this.MODIFYUUID_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.MODIFYUUID_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			this.MODIFYUUID.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.MODIFYUUID.Name = "MODIFYUUID";
+			this.MODIFYUUID.ForeColor = System.Drawing.Color.Blue;
+
+			this.MODIFYUUID_item.Title = "修改者ID";
+			this.MODIFYUUID_item.Name = "MODIFYUUID";
+			this.MODIFYUUID_item.Label = MODIFYUUID_label;
+			this.MODIFYUUID_item.Control = MODIFYUUID;
+			this.MODIFYUUID_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			this.MODIFYUUID_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1, -1, 1, 1);
+			Panel0.Add(MODIFYUUID_item);
+
+			this.Items.Add(this.MODIFYUUID_item);
+
+			this.MODIFYTITLE_label.Name = "MODIFYTITLE_label";
+			this.MODIFYTITLE_label.Size = new System.Drawing.Size(120, 21);
+			this.MODIFYTITLE_label.Text = "修改者";
+			this.MODIFYTITLE_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.MODIFYTITLE_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			this.MODIFYTITLE.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.MODIFYTITLE.Name = "MODIFYTITLE";
+			this.MODIFYTITLE.ForeColor = System.Drawing.Color.Blue;
+
+			this.MODIFYTITLE_item.Title = "修改者";
+			this.MODIFYTITLE_item.Name = "MODIFYTITLE";
+			this.MODIFYTITLE_item.Label = MODIFYTITLE_label;
+			this.MODIFYTITLE_item.Control = MODIFYTITLE;
+			this.MODIFYTITLE_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			this.MODIFYTITLE_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1, -1, 1, 1);
+			Panel0.Add(MODIFYTITLE_item);
+
+			this.Items.Add(this.MODIFYTITLE_item);
+
+			this.MODIFYTIME_label.Name = "MODIFYTIME_label";
+			this.MODIFYTIME_label.Size = new System.Drawing.Size(120, 21);
+			this.MODIFYTIME_label.Text = "修改时间";
+			this.MODIFYTIME_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.MODIFYTIME_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			this.MODIFYTIME.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.MODIFYTIME.Name = "MODIFYTIME";
+			this.MODIFYTIME.ForeColor = System.Drawing.Color.Blue;
+
+			this.MODIFYTIME_item.Title = "修改时间";
+			this.MODIFYTIME_item.Name = "MODIFYTIME";
+			this.MODIFYTIME_item.Label = MODIFYTIME_label;
+			this.MODIFYTIME_item.Control = MODIFYTIME;
+			this.MODIFYTIME_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			this.MODIFYTIME_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1, -1, 1, 1);
+			Panel0.Add(MODIFYTIME_item);
+
+			this.Items.Add(this.MODIFYTIME_item);
+
+			this.CREATEUUID_label.Name = "CREATEUUID_label";
+			this.CREATEUUID_label.Size = new System.Drawing.Size(120, 21);
+			this.CREATEUUID_label.Text = "创建者ID";
+			this.CREATEUUID_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.CREATEUUID_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			this.CREATEUUID.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.CREATEUUID.Name = "CREATEUUID";
+			this.CREATEUUID.ForeColor = System.Drawing.Color.Blue;
+
+			this.CREATEUUID_item.Title = "创建者ID";
+			this.CREATEUUID_item.Name = "CREATEUUID";
+			this.CREATEUUID_item.Label = CREATEUUID_label;
+			this.CREATEUUID_item.Control = CREATEUUID;
+			this.CREATEUUID_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			this.CREATEUUID_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1, -1, 1, 1);
+			Panel0.Add(CREATEUUID_item);
+
+			this.Items.Add(this.CREATEUUID_item);
+
+			this.CREATETITLE_label.Name = "CREATETITLE_label";
+			this.CREATETITLE_label.Size = new System.Drawing.Size(120, 21);
+			this.CREATETITLE_label.Text = "创建者";
+			this.CREATETITLE_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.CREATETITLE_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			this.CREATETITLE.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.CREATETITLE.Name = "CREATETITLE";
+			this.CREATETITLE.ForeColor = System.Drawing.Color.Blue;
+
+			this.CREATETITLE_item.Title = "创建者";
+			this.CREATETITLE_item.Name = "CREATETITLE";
+			this.CREATETITLE_item.Label = CREATETITLE_label;
+			this.CREATETITLE_item.Control = CREATETITLE;
+			this.CREATETITLE_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			this.CREATETITLE_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1, -1, 1, 1);
+			Panel0.Add(CREATETITLE_item);
+
+			this.Items.Add(this.CREATETITLE_item);
+
+			this.CREATETIME_label.Name = "CREATETIME_label";
+			this.CREATETIME_label.Size = new System.Drawing.Size(120, 21);
+			this.CREATETIME_label.Text = "创建时间";
+			this.CREATETIME_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.CREATETIME_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			this.CREATETIME.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.CREATETIME.Name = "CREATETIME";
+			this.CREATETIME.ForeColor = System.Drawing.Color.Blue;
+
+			this.CREATETIME_item.Title = "创建时间";
+			this.CREATETIME_item.Name = "CREATETIME";
+			this.CREATETIME_item.Label = CREATETIME_label;
+			this.CREATETIME_item.Control = CREATETIME;
+			this.CREATETIME_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			this.CREATETIME_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1, -1, 1, 1);
+			Panel0.Add(CREATETIME_item);
+
+			this.Items.Add(this.CREATETIME_item);
+
+			this.KIND_label.Name = "KIND_label";
+			this.KIND_label.Size = new System.Drawing.Size(120, 21);
+			this.KIND_label.Text = "分类";
+			this.KIND_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.KIND_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			this.KIND.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.KIND.Name = "KIND";
+			this.KIND.ForeColor = System.Drawing.Color.Blue;
+
+			this.KIND_item.Title = "分类";
+			this.KIND_item.Name = "KIND";
+			this.KIND_item.Label = KIND_label;
+			this.KIND_item.Control = KIND;
+			this.KIND_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			this.KIND_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1, -1, 1, 1);
+			Panel0.Add(KIND_item);
+
+			this.Items.Add(this.KIND_item);
+
+			this.STATUS_label.Name = "STATUS_label";
+			this.STATUS_label.Size = new System.Drawing.Size(120, 21);
+			this.STATUS_label.Text = "状态";
+			this.STATUS_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.STATUS_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			this.STATUS.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.STATUS.Name = "STATUS";
+			this.STATUS.ForeColor = System.Drawing.Color.Blue;
+
+			this.STATUS_item.Title = "状态";
+			this.STATUS_item.Name = "STATUS";
+			this.STATUS_item.Label = STATUS_label;
+			this.STATUS_item.Control = STATUS;
+			this.STATUS_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			this.STATUS_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1, -1, 1, 1);
+			Panel0.Add(STATUS_item);
+
+			this.Items.Add(this.STATUS_item);
+
+			this.MARK_label.Name = "MARK_label";
+			this.MARK_label.Size = new System.Drawing.Size(120, 21);
+			this.MARK_label.Text = "标记";
+			this.MARK_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.MARK_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			this.MARK.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.MARK.Name = "MARK";
+			this.MARK.ForeColor = System.Drawing.Color.Blue;
+
+			this.MARK_item.Title = "标记";
+			this.MARK_item.Name = "MARK";
+			this.MARK_item.Label = MARK_label;
+			this.MARK_item.Control = MARK;
+			this.MARK_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			this.MARK_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1, -1, 1, 1);
+			Panel0.Add(MARK_item);
+
+			this.Items.Add(this.MARK_item);
+
+			this.PRI_label.Name = "PRI_label";
+			this.PRI_label.Size = new System.Drawing.Size(120, 21);
+			this.PRI_label.Text = "重要程度";
+			this.PRI_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.PRI_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			this.PRI.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.PRI.Name = "PRI";
+			this.PRI.ForeColor = System.Drawing.Color.Blue;
+
+			this.PRI_item.Title = "重要程度";
+			this.PRI_item.Name = "PRI";
+			this.PRI_item.Label = PRI_label;
+			this.PRI_item.Control = PRI;
+			this.PRI_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			this.PRI_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1, -1, 1, 1);
+			Panel0.Add(PRI_item);
+
+			this.Items.Add(this.PRI_item);
+
+			Panel0.Engineer.ReputEndAll();
+
+			this.PanelViewRow.Engineer.ReputBegin();
+			this.PanelViewRow.Items.Add(Panel0);
+			this.PanelViewRow.Engineer.ReputEnd();
+
+			this.Title = "属性";
+		}
+	}
+}

@@ -1,0 +1,1481 @@
+using System.Drawing;
+using System.Windows.Forms;
+using System.Data;
+using CN.Common;
+using DORLADOR.Pd;
+using DORLADOR.Daemon;
+
+namespace DORLADOR.Fi.BmX.Ac
+{
+	public partial class InfoPanel : FormEditPanel
+	{
+		#region "Constructor"
+		/// <summary>
+		/// Builds every field row; each row's change is routed to OnValueChanged.
+		/// </summary>
+		protected override void InitializeComponent()
+		{
+			base.InitializeComponent();
+			comboBoxTable = new System.Data.DataTable("comboBox");
+			comboBoxTable.Columns.AddRange(new System.Data.DataColumn[]{new DataColumn("DIR",typeof(string)),new DataColumn("CDIR",typeof(string)),new DataColumn("TITLE",typeof(string)),new DataColumn("DEFAULTVALUE",typeof(string))});
+			comboBoxTable.CaseSensitive = true;
+			comboBoxTable.BeginLoadData();
+			comboBoxTable.LoadDataRow(new object[]{".","_NULL","",""},true);
+			comboBoxTable.EndLoadData();
+
+			/*
+			 * PanelList0
+			 */
+			((Engineer)Panel0.Engineer).ReputBeginAll();
+			this.Panel0.Name = "Panel0";
+			this.Panel0.Text = "基本信息";
+			this.Panel0.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,1,1);
+			this.Panel0.Raio = 1;
+			this.Panel0.ColumnsCount = 3;
+
+
+			/*
+			 * Panel0.UUID.UUID_label
+			 */
+			this.UUID_label.Name = "UUID_label";
+			this.UUID_label.Size = new System.Drawing.Size(120, 21);
+			this.UUID_label.Text = "全局唯一ID";
+			this.UUID_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.UUID_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			/*
+			 * Panel0.UUID.Engineer.UUIDControl
+			 */
+			this.UUID.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.UUID.Name = "UUID";
+			this.UUID.ForeColor = System.Drawing.Color.Blue;
+
+			/*
+			 * Panel0.UUID
+			 */
+			this.UUID_item.Title = "全局唯一ID";
+			this.UUID_item.Name = "UUID";
+			this.UUID_item.Label = this.UUID_label;
+			this.UUID_item.Control = this.UUID;
+			this.UUID_item.ValueChanged += new ConvertEventHandler(OnValueChanged);
+			this.UUID_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,1,1);
+			this.Panel0.Add(this.UUID_item);
+			base.Items.Add(this.UUID_item);
+
+			/*
+			 * Panel0.TID.TID_label
+			 */
+			this.TID_label.Name = "TID_label";
+			this.TID_label.Size = new System.Drawing.Size(120, 21);
+			this.TID_label.Text = "层次";
+			this.TID_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.TID_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			/*
+			 * Panel0.TID.Engineer.TIDControl
+			 */
+			this.TID.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.TID.Name = "TID";
+			this.TID.ForeColor = System.Drawing.Color.Blue;
+
+			/*
+			 * Panel0.TID
+			 */
+			this.TID_item.Title = "层次";
+			this.TID_item.Name = "TID";
+			this.TID_item.Label = this.TID_label;
+			this.TID_item.Control = this.TID;
+			this.TID_item.ValueChanged += new ConvertEventHandler(OnValueChanged);
+			this.TID_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,1,1);
+			this.Panel0.Add(this.TID_item);
+			base.Items.Add(this.TID_item);
+
+			/*
+			 * Panel0.BZ.BZ_label
+			 */
+			this.BZ_label.Name = "BZ_label";
+			this.BZ_label.Size = new System.Drawing.Size(120, 21);
+			this.BZ_label.Text = "系统标识";
+			this.BZ_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.BZ_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			/*
+			 * Panel0.BZ.Engineer.BZControl
+			 */
+			this.BZ.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.BZ.Name = "BZ";
+			this.BZ.ForeColor = System.Drawing.Color.Blue;
+
+			/*
+			 * Panel0.BZ
+			 */
+			this.BZ_item.Title = "系统标识";
+			this.BZ_item.Name = "BZ";
+			this.BZ_item.Label = this.BZ_label;
+			this.BZ_item.Control = this.BZ;
+			this.BZ_item.ValueChanged += new ConvertEventHandler(OnValueChanged);
+			this.BZ_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,1,1);
+			this.Panel0.Add(this.BZ_item);
+			base.Items.Add(this.BZ_item);
+
+			/*
+			 * Panel0.NODES.NODES_label
+			 */
+			this.NODES_label.Name = "NODES_label";
+			this.NODES_label.Size = new System.Drawing.Size(120, 21);
+			this.NODES_label.Text = "下级节点";
+			this.NODES_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.NODES_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			/*
+			 * Panel0.NODES.Engineer.NODESControl
+			 */
+			this.NODES.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.NODES.Name = "NODES";
+			this.NODES.ForeColor = System.Drawing.Color.Blue;
+
+			/*
+			 * Panel0.NODES
+			 */
+			this.NODES_item.Title = "下级节点";
+			this.NODES_item.Name = "NODES";
+			this.NODES_item.Label = this.NODES_label;
+			this.NODES_item.Control = this.NODES;
+			this.NODES_item.ValueChanged += new ConvertEventHandler(OnValueChanged);
+			this.NODES_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,1,1);
+			this.Panel0.Add(this.NODES_item);
+			base.Items.Add(this.NODES_item);
+
+			/*
+			 * Panel0.VER.VER_label
+			 */
+			this.VER_label.Name = "VER_label";
+			this.VER_label.Size = new System.Drawing.Size(120, 21);
+			this.VER_label.Text = "版本";
+			this.VER_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.VER_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			/*
+			 * Panel0.VER.Engineer.VERControl
+			 */
+			this.VER.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.VER.Name = "VER";
+			this.VER.ForeColor = System.Drawing.Color.Blue;
+
+			/*
+			 * Panel0.VER
+			 */
+			this.VER_item.Title = "版本";
+			this.VER_item.Name = "VER";
+			this.VER_item.Label = this.VER_label;
+			this.VER_item.Control = this.VER;
+			this.VER_item.ValueChanged += new ConvertEventHandler(OnValueChanged);
+			this.VER_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,1,1);
+			this.Panel0.Add(this.VER_item);
+			base.Items.Add(this.VER_item);
+
+			/*
+			 * Panel0.LCK.LCK_label
+			 */
+			this.LCK_label.Name = "LCK_label";
+			this.LCK_label.Size = new System.Drawing.Size(120, 21);
+			this.LCK_label.Text = "锁定ID";
+			this.LCK_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.LCK_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			/*
+			 * Panel0.LCK.Engineer.LCKControl
+			 */
+			this.LCK.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.LCK.Name = "LCK";
+			this.LCK.ForeColor = System.Drawing.Color.Blue;
+
+			/*
+			 * Panel0.LCK
+			 */
+			this.LCK_item.Title = "锁定ID";
+			this.LCK_item.Name = "LCK";
+			this.LCK_item.Label = this.LCK_label;
+			this.LCK_item.Control = this.LCK;
+			this.LCK_item.ValueChanged += new ConvertEventHandler(OnValueChanged);
+			this.LCK_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,1,1);
+			this.Panel0.Add(this.LCK_item);
+			base.Items.Add(this.LCK_item);
+
+			/*
+			 * Panel0.LCKTITLE.LCKTITLE_label
+			 */
+			this.LCKTITLE_label.Name = "LCKTITLE_label";
+			this.LCKTITLE_label.Size = new System.Drawing.Size(120, 21);
+			this.LCKTITLE_label.Text = "锁定人";
+			this.LCKTITLE_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.LCKTITLE_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			/*
+			 * Panel0.LCKTITLE.Engineer.LCKTITLEControl
+			 */
+			this.LCKTITLE.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.LCKTITLE.Name = "LCKTITLE";
+			this.LCKTITLE.ForeColor = System.Drawing.Color.Blue;
+
+			/*
+			 * Panel0.LCKTITLE
+			 */
+			this.LCKTITLE_item.Title = "锁定人";
+			this.LCKTITLE_item.Name = "LCKTITLE";
+			this.LCKTITLE_item.Label = this.LCKTITLE_label;
+			this.LCKTITLE_item.Control = this.LCKTITLE;
+			this.LCKTITLE_item.ValueChanged += new ConvertEventHandler(OnValueChanged);
+			this.LCKTITLE_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,1,1);
+			this.Panel0.Add(this.LCKTITLE_item);
+			base.Items.Add(this.LCKTITLE_item);
+
+			/*
+			 * Panel0.LCKTIME.LCKTIME_label
+			 */
+			this.LCKTIME_label.Name = "LCKTIME_label";
+			this.LCKTIME_label.Size = new System.Drawing.Size(120, 21);
+			this.LCKTIME_label.Text = "锁定时间";
+			this.LCKTIME_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.LCKTIME_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			/*
+			 * Panel0.LCKTIME.Engineer.LCKTIMEControl
+			 */
+			this.LCKTIME.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.LCKTIME.Name = "LCKTIME";
+			this.LCKTIME.ForeColor = System.Drawing.Color.Blue;
+
+			/*
+			 * Panel0.LCKTIME
+			 */
+			this.LCKTIME_item.Title = "锁定时间";
+			this.LCKTIME_item.Name = "LCKTIME";
+			this.LCKTIME_item.Label = this.LCKTIME_label;
+			this.LCKTIME_item.Control = this.LCKTIME;
+			this.LCKTIME_item.ValueChanged += new ConvertEventHandler(OnValueChanged);
+			this.LCKTIME_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,1,1);
+			this.Panel0.Add(this.LCKTIME_item);
+			base.Items.Add(this.LCKTIME_item);
+
+			/*
+			 * Panel0.CHK.CHK_label
+			 */
+			this.CHK_label.Name = "CHK_label";
+			this.CHK_label.Size = new System.Drawing.Size(120, 21);
+			this.CHK_label.Text = "签出人ID";
+			this.CHK_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.CHK_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			/*
+			 * Panel0.CHK.Engineer.CHKControl
+			 */
+			this.CHK.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.CHK.Name = "CHK";
+			this.CHK.ForeColor = System.Drawing.Color.Blue;
+
+			/*
+			 * Panel0.CHK
+			 */
+			this.CHK_item.Title = "签出人ID";
+			this.CHK_item.Name = "CHK";
+			this.CHK_item.Label = this.CHK_label;
+			this.CHK_item.Control = this.CHK;
+			this.CHK_item.ValueChanged += new ConvertEventHandler(OnValueChanged);
+			this.CHK_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,1,1);
+			this.Panel0.Add(this.CHK_item);
+			base.Items.Add(this.CHK_item);
+
+			/*
+			 * Panel0.CHKTITLE.CHKTITLE_label
+			 */
+			this.CHKTITLE_label.Name = "CHKTITLE_label";
+			this.CHKTITLE_label.Size = new System.Drawing.Size(120, 21);
+			this.CHKTITLE_label.Text = "签出人";
+			this.CHKTITLE_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.CHKTITLE_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			/*
+			 * Panel0.CHKTITLE.Engineer.CHKTITLEControl
+			 */
+			this.CHKTITLE.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.CHKTITLE.Name = "CHKTITLE";
+			this.CHKTITLE.ForeColor = System.Drawing.Color.Blue;
+
+			/*
+			 * Panel0.CHKTITLE
+			 */
+			this.CHKTITLE_item.Title = "签出人";
+			this.CHKTITLE_item.Name = "CHKTITLE";
+			this.CHKTITLE_item.Label = this.CHKTITLE_label;
+			this.CHKTITLE_item.Control = this.CHKTITLE;
+			this.CHKTITLE_item.ValueChanged += new ConvertEventHandler(OnValueChanged);
+			this.CHKTITLE_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,1,1);
+			this.Panel0.Add(this.CHKTITLE_item);
+			base.Items.Add(this.CHKTITLE_item);
+
+			/*
+			 * Panel0.CHKTIME.CHKTIME_label
+			 */
+			this.CHKTIME_label.Name = "CHKTIME_label";
+			this.CHKTIME_label.Size = new System.Drawing.Size(120, 21);
+			this.CHKTIME_label.Text = "签出时间";
+			this.CHKTIME_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.CHKTIME_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			/*
+			 * Panel0.CHKTIME.Engineer.CHKTIMEControl
+			 */
+			this.CHKTIME.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.CHKTIME.Name = "CHKTIME";
+			this.CHKTIME.ForeColor = System.Drawing.Color.Blue;
+
+			/*
+			 * Panel0.CHKTIME
+			 */
+			this.CHKTIME_item.Title = "签出时间";
+			this.CHKTIME_item.Name = "CHKTIME";
+			this.CHKTIME_item.Label = this.CHKTIME_label;
+			this.CHKTIME_item.Control = this.CHKTIME;
+			this.CHKTIME_item.ValueChanged += new ConvertEventHandler(OnValueChanged);
+			this.CHKTIME_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,1,1);
+			this.Panel0.Add(this.CHKTIME_item);
+			base.Items.Add(this.CHKTIME_item);
+
+			/*
+			 * Panel0.CHKPATH.CHKPATH_label
+			 */
+			this.CHKPATH_label.Name = "CHKPATH_label";
+			this.CHKPATH_label.Size = new System.Drawing.Size(120, 21);
+			this.CHKPATH_label.Text = "签出路径";
+			this.CHKPATH_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.CHKPATH_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			/*
+			 * Panel0.CHKPATH.Engineer.CHKPATHControl
+			 */
+			this.CHKPATH.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.CHKPATH.Name = "CHKPATH";
+			this.CHKPATH.ForeColor = System.Drawing.Color.Blue;
+
+			/*
+			 * Panel0.CHKPATH
+			 */
+			this.CHKPATH_item.Title = "签出路径";
+			this.CHKPATH_item.Name = "CHKPATH";
+			this.CHKPATH_item.Label = this.CHKPATH_label;
+			this.CHKPATH_item.Control = this.CHKPATH;
+			this.CHKPATH_item.ValueChanged += new ConvertEventHandler(OnValueChanged);
+			this.CHKPATH_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,2,1);
+			this.Panel0.Add(this.CHKPATH_item);
+			base.Items.Add(this.CHKPATH_item);
+
+			/*
+			 * Panel0.CRC.CRC_label
+			 */
+			this.CRC_label.Name = "CRC_label";
+			this.CRC_label.Size = new System.Drawing.Size(120, 21);
+			this.CRC_label.Text = "校验码";
+			this.CRC_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.CRC_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			/*
+			 * Panel0.CRC.Engineer.CRCControl
+			 */
+			this.CRC.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.CRC.Name = "CRC";
+			this.CRC.ForeColor = System.Drawing.Color.Blue;
+
+			/*
+			 * Panel0.CRC
+			 */
+			this.CRC_item.Title = "校验码";
+			this.CRC_item.Name = "CRC";
+			this.CRC_item.Label = this.CRC_label;
+			this.CRC_item.Control = this.CRC;
+			this.CRC_item.ValueChanged += new ConvertEventHandler(OnValueChanged);
+			this.CRC_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,1,1);
+			this.Panel0.Add(this.CRC_item);
+			base.Items.Add(this.CRC_item);
+
+			/*
+			 * Panel0.NODESCOUNT.NODESCOUNT_label
+			 */
+			this.NODESCOUNT_label.Name = "NODESCOUNT_label";
+			this.NODESCOUNT_label.Size = new System.Drawing.Size(120, 21);
+			this.NODESCOUNT_label.Text = "下级总数";
+			this.NODESCOUNT_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.NODESCOUNT_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			/*
+			 * Panel0.NODESCOUNT.Engineer.NODESCOUNTControl
+			 */
+			this.NODESCOUNT.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.NODESCOUNT.Name = "NODESCOUNT";
+			this.NODESCOUNT.ForeColor = System.Drawing.Color.Blue;
+
+			/*
+			 * Panel0.NODESCOUNT
+			 */
+			this.NODESCOUNT_item.Title = "下级总数";
+			this.NODESCOUNT_item.Name = "NODESCOUNT";
+			this.NODESCOUNT_item.Label = this.NODESCOUNT_label;
+			this.NODESCOUNT_item.Control = this.NODESCOUNT;
+			this.NODESCOUNT_item.ValueChanged += new ConvertEventHandler(OnValueChanged);
+			this.NODESCOUNT_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,1,1);
+			this.Panel0.Add(this.NODESCOUNT_item);
+			base.Items.Add(this.NODESCOUNT_item);
+
+			/*
+			 * Panel0.VIE.VIE_label
+			 */
+			this.VIE_label.Name = "VIE_label";
+			this.VIE_label.Size = new System.Drawing.Size(120, 21);
+			this.VIE_label.Text = "视图名";
+			this.VIE_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.VIE_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			/*
+			 * Panel0.VIE.Engineer.VIEControl
+			 */
+			this.VIE.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.VIE.Name = "VIE";
+			this.VIE.ForeColor = System.Drawing.Color.Blue;
+
+			/*
+			 * Panel0.VIE
+			 */
+			this.VIE_item.Title = "视图名";
+			this.VIE_item.Name = "VIE";
+			this.VIE_item.Label = this.VIE_label;
+			this.VIE_item.Control = this.VIE;
+			this.VIE_item.ValueChanged += new ConvertEventHandler(OnValueChanged);
+			this.VIE_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,1,1);
+			this.Panel0.Add(this.VIE_item);
+			base.Items.Add(this.VIE_item);
+
+			/*
+			 * Panel0.DIR.DIR_label
+			 */
+			this.DIR_label.Name = "DIR_label";
+			this.DIR_label.Size = new System.Drawing.Size(120, 84);
+			this.DIR_label.Text = "目录";
+			this.DIR_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.DIR_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			/*
+			 * Panel0.DIR.Engineer.DIRControl
+			 */
+			this.DIR.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.DIR.Name = "DIR";
+			this.DIR.ForeColor = System.Drawing.Color.Blue;
+
+			/*
+			 * Panel0.DIR
+			 */
+			this.DIR_item.Title = "目录";
+			this.DIR_item.Name = "DIR";
+			this.DIR_item.Label = this.DIR_label;
+			this.DIR_item.Control = this.DIR;
+			this.DIR_item.ValueChanged += new ConvertEventHandler(OnValueChanged);
+			this.DIR_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,3,2);
+			this.Panel0.Add(this.DIR_item);
+			base.Items.Add(this.DIR_item);
+
+			/*
+			 * Panel0.PATH.PATH_label
+			 */
+			this.PATH_label.Name = "PATH_label";
+			this.PATH_label.Size = new System.Drawing.Size(120, 84);
+			this.PATH_label.Text = "路径";
+			this.PATH_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.PATH_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			/*
+			 * Panel0.PATH.Engineer.PATHControl
+			 */
+			this.PATH.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.PATH.Name = "PATH";
+			this.PATH.ForeColor = System.Drawing.Color.Blue;
+
+			/*
+			 * Panel0.PATH
+			 */
+			this.PATH_item.Title = "路径";
+			this.PATH_item.Name = "PATH";
+			this.PATH_item.Label = this.PATH_label;
+			this.PATH_item.Control = this.PATH;
+			this.PATH_item.ValueChanged += new ConvertEventHandler(OnValueChanged);
+			this.PATH_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,3,2);
+			this.Panel0.Add(this.PATH_item);
+			base.Items.Add(this.PATH_item);
+
+			/*
+			 * Panel0.SN.SN_label
+			 */
+			this.SN_label.Name = "SN_label";
+			this.SN_label.Size = new System.Drawing.Size(120, 21);
+			this.SN_label.Text = "全局顺序号";
+			this.SN_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.SN_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			/*
+			 * Panel0.SN.Engineer.SNControl
+			 */
+			this.SN.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.SN.Name = "SN";
+			this.SN.ForeColor = System.Drawing.Color.Blue;
+
+			/*
+			 * Panel0.SN
+			 */
+			this.SN_item.Title = "全局顺序号";
+			this.SN_item.Name = "SN";
+			this.SN_item.Label = this.SN_label;
+			this.SN_item.Control = this.SN;
+			this.SN_item.ValueChanged += new ConvertEventHandler(OnValueChanged);
+			this.SN_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,1,1);
+			this.Panel0.Add(this.SN_item);
+			base.Items.Add(this.SN_item);
+
+			/*
+			 * Panel0.STA.STA_label
+			 */
+			this.STA_label.Name = "STA_label";
+			this.STA_label.Size = new System.Drawing.Size(120, 21);
+			this.STA_label.Text = "状态ID";
+			this.STA_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.STA_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			/*
+			 * Panel0.STA.Engineer.STAControl
+			 */
+			this.STA.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.STA.Name = "STA";
+			this.STA.ForeColor = System.Drawing.Color.Blue;
+
+			/*
+			 * Panel0.STA
+			 */
+			this.STA_item.Title = "状态ID";
+			this.STA_item.Name = "STA";
+			this.STA_item.Label = this.STA_label;
+			this.STA_item.Control = this.STA;
+			this.STA_item.ValueChanged += new ConvertEventHandler(OnValueChanged);
+			this.STA_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,1,1);
+			this.Panel0.Add(this.STA_item);
+			base.Items.Add(this.STA_item);
+
+			/*
+			 * Panel0.PERIODUUID.PERIODUUID_label
+			 */
+			this.PERIODUUID_label.Name = "PERIODUUID_label";
+			this.PERIODUUID_label.Size = new System.Drawing.Size(120, 21);
+			this.PERIODUUID_label.Text = "时段UUID";
+			this.PERIODUUID_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.PERIODUUID_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			/*
+			 * Panel0.PERIODUUID.Engineer.PERIODUUIDControl
+			 */
+			this.PERIODUUID.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.PERIODUUID.Name = "PERIODUUID";
+			this.PERIODUUID.ForeColor = System.Drawing.Color.Blue;
+
+			/*
+			 * Panel0.PERIODUUID
+			 */
+			this.PERIODUUID_item.Title = "时段UUID";
+			this.PERIODUUID_item.Name = "PERIODUUID";
+			this.PERIODUUID_item.Label = this.PERIODUUID_label;
+			this.PERIODUUID_item.Control = this.PERIODUUID;
+			this.PERIODUUID_item.ValueChanged += new ConvertEventHandler(OnValueChanged);
+			this.PERIODUUID_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,1,1);
+			this.Panel0.Add(this.PERIODUUID_item);
+			base.Items.Add(this.PERIODUUID_item);
+
+			/*
+			 * Panel0.POSITIONUUID.POSITIONUUID_label
+			 */
+			this.POSITIONUUID_label.Name = "POSITIONUUID_label";
+			this.POSITIONUUID_label.Size = new System.Drawing.Size(120, 21);
+			this.POSITIONUUID_label.Text = "位置UUID";
+			this.POSITIONUUID_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.POSITIONUUID_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			/*
+			 * Panel0.POSITIONUUID.Engineer.POSITIONUUIDControl
+			 */
+			this.POSITIONUUID.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.POSITIONUUID.Name = "POSITIONUUID";
+			this.POSITIONUUID.ForeColor = System.Drawing.Color.Blue;
+
+			/*
+			 * Panel0.POSITIONUUID
+			 */
+			this.POSITIONUUID_item.Title = "位置UUID";
+			this.POSITIONUUID_item.Name = "POSITIONUUID";
+			this.POSITIONUUID_item.Label = this.POSITIONUUID_label;
+			this.POSITIONUUID_item.Control = this.POSITIONUUID;
+			this.POSITIONUUID_item.ValueChanged += new ConvertEventHandler(OnValueChanged);
+			this.POSITIONUUID_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,1,1);
+			this.Panel0.Add(this.POSITIONUUID_item);
+			base.Items.Add(this.POSITIONUUID_item);
+
+			/*
+			 * Panel0.HOST.HOST_label
+			 */
+			this.HOST_label.Name = "HOST_label";
+			this.HOST_label.Size = new System.Drawing.Size(120, 21);
+			this.HOST_label.Text = "上级ID";
+			this.HOST_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.HOST_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			/*
+			 * Panel0.HOST.Engineer.HOSTControl
+			 */
+			this.HOST.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.HOST.Name = "HOST";
+			this.HOST.ForeColor = System.Drawing.Color.Blue;
+
+			/*
+			 * Panel0.HOST
+			 */
+			this.HOST_item.Title = "上级ID";
+			this.HOST_item.Name = "HOST";
+			this.HOST_item.Label = this.HOST_label;
+			this.HOST_item.Control = this.HOST;
+			this.HOST_item.ValueChanged += new ConvertEventHandler(OnValueChanged);
+			this.HOST_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,1,1);
+			this.Panel0.Add(this.HOST_item);
+			base.Items.Add(this.HOST_item);
+
+			/*
+			 * Panel0.LINKER.LINKER_label
+			 */
+			this.LINKER_label.Name = "LINKER_label";
+			this.LINKER_label.Size = new System.Drawing.Size(120, 84);
+			this.LINKER_label.Text = "链接";
+			this.LINKER_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.LINKER_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			/*
+			 * Panel0.LINKER.Engineer.LINKERControl
+			 */
+			this.LINKER.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.LINKER.Name = "LINKER";
+			this.LINKER.ForeColor = System.Drawing.Color.Blue;
+
+			/*
+			 * Panel0.LINKER
+			 */
+			this.LINKER_item.Title = "链接";
+			this.LINKER_item.Name = "LINKER";
+			this.LINKER_item.Label = this.LINKER_label;
+			this.LINKER_item.Control = this.LINKER;
+			this.LINKER_item.ValueChanged += new ConvertEventHandler(OnValueChanged);
+			this.LINKER_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,3,4);
+			this.Panel0.Add(this.LINKER_item);
+			base.Items.Add(this.LINKER_item);
+
+			/*
+			 * Panel0.NSP.NSP_label
+			 */
+			this.NSP_label.Name = "NSP_label";
+			this.NSP_label.Size = new System.Drawing.Size(120, 21);
+			this.NSP_label.Text = "空间";
+			this.NSP_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.NSP_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			/*
+			 * Panel0.NSP.Engineer.NSPControl
+			 */
+			this.NSP.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.NSP.Name = "NSP";
+			this.NSP.ForeColor = System.Drawing.Color.Blue;
+
+			/*
+			 * Panel0.NSP
+			 */
+			this.NSP_item.Title = "空间";
+			this.NSP_item.Name = "NSP";
+			this.NSP_item.Label = this.NSP_label;
+			this.NSP_item.Control = this.NSP;
+			this.NSP_item.ValueChanged += new ConvertEventHandler(OnValueChanged);
+			this.NSP_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,2,1);
+			this.Panel0.Add(this.NSP_item);
+			base.Items.Add(this.NSP_item);
+
+			/*
+			 * Panel0.X.X_label
+			 */
+			this.X_label.Name = "X_label";
+			this.X_label.Size = new System.Drawing.Size(120, 21);
+			this.X_label.Text = "X";
+			this.X_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.X_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			/*
+			 * Panel0.X.Engineer.XControl
+			 */
+			this.X.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.X.Name = "X";
+			this.X.ForeColor = System.Drawing.Color.Blue;
+
+			/*
+			 * Panel0.X
+			 */
+			this.X_item.Title = "X";
+			this.X_item.Name = "X";
+			this.X_item.Label = this.X_label;
+			this.X_item.Control = this.X;
+			this.X_item.ValueChanged += new ConvertEventHandler(OnValueChanged);
+			this.X_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,1,1);
+			this.Panel0.Add(this.X_item);
+			base.Items.Add(this.X_item);
+
+			/*
+			 * Panel0.Y.Y_label
+			 */
+			this.Y_label.Name = "Y_label";
+			this.Y_label.Size = new System.Drawing.Size(120, 21);
+			this.Y_label.Text = "Y";
+			this.Y_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.Y_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			/*
+			 * Panel0.Y.Engineer.YControl
+			 */
+			this.Y.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.Y.Name = "Y";
+			this.Y.ForeColor = System.Drawing.Color.Blue;
+
+			/*
+			 * Panel0.Y
+			 */
+			this.Y_item.Title = "Y";
+			this.Y_item.Name = "Y";
+			this.Y_item.Label = this.Y_label;
+			this.Y_item.Control = this.Y;
+			this.Y_item.ValueChanged += new ConvertEventHandler(OnValueChanged);
+			this.Y_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,1,1);
+			this.Panel0.Add(this.Y_item);
+			base.Items.Add(this.Y_item);
+
+			/*
+			 * Panel0.Z.Z_label
+			 */
+			this.Z_label.Name = "Z_label";
+			this.Z_label.Size = new System.Drawing.Size(120, 21);
+			this.Z_label.Text = "Z";
+			this.Z_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.Z_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			/*
+			 * Panel0.Z.Engineer.ZControl
+			 */
+			this.Z.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.Z.Name = "Z";
+			this.Z.ForeColor = System.Drawing.Color.Blue;
+
+			/*
+			 * Panel0.Z
+			 */
+			this.Z_item.Title = "Z";
+			this.Z_item.Name = "Z";
+			this.Z_item.Label = this.Z_label;
+			this.Z_item.Control = this.Z;
+			this.Z_item.ValueChanged += new ConvertEventHandler(OnValueChanged);
+			this.Z_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,1,1);
+			this.Panel0.Add(this.Z_item);
+			base.Items.Add(this.Z_item);
+
+			/*
+			 * Panel0.ANGLE.ANGLE_label
+			 */
+			this.ANGLE_label.Name = "ANGLE_label";
+			this.ANGLE_label.Size = new System.Drawing.Size(120, 21);
+			this.ANGLE_label.Text = "角度";
+			this.ANGLE_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.ANGLE_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			/*
+			 * Panel0.ANGLE.Engineer.ANGLEControl
+			 */
+			this.ANGLE.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.ANGLE.Name = "ANGLE";
+			this.ANGLE.ForeColor = System.Drawing.Color.Blue;
+
+			/*
+			 * Panel0.ANGLE
+			 */
+			this.ANGLE_item.Title = "角度";
+			this.ANGLE_item.Name = "ANGLE";
+			this.ANGLE_item.Label = this.ANGLE_label;
+			this.ANGLE_item.Control = this.ANGLE;
+			this.ANGLE_item.ValueChanged += new ConvertEventHandler(OnValueChanged);
+			this.ANGLE_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,1,1);
+			this.Panel0.Add(this.ANGLE_item);
+			base.Items.Add(this.ANGLE_item);
+
+			/*
+			 * Panel0.WIDTH.WIDTH_label
+			 */
+			this.WIDTH_label.Name = "WIDTH_label";
+			this.WIDTH_label.Size = new System.Drawing.Size(120, 21);
+			this.WIDTH_label.Text = "宽";
+			this.WIDTH_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.WIDTH_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			/*
+			 * Panel0.WIDTH.Engineer.WIDTHControl
+			 */
+			this.WIDTH.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.WIDTH.Name = "WIDTH";
+			this.WIDTH.ForeColor = System.Drawing.Color.Blue;
+
+			/*
+			 * Panel0.WIDTH
+			 */
+			this.WIDTH_item.Title = "宽";
+			this.WIDTH_item.Name = "WIDTH";
+			this.WIDTH_item.Label = this.WIDTH_label;
+			this.WIDTH_item.Control = this.WIDTH;
+			this.WIDTH_item.ValueChanged += new ConvertEventHandler(OnValueChanged);
+			this.WIDTH_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,1,1);
+			this.Panel0.Add(this.WIDTH_item);
+			base.Items.Add(this.WIDTH_item);
+
+			/*
+			 * Panel0.HEIGHT.HEIGHT_label
+			 */
+			this.HEIGHT_label.Name = "HEIGHT_label";
+			this.HEIGHT_label.Size = new System.Drawing.Size(120, 21);
+			this.HEIGHT_label.Text = "高";
+			this.HEIGHT_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.HEIGHT_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			/*
+			 * Panel0.HEIGHT.Engineer.HEIGHTControl
+			 */
+			this.HEIGHT.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.HEIGHT.Name = "HEIGHT";
+			this.HEIGHT.ForeColor = System.Drawing.Color.Blue;
+
+			/*
+			 * Panel0.HEIGHT
+			 */
+			this.HEIGHT_item.Title = "高";
+			this.HEIGHT_item.Name = "HEIGHT";
+			this.HEIGHT_item.Label = this.HEIGHT_label;
+			this.HEIGHT_item.Control = this.HEIGHT;
+			this.HEIGHT_item.ValueChanged += new ConvertEventHandler(OnValueChanged);
+			this.HEIGHT_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,1,1);
+			this.Panel0.Add(this.HEIGHT_item);
+			base.Items.Add(this.HEIGHT_item);
+
+			/*
+			 * Panel0.THICK.THICK_label
+			 */
+			this.THICK_label.Name = "THICK_label";
+			this.THICK_label.Size = new System.Drawing.Size(120, 21);
+			this.THICK_label.Text = "厚";
+			this.THICK_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.THICK_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			/*
+			 * Panel0.THICK.Engineer.THICKControl
+			 */
+			this.THICK.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.THICK.Name = "THICK";
+			this.THICK.ForeColor = System.Drawing.Color.Blue;
+
+			/*
+			 * Panel0.THICK
+			 */
+			this.THICK_item.Title = "厚";
+			this.THICK_item.Name = "THICK";
+			this.THICK_item.Label = this.THICK_label;
+			this.THICK_item.Control = this.THICK;
+			this.THICK_item.ValueChanged += new ConvertEventHandler(OnValueChanged);
+			this.THICK_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,1,1);
+			this.Panel0.Add(this.THICK_item);
+			base.Items.Add(this.THICK_item);
+
+			/*
+			 * Panel0.FONT.FONT_label
+			 */
+			this.FONT_label.Name = "FONT_label";
+			this.FONT_label.Size = new System.Drawing.Size(120, 21);
+			this.FONT_label.Text = "字体";
+			this.FONT_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.FONT_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			/*
+			 * Panel0.FONT.Engineer.FONTControl
+			 */
+			this.FONT.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.FONT.Name = "FONT";
+			this.FONT.ForeColor = System.Drawing.Color.Blue;
+
+			/*
+			 * Panel0.FONT
+			 */
+			this.FONT_item.Title = "字体";
+			this.FONT_item.Name = "FONT";
+			this.FONT_item.Label = this.FONT_label;
+			this.FONT_item.Control = this.FONT;
+			this.FONT_item.ValueChanged += new ConvertEventHandler(OnValueChanged);
+			this.FONT_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,3,1);
+			this.Panel0.Add(this.FONT_item);
+			base.Items.Add(this.FONT_item);
+
+			/*
+			 * Panel0.FORECOLOR.FORECOLOR_label
+			 */
+			this.FORECOLOR_label.Name = "FORECOLOR_label";
+			this.FORECOLOR_label.Size = new System.Drawing.Size(120, 21);
+			this.FORECOLOR_label.Text = "前景色";
+			this.FORECOLOR_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.FORECOLOR_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			/*
+			 * Panel0.FORECOLOR.Engineer.FORECOLORControl
+			 */
+			this.FORECOLOR.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.FORECOLOR.Name = "FORECOLOR";
+			this.FORECOLOR.ForeColor = System.Drawing.Color.Blue;
+
+			/*
+			 * Panel0.FORECOLOR
+			 */
+			this.FORECOLOR_item.Title = "前景色";
+			this.FORECOLOR_item.Name = "FORECOLOR";
+			this.FORECOLOR_item.Label = this.FORECOLOR_label;
+			this.FORECOLOR_item.Control = this.FORECOLOR;
+			this.FORECOLOR_item.ValueChanged += new ConvertEventHandler(OnValueChanged);
+			this.FORECOLOR_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,1,1);
+			this.Panel0.Add(this.FORECOLOR_item);
+			base.Items.Add(this.FORECOLOR_item);
+
+			/*
+			 * Panel0.BACKCOLOR.BACKCOLOR_label
+			 */
+			this.BACKCOLOR_label.Name = "BACKCOLOR_label";
+			this.BACKCOLOR_label.Size = new System.Drawing.Size(120, 21);
+			this.BACKCOLOR_label.Text = "背景色";
+			this.BACKCOLOR_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.BACKCOLOR_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			/*
+			 * Panel0.BACKCOLOR.Engineer.BACKCOLORControl
+			 */
+			this.BACKCOLOR.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.BACKCOLOR.Name = "BACKCOLOR";
+			this.BACKCOLOR.ForeColor = System.Drawing.Color.Blue;
+
+			/*
+			 * Panel0.BACKCOLOR
+			 */
+			this.BACKCOLOR_item.Title = "背景色";
+			this.BACKCOLOR_item.Name = "BACKCOLOR";
+			this.BACKCOLOR_item.Label = this.BACKCOLOR_label;
+			this.BACKCOLOR_item.Control = this.BACKCOLOR;
+			this.BACKCOLOR_item.ValueChanged += new ConvertEventHandler(OnValueChanged);
+			this.BACKCOLOR_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,1,1);
+			this.Panel0.Add(this.BACKCOLOR_item);
+			base.Items.Add(this.BACKCOLOR_item);
+
+			/*
+			 * Panel0.IMAGE.IMAGE_label
+			 */
+			this.IMAGE_label.Name = "IMAGE_label";
+			this.IMAGE_label.Size = new System.Drawing.Size(120, 21);
+			this.IMAGE_label.Text = "图片名";
+			this.IMAGE_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.IMAGE_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			/*
+			 * Panel0.IMAGE.Engineer.IMAGEControl
+			 */
+			this.IMAGE.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.IMAGE.Name = "IMAGE";
+			this.IMAGE.ForeColor = System.Drawing.Color.Blue;
+
+			/*
+			 * Panel0.IMAGE
+			 */
+			this.IMAGE_item.Title = "图片名";
+			this.IMAGE_item.Name = "IMAGE";
+			this.IMAGE_item.Label = this.IMAGE_label;
+			this.IMAGE_item.Control = this.IMAGE;
+			this.IMAGE_item.ValueChanged += new ConvertEventHandler(OnValueChanged);
+			this.IMAGE_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,1,1);
+			this.Panel0.Add(this.IMAGE_item);
+			base.Items.Add(this.IMAGE_item);
+
+			/*
+			 * Panel0.BACKIMAGE.BACKIMAGE_label
+			 */
+			this.BACKIMAGE_label.Name = "BACKIMAGE_label";
+			this.BACKIMAGE_label.Size = new System.Drawing.Size(120, 21);
+			this.BACKIMAGE_label.Text = "背景图片名";
+			this.BACKIMAGE_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.BACKIMAGE_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			/*
+			 * Panel0.BACKIMAGE.Engineer.BACKIMAGEControl
+			 */
+			this.BACKIMAGE.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.BACKIMAGE.Name = "BACKIMAGE";
+			this.BACKIMAGE.ForeColor = System.Drawing.Color.Blue;
+
+			/*
+			 * Panel0.BACKIMAGE
+			 */
+			this.BACKIMAGE_item.Title = "背景图片名";
+			this.BACKIMAGE_item.Name = "BACKIMAGE";
+			this.BACKIMAGE_item.Label = this.BACKIMAGE_label;
+			this.BACKIMAGE_item.Control = this.BACKIMAGE;
+			this.BACKIMAGE_item.ValueChanged += new ConvertEventHandler(OnValueChanged);
+			this.BACKIMAGE_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,1,1);
+			this.Panel0.Add(this.BACKIMAGE_item);
+			base.Items.Add(this.BACKIMAGE_item);
+
+			/*
+			 * Panel0.PROPERTY.PROPERTY_label
+			 */
+			this.PROPERTY_label.Name = "PROPERTY_label";
+			this.PROPERTY_label.Size = new System.Drawing.Size(120, 336);
+			this.PROPERTY_label.Text = "属性";
+			this.PROPERTY_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.PROPERTY_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			/*
+			 * Panel0.PROPERTY.Engineer.PROPERTYControl
+			 */
+			this.PROPERTY.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.PROPERTY.Name = "PROPERTY";
+			this.PROPERTY.ForeColor = System.Drawing.Color.Blue;
+
+			/*
+			 * Panel0.PROPERTY
+			 */
+			this.PROPERTY_item.Title = "属性";
+			this.PROPERTY_item.Name = "PROPERTY";
+			this.PROPERTY_item.Label = this.PROPERTY_label;
+			this.PROPERTY_item.Control = this.PROPERTY;
+			this.PROPERTY_item.ValueChanged += new ConvertEventHandler(OnValueChanged);
+			this.PROPERTY_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,1,1);
+			this.Panel0.Add(this.PROPERTY_item);
+			base.Items.Add(this.PROPERTY_item);
+
+			/*
+			 * Panel0.ACOWNER.ACOWNER_label
+			 */
+			this.ACOWNER_label.Name = "ACOWNER_label";
+			this.ACOWNER_label.Size = new System.Drawing.Size(120, 21);
+			this.ACOWNER_label.Text = "状态";
+			this.ACOWNER_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.ACOWNER_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			/*
+			 * Panel0.ACOWNER.Engineer.ACOWNERControl
+			 */
+			this.ACOWNER.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.ACOWNER.Name = "ACOWNER";
+			this.ACOWNER.ForeColor = System.Drawing.Color.Blue;
+
+			/*
+			 * Panel0.ACOWNER
+			 */
+			this.ACOWNER_item.Title = "状态";
+			this.ACOWNER_item.Name = "ACOWNER";
+			this.ACOWNER_item.Label = this.ACOWNER_label;
+			this.ACOWNER_item.Control = this.ACOWNER;
+			this.ACOWNER_item.ValueChanged += new ConvertEventHandler(OnValueChanged);
+			this.ACOWNER_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,2,1);
+			this.Panel0.Add(this.ACOWNER_item);
+			base.Items.Add(this.ACOWNER_item);
+
+			/*
+			 * Panel0.OWNERUUID.OWNERUUID_label
+			 */
+			this.OWNERUUID_label.Name = "OWNERUUID_label";
+			this.OWNERUUID_label.Size = new System.Drawing.Size(120, 21);
+			this.OWNERUUID_label.Text = "当前办理人ID";
+			this.OWNERUUID_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.OWNERUUID_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			/*
+			 * Panel0.OWNERUUID.Engineer.OWNERUUIDControl
+			 */
+			this.OWNERUUID.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.OWNERUUID.Name = "OWNERUUID";
+			this.OWNERUUID.ForeColor = System.Drawing.Color.Blue;
+
+			/*
+			 * Panel0.OWNERUUID
+			 */
+			this.OWNERUUID_item.Title = "当前办理人ID";
+			this.OWNERUUID_item.Name = "OWNERUUID";
+			this.OWNERUUID_item.Label = this.OWNERUUID_label;
+			this.OWNERUUID_item.Control = this.OWNERUUID;
+			this.OWNERUUID_item.ValueChanged += new ConvertEventHandler(OnValueChanged);
+			this.OWNERUUID_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,1,1);
+			this.Panel0.Add(this.OWNERUUID_item);
+			base.Items.Add(this.OWNERUUID_item);
+
+			/*
+			 * Panel0.OWNERTITLE.OWNERTITLE_label
+			 */
+			this.OWNERTITLE_label.Name = "OWNERTITLE_label";
+			this.OWNERTITLE_label.Size = new System.Drawing.Size(120, 21);
+			this.OWNERTITLE_label.Text = "当前办理人";
+			this.OWNERTITLE_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.OWNERTITLE_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			/*
+			 * Panel0.OWNERTITLE.Engineer.OWNERTITLEControl
+			 */
+			this.OWNERTITLE.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.OWNERTITLE.Name = "OWNERTITLE";
+			this.OWNERTITLE.ForeColor = System.Drawing.Color.Blue;
+
+			/*
+			 * Panel0.OWNERTITLE
+			 */
+			this.OWNERTITLE_item.Title = "当前办理人";
+			this.OWNERTITLE_item.Name = "OWNERTITLE";
+			this.OWNERTITLE_item.Label = this.OWNERTITLE_label;
+			this.OWNERTITLE_item.Control = this.OWNERTITLE;
+			this.OWNERTITLE_item.ValueChanged += new ConvertEventHandler(OnValueChanged);
+			this.OWNERTITLE_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,1,1);
+			this.Panel0.Add(this.OWNERTITLE_item);
+			base.Items.Add(this.OWNERTITLE_item);
+
+			/*
+			 * Panel0.OWNERTIME.OWNERTIME_label
+			 */
+			this.OWNERTIME_label.Name = "OWNERTIME_label";
+			this.OWNERTIME_label.Size = new System.Drawing.Size(120, 21);
+			this.OWNERTIME_label.Text = "起始时间";
+			this.OWNERTIME_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.OWNERTIME_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			/*
+			 * Panel0.OWNERTIME.Engineer.OWNERTIMEControl
+			 */
+			this.OWNERTIME.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.OWNERTIME.Name = "OWNERTIME";
+			this.OWNERTIME.ForeColor = System.Drawing.Color.Blue;
+
+			/*
+			 * Panel0.OWNERTIME
+			 */
+			this.OWNERTIME_item.Title = "起始时间";
+			this.OWNERTIME_item.Name = "OWNERTIME";
+			this.OWNERTIME_item.Label = this.OWNERTIME_label;
+			this.OWNERTIME_item.Control = this.OWNERTIME;
+			this.OWNERTIME_item.ValueChanged += new ConvertEventHandler(OnValueChanged);
+			this.OWNERTIME_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,1,1);
+			this.Panel0.Add(this.OWNERTIME_item);
+			base.Items.Add(this.OWNERTIME_item);
+
+			/*
+			 * Panel0.MODIFYUUID.MODIFYUUID_label
+			 */
+			this.MODIFYUUID_label.Name = "MODIFYUUID_label";
+			this.MODIFYUUID_label.Size = new System.Drawing.Size(120, 21);
+			this.MODIFYUUID_label.Text = "修改者ID";
+			this.MODIFYUUID_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.MODIFYUUID_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			/*
+			 * Panel0.MODIFYUUID.Engineer.MODIFYUUIDControl
+			 */
+			this.MODIFYUUID.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.MODIFYUUID.Name = "MODIFYUUID";
+			this.MODIFYUUID.ForeColor = System.Drawing.Color.Blue;
+
+			/*
+			 * Panel0.MODIFYUUID
+			 */
+			this.MODIFYUUID_item.Title = "修改者ID";
+			this.MODIFYUUID_item.Name = "MODIFYUUID";
+			this.MODIFYUUID_item.Label = this.MODIFYUUID_label;
+			this.MODIFYUUID_item.Control = this.MODIFYUUID;
+			this.MODIFYUUID_item.ValueChanged += new ConvertEventHandler(OnValueChanged);
+			this.MODIFYUUID_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,1,1);
+			this.Panel0.Add(this.MODIFYUUID_item);
+			base.Items.Add(this.MODIFYUUID_item);
+
+			/*
+			 * Panel0.MODIFYTITLE.MODIFYTITLE_label
+			 */
+			this.MODIFYTITLE_label.Name = "MODIFYTITLE_label";
+			this.MODIFYTITLE_label.Size = new System.Drawing.Size(120, 21);
+			this.MODIFYTITLE_label.Text = "修改者";
+			this.MODIFYTITLE_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.MODIFYTITLE_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			/*
+			 * Panel0.MODIFYTITLE.Engineer.MODIFYTITLEControl
+			 */
+			this.MODIFYTITLE.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.MODIFYTITLE.Name = "MODIFYTITLE";
+			this.MODIFYTITLE.ForeColor = System.Drawing.Color.Blue;
+
+			/*
+			 * Panel0.MODIFYTITLE
+			 */
+			this.MODIFYTITLE_item.Title = "修改者";
+			this.MODIFYTITLE_item.Name = "MODIFYTITLE";
+			this.MODIFYTITLE_item.Label = this.MODIFYTITLE_label;
+			this.MODIFYTITLE_item.Control = this.MODIFYTITLE;
+			this.MODIFYTITLE_item.ValueChanged += new ConvertEventHandler(OnValueChanged);
+			this.MODIFYTITLE_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,1,1);
+			this.Panel0.Add(this.MODIFYTITLE_item);
+			base.Items.Add(this.MODIFYTITLE_item);
+
+			/*
+			 * Panel0.MODIFYTIME.MODIFYTIME_label
+			 */
+			this.MODIFYTIME_label.Name = "MODIFYTIME_label";
+			this.MODIFYTIME_label.Size = new System.Drawing.Size(120, 21);
+			this.MODIFYTIME_label.Text = "修改时间";
+			this.MODIFYTIME_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.MODIFYTIME_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			/*
+			 * Panel0.MODIFYTIME.Engineer.MODIFYTIMEControl
+			 */
+			this.MODIFYTIME.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.MODIFYTIME.Name = "MODIFYTIME";
+			this.MODIFYTIME.ForeColor = System.Drawing.Color.Blue;
+
+			/*
+			 * Panel0.MODIFYTIME
+			 */
+			this.MODIFYTIME_item.Title = "修改时间";
+			this.MODIFYTIME_item.Name = "MODIFYTIME";
+			this.MODIFYTIME_item.Label = this.MODIFYTIME_label;
+			this.MODIFYTIME_item.Control = this.MODIFYTIME;
+			this.MODIFYTIME_item.ValueChanged += new ConvertEventHandler(OnValueChanged);
+			this.MODIFYTIME_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,1,1);
+			this.Panel0.Add(this.MODIFYTIME_item);
+			base.Items.Add(this.MODIFYTIME_item);
+
+			/*
+			 * Panel0.CREATEUUID.CREATEUUID_label
+			 */
+			this.CREATEUUID_label.Name = "CREATEUUID_label";
+			this.CREATEUUID_label.Size = new System.Drawing.Size(120, 21);
+			this.CREATEUUID_label.Text = "创建者ID";
+			this.CREATEUUID_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.CREATEUUID_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			/*
+			 * Panel0.CREATEUUID.Engineer.CREATEUUIDControl
+			 */
+			this.CREATEUUID.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.CREATEUUID.Name = "CREATEUUID";
+			this.CREATEUUID.ForeColor = System.Drawing.Color.Blue;
+
+			/*
+			 * Panel0.CREATEUUID
+			 */
+			this.CREATEUUID_item.Title = "创建者ID";
+			this.CREATEUUID_item.Name = "CREATEUUID";
+			this.CREATEUUID_item.Label = this.CREATEUUID_label;
+			this.CREATEUUID_item.Control = this.CREATEUUID;
+			this.CREATEUUID_item.ValueChanged += new ConvertEventHandler(OnValueChanged);
+			this.CREATEUUID_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,1,1);
+			this.Panel0.Add(this.CREATEUUID_item);
+			base.Items.Add(this.CREATEUUID_item);
+
+			/*
+			 * Panel0.CREATETITLE.CREATETITLE_label
+			 */
+			this.CREATETITLE_label.Name = "CREATETITLE_label";
+			this.CREATETITLE_label.Size = new System.Drawing.Size(120, 21);
+			this.CREATETITLE_label.Text = "创建者";
+			this.CREATETITLE_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.CREATETITLE_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			/*
+			 * Panel0.CREATETITLE.Engineer.CREATETITLEControl
+			 */
+			this.CREATETITLE.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.CREATETITLE.Name = "CREATETITLE";
+			this.CREATETITLE.ForeColor = System.Drawing.Color.Blue;
+
+			/*
+			 * Panel0.CREATETITLE
+			 */
+			this.CREATETITLE_item.Title = "创建者";
+			this.CREATETITLE_item.Name = "CREATETITLE";
+			this.CREATETITLE_item.Label = this.CREATETITLE_label;
+			this.CREATETITLE_item.Control = this.CREATETITLE;
+			this.CREATETITLE_item.ValueChanged += new ConvertEventHandler(OnValueChanged);
+			this.CREATETITLE_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,1,1);
+			this.Panel0.Add(this.CREATETITLE_item);
+			base.Items.Add(this.CREATETITLE_item);
+
+			/*
+			 * Panel0.CREATETIME.CREATETIME_label
+			 */
+			this.CREATETIME_label.Name = "CREATETIME_label";
+			this.CREATETIME_label.Size = new System.Drawing.Size(120, 21);
+			this.CREATETIME_label.Text = "创建时间";
+			this.CREATETIME_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.CREATETIME_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			/*
+			 * Panel0.CREATETIME.Engineer.CREATETIMEControl
+			 */
+			this.CREATETIME.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.CREATETIME.Name = "CREATETIME";
+			this.CREATETIME.ForeColor = System.Drawing.Color.Blue;
+
+			/*
+			 * Panel0.CREATETIME
+			 */
+			this.CREATETIME_item.Title = "创建时间";
+			this.CREATETIME_item.Name = "CREATETIME";
+			this.CREATETIME_item.Label = this.CREATETIME_label;
+			this.CREATETIME_item.Control = this.CREATETIME;
+			this.CREATETIME_item.ValueChanged += new ConvertEventHandler(OnValueChanged);
+			this.CREATETIME_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,1,1);
+			this.Panel0.Add(this.CREATETIME_item);
+			base.Items.Add(this.CREATETIME_item);
+
+			/*
+			 * Panel0.KIND.KIND_label
+			 */
+			this.KIND_label.Name = "KIND_label";
+			this.KIND_label.Size = new System.Drawing.Size(120, 21);
+			this.KIND_label.Text = "分类";
+			this.KIND_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.KIND_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			/*
+			 * Panel0.KIND.Engineer.KINDControl
+			 */
+			this.KIND.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.KIND.Name = "KIND";
+			this.KIND.ForeColor = System.Drawing.Color.Blue;
+
+			/*
+			 * Panel0.KIND
+			 */
+			this.KIND_item.Title = "分类";
+			this.KIND_item.Name = "KIND";
+			this.KIND_item.Label = this.KIND_label;
+			this.KIND_item.Control = this.KIND;
+			this.KIND_item.ValueChanged += new ConvertEventHandler(OnValueChanged);
+			this.KIND_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,1,1);
+			this.Panel0.Add(this.KIND_item);
+			base.Items.Add(this.KIND_item);
+
+			/*
+			 * Panel0.STATUS.STATUS_label
+			 */
+			this.STATUS_label.Name = "STATUS_label";
+			this.STATUS_label.Size = new System.Drawing.Size(120, 21);
+			this.STATUS_label.Text = "状态";
+			this.STATUS_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.STATUS_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			/*
+			 * Panel0.STATUS.Engineer.STATUSControl
+			 */
+			this.STATUS.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.STATUS.Name = "STATUS";
+			this.STATUS.ForeColor = System.Drawing.Color.Blue;
+
+			/*
+			 * Panel0.STATUS
+			 */
+			this.STATUS_item.Title = "状态";
+			this.STATUS_item.Name = "STATUS";
+			this.STATUS_item.Label = this.STATUS_label;
+			this.STATUS_item.Control = this.STATUS;
+			this.STATUS_item.ValueChanged += new ConvertEventHandler(OnValueChanged);
+			this.STATUS_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,1,1);
+			this.Panel0.Add(this.STATUS_item);
+			base.Items.Add(this.STATUS_item);
+
+			/*
+			 * Panel0.MARK.MARK_label
+			 */
+			this.MARK_label.Name = "MARK_label";
+			this.MARK_label.Size = new System.Drawing.Size(120, 21);
+			this.MARK_label.Text = "标记";
+			this.MARK_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.MARK_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			/*
+			 * Panel0.MARK.Engineer.MARKControl
+			 */
+			this.MARK.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.MARK.Name = "MARK";
+			this.MARK.ForeColor = System.Drawing.Color.Blue;
+
+			/*
+			 * Panel0.MARK
+			 */
+			this.MARK_item.Title = "标记";
+			this.MARK_item.Name = "MARK";
+			this.MARK_item.Label = this.MARK_label;
+			this.MARK_item.Control = this.MARK;
+			this.MARK_item.ValueChanged += new ConvertEventHandler(OnValueChanged);
+			this.MARK_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,1,1);
+			this.Panel0.Add(this.MARK_item);
+			base.Items.Add(this.MARK_item);
+
+			/*
+			 * Panel0.PRI.PRI_label
+			 */
+			this.PRI_label.Name = "PRI_label";
+			this.PRI_label.Size = new System.Drawing.Size(120, 21);
+			this.PRI_label.Text = "重要程度";
+			this.PRI_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.PRI_label.Dock = System.Windows.Forms.DockStyle.Left;
+
+			/*
+			 * Panel0.PRI.Engineer.PRIControl
+			 */
+			this.PRI.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.PRI.Name = "PRI";
+			this.PRI.ForeColor = System.Drawing.Color.Blue;
+
+			/*
+			 * Panel0.PRI
+			 */
+			this.PRI_item.Title = "重要程度";
+			this.PRI_item.Name = "PRI";
+			this.PRI_item.Label = this.PRI_label;
+			this.PRI_item.Control = this.PRI;
+			this.PRI_item.ValueChanged += new ConvertEventHandler(OnValueChanged);
+			this.PRI_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,1,1);
+			this.Panel0.Add(this.PRI_item);
+			base.Items.Add(this.PRI_item);
+
+			/*
+			* ENd of PanelList0
+			*/
+			((Engineer)Panel0.Engineer).ReputEndAll();
+
+			/*
+			 * InfoPanel
+			 */
+			((Engineer)PanelViewRow.Engineer).ReputBegin();
+			PanelViewRow.Items.Add(this.Panel0);
+			((Engineer)PanelViewRow.Engineer).ReputEnd();
+			this.Title = "属性";
+		}
+
+		#endregion
+	}
+}

@@ -1,0 +1,69 @@
+#pragma warning disable 1591
+
+namespace DORLADOR.Fi.GalneTra.Ac {
+	
+	
+	///<summary>
+	/// 选择
+	///</summary>
+	public partial class Selecter : CN.Common.ModSelecter {
+		
+		public Selecter() {
+		}
+		
+		protected override void Dispose(bool disposing) {
+			
+			// 由于 PropertyDispose 属性可以控制内部组合对象的生命周期。
+			// 应避免在此对内部组合对象的 Dispose 操作,否则会尝试性重复 Dispose。
+			// HasXX = false; 
+			
+			// 自身 Dispose 通常由父容器执行。
+			
+			base.Dispose(disposing);
+		}
+		
+		protected override string DefaultDesignPath() {
+			// This selector shares its class name with the top-level Selecter; the design path
+			// tells them apart through the Ac namespace part.
+			return ".DORLADOR.Fi.GalneTra.Ac.Selecter.";
+		}
+		
+		protected override void InitializePara() {
+			
+			base.InitializePara();
+			
+			this.ModName = "GalneTra";
+			// Unlike the top-level selector, which uses Base, this one selects from the Ac table.
+			this.TableName = "Ac";
+		}
+		
+		protected override void DefineComponent() {
+			
+			// 通过调整 HasXX = true|false 指定组合结构，通常无需修改
+			
+			base.DefineComponent();
+		}
+		
+		protected override void InitializeComponent() {
+			
+			// 如果是    Control，设定其 Parent 或加入 Controls
+			// 如果是 Component，设定其 Container 或加入 Container.Components
+			
+			base.InitializeComponent();
+			
+			this.Title = "选择";
+		}
+		
+		protected override void OnMenuStripChanged(CN.Common.PropertyChangeArgs<CN.Common.AyMenuStrip> e) {
+			base.OnMenuStripChanged(e);
+			if (e.NewValue != null) {
+				
+#region - MenuStrip 菜单定义 -
+				
+#endregion
+				
+			}
+		}
+	}
+}
+#pragma warning restore 1591

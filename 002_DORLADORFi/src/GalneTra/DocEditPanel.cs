@@ -1,0 +1,72 @@
+#pragma warning disable 1591
+
+namespace DORLADOR.Fi.GalneTra {
+	
+	
+	///<summary>
+	/// 清查表23
+	///</summary>
+	public partial class DocEditPanel : CN.Common.ModEdit {
+		
+		public DocEditPanel() {
+		}
+		
+		protected override void Dispose(bool disposing) {
+			
+			// 由于 PropertyDispose 属性可以控制内部组合对象的生命周期。
+			// 应避免在此对内部组合对象的 Dispose 操作,否则会尝试性重复 Dispose。
+			// HasXX = false; 
+			
+			// 自身 Dispose 通常由父容器执行。
+			
+			base.Dispose(disposing);
+		}
+		
+		protected override string DefaultDesignPath() {
+			// The design path follows the namespace and class name, each part separated by dots.
+			return ".DORLADOR.Fi.GalneTra.DocEditPanel.";
+		}
+		
+		protected override void InitializePara() {
+			
+			base.InitializePara();
+			
+			this.ModName = "GalneTra";
+			this.TableName = "Base";
+			// Besides module and table, this panel also names a view, which the other screens in
+			// the module leave unset.
+			this.VieName = "Doc";
+		}
+		
+		protected override void DefineComponent() {
+			
+			// 通过调整 HasXX = true|false 指定组合结构，通常无需修改
+			
+			base.DefineComponent();
+		}
+		
+		protected override void InitializeComponent() {
+			
+			// 如果是    Control，设定其 Parent 或加入 Controls
+			// 如果是 Component，设定其 Container 或加入 Container.Components
+			
+			base.InitializeComponent();
+			
+			this.Title = "清查表23";
+		}
+		
+		protected override void OnMenuStripChanged(CN.Common.PropertyChangeArgs<CN.Common.AyMenuStrip> e) {
+			base.OnMenuStripChanged(e);
+			// Menu items are added only when a strip is attached; detaching passes null and skips
+			// this block.
+			if (e.NewValue != null) {
+				
+#region - MenuStrip 菜单定义 -
+				
+#endregion
+				
+			}
+		}
+	}
+}
+#pragma warning restore 1591

@@ -1,0 +1,58 @@
+#pragma warning disable 1591
+
+namespace DORLADOR.Fi.GalneTra {
+	
+	
+	///<summary>
+	/// 目录选择
+	///</summary>
+	public partial class Selecter : CN.Common.ModSelecter {
+		
+		public Selecter() {
+		}
+		
+		protected override void Dispose(bool disposing) {
+			
+			// 由于 PropertyDispose 属性可以控制内部组合对象的生命周期。
+			// 应避免在此对内部组合对象的 Dispose 操作,否则会尝试性重复 Dispose。
+			// HasXX = false; 
+			
+			// 自身 Dispose 通常由父容器执行。
+			
+			base.Dispose(disposing);
+		}
+		
+		protected override string DefaultDesignPath() {
+			// Kept in step with the namespace and class name; a mismatch with the class's actual
+			// location goes unnoticed by the compiler.
+			return ".DORLADOR.Fi.GalneTra.Selecter.";
+		}
+		
+		protected override void InitializePara() {
+			
+			base.InitializePara();
+			
+			this.ModName = "GalneTra";
+			// Set after the base call so these values replace any defaults it assigns.
+			this.TableName = "Base";
+		}
+		
+		protected override void DefineComponent() {
+			
+			// 通过调整 HasXX = true|false 指定组合结构，通常无需修改
+			
+			base.DefineComponent();
+		}
+		
+		protected override void InitializeComponent() {
+			
+			// 如果是    Control，设定其 Parent 或加入 Controls
+			// 如果是 Component，设定其 Container 或加入 Container.Components
+			
+			base.InitializeComponent();
+			
+			this.Title = "目录选择";
+		}
+	}
+}
+#pragma warning restore 1591

@@ -1,0 +1,7 @@
+using CN.Common;
+
+namespace DORLADOR.Fi.GalneTra1.Ac {
+	public partial class InfoPanel : FormEditPanel {
+
+	}
+}

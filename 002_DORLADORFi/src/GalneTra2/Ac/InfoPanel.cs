@@ -1,0 +1,433 @@
+using System.Windows.Forms;
+
+using CN.Common;
+using DORLADOR.Pd;
+
+namespace DORLADOR.Fi.GalneTra2.Ac
+{
+    public partial class InfoPanel : FormEditPanel
+    {
+        /// <summary>
+        /// Each field below has three members in a fixed order: a row, its label and its input.
+        /// Date fields use DateTimeBox, longer text uses AyMulTextBox, PROPERTY uses
+        /// FormRichTextBox, and the rest use AySelectTextBox. A new field needs all three members
+        /// plus matching flags in DefineComponent and Dispose.
+        /// </summary>
+        private PanelView _Panel0;
+        private PanelViewItem _UUID_item;
+        private AyLabel _UUID_label;
+        private AySelectTextBox _UUID;
+        private PanelViewItem _TID_item;
+        private AyLabel _TID_label;
+        private AySelectTextBox _TID;
+        private PanelViewItem _BZ_item;
+        private AyLabel _BZ_label;
+        private AySelectTextBox _BZ;
+        private PanelViewItem _NODES_item;
+        private AyLabel _NODES_label;
+        private AySelectTextBox _NODES;
+        private PanelViewItem _VER_item;
+        private AyLabel _VER_label;
+        private AySelectTextBox _VER;
+        private PanelViewItem _LCK_item;
+        private AyLabel _LCK_label;
+        private AySelectTextBox _LCK;
+        private PanelViewItem _LCKTITLE_item;
+        private AyLabel _LCKTITLE_label;
+        private AySelectTextBox _LCKTITLE;
+        private PanelViewItem _LCKTIME_item;
+        private AyLabel _LCKTIME_label;
+        private DateTimeBox _LCKTIME;
+        private PanelViewItem _CHK_item;
+        private AyLabel _CHK_label;
+        private AySelectTextBox _CHK;
+        private PanelViewItem _CHKTITLE_item;
+        private AyLabel _CHKTITLE_label;
+        private AySelectTextBox _CHKTITLE;
+        private PanelViewItem _CHKTIME_item;
+        private AyLabel _CHKTIME_label;
+        private DateTimeBox _CHKTIME;
+        private PanelViewItem _CHKPATH_item;
+        private AyLabel _CHKPATH_label;
+        private AyMulTextBox _CHKPATH;
+        private PanelViewItem _CRC_item;
+        private AyLabel _CRC_label;
+        private AySelectTextBox _CRC;
+        private PanelViewItem _NODESCOUNT_item;
+        private AyLabel _NODESCOUNT_label;
+        private AySelectTextBox _NODESCOUNT;
+        private PanelViewItem _VIE_item;
+        private AyLabel _VIE_label;
+        private AySelectTextBox _VIE;
+        private PanelViewItem _DIR_item;
+        private AyLabel _DIR_label;
+        private AyMulTextBox _DIR;
+        private PanelViewItem _PATH_item;
+        private AyLabel _PATH_label;
+        private AyMulTextBox _PATH;
+        private PanelViewItem _SN_item;
+        private AyLabel _SN_label;
+        private AySelectTextBox _SN;
+        private PanelViewItem _STA_item;
+        private AyLabel _STA_label;
+        private AySelectTextBox _STA;
+        private PanelViewItem _PERIODUUID_item;
+        private AyLabel _PERIODUUID_label;
+        private AySelectTextBox _PERIODUUID;
+        private PanelViewItem _POSITIONUUID_item;
+        private AyLabel _POSITIONUUID_label;
+        private AySelectTextBox _POSITIONUUID;
+        private PanelViewItem _HOST_item;
+        private AyLabel _HOST_label;
+        private AySelectTextBox _HOST;
+        private PanelViewItem _LINKER_item;
+        private AyLabel _LINKER_label;
+        private AyMulTextBox _LINKER;
+        private PanelViewItem _NSP_item;
+        private AyLabel _NSP_label;
+        private AyMulTextBox _NSP;
+        private PanelViewItem _X_item;
+        private AyLabel _X_label;
+        private AySelectTextBox _X;
+        private PanelViewItem _Y_item;
+        private AyLabel _Y_label;
+        private AySelectTextBox _Y;
+        private PanelViewItem _Z_item;
+        private AyLabel _Z_label;
+        private AySelectTextBox _Z;
+        private PanelViewItem _ANGLE_item;
+        private AyLabel _ANGLE_label;
+        private AySelectTextBox _ANGLE;
+        private PanelViewItem _WIDTH_item;
+        private AyLabel _WIDTH_label;
+        private AySelectTextBox _WIDTH;
+        private PanelViewItem _HEIGHT_item;
+        private AyLabel _HEIGHT_label;
+        private AySelectTextBox _HEIGHT;
+        private PanelViewItem _THICK_item;
+        private AyLabel _THICK_label;
+        private AySelectTextBox _THICK;
+        private PanelViewItem _FONT_item;
+        private AyLabel _FONT_label;
+        private AyMulTextBox _FONT;
+        private PanelViewItem _FORECOLOR_item;
+        private AyLabel _FORECOLOR_label;
+        private AySelectTextBox _FORECOLOR;
+        private PanelViewItem _BACKCOLOR_item;
+        private AyLabel _BACKCOLOR_label;
+        private AySelectTextBox _BACKCOLOR;
+        private PanelViewItem _IMAGE_item;
+        private AyLabel _IMAGE_label;
+        private AySelectTextBox _IMAGE;
+        private PanelViewItem _BACKIMAGE_item;
+        private AyLabel _BACKIMAGE_label;
+        private AySelectTextBox _BACKIMAGE;
+        private PanelViewItem _PROPERTY_item;
+        private AyLabel _PROPERTY_label;
+        private FormRichTextBox _PROPERTY;
+        private PanelViewItem _ACOWNER_item;
+        private AyLabel _ACOWNER_label;
+        private AyMulTextBox _ACOWNER;
+        private PanelViewItem _OWNERUUID_item;
+        private AyLabel _OWNERUUID_label;
+        private AySelectTextBox _OWNERUUID;
+        private PanelViewItem _OWNERTITLE_item;
+        private AyLabel _OWNERTITLE_label;
+        private AySelectTextBox _OWNERTITLE;
+        private PanelViewItem _OWNERTIME_item;
+        private AyLabel _OWNERTIME_label;
+        private DateTimeBox _OWNERTIME;
+        private PanelViewItem _MODIFYUUID_item;
+        private AyLabel _MODIFYUUID_label;
+        private AySelectTextBox _MODIFYUUID;
+        private PanelViewItem _MODIFYTITLE_item;
+        private AyLabel _MODIFYTITLE_label;
+        private AySelectTextBox _MODIFYTITLE;
+        private PanelViewItem _MODIFYTIME_item;
+        private AyLabel _MODIFYTIME_label;
+        private DateTimeBox _MODIFYTIME;
+        private PanelViewItem _CREATEUUID_item;
+        private AyLabel _CREATEUUID_label;
+        private AySelectTextBox _CREATEUUID;
+        private PanelViewItem _CREATETITLE_item;
+        private AyLabel _CREATETITLE_label;
+        private AySelectTextBox _CREATETITLE;
+        private PanelViewItem _CREATETIME_item;
+        private AyLabel _CREATETIME_label;
+        private DateTimeBox _CREATETIME;
+        private PanelViewItem _KIND_item;
+        private AyLabel _KIND_label;
+        private AySelectTextBox _KIND;
+        private PanelViewItem _STATUS_item;
+        private AyLabel _STATUS_label;
+        private AySelectTextBox _STATUS;
+        private PanelViewItem _MARK_item;
+        private AyLabel _MARK_label;
+        private AySelectTextBox _MARK;
+        private PanelViewItem _PRI_item;
+        private AyLabel _PRI_label;
+        private AySelectTextBox _PRI;
+
+        /// <summary>
+        /// The constructor is empty, since the flags and names are set in the InitializePara and
+        /// DefineComponent overrides.
+        /// </summary>
+        public InfoPanel()
+        {
+        }
+
+        /// <summary>
+        /// The design path is the full namespace and class name, with a leading and a trailing dot.
+        /// It must be changed with the namespace or class name so the two stay in step.
+        /// </summary>
+        protected override string DefaultDesignPath() { return ".DORLADOR.Fi.GalneTra2.Ac.InfoPanel."; }
+
+        /// <summary>
+        /// The base setup runs first, so the module and table names set here take precedence over
+        /// any the base assigns.
+        /// </summary>
+        protected override void InitializePara()
+        {
+            base.InitializePara();
+
+            // ModName and TableName must match the module and table of the namespace and design
+            // path, GalneTra2 and Ac.
+            this.ModName      = "GalneTra2";
+            this.TableName    = "Ac";
+        }
+
+        /// <summary>
+        /// Switches on every field of the table as three flags: the row, its label and its input.
+        /// The base call runs first, so this panel's settings override whatever the base defines.
+        /// To hide a field, set its flags to false here instead of removing the field.
+        /// </summary>
+        protected override void DefineComponent()
+        {
+            base.DefineComponent();
+
+            // The panel flag is set before any row flag, the reverse of the order used on close.
+            this.HasPanel0        = true;
+            this.HasUUID_item   = true;
+            this.HasUUID_label  = true;
+            this.HasUUID        = true;
+            this.HasTID_item   = true;
+            this.HasTID_label  = true;
+            this.HasTID        = true;
+            this.HasBZ_item   = true;
+            this.HasBZ_label  = true;
+            this.HasBZ        = true;
+            this.HasNODES_item   = true;
+            this.HasNODES_label  = true;
+            this.HasNODES        = true;
+            this.HasVER_item   = true;
+            this.HasVER_label  = true;
+            this.HasVER        = true;
+            this.HasLCK_item   = true;
+            this.HasLCK_label  = true;
+            this.HasLCK        = true;
+            this.HasLCKTITLE_item   = true;
+            this.HasLCKTITLE_label  = true;
+            this.HasLCKTITLE        = true;
+            this.HasLCKTIME_item   = true;
+            this.HasLCKTIME_label  = true;
+            this.HasLCKTIME        = true;
+            this.HasCHK_item   = true;
+            this.HasCHK_label  = true;
+            this.HasCHK        = true;
+            this.HasCHKTITLE_item   = true;
+            this.HasCHKTITLE_label  = true;
+            this.HasCHKTITLE        = true;
+            this.HasCHKTIME_item   = true;
+            this.HasCHKTIME_label  = true;
+            this.HasCHKTIME        = true;
+            this.HasCHKPATH_item   = true;
+            this.HasCHKPATH_label  = true;
+            this.HasCHKPATH        = true;
+            this.HasCRC_item   = true;
+            this.HasCRC_label  = true;
+            this.HasCRC        = true;
+            this.HasNODESCOUNT_item   = true;
+            this.HasNODESCOUNT_label  = true;
+            this.HasNODESCOUNT        = true;
+            this.HasVIE_item   = true;
+            this.HasVIE_label  = true;
+            this.HasVIE        = true;
+            this.HasDIR_item   = true;
+            this.HasDIR_label  = true;
+            this.HasDIR        = true;
+            this.HasPATH_item   = true;
+            this.HasPATH_label  = true;
+            this.HasPATH        = true;
+            this.HasSN_item   = true;
+            this.HasSN_label  = true;
+            this.HasSN        = true;
+            this.HasSTA_item   = true;
+            this.HasSTA_label  = true;
+            this.HasSTA        = true;
+            this.HasPERIODUUID_item   = true;
+            this.HasPERIODUUID_label  = true;
+            this.HasPERIODUUID        = true;
+            this.HasPOSITIONUUID_item   = true;
+            this.HasPOSITIONUUID_label  = true;
+            this.HasPOSITIONUUID        = true;
+            this.HasHOST_item   = true;
+            this.HasHOST_label  = true;
+            this.HasHOST        = true;
+            this.HasLINKER_item   = true;
+            this.HasLINKER_label  = true;
+            this.HasLINKER        = true;
+            this.HasNSP_item   = true;
+            this.HasNSP_label  = true;
+            this.HasNSP        = true;
+            this.HasX_item   = true;
+            this.HasX_label  = true;
+            this.HasX        = true;
+            this.HasY_item   = true;
+            this.HasY_label  = true;
+            this.HasY        = true;
+            this.HasZ_item   = true;
+            this.HasZ_label  = true;
+            this.HasZ        = true;
+            this.HasANGLE_item   = true;
+            this.HasANGLE_label  = true;
+            this.HasANGLE        = true;
+            this.HasWIDTH_item   = true;
+            this.HasWIDTH_label  = true;
+            this.HasWIDTH        = true;
+            this.HasHEIGHT_item   = true;
+            this.HasHEIGHT_label  = true;
+            this.HasHEIGHT        = true;
+            this.HasTHICK_item   = true;
+            this.HasTHICK_label  = true;
+            this.HasTHICK        = true;
+            this.HasFONT_item   = true;
+            this.HasFONT_label  = true;
+            this.HasFONT        = true;
+            this.HasFORECOLOR_item   = true;
+            this.HasFORECOLOR_label  = true;
+            this.HasFORECOLOR        = true;
+            this.HasBACKCOLOR_item   = true;
+            this.HasBACKCOLOR_label  = true;
+            this.HasBACKCOLOR        = true;
+            this.HasIMAGE_item   = true;
+            this.HasIMAGE_label  = true;
+            this.HasIMAGE        = true;
+            this.HasBACKIMAGE_item   = true;
+            this.HasBACKIMAGE_label  = true;
+            this.HasBACKIMAGE        = true;
+            this.HasPROPERTY_item   = true;
+            this.HasPROPERTY_label  = true;
+            this.HasPROPERTY        = true;
+            this.HasACOWNER_item   = true;
+            this.HasACOWNER_label  = true;
+            this.HasACOWNER        = true;
+            this.HasOWNERUUID_item   = true;
+            this.HasOWNERUUID_label  = true;
+            this.HasOWNERUUID        = true;
+            this.HasOWNERTITLE_item   = true;
+            this.HasOWNERTITLE_label  = true;
+            this.HasOWNERTITLE        = true;
+            this.HasOWNERTIME_item   = true;
+            this.HasOWNERTIME_label  = true;
+            this.HasOWNERTIME        = true;
+            this.HasMODIFYUUID_item   = true;
+            this.HasMODIFYUUID_label  = true;
+            this.HasMODIFYUUID        = true;
+            this.HasMODIFYTITLE_item   = true;
+            this.HasMODIFYTITLE_label  = true;
+            this.HasMODIFYTITLE        = true;
+            this.HasMODIFYTIME_item   = true;
+            this.HasMODIFYTIME_label  = true;
+            this.HasMODIFYTIME        = true;
+            this.HasCREATEUUID_item   = true;
+            this.HasCREATEUUID_label  = true;
+            this.HasCREATEUUID        = true;
+            this.HasCREATETITLE_item   = true;
+            this.HasCREATETITLE_label  = true;
+            this.HasCREATETITLE        = true;
+            this.HasCREATETIME_item   = true;
+            this.HasCREATETIME_label  = true;
+            this.HasCREATETIME        = true;
+            this.HasKIND_item   = true;
+            this.HasKIND_label  = true;
+            this.HasKIND        = true;
+            this.HasSTATUS_item   = true;
+            this.HasSTATUS_label  = true;
+            this.HasSTATUS        = true;
+            this.HasMARK_item   = true;
+            this.HasMARK_label  = true;
+            this.HasMARK        = true;
+            this.HasPRI_item   = true;
+            this.HasPRI_label  = true;
+            this.HasPRI        = true;
+        }
+
+        /// <summary>
+        /// Closing switches off only the row flags, one per field, and leaves the label and input
+        /// flags as they are. Each field is handled through its row here, so a new field needs its
+        /// row flag added to this list as well as to DefineComponent.
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            this.HasUUID_item   = false;
+            this.HasTID_item   = false;
+            this.HasBZ_item   = false;
+            this.HasNODES_item   = false;
+            this.HasVER_item   = false;
+            this.HasLCK_item   = false;
+            this.HasLCKTITLE_item   = false;
+            this.HasLCKTIME_item   = false;
+            this.HasCHK_item   = false;
+            this.HasCHKTITLE_item   = false;
+            this.HasCHKTIME_item   = false;
+            this.HasCHKPATH_item   = false;
+            this.HasCRC_item   = false;
+            this.HasNODESCOUNT_item   = false;
+            this.HasVIE_item   = false;
+            this.HasDIR_item   = false;
+            this.HasPATH_item   = false;
+            this.HasSN_item   = false;
+            this.HasSTA_item   = false;
+            this.HasPERIODUUID_item   = false;
+            this.HasPOSITIONUUID_item   = false;
+            this.HasHOST_item   = false;
+            this.HasLINKER_item   = false;
+            this.HasNSP_item   = false;
+            this.HasX_item   = false;
+            this.HasY_item   = false;
+            this.HasZ_item   = false;
+            this.HasANGLE_item   = false;
+            this.HasWIDTH_item   = false;
+            this.HasHEIGHT_item   = false;
+            this.HasTHICK_item   = false;
+            this.HasFONT_item   = false;
+            this.HasFORECOLOR_item   = false;
+            this.HasBACKCOLOR_item   = false;
+            this.HasIMAGE_item   = false;
+            this.HasBACKIMAGE_item   = false;
+            this.HasPROPERTY_item   = false;
+            this.HasACOWNER_item   = false;
+            this.HasOWNERUUID_item   = false;
+            this.HasOWNERTITLE_item   = false;
+            this.HasOWNERTIME_item   = false;
+            this.HasMODIFYUUID_item   = false;
+            this.HasMODIFYTITLE_item   = false;
+            this.HasMODIFYTIME_item   = false;
+            this.HasCREATEUUID_item   = false;
+            this.HasCREATETITLE_item   = false;
+            this.HasCREATETIME_item   = false;
+            this.HasKIND_item   = false;
+            this.HasSTATUS_item   = false;
+            this.HasMARK_item   = false;
+            this.HasPRI_item   = false;
+
+            // The panel flag is cleared only after every row flag, so no row is switched off after
+            // the panel that holds it is gone. Keep new row flags above this line.
+            this.HasPanel0        = false;
+
+            // The base call comes last, after all flags are cleared, so the inherited teardown
+            // runs with every row and the panel already switched off.
+            base.Dispose(disposing);
+        }
+    }
+}

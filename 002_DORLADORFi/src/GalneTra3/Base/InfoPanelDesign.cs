@@ -1,0 +1,532 @@
+namespace DORLADOR.Fi.GalneTra3.Base
+{
+    using CN.Common;
+    using System;
+    using DORLADOR.Pd.BmZ0.M1_Mod;
+
+    /// <summary>
+    /// 信息档案编辑面板
+    /// </summary>
+    public partial class InfoPanel: FormEditPanel
+    {
+        /// <summary>
+        /// 信息档案编辑面板
+        /// </summary>
+        public InfoPanel()
+        {}
+
+        #region 组件定义
+        /// <summary>
+        /// This is the single container for all the input rows below, and Panel0 is the only
+        /// container this panel declares.
+        /// </summary>
+        private PanelView _Panel0;
+
+        /// <summary>
+        /// Every input is declared as a triple: a PanelViewItem row, an AyLabel caption and an edit
+        /// control. DefineComponent and Dispose refer to each triple by its Has flags, so the three
+        /// names must keep the same stem.
+        /// </summary>
+        private PanelViewItem _UUID_item;
+        private AyLabel _UUID_label;
+        private AySelectTextBox _UUID;
+
+        private PanelViewItem _TID_item;
+        private AyLabel _TID_label;
+        private AySelectTextBox _TID;
+
+        private PanelViewItem _BZ_item;
+        private AyLabel _BZ_label;
+        private AySelectTextBox _BZ;
+
+        private PanelViewItem _NODES_item;
+        private AyLabel _NODES_label;
+        private AySelectTextBox _NODES;
+
+        private PanelViewItem _VER_item;
+        private AyLabel _VER_label;
+        private AySelectTextBox _VER;
+
+        private PanelViewItem _LCK_item;
+        private AyLabel _LCK_label;
+        private AySelectTextBox _LCK;
+
+        /// <summary>
+        /// The lock and check groups follow the same pattern as the owner, modify and create
+        /// groups. A state box comes first, then its title, then its time.
+        /// </summary>
+        private PanelViewItem _LCKTITLE_item;
+        private AyLabel _LCKTITLE_label;
+        private AySelectTextBox _LCKTITLE;
+
+        private PanelViewItem _LCKTIME_item;
+        private AyLabel _LCKTIME_label;
+        /// <summary>
+        /// The lock, check, owner, modify and create times use DateTimeBox instead of a text box.
+        /// That makes these five the only date-typed inputs in the panel.
+        /// </summary>
+        private DateTimeBox _LCKTIME;
+
+        private PanelViewItem _CHK_item;
+        private AyLabel _CHK_label;
+        private AySelectTextBox _CHK;
+
+        private PanelViewItem _CHKTITLE_item;
+        private AyLabel _CHKTITLE_label;
+        private AySelectTextBox _CHKTITLE;
+
+        private PanelViewItem _CHKTIME_item;
+        private AyLabel _CHKTIME_label;
+        private DateTimeBox _CHKTIME;
+
+        private PanelViewItem _CHKPATH_item;
+        private AyLabel _CHKPATH_label;
+        /// <summary>
+        /// Paths, directory, linker, namespace, font and access owner use AyMulTextBox, so these
+        /// values can span more than one line.
+        /// </summary>
+        private AyMulTextBox _CHKPATH;
+
+        private PanelViewItem _CRC_item;
+        private AyLabel _CRC_label;
+        private AySelectTextBox _CRC;
+
+        private PanelViewItem _NODESCOUNT_item;
+        private AyLabel _NODESCOUNT_label;
+        private AySelectTextBox _NODESCOUNT;
+
+        private PanelViewItem _VIE_item;
+        private AyLabel _VIE_label;
+        private AySelectTextBox _VIE;
+
+        private PanelViewItem _DIR_item;
+        private AyLabel _DIR_label;
+        private AyMulTextBox _DIR;
+
+        private PanelViewItem _PATH_item;
+        private AyLabel _PATH_label;
+        private AyMulTextBox _PATH;
+
+        private PanelViewItem _SN_item;
+        private AyLabel _SN_label;
+        private AySelectTextBox _SN;
+
+        private PanelViewItem _STA_item;
+        private AyLabel _STA_label;
+        private AySelectTextBox _STA;
+
+        /// <summary>
+        /// The period and position references are plain select text boxes, like UUID. No lookup
+        /// control is declared for them here.
+        /// </summary>
+        private PanelViewItem _PERIODUUID_item;
+        private AyLabel _PERIODUUID_label;
+        private AySelectTextBox _PERIODUUID;
+
+        private PanelViewItem _POSITIONUUID_item;
+        private AyLabel _POSITIONUUID_label;
+        private AySelectTextBox _POSITIONUUID;
+
+        private PanelViewItem _HOST_item;
+        private AyLabel _HOST_label;
+        private AySelectTextBox _HOST;
+
+        private PanelViewItem _LINKER_item;
+        private AyLabel _LINKER_label;
+        private AyMulTextBox _LINKER;
+
+        private PanelViewItem _NSP_item;
+        private AyLabel _NSP_label;
+        private AyMulTextBox _NSP;
+
+        /// <summary>
+        /// X, Y, Z, ANGLE, WIDTH, HEIGHT and THICK are plain select text boxes. Nothing in this
+        /// class restricts them to numeric input.
+        /// </summary>
+        private PanelViewItem _X_item;
+        private AyLabel _X_label;
+        private AySelectTextBox _X;
+
+        private PanelViewItem _Y_item;
+        private AyLabel _Y_label;
+        private AySelectTextBox _Y;
+
+        private PanelViewItem _Z_item;
+        private AyLabel _Z_label;
+        private AySelectTextBox _Z;
+
+        private PanelViewItem _ANGLE_item;
+        private AyLabel _ANGLE_label;
+        private AySelectTextBox _ANGLE;
+
+        private PanelViewItem _WIDTH_item;
+        private AyLabel _WIDTH_label;
+        private AySelectTextBox _WIDTH;
+
+        private PanelViewItem _HEIGHT_item;
+        private AyLabel _HEIGHT_label;
+        private AySelectTextBox _HEIGHT;
+
+        private PanelViewItem _THICK_item;
+        private AyLabel _THICK_label;
+        private AySelectTextBox _THICK;
+
+        private PanelViewItem _FONT_item;
+        private AyLabel _FONT_label;
+        private AyMulTextBox _FONT;
+
+        /// <summary>
+        /// The fore and back colours, like the two image inputs that follow, are held as select
+        /// text boxes and not as colour or image pickers.
+        /// </summary>
+        private PanelViewItem _FORECOLOR_item;
+        private AyLabel _FORECOLOR_label;
+        private AySelectTextBox _FORECOLOR;
+
+        private PanelViewItem _BACKCOLOR_item;
+        private AyLabel _BACKCOLOR_label;
+        private AySelectTextBox _BACKCOLOR;
+
+        private PanelViewItem _IMAGE_item;
+        private AyLabel _IMAGE_label;
+        private AySelectTextBox _IMAGE;
+
+        private PanelViewItem _BACKIMAGE_item;
+        private AyLabel _BACKIMAGE_label;
+        private AySelectTextBox _BACKIMAGE;
+
+        private PanelViewItem _PROPERTY_item;
+        private AyLabel _PROPERTY_label;
+        /// <summary>
+        /// PROPERTY is the only input backed by a FormRichTextBox. Replacing it with a plain text
+        /// box changes which control type holds this value.
+        /// </summary>
+        private FormRichTextBox _PROPERTY;
+
+        private PanelViewItem _ACOWNER_item;
+        private AyLabel _ACOWNER_label;
+        private AyMulTextBox _ACOWNER;
+
+        /// <summary>
+        /// The owner, modify and create groups each come as a UUID, a title and a time. Keep all
+        /// three members of a group together when adding or removing one.
+        /// </summary>
+        private PanelViewItem _OWNERUUID_item;
+        private AyLabel _OWNERUUID_label;
+        private AySelectTextBox _OWNERUUID;
+
+        private PanelViewItem _OWNERTITLE_item;
+        private AyLabel _OWNERTITLE_label;
+        private AySelectTextBox _OWNERTITLE;
+
+        private PanelViewItem _OWNERTIME_item;
+        private AyLabel _OWNERTIME_label;
+        private DateTimeBox _OWNERTIME;
+
+        private PanelViewItem _MODIFYUUID_item;
+        private AyLabel _MODIFYUUID_label;
+        private AySelectTextBox _MODIFYUUID;
+
+        private PanelViewItem _MODIFYTITLE_item;
+        private AyLabel _MODIFYTITLE_label;
+        private AySelectTextBox _MODIFYTITLE;
+
+        private PanelViewItem _MODIFYTIME_item;
+        private AyLabel _MODIFYTIME_label;
+        private DateTimeBox _MODIFYTIME;
+
+        private PanelViewItem _CREATEUUID_item;
+        private AyLabel _CREATEUUID_label;
+        private AySelectTextBox _CREATEUUID;
+
+        private PanelViewItem _CREATETITLE_item;
+        private AyLabel _CREATETITLE_label;
+        private AySelectTextBox _CREATETITLE;
+
+        private PanelViewItem _CREATETIME_item;
+        private AyLabel _CREATETIME_label;
+        private DateTimeBox _CREATETIME;
+
+        private PanelViewItem _KIND_item;
+        private AyLabel _KIND_label;
+        private AySelectTextBox _KIND;
+
+        private PanelViewItem _STATUS_item;
+        private AyLabel _STATUS_label;
+        private AySelectTextBox _STATUS;
+
+        private PanelViewItem _MARK_item;
+        private AyLabel _MARK_label;
+        private AySelectTextBox _MARK;
+
+        private PanelViewItem _PRI_item;
+        private AyLabel _PRI_label;
+        private AySelectTextBox _PRI;
+        #endregion
+
+        #region 构造辅助
+        /// <summary>
+        /// 获取一个值以指示默认布局文件的路径
+        /// </summary>
+        /// <returns></returns>
+        protected override String DefaultDesignPath() {	return ".DORLADOR.Fi.GalneTra3.Base.InfoPanel."; }
+        #endregion
+
+        #region 继承方法
+        /// <summary>
+        /// 初始化参数
+        /// </summary>
+        protected override void InitializePara()
+        {
+            // 设置模块和表名称
+            base.InitializePara();
+            // These values are assigned after the base initialisation, so they replace any module
+            // or table name the base class may have set. The module name repeats the "GalneTra3"
+            // segment of the namespace.
+            this.ModName = "GalneTra3";
+            // The table name repeats the "Base" segment of the namespace. Changing either name
+            // here without also moving the class leaves the two out of step.
+            this.TableName = "Base";
+        }
+
+        /// <summary>
+        /// 定义组件
+        /// </summary>
+        protected override void DefineComponent()
+        {
+            // The base definition runs first, so every flag set below is applied on top of
+            // whatever the base class defines and is not overwritten by it.
+            base.DefineComponent();
+            // The container flag is set before any item, so the panel exists in the flag set
+            // before the inputs placed inside it. Each input then follows the same order: item,
+            // label, input.
+            this.HasPanel0 = true;
+            // Every input listed in the field region is switched on here. To add or remove an
+            // input, change its three flags here, its item flag in Dispose, and its three fields
+            // together.
+            this.HasUUID_item = true;
+            this.HasUUID_label = true;
+            this.HasUUID = true;
+            this.HasTID_item = true;
+            this.HasTID_label = true;
+            this.HasTID = true;
+            this.HasBZ_item = true;
+            this.HasBZ_label = true;
+            this.HasBZ = true;
+            this.HasNODES_item = true;
+            this.HasNODES_label = true;
+            this.HasNODES = true;
+            this.HasVER_item = true;
+            this.HasVER_label = true;
+            this.HasVER = true;
+            this.HasLCK_item = true;
+            this.HasLCK_label = true;
+            this.HasLCK = true;
+            this.HasLCKTITLE_item = true;
+            this.HasLCKTITLE_label = true;
+            this.HasLCKTITLE = true;
+            this.HasLCKTIME_item = true;
+            this.HasLCKTIME_label = true;
+            this.HasLCKTIME = true;
+            this.HasCHK_item = true;
+            this.HasCHK_label = true;
+            this.HasCHK = true;
+            this.HasCHKTITLE_item = true;
+            this.HasCHKTITLE_label = true;
+            this.HasCHKTITLE = true;
+            this.HasCHKTIME_item = true;
+            this.HasCHKTIME_label = true;
+            this.HasCHKTIME = true;
+            this.HasCHKPATH_item = true;
+            this.HasCHKPATH_label = true;
+            this.HasCHKPATH = true;
+            this.HasCRC_item = true;
+            this.HasCRC_label = true;
+            this.HasCRC = true;
+            this.HasNODESCOUNT_item = true;
+            this.HasNODESCOUNT_label = true;
+            this.HasNODESCOUNT = true;
+            this.HasVIE_item = true;
+            this.HasVIE_label = true;
+            this.HasVIE = true;
+            this.HasDIR_item = true;
+            this.HasDIR_label = true;
+            this.HasDIR = true;
+            this.HasPATH_item = true;
+            this.HasPATH_label = true;
+            this.HasPATH = true;
+            this.HasSN_item = true;
+            this.HasSN_label = true;
+            this.HasSN = true;
+            this.HasSTA_item = true;
+            this.HasSTA_label = true;
+            this.HasSTA = true;
+            this.HasPERIODUUID_item = true;
+            this.HasPERIODUUID_label = true;
+            this.HasPERIODUUID = true;
+            this.HasPOSITIONUUID_item = true;
+            this.HasPOSITIONUUID_label = true;
+            this.HasPOSITIONUUID = true;
+            this.HasHOST_item = true;
+            this.HasHOST_label = true;
+            this.HasHOST = true;
+            this.HasLINKER_item = true;
+            this.HasLINKER_label = true;
+            this.HasLINKER = true;
+            this.HasNSP_item = true;
+            this.HasNSP_label = true;
+            this.HasNSP = true;
+            this.HasX_item = true;
+            this.HasX_label = true;
+            this.HasX = true;
+            this.HasY_item = true;
+            this.HasY_label = true;
+            this.HasY = true;
+            this.HasZ_item = true;
+            this.HasZ_label = true;
+            this.HasZ = true;
+            this.HasANGLE_item = true;
+            this.HasANGLE_label = true;
+            this.HasANGLE = true;
+            this.HasWIDTH_item = true;
+            this.HasWIDTH_label = true;
+            this.HasWIDTH = true;
+            this.HasHEIGHT_item = true;
+            this.HasHEIGHT_label = true;
+            this.HasHEIGHT = true;
+            this.HasTHICK_item = true;
+            this.HasTHICK_label = true;
+            this.HasTHICK = true;
+            this.HasFONT_item = true;
+            this.HasFONT_label = true;
+            this.HasFONT = true;
+            this.HasFORECOLOR_item = true;
+            this.HasFORECOLOR_label = true;
+            this.HasFORECOLOR = true;
+            this.HasBACKCOLOR_item = true;
+            this.HasBACKCOLOR_label = true;
+            this.HasBACKCOLOR = true;
+            this.HasIMAGE_item = true;
+            this.HasIMAGE_label = true;
+            this.HasIMAGE = true;
+            this.HasBACKIMAGE_item = true;
+            this.HasBACKIMAGE_label = true;
+            this.HasBACKIMAGE = true;
+            this.HasPROPERTY_item = true;
+            this.HasPROPERTY_label = true;
+            this.HasPROPERTY = true;
+            this.HasACOWNER_item = true;
+            this.HasACOWNER_label = true;
+            this.HasACOWNER = true;
+            this.HasOWNERUUID_item = true;
+            this.HasOWNERUUID_label = true;
+            this.HasOWNERUUID = true;
+            this.HasOWNERTITLE_item = true;
+            this.HasOWNERTITLE_label = true;
+            this.HasOWNERTITLE = true;
+            this.HasOWNERTIME_item = true;
+            this.HasOWNERTIME_label = true;
+            this.HasOWNERTIME = true;
+            this.HasMODIFYUUID_item = true;
+            this.HasMODIFYUUID_label = true;
+            this.HasMODIFYUUID = true;
+            this.HasMODIFYTITLE_item = true;
+            this.HasMODIFYTITLE_label = true;
+            this.HasMODIFYTITLE = true;
+            this.HasMODIFYTIME_item = true;
+            this.HasMODIFYTIME_label = true;
+            this.HasMODIFYTIME = true;
+            this.HasCREATEUUID_item = true;
+            this.HasCREATEUUID_label = true;
+            this.HasCREATEUUID = true;
+            this.HasCREATETITLE_item = true;
+            this.HasCREATETITLE_label = true;
+            this.HasCREATETITLE = true;
+            this.HasCREATETIME_item = true;
+            this.HasCREATETIME_label = true;
+            this.HasCREATETIME = true;
+            this.HasKIND_item = true;
+            this.HasKIND_label = true;
+            this.HasKIND = true;
+            this.HasSTATUS_item = true;
+            this.HasSTATUS_label = true;
+            this.HasSTATUS = true;
+            this.HasMARK_item = true;
+            this.HasMARK_label = true;
+            this.HasMARK = true;
+            this.HasPRI_item = true;
+            this.HasPRI_label = true;
+            this.HasPRI = true;
+        }
+
+        /// <summary>
+        /// 释放资源
+        /// </summary>
+        /// <param name="disposing"></param>
+        protected override void Dispose(Boolean disposing)
+        {
+            // Only the item flag and the Panel0 flag are reset here. The label and input flags
+            // stay as DefineComponent left them. Each item flag is cleared before the container
+            // that holds it.
+            this.HasUUID_item = false;
+            this.HasTID_item = false;
+            this.HasBZ_item = false;
+            this.HasNODES_item = false;
+            this.HasVER_item = false;
+            this.HasLCK_item = false;
+            this.HasLCKTITLE_item = false;
+            this.HasLCKTIME_item = false;
+            this.HasCHK_item = false;
+            this.HasCHKTITLE_item = false;
+            this.HasCHKTIME_item = false;
+            this.HasCHKPATH_item = false;
+            this.HasCRC_item = false;
+            this.HasNODESCOUNT_item = false;
+            this.HasVIE_item = false;
+            this.HasDIR_item = false;
+            this.HasPATH_item = false;
+            this.HasSN_item = false;
+            this.HasSTA_item = false;
+            this.HasPERIODUUID_item = false;
+            this.HasPOSITIONUUID_item = false;
+            this.HasHOST_item = false;
+            this.HasLINKER_item = false;
+            this.HasNSP_item = false;
+            this.HasX_item = false;
+            this.HasY_item = false;
+            this.HasZ_item = false;
+            this.HasANGLE_item = false;
+            this.HasWIDTH_item = false;
+            this.HasHEIGHT_item = false;
+            this.HasTHICK_item = false;
+            this.HasFONT_item = false;
+            this.HasFORECOLOR_item = false;
+            this.HasBACKCOLOR_item = false;
+            this.HasIMAGE_item = false;
+            this.HasBACKIMAGE_item = false;
+            this.HasPROPERTY_item = false;
+            this.HasACOWNER_item = false;
+            this.HasOWNERUUID_item = false;
+            this.HasOWNERTITLE_item = false;
+            this.HasOWNERTIME_item = false;
+            this.HasMODIFYUUID_item = false;
+            this.HasMODIFYTITLE_item = false;
+            this.HasMODIFYTIME_item = false;
+            this.HasCREATEUUID_item = false;
+            this.HasCREATETITLE_item = false;
+            this.HasCREATETIME_item = false;
+            this.HasKIND_item = false;
+            this.HasSTATUS_item = false;
+            this.HasMARK_item = false;
+            this.HasPRI_item = false;
+            // The container flag is cleared last, after all of its items, which is the reverse of
+            // the order in which DefineComponent sets them.
+            this.HasPanel0 = false;
+            // Base disposal runs only after every flag in this panel has been cleared, so the base
+            // class never sees any of these inputs still marked as present while it releases its
+            // own resources.
+            base.Dispose(disposing);
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,115 @@
+using CN.Common;
+using System;
+using System.Windows.Forms;
+
+namespace DORLADOR.Fi.MelvoNor.Ac
+{
+    partial class ReadEditGrid
+    {
+        public ReadEditGrid()
+        {
+        }
+
+        protected override string DefaultDesignPath()
+        {
+            return ".DORLADOR.Fi.MelvoNor.Ac.ReadEditGrid.";
+        }
+
+        /// <summary>
+        /// Sets the module, table and view names that identify the data this screen shows; the base
+        /// setup runs first.
+        /// </summary>
+        protected override void InitializePara()
+        {
+            base.InitializePara();
+            this.ModName = "MelvoNor";
+            this.TableName = "Ac";
+            this.VieName = "Read";
+        }
+
+        /// <summary>
+        /// Creating the columns in this order fixes their left-to-right order in the grid, because
+        /// each new column is appended at the end.
+        /// </summary>
+        protected override void DefineComponent()
+        {
+            base.DefineComponent();
+            this.HasCDIR = true;
+            this.HasTITLE = true;
+            this.HasREADABLE = true;
+            this.HasWRITEABLE = true;
+            this.HasHOSTVER = true;
+            this.HasHOSTTITLE = true;
+            this.HasMESSAGE = true;
+            this.HasSCRIPT = true;
+        }
+
+        /// <summary>
+        /// Runs after DefineComponent has created every column, so none of the column properties
+        /// used here is null at this point.
+        /// </summary>
+        protected override void InitializeComponent()
+        {
+            base.InitializeComponent();
+            this.CDIR.DataPropertyName = "CDIR";
+            this.CDIR.HeaderText = "编号";
+            this.CDIR.MinimumWidth = 40;
+            this.CDIR.Name = "CDIR";
+            this.CDIR.ValueType = typeof(string);
+            this.TITLE.DataPropertyName = "TITLE";
+            this.TITLE.HeaderText = "标题";
+            this.TITLE.MinimumWidth = 40;
+            this.TITLE.Name = "TITLE";
+            this.TITLE.ValueType = typeof(string);
+            this.READABLE.DataPropertyName = "READABLE";
+            this.READABLE.HeaderText = "允许读取";
+            this.READABLE.MinimumWidth = 40;
+            this.READABLE.Name = "READABLE";
+            this.READABLE.ValueType = typeof(string);
+            this.WRITEABLE.DataPropertyName = "WRITEABLE";
+            this.WRITEABLE.HeaderText = "允许写入";
+            this.WRITEABLE.MinimumWidth = 40;
+            this.WRITEABLE.Name = "WRITEABLE";
+            this.WRITEABLE.ValueType = typeof(string);
+            this.HOSTVER.DataPropertyName = "HOSTVER";
+            this.HOSTVER.HeaderText = "主版本";
+            this.HOSTVER.MinimumWidth = 40;
+            this.HOSTVER.Name = "HOSTVER";
+            this.HOSTVER.ValueType = typeof(int);
+            this.HOSTVER.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+            this.HOSTTITLE.DataPropertyName = "HOSTTITLE";
+            this.HOSTTITLE.HeaderText = "主标题";
+            this.HOSTTITLE.MinimumWidth = 40;
+            this.HOSTTITLE.Name = "HOSTTITLE";
+            this.HOSTTITLE.ValueType = typeof(string);
+            this.MESSAGE.DataPropertyName = "MESSAGE";
+            this.MESSAGE.HeaderText = "消息";
+            this.MESSAGE.MinimumWidth = 40;
+            this.MESSAGE.Name = "MESSAGE";
+            this.MESSAGE.ValueType = typeof(string);
+            this.SCRIPT.DataPropertyName = "SCRIPT";
+            this.SCRIPT.HeaderText = "备注";
+            this.SCRIPT.MinimumWidth = 40;
+            this.SCRIPT.Name = "SCRIPT";
+            this.SCRIPT.ValueType = typeof(string);
+            this.InitializeComboBox();
+            this.Title = "办结";
+        }
+
+        protected override void AfterInitializeComponent()
+        {
+            base.AfterInitializeComponent();
+        }
+
+        /// <summary>
+        /// The base handling runs first; this screen adds nothing of its own to a new menu strip.
+        /// </summary>
+        protected override void OnMenuStripChanged(PropertyChangeArgs<AyMenuStrip> e)
+        {
+            base.OnMenuStripChanged(e);
+            if (null != e.NewValue)
+            {
+            }
+        }
+    }
+}

@@ -1,0 +1,1157 @@
+namespace DORLADOR.Fi.TorriRia.Base
+{
+    public partial class InfoPanel : CN.Common.FormEditPanel
+    {
+        protected override void InitializeComponent()
+        {
+            base.InitializeComponent();
+            ///////////////////////
+			// 下拉框表初始化
+			comboBoxTable = new System.Data.DataTable("comboBox");
+            comboBoxTable.Columns.AddRange(new System.Data.DataColumn[] { new System.Data.DataColumn("DIR", typeof(string)),new System.Data.DataColumn("CDIR", typeof(string)),new System.Data.DataColumn("TITLE", typeof(string)),new System.Data.DataColumn("DEFAULTVALUE", typeof(string)) });
+			comboBoxTable.CaseSensitive = true;
+            comboBoxTable.BeginLoadData();
+            comboBoxTable.LoadDataRow(new object[] { ".", "_NULL", "", ""}, true);
+            ///////////////////////
+            comboBoxTable.EndLoadData();
+            ///////////////////////
+			// 主面板
+			Panel0.Engineer.ReputBeginAll();
+			Panel0.Name = "Panel0";
+			Panel0.Text = "基本信息";
+			Panel0.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1, -1, 1, 1);
+			Panel0.Raio = 1.000000F;
+			Panel0.ColumnsCount = 3;
+			///////////////////////
+			// ###
+			UUID_label.Name = "UUID_label";
+			UUID_label.Size = new System.Drawing.Size(120, 21);
+			UUID_label.Text = "全局唯一ID";
+			UUID_label.TextAlign =System.Drawing.ContentAlignment.MiddleRight ;
+			UUID_label.Dock =System.Windows.Forms.DockStyle.Left ;
+			///////////////////////
+			// ###
+			UUID.Dock = System.Windows.Forms.DockStyle.Fill ;
+			UUID.Name = "UUID";
+			UUID.ForeColor = System.Drawing.Color.Blue ;
+			/////
+			UUID_item.Title = "全局唯一ID";
+			UUID_item.Name = "UUID";
+			UUID_item.Label = this.UUID_label;
+			UUID_item.Control = this.UUID;
+			UUID_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			UUID_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,1,1);
+			Panel0.Add(this.UUID_item);
+			//////
+			Items.Add(this.UUID_item);
+			///////////////////////
+			// ###
+			TID_label.Name = "TID_label";
+			TID_label.Size = new System.Drawing.Size(120, 21);
+			TID_label.Text = "层次";
+			TID_label.TextAlign =System.Drawing.ContentAlignment.MiddleRight ;
+			TID_label.Dock =System.Windows.Forms.DockStyle.Left ;
+			///////////////////////
+			// ###
+			TID.Dock = System.Windows.Forms.DockStyle.Fill ;
+			TID.Name = "TID";
+			TID.ForeColor = System.Drawing.Color.Blue ;
+			/////
+			TID_item.Title = "层次";
+			TID_item.Name = "TID";
+			TID_item.Label = this.TID_label;
+			TID_item.Control = this.TID;
+			TID_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			TID_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,1,1);
+			Panel0.Add(this.TID_item);
+			//////
+			Items.Add(this.TID_item);
+			///////////////////////
+			// ###
+			BZ_label.Name = "BZ_label";
+			BZ_label.Size = new System.Drawing.Size(120, 21);
+			BZ_label.Text = "系统标识";
+			BZ_label.TextAlign =System.Drawing.ContentAlignment.MiddleRight ;
+			BZ_label.Dock =System.Windows.Forms.DockStyle.Left ;
+			///////////////////////
+			// ###
+			BZ.Dock = System.Windows.Forms.DockStyle.Fill ;
+			BZ.Name = "BZ";
+			BZ.ForeColor = System.Drawing.Color.Blue ;
+			/////
+			BZ_item.Title = "系统标识";
+			BZ_item.Name = "BZ";
+			BZ_item.Label = this.BZ_label;
+			BZ_item.Control = this.BZ;
+			BZ_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			BZ_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,1,1);
+			Panel0.Add(this.BZ_item);
+			//////
+			Items.Add(this.BZ_item);
+			///////////////////////
+			// ###
+			NODES_label.Name = "NODES_label";
+			NODES_label.Size = new System.Drawing.Size(120, 21);
+			NODES_label.Text = "下级节点";
+			NODES_label.TextAlign =System.Drawing.ContentAlignment.MiddleRight ;
+			NODES_label.Dock =System.Windows.Forms.DockStyle.Left ;
+			///////////////////////
+			// ###
+			NODES.Dock = System.Windows.Forms.DockStyle.Fill ;
+			NODES.Name = "NODES";
+			NODES.ForeColor = System.Drawing.Color.Blue ;
+			/////
+			NODES_item.Title = "下级节点";
+			NODES_item.Name = "NODES";
+			NODES_item.Label = this.NODES_label;
+			NODES_item.Control = this.NODES;
+			NODES_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			NODES_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,1,1);
+			Panel0.Add(this.NODES_item);
+			//////
+			Items.Add(this.NODES_item);
+			///////////////////////
+			// ###
+			VER_label.Name = "VER_label";
+			VER_label.Size = new System.Drawing.Size(120, 21);
+			VER_label.Text = "版本";
+			VER_label.TextAlign =System.Drawing.ContentAlignment.MiddleRight ;
+			VER_label.Dock =System.Windows.Forms.DockStyle.Left ;
+			///////////////////////
+			// ###
+			VER.Dock = System.Windows.Forms.DockStyle.Fill ;
+			VER.Name = "VER";
+			VER.ForeColor = System.Drawing.Color.Blue ;
+			/////
+			VER_item.Title = "版本";
+			VER_item.Name = "VER";
+			VER_item.Label = this.VER_label;
+			VER_item.Control = this.VER;
+			VER_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			VER_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,1,1);
+			Panel0.Add(this.VER_item);
+			//////
+			Items.Add(this.VER_item);
+			///////////////////////
+			// ###
+			LCK_label.Name = "LCK_label";
+			LCK_label.Size = new System.Drawing.Size(120, 21);
+			LCK_label.Text = "锁定ID";
+			LCK_label.TextAlign =System.Drawing.ContentAlignment.MiddleRight ;
+			LCK_label.Dock =System.Windows.Forms.DockStyle.Left ;
+			///////////////////////
+			// ###
+			LCK.Dock = System.Windows.Forms.DockStyle.Fill ;
+			LCK.Name = "LCK";
+			LCK.ForeColor = System.Drawing.Color.Blue ;
+			/////
+			LCK_item.Title = "锁定ID";
+			LCK_item.Name = "LCK";
+			LCK_item.Label = this.LCK_label;
+			LCK_item.Control = this.LCK;
+			LCK_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			LCK_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,1,1);
+			Panel0.Add(this.LCK_item);
+			//////
+			Items.Add(this.LCK_item);
+			///////////////////////
+			// ###
+			LCKTITLE_label.Name = "LCKTITLE_label";
+			LCKTITLE_label.Size = new System.Drawing.Size(120, 21);
+			LCKTITLE_label.Text = "锁定人";
+			LCKTITLE_label.TextAlign =System.Drawing.ContentAlignment.MiddleRight ;
+			LCKTITLE_label.Dock =System.Windows.Forms.DockStyle.Left ;
+			///////////////////////
+			// ###
+			LCKTITLE.Dock = System.Windows.Forms.DockStyle.Fill ;
+			LCKTITLE.Name = "LCKTITLE";
+			LCKTITLE.ForeColor = System.Drawing.Color.Blue ;
+			/////
+			LCKTITLE_item.Title = "锁定人";
+			LCKTITLE_item.Name = "LCKTITLE";
+			LCKTITLE_item.Label = this.LCKTITLE_label;
+			LCKTITLE_item.Control = this.LCKTITLE;
+			LCKTITLE_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			LCKTITLE_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,1,1);
+			Panel0.Add(this.LCKTITLE_item);
+			//////
+			Items.Add(this.LCKTITLE_item);
+			///////////////////////
+			// ###
+			LCKTIME_label.Name = "LCKTIME_label";
+			LCKTIME_label.Size = new System.Drawing.Size(120, 21);
+			LCKTIME_label.Text = "锁定时间";
+			LCKTIME_label.TextAlign =System.Drawing.ContentAlignment.MiddleRight ;
+			LCKTIME_label.Dock =System.Windows.Forms.DockStyle.Left ;
+			///////////////////////
+			// ###
+			LCKTIME.Dock = System.Windows.Forms.DockStyle.Fill ;
+			LCKTIME.Name = "LCKTIME";
+			LCKTIME.ForeColor = System.Drawing.Color.Blue ;
+			/////
+			LCKTIME_item.Title = "锁定时间";
+			LCKTIME_item.Name = "LCKTIME";
+			LCKTIME_item.Label = this.LCKTIME_label;
+			LCKTIME_item.Control = this.LCKTIME;
+			LCKTIME_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			LCKTIME_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,1,1);
+			Panel0.Add(this.LCKTIME_item);
+			//////
+			Items.Add(this.LCKTIME_item);
+			///////////////////////
+			// ###
+			CHK_label.Name = "CHK_label";
+			CHK_label.Size = new System.Drawing.Size(120, 21);
+			CHK_label.Text = "签出人ID";
+			CHK_label.TextAlign =System.Drawing.ContentAlignment.MiddleRight ;
+			CHK_label.Dock =System.Windows.Forms.DockStyle.Left ;
+			///////////////////////
+			// ###
+			CHK.Dock = System.Windows.Forms.DockStyle.Fill ;
+			CHK.Name = "CHK";
+			CHK.ForeColor = System.Drawing.Color.Blue ;
+			/////
+			CHK_item.Title = "签出人ID";
+			CHK_item.Name = "CHK";
+			CHK_item.Label = this.CHK_label;
+			CHK_item.Control = this.CHK;
+			CHK_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			CHK_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,1,1);
+			Panel0.Add(this.CHK_item);
+			//////
+			Items.Add(this.CHK_item);
+			///////////////////////
+			// ###
+			CHKTITLE_label.Name = "CHKTITLE_label";
+			CHKTITLE_label.Size = new System.Drawing.Size(120, 21);
+			CHKTITLE_label.Text = "签出人";
+			CHKTITLE_label.TextAlign =System.Drawing.ContentAlignment.MiddleRight ;
+			CHKTITLE_label.Dock =System.Windows.Forms.DockStyle.Left ;
+			///////////////////////
+			// ###
+			CHKTITLE.Dock = System.Windows.Forms.DockStyle.Fill ;
+			CHKTITLE.Name = "CHKTITLE";
+			CHKTITLE.ForeColor = System.Drawing.Color.Blue ;
+			/////
+			CHKTITLE_item.Title = "签出人";
+			CHKTITLE_item.Name = "CHKTITLE";
+			CHKTITLE_item.Label = this.CHKTITLE_label;
+			CHKTITLE_item.Control = this.CHKTITLE;
+			CHKTITLE_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			CHKTITLE_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,1,1);
+			Panel0.Add(this.CHKTITLE_item);
+			//////
+			Items.Add(this.CHKTITLE_item);
+			///////////////////////
+			// ###
+			CHKTIME_label.Name = "CHKTIME_label";
+			CHKTIME_label.Size = new System.Drawing.Size(120, 21);
+			CHKTIME_label.Text = "签出时间";
+			CHKTIME_label.TextAlign =System.Drawing.ContentAlignment.MiddleRight ;
+			CHKTIME_label.Dock =System.Windows.Forms.DockStyle.Left ;
+			///////////////////////
+			// ###
+			CHKTIME.Dock = System.Windows.Forms.DockStyle.Fill ;
+			CHKTIME.Name = "CHKTIME";
+			CHKTIME.ForeColor = System.Drawing.Color.Blue ;
+			/////
+			CHKTIME_item.Title = "签出时间";
+			CHKTIME_item.Name = "CHKTIME";
+			CHKTIME_item.Label = this.CHKTIME_label;
+			CHKTIME_item.Control = this.CHKTIME;
+			CHKTIME_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			CHKTIME_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,1,1);
+			Panel0.Add(this.CHKTIME_item);
+			//////
+			Items.Add(this.CHKTIME_item);
+			///////////////////////
+			// ###
+			CHKPATH_label.Name = "CHKPATH_label";
+			CHKPATH_label.Size = new System.Drawing.Size(120, 21);
+			CHKPATH_label.Text = "签出路径";
+			CHKPATH_label.TextAlign =System.Drawing.ContentAlignment.MiddleRight ;
+			CHKPATH_label.Dock =System.Windows.Forms.DockStyle.Left ;
+			///////////////////////
+			// ###
+			CHKPATH.Dock = System.Windows.Forms.DockStyle.Fill ;
+			CHKPATH.Name = "CHKPATH";
+			CHKPATH.ForeColor = System.Drawing.Color.Blue ;
+			/////
+			CHKPATH_item.Title = "签出路径";
+			CHKPATH_item.Name = "CHKPATH";
+			CHKPATH_item.Label = this.CHKPATH_label;
+			CHKPATH_item.Control = this.CHKPATH;
+			CHKPATH_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			CHKPATH_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,2,1);
+			Panel0.Add(this.CHKPATH_item);
+			//////
+			Items.Add(this.CHKPATH_item);
+			///////////////////////
+			// ###
+			CRC_label.Name = "CRC_label";
+			CRC_label.Size = new System.Drawing.Size(120, 21);
+			CRC_label.Text = "校验码";
+			CRC_label.TextAlign =System.Drawing.ContentAlignment.MiddleRight ;
+			CRC_label.Dock =System.Windows.Forms.DockStyle.Left ;
+			///////////////////////
+			// ###
+			CRC.Dock = System.Windows.Forms.DockStyle.Fill ;
+			CRC.Name = "CRC";
+			CRC.ForeColor = System.Drawing.Color.Blue ;
+			/////
+			CRC_item.Title = "校验码";
+			CRC_item.Name = "CRC";
+			CRC_item.Label = this.CRC_label;
+			CRC_item.Control = this.CRC;
+			CRC_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			CRC_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,1,1);
+			Panel0.Add(this.CRC_item);
+			//////
+			Items.Add(this.CRC_item);
+			///////////////////////
+			// ###
+			NODESCOUNT_label.Name = "NODESCOUNT_label";
+			NODESCOUNT_label.Size = new System.Drawing.Size(120, 21);
+			NODESCOUNT_label.Text = "下级总数";
+			NODESCOUNT_label.TextAlign =System.Drawing.ContentAlignment.MiddleRight ;
+			NODESCOUNT_label.Dock =System.Windows.Forms.DockStyle.Left ;
+			///////////////////////
+			// ###
+			NODESCOUNT.Dock = System.Windows.Forms.DockStyle.Fill ;
+			NODESCOUNT.Name = "NODESCOUNT";
+			NODESCOUNT.ForeColor = System.Drawing.Color.Blue ;
+			/////
+			NODESCOUNT_item.Title = "下级总数";
+			NODESCOUNT_item.Name = "NODESCOUNT";
+			NODESCOUNT_item.Label = this.NODESCOUNT_label;
+			NODESCOUNT_item.Control = this.NODESCOUNT;
+			NODESCOUNT_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			NODESCOUNT_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,1,1);
+			Panel0.Add(this.NODESCOUNT_item);
+			//////
+			Items.Add(this.NODESCOUNT_item);
+			///////////////////////
+			// ###
+			VIE_label.Name = "VIE_label";
+			VIE_label.Size = new System.Drawing.Size(120, 21);
+			VIE_label.Text = "视图名";
+			VIE_label.TextAlign =System.Drawing.ContentAlignment.MiddleRight ;
+			VIE_label.Dock =System.Windows.Forms.DockStyle.Left ;
+			///////////////////////
+			// ###
+			VIE.Dock = System.Windows.Forms.DockStyle.Fill ;
+			VIE.Name = "VIE";
+			VIE.ForeColor = System.Drawing.Color.Blue ;
+			/////
+			VIE_item.Title = "视图名";
+			VIE_item.Name = "VIE";
+			VIE_item.Label = this.VIE_label;
+			VIE_item.Control = this.VIE;
+			VIE_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			VIE_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,1,1);
+			Panel0.Add(this.VIE_item);
+			//////
+			Items.Add(this.VIE_item);
+			///////////////////////
+			// ###
+			DIR_label.Name = "DIR_label";
+			DIR_label.Size = new System.Drawing.Size(120, 84);
+			DIR_label.Text = "目录";
+			DIR_label.TextAlign =System.Drawing.ContentAlignment.MiddleRight ;
+			DIR_label.Dock =System.Windows.Forms.DockStyle.Left ;
+			///////////////////////
+			// ###
+			DIR.Dock = System.Windows.Forms.DockStyle.Fill ;
+			DIR.Name = "DIR";
+			DIR.ForeColor = System.Drawing.Color.Blue ;
+			/////
+			DIR_item.Title = "目录";
+			DIR_item.Name = "DIR";
+			DIR_item.Label = this.DIR_label;
+			DIR_item.Control = this.DIR;
+			DIR_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			DIR_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,3,2);
+			Panel0.Add(this.DIR_item);
+			//////
+			Items.Add(this.DIR_item);
+			///////////////////////
+			// ###
+			PATH_label.Name = "PATH_label";
+			PATH_label.Size = new System.Drawing.Size(120, 84);
+			PATH_label.Text = "路径";
+			PATH_label.TextAlign =System.Drawing.ContentAlignment.MiddleRight ;
+			PATH_label.Dock =System.Windows.Forms.DockStyle.Left ;
+			///////////////////////
+			// ###
+			PATH.Dock = System.Windows.Forms.DockStyle.Fill ;
+			PATH.Name = "PATH";
+			PATH.ForeColor = System.Drawing.Color.Blue ;
+			/////
+			PATH_item.Title = "路径";
+			PATH_item.Name = "PATH";
+			PATH_item.Label = this.PATH_label;
+			PATH_item.Control = this.PATH;
+			PATH_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			PATH_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,3,2);
+			Panel0.Add(this.PATH_item);
+			//////
+			Items.Add(this.PATH_item);
+			///////////////////////
+			// ###
+			SN_label.Name = "SN_label";
+			SN_label.Size = new System.Drawing.Size(120, 21);
+			SN_label.Text = "全局顺序号";
+			SN_label.TextAlign =System.Drawing.ContentAlignment.MiddleRight ;
+			SN_label.Dock =System.Windows.Forms.DockStyle.Left ;
+			///////////////////////
+			// ###
+			SN.Dock = System.Windows.Forms.DockStyle.Fill ;
+			SN.Name = "SN";
+			SN.ForeColor = System.Drawing.Color.Blue ;
+			/////
+			SN_item.Title = "全局顺序号";
+			SN_item.Name = "SN";
+			SN_item.Label = this.SN_label;
+			SN_item.Control = this.SN;
+			SN_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			SN_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,1,1);
+			Panel0.Add(this.SN_item);
+			//////
+			Items.Add(this.SN_item);
+			///////////////////////
+			// ###
+			STA_label.Name = "STA_label";
+			STA_label.Size = new System.Drawing.Size(120, 21);
+			STA_label.Text = "状态ID";
+			STA_label.TextAlign =System.Drawing.ContentAlignment.MiddleRight ;
+			STA_label.Dock =System.Windows.Forms.DockStyle.Left ;
+			///////////////////////
+			// ###
+			STA.Dock = System.Windows.Forms.DockStyle.Fill ;
+			STA.Name = "STA";
+			STA.ForeColor = System.Drawing.Color.Blue ;
+			/////
+			STA_item.Title = "状态ID";
+			STA_item.Name = "STA";
+			STA_item.Label = this.STA_label;
+			STA_item.Control = this.STA;
+			STA_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			STA_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,1,1);
+			Panel0.Add(this.STA_item);
+			//////
+			Items.Add(this.STA_item);
+			///////////////////////
+			// ###
+			PERIODUUID_label.Name = "PERIODUUID_label";
+			PERIODUUID_label.Size = new System.Drawing.Size(120, 21);
+			PERIODUUID_label.Text = "时段UUID";
+			PERIODUUID_label.TextAlign =System.Drawing.ContentAlignment.MiddleRight ;
+			PERIODUUID_label.Dock =System.Windows.Forms.DockStyle.Left ;
+			///////////////////////
+			// ###
+			PERIODUUID.Dock = System.Windows.Forms.DockStyle.Fill ;
+			PERIODUUID.Name = "PERIODUUID";
+			PERIODUUID.ForeColor = System.Drawing.Color.Blue ;
+			/////
+			PERIODUUID_item.Title = "时段UUID";
+			PERIODUUID_item.Name = "PERIODUUID";
+			PERIODUUID_item.Label = this.PERIODUUID_label;
+			PERIODUUID_item.Control = this.PERIODUUID;
+			PERIODUUID_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			PERIODUUID_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,1,1);
+			Panel0.Add(this.PERIODUUID_item);
+			//////
+			Items.Add(this.PERIODUUID_item);
+			///////////////////////
+			// ###
+			POSITIONUUID_label.Name = "POSITIONUUID_label";
+			POSITIONUUID_label.Size = new System.Drawing.Size(120, 21);
+			POSITIONUUID_label.Text = "位置UUID";
+			POSITIONUUID_label.TextAlign =System.Drawing.ContentAlignment.MiddleRight ;
+			POSITIONUUID_label.Dock =System.Windows.Forms.DockStyle.Left ;
+			///////////////////////
+			// ###
+			POSITIONUUID.Dock = System.Windows.Forms.DockStyle.Fill ;
+			POSITIONUUID.Name = "POSITIONUUID";
+			POSITIONUUID.ForeColor = System.Drawing.Color.Blue ;
+			/////
+			POSITIONUUID_item.Title = "位置UUID";
+			POSITIONUUID_item.Name = "POSITIONUUID";
+			POSITIONUUID_item.Label = this.POSITIONUUID_label;
+			POSITIONUUID_item.Control = this.POSITIONUUID;
+			POSITIONUUID_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			POSITIONUUID_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,1,1);
+			Panel0.Add(this.POSITIONUUID_item);
+			//////
+			Items.Add(this.POSITIONUUID_item);
+			///////////////////////
+			// ###
+			HOST_label.Name = "HOST_label";
+			HOST_label.Size = new System.Drawing.Size(120, 21);
+			HOST_label.Text = "上级ID";
+			HOST_label.TextAlign =System.Drawing.ContentAlignment.MiddleRight ;
+			HOST_label.Dock =System.Windows.Forms.DockStyle.Left ;
+			///////////////////////
+			// ###
+			HOST.Dock = System.Windows.Forms.DockStyle.Fill ;
+			HOST.Name = "HOST";
+			HOST.ForeColor = System.Drawing.Color.Blue ;
+			/////
+			HOST_item.Title = "上级ID";
+			HOST_item.Name = "HOST";
+			HOST_item.Label = this.HOST_label;
+			HOST_item.Control = this.HOST;
+			HOST_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			HOST_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,1,1);
+			Panel0.Add(this.HOST_item);
+			//////
+			Items.Add(this.HOST_item);
+			///////////////////////
+			// ###
+			LINKER_label.Name = "LINKER_label";
+			LINKER_label.Size = new System.Drawing.Size(120, 84);
+			LINKER_label.Text = "链接";
+			LINKER_label.TextAlign =System.Drawing.ContentAlignment.MiddleRight ;
+			LINKER_label.Dock =System.Windows.Forms.DockStyle.Left ;
+			///////////////////////
+			// ###
+			LINKER.Dock = System.Windows.Forms.DockStyle.Fill ;
+			LINKER.Name = "LINKER";
+			LINKER.ForeColor = System.Drawing.Color.Blue ;
+			/////
+			LINKER_item.Title = "链接";
+			LINKER_item.Name = "LINKER";
+			LINKER_item.Label = this.LINKER_label;
+			LINKER_item.Control = this.LINKER;
+			LINKER_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			LINKER_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,3,4);
+			Panel0.Add(this.LINKER_item);
+			//////
+			Items.Add(this.LINKER_item);
+			///////////////////////
+			// ###
+			NSP_label.Name = "NSP_label";
+			NSP_label.Size = new System.Drawing.Size(120, 21);
+			NSP_label.Text = "空间";
+			NSP_label.TextAlign =System.Drawing.ContentAlignment.MiddleRight ;
+			NSP_label.Dock =System.Windows.Forms.DockStyle.Left ;
+			///////////////////////
+			// ###
+			NSP.Dock = System.Windows.Forms.DockStyle.Fill ;
+			NSP.Name = "NSP";
+			NSP.ForeColor = System.Drawing.Color.Blue ;
+			/////
+			NSP_item.Title = "空间";
+			NSP_item.Name = "NSP";
+			NSP_item.Label = this.NSP_label;
+			NSP_item.Control = this.NSP;
+			NSP_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			NSP_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,2,1);
+			Panel0.Add(this.NSP_item);
+			//////
+			Items.Add(this.NSP_item);
+			///////////////////////
+			// ###
+			X_label.Name = "X_label";
+			X_label.Size = new System.Drawing.Size(120, 21);
+			X_label.Text = "X";
+			X_label.TextAlign =System.Drawing.ContentAlignment.MiddleRight ;
+			X_label.Dock =System.Windows.Forms.DockStyle.Left ;
+			///////////////////////
+			// ###
+			X.Dock = System.Windows.Forms.DockStyle.Fill ;
+			X.Name = "X";
+			X.ForeColor = System.Drawing.Color.Blue ;
+			/////
+			X_item.Title = "X";
+			X_item.Name = "X";
+			X_item.Label = this.X_label;
+			X_item.Control = this.X;
+			X_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			X_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,1,1);
+			Panel0.Add(this.X_item);
+			//////
+			Items.Add(this.X_item);
+			///////////////////////
+			// ###
+			Y_label.Name = "Y_label";
+			Y_label.Size = new System.Drawing.Size(120, 21);
+			Y_label.Text = "Y";
+			Y_label.TextAlign =System.Drawing.ContentAlignment.MiddleRight ;
+			Y_label.Dock =System.Windows.Forms.DockStyle.Left ;
+			///////////////////////
+			// ###
+			Y.Dock = System.Windows.Forms.DockStyle.Fill ;
+			Y.Name = "Y";
+			Y.ForeColor = System.Drawing.Color.Blue ;
+			/////
+			Y_item.Title = "Y";
+			Y_item.Name = "Y";
+			Y_item.Label = this.Y_label;
+			Y_item.Control = this.Y;
+			Y_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			Y_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,1,1);
+			Panel0.Add(this.Y_item);
+			//////
+			Items.Add(this.Y_item);
+			///////////////////////
+			// ###
+			Z_label.Name = "Z_label";
+			Z_label.Size = new System.Drawing.Size(120, 21);
+			Z_label.Text = "Z";
+			Z_label.TextAlign =System.Drawing.ContentAlignment.MiddleRight ;
+			Z_label.Dock =System.Windows.Forms.DockStyle.Left ;
+			///////////////////////
+			// ###
+			Z.Dock = System.Windows.Forms.DockStyle.Fill ;
+			Z.Name = "Z";
+			Z.ForeColor = System.Drawing.Color.Blue ;
+			/////
+			Z_item.Title = "Z";
+			Z_item.Name = "Z";
+			Z_item.Label = this.Z_label;
+			Z_item.Control = this.Z;
+			Z_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			Z_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,1,1);
+			Panel0.Add(this.Z_item);
+			//////
+			Items.Add(this.Z_item);
+			///////////////////////
+			// ###
+			ANGLE_label.Name = "ANGLE_label";
+			ANGLE_label.Size = new System.Drawing.Size(120, 21);
+			ANGLE_label.Text = "角度";
+			ANGLE_label.TextAlign =System.Drawing.ContentAlignment.MiddleRight ;
+			ANGLE_label.Dock =System.Windows.Forms.DockStyle.Left ;
+			///////////////////////
+			// ###
+			ANGLE.Dock = System.Windows.Forms.DockStyle.Fill ;
+			ANGLE.Name = "ANGLE";
+			ANGLE.ForeColor = System.Drawing.Color.Blue ;
+			/////
+			ANGLE_item.Title = "角度";
+			ANGLE_item.Name = "ANGLE";
+			ANGLE_item.Label = this.ANGLE_label;
+			ANGLE_item.Control = this.ANGLE;
+			ANGLE_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			ANGLE_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,1,1);
+			Panel0.Add(this.ANGLE_item);
+			//////
+			Items.Add(this.ANGLE_item);
+			///////////////////////
+			// ###
+			WIDTH_label.Name = "WIDTH_label";
+			WIDTH_label.Size = new System.Drawing.Size(120, 21);
+			WIDTH_label.Text = "宽";
+			WIDTH_label.TextAlign =System.Drawing.ContentAlignment.MiddleRight ;
+			WIDTH_label.Dock =System.Windows.Forms.DockStyle.Left ;
+			///////////////////////
+			// ###
+			WIDTH.Dock = System.Windows.Forms.DockStyle.Fill ;
+			WIDTH.Name = "WIDTH";
+			WIDTH.ForeColor = System.Drawing.Color.Blue ;
+			/////
+			WIDTH_item.Title = "宽";
+			WIDTH_item.Name = "WIDTH";
+			WIDTH_item.Label = this.WIDTH_label;
+			WIDTH_item.Control = this.WIDTH;
+			WIDTH_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			WIDTH_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,1,1);
+			Panel0.Add(this.WIDTH_item);
+			//////
+			Items.Add(this.WIDTH_item);
+			///////////////////////
+			// ###
+			HEIGHT_label.Name = "HEIGHT_label";
+			HEIGHT_label.Size = new System.Drawing.Size(120, 21);
+			HEIGHT_label.Text = "高";
+			HEIGHT_label.TextAlign =System.Drawing.ContentAlignment.MiddleRight ;
+			HEIGHT_label.Dock =System.Windows.Forms.DockStyle.Left ;
+			///////////////////////
+			// ###
+			HEIGHT.Dock = System.Windows.Forms.DockStyle.Fill ;
+			HEIGHT.Name = "HEIGHT";
+			HEIGHT.ForeColor = System.Drawing.Color.Blue ;
+			/////
+			HEIGHT_item.Title = "高";
+			HEIGHT_item.Name = "HEIGHT";
+			HEIGHT_item.Label = this.HEIGHT_label;
+			HEIGHT_item.Control = this.HEIGHT;
+			HEIGHT_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			HEIGHT_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,1,1);
+			Panel0.Add(this.HEIGHT_item);
+			//////
+			Items.Add(this.HEIGHT_item);
+			///////////////////////
+			// ###
+			THICK_label.Name = "THICK_label";
+			THICK_label.Size = new System.Drawing.Size(120, 21);
+			THICK_label.Text = "厚";
+			THICK_label.TextAlign =System.Drawing.ContentAlignment.MiddleRight ;
+			THICK_label.Dock =System.Windows.Forms.DockStyle.Left ;
+			///////////////////////
+			// ###
+			THICK.Dock = System.Windows.Forms.DockStyle.Fill ;
+			THICK.Name = "THICK";
+			THICK.ForeColor = System.Drawing.Color.Blue ;
+			/////
+			THICK_item.Title = "厚";
+			THICK_item.Name = "THICK";
+			THICK_item.Label = this.THICK_label;
+			THICK_item.Control = this.THICK;
+			THICK_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			THICK_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,1,1);
+			Panel0.Add(this.THICK_item);
+			//////
+			Items.Add(this.THICK_item);
+			///////////////////////
+			// ###
+			FONT_label.Name = "FONT_label";
+			FONT_label.Size = new System.Drawing.Size(120, 21);
+			FONT_label.Text = "字体";
+			FONT_label.TextAlign =System.Drawing.ContentAlignment.MiddleRight ;
+			FONT_label.Dock =System.Windows.Forms.DockStyle.Left ;
+			///////////////////////
+			// ###
+			FONT.Dock = System.Windows.Forms.DockStyle.Fill ;
+			FONT.Name = "FONT";
+			FONT.ForeColor = System.Drawing.Color.Blue ;
+			/////
+			FONT_item.Title = "字体";
+			FONT_item.Name = "FONT";
+			FONT_item.Label = this.FONT_label;
+			FONT_item.Control = this.FONT;
+			FONT_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			FONT_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,3,1);
+			Panel0.Add(this.FONT_item);
+			//////
+			Items.Add(this.FONT_item);
+			///////////////////////
+			// ###
+			FORECOLOR_label.Name = "FORECOLOR_label";
+			FORECOLOR_label.Size = new System.Drawing.Size(120, 21);
+			FORECOLOR_label.Text = "前景色";
+			FORECOLOR_label.TextAlign =System.Drawing.ContentAlignment.MiddleRight ;
+			FORECOLOR_label.Dock =System.Windows.Forms.DockStyle.Left ;
+			///////////////////////
+			// ###
+			FORECOLOR.Dock = System.Windows.Forms.DockStyle.Fill ;
+			FORECOLOR.Name = "FORECOLOR";
+			FORECOLOR.ForeColor = System.Drawing.Color.Blue ;
+			/////
+			FORECOLOR_item.Title = "前景色";
+			FORECOLOR_item.Name = "FORECOLOR";
+			FORECOLOR_item.Label = this.FORECOLOR_label;
+			FORECOLOR_item.Control = this.FORECOLOR;
+			FORECOLOR_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			FORECOLOR_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,1,1);
+			Panel0.Add(this.FORECOLOR_item);
+			//////
+			Items.Add(this.FORECOLOR_item);
+			///////////////////////
+			// ###
+			BACKCOLOR_label.Name = "BACKCOLOR_label";
+			BACKCOLOR_label.Size = new System.Drawing.Size(120, 21);
+			BACKCOLOR_label.Text = "背景色";
+			BACKCOLOR_label.TextAlign =System.Drawing.ContentAlignment.MiddleRight ;
+			BACKCOLOR_label.Dock =System.Windows.Forms.DockStyle.Left ;
+			///////////////////////
+			// ###
+			BACKCOLOR.Dock = System.Windows.Forms.DockStyle.Fill ;
+			BACKCOLOR.Name = "BACKCOLOR";
+			BACKCOLOR.ForeColor = System.Drawing.Color.Blue ;
+			/////
+			BACKCOLOR_item.Title = "背景色";
+			BACKCOLOR_item.Name = "BACKCOLOR";
+			BACKCOLOR_item.Label = this.BACKCOLOR_label;
+			BACKCOLOR_item.Control = this.BACKCOLOR;
+			BACKCOLOR_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			BACKCOLOR_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,1,1);
+			Panel0.Add(this.BACKCOLOR_item);
+			//////
+			Items.Add(this.BACKCOLOR_item);
+			///////////////////////
+			// ###
+			IMAGE_label.Name = "IMAGE_label";
+			IMAGE_label.Size = new System.Drawing.Size(120, 21);
+			IMAGE_label.Text = "图片名";
+			IMAGE_label.TextAlign =System.Drawing.ContentAlignment.MiddleRight ;
+			IMAGE_label.Dock =System.Windows.Forms.DockStyle.Left ;
+			///////////////////////
+			// ###
+			IMAGE.Dock = System.Windows.Forms.DockStyle.Fill ;
+			IMAGE.Name = "IMAGE";
+			IMAGE.ForeColor = System.Drawing.Color.Blue ;
+			/////
+			IMAGE_item.Title = "图片名";
+			IMAGE_item.Name = "IMAGE";
+			IMAGE_item.Label = this.IMAGE_label;
+			IMAGE_item.Control = this.IMAGE;
+			IMAGE_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			IMAGE_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,1,1);
+			Panel0.Add(this.IMAGE_item);
+			//////
+			Items.Add(this.IMAGE_item);
+			///////////////////////
+			// ###
+			BACKIMAGE_label.Name = "BACKIMAGE_label";
+			BACKIMAGE_label.Size = new System.Drawing.Size(120, 21);
+			BACKIMAGE_label.Text = "背景图片名";
+			BACKIMAGE_label.TextAlign =System.Drawing.ContentAlignment.MiddleRight ;
+			BACKIMAGE_label.Dock =System.Windows.Forms.DockStyle.Left ;
+			///////////////////////
+			// ###
+			BACKIMAGE.Dock = System.Windows.Forms.DockStyle.Fill ;
+			BACKIMAGE.Name = "BACKIMAGE";
+			BACKIMAGE.ForeColor = System.Drawing.Color.Blue ;
+			/////
+			BACKIMAGE_item.Title = "背景图片名";
+			BACKIMAGE_item.Name = "BACKIMAGE";
+			BACKIMAGE_item.Label = this.BACKIMAGE_label;
+			BACKIMAGE_item.Control = this.BACKIMAGE;
+			BACKIMAGE_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			BACKIMAGE_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,1,1);
+			Panel0.Add(this.BACKIMAGE_item);
+			//////
+			Items.Add(this.BACKIMAGE_item);
+			///////////////////////
+			// ###
+			PROPERTY_label.Name = "PROPERTY_label";
+			PROPERTY_label.Size = new System.Drawing.Size(120, 336);
+			PROPERTY_label.Text = "属性";
+			PROPERTY_label.TextAlign =System.Drawing.ContentAlignment.MiddleRight ;
+			PROPERTY_label.Dock =System.Windows.Forms.DockStyle.Left ;
+			///////////////////////
+			// ###
+			PROPERTY.Dock = System.Windows.Forms.DockStyle.Fill ;
+			PROPERTY.Name = "PROPERTY";
+			PROPERTY.ForeColor = System.Drawing.Color.Blue ;
+			/////
+			PROPERTY_item.Title = "属性";
+			PROPERTY_item.Name = "PROPERTY";
+			PROPERTY_item.Label = this.PROPERTY_label;
+			PROPERTY_item.Control = this.PROPERTY;
+			PROPERTY_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			PROPERTY_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,1,1);
+			Panel0.Add(this.PROPERTY_item);
+			//////
+			Items.Add(this.PROPERTY_item);
+			///////////////////////
+			// ###
+			ACOWNER_label.Name = "ACOWNER_label";
+			ACOWNER_label.Size = new System.Drawing.Size(120, 21);
+			ACOWNER_label.Text = "状态";
+			ACOWNER_label.TextAlign =System.Drawing.ContentAlignment.MiddleRight ;
+			ACOWNER_label.Dock =System.Windows.Forms.DockStyle.Left ;
+			///////////////////////
+			// ###
+			ACOWNER.Dock = System.Windows.Forms.DockStyle.Fill ;
+			ACOWNER.Name = "ACOWNER";
+			ACOWNER.ForeColor = System.Drawing.Color.Blue ;
+			/////
+			ACOWNER_item.Title = "状态";
+			ACOWNER_item.Name = "ACOWNER";
+			ACOWNER_item.Label = this.ACOWNER_label;
+			ACOWNER_item.Control = this.ACOWNER;
+			ACOWNER_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			ACOWNER_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,2,1);
+			Panel0.Add(this.ACOWNER_item);
+			//////
+			Items.Add(this.ACOWNER_item);
+			///////////////////////
+			// ###
+			OWNERUUID_label.Name = "OWNERUUID_label";
+			OWNERUUID_label.Size = new System.Drawing.Size(120, 21);
+			OWNERUUID_label.Text = "当前办理人ID";
+			OWNERUUID_label.TextAlign =System.Drawing.ContentAlignment.MiddleRight ;
+			OWNERUUID_label.Dock =System.Windows.Forms.DockStyle.Left ;
+			///////////////////////
+			// ###
+			OWNERUUID.Dock = System.Windows.Forms.DockStyle.Fill ;
+			OWNERUUID.Name = "OWNERUUID";
+			OWNERUUID.ForeColor = System.Drawing.Color.Blue ;
+			/////
+			OWNERUUID_item.Title = "当前办理人ID";
+			OWNERUUID_item.Name = "OWNERUUID";
+			OWNERUUID_item.Label = this.OWNERUUID_label;
+			OWNERUUID_item.Control = this.OWNERUUID;
+			OWNERUUID_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			OWNERUUID_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,1,1);
+			Panel0.Add(this.OWNERUUID_item);
+			//////
+			Items.Add(this.OWNERUUID_item);
+			///////////////////////
+			// ###
+			OWNERTITLE_label.Name = "OWNERTITLE_label";
+			OWNERTITLE_label.Size = new System.Drawing.Size(120, 21);
+			OWNERTITLE_label.Text = "当前办理人";
+			OWNERTITLE_label.TextAlign =System.Drawing.ContentAlignment.MiddleRight ;
+			OWNERTITLE_label.Dock =System.Windows.Forms.DockStyle.Left ;
+			///////////////////////
+			// ###
+			OWNERTITLE.Dock = System.Windows.Forms.DockStyle.Fill ;
+			OWNERTITLE.Name = "OWNERTITLE";
+			OWNERTITLE.ForeColor = System.Drawing.Color.Blue ;
+			/////
+			OWNERTITLE_item.Title = "当前办理人";
+			OWNERTITLE_item.Name = "OWNERTITLE";
+			OWNERTITLE_item.Label = this.OWNERTITLE_label;
+			OWNERTITLE_item.Control = this.OWNERTITLE;
+			OWNERTITLE_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			OWNERTITLE_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,1,1);
+			Panel0.Add(this.OWNERTITLE_item);
+			//////
+			Items.Add(this.OWNERTITLE_item);
+			///////////////////////
+			// ###
+			OWNERTIME_label.Name = "OWNERTIME_label";
+			OWNERTIME_label.Size = new System.Drawing.Size(120, 21);
+			OWNERTIME_label.Text = "起始时间";
+			OWNERTIME_label.TextAlign =System.Drawing.ContentAlignment.MiddleRight ;
+			OWNERTIME_label.Dock =System.Windows.Forms.DockStyle.Left ;
+			///////////////////////
+			// ###
+			OWNERTIME.Dock = System.Windows.Forms.DockStyle.Fill ;
+			OWNERTIME.Name = "OWNERTIME";
+			OWNERTIME.ForeColor = System.Drawing.Color.Blue ;
+			/////
+			OWNERTIME_item.Title = "起始时间";
+			OWNERTIME_item.Name = "OWNERTIME";
+			OWNERTIME_item.Label = this.OWNERTIME_label;
+			OWNERTIME_item.Control = this.OWNERTIME;
+			OWNERTIME_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			OWNERTIME_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,1,1);
+			Panel0.Add(this.OWNERTIME_item);
+			//////
+			Items.Add(this.OWNERTIME_item);
+			///////////////////////
+			// ###
+			MODIFYUUID_label.Name = "MODIFYUUID_label";
+			MODIFYUUID_label.Size = new System.Drawing.Size(120, 21);
+			MODIFYUUID_label.Text = "修改者ID";
+			MODIFYUUID_label.TextAlign =System.Drawing.ContentAlignment.MiddleRight ;
+			MODIFYUUID_label.Dock =System.Windows.Forms.DockStyle.Left ;
+			///////////////////////
+			// ###
+			MODIFYUUID.Dock = System.Windows.Forms.DockStyle.Fill ;
+			MODIFYUUID.Name = "MODIFYUUID";
+			MODIFYUUID.ForeColor = System.Drawing.Color.Blue ;
+			/////
+			MODIFYUUID_item.Title = "修改者ID";
+			MODIFYUUID_item.Name = "MODIFYUUID";
+			MODIFYUUID_item.Label = this.MODIFYUUID_label;
+			MODIFYUUID_item.Control = this.MODIFYUUID;
+			MODIFYUUID_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			MODIFYUUID_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,1,1);
+			Panel0.Add(this.MODIFYUUID_item);
+			//////
+			Items.Add(this.MODIFYUUID_item);
+			///////////////////////
+			// ###
+			MODIFYTITLE_label.Name = "MODIFYTITLE_label";
+			MODIFYTITLE_label.Size = new System.Drawing.Size(120, 21);
+			MODIFYTITLE_label.Text = "修改者";
+			MODIFYTITLE_label.TextAlign =System.Drawing.ContentAlignment.MiddleRight ;
+			MODIFYTITLE_label.Dock =System.Windows.Forms.DockStyle.Left ;
+			///////////////////////
+			// ###
+			MODIFYTITLE.Dock = System.Windows.Forms.DockStyle.Fill ;
+			MODIFYTITLE.Name = "MODIFYTITLE";
+			MODIFYTITLE.ForeColor = System.Drawing.Color.Blue ;
+			/////
+			MODIFYTITLE_item.Title = "修改者";
+			MODIFYTITLE_item.Name = "MODIFYTITLE";
+			MODIFYTITLE_item.Label = this.MODIFYTITLE_label;
+			MODIFYTITLE_item.Control = this.MODIFYTITLE;
+			MODIFYTITLE_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			MODIFYTITLE_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,1,1);
+			Panel0.Add(this.MODIFYTITLE_item);
+			//////
+			Items.Add(this.MODIFYTITLE_item);
+			///////////////////////
+			// ###
+			MODIFYTIME_label.Name = "MODIFYTIME_label";
+			MODIFYTIME_label.Size = new System.Drawing.Size(120, 21);
+			MODIFYTIME_label.Text = "修改时间";
+			MODIFYTIME_label.TextAlign =System.Drawing.ContentAlignment.MiddleRight ;
+			MODIFYTIME_label.Dock =System.Windows.Forms.DockStyle.Left ;
+			///////////////////////
+			// ###
+			MODIFYTIME.Dock = System.Windows.Forms.DockStyle.Fill ;
+			MODIFYTIME.Name = "MODIFYTIME";
+			MODIFYTIME.ForeColor = System.Drawing.Color.Blue ;
+			/////
+			MODIFYTIME_item.Title = "修改时间";
+			MODIFYTIME_item.Name = "MODIFYTIME";
+			MODIFYTIME_item.Label = this.MODIFYTIME_label;
+			MODIFYTIME_item.Control = this.MODIFYTIME;
+			MODIFYTIME_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			MODIFYTIME_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,1,1);
+			Panel0.Add(this.MODIFYTIME_item);
+			//////
+			Items.Add(this.MODIFYTIME_item);
+			///////////////////////
+			// ###
+			CREATEUUID_label.Name = "CREATEUUID_label";
+			CREATEUUID_label.Size = new System.Drawing.Size(120, 21);
+			CREATEUUID_label.Text = "创建者ID";
+			CREATEUUID_label.TextAlign =System.Drawing.ContentAlignment.MiddleRight ;
+			CREATEUUID_label.Dock =System.Windows.Forms.DockStyle.Left ;
+			///////////////////////
+			// ###
+			CREATEUUID.Dock = System.Windows.Forms.DockStyle.Fill ;
+			CREATEUUID.Name = "CREATEUUID";
+			CREATEUUID.ForeColor = System.Drawing.Color.Blue ;
+			/////
+			CREATEUUID_item.Title = "创建者ID";
+			CREATEUUID_item.Name = "CREATEUUID";
+			CREATEUUID_item.Label = this.CREATEUUID_label;
+			CREATEUUID_item.Control = this.CREATEUUID;
+			CREATEUUID_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			CREATEUUID_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,1,1);
+			Panel0.Add(this.CREATEUUID_item);
+			//////
+			Items.Add(this.CREATEUUID_item);
+			///////////////////////
+			// ###
+			CREATETITLE_label.Name = "CREATETITLE_label";
+			CREATETITLE_label.Size = new System.Drawing.Size(120, 21);
+			CREATETITLE_label.Text = "创建者";
+			CREATETITLE_label.TextAlign =System.Drawing.ContentAlignment.MiddleRight ;
+			CREATETITLE_label.Dock =System.Windows.Forms.DockStyle.Left ;
+			///////////////////////
+			// ###
+			CREATETITLE.Dock = System.Windows.Forms.DockStyle.Fill ;
+			CREATETITLE.Name = "CREATETITLE";
+			CREATETITLE.ForeColor = System.Drawing.Color.Blue ;
+			/////
+			CREATETITLE_item.Title = "创建者";
+			CREATETITLE_item.Name = "CREATETITLE";
+			CREATETITLE_item.Label = this.CREATETITLE_label;
+			CREATETITLE_item.Control = this.CREATETITLE;
+			CREATETITLE_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			CREATETITLE_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,1,1);
+			Panel0.Add(this.CREATETITLE_item);
+			//////
+			Items.Add(this.CREATETITLE_item);
+			///////////////////////
+			// ###
+			CREATETIME_label.Name = "CREATETIME_label";
+			CREATETIME_label.Size = new System.Drawing.Size(120, 21);
+			CREATETIME_label.Text = "创建时间";
+			CREATETIME_label.TextAlign =System.Drawing.ContentAlignment.MiddleRight ;
+			CREATETIME_label.Dock =System.Windows.Forms.DockStyle.Left ;
+			///////////////////////
+			// ###
+			CREATETIME.Dock = System.Windows.Forms.DockStyle.Fill ;
+			CREATETIME.Name = "CREATETIME";
+			CREATETIME.ForeColor = System.Drawing.Color.Blue ;
+			/////
+			CREATETIME_item.Title = "创建时间";
+			CREATETIME_item.Name = "CREATETIME";
+			CREATETIME_item.Label = this.CREATETIME_label;
+			CREATETIME_item.Control = this.CREATETIME;
+			CREATETIME_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			CREATETIME_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,1,1);
+			Panel0.Add(this.CREATETIME_item);
+			//////
+			Items.Add(this.CREATETIME_item);
+			///////////////////////
+			// ###
+			KIND_label.Name = "KIND_label";
+			KIND_label.Size = new System.Drawing.Size(120, 21);
+			KIND_label.Text = "分类";
+			KIND_label.TextAlign =System.Drawing.ContentAlignment.MiddleRight ;
+			KIND_label.Dock =System.Windows.Forms.DockStyle.Left ;
+			///////////////////////
+			// ###
+			KIND.Dock = System.Windows.Forms.DockStyle.Fill ;
+			KIND.Name = "KIND";
+			KIND.ForeColor = System.Drawing.Color.Blue ;
+			/////
+			KIND_item.Title = "分类";
+			KIND_item.Name = "KIND";
+			KIND_item.Label = this.KIND_label;
+			KIND_item.Control = this.KIND;
+			KIND_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			KIND_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,1,1);
+			Panel0.Add(this.KIND_item);
+			//////
+			Items.Add(this.KIND_item);
+			///////////////////////
+			// ###
+			STATUS_label.Name = "STATUS_label";
+			STATUS_label.Size = new System.Drawing.Size(120, 21);
+			STATUS_label.Text = "状态";
+			STATUS_label.TextAlign =System.Drawing.ContentAlignment.MiddleRight ;
+			STATUS_label.Dock =System.Windows.Forms.DockStyle.Left ;
+			///////////////////////
+			// ###
+			STATUS.Dock = System.Windows.Forms.DockStyle.Fill ;
+			STATUS.Name = "STATUS";
+			STATUS.ForeColor = System.Drawing.Color.Blue ;
+			/////
+			STATUS_item.Title = "状态";
+			STATUS_item.Name = "STATUS";
+			STATUS_item.Label = this.STATUS_label;
+			STATUS_item.Control = this.STATUS;
+			STATUS_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			STATUS_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,1,1);
+			Panel0.Add(this.STATUS_item);
+			//////
+			Items.Add(this.STATUS_item);
+			///////////////////////
+			// ###
+			MARK_label.Name = "MARK_label";
+			MARK_label.Size = new System.Drawing.Size(120, 21);
+			MARK_label.Text = "标记";
+			MARK_label.TextAlign =System.Drawing.ContentAlignment.MiddleRight ;
+			MARK_label.Dock =System.Windows.Forms.DockStyle.Left ;
+			///////////////////////
+			// ###
+			MARK.Dock = System.Windows.Forms.DockStyle.Fill ;
+			MARK.Name = "MARK";
+			MARK.ForeColor = System.Drawing.Color.Blue ;
+			/////
+			MARK_item.Title = "标记";
+			MARK_item.Name = "MARK";
+			MARK_item.Label = this.MARK_label;
+			MARK_item.Control = this.MARK;
+			MARK_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			MARK_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,1,1);
+			Panel0.Add(this.MARK_item);
+			//////
+			Items.Add(this.MARK_item);
+			///////////////////////
+			// ###
+			PRI_label.Name = "PRI_label";
+			PRI_label.Size = new System.Drawing.Size(120, 21);
+			PRI_label.Text = "重要程度";
+			PRI_label.TextAlign =System.Drawing.ContentAlignment.MiddleRight ;
+			PRI_label.Dock =System.Windows.Forms.DockStyle.Left ;
+			///////////////////////
+			// ###
+			PRI.Dock = System.Windows.Forms.DockStyle.Fill ;
+			PRI.Name = "PRI";
+			PRI.ForeColor = System.Drawing.Color.Blue ;
+			/////
+			PRI_item.Title = "重要程度";
+			PRI_item.Name = "PRI";
+			PRI_item.Label = this.PRI_label;
+			PRI_item.Control = this.PRI;
+			PRI_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+			PRI_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,1,1);
+			Panel0.Add(this.PRI_item);
+			//////
+			Items.Add(this.PRI_item);
+			///////////////////////
+			// ###
+			Panel0.Engineer.ReputEndAll();
+			PanelViewRow.Engineer.ReputBegin();
+			PanelViewRow.Items.Add(this.Panel0);
+			PanelViewRow.Engineer.ReputEnd();
+			Title = "属性";
+			///////////////////////
+        }
+    }
+}

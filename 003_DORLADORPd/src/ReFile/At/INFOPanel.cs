@@ -1,0 +1,438 @@
+using System.Windows.Forms;
+using CN.Common;
+using DORLADOR.Daemon;
+
+namespace DORLADOR.Pd.ReFile.At
+{
+    //信息面板
+    public partial class InfoPanel : FormEditPanel
+    {
+        /// <summary>
+        /// Host panel for every field row below; it is declared first and switched off last in
+        /// Dispose, so the rows are released before their container.
+        /// </summary>
+        private PanelView _Panel0;
+        /// <summary>
+        /// Each field is a triple: a PanelViewItem row, an AyLabel caption and an editor control.
+        /// The Has flags for all three are set together in DefineComponent, so adding a field means
+        /// adding three fields here and three flags there.
+        /// </summary>
+        private PanelViewItem _UUID_item;
+        private AyLabel _UUID_label;
+        private AySelectTextBox _UUID;
+        private PanelViewItem _TID_item;
+        private AyLabel _TID_label;
+        private AySelectTextBox _TID;
+        private PanelViewItem _BZ_item;
+        private AyLabel _BZ_label;
+        private AySelectTextBox _BZ;
+        private PanelViewItem _NODES_item;
+        private AyLabel _NODES_label;
+        private AySelectTextBox _NODES;
+        private PanelViewItem _VER_item;
+        private AyLabel _VER_label;
+        private AySelectTextBox _VER;
+        private PanelViewItem _LCK_item;
+        private AyLabel _LCK_label;
+        private AySelectTextBox _LCK;
+        private PanelViewItem _LCKTITLE_item;
+        private AyLabel _LCKTITLE_label;
+        private AySelectTextBox _LCKTITLE;
+        private PanelViewItem _LCKTIME_item;
+        private AyLabel _LCKTIME_label;
+        /// <summary>
+        /// The lock, check, owner, modify and create times use DateTimeBox rather than a text box,
+        /// so these five fields take a date and time value, not free text.
+        /// </summary>
+        private DateTimeBox _LCKTIME;
+        private PanelViewItem _CHK_item;
+        private AyLabel _CHK_label;
+        private AySelectTextBox _CHK;
+        private PanelViewItem _CHKTITLE_item;
+        private AyLabel _CHKTITLE_label;
+        private AySelectTextBox _CHKTITLE;
+        private PanelViewItem _CHKTIME_item;
+        private AyLabel _CHKTIME_label;
+        private DateTimeBox _CHKTIME;
+        private PanelViewItem _CHKPATH_item;
+        private AyLabel _CHKPATH_label;
+        /// <summary>
+        /// Paths, directories, linker, namespace, font and access owner use AyMulTextBox, the
+        /// multi-line editor, since their values can be longer than a single-line box shows.
+        /// </summary>
+        private AyMulTextBox _CHKPATH;
+        private PanelViewItem _CRC_item;
+        private AyLabel _CRC_label;
+        private AySelectTextBox _CRC;
+        private PanelViewItem _NODESCOUNT_item;
+        private AyLabel _NODESCOUNT_label;
+        private AySelectTextBox _NODESCOUNT;
+        private PanelViewItem _VIE_item;
+        private AyLabel _VIE_label;
+        private AySelectTextBox _VIE;
+        private PanelViewItem _DIR_item;
+        private AyLabel _DIR_label;
+        private AyMulTextBox _DIR;
+        private PanelViewItem _PATH_item;
+        private AyLabel _PATH_label;
+        private AyMulTextBox _PATH;
+        private PanelViewItem _SN_item;
+        private AyLabel _SN_label;
+        private AySelectTextBox _SN;
+        private PanelViewItem _STA_item;
+        private AyLabel _STA_label;
+        private AySelectTextBox _STA;
+        private PanelViewItem _PERIODUUID_item;
+        private AyLabel _PERIODUUID_label;
+        private AySelectTextBox _PERIODUUID;
+        private PanelViewItem _POSITIONUUID_item;
+        private AyLabel _POSITIONUUID_label;
+        private AySelectTextBox _POSITIONUUID;
+        private PanelViewItem _HOST_item;
+        private AyLabel _HOST_label;
+        private AySelectTextBox _HOST;
+        private PanelViewItem _LINKER_item;
+        private AyLabel _LINKER_label;
+        private AyMulTextBox _LINKER;
+        private PanelViewItem _NSP_item;
+        private AyLabel _NSP_label;
+        private AyMulTextBox _NSP;
+        private PanelViewItem _X_item;
+        private AyLabel _X_label;
+        private AySelectTextBox _X;
+        private PanelViewItem _Y_item;
+        private AyLabel _Y_label;
+        private AySelectTextBox _Y;
+        private PanelViewItem _Z_item;
+        private AyLabel _Z_label;
+        private AySelectTextBox _Z;
+        private PanelViewItem _ANGLE_item;
+        private AyLabel _ANGLE_label;
+        private AySelectTextBox _ANGLE;
+        private PanelViewItem _WIDTH_item;
+        private AyLabel _WIDTH_label;
+        private AySelectTextBox _WIDTH;
+        private PanelViewItem _HEIGHT_item;
+        private AyLabel _HEIGHT_label;
+        private AySelectTextBox _HEIGHT;
+        private PanelViewItem _THICK_item;
+        private AyLabel _THICK_label;
+        private AySelectTextBox _THICK;
+        private PanelViewItem _FONT_item;
+        private AyLabel _FONT_label;
+        private AyMulTextBox _FONT;
+        private PanelViewItem _FORECOLOR_item;
+        private AyLabel _FORECOLOR_label;
+        private AySelectTextBox _FORECOLOR;
+        private PanelViewItem _BACKCOLOR_item;
+        private AyLabel _BACKCOLOR_label;
+        private AySelectTextBox _BACKCOLOR;
+        private PanelViewItem _IMAGE_item;
+        private AyLabel _IMAGE_label;
+        private AySelectTextBox _IMAGE;
+        private PanelViewItem _BACKIMAGE_item;
+        private AyLabel _BACKIMAGE_label;
+        private AySelectTextBox _BACKIMAGE;
+        private PanelViewItem _PROPERTY_item;
+        private AyLabel _PROPERTY_label;
+        /// <summary>
+        /// PROPERTY is the only field shown in a FormRichTextBox.
+        /// </summary>
+        private FormRichTextBox _PROPERTY;
+        private PanelViewItem _ACOWNER_item;
+        private AyLabel _ACOWNER_label;
+        private AyMulTextBox _ACOWNER;
+        private PanelViewItem _OWNERUUID_item;
+        private AyLabel _OWNERUUID_label;
+        private AySelectTextBox _OWNERUUID;
+        private PanelViewItem _OWNERTITLE_item;
+        private AyLabel _OWNERTITLE_label;
+        private AySelectTextBox _OWNERTITLE;
+        private PanelViewItem _OWNERTIME_item;
+        private AyLabel _OWNERTIME_label;
+        private DateTimeBox _OWNERTIME;
+        private PanelViewItem _MODIFYUUID_item;
+        private AyLabel _MODIFYUUID_label;
+        private AySelectTextBox _MODIFYUUID;
+        private PanelViewItem _MODIFYTITLE_item;
+        private AyLabel _MODIFYTITLE_label;
+        private AySelectTextBox _MODIFYTITLE;
+        private PanelViewItem _MODIFYTIME_item;
+        private AyLabel _MODIFYTIME_label;
+        private DateTimeBox _MODIFYTIME;
+        private PanelViewItem _CREATEUUID_item;
+        private AyLabel _CREATEUUID_label;
+        private AySelectTextBox _CREATEUUID;
+        private PanelViewItem _CREATETITLE_item;
+        private AyLabel _CREATETITLE_label;
+        private AySelectTextBox _CREATETITLE;
+        private PanelViewItem _CREATETIME_item;
+        private AyLabel _CREATETIME_label;
+        private DateTimeBox _CREATETIME;
+        private PanelViewItem _KIND_item;
+        private AyLabel _KIND_label;
+        private AySelectTextBox _KIND;
+        private PanelViewItem _STATUS_item;
+        private AyLabel _STATUS_label;
+        private AySelectTextBox _STATUS;
+        private PanelViewItem _MARK_item;
+        private AyLabel _MARK_label;
+        private AySelectTextBox _MARK;
+        private PanelViewItem _PRI_item;
+        private AyLabel _PRI_label;
+        private AySelectTextBox _PRI;
+
+        /// <summary>
+        /// Design path of the form ".namespace.class.", with a leading and trailing dot, built from
+        /// this panel's own namespace and class name. If the class or namespace is renamed, this
+        /// string must be changed to match.
+        /// </summary>
+        protected override string DefaultDesignPath()
+        {
+            return ".DORLADOR.Pd.ReFile.At.InfoPanel.";
+        }
+
+        /// <summary>
+        /// The base initialisation runs first so that the module and table names set after it are
+        /// not overwritten. "ReFile" and "At" are the last two parts of this class's namespace.
+        /// </summary>
+        protected override void InitializePara()
+        {
+            base.InitializePara();
+            base.ModName = "ReFile";
+            base.TableName = "At";
+        }
+
+        /// <summary>
+        /// Turns on every row, caption and editor. The base call comes first so these flags apply
+        /// on top of its defaults. A field left out here is not enabled by this panel.
+        /// </summary>
+        protected override void DefineComponent()
+        {
+            base.DefineComponent();
+            // The container is enabled before any of its rows.
+            HasPanel0 = true;
+            HasUUID_item = true;
+            HasUUID_label = true;
+            HasUUID = true;
+            HasTID_item = true;
+            HasTID_label = true;
+            HasTID = true;
+            HasBZ_item = true;
+            HasBZ_label = true;
+            HasBZ = true;
+            HasNODES_item = true;
+            HasNODES_label = true;
+            HasNODES = true;
+            HasVER_item = true;
+            HasVER_label = true;
+            HasVER = true;
+            HasLCK_item = true;
+            HasLCK_label = true;
+            HasLCK = true;
+            HasLCKTITLE_item = true;
+            HasLCKTITLE_label = true;
+            HasLCKTITLE = true;
+            HasLCKTIME_item = true;
+            HasLCKTIME_label = true;
+            HasLCKTIME = true;
+            HasCHK_item = true;
+            HasCHK_label = true;
+            HasCHK = true;
+            HasCHKTITLE_item = true;
+            HasCHKTITLE_label = true;
+            HasCHKTITLE = true;
+            HasCHKTIME_item = true;
+            HasCHKTIME_label = true;
+            HasCHKTIME = true;
+            HasCHKPATH_item = true;
+            HasCHKPATH_label = true;
+            HasCHKPATH = true;
+            HasCRC_item = true;
+            HasCRC_label = true;
+            HasCRC = true;
+            HasNODESCOUNT_item = true;
+            HasNODESCOUNT_label = true;
+            HasNODESCOUNT = true;
+            HasVIE_item = true;
+            HasVIE_label = true;
+            HasVIE = true;
+            HasDIR_item = true;
+            HasDIR_label = true;
+            HasDIR = true;
+            HasPATH_item = true;
+            HasPATH_label = true;
+            HasPATH = true;
+            HasSN_item = true;
+            HasSN_label = true;
+            HasSN = true;
+            HasSTA_item = true;
+            HasSTA_label = true;
+            HasSTA = true;
+            HasPERIODUUID_item = true;
+            HasPERIODUUID_label = true;
+            HasPERIODUUID = true;
+            HasPOSITIONUUID_item = true;
+            HasPOSITIONUUID_label = true;
+            HasPOSITIONUUID = true;
+            HasHOST_item = true;
+            HasHOST_label = true;
+            HasHOST = true;
+            HasLINKER_item = true;
+            HasLINKER_label = true;
+            HasLINKER = true;
+            HasNSP_item = true;
+            HasNSP_label = true;
+            HasNSP = true;
+            HasX_item = true;
+            HasX_label = true;
+            HasX = true;
+            HasY_item = true;
+            HasY_label = true;
+            HasY = true;
+            HasZ_item = true;
+            HasZ_label = true;
+            HasZ = true;
+            HasANGLE_item = true;
+            HasANGLE_label = true;
+            HasANGLE = true;
+            HasWIDTH_item = true;
+            HasWIDTH_label = true;
+            HasWIDTH = true;
+            HasHEIGHT_item = true;
+            HasHEIGHT_label = true;
+            HasHEIGHT = true;
+            HasTHICK_item = true;
+            HasTHICK_label = true;
+            HasTHICK = true;
+            HasFONT_item = true;
+            HasFONT_label = true;
+            HasFONT = true;
+            HasFORECOLOR_item = true;
+            HasFORECOLOR_label = true;
+            HasFORECOLOR = true;
+            HasBACKCOLOR_item = true;
+            HasBACKCOLOR_label = true;
+            HasBACKCOLOR = true;
+            HasIMAGE_item = true;
+            HasIMAGE_label = true;
+            HasIMAGE = true;
+            HasBACKIMAGE_item = true;
+            HasBACKIMAGE_label = true;
+            HasBACKIMAGE = true;
+            HasPROPERTY_item = true;
+            HasPROPERTY_label = true;
+            HasPROPERTY = true;
+            HasACOWNER_item = true;
+            HasACOWNER_label = true;
+            HasACOWNER = true;
+            HasOWNERUUID_item = true;
+            HasOWNERUUID_label = true;
+            HasOWNERUUID = true;
+            HasOWNERTITLE_item = true;
+            HasOWNERTITLE_label = true;
+            HasOWNERTITLE = true;
+            HasOWNERTIME_item = true;
+            HasOWNERTIME_label = true;
+            HasOWNERTIME = true;
+            HasMODIFYUUID_item = true;
+            HasMODIFYUUID_label = true;
+            HasMODIFYUUID = true;
+            HasMODIFYTITLE_item = true;
+            HasMODIFYTITLE_label = true;
+            HasMODIFYTITLE = true;
+            HasMODIFYTIME_item = true;
+            HasMODIFYTIME_label = true;
+            HasMODIFYTIME = true;
+            HasCREATEUUID_item = true;
+            HasCREATEUUID_label = true;
+            HasCREATEUUID = true;
+            HasCREATETITLE_item = true;
+            HasCREATETITLE_label = true;
+            HasCREATETITLE = true;
+            HasCREATETIME_item = true;
+            HasCREATETIME_label = true;
+            HasCREATETIME = true;
+            HasKIND_item = true;
+            HasKIND_label = true;
+            HasKIND = true;
+            HasSTATUS_item = true;
+            HasSTATUS_label = true;
+            HasSTATUS = true;
+            HasMARK_item = true;
+            HasMARK_label = true;
+            HasMARK = true;
+            HasPRI_item = true;
+            HasPRI_label = true;
+            HasPRI = true;
+        }
+
+        /// <summary>
+        /// Switches the rows off before the base class disposes. Only the _item flags and HasPanel0
+        /// are cleared; the _label and editor flags set in DefineComponent are not reset here.
+        /// HasPanel0 is cleared after every row and before base.Dispose, so the container outlives
+        /// its children. Keep that order when adding fields.
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            // This list has one line per row in DefineComponent and in the same order, UUID
+            // through PRI. A new field needs its _item flag cleared here too.
+            this.HasUUID_item = false;
+            this.HasTID_item = false;
+            this.HasBZ_item = false;
+            this.HasNODES_item = false;
+            this.HasVER_item = false;
+            this.HasLCK_item = false;
+            this.HasLCKTITLE_item = false;
+            this.HasLCKTIME_item = false;
+            this.HasCHK_item = false;
+            this.HasCHKTITLE_item = false;
+            this.HasCHKTIME_item = false;
+            this.HasCHKPATH_item = false;
+            this.HasCRC_item = false;
+            this.HasNODESCOUNT_item = false;
+            this.HasVIE_item = false;
+            this.HasDIR_item = false;
+            this.HasPATH_item = false;
+            this.HasSN_item = false;
+            this.HasSTA_item = false;
+            this.HasPERIODUUID_item = false;
+            this.HasPOSITIONUUID_item = false;
+            this.HasHOST_item = false;
+            this.HasLINKER_item = false;
+            this.HasNSP_item = false;
+            this.HasX_item = false;
+            this.HasY_item = false;
+            this.HasZ_item = false;
+            this.HasANGLE_item = false;
+            this.HasWIDTH_item = false;
+            this.HasHEIGHT_item = false;
+            this.HasTHICK_item = false;
+            this.HasFONT_item = false;
+            this.HasFORECOLOR_item = false;
+            this.HasBACKCOLOR_item = false;
+            this.HasIMAGE_item = false;
+            this.HasBACKIMAGE_item = false;
+            this.HasPROPERTY_item = false;
+            this.HasACOWNER_item = false;
+            this.HasOWNERUUID_item = false;
+            this.HasOWNERTITLE_item = false;
+            this.HasOWNERTIME_item = false;
+            this.HasMODIFYUUID_item = false;
+            this.HasMODIFYTITLE_item = false;
+            this.HasMODIFYTIME_item = false;
+            this.HasCREATEUUID_item = false;
+            this.HasCREATETITLE_item = false;
+            this.HasCREATETIME_item = false;
+            this.HasKIND_item = false;
+            this.HasSTATUS_item = false;
+            this.HasMARK_item = false;
+            this.HasPRI_item = false;
+            // The container goes last, after every row above it has been switched off.
+            this.HasPanel0 = false;
+            // Runs whether disposing is true or false, so the flags are also cleared on the
+            // finalizer path.
+            base.Dispose(disposing);
+        }
+    }
+}

@@ -1,0 +1,15 @@
+using CN.Common;
+using DORLADOR.Daemon;
+
+namespace DORLADOR.Pd.ReFile.At
+{
+    public partial class RootEditPanel : FormEditPanel
+    {
+        /// <summary>
+        /// Empty on purpose; all setup lives in the base lifecycle overrides.
+        /// </summary>
+        public RootEditPanel()
+        {
+        }
+    }
+}

@@ -1,0 +1,55 @@
+using System.Windows.Forms;
+
+using CN.Common;
+using DORLADOR.Daemon;
+namespace DORLADOR.Pd.ReFile.ReC{
+	//格式化窗口数据xxxEditTree.cs
+	/// <summary>
+	/// object:ReC
+	/// variable:EditTree
+	/// </summary>
+	public class EditTree:FormTree{
+		public EditTree()
+		{
+		}
+		
+#region designer
+		
+		/// <summary>
+		/// class.string DefaultDesignPath():
+		/// </summary>
+		protected override string DefaultDesignPath()
+		      {
+		      	return ".DORLADOR.Pd.ReFile.ReC.EditTree.";
+		      }
+		
+		/// <summary>
+		/// object.void InitializePara()
+		/// </summary>
+		protected override void InitializePara()
+		{
+			base.InitializePara();
+			ModName = "ReFile";
+			TableName = "ReC";
+		}
+
+		/// <summary>
+		/// object.void DefineComponent()
+		/// </summary>
+		protected override void DefineComponent()
+		{
+			base.DefineComponent();
+		}
+		
+		/// <summary>
+		/// object.void InitializeComponent()
+		/// </summary>
+		protected override void InitializeComponent()
+		{
+			base.InitializeComponent();
+			Title = "目录";
+		}
+
+#endregion
+	}
+}

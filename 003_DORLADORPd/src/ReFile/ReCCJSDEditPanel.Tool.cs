@@ -1,0 +1,10 @@
+using CN.Common;
+using DORLADOR.Daemon;
+using Microsoft.Reporting.WinForms;
+
+namespace DORLADOR.Pd.ReFile
+{
+	public partial class ReCCJSDEditPanel : ModEdit
+	{
+	}
+}
