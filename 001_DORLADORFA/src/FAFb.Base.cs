@@ -1,4 +1,3 @@
-using CN.Common; using CN.Common.OO; using cpo = CN.Common.OO; using CN.Common.UI; using DORLADOR.FA.FAFb.Base; using DORLADOR.FA.FAFb.Base.INF; using DORLADOR.FA.FAFb.Base.FC; using DORLADOR.FA.FAFb.Base.FC.INF; using DORLADOR.FA.FAFb.Base.INF; using DORLADOR.FA.FAFb.Base.DIC; using DORLADOR.FA.FAFb.Base.DIC.INF; using DORLADOR.FA.FAFb.Base.HDOC; using DORLADOR.FA.FAFb.Base.HDOC.INF; using DORLADOR.FA.FAFb.Base.DIGC; using DORLADOR.FA.FAFb.Base.DUI; using DORLADOR.FA.FAFb.Base.DUI.INF; using CN.Common.DU.INF; using CN.Common.DU; using CN.Common.UI.WIN32; using CN.Common.DQUI; using CN.Common.DQ; using CN.Common.DPUI; using CN.Common.DP; using System;using System.Data;using System.Diagnostics;using System.Drawing;using System.Windows.Forms;namespace DORLADOR.FA.FAFb.Base
 {
 public partial class DocEditPanel : FormEditPanel
 { 

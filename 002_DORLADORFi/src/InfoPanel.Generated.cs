@@ -1,13 +1,13 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using LORVORIX.Common;
+using CN.Common;
 namespace DORLADOR.Fi
 {
 	namespace WelsaLix
 	{
 		namespace Base
 		{
-			public partial class InfoPanel:LORVORIX.Common.FormEditPanel
+			public partial class InfoPanel:CN.Common.FormEditPanel
 			{
 				protected virtual void OnHEIGHTChanged(PropertyChangeArgs<AySelectTextBox>e)
 				{

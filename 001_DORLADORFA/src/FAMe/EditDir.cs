@@ -2,7 +2,6 @@
 using System;
 using System.Windows.Forms;
 using CN.Common;
-using DORLADOR.FA.Common;
 using DORLADOR.FA.FAMe.Base;
 using DORLADOR.FA.FAMe;
 #endregion

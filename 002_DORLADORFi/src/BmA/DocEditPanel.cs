@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using CN.Common;
 using CN.Common.Finger.Base;
-using DORLADOR.Pd.Pd.Ac;
 
 namespace DORLADOR.Fi.BmA
 {

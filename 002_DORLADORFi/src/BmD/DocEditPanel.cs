@@ -4,8 +4,6 @@ using Microsoft.VisualBasic;
 
 using CN.Common;
 using DORLADOR.Pd;
-using DORLADOR.Pd.BmD.Ac;
-using DORLADOR.Pd.BmD.Base;
 using CN.Common.Finger;
 using CN.Common.Finger.Ac;
 using CN.Common.Finger.Base;
@@ -27,8 +25,6 @@ using CN.Common.Finger.Report.RpAt;
 using CN.Common.Finger.Report.RpBase;
 using CN.Common.Finger.Report.RpPur;
 using CN.Common.Finger.Report.RpSl;
-using DORLADOR.Daemon;
-using DORLADOR.Daemon.BmD;
 #endregion
 
 namespace DORLADOR.Fi.BmD

@@ -4,8 +4,6 @@ using Microsoft.VisualBasic;
 
 using DORLADOR.Pd;
 using CN.Common;
-using DORLADOR.Daemon;
-using DORLADOR.Daemon.BmD;
 #endregion
 
 namespace DORLADOR.Fi.BmD

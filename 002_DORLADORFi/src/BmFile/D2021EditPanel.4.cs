@@ -10,7 +10,6 @@ using Microsoft.Reporting.WinForms;
 
 using CN.Common;
 using CN.Office;
-using DORLADOR.Daemon;
 
 
 namespace DORLADOR.Fi.BmFile

@@ -2,7 +2,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using CN.Common;
 using DORLADOR.Pd;
-using DORLADOR.Daemon;
 using DORLADOR.Fi.BmA.Base;
 using DORLADOR.Fi.BmB.Base;
 using DORLADOR.Fi.DorviMex.Base;

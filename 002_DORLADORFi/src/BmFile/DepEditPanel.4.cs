@@ -4,7 +4,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using CN.Common;
-using DORLADOR.Pd.BmFile;
 using DORLADOR.Daemon;
 using DORLADOR.Fi.GalneTra1;
 using DORLADOR.Fi.GalneTra2;

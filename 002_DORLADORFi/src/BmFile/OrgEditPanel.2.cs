@@ -8,7 +8,6 @@ using GalneTra1 = DORLADOR.Fi.GalneTra1;
 using GalneTra2 = DORLADOR.Fi.GalneTra2;
 using System.Windows.Forms;
 using CN.Common;
-using DORLADOR.Daemon;
 
 namespace DORLADOR.Fi.BmFile {
 /// <summary>

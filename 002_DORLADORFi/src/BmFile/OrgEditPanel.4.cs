@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using CN.Common;
 using System.Data;
 using System.Windows.Forms;
-using DORLADOR.Fi.flClient;
 using DORLADOR.Pd;
 namespace DORLADOR.Fi.BmFile
 {

@@ -4,7 +4,6 @@ using System;
 using System.Data;
 using System.IO;
 using System.Windows.Forms;
-using DORLADOR.Daemon;
 using DORLADOR.Fi.BmA.Base;
 using DORLADOR.Fi.BmB.Base;
 using DORLADOR.Fi.DorviMex.Base;

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using System.Data;
 using System.IO;
 using System.ComponentModel.Design;
-using LORVORIX.Common;
+using CN.Common;
 using Microsoft.Reporting.WinForms;
 using DORLADOR.Fi.BmL.Base;
 using DORLADOR.Fi.MelvoNor.Base;

@@ -1,29 +1,11 @@
 using CN.Common;
 
-using DORLADOR.Daemon;
 using DORLADOR.Pd;
 
 namespace DORLADOR.Fi.BmFile
 {
     public partial class P2021EditPanel
     {
-        private CN.Common.FormButton _BmGBaseButton;
-        private DORLADOR.Fi.BmH1.Base.Doc2021EditGrid _BmH1Base;
-        private CN.Common.FormButton _BmH1BaseButton;
-        private DORLADOR.Fi.ValleRel.Base.Doc2021EditGrid _BmH2Base;
-        private CN.Common.FormButton _BmH2BaseButton;
-        private DORLADOR.Fi.BmI1.Base.Doc2021EditGrid _BmI1Base;
-        private CN.Common.FormButton _BmI1BaseButton;
-        private DORLADOR.Fi.BmI2.Base.Doc2021EditGrid _BmI2Base;
-        private CN.Common.FormButton _BmI2BaseButton;
-        private DORLADOR.Fi.JalbeRex.Base.Doc2021EditGrid _JalbeRexBase;
-        private CN.Common.FormButton _JalbeRexBaseButton;
-        private DORLADOR.Fi.BmX.Base.DocEditGrid _BmXBase;
-        private CN.Common.FormButton _BmXBaseButton;
-        private DORLADOR.Fi.ZenbeVik.Base.DocEditGrid _ZenbeVikBase;
-        private CN.Common.FormButton _ZenbeVikBaseButton;
-        private DORLADOR.Fi.BmL.Base.DocEditGrid _BmLBase;
-        private CN.Common.FormButton _BmLBaseButton;
 
         public bool HasBmGBaseButton
         {

@@ -42,8 +42,6 @@ using DORLADOR.Fi.TorriRia.Base;
 using DORLADOR.Fi.IxviVan.Base;
 
 using DORLADOR.Fi.BmX.Base;
-using DORLADOR.Fi.BmY.Base;
-using DORLADOR.Fi.BmY;
 using DORLADOR.Fi.BmFile.Base;
 using DORLADOR.Fi;
 using DORLADOR.Daemon;

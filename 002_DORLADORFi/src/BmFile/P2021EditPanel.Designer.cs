@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using CN.Common;
 using DORLADOR.Pd;
-using DORLADOR.Pd.View;
 using DORLADOR.Fi;
 
 namespace DORLADOR.Fi.BmFile
@@ -912,13 +911,6 @@ namespace DORLADOR.Fi.BmFile
 		#endregion
 
 		#region 按钮: 7
-		/// <summary>
-		/// 建立 BmGBaseButton 的默认实例
-		/// </summary>
-		protected virtual CN.Common.FormButton DefaultBmGBaseButton()
-		{
-			return new CN.Common.FormButton();
-		}
 		#endregion
 	}
 }

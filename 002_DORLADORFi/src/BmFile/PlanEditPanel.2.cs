@@ -1,5 +1,4 @@
 using CN.Common;
-using DORLADOR.Pd.Info;
 using DORLADOR.Fi.BmH1.Base;
 using DORLADOR.Fi.ValleRel.Base;
 using DORLADOR.Fi.BmI1.Base;

@@ -1,5 +1,5 @@
-using LORVORIX.Common;
-using LORVORIX.Common.Web;
+using CN.Common;
+using CN.Common.Web;
 using System;
 using System.IO;
 using System.Data;

@@ -11,60 +11,6 @@ namespace DORLADOR.Fi.BmFile
 {
     public partial class PlanEditPanel : ModEdit
     {
-        // 公文报表(文档当前表)P
-        private AyToolStripMenuItem _MenuStrip_Tool_Print_ReporterP;
-
-        // 公文报表(文档当前表)Q
-        private AyToolStripMenuItem _MenuStrip_Tool_Print_ReporterQ;
-
-        // 公文报表(文档当前表)R
-        private AyToolStripMenuItem _MenuStrip_Tool_Print_ReporterR;
-
-        // 公文报表(文档当前表)S
-        private AyToolStripMenuItem _MenuStrip_Tool_Print_ReporterS;
-
-        // 分割(0.资源性资产清查登记)
-        private AyToolStripSplitButton _MenuStrip_Tool_Print_ReporterT;
-
-        // 公文报表(文档当前表)U
-        private AyToolStripMenuItem _MenuStrip_Tool_Print_ReporterU;
-
-        // 公文报表(文档当前表)V
-        private AyToolStripMenuItem _MenuStrip_Tool_Print_ReporterV;
-
-        /// <summary>
-        /// These grid properties are plain holders. Nothing shown here reads or sets them.
-        /// </summary>
-        public DORLADOR.Fi.BmP.Base.DocEditGrid BmPBase
-        {
-            get; set;
-        }
-
-        public DORLADOR.Fi.BmQ.Base.DocEditGrid BmQBase
-        {
-            get; set;
-        }
-
-        public DORLADOR.Fi.BmR.Base.DocEditGrid BmRBase
-        {
-            get; set;
-        }
-
-        public DORLADOR.Fi.BmS.Base.DocEditGrid BmSBase
-        {
-            get; set;
-        }
-
-        public DORLADOR.Fi.BmU.Base.DocEditGrid BmUBase
-        {
-            get; set;
-        }
-
-        /// <summary>
-        /// This is the parent drop-down every print entry below attaches to. It has to be set
-        /// before any entry is assigned.
-        /// </summary>
-        public AyToolStripSplitButton MenuStrip_Tool_Print { get; set; }
 
         public AyToolStripMenuItem MenuStrip_Tool_Print_ReporterP
         {

@@ -1,9 +1,7 @@
-using DORLADOR.Pd.Base;
 using CN.Common;
 using CN.Common.Finger;
 using CN.Common.Finger.Base;
 using Fi = DORLADOR.Fi;
-using DORLADOR.Daemon.Mod;
 using CN.Common.Finger.Base.Data;
 using DataSourceInfos = CN.Common.Finger.Base.PropertyInfos.DataSourceInfos;
 

@@ -1,10 +1,7 @@
-using DORLADOR.Pd.Base;
 using CN.Common;
 using CN.Common.Finger;
 using CN.Common.Finger.Base;
 using Fi = DORLADOR.Fi;
-using DORLADOR.Daemon.Mod;
-using DDataEngine = DORLADOR.Pd.Base.Data.DataEngine;
 using CN.Common.Finger.Base.Data;
 using DataSourceInfos = CN.Common.Finger.Base.PropertyInfos.DataSourceInfos;
 using System.Windows.Forms;

@@ -1,4 +1,4 @@
-using LORVORIX.Common;
+using CN.Common;
 using LORVORIX.System;
 
 namespace DORLADOR.Fi.BmU2
@@ -6,7 +6,7 @@ namespace DORLADOR.Fi.BmU2
     /// <summary>
     /// 资产负债表
     /// </summary>
-    public partial class DocEditPanel : LORVORIX.Common.ModEdit
+    public partial class DocEditPanel : CN.Common.ModEdit
     {
         #region 构造函数
         /// <summary>

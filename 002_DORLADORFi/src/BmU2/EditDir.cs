@@ -1,4 +1,4 @@
-using LORVORIX.Common;
+using CN.Common;
 using LORVORIX.System;
 
 namespace DORLADOR.Fi.BmU2
@@ -6,7 +6,7 @@ namespace DORLADOR.Fi.BmU2
     /// <summary>
     /// 资产负债表
     /// </summary>
-    public partial class EditDir : LORVORIX.Common.ModEditDir
+    public partial class EditDir : CN.Common.ModEditDir
     {
         #region 构造函数
         /// <summary>

@@ -1,5 +1,5 @@
-using LORVORIX.Common;
-using LORVORIX.Common.Finger.Base;
+using CN.Common;
+using CN.Common.Finger.Base;
 using DORLADOR.Fi.BmU2.Base;
 using LORVORIX.System;
 
@@ -8,7 +8,7 @@ namespace DORLADOR.Fi.BmU2
     /// <summary>
     /// 查询
     /// </summary>
-    public partial class Seacher : LORVORIX.Common.ModSeacher
+    public partial class Seacher : CN.Common.ModSeacher
     {
         #region 属性
         /// <summary>

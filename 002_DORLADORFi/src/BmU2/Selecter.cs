@@ -1,4 +1,4 @@
-using LORVORIX.Common;
+using CN.Common;
 using LORVORIX.System;
 
 namespace DORLADOR.Fi.BmU2
@@ -6,7 +6,7 @@ namespace DORLADOR.Fi.BmU2
     /// <summary>
     /// 目录选择
     /// </summary>
-    public partial class Selecter : LORVORIX.Common.ModSelecter
+    public partial class Selecter : CN.Common.ModSelecter
     {
         #region 构造函数
         /// <summary>

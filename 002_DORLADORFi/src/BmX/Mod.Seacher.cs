@@ -1,7 +1,6 @@
 using CN.Common;
 using CN.Common.Finger.Base;
 using System.Windows.Forms;
-using WD = DORLADOR.Daemon;
 using DORLADOR.Fi.BmX.Base;
 
 namespace DORLADOR.Fi.BmX

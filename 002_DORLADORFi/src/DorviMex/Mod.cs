@@ -3,8 +3,6 @@ using CN.Common.Client;
 using CN.Common.Finger.Element;
 using CN.Common.Tap;
 using System.Windows.Forms;
-using DORLADOR.Daemon;
-using DORLADOR.Daemon.Sql;
 using DORLADOR.Fi.DorviMex.Base;
 
 #region project DORLADOR.Fi.DorviMex

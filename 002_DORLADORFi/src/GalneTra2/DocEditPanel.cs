@@ -3,7 +3,7 @@ namespace DORLADOR.Fi.GalneTra2 {
   /// <summary>
   /// Edit panel for the Base table shown through the view named Doc.
   /// </summary>
-  public class DocEditPanel : global::LORVORIX.Common.ModEdit {
+  public class DocEditPanel : global::CN.Common.ModEdit {
 
     public DocEditPanel() {
     }
@@ -34,7 +34,7 @@ namespace DORLADOR.Fi.GalneTra2 {
       this.Title = "资源性资产清查登记明细表-2";
     }
 
-    protected override void OnMenuStripChanged(global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.AyMenuStrip> e) {
+    protected override void OnMenuStripChanged(global::CN.Common.PropertyChangeArgs<global::CN.Common.AyMenuStrip> e) {
       base.OnMenuStripChanged(e);
       if(e.NewValue != null) {
       }

@@ -4,7 +4,7 @@ namespace DORLADOR.Fi.GalneTra2 {
   /// Edit screen for the Base table of module GalneTra2; ModName and TableName bind it to its data, the
   /// title is display text only.
   /// </summary>
-  public class EditDir : global::LORVORIX.Common.ModEditDir {
+  public class EditDir : global::CN.Common.ModEditDir {
 
     public EditDir() {
     }
@@ -34,7 +34,7 @@ namespace DORLADOR.Fi.GalneTra2 {
       this.Title = "资源性资产清查登记明细表-2";
     }
 
-    protected override void OnMenuStripChanged(global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.AyMenuStrip> e) {
+    protected override void OnMenuStripChanged(global::CN.Common.PropertyChangeArgs<global::CN.Common.AyMenuStrip> e) {
       base.OnMenuStripChanged(e);
       if(e.NewValue != null) {
       }

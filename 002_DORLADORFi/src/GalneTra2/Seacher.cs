@@ -4,14 +4,14 @@ namespace DORLADOR.Fi.GalneTra2 {
   /// Search screen pairing a scheme tree in TreeMdi with a base-table panel in ViewMdi, both
   /// created in DefineComponent.
   /// </summary>
-  public class Seacher : global::LORVORIX.Common.ModSeacher {
+  public class Seacher : global::CN.Common.ModSeacher {
 
-    private global::LORVORIX.Common.Finger.Base.EditTree _FingerBaseEditTree;
+    private global::CN.Common.Finger.Base.EditTree _FingerBaseEditTree;
 
     private global::DORLADOR.Fi.GalneTra2.Base.ExpressPanel _GalneTra2BaseExpressPanel;
 
-    protected virtual global::LORVORIX.Common.Finger.Base.EditTree DefaultFingerBaseEditTree() {
-      return new global::LORVORIX.Common.Finger.Base.EditTree();
+    protected virtual global::CN.Common.Finger.Base.EditTree DefaultFingerBaseEditTree() {
+      return new global::CN.Common.Finger.Base.EditTree();
     }
 
     /// <summary>
@@ -26,12 +26,12 @@ namespace DORLADOR.Fi.GalneTra2 {
       }
     }
 
-    public global::LORVORIX.Common.Finger.Base.EditTree FingerBaseEditTree {
+    public global::CN.Common.Finger.Base.EditTree FingerBaseEditTree {
       get { return this._FingerBaseEditTree; }
       set {
         // Same instance is a no-op, so the old value is never disposed while still in use.
         if(object.ReferenceEquals(this._FingerBaseEditTree, value)) return;
-        var e = new global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.Finger.Base.EditTree>(this._FingerBaseEditTree, value);
+        var e = new global::CN.Common.PropertyChangeArgs<global::CN.Common.Finger.Base.EditTree>(this._FingerBaseEditTree, value);
         // Field is assigned before the hook and event run, so handlers already read the new value.
         this._FingerBaseEditTree = value;
         this.OnFingerBaseEditTreeChanged(e);
@@ -39,12 +39,12 @@ namespace DORLADOR.Fi.GalneTra2 {
       }
     }
 
-    public event global::LORVORIX.Common.PropertyChangeHandler<global::LORVORIX.Common.Finger.Base.EditTree> FingerBaseEditTreeChanged;
+    public event global::CN.Common.PropertyChangeHandler<global::CN.Common.Finger.Base.EditTree> FingerBaseEditTreeChanged;
 
     /// <summary>
     /// The screen owns the tree: a replaced tree is disposed here, so callers must not reuse it.
     /// </summary>
-    protected virtual void OnFingerBaseEditTreeChanged(global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.Finger.Base.EditTree> e) {
+    protected virtual void OnFingerBaseEditTreeChanged(global::CN.Common.PropertyChangeArgs<global::CN.Common.Finger.Base.EditTree> e) {
       if(e.OldValue != null)
         e.OldValue.Dispose();
       if(e.NewValue != null) {
@@ -71,20 +71,20 @@ namespace DORLADOR.Fi.GalneTra2 {
       get { return this._GalneTra2BaseExpressPanel; }
       set {
         if(object.ReferenceEquals(this._GalneTra2BaseExpressPanel, value)) return;
-        var e = new global::LORVORIX.Common.PropertyChangeArgs<global::DORLADOR.Fi.GalneTra2.Base.ExpressPanel>(this._GalneTra2BaseExpressPanel, value);
+        var e = new global::CN.Common.PropertyChangeArgs<global::DORLADOR.Fi.GalneTra2.Base.ExpressPanel>(this._GalneTra2BaseExpressPanel, value);
         this._GalneTra2BaseExpressPanel = value;
         this.OnGalneTra2BaseExpressPanelChanged(e);
         this.GalneTra2BaseExpressPanelChanged?.Invoke(this, e);
       }
     }
 
-    public event global::LORVORIX.Common.PropertyChangeHandler<global::DORLADOR.Fi.GalneTra2.Base.ExpressPanel> GalneTra2BaseExpressPanelChanged;
+    public event global::CN.Common.PropertyChangeHandler<global::DORLADOR.Fi.GalneTra2.Base.ExpressPanel> GalneTra2BaseExpressPanelChanged;
 
     /// <summary>
     /// Same ownership rule as the tree: a replaced panel is disposed, a new one gets ViewMdi as
     /// parent.
     /// </summary>
-    protected virtual void OnGalneTra2BaseExpressPanelChanged(global::LORVORIX.Common.PropertyChangeArgs<global::DORLADOR.Fi.GalneTra2.Base.ExpressPanel> e) {
+    protected virtual void OnGalneTra2BaseExpressPanelChanged(global::CN.Common.PropertyChangeArgs<global::DORLADOR.Fi.GalneTra2.Base.ExpressPanel> e) {
       if(e.OldValue != null)
         e.OldValue.Dispose();
       if(e.NewValue != null) {
@@ -146,7 +146,7 @@ namespace DORLADOR.Fi.GalneTra2 {
       this.Title = "查询";
     }
 
-    protected override void OnMenuStripChanged(global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.AyMenuStrip> e) {
+    protected override void OnMenuStripChanged(global::CN.Common.PropertyChangeArgs<global::CN.Common.AyMenuStrip> e) {
       base.OnMenuStripChanged(e);
       if(e.NewValue != null) {
       }

@@ -3,7 +3,7 @@ namespace DORLADOR.Fi.GalneTra2 {
   /// <summary>
   /// Directory picker for the Base table of GalneTra2; only binding and title are set here.
   /// </summary>
-  public class Selecter : global::LORVORIX.Common.ModSelecter {
+  public class Selecter : global::CN.Common.ModSelecter {
 
     public Selecter() {
     }

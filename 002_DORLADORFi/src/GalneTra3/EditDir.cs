@@ -1,8 +1,5 @@
 using System.Windows.Forms;
 using CN.Common;
-using DORLADOR.Daemon.Databao;
-using DORLADOR.Pd.Po;
-using DORLADOR.Daemon;
 namespace DORLADOR.Fi.GalneTra3
 {
     /// <summary>

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using CN.Common;
-using DORLADOR.Daemon.Databao;
 using DORLADOR.Fi.GalneTra3.Base;
 namespace DORLADOR.Fi.GalneTra3
 {

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using CN.Common;
-using DORLADOR.Daemon.Databao;
 namespace DORLADOR.Fi.GalneTra3
 {
 	/// <summary>

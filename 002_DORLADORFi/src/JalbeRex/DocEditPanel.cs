@@ -1,21 +1,11 @@
-using Al = DORLADOR.Daemon.Fi.JalbeRex;
-using Ap = DORLADOR.Pd.Fi.JalbeRex;
 using cc = CN.Common;
-using cn = DORLADOR.Daemon.Fi.JalbeRex;
-using co = DORLADOR.Pd.Fi.JalbeRex;
 using d2 = CN.Common.Finger.Base;
 using ff = DORLADOR.Fi.JalbeRex.Base;
-using ft = DORLADOR.Daemon.Fi.JalbeRex.Base;
-using i1 = DORLADOR.Pd.Fi.JalbeRex.Base;
 using nn = DORLADOR.Fi.JalbeRex.Ac;
-using pp = DORLADOR.Pd.Fi.JalbeRex.Ac;
 using s = DORLADOR.Fi.JalbeRex;
 using sc = DORLADOR.Fi.JalbeRex.Ac;
 using sp = DORLADOR.Fi.JalbeRex.Base;
-using s5 = DORLADOR.Daemon.Fi.JalbeRex.Ac;
-using sk = DORLADOR.Pd.Fi.JalbeRex.Ac;
 using sm = CN.Common.Finger.Ac;
-using ss = DORLADOR.Daemon.Fi.JalbeRex.Base;
 using md = CN.Common;
 using System.Windows.Forms;
 

@@ -1,9 +1,7 @@
 using System.Windows.Forms;
 using CN.Common;
 using CN.Common.Zh;
-using D = DORLADOR.Daemon;
 using P = DORLADOR.Pd;
-using T = DORLADOR.Pd.Zh;
 
 namespace DORLADOR.Fi.TorriRia
 {

@@ -1,8 +1,6 @@
 using System.Windows.Forms;
 using CN.Common;
 using CN.Common.Zh;
-using D = DORLADOR.Daemon;
-using T = DORLADOR.Pd.Zh;
 
 namespace DORLADOR.Fi.TorriRia
 {

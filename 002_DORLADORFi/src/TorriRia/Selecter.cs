@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using CN.Common;
 using CN.Common.Zh;
-using T = DORLADOR.Pd.Zh;
 
 namespace DORLADOR.Fi.TorriRia
 {

@@ -5,8 +5,6 @@ using CN.Common.ReportViewer;
 using Microsoft.Reporting.WinForms;
 using DORLADOR.Fi.ValleRel.Ac;
 
-using DORLADOR.Pd.ValleRel.Ac;
-using DORLADOR.Pd.ValleRel.Base;
 using DORLADOR.Fi.ValleRel.Base;
 using DORLADOR.Pd;
 

@@ -2,9 +2,6 @@ namespace DORLADOR.Fi.WelsaLix
 {
     using System.Windows.Forms;
     using CN.Common;
-    using DORLADOR.Common;
-    using DORLADOR.Common.Base.Base;
-    using DORLADOR.Common.ModF;
 
 
 

@@ -1,5 +1,4 @@
 using CN.Common;
-using DORLADOR.Daemon;
 using Microsoft.Reporting.WinForms;
 
 namespace DORLADOR.Pd.ReFile

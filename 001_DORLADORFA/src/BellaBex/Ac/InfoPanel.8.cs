@@ -1,9 +1,6 @@
 using CN.Common;
 
-using DORLADOR.FA.BellaBex.Cm;
-using DORLADOR.FA.PubCs;
 
-using DORLADOR.General;
 
 
 using CN.Common.Hypernyms;
@@ -17,7 +14,7 @@ namespace DORLADOR.FA.BellaBex.Ac {
     /// _label caption and the input), and the panel owns all of them: replacing or clearing one
     /// disposes the one it held.
     /// </summary>
-    public class InfoPanel : FormEditPanel {
+    public partial class InfoPanel : FormEditPanel {
 
         /// <summary>
         /// Factory used when HasCREATEUUID_item is switched on. Override it to supply a derived
@@ -39,7 +36,6 @@ namespace DORLADOR.FA.BellaBex.Ac {
             }
         }
 
-        PanelViewItem _CREATEUUID_item;
         
         public PanelViewItem CREATEUUID_item {
             get { return _CREATEUUID_item; }
@@ -89,7 +85,6 @@ namespace DORLADOR.FA.BellaBex.Ac {
             }
         }
 
-        AyLabel _CREATEUUID_label;
         
         public AyLabel CREATEUUID_label {
             get { return _CREATEUUID_label; }
@@ -129,7 +124,6 @@ namespace DORLADOR.FA.BellaBex.Ac {
             }
         }
 
-        AySelectTextBox _CREATEUUID;
         
         public AySelectTextBox CREATEUUID {
             get { return _CREATEUUID; }
@@ -173,7 +167,6 @@ namespace DORLADOR.FA.BellaBex.Ac {
             }
         }
 
-        PanelViewItem _CREATETITLE_item;
         
         public PanelViewItem CREATETITLE_item {
             get { return _CREATETITLE_item; }
@@ -210,7 +203,6 @@ namespace DORLADOR.FA.BellaBex.Ac {
             }
         }
 
-        AyLabel _CREATETITLE_label;
         
         public AyLabel CREATETITLE_label {
             get { return _CREATETITLE_label; }
@@ -245,7 +237,6 @@ namespace DORLADOR.FA.BellaBex.Ac {
             }
         }
 
-        AySelectTextBox _CREATETITLE;
         
         public AySelectTextBox CREATETITLE {
             get { return _CREATETITLE; }
@@ -284,7 +275,6 @@ namespace DORLADOR.FA.BellaBex.Ac {
             }
         }
 
-        PanelViewItem _CREATETIME_item;
         
         public PanelViewItem CREATETIME_item {
             get { return _CREATETIME_item; }
@@ -319,7 +309,6 @@ namespace DORLADOR.FA.BellaBex.Ac {
             }
         }
 
-        AyLabel _CREATETIME_label;
         
         public AyLabel CREATETIME_label {
             get { return _CREATETIME_label; }
@@ -361,7 +350,6 @@ namespace DORLADOR.FA.BellaBex.Ac {
             }
         }
 
-        DateTimeBox _CREATETIME;
         
         public DateTimeBox CREATETIME {
             get { return _CREATETIME; }
@@ -400,7 +388,6 @@ namespace DORLADOR.FA.BellaBex.Ac {
             }
         }
 
-        PanelViewItem _KIND_item;
         
         public PanelViewItem KIND_item {
             get { return _KIND_item; }
@@ -435,7 +422,6 @@ namespace DORLADOR.FA.BellaBex.Ac {
             }
         }
 
-        AyLabel _KIND_label;
         
         public AyLabel KIND_label {
             get { return _KIND_label; }
@@ -473,7 +459,6 @@ namespace DORLADOR.FA.BellaBex.Ac {
             }
         }
 
-        AySelectTextBox _KIND;
         
         public AySelectTextBox KIND {
             get { return _KIND; }
@@ -513,7 +498,6 @@ namespace DORLADOR.FA.BellaBex.Ac {
             }
         }
 
-        PanelViewItem _STATUS_item;
         
         public PanelViewItem STATUS_item {
             get { return _STATUS_item; }
@@ -548,7 +532,6 @@ namespace DORLADOR.FA.BellaBex.Ac {
             }
         }
 
-        AyLabel _STATUS_label;
         
         public AyLabel STATUS_label {
             get { return _STATUS_label; }
@@ -586,7 +569,6 @@ namespace DORLADOR.FA.BellaBex.Ac {
             }
         }
 
-        AySelectTextBox _STATUS;
         
         public AySelectTextBox STATUS {
             get { return _STATUS; }
@@ -624,7 +606,6 @@ namespace DORLADOR.FA.BellaBex.Ac {
             }
         }
 
-        PanelViewItem _MARK_item;
         
         public PanelViewItem MARK_item {
             get { return _MARK_item; }
@@ -659,7 +640,6 @@ namespace DORLADOR.FA.BellaBex.Ac {
             }
         }
 
-        AyLabel _MARK_label;
         
         public AyLabel MARK_label {
             get { return _MARK_label; }
@@ -697,7 +677,6 @@ namespace DORLADOR.FA.BellaBex.Ac {
             }
         }
 
-        AySelectTextBox _MARK;
         
         public AySelectTextBox MARK {
             get { return _MARK; }
@@ -735,7 +714,6 @@ namespace DORLADOR.FA.BellaBex.Ac {
             }
         }
 
-        PanelViewItem _PRI_item;
         
         public PanelViewItem PRI_item {
             get { return _PRI_item; }
@@ -770,7 +748,6 @@ namespace DORLADOR.FA.BellaBex.Ac {
             }
         }
 
-        AyLabel _PRI_label;
         
         public AyLabel PRI_label {
             get { return _PRI_label; }
@@ -808,7 +785,6 @@ namespace DORLADOR.FA.BellaBex.Ac {
             }
         }
 
-        AySelectTextBox _PRI;
         
         public AySelectTextBox PRI {
             get { return _PRI; }

@@ -64,7 +64,6 @@ namespace DORLADOR.FA.BellaBex.Base
             }
         }
 
-        AyDataGridViewTextBoxColumn _PanelB1;
 
         /// <summary>
         /// PanelB1
@@ -138,7 +137,6 @@ namespace DORLADOR.FA.BellaBex.Base
             }
         }
 
-        AyDataGridViewTextBoxColumn _PanelB2;
 
         /// <summary>
         /// PanelB2
@@ -196,7 +194,6 @@ namespace DORLADOR.FA.BellaBex.Base
             }
         }
 
-        AyDataGridViewTextBoxColumn _PanelB3;
 
         /// <summary>
         /// PanelB3
@@ -254,7 +251,6 @@ namespace DORLADOR.FA.BellaBex.Base
             }
         }
 
-        AyDataGridViewTextBoxColumn _PanelB11;
 
         /// <summary>
         /// PanelB11
@@ -321,7 +317,6 @@ namespace DORLADOR.FA.BellaBex.Base
             }
         }
 
-        AyDataGridViewTextBoxColumn _S6;
 
         /// <summary>
         /// S6
@@ -399,7 +394,6 @@ namespace DORLADOR.FA.BellaBex.Base
             }
         }
 
-        AyDataGridViewTextBoxColumn _PanelB21;
 
         /// <summary>
         /// PanelB21
@@ -459,7 +453,6 @@ namespace DORLADOR.FA.BellaBex.Base
             }
         }
 
-        AyDataGridViewTextBoxColumn _S7;
 
         /// <summary>
         /// S7
@@ -527,7 +520,6 @@ namespace DORLADOR.FA.BellaBex.Base
             }
         }
 
-        AyDataGridViewTextBoxColumn _PanelB31;
 
         /// <summary>
         /// PanelB31
@@ -586,7 +578,6 @@ namespace DORLADOR.FA.BellaBex.Base
             }
         }
 
-        AyDataGridViewTextBoxColumn _S8;
 
         /// <summary>
         /// S8
@@ -652,7 +643,6 @@ namespace DORLADOR.FA.BellaBex.Base
             }
         }
 
-        AyDataGridViewTextBoxColumn _PanelC1;
 
         /// <summary>
         /// PanelC1
@@ -712,7 +702,6 @@ namespace DORLADOR.FA.BellaBex.Base
             }
         }
 
-        AyDataGridViewTextBoxColumn _PanelC2;
 
         /// <summary>
         /// PanelC2
@@ -772,7 +761,6 @@ namespace DORLADOR.FA.BellaBex.Base
             }
         }
 
-        AyDataGridViewTextBoxColumn _PanelC3;
 
         /// <summary>
         /// PanelC3
@@ -831,7 +819,6 @@ namespace DORLADOR.FA.BellaBex.Base
             }
         }
 
-        AyDataGridViewTextBoxColumn _PanelC11;
 
         /// <summary>
         /// PanelC11
@@ -890,7 +877,6 @@ namespace DORLADOR.FA.BellaBex.Base
             }
         }
 
-        AyDataGridViewTextBoxColumn _S9;
 
         /// <summary>
         /// S9
@@ -957,7 +943,6 @@ namespace DORLADOR.FA.BellaBex.Base
             }
         }
 
-        AyDataGridViewTextBoxColumn _PanelC21;
 
         /// <summary>
         /// PanelC21
@@ -1016,7 +1001,6 @@ namespace DORLADOR.FA.BellaBex.Base
             }
         }
 
-        AyDataGridViewTextBoxColumn _S10;
 
         /// <summary>
         /// S10
@@ -1081,7 +1065,6 @@ namespace DORLADOR.FA.BellaBex.Base
             }
         }
 
-        AyDataGridViewTextBoxColumn _PanelC31;
 
         /// <summary>
         /// PanelC31
@@ -1140,7 +1123,6 @@ namespace DORLADOR.FA.BellaBex.Base
             }
         }
 
-        AyDataGridViewTextBoxColumn _S11;
 
         /// <summary>
         /// S11
@@ -1206,7 +1188,6 @@ namespace DORLADOR.FA.BellaBex.Base
             }
         }
 
-        AyDataGridViewTextBoxColumn _PanelD1;
 
         /// <summary>
         /// PanelD1

@@ -1,10 +1,7 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
 using DORLADOR.FA.BellaBex;
-using DORLADOR.Pd.PdPr.Daemons;
 using CN.Common;
-using DORLADOR.Pd.Daemons;
-using DORLADOR.Pd.Common.Daemons;
 
 namespace DORLADOR.FA.BellaBex.Base
 {

@@ -3,7 +3,6 @@ namespace DORLADOR.FA.BellaBex.Base {
     using System.Collections.Generic;
     using System.Windows.Forms;
      using CN.Common;
-     using DORLADOR.Pd.FMIS;
     public partial class DocEditGrid:FormGridView {
         /// <summary>
         /// This factory is used by HasPanelD2 when the column is turned on. Overrides must return a

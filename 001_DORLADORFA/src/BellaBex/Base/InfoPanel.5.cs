@@ -1,8 +1,6 @@
 using CN.Common;
 using ActClient = CN.Common.ActClient;
 using FrameAtt = CN.Common.FrameAtt;
-using DORLADOR.Daemon;
-using SocketHandler = DORLADOR.Daemon.SocketHandler;
 
 namespace DORLADOR.FA.BellaBex.Base
 {

@@ -6,24 +6,9 @@ using System.Windows.Forms;
 using System.Windows.Forms.Design;
 using DORLADOR.FA.BranoDex;
 using DORLADOR.FA.BranoDex.Base;
-using DORLADOR.FA.BranoDex.Base.Editors;
-using DORLADOR.FA.BranoDex.Base.InceptionModes;
-using DORLADOR.FA.BranoDex.Base.Inceptions;
-using DORLADOR.FA.BranoDex.Base.Keeper;
-using DORLADOR.Pd.Base.Authorization;
-using DORLADOR.Pd.Base.Editors;
-using DORLADOR.Pd.Base.Enumerations;
-using DORLADOR.Pd.Base.LookUpEdits;
-using DORLADOR.Pd.Base.Main;
-using DORLADOR.Pd.Base.Org;
-using DORLADOR.FA.BranoDex.Base.ReportForms;
 using Daemon;
 
-using Entity = DORLADOR.FA.BranoDex.Base.Doc;
-using Row = DORLADOR.FA.BranoDex.Base.Doc.Row;
 using Panel = DORLADOR.FA.BranoDex.Base.DocEditPanel;
-using Link = DORLADOR.FA.BranoDex.Base.Doc.DocLinkName;
-using View = DORLADOR.FA.BranoDex.Base.DocView;
 namespace DORLADOR.FA.BranoDex.Base
 {
 	public partial class DocEditPanel : FormEditPanel

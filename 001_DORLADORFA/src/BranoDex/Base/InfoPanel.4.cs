@@ -1,7 +1,6 @@
 using CN.Common;
 using System.Windows.Forms;
 using System.ComponentModel;
-using DORLADOR.Daemon;
 using DORLADOR.Pd;
 namespace DORLADOR.FA.BranoDex.Base{
 	public partial class InfoPanel: FormEditPanel {

@@ -5,7 +5,6 @@ namespace DORLADOR.FA.BranoDex.Base
 	using System.Data.Common;
 	using System.Windows.Forms;
 	using CN.Common;
-	using DORLADOR.Daemon;
 	using DORLADOR.FA;
 
 	public partial class InfoPanel : FormEditPanel

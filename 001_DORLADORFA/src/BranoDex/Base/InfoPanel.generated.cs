@@ -1,6 +1,5 @@
 using System.Linq.Expressions;
 using System.Windows.Forms;
-using DORLADOR.Daemon;
 using System.Diagnostics.CodeAnalysis;
 using CN.Common;
 using DORLADOR.FA.BranoDex.Base;

@@ -1,8 +1,8 @@
 using System.Windows.Forms;
-using LORVORIX.Common;
+using CN.Common;
 namespace DORLADOR.FA.FAFa.Ac
 {
-    public partial class InfoPanel : LORVORIX.Common.FormEditPanel
+    public partial class InfoPanel : CN.Common.FormEditPanel
     {
         #region LCKTIME_label
         /// <summary>
@@ -22,7 +22,7 @@ namespace DORLADOR.FA.FAFa.Ac
                 LCKTIME_label = value ? DefaultLCKTIME_label() : null;
             }
         }
-        public LORVORIX.Common.AyLabel LCKTIME_label
+        public CN.Common.AyLabel LCKTIME_label
         {
             get { return _LCKTIME_label; }
             set
@@ -33,7 +33,7 @@ namespace DORLADOR.FA.FAFa.Ac
                     return;
                 // The arguments must be built before the field is overwritten, because this is the
                 // only moment the previous instance can still be read.
-                var e = new PropertyChangeArgs<LORVORIX.Common.AyLabel>(_LCKTIME_label, value);
+                var e = new PropertyChangeArgs<CN.Common.AyLabel>(_LCKTIME_label, value);
                 _LCKTIME_label = value;
                 // The field is already updated here, so the override and any listeners see the new
                 // label through the property. The virtual hook runs before the public event.
@@ -46,13 +46,13 @@ namespace DORLADOR.FA.FAFa.Ac
         /// Raised after the old label has been disposed and the new one initialised. Handlers must
         /// not use OldValue as a live control.
         /// </summary>
-        public event PropertyChangeHandler<LORVORIX.Common.AyLabel> LCKTIME_labelChanged;
+        public event PropertyChangeHandler<CN.Common.AyLabel> LCKTIME_labelChanged;
         /// <summary>
         /// Takes ownership of the change. It disposes the replaced label and initialises the
         /// incoming one against this panel. An override that skips the base call leaves the old
         /// label undisposed and the new one uninitialised.
         /// </summary>
-        protected virtual void OnLCKTIME_labelChanged(PropertyChangeArgs<LORVORIX.Common.AyLabel> e)
+        protected virtual void OnLCKTIME_labelChanged(PropertyChangeArgs<CN.Common.AyLabel> e)
         {
             // The old value is null the first time a label is set. It is also null after
             // HasLCKTIME_label was false.
@@ -74,9 +74,9 @@ namespace DORLADOR.FA.FAFa.Ac
         /// Builds the lock time input used when HasLCKTIME is set to true. A subclass can override
         /// this to configure the box before the panel initialises it.
         /// </summary>
-        protected virtual LORVORIX.Common.DateTimeBox DefaultLCKTIME()
+        protected virtual CN.Common.DateTimeBox DefaultLCKTIME()
         {
-            var component = new LORVORIX.Common.DateTimeBox();
+            var component = new CN.Common.DateTimeBox();
             return component;
         }
         /// <summary>
@@ -93,7 +93,7 @@ namespace DORLADOR.FA.FAFa.Ac
                 LCKTIME = value ? DefaultLCKTIME() : null;
             }
         }
-        public LORVORIX.Common.DateTimeBox LCKTIME
+        public CN.Common.DateTimeBox LCKTIME
         {
             get { return _LCKTIME; }
             set
@@ -104,19 +104,19 @@ namespace DORLADOR.FA.FAFa.Ac
                     return;
                 // The previous box is captured before the field changes, so the handler can
                 // dispose it.
-                var e = new PropertyChangeArgs<LORVORIX.Common.DateTimeBox>(_LCKTIME, value);
+                var e = new PropertyChangeArgs<CN.Common.DateTimeBox>(_LCKTIME, value);
                 _LCKTIME = value;
                 OnLCKTIMEChanged(e);
                 if (LCKTIMEChanged != null)
                     LCKTIMEChanged(this, e);
             }
         }
-        public event PropertyChangeHandler<LORVORIX.Common.DateTimeBox> LCKTIMEChanged;
+        public event PropertyChangeHandler<CN.Common.DateTimeBox> LCKTIMEChanged;
         /// <summary>
         /// Disposes the replaced box first and then initialises the new one. Both steps are skipped
         /// for a null side.
         /// </summary>
-        protected virtual void OnLCKTIMEChanged(PropertyChangeArgs<LORVORIX.Common.DateTimeBox> e)
+        protected virtual void OnLCKTIMEChanged(PropertyChangeArgs<CN.Common.DateTimeBox> e)
         {
             if (e.OldValue != null)
             {
@@ -135,9 +135,9 @@ namespace DORLADOR.FA.FAFa.Ac
         /// Creates the layout item for the checker field when HasCHK_item is enabled. This is the
         /// overridable place to customise it.
         /// </summary>
-        protected virtual LORVORIX.Common.PanelViewItem DefaultCHK_item()
+        protected virtual CN.Common.PanelViewItem DefaultCHK_item()
         {
-            var component = new LORVORIX.Common.PanelViewItem();
+            var component = new CN.Common.PanelViewItem();
             return component;
         }
         /// <summary>
@@ -154,7 +154,7 @@ namespace DORLADOR.FA.FAFa.Ac
                 CHK_item = value ? DefaultCHK_item() : null;
             }
         }
-        public LORVORIX.Common.PanelViewItem CHK_item
+        public CN.Common.PanelViewItem CHK_item
         {
             get { return _CHK_item; }
             set
@@ -163,7 +163,7 @@ namespace DORLADOR.FA.FAFa.Ac
                 // that is currently held.
                 if (object.ReferenceEquals(_CHK_item, value))
                     return;
-                var e = new PropertyChangeArgs<LORVORIX.Common.PanelViewItem>(_CHK_item, value);
+                var e = new PropertyChangeArgs<CN.Common.PanelViewItem>(_CHK_item, value);
                 _CHK_item = value;
                 // The handler runs after the field holds the new item and before CHK_itemChanged
                 // is raised.
@@ -172,12 +172,12 @@ namespace DORLADOR.FA.FAFa.Ac
                     CHK_itemChanged(this, e);
             }
         }
-        public event PropertyChangeHandler<LORVORIX.Common.PanelViewItem> CHK_itemChanged;
+        public event PropertyChangeHandler<CN.Common.PanelViewItem> CHK_itemChanged;
         /// <summary>
         /// The panel owns the layout items assigned to it. Replacing an item or clearing it to null
         /// disposes the previous one.
         /// </summary>
-        protected virtual void OnCHK_itemChanged(PropertyChangeArgs<LORVORIX.Common.PanelViewItem> e)
+        protected virtual void OnCHK_itemChanged(PropertyChangeArgs<CN.Common.PanelViewItem> e)
         {
             if (e.OldValue != null)
             {
@@ -196,9 +196,9 @@ namespace DORLADOR.FA.FAFa.Ac
         /// Default label for the checker field. It stays uninitialised until it is assigned through
         /// CHK_label.
         /// </summary>
-        protected virtual LORVORIX.Common.AyLabel DefaultCHK_label()
+        protected virtual CN.Common.AyLabel DefaultCHK_label()
         {
-            var component = new LORVORIX.Common.AyLabel();
+            var component = new CN.Common.AyLabel();
             return component;
         }
         public bool HasCHK_label
@@ -213,7 +213,7 @@ namespace DORLADOR.FA.FAFa.Ac
                 CHK_label = value ? DefaultCHK_label() : null;
             }
         }
-        public LORVORIX.Common.AyLabel CHK_label
+        public CN.Common.AyLabel CHK_label
         {
             get { return _CHK_label; }
             set
@@ -222,19 +222,19 @@ namespace DORLADOR.FA.FAFa.Ac
                 // CHK_labelChanged.
                 if (object.ReferenceEquals(_CHK_label, value))
                     return;
-                var e = new PropertyChangeArgs<LORVORIX.Common.AyLabel>(_CHK_label, value);
+                var e = new PropertyChangeArgs<CN.Common.AyLabel>(_CHK_label, value);
                 _CHK_label = value;
                 OnCHK_labelChanged(e);
                 if (CHK_labelChanged != null)
                     CHK_labelChanged(this, e);
             }
         }
-        public event PropertyChangeHandler<LORVORIX.Common.AyLabel> CHK_labelChanged;
+        public event PropertyChangeHandler<CN.Common.AyLabel> CHK_labelChanged;
         /// <summary>
         /// Dispose comes before Init. Listeners on CHK_labelChanged therefore always get a disposed
         /// OldValue.
         /// </summary>
-        protected virtual void OnCHK_labelChanged(PropertyChangeArgs<LORVORIX.Common.AyLabel> e)
+        protected virtual void OnCHK_labelChanged(PropertyChangeArgs<CN.Common.AyLabel> e)
         {
             if (e.OldValue != null)
             {
@@ -251,9 +251,9 @@ namespace DORLADOR.FA.FAFa.Ac
         /// Default input for the checker. Overrides may return a preconfigured AySelectTextBox. The
         /// instance is initialised on assignment.
         /// </summary>
-        protected virtual LORVORIX.Common.AySelectTextBox DefaultCHK()
+        protected virtual CN.Common.AySelectTextBox DefaultCHK()
         {
-            var component = new LORVORIX.Common.AySelectTextBox();
+            var component = new CN.Common.AySelectTextBox();
             return component;
         }
         public bool HasCHK
@@ -268,7 +268,7 @@ namespace DORLADOR.FA.FAFa.Ac
                 CHK = value ? DefaultCHK() : null;
             }
         }
-        public LORVORIX.Common.AySelectTextBox CHK
+        public CN.Common.AySelectTextBox CHK
         {
             get { return _CHK; }
             set
@@ -277,19 +277,19 @@ namespace DORLADOR.FA.FAFa.Ac
                 if (object.ReferenceEquals(_CHK, value))
                     return;
                 // The old and new boxes are recorded before the field is overwritten.
-                var e = new PropertyChangeArgs<LORVORIX.Common.AySelectTextBox>(_CHK, value);
+                var e = new PropertyChangeArgs<CN.Common.AySelectTextBox>(_CHK, value);
                 _CHK = value;
                 OnCHKChanged(e);
                 if (CHKChanged != null)
                     CHKChanged(this, e);
             }
         }
-        public event PropertyChangeHandler<LORVORIX.Common.AySelectTextBox> CHKChanged;
+        public event PropertyChangeHandler<CN.Common.AySelectTextBox> CHKChanged;
         /// <summary>
         /// This disposes the outgoing input and initialises the incoming one once. Overrides should
         /// call the base method.
         /// </summary>
-        protected virtual void OnCHKChanged(PropertyChangeArgs<LORVORIX.Common.AySelectTextBox> e)
+        protected virtual void OnCHKChanged(PropertyChangeArgs<CN.Common.AySelectTextBox> e)
         {
             if (e.OldValue != null)
             {
@@ -306,9 +306,9 @@ namespace DORLADOR.FA.FAFa.Ac
         /// Layout item for the title field. It is created only when HasCHKTITLE_item is set to
         /// true.
         /// </summary>
-        protected virtual LORVORIX.Common.PanelViewItem DefaultCHKTITLE_item()
+        protected virtual CN.Common.PanelViewItem DefaultCHKTITLE_item()
         {
-            var component = new LORVORIX.Common.PanelViewItem();
+            var component = new CN.Common.PanelViewItem();
             return component;
         }
         public bool HasCHKTITLE_item
@@ -321,7 +321,7 @@ namespace DORLADOR.FA.FAFa.Ac
                 CHKTITLE_item = value ? DefaultCHKTITLE_item() : null;
             }
         }
-        public LORVORIX.Common.PanelViewItem CHKTITLE_item
+        public CN.Common.PanelViewItem CHKTITLE_item
         {
             get { return _CHKTITLE_item; }
             set
@@ -329,7 +329,7 @@ namespace DORLADOR.FA.FAFa.Ac
                 // A same-instance assignment returns here, so no dispose and no event happen.
                 if (object.ReferenceEquals(_CHKTITLE_item, value))
                     return;
-                var e = new PropertyChangeArgs<LORVORIX.Common.PanelViewItem>(_CHKTITLE_item, value);
+                var e = new PropertyChangeArgs<CN.Common.PanelViewItem>(_CHKTITLE_item, value);
                 _CHKTITLE_item = value;
                 // The hook runs after the field update. Code inside it that reads CHKTITLE_item
                 // gets the new value.
@@ -338,11 +338,11 @@ namespace DORLADOR.FA.FAFa.Ac
                     CHKTITLE_itemChanged(this, e);
             }
         }
-        public event PropertyChangeHandler<LORVORIX.Common.PanelViewItem> CHKTITLE_itemChanged;
+        public event PropertyChangeHandler<CN.Common.PanelViewItem> CHKTITLE_itemChanged;
         /// <summary>
         /// The outgoing item is disposed here. Callers must not reuse an item after replacing it.
         /// </summary>
-        protected virtual void OnCHKTITLE_itemChanged(PropertyChangeArgs<LORVORIX.Common.PanelViewItem> e)
+        protected virtual void OnCHKTITLE_itemChanged(PropertyChangeArgs<CN.Common.PanelViewItem> e)
         {
             if (e.OldValue != null)
             {
@@ -359,9 +359,9 @@ namespace DORLADOR.FA.FAFa.Ac
         /// Default title label. It is initialised with the key "CHKTITLE_label" when it is
         /// assigned.
         /// </summary>
-        protected virtual LORVORIX.Common.AyLabel DefaultCHKTITLE_label()
+        protected virtual CN.Common.AyLabel DefaultCHKTITLE_label()
         {
-            var component = new LORVORIX.Common.AyLabel();
+            var component = new CN.Common.AyLabel();
             return component;
         }
         public bool HasCHKTITLE_label
@@ -374,7 +374,7 @@ namespace DORLADOR.FA.FAFa.Ac
                 CHKTITLE_label = value ? DefaultCHKTITLE_label() : null;
             }
         }
-        public LORVORIX.Common.AyLabel CHKTITLE_label
+        public CN.Common.AyLabel CHKTITLE_label
         {
             get { return _CHKTITLE_label; }
             set
@@ -382,18 +382,18 @@ namespace DORLADOR.FA.FAFa.Ac
                 // Early exit on the same reference avoids disposing the label that is being kept.
                 if (object.ReferenceEquals(_CHKTITLE_label, value))
                     return;
-                var e = new PropertyChangeArgs<LORVORIX.Common.AyLabel>(_CHKTITLE_label, value);
+                var e = new PropertyChangeArgs<CN.Common.AyLabel>(_CHKTITLE_label, value);
                 _CHKTITLE_label = value;
                 OnCHKTITLE_labelChanged(e);
                 if (CHKTITLE_labelChanged != null)
                     CHKTITLE_labelChanged(this, e);
             }
         }
-        public event PropertyChangeHandler<LORVORIX.Common.AyLabel> CHKTITLE_labelChanged;
+        public event PropertyChangeHandler<CN.Common.AyLabel> CHKTITLE_labelChanged;
         /// <summary>
         /// This handles both clearing (new value null) and first assignment (old value null).
         /// </summary>
-        protected virtual void OnCHKTITLE_labelChanged(PropertyChangeArgs<LORVORIX.Common.AyLabel> e)
+        protected virtual void OnCHKTITLE_labelChanged(PropertyChangeArgs<CN.Common.AyLabel> e)
         {
             if (e.OldValue != null)
             {
@@ -409,9 +409,9 @@ namespace DORLADOR.FA.FAFa.Ac
         /// <summary>
         /// Default title input. Subclasses can override it to return a configured box.
         /// </summary>
-        protected virtual LORVORIX.Common.AySelectTextBox DefaultCHKTITLE()
+        protected virtual CN.Common.AySelectTextBox DefaultCHKTITLE()
         {
-            var component = new LORVORIX.Common.AySelectTextBox();
+            var component = new CN.Common.AySelectTextBox();
             return component;
         }
         public bool HasCHKTITLE
@@ -426,7 +426,7 @@ namespace DORLADOR.FA.FAFa.Ac
                 CHKTITLE = value ? DefaultCHKTITLE() : null;
             }
         }
-        public LORVORIX.Common.AySelectTextBox CHKTITLE
+        public CN.Common.AySelectTextBox CHKTITLE
         {
             get { return _CHKTITLE; }
             set
@@ -434,18 +434,18 @@ namespace DORLADOR.FA.FAFa.Ac
                 // Identical references are ignored, so no event is raised for a non-change.
                 if (object.ReferenceEquals(_CHKTITLE, value))
                     return;
-                var e = new PropertyChangeArgs<LORVORIX.Common.AySelectTextBox>(_CHKTITLE, value);
+                var e = new PropertyChangeArgs<CN.Common.AySelectTextBox>(_CHKTITLE, value);
                 _CHKTITLE = value;
                 OnCHKTITLEChanged(e);
                 if (CHKTITLEChanged != null)
                     CHKTITLEChanged(this, e);
             }
         }
-        public event PropertyChangeHandler<LORVORIX.Common.AySelectTextBox> CHKTITLEChanged;
+        public event PropertyChangeHandler<CN.Common.AySelectTextBox> CHKTITLEChanged;
         /// <summary>
         /// Disposes the replaced title box and initialises the new box against this panel.
         /// </summary>
-        protected virtual void OnCHKTITLEChanged(PropertyChangeArgs<LORVORIX.Common.AySelectTextBox> e)
+        protected virtual void OnCHKTITLEChanged(PropertyChangeArgs<CN.Common.AySelectTextBox> e)
         {
             if (e.OldValue != null)
             {
@@ -461,9 +461,9 @@ namespace DORLADOR.FA.FAFa.Ac
         /// <summary>
         /// Layout item for the check time field, created on demand.
         /// </summary>
-        protected virtual LORVORIX.Common.PanelViewItem DefaultCHKTIME_item()
+        protected virtual CN.Common.PanelViewItem DefaultCHKTIME_item()
         {
-            var component = new LORVORIX.Common.PanelViewItem();
+            var component = new CN.Common.PanelViewItem();
             return component;
         }
         public bool HasCHKTIME_item
@@ -476,7 +476,7 @@ namespace DORLADOR.FA.FAFa.Ac
                 CHKTIME_item = value ? DefaultCHKTIME_item() : null;
             }
         }
-        public LORVORIX.Common.PanelViewItem CHKTIME_item
+        public CN.Common.PanelViewItem CHKTIME_item
         {
             get { return _CHKTIME_item; }
             set
@@ -484,19 +484,19 @@ namespace DORLADOR.FA.FAFa.Ac
                 // Prevents disposing the item when the same item is assigned again.
                 if (object.ReferenceEquals(_CHKTIME_item, value))
                     return;
-                var e = new PropertyChangeArgs<LORVORIX.Common.PanelViewItem>(_CHKTIME_item, value);
+                var e = new PropertyChangeArgs<CN.Common.PanelViewItem>(_CHKTIME_item, value);
                 _CHKTIME_item = value;
                 OnCHKTIME_itemChanged(e);
                 if (CHKTIME_itemChanged != null)
                     CHKTIME_itemChanged(this, e);
             }
         }
-        public event PropertyChangeHandler<LORVORIX.Common.PanelViewItem> CHKTIME_itemChanged;
+        public event PropertyChangeHandler<CN.Common.PanelViewItem> CHKTIME_itemChanged;
         /// <summary>
         /// Ownership of the outgoing item ends here because it is disposed. The incoming item is
         /// initialised once.
         /// </summary>
-        protected virtual void OnCHKTIME_itemChanged(PropertyChangeArgs<LORVORIX.Common.PanelViewItem> e)
+        protected virtual void OnCHKTIME_itemChanged(PropertyChangeArgs<CN.Common.PanelViewItem> e)
         {
             if (e.OldValue != null)
             {
@@ -512,9 +512,9 @@ namespace DORLADOR.FA.FAFa.Ac
         /// <summary>
         /// Default check time label, built when HasCHKTIME_label turns true.
         /// </summary>
-        protected virtual LORVORIX.Common.AyLabel DefaultCHKTIME_label()
+        protected virtual CN.Common.AyLabel DefaultCHKTIME_label()
         {
-            var component = new LORVORIX.Common.AyLabel();
+            var component = new CN.Common.AyLabel();
             return component;
         }
         public bool HasCHKTIME_label
@@ -527,7 +527,7 @@ namespace DORLADOR.FA.FAFa.Ac
                 CHKTIME_label = value ? DefaultCHKTIME_label() : null;
             }
         }
-        public LORVORIX.Common.AyLabel CHKTIME_label
+        public CN.Common.AyLabel CHKTIME_label
         {
             get { return _CHKTIME_label; }
             set
@@ -535,18 +535,18 @@ namespace DORLADOR.FA.FAFa.Ac
                 // No change and no event when the same label is assigned.
                 if (object.ReferenceEquals(_CHKTIME_label, value))
                     return;
-                var e = new PropertyChangeArgs<LORVORIX.Common.AyLabel>(_CHKTIME_label, value);
+                var e = new PropertyChangeArgs<CN.Common.AyLabel>(_CHKTIME_label, value);
                 _CHKTIME_label = value;
                 OnCHKTIME_labelChanged(e);
                 if (CHKTIME_labelChanged != null)
                     CHKTIME_labelChanged(this, e);
             }
         }
-        public event PropertyChangeHandler<LORVORIX.Common.AyLabel> CHKTIME_labelChanged;
+        public event PropertyChangeHandler<CN.Common.AyLabel> CHKTIME_labelChanged;
         /// <summary>
         /// Dispose comes before Init. Both steps are skipped for a null side.
         /// </summary>
-        protected virtual void OnCHKTIME_labelChanged(PropertyChangeArgs<LORVORIX.Common.AyLabel> e)
+        protected virtual void OnCHKTIME_labelChanged(PropertyChangeArgs<CN.Common.AyLabel> e)
         {
             if (e.OldValue != null)
             {
@@ -562,9 +562,9 @@ namespace DORLADOR.FA.FAFa.Ac
         /// <summary>
         /// Default date/time input for the check time. It is overridable for custom configuration.
         /// </summary>
-        protected virtual LORVORIX.Common.DateTimeBox DefaultCHKTIME()
+        protected virtual CN.Common.DateTimeBox DefaultCHKTIME()
         {
-            var component = new LORVORIX.Common.DateTimeBox();
+            var component = new CN.Common.DateTimeBox();
             return component;
         }
         public bool HasCHKTIME
@@ -578,7 +578,7 @@ namespace DORLADOR.FA.FAFa.Ac
                 CHKTIME = value ? DefaultCHKTIME() : null;
             }
         }
-        public LORVORIX.Common.DateTimeBox CHKTIME
+        public CN.Common.DateTimeBox CHKTIME
         {
             get { return _CHKTIME; }
             set
@@ -586,18 +586,18 @@ namespace DORLADOR.FA.FAFa.Ac
                 // Reassigning the same box returns early so that it is not disposed.
                 if (object.ReferenceEquals(_CHKTIME, value))
                     return;
-                var e = new PropertyChangeArgs<LORVORIX.Common.DateTimeBox>(_CHKTIME, value);
+                var e = new PropertyChangeArgs<CN.Common.DateTimeBox>(_CHKTIME, value);
                 _CHKTIME = value;
                 OnCHKTIMEChanged(e);
                 if (CHKTIMEChanged != null)
                     CHKTIMEChanged(this, e);
             }
         }
-        public event PropertyChangeHandler<LORVORIX.Common.DateTimeBox> CHKTIMEChanged;
+        public event PropertyChangeHandler<CN.Common.DateTimeBox> CHKTIMEChanged;
         /// <summary>
         /// This disposes the old date box and initialises the new one with the key "CHKTIME".
         /// </summary>
-        protected virtual void OnCHKTIMEChanged(PropertyChangeArgs<LORVORIX.Common.DateTimeBox> e)
+        protected virtual void OnCHKTIMEChanged(PropertyChangeArgs<CN.Common.DateTimeBox> e)
         {
             if (e.OldValue != null)
             {
@@ -613,9 +613,9 @@ namespace DORLADOR.FA.FAFa.Ac
         /// <summary>
         /// Layout item for the path field, created only on request.
         /// </summary>
-        protected virtual LORVORIX.Common.PanelViewItem DefaultCHKPATH_item()
+        protected virtual CN.Common.PanelViewItem DefaultCHKPATH_item()
         {
-            var component = new LORVORIX.Common.PanelViewItem();
+            var component = new CN.Common.PanelViewItem();
             return component;
         }
         public bool HasCHKPATH_item
@@ -628,7 +628,7 @@ namespace DORLADOR.FA.FAFa.Ac
                 CHKPATH_item = value ? DefaultCHKPATH_item() : null;
             }
         }
-        public LORVORIX.Common.PanelViewItem CHKPATH_item
+        public CN.Common.PanelViewItem CHKPATH_item
         {
             get { return _CHKPATH_item; }
             set
@@ -636,18 +636,18 @@ namespace DORLADOR.FA.FAFa.Ac
                 // The same-instance guard keeps the held item alive.
                 if (object.ReferenceEquals(_CHKPATH_item, value))
                     return;
-                var e = new PropertyChangeArgs<LORVORIX.Common.PanelViewItem>(_CHKPATH_item, value);
+                var e = new PropertyChangeArgs<CN.Common.PanelViewItem>(_CHKPATH_item, value);
                 _CHKPATH_item = value;
                 OnCHKPATH_itemChanged(e);
                 if (CHKPATH_itemChanged != null)
                     CHKPATH_itemChanged(this, e);
             }
         }
-        public event PropertyChangeHandler<LORVORIX.Common.PanelViewItem> CHKPATH_itemChanged;
+        public event PropertyChangeHandler<CN.Common.PanelViewItem> CHKPATH_itemChanged;
         /// <summary>
         /// The outgoing item is disposed even when a listener still holds it.
         /// </summary>
-        protected virtual void OnCHKPATH_itemChanged(PropertyChangeArgs<LORVORIX.Common.PanelViewItem> e)
+        protected virtual void OnCHKPATH_itemChanged(PropertyChangeArgs<CN.Common.PanelViewItem> e)
         {
             if (e.OldValue != null)
             {
@@ -663,9 +663,9 @@ namespace DORLADOR.FA.FAFa.Ac
         /// <summary>
         /// Default path label.
         /// </summary>
-        protected virtual LORVORIX.Common.AyLabel DefaultCHKPATH_label()
+        protected virtual CN.Common.AyLabel DefaultCHKPATH_label()
         {
-            var component = new LORVORIX.Common.AyLabel();
+            var component = new CN.Common.AyLabel();
             return component;
         }
         public bool HasCHKPATH_label
@@ -678,7 +678,7 @@ namespace DORLADOR.FA.FAFa.Ac
                 CHKPATH_label = value ? DefaultCHKPATH_label() : null;
             }
         }
-        public LORVORIX.Common.AyLabel CHKPATH_label
+        public CN.Common.AyLabel CHKPATH_label
         {
             get { return _CHKPATH_label; }
             set
@@ -686,19 +686,19 @@ namespace DORLADOR.FA.FAFa.Ac
                 // A non-change is ignored without raising CHKPATH_labelChanged.
                 if (object.ReferenceEquals(_CHKPATH_label, value))
                     return;
-                var e = new PropertyChangeArgs<LORVORIX.Common.AyLabel>(_CHKPATH_label, value);
+                var e = new PropertyChangeArgs<CN.Common.AyLabel>(_CHKPATH_label, value);
                 _CHKPATH_label = value;
                 OnCHKPATH_labelChanged(e);
                 if (CHKPATH_labelChanged != null)
                     CHKPATH_labelChanged(this, e);
             }
         }
-        public event PropertyChangeHandler<LORVORIX.Common.AyLabel> CHKPATH_labelChanged;
+        public event PropertyChangeHandler<CN.Common.AyLabel> CHKPATH_labelChanged;
         /// <summary>
         /// Disposes the old path label. It initialises the new label only if it has not been
         /// initialised yet.
         /// </summary>
-        protected virtual void OnCHKPATH_labelChanged(PropertyChangeArgs<LORVORIX.Common.AyLabel> e)
+        protected virtual void OnCHKPATH_labelChanged(PropertyChangeArgs<CN.Common.AyLabel> e)
         {
             if (e.OldValue != null)
             {
@@ -715,9 +715,9 @@ namespace DORLADOR.FA.FAFa.Ac
         /// Default path input. This is a multi-line AyMulTextBox rather than the single select box
         /// used by the other text fields.
         /// </summary>
-        protected virtual LORVORIX.Common.AyMulTextBox DefaultCHKPATH()
+        protected virtual CN.Common.AyMulTextBox DefaultCHKPATH()
         {
-            var component = new LORVORIX.Common.AyMulTextBox();
+            var component = new CN.Common.AyMulTextBox();
             return component;
         }
         public bool HasCHKPATH
@@ -730,7 +730,7 @@ namespace DORLADOR.FA.FAFa.Ac
                 CHKPATH = value ? DefaultCHKPATH() : null;
             }
         }
-        public LORVORIX.Common.AyMulTextBox CHKPATH
+        public CN.Common.AyMulTextBox CHKPATH
         {
             get { return _CHKPATH; }
             set
@@ -738,19 +738,19 @@ namespace DORLADOR.FA.FAFa.Ac
                 // Prevents a self-dispose when the same box is assigned again.
                 if (object.ReferenceEquals(_CHKPATH, value))
                     return;
-                var e = new PropertyChangeArgs<LORVORIX.Common.AyMulTextBox>(_CHKPATH, value);
+                var e = new PropertyChangeArgs<CN.Common.AyMulTextBox>(_CHKPATH, value);
                 _CHKPATH = value;
                 OnCHKPATHChanged(e);
                 if (CHKPATHChanged != null)
                     CHKPATHChanged(this, e);
             }
         }
-        public event PropertyChangeHandler<LORVORIX.Common.AyMulTextBox> CHKPATHChanged;
+        public event PropertyChangeHandler<CN.Common.AyMulTextBox> CHKPATHChanged;
         /// <summary>
         /// The base behaviour is to dispose the outgoing box and initialise the incoming one.
         /// Overrides should keep it.
         /// </summary>
-        protected virtual void OnCHKPATHChanged(PropertyChangeArgs<LORVORIX.Common.AyMulTextBox> e)
+        protected virtual void OnCHKPATHChanged(PropertyChangeArgs<CN.Common.AyMulTextBox> e)
         {
             if (e.OldValue != null)
             {
@@ -766,9 +766,9 @@ namespace DORLADOR.FA.FAFa.Ac
         /// <summary>
         /// Layout item for the checksum field.
         /// </summary>
-        protected virtual LORVORIX.Common.PanelViewItem DefaultCRC_item()
+        protected virtual CN.Common.PanelViewItem DefaultCRC_item()
         {
-            var component = new LORVORIX.Common.PanelViewItem();
+            var component = new CN.Common.PanelViewItem();
             return component;
         }
         public bool HasCRC_item
@@ -781,7 +781,7 @@ namespace DORLADOR.FA.FAFa.Ac
                 CRC_item = value ? DefaultCRC_item() : null;
             }
         }
-        public LORVORIX.Common.PanelViewItem CRC_item
+        public CN.Common.PanelViewItem CRC_item
         {
             get { return _CRC_item; }
             set
@@ -789,18 +789,18 @@ namespace DORLADOR.FA.FAFa.Ac
                 // Assigning the same item leaves state and listeners untouched.
                 if (object.ReferenceEquals(_CRC_item, value))
                     return;
-                var e = new PropertyChangeArgs<LORVORIX.Common.PanelViewItem>(_CRC_item, value);
+                var e = new PropertyChangeArgs<CN.Common.PanelViewItem>(_CRC_item, value);
                 _CRC_item = value;
                 OnCRC_itemChanged(e);
                 if (CRC_itemChanged != null)
                     CRC_itemChanged(this, e);
             }
         }
-        public event PropertyChangeHandler<LORVORIX.Common.PanelViewItem> CRC_itemChanged;
+        public event PropertyChangeHandler<CN.Common.PanelViewItem> CRC_itemChanged;
         /// <summary>
         /// Replacing or clearing the item disposes the previous instance.
         /// </summary>
-        protected virtual void OnCRC_itemChanged(PropertyChangeArgs<LORVORIX.Common.PanelViewItem> e)
+        protected virtual void OnCRC_itemChanged(PropertyChangeArgs<CN.Common.PanelViewItem> e)
         {
             if (e.OldValue != null)
             {
@@ -816,9 +816,9 @@ namespace DORLADOR.FA.FAFa.Ac
         /// <summary>
         /// Default checksum label.
         /// </summary>
-        protected virtual LORVORIX.Common.AyLabel DefaultCRC_label()
+        protected virtual CN.Common.AyLabel DefaultCRC_label()
         {
-            var component = new LORVORIX.Common.AyLabel();
+            var component = new CN.Common.AyLabel();
             return component;
         }
         public bool HasCRC_label
@@ -831,7 +831,7 @@ namespace DORLADOR.FA.FAFa.Ac
                 CRC_label = value ? DefaultCRC_label() : null;
             }
         }
-        public LORVORIX.Common.AyLabel CRC_label
+        public CN.Common.AyLabel CRC_label
         {
             get { return _CRC_label; }
             set
@@ -839,18 +839,18 @@ namespace DORLADOR.FA.FAFa.Ac
                 // The same-reference guard avoids disposing the label that is kept.
                 if (object.ReferenceEquals(_CRC_label, value))
                     return;
-                var e = new PropertyChangeArgs<LORVORIX.Common.AyLabel>(_CRC_label, value);
+                var e = new PropertyChangeArgs<CN.Common.AyLabel>(_CRC_label, value);
                 _CRC_label = value;
                 OnCRC_labelChanged(e);
                 if (CRC_labelChanged != null)
                     CRC_labelChanged(this, e);
             }
         }
-        public event PropertyChangeHandler<LORVORIX.Common.AyLabel> CRC_labelChanged;
+        public event PropertyChangeHandler<CN.Common.AyLabel> CRC_labelChanged;
         /// <summary>
         /// Dispose comes first, then a one-time Init with the key "CRC_label".
         /// </summary>
-        protected virtual void OnCRC_labelChanged(PropertyChangeArgs<LORVORIX.Common.AyLabel> e)
+        protected virtual void OnCRC_labelChanged(PropertyChangeArgs<CN.Common.AyLabel> e)
         {
             if (e.OldValue != null)
             {
@@ -866,9 +866,9 @@ namespace DORLADOR.FA.FAFa.Ac
         /// <summary>
         /// Default checksum input. It is overridable.
         /// </summary>
-        protected virtual LORVORIX.Common.AySelectTextBox DefaultCRC()
+        protected virtual CN.Common.AySelectTextBox DefaultCRC()
         {
-            var component = new LORVORIX.Common.AySelectTextBox();
+            var component = new CN.Common.AySelectTextBox();
             return component;
         }
         public bool HasCRC
@@ -881,7 +881,7 @@ namespace DORLADOR.FA.FAFa.Ac
                 CRC = value ? DefaultCRC() : null;
             }
         }
-        public LORVORIX.Common.AySelectTextBox CRC
+        public CN.Common.AySelectTextBox CRC
         {
             get { return _CRC; }
             set
@@ -889,18 +889,18 @@ namespace DORLADOR.FA.FAFa.Ac
                 // No-op for the same instance.
                 if (object.ReferenceEquals(_CRC, value))
                     return;
-                var e = new PropertyChangeArgs<LORVORIX.Common.AySelectTextBox>(_CRC, value);
+                var e = new PropertyChangeArgs<CN.Common.AySelectTextBox>(_CRC, value);
                 _CRC = value;
                 OnCRCChanged(e);
                 if (CRCChanged != null)
                     CRCChanged(this, e);
             }
         }
-        public event PropertyChangeHandler<LORVORIX.Common.AySelectTextBox> CRCChanged;
+        public event PropertyChangeHandler<CN.Common.AySelectTextBox> CRCChanged;
         /// <summary>
         /// Disposes the replaced checksum box and initialises the new one against this panel.
         /// </summary>
-        protected virtual void OnCRCChanged(PropertyChangeArgs<LORVORIX.Common.AySelectTextBox> e)
+        protected virtual void OnCRCChanged(PropertyChangeArgs<CN.Common.AySelectTextBox> e)
         {
             if (e.OldValue != null)
             {
@@ -916,9 +916,9 @@ namespace DORLADOR.FA.FAFa.Ac
         /// <summary>
         /// Layout item for the node count field.
         /// </summary>
-        protected virtual LORVORIX.Common.PanelViewItem DefaultNODESCOUNT_item()
+        protected virtual CN.Common.PanelViewItem DefaultNODESCOUNT_item()
         {
-            var component = new LORVORIX.Common.PanelViewItem();
+            var component = new CN.Common.PanelViewItem();
             return component;
         }
         public bool HasNODESCOUNT_item
@@ -931,7 +931,7 @@ namespace DORLADOR.FA.FAFa.Ac
                 NODESCOUNT_item = value ? DefaultNODESCOUNT_item() : null;
             }
         }
-        public LORVORIX.Common.PanelViewItem NODESCOUNT_item
+        public CN.Common.PanelViewItem NODESCOUNT_item
         {
             get { return _NODESCOUNT_item; }
             set
@@ -939,19 +939,19 @@ namespace DORLADOR.FA.FAFa.Ac
                 // Ignores reassignment of the current item.
                 if (object.ReferenceEquals(_NODESCOUNT_item, value))
                     return;
-                var e = new PropertyChangeArgs<LORVORIX.Common.PanelViewItem>(_NODESCOUNT_item, value);
+                var e = new PropertyChangeArgs<CN.Common.PanelViewItem>(_NODESCOUNT_item, value);
                 _NODESCOUNT_item = value;
                 OnNODESCOUNT_itemChanged(e);
                 if (NODESCOUNT_itemChanged != null)
                     NODESCOUNT_itemChanged(this, e);
             }
         }
-        public event PropertyChangeHandler<LORVORIX.Common.PanelViewItem> NODESCOUNT_itemChanged;
+        public event PropertyChangeHandler<CN.Common.PanelViewItem> NODESCOUNT_itemChanged;
         /// <summary>
         /// The outgoing item is disposed. The incoming item is initialised only if it has not been
         /// initialised yet.
         /// </summary>
-        protected virtual void OnNODESCOUNT_itemChanged(PropertyChangeArgs<LORVORIX.Common.PanelViewItem> e)
+        protected virtual void OnNODESCOUNT_itemChanged(PropertyChangeArgs<CN.Common.PanelViewItem> e)
         {
             if (e.OldValue != null)
             {
@@ -967,9 +967,9 @@ namespace DORLADOR.FA.FAFa.Ac
         /// <summary>
         /// Default node count label.
         /// </summary>
-        protected virtual LORVORIX.Common.AyLabel DefaultNODESCOUNT_label()
+        protected virtual CN.Common.AyLabel DefaultNODESCOUNT_label()
         {
-            var component = new LORVORIX.Common.AyLabel();
+            var component = new CN.Common.AyLabel();
             return component;
         }
         public bool HasNODESCOUNT_label
@@ -982,7 +982,7 @@ namespace DORLADOR.FA.FAFa.Ac
                 NODESCOUNT_label = value ? DefaultNODESCOUNT_label() : null;
             }
         }
-        public LORVORIX.Common.AyLabel NODESCOUNT_label
+        public CN.Common.AyLabel NODESCOUNT_label
         {
             get { return _NODESCOUNT_label; }
             set
@@ -990,19 +990,19 @@ namespace DORLADOR.FA.FAFa.Ac
                 // No event and no dispose when the value is unchanged.
                 if (object.ReferenceEquals(_NODESCOUNT_label, value))
                     return;
-                var e = new PropertyChangeArgs<LORVORIX.Common.AyLabel>(_NODESCOUNT_label, value);
+                var e = new PropertyChangeArgs<CN.Common.AyLabel>(_NODESCOUNT_label, value);
                 _NODESCOUNT_label = value;
                 OnNODESCOUNT_labelChanged(e);
                 if (NODESCOUNT_labelChanged != null)
                     NODESCOUNT_labelChanged(this, e);
             }
         }
-        public event PropertyChangeHandler<LORVORIX.Common.AyLabel> NODESCOUNT_labelChanged;
+        public event PropertyChangeHandler<CN.Common.AyLabel> NODESCOUNT_labelChanged;
         /// <summary>
         /// Handles null on either side. A null old value occurs on first set, and a null new value
         /// occurs on clear.
         /// </summary>
-        protected virtual void OnNODESCOUNT_labelChanged(PropertyChangeArgs<LORVORIX.Common.AyLabel> e)
+        protected virtual void OnNODESCOUNT_labelChanged(PropertyChangeArgs<CN.Common.AyLabel> e)
         {
             if (e.OldValue != null)
             {
@@ -1019,9 +1019,9 @@ namespace DORLADOR.FA.FAFa.Ac
         /// Default node count input. Like the other inputs it is a select text box, not a numeric
         /// control.
         /// </summary>
-        protected virtual LORVORIX.Common.AySelectTextBox DefaultNODESCOUNT()
+        protected virtual CN.Common.AySelectTextBox DefaultNODESCOUNT()
         {
-            var component = new LORVORIX.Common.AySelectTextBox();
+            var component = new CN.Common.AySelectTextBox();
             return component;
         }
         public bool HasNODESCOUNT
@@ -1034,7 +1034,7 @@ namespace DORLADOR.FA.FAFa.Ac
                 NODESCOUNT = value ? DefaultNODESCOUNT() : null;
             }
         }
-        public LORVORIX.Common.AySelectTextBox NODESCOUNT
+        public CN.Common.AySelectTextBox NODESCOUNT
         {
             get { return _NODESCOUNT; }
             set
@@ -1042,18 +1042,18 @@ namespace DORLADOR.FA.FAFa.Ac
                 // The same-instance guard prevents disposing the live box.
                 if (object.ReferenceEquals(_NODESCOUNT, value))
                     return;
-                var e = new PropertyChangeArgs<LORVORIX.Common.AySelectTextBox>(_NODESCOUNT, value);
+                var e = new PropertyChangeArgs<CN.Common.AySelectTextBox>(_NODESCOUNT, value);
                 _NODESCOUNT = value;
                 OnNODESCOUNTChanged(e);
                 if (NODESCOUNTChanged != null)
                     NODESCOUNTChanged(this, e);
             }
         }
-        public event PropertyChangeHandler<LORVORIX.Common.AySelectTextBox> NODESCOUNTChanged;
+        public event PropertyChangeHandler<CN.Common.AySelectTextBox> NODESCOUNTChanged;
         /// <summary>
         /// Disposes the old box and initialises the new one with the key "NODESCOUNT".
         /// </summary>
-        protected virtual void OnNODESCOUNTChanged(PropertyChangeArgs<LORVORIX.Common.AySelectTextBox> e)
+        protected virtual void OnNODESCOUNTChanged(PropertyChangeArgs<CN.Common.AySelectTextBox> e)
         {
             if (e.OldValue != null)
             {
@@ -1069,9 +1069,9 @@ namespace DORLADOR.FA.FAFa.Ac
         /// <summary>
         /// Layout item for the view field.
         /// </summary>
-        protected virtual LORVORIX.Common.PanelViewItem DefaultVIE_item()
+        protected virtual CN.Common.PanelViewItem DefaultVIE_item()
         {
-            var component = new LORVORIX.Common.PanelViewItem();
+            var component = new CN.Common.PanelViewItem();
             return component;
         }
         public bool HasVIE_item
@@ -1084,7 +1084,7 @@ namespace DORLADOR.FA.FAFa.Ac
                 VIE_item = value ? DefaultVIE_item() : null;
             }
         }
-        public LORVORIX.Common.PanelViewItem VIE_item
+        public CN.Common.PanelViewItem VIE_item
         {
             get { return _VIE_item; }
             set
@@ -1092,18 +1092,18 @@ namespace DORLADOR.FA.FAFa.Ac
                 // Reassigning the held item is ignored.
                 if (object.ReferenceEquals(_VIE_item, value))
                     return;
-                var e = new PropertyChangeArgs<LORVORIX.Common.PanelViewItem>(_VIE_item, value);
+                var e = new PropertyChangeArgs<CN.Common.PanelViewItem>(_VIE_item, value);
                 _VIE_item = value;
                 OnVIE_itemChanged(e);
                 if (VIE_itemChanged != null)
                     VIE_itemChanged(this, e);
             }
         }
-        public event PropertyChangeHandler<LORVORIX.Common.PanelViewItem> VIE_itemChanged;
+        public event PropertyChangeHandler<CN.Common.PanelViewItem> VIE_itemChanged;
         /// <summary>
         /// The previous item is disposed. The new item is initialised once against this panel.
         /// </summary>
-        protected virtual void OnVIE_itemChanged(PropertyChangeArgs<LORVORIX.Common.PanelViewItem> e)
+        protected virtual void OnVIE_itemChanged(PropertyChangeArgs<CN.Common.PanelViewItem> e)
         {
             if (e.OldValue != null)
             {
@@ -1119,9 +1119,9 @@ namespace DORLADOR.FA.FAFa.Ac
         /// <summary>
         /// Default view label.
         /// </summary>
-        protected virtual LORVORIX.Common.AyLabel DefaultVIE_label()
+        protected virtual CN.Common.AyLabel DefaultVIE_label()
         {
-            var component = new LORVORIX.Common.AyLabel();
+            var component = new CN.Common.AyLabel();
             return component;
         }
         public bool HasVIE_label
@@ -1134,7 +1134,7 @@ namespace DORLADOR.FA.FAFa.Ac
                 VIE_label = value ? DefaultVIE_label() : null;
             }
         }
-        public LORVORIX.Common.AyLabel VIE_label
+        public CN.Common.AyLabel VIE_label
         {
             get { return _VIE_label; }
             set
@@ -1142,18 +1142,18 @@ namespace DORLADOR.FA.FAFa.Ac
                 // No change when the same label is assigned.
                 if (object.ReferenceEquals(_VIE_label, value))
                     return;
-                var e = new PropertyChangeArgs<LORVORIX.Common.AyLabel>(_VIE_label, value);
+                var e = new PropertyChangeArgs<CN.Common.AyLabel>(_VIE_label, value);
                 _VIE_label = value;
                 OnVIE_labelChanged(e);
                 if (VIE_labelChanged != null)
                     VIE_labelChanged(this, e);
             }
         }
-        public event PropertyChangeHandler<LORVORIX.Common.AyLabel> VIE_labelChanged;
+        public event PropertyChangeHandler<CN.Common.AyLabel> VIE_labelChanged;
         /// <summary>
         /// Dispose comes before Init, matching the other fields.
         /// </summary>
-        protected virtual void OnVIE_labelChanged(PropertyChangeArgs<LORVORIX.Common.AyLabel> e)
+        protected virtual void OnVIE_labelChanged(PropertyChangeArgs<CN.Common.AyLabel> e)
         {
             if (e.OldValue != null)
             {
@@ -1169,9 +1169,9 @@ namespace DORLADOR.FA.FAFa.Ac
         /// <summary>
         /// Default view input. Overrides can return a configured AySelectTextBox.
         /// </summary>
-        protected virtual LORVORIX.Common.AySelectTextBox DefaultVIE()
+        protected virtual CN.Common.AySelectTextBox DefaultVIE()
         {
-            var component = new LORVORIX.Common.AySelectTextBox();
+            var component = new CN.Common.AySelectTextBox();
             return component;
         }
         #endregion VIE

@@ -5,7 +5,6 @@ using System.ComponentModel.Design;
 using System.ComponentModel;
 using CN.Common;
 using DORLADOR.Pd;
-using DORLADOR.Daemon;
 using DORLADOR.FA;
 using Microsoft.Reporting.WinForms;
 

@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using CN.Common;
 using DORLADOR.Pd;
-using DORLADOR.Pd.Controls;
 namespace DORLADOR.FA.FAFa.Base
 {
     public partial class DocEditPanel : CN.Common.FormEditPanel

@@ -8,7 +8,7 @@ namespace DORLADOR.FA.FAFa.Base
 	/// and the overrides below name the view and switch rows on and off at fixed points of the base
 	/// panel's life cycle.
 	/// </summary>
-	public class DocEditPanel:CN.Common.FormEditPanel
+	public partial class DocEditPanel:CN.Common.FormEditPanel
 	{
 		/// <summary>
 		/// Each row is a triple of item, label and input control, with an extra tailer label on
@@ -108,104 +108,6 @@ namespace DORLADOR.FA.FAFa.Base
 		private CN.Common.PanelViewItem _S14_item;
 		private CN.Common.AyLabel _S14_label;
 		private CN.Common.AySelectTextBox _S14;
-		/// <summary>
-		/// Every flag starts false, so a row appears only once DefineComponent or a caller sets its
-		/// flag; the flags are public and may be changed from outside before the panel is built.
-		/// </summary>
-		public bool HasPanel0 { get; set; } = false;
-		public bool HasCDIR_item { get; set; } = false;
-		public bool HasCDIR_label { get; set; } = false;
-		public bool HasCDIR { get; set; } = false;
-		public bool HasTITLE_item { get; set; } = false;
-		public bool HasTITLE_label { get; set; } = false;
-		public bool HasTITLE { get; set; } = false;
-		public bool HasSCRIPT_item { get; set; } = false;
-		public bool HasSCRIPT_label { get; set; } = false;
-		public bool HasSCRIPT { get; set; } = false;
-		public bool HasTYPE_item { get; set; } = false;
-		public bool HasTYPE_label { get; set; } = false;
-		public bool HasTYPE { get; set; } = false;
-		public bool HasTYPE_tailer { get; set; } = false;
-		public bool HasBLSJ_item { get; set; } = false;
-		public bool HasBLSJ_label { get; set; } = false;
-		public bool HasBLSJ { get; set; } = false;
-		public bool HasBILLCODE_item { get; set; } = false;
-		public bool HasBILLCODE_label { get; set; } = false;
-		public bool HasBILLCODE { get; set; } = false;
-		public bool HasJHBH_item { get; set; } = false;
-		public bool HasJHBH_label { get; set; } = false;
-		public bool HasJHBH { get; set; } = false;
-		public bool HasJHBH_tailer { get; set; } = false;
-		public bool HasYEAR_item { get; set; } = false;
-		public bool HasYEAR_label { get; set; } = false;
-		public bool HasYEAR { get; set; } = false;
-		public bool HasYEAR_tailer { get; set; } = false;
-		public bool HasDEPCDIR_item { get; set; } = false;
-		public bool HasDEPCDIR_label { get; set; } = false;
-		public bool HasDEPCDIR { get; set; } = false;
-		public bool HasDEPCDIR_tailer { get; set; } = false;
-		public bool HasDEPTITLE_item { get; set; } = false;
-		public bool HasDEPTITLE_label { get; set; } = false;
-		public bool HasDEPTITLE { get; set; } = false;
-		public bool HasDEPTITLE_tailer { get; set; } = false;
-		public bool HasORGCDIR_item { get; set; } = false;
-		public bool HasORGCDIR_label { get; set; } = false;
-		public bool HasORGCDIR { get; set; } = false;
-		public bool HasORGCDIR_tailer { get; set; } = false;
-		public bool HasORGTITLE_item { get; set; } = false;
-		public bool HasORGTITLE_label { get; set; } = false;
-		public bool HasORGTITLE { get; set; } = false;
-		public bool HasORGTITLE_tailer { get; set; } = false;
-		public bool HasGRPCDIR_item { get; set; } = false;
-		public bool HasGRPCDIR_label { get; set; } = false;
-		public bool HasGRPCDIR { get; set; } = false;
-		public bool HasGRPCDIR_tailer { get; set; } = false;
-		public bool HasGRPTITLE_item { get; set; } = false;
-		public bool HasGRPTITLE_label { get; set; } = false;
-		public bool HasGRPTITLE { get; set; } = false;
-		public bool HasGRPTITLE_tailer { get; set; } = false;
-		public bool HasS1_item { get; set; } = false;
-		public bool HasS1_label { get; set; } = false;
-		public bool HasS1 { get; set; } = false;
-		public bool HasS2_item { get; set; } = false;
-		public bool HasS2_label { get; set; } = false;
-		public bool HasS2 { get; set; } = false;
-		public bool HasS3_item { get; set; } = false;
-		public bool HasS3_label { get; set; } = false;
-		public bool HasS3 { get; set; } = false;
-		public bool HasS4_item { get; set; } = false;
-		public bool HasS4_label { get; set; } = false;
-		public bool HasS4 { get; set; } = false;
-		public bool HasS5_item { get; set; } = false;
-		public bool HasS5_label { get; set; } = false;
-		public bool HasS5 { get; set; } = false;
-		public bool HasS6_item { get; set; } = false;
-		public bool HasS6_label { get; set; } = false;
-		public bool HasS6 { get; set; } = false;
-		public bool HasS7_item { get; set; } = false;
-		public bool HasS7_label { get; set; } = false;
-		public bool HasS7 { get; set; } = false;
-		public bool HasS8_item { get; set; } = false;
-		public bool HasS8_label { get; set; } = false;
-		public bool HasS8 { get; set; } = false;
-		public bool HasS9_item { get; set; } = false;
-		public bool HasS9_label { get; set; } = false;
-		public bool HasS9 { get; set; } = false;
-		public bool HasS10_item { get; set; } = false;
-		public bool HasS10_label { get; set; } = false;
-		public bool HasS10 { get; set; } = false;
-		public bool HasS11_item { get; set; } = false;
-		public bool HasS11_label { get; set; } = false;
-		public bool HasS11 { get; set; } = false;
-		public bool HasS12_item { get; set; } = false;
-		public bool HasS12_label { get; set; } = false;
-		public bool HasS12 { get; set; } = false;
-		public bool HasS13_item { get; set; } = false;
-		public bool HasS13_label { get; set; } = false;
-		public bool HasS13 { get; set; } = false;
-		public bool HasS14_item { get; set; } = false;
-		public bool HasS14_label { get; set; } = false;
-		public bool HasS14 { get; set; } = false;
 
 		public DocEditPanel()
 		{

@@ -1,4 +1,4 @@
-using LORVORIX.Common;
+using CN.Common;
 using DORLADOR.Pd;
 
 

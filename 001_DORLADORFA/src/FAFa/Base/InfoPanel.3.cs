@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using CN.Common;
 using DORLADOR.Pd;
-using DORLADOR.Daemon.Base;
 
 namespace DORLADOR.FA.FAFa.Base
 {

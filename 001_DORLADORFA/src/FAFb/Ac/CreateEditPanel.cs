@@ -6,7 +6,6 @@ using System.Data.OleDb;
 using CN.Common;
 using MC = CN.Common;
 using DORLADOR.Pd;
-using DORLADOR.Daemon;
 
 namespace DORLADOR.FA.FAFb.Ac
 {

@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 
 using CN.Common;
-using DORLADOR.Pd.Pb.Ac;
 using DORLADOR.FA.FAFb.Ac;
 using CN.Common.Lan;
 namespace DORLADOR.FA.FAFb.Ac

@@ -2,10 +2,6 @@ using System.Windows.Forms;
 using CN.Common;
 using CN.Client;
 using CN.Daemon;
-using DORLADOR.FA.FAAd.Db;
-using DORLADOR.FA.FAVc.Db;
-using DORLADOR.FA.FAVc.Vf;
-using DORLADOR.Pd.Db;
 namespace DORLADOR.FA.FAFb.Ac {
 public partial class InfoPanel:CN.Common.FormEditPanel {
     #region Components

@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Data;
 using DORLADOR.Pd;
-using DORLADOR.Daemon;
-using DORLADOR.Daemon.View;
 using Microsoft.Reporting.WinForms;
 namespace DORLADOR.FA.FAFb.Ac
 {

@@ -1,6 +1,6 @@
 namespace DORLADOR.FA.FAFb.Ac
 {
-	using LORVORIX.Common;
+	using CN.Common;
 	using System.Collections.Generic;
 	using System.Drawing;
 	using System.Drawing.Design;

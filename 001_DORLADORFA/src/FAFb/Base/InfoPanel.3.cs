@@ -1,7 +1,6 @@
 namespace DORLADOR.FA.FAFb.Base
 {
     using CN.Common;
-    using DORLADOR.Pd.Bas;
 
     public partial class InfoPanel : CN.Common.FormEditPanel
     {

@@ -7,24 +7,6 @@ namespace DORLADOR.FA.FAFb.Base {
 	public partial class InfoPanel : FormEditPanel {
 		#region HEIGHT 高度
 
-		/// <summary>
-		/// HEIGHTChanged
-		/// </summary>
-		/// <param name="e"></param>
-		protected virtual void OnHEIGHTChanged(PropertyChangeArgs<AySelectTextBox> e) {
-			// Runs after the field already holds the new box. The replaced box is disposed here,
-			// so callers must not keep using a box they swapped out.
-			if(e.OldValue != null) { // 移除旧的事件监听并释放对象
-				e.OldValue.Dispose();
-			}
-			// Init only runs for a box that is not yet initialised. A box prepared elsewhere keeps
-			// its own setup, and a box is never initialised twice.
-			if(e.NewValue != null) { // 事件监听并初始化对象
-				if(!e.NewValue.IsInited)
-					e.NewValue.Init(false, this, "HEIGHT");
-			}
-			/* 这段代码自动生成，请不要修改 */
-		}
 
 		#endregion
 

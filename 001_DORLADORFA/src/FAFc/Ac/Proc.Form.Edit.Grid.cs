@@ -4,7 +4,6 @@ using System.Data;
 using System.Windows.Forms;
 
 using CN.Common;
-using DORLADOR.Daemon;
 #endregion
 
 namespace DORLADOR.FA.FAFc.Ac {

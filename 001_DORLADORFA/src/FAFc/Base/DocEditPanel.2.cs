@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using CN.Common;
 using DORLADOR.Pd;
-using static DORLADOR.Pd.Cnst;
 
 namespace DORLADOR.FA.FAFc.Base {
   public partial class DocEditPanel: FormEditPanel {

@@ -1,11 +1,11 @@
 using System;
 using System.Windows.Forms;
 
-using LORVORIX.Common;
-using LORVORIX.Common.DBUtil;
-using LORVORIX.Common.Print;
-using LORVORIX.Common.QueryDB;
-using LORVORIX.Common.UiUtil;
+using CN.Common;
+using CN.Common.DBUtil;
+using CN.Common.Print;
+using CN.Common.QueryDB;
+using CN.Common.UiUtil;
 
 namespace DORLADOR.FA.FAFc.Base
 {

@@ -5,7 +5,6 @@ namespace DORLADOR.FA.FAFd.Ac
     
     using CN.Common;
     
-    using DORLADOR.Daemon;
     using DORLADOR.Pd;
     
     public partial class InfoPanel : CN.Common.FormEditPanel

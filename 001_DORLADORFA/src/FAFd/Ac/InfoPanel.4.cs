@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 
 using CN.Common;
-using DORLADOR.Daemon;
 
 namespace DORLADOR.FA.FAFd.Ac {
   public partial class InfoPanel: CN.Common.FormEditPanel {

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 
 using CN.Common;
 using DORLADOR.Pd;
-using DORLADOR.Daemon;
 namespace DORLADOR.FA.FAFd.Ac
 {
   public partial class InfoPanel : FormEditPanel

@@ -1,5 +1,5 @@
 namespace DORLADOR.FA.FAFd.Base {
-    using LORVORIX.Common;
+    using CN.Common;
     using System;
     using System.Windows.Forms;
 
@@ -7,9 +7,8 @@ namespace DORLADOR.FA.FAFd.Base {
     /// Panel of pick-list fields; each S13/S14-style slot owns its control: replacing it disposes
     /// the old one and initializes the new one against this panel.
     /// </summary>
-    public class DocEditPanel : FormEditPanel {        
+    public partial class DocEditPanel : FormEditPanel {        
                                         
-        AySelectTextBox _S13;
         public AySelectTextBox S13 {
             get {
                 return this._S13;
@@ -62,7 +61,6 @@ namespace DORLADOR.FA.FAFd.Base {
                 this.S14_item = value ? DefaultS14_item() : null;
             }
         }
-        PanelViewItem _S14_item;
         public PanelViewItem S14_item {
             get {
                 return this._S14_item;
@@ -102,7 +100,6 @@ namespace DORLADOR.FA.FAFd.Base {
                 this.S14_label = value ? DefaultS14_label() : null;
             }
         }
-        AyLabel _S14_label;
         public AyLabel S14_label {
             get {
                 return this._S14_label;
@@ -140,7 +137,6 @@ namespace DORLADOR.FA.FAFd.Base {
                 this.S14 = value ? DefaultS14() : null;
             }
         }
-        AySelectTextBox _S14;
         public AySelectTextBox S14 {
             get {
                 return this._S14;
@@ -164,19 +160,6 @@ namespace DORLADOR.FA.FAFd.Base {
                 if (!e.NewValue.IsInited) e.NewValue.Init(false, (IClient)this, "S14");
             }
         }
-        /// <summary>
-        /// Plain auto-properties: unlike the S13/S14 slots, assigning these neither disposes nor
-        /// initializes anything.
-        /// </summary>
-        public AySelectTextBox TYPE { get; set; }
-        public AySelectTextBox JHBH { get; set; }
-        public AySelectTextBox YEAR { get; set; }
-        public AySelectTextBox DEPCDIR { get; set; }
-        public AySelectTextBox DEPTITLE { get; set; }
-        public AySelectTextBox ORGCDIR { get; set; }
-        public AySelectTextBox ORGTITLE { get; set; }
-        public AySelectTextBox GRPCDIR { get; set; }
-        public AySelectTextBox GRPTITLE { get; set; }
         protected override void OnMenuStripChanged(PropertyChangeArgs<AyMenuStrip> e) {
             base.OnMenuStripChanged(e);
             // Empty when a menu strip is attached; only the base handling applies.

@@ -4,9 +4,7 @@ using Microsoft.Reporting.WinForms;
 using CN.Common;
 using DORLADOR;
 using DORLADOR.FA;
-using DORLADOR.FA.Pd;
 using DORLADOR.Pd;
-using DORLADOR.Daemon;
 using DORLADOR.FA.FAFd.Base;
 namespace DORLADOR.FA.FAFd.Base
 {

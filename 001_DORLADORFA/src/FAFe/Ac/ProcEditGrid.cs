@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.ComponentModel.Design;
 using System.Data;
 using System.Windows.Forms;
-using LORVORIX.Common;
+using CN.Common;
 
 #nullable disable
 namespace DORLADOR.FA.FAFe.Ac

@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Windows.Forms.Design;
 using System.Collections.Generic;
-using LORVORIX.Common;
+using CN.Common;
 namespace DORLADOR.FA.FAFe.Ac
 {
 	#region Class ReadEditPanel

@@ -3,7 +3,6 @@ using CN.Common;
 using CN.Enums;
 using System;
 using System.Windows.Forms;
-using DORLADOR.FA.Enums;
 
 namespace DORLADOR.FA.FAFe.Base {
 	/// <summary>

@@ -1,7 +1,7 @@
 namespace DORLADOR.FA.FAFe.Base 
 {
 
-    partial class InfoPanel : global::LORVORIX.Common.FormEditPanel
+    partial class InfoPanel : global::CN.Common.FormEditPanel
     {
         #region _Panel0属性
 
@@ -9,9 +9,9 @@ namespace DORLADOR.FA.FAFe.Base
         /// Overridable factory for Panel0. HasPanel0 calls it only when the panel is switched on
         /// while empty, so an override decides which PanelView subclass is used.
         /// </summary>
-        protected virtual global::LORVORIX.Common.PanelView DefaultPanel0()
+        protected virtual global::CN.Common.PanelView DefaultPanel0()
         {
-            return new global::LORVORIX.Common.PanelView();
+            return new global::CN.Common.PanelView();
         }
 
 
@@ -39,7 +39,7 @@ namespace DORLADOR.FA.FAFe.Base
         /// Assigning a different value disposes the old view and initializes the new one before
         /// Panel0Changed is raised.
         /// </summary>
-        public global::LORVORIX.Common.PanelView Panel0
+        public global::CN.Common.PanelView Panel0
         {
             get
             {
@@ -52,7 +52,7 @@ namespace DORLADOR.FA.FAFe.Base
                 if (_Panel0 == value) return;
                 // The change args must be built before the field is overwritten, because they are
                 // the only record of the old value.
-                var e = new global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.PanelView>(_Panel0, value);
+                var e = new global::CN.Common.PropertyChangeArgs<global::CN.Common.PanelView>(_Panel0, value);
                 // The field is updated before OnPanel0Changed and the event run, so handlers
                 // reading Panel0 already get the new value.
                 _Panel0 = value;
@@ -64,13 +64,13 @@ namespace DORLADOR.FA.FAFe.Base
             }
         }
 
-        public event global::LORVORIX.Common.PropertyChangeHandler<global::LORVORIX.Common.PanelView> Panel0Changed;
+        public event global::CN.Common.PropertyChangeHandler<global::CN.Common.PanelView> Panel0Changed;
         
         /// <summary>
         /// Takes ownership for the panel. It disposes the replaced view and initializes the
         /// incoming one once. Overrides should call the base, or the old view is not disposed.
         /// </summary>
-        protected virtual void OnPanel0Changed(global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.PanelView> e)
+        protected virtual void OnPanel0Changed(global::CN.Common.PropertyChangeArgs<global::CN.Common.PanelView> e)
         {
             if (e.OldValue != null)
             {
@@ -94,9 +94,9 @@ namespace DORLADOR.FA.FAFe.Base
         /// Overridable factory for the row holding the UUID caption and text box. It is used only
         /// when HasUUID_item is switched on.
         /// </summary>
-        protected virtual global::LORVORIX.Common.PanelViewItem DefaultUUID_item()
+        protected virtual global::CN.Common.PanelViewItem DefaultUUID_item()
         {
-            return new global::LORVORIX.Common.PanelViewItem();
+            return new global::CN.Common.PanelViewItem();
         }
 
 
@@ -117,7 +117,7 @@ namespace DORLADOR.FA.FAFe.Base
         }
 
 
-        public global::LORVORIX.Common.PanelViewItem UUID_item
+        public global::CN.Common.PanelViewItem UUID_item
         {
             get
             {
@@ -128,7 +128,7 @@ namespace DORLADOR.FA.FAFe.Base
                 // Assigning the current value is ignored, so no dispose and no event.
                 if (_UUID_item == value) return;
                 // Captures the outgoing row before the field changes.
-                var e = new global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.PanelViewItem>(_UUID_item, value);
+                var e = new global::CN.Common.PropertyChangeArgs<global::CN.Common.PanelViewItem>(_UUID_item, value);
                 _UUID_item = value;
 
                 // Dispose and Init happen before UUID_itemChanged fires. Handlers see the new row
@@ -138,13 +138,13 @@ namespace DORLADOR.FA.FAFe.Base
             }
         }
 
-        public event global::LORVORIX.Common.PropertyChangeHandler<global::LORVORIX.Common.PanelViewItem> UUID_itemChanged;
+        public event global::CN.Common.PropertyChangeHandler<global::CN.Common.PanelViewItem> UUID_itemChanged;
         
         /// <summary>
         /// Disposes the replaced row and initializes a new one that has not been set up yet, under
         /// the name UUID_item.
         /// </summary>
-        protected virtual void OnUUID_itemChanged(global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.PanelViewItem> e)
+        protected virtual void OnUUID_itemChanged(global::CN.Common.PropertyChangeArgs<global::CN.Common.PanelViewItem> e)
         {
             if (e.OldValue != null)
             {
@@ -163,9 +163,9 @@ namespace DORLADOR.FA.FAFe.Base
         /// <summary>
         /// Overridable factory for the UUID caption label.
         /// </summary>
-        protected virtual global::LORVORIX.Common.AyLabel DefaultUUID_label()
+        protected virtual global::CN.Common.AyLabel DefaultUUID_label()
         {
-            return new global::LORVORIX.Common.AyLabel();
+            return new global::CN.Common.AyLabel();
         }
 
 
@@ -187,7 +187,7 @@ namespace DORLADOR.FA.FAFe.Base
         }
 
 
-        public global::LORVORIX.Common.AyLabel UUID_label
+        public global::CN.Common.AyLabel UUID_label
         {
             get
             {
@@ -197,7 +197,7 @@ namespace DORLADOR.FA.FAFe.Base
             {
                 // An unchanged value returns early, with no dispose and no event.
                 if (_UUID_label == value) return;
-                var e = new global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.AyLabel>(_UUID_label, value);
+                var e = new global::CN.Common.PropertyChangeArgs<global::CN.Common.AyLabel>(_UUID_label, value);
                 _UUID_label = value;
 
                 // The field already holds the new label here, and the old one is disposed before
@@ -207,12 +207,12 @@ namespace DORLADOR.FA.FAFe.Base
             }
         }
 
-        public event global::LORVORIX.Common.PropertyChangeHandler<global::LORVORIX.Common.AyLabel> UUID_labelChanged;
+        public event global::CN.Common.PropertyChangeHandler<global::CN.Common.AyLabel> UUID_labelChanged;
         
         /// <summary>
         /// Disposes the old label and initializes the new one once, under the name UUID_label.
         /// </summary>
-        protected virtual void OnUUID_labelChanged(global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.AyLabel> e)
+        protected virtual void OnUUID_labelChanged(global::CN.Common.PropertyChangeArgs<global::CN.Common.AyLabel> e)
         {
             if (e.OldValue != null)
             {
@@ -232,9 +232,9 @@ namespace DORLADOR.FA.FAFe.Base
         /// Overridable factory for the UUID text box. An override can return a preconfigured
         /// AySelectTextBox.
         /// </summary>
-        protected virtual global::LORVORIX.Common.AySelectTextBox DefaultUUID()
+        protected virtual global::CN.Common.AySelectTextBox DefaultUUID()
         {
-            return new global::LORVORIX.Common.AySelectTextBox();
+            return new global::CN.Common.AySelectTextBox();
         }
 
 
@@ -256,7 +256,7 @@ namespace DORLADOR.FA.FAFe.Base
         }
 
 
-        public global::LORVORIX.Common.AySelectTextBox UUID
+        public global::CN.Common.AySelectTextBox UUID
         {
             get
             {
@@ -266,7 +266,7 @@ namespace DORLADOR.FA.FAFe.Base
             {
                 // Reassigning the same box is ignored, so it is not disposed.
                 if (_UUID == value) return;
-                var e = new global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.AySelectTextBox>(_UUID, value);
+                var e = new global::CN.Common.PropertyChangeArgs<global::CN.Common.AySelectTextBox>(_UUID, value);
                 _UUID = value;
 
                 // Handlers of UUIDChanged run after this and receive an already disposed OldValue.
@@ -275,13 +275,13 @@ namespace DORLADOR.FA.FAFe.Base
             }
         }
 
-        public event global::LORVORIX.Common.PropertyChangeHandler<global::LORVORIX.Common.AySelectTextBox> UUIDChanged;
+        public event global::CN.Common.PropertyChangeHandler<global::CN.Common.AySelectTextBox> UUIDChanged;
         
         /// <summary>
         /// Disposes the replaced text box and initializes the incoming one unless it was already
         /// initialized.
         /// </summary>
-        protected virtual void OnUUIDChanged(global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.AySelectTextBox> e)
+        protected virtual void OnUUIDChanged(global::CN.Common.PropertyChangeArgs<global::CN.Common.AySelectTextBox> e)
         {
             if (e.OldValue != null)
             {
@@ -300,9 +300,9 @@ namespace DORLADOR.FA.FAFe.Base
         /// <summary>
         /// Overridable factory for the TID row.
         /// </summary>
-        protected virtual global::LORVORIX.Common.PanelViewItem DefaultTID_item()
+        protected virtual global::CN.Common.PanelViewItem DefaultTID_item()
         {
-            return new global::LORVORIX.Common.PanelViewItem();
+            return new global::CN.Common.PanelViewItem();
         }
 
 
@@ -324,7 +324,7 @@ namespace DORLADOR.FA.FAFe.Base
         }
 
 
-        public global::LORVORIX.Common.PanelViewItem TID_item
+        public global::CN.Common.PanelViewItem TID_item
         {
             get
             {
@@ -334,7 +334,7 @@ namespace DORLADOR.FA.FAFe.Base
             {
                 // An unchanged value returns without disposing or raising TID_itemChanged.
                 if (_TID_item == value) return;
-                var e = new global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.PanelViewItem>(_TID_item, value);
+                var e = new global::CN.Common.PropertyChangeArgs<global::CN.Common.PanelViewItem>(_TID_item, value);
                 _TID_item = value;
 
                 // Old row disposal and new row Init both happen before TID_itemChanged.
@@ -343,12 +343,12 @@ namespace DORLADOR.FA.FAFe.Base
             }
         }
 
-        public event global::LORVORIX.Common.PropertyChangeHandler<global::LORVORIX.Common.PanelViewItem> TID_itemChanged;
+        public event global::CN.Common.PropertyChangeHandler<global::CN.Common.PanelViewItem> TID_itemChanged;
         
         /// <summary>
         /// Disposes the old row and initializes a new uninitialized one as TID_item.
         /// </summary>
-        protected virtual void OnTID_itemChanged(global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.PanelViewItem> e)
+        protected virtual void OnTID_itemChanged(global::CN.Common.PropertyChangeArgs<global::CN.Common.PanelViewItem> e)
         {
             if (e.OldValue != null)
             {
@@ -367,9 +367,9 @@ namespace DORLADOR.FA.FAFe.Base
         /// <summary>
         /// Overridable factory for the TID caption label.
         /// </summary>
-        protected virtual global::LORVORIX.Common.AyLabel DefaultTID_label()
+        protected virtual global::CN.Common.AyLabel DefaultTID_label()
         {
-            return new global::LORVORIX.Common.AyLabel();
+            return new global::CN.Common.AyLabel();
         }
 
 
@@ -388,7 +388,7 @@ namespace DORLADOR.FA.FAFe.Base
         }
 
 
-        public global::LORVORIX.Common.AyLabel TID_label
+        public global::CN.Common.AyLabel TID_label
         {
             get
             {
@@ -398,7 +398,7 @@ namespace DORLADOR.FA.FAFe.Base
             {
                 // Same value returns early, so there is no dispose.
                 if (_TID_label == value) return;
-                var e = new global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.AyLabel>(_TID_label, value);
+                var e = new global::CN.Common.PropertyChangeArgs<global::CN.Common.AyLabel>(_TID_label, value);
                 _TID_label = value;
 
                 OnTID_labelChanged(e);
@@ -406,12 +406,12 @@ namespace DORLADOR.FA.FAFe.Base
             }
         }
 
-        public event global::LORVORIX.Common.PropertyChangeHandler<global::LORVORIX.Common.AyLabel> TID_labelChanged;
+        public event global::CN.Common.PropertyChangeHandler<global::CN.Common.AyLabel> TID_labelChanged;
         
         /// <summary>
         /// Disposes the old label and initializes the new one once, as TID_label.
         /// </summary>
-        protected virtual void OnTID_labelChanged(global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.AyLabel> e)
+        protected virtual void OnTID_labelChanged(global::CN.Common.PropertyChangeArgs<global::CN.Common.AyLabel> e)
         {
             if (e.OldValue != null)
             {
@@ -430,9 +430,9 @@ namespace DORLADOR.FA.FAFe.Base
         /// <summary>
         /// Overridable factory for the TID text box.
         /// </summary>
-        protected virtual global::LORVORIX.Common.AySelectTextBox DefaultTID()
+        protected virtual global::CN.Common.AySelectTextBox DefaultTID()
         {
-            return new global::LORVORIX.Common.AySelectTextBox();
+            return new global::CN.Common.AySelectTextBox();
         }
 
 
@@ -451,7 +451,7 @@ namespace DORLADOR.FA.FAFe.Base
         }
 
 
-        public global::LORVORIX.Common.AySelectTextBox TID
+        public global::CN.Common.AySelectTextBox TID
         {
             get
             {
@@ -461,7 +461,7 @@ namespace DORLADOR.FA.FAFe.Base
             {
                 // Same value returns early, so there is no dispose.
                 if (_TID == value) return;
-                var e = new global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.AySelectTextBox>(_TID, value);
+                var e = new global::CN.Common.PropertyChangeArgs<global::CN.Common.AySelectTextBox>(_TID, value);
                 _TID = value;
 
                 // The old box is disposed before TIDChanged subscribers see it.
@@ -470,12 +470,12 @@ namespace DORLADOR.FA.FAFe.Base
             }
         }
 
-        public event global::LORVORIX.Common.PropertyChangeHandler<global::LORVORIX.Common.AySelectTextBox> TIDChanged;
+        public event global::CN.Common.PropertyChangeHandler<global::CN.Common.AySelectTextBox> TIDChanged;
         
         /// <summary>
         /// Disposes the replaced box and initializes the new one once, as TID.
         /// </summary>
-        protected virtual void OnTIDChanged(global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.AySelectTextBox> e)
+        protected virtual void OnTIDChanged(global::CN.Common.PropertyChangeArgs<global::CN.Common.AySelectTextBox> e)
         {
             if (e.OldValue != null)
             {
@@ -494,9 +494,9 @@ namespace DORLADOR.FA.FAFe.Base
         /// <summary>
         /// Overridable factory for the BZ row.
         /// </summary>
-        protected virtual global::LORVORIX.Common.PanelViewItem DefaultBZ_item()
+        protected virtual global::CN.Common.PanelViewItem DefaultBZ_item()
         {
-            return new global::LORVORIX.Common.PanelViewItem();
+            return new global::CN.Common.PanelViewItem();
         }
 
 
@@ -515,7 +515,7 @@ namespace DORLADOR.FA.FAFe.Base
         }
 
 
-        public global::LORVORIX.Common.PanelViewItem BZ_item
+        public global::CN.Common.PanelViewItem BZ_item
         {
             get
             {
@@ -525,7 +525,7 @@ namespace DORLADOR.FA.FAFe.Base
             {
                 // An unchanged value produces no dispose and no event.
                 if (_BZ_item == value) return;
-                var e = new global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.PanelViewItem>(_BZ_item, value);
+                var e = new global::CN.Common.PropertyChangeArgs<global::CN.Common.PanelViewItem>(_BZ_item, value);
                 _BZ_item = value;
 
                 OnBZ_itemChanged(e);
@@ -533,12 +533,12 @@ namespace DORLADOR.FA.FAFe.Base
             }
         }
 
-        public event global::LORVORIX.Common.PropertyChangeHandler<global::LORVORIX.Common.PanelViewItem> BZ_itemChanged;
+        public event global::CN.Common.PropertyChangeHandler<global::CN.Common.PanelViewItem> BZ_itemChanged;
         
         /// <summary>
         /// Disposes the old row and initializes a new one once, as BZ_item.
         /// </summary>
-        protected virtual void OnBZ_itemChanged(global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.PanelViewItem> e)
+        protected virtual void OnBZ_itemChanged(global::CN.Common.PropertyChangeArgs<global::CN.Common.PanelViewItem> e)
         {
             if (e.OldValue != null)
             {
@@ -557,9 +557,9 @@ namespace DORLADOR.FA.FAFe.Base
         /// <summary>
         /// Overridable factory for the BZ caption label.
         /// </summary>
-        protected virtual global::LORVORIX.Common.AyLabel DefaultBZ_label()
+        protected virtual global::CN.Common.AyLabel DefaultBZ_label()
         {
-            return new global::LORVORIX.Common.AyLabel();
+            return new global::CN.Common.AyLabel();
         }
 
 
@@ -578,7 +578,7 @@ namespace DORLADOR.FA.FAFe.Base
         }
 
 
-        public global::LORVORIX.Common.AyLabel BZ_label
+        public global::CN.Common.AyLabel BZ_label
         {
             get
             {
@@ -587,7 +587,7 @@ namespace DORLADOR.FA.FAFe.Base
             set
             {
                 if (_BZ_label == value) return;
-                var e = new global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.AyLabel>(_BZ_label, value);
+                var e = new global::CN.Common.PropertyChangeArgs<global::CN.Common.AyLabel>(_BZ_label, value);
                 _BZ_label = value;
 
                 OnBZ_labelChanged(e);
@@ -595,12 +595,12 @@ namespace DORLADOR.FA.FAFe.Base
             }
         }
 
-        public event global::LORVORIX.Common.PropertyChangeHandler<global::LORVORIX.Common.AyLabel> BZ_labelChanged;
+        public event global::CN.Common.PropertyChangeHandler<global::CN.Common.AyLabel> BZ_labelChanged;
         
         /// <summary>
         /// Disposes the old label and initializes the new one once, as BZ_label.
         /// </summary>
-        protected virtual void OnBZ_labelChanged(global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.AyLabel> e)
+        protected virtual void OnBZ_labelChanged(global::CN.Common.PropertyChangeArgs<global::CN.Common.AyLabel> e)
         {
             if (e.OldValue != null)
             {
@@ -619,9 +619,9 @@ namespace DORLADOR.FA.FAFe.Base
         /// <summary>
         /// Overridable factory for the BZ text box.
         /// </summary>
-        protected virtual global::LORVORIX.Common.AySelectTextBox DefaultBZ()
+        protected virtual global::CN.Common.AySelectTextBox DefaultBZ()
         {
-            return new global::LORVORIX.Common.AySelectTextBox();
+            return new global::CN.Common.AySelectTextBox();
         }
 
 
@@ -640,7 +640,7 @@ namespace DORLADOR.FA.FAFe.Base
         }
 
 
-        public global::LORVORIX.Common.AySelectTextBox BZ
+        public global::CN.Common.AySelectTextBox BZ
         {
             get
             {
@@ -649,7 +649,7 @@ namespace DORLADOR.FA.FAFe.Base
             set
             {
                 if (_BZ == value) return;
-                var e = new global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.AySelectTextBox>(_BZ, value);
+                var e = new global::CN.Common.PropertyChangeArgs<global::CN.Common.AySelectTextBox>(_BZ, value);
                 _BZ = value;
 
                 OnBZChanged(e);
@@ -657,12 +657,12 @@ namespace DORLADOR.FA.FAFe.Base
             }
         }
 
-        public event global::LORVORIX.Common.PropertyChangeHandler<global::LORVORIX.Common.AySelectTextBox> BZChanged;
+        public event global::CN.Common.PropertyChangeHandler<global::CN.Common.AySelectTextBox> BZChanged;
         
         /// <summary>
         /// Disposes the replaced box and initializes the new one once, as BZ.
         /// </summary>
-        protected virtual void OnBZChanged(global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.AySelectTextBox> e)
+        protected virtual void OnBZChanged(global::CN.Common.PropertyChangeArgs<global::CN.Common.AySelectTextBox> e)
         {
             if (e.OldValue != null)
             {
@@ -681,9 +681,9 @@ namespace DORLADOR.FA.FAFe.Base
         /// <summary>
         /// Overridable factory for the NODES row.
         /// </summary>
-        protected virtual global::LORVORIX.Common.PanelViewItem DefaultNODES_item()
+        protected virtual global::CN.Common.PanelViewItem DefaultNODES_item()
         {
-            return new global::LORVORIX.Common.PanelViewItem();
+            return new global::CN.Common.PanelViewItem();
         }
 
 
@@ -702,7 +702,7 @@ namespace DORLADOR.FA.FAFe.Base
         }
 
 
-        public global::LORVORIX.Common.PanelViewItem NODES_item
+        public global::CN.Common.PanelViewItem NODES_item
         {
             get
             {
@@ -711,7 +711,7 @@ namespace DORLADOR.FA.FAFe.Base
             set
             {
                 if (_NODES_item == value) return;
-                var e = new global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.PanelViewItem>(_NODES_item, value);
+                var e = new global::CN.Common.PropertyChangeArgs<global::CN.Common.PanelViewItem>(_NODES_item, value);
                 _NODES_item = value;
 
                 OnNODES_itemChanged(e);
@@ -719,12 +719,12 @@ namespace DORLADOR.FA.FAFe.Base
             }
         }
 
-        public event global::LORVORIX.Common.PropertyChangeHandler<global::LORVORIX.Common.PanelViewItem> NODES_itemChanged;
+        public event global::CN.Common.PropertyChangeHandler<global::CN.Common.PanelViewItem> NODES_itemChanged;
         
         /// <summary>
         /// Disposes the old row and initializes a new one once, as NODES_item.
         /// </summary>
-        protected virtual void OnNODES_itemChanged(global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.PanelViewItem> e)
+        protected virtual void OnNODES_itemChanged(global::CN.Common.PropertyChangeArgs<global::CN.Common.PanelViewItem> e)
         {
             if (e.OldValue != null)
             {
@@ -743,9 +743,9 @@ namespace DORLADOR.FA.FAFe.Base
         /// <summary>
         /// Overridable factory for the NODES caption label.
         /// </summary>
-        protected virtual global::LORVORIX.Common.AyLabel DefaultNODES_label()
+        protected virtual global::CN.Common.AyLabel DefaultNODES_label()
         {
-            return new global::LORVORIX.Common.AyLabel();
+            return new global::CN.Common.AyLabel();
         }
 
 
@@ -763,7 +763,7 @@ namespace DORLADOR.FA.FAFe.Base
         }
 
 
-        public global::LORVORIX.Common.AyLabel NODES_label
+        public global::CN.Common.AyLabel NODES_label
         {
             get
             {
@@ -772,7 +772,7 @@ namespace DORLADOR.FA.FAFe.Base
             set
             {
                 if (_NODES_label == value) return;
-                var e = new global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.AyLabel>(_NODES_label, value);
+                var e = new global::CN.Common.PropertyChangeArgs<global::CN.Common.AyLabel>(_NODES_label, value);
                 _NODES_label = value;
 
                 OnNODES_labelChanged(e);
@@ -780,12 +780,12 @@ namespace DORLADOR.FA.FAFe.Base
             }
         }
 
-        public event global::LORVORIX.Common.PropertyChangeHandler<global::LORVORIX.Common.AyLabel> NODES_labelChanged;
+        public event global::CN.Common.PropertyChangeHandler<global::CN.Common.AyLabel> NODES_labelChanged;
         
         /// <summary>
         /// Disposes the old label and initializes the new one once, as NODES_label.
         /// </summary>
-        protected virtual void OnNODES_labelChanged(global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.AyLabel> e)
+        protected virtual void OnNODES_labelChanged(global::CN.Common.PropertyChangeArgs<global::CN.Common.AyLabel> e)
         {
             if (e.OldValue != null)
             {
@@ -804,9 +804,9 @@ namespace DORLADOR.FA.FAFe.Base
         /// <summary>
         /// Overridable factory for the NODES text box.
         /// </summary>
-        protected virtual global::LORVORIX.Common.AySelectTextBox DefaultNODES()
+        protected virtual global::CN.Common.AySelectTextBox DefaultNODES()
         {
-            return new global::LORVORIX.Common.AySelectTextBox();
+            return new global::CN.Common.AySelectTextBox();
         }
 
 
@@ -824,7 +824,7 @@ namespace DORLADOR.FA.FAFe.Base
         }
 
 
-        public global::LORVORIX.Common.AySelectTextBox NODES
+        public global::CN.Common.AySelectTextBox NODES
         {
             get
             {
@@ -833,7 +833,7 @@ namespace DORLADOR.FA.FAFe.Base
             set
             {
                 if (_NODES == value) return;
-                var e = new global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.AySelectTextBox>(_NODES, value);
+                var e = new global::CN.Common.PropertyChangeArgs<global::CN.Common.AySelectTextBox>(_NODES, value);
                 _NODES = value;
 
                 OnNODESChanged(e);
@@ -841,12 +841,12 @@ namespace DORLADOR.FA.FAFe.Base
             }
         }
 
-        public event global::LORVORIX.Common.PropertyChangeHandler<global::LORVORIX.Common.AySelectTextBox> NODESChanged;
+        public event global::CN.Common.PropertyChangeHandler<global::CN.Common.AySelectTextBox> NODESChanged;
         
         /// <summary>
         /// Disposes the replaced box and initializes the new one once, as NODES.
         /// </summary>
-        protected virtual void OnNODESChanged(global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.AySelectTextBox> e)
+        protected virtual void OnNODESChanged(global::CN.Common.PropertyChangeArgs<global::CN.Common.AySelectTextBox> e)
         {
             if (e.OldValue != null)
             {
@@ -865,9 +865,9 @@ namespace DORLADOR.FA.FAFe.Base
         /// <summary>
         /// Overridable factory for the VER row.
         /// </summary>
-        protected virtual global::LORVORIX.Common.PanelViewItem DefaultVER_item()
+        protected virtual global::CN.Common.PanelViewItem DefaultVER_item()
         {
-            return new global::LORVORIX.Common.PanelViewItem();
+            return new global::CN.Common.PanelViewItem();
         }
 
 
@@ -885,7 +885,7 @@ namespace DORLADOR.FA.FAFe.Base
         }
 
 
-        public global::LORVORIX.Common.PanelViewItem VER_item
+        public global::CN.Common.PanelViewItem VER_item
         {
             get
             {
@@ -894,7 +894,7 @@ namespace DORLADOR.FA.FAFe.Base
             set
             {
                 if (_VER_item == value) return;
-                var e = new global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.PanelViewItem>(_VER_item, value);
+                var e = new global::CN.Common.PropertyChangeArgs<global::CN.Common.PanelViewItem>(_VER_item, value);
                 _VER_item = value;
 
                 OnVER_itemChanged(e);
@@ -902,12 +902,12 @@ namespace DORLADOR.FA.FAFe.Base
             }
         }
 
-        public event global::LORVORIX.Common.PropertyChangeHandler<global::LORVORIX.Common.PanelViewItem> VER_itemChanged;
+        public event global::CN.Common.PropertyChangeHandler<global::CN.Common.PanelViewItem> VER_itemChanged;
         
         /// <summary>
         /// Disposes the old row and initializes a new one once, as VER_item.
         /// </summary>
-        protected virtual void OnVER_itemChanged(global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.PanelViewItem> e)
+        protected virtual void OnVER_itemChanged(global::CN.Common.PropertyChangeArgs<global::CN.Common.PanelViewItem> e)
         {
             if (e.OldValue != null)
             {
@@ -926,9 +926,9 @@ namespace DORLADOR.FA.FAFe.Base
         /// <summary>
         /// Overridable factory for the VER caption label.
         /// </summary>
-        protected virtual global::LORVORIX.Common.AyLabel DefaultVER_label()
+        protected virtual global::CN.Common.AyLabel DefaultVER_label()
         {
-            return new global::LORVORIX.Common.AyLabel();
+            return new global::CN.Common.AyLabel();
         }
 
 
@@ -946,7 +946,7 @@ namespace DORLADOR.FA.FAFe.Base
         }
 
 
-        public global::LORVORIX.Common.AyLabel VER_label
+        public global::CN.Common.AyLabel VER_label
         {
             get
             {
@@ -955,7 +955,7 @@ namespace DORLADOR.FA.FAFe.Base
             set
             {
                 if (_VER_label == value) return;
-                var e = new global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.AyLabel>(_VER_label, value);
+                var e = new global::CN.Common.PropertyChangeArgs<global::CN.Common.AyLabel>(_VER_label, value);
                 _VER_label = value;
 
                 OnVER_labelChanged(e);
@@ -963,12 +963,12 @@ namespace DORLADOR.FA.FAFe.Base
             }
         }
 
-        public event global::LORVORIX.Common.PropertyChangeHandler<global::LORVORIX.Common.AyLabel> VER_labelChanged;
+        public event global::CN.Common.PropertyChangeHandler<global::CN.Common.AyLabel> VER_labelChanged;
         
         /// <summary>
         /// Disposes the old label and initializes the new one once, as VER_label.
         /// </summary>
-        protected virtual void OnVER_labelChanged(global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.AyLabel> e)
+        protected virtual void OnVER_labelChanged(global::CN.Common.PropertyChangeArgs<global::CN.Common.AyLabel> e)
         {
             if (e.OldValue != null)
             {
@@ -987,9 +987,9 @@ namespace DORLADOR.FA.FAFe.Base
         /// <summary>
         /// Overridable factory for the VER text box.
         /// </summary>
-        protected virtual global::LORVORIX.Common.AySelectTextBox DefaultVER()
+        protected virtual global::CN.Common.AySelectTextBox DefaultVER()
         {
-            return new global::LORVORIX.Common.AySelectTextBox();
+            return new global::CN.Common.AySelectTextBox();
         }
 
 
@@ -1007,7 +1007,7 @@ namespace DORLADOR.FA.FAFe.Base
         }
 
 
-        public global::LORVORIX.Common.AySelectTextBox VER
+        public global::CN.Common.AySelectTextBox VER
         {
             get
             {
@@ -1016,7 +1016,7 @@ namespace DORLADOR.FA.FAFe.Base
             set
             {
                 if (_VER == value) return;
-                var e = new global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.AySelectTextBox>(_VER, value);
+                var e = new global::CN.Common.PropertyChangeArgs<global::CN.Common.AySelectTextBox>(_VER, value);
                 _VER = value;
 
                 OnVERChanged(e);
@@ -1024,12 +1024,12 @@ namespace DORLADOR.FA.FAFe.Base
             }
         }
 
-        public event global::LORVORIX.Common.PropertyChangeHandler<global::LORVORIX.Common.AySelectTextBox> VERChanged;
+        public event global::CN.Common.PropertyChangeHandler<global::CN.Common.AySelectTextBox> VERChanged;
         
         /// <summary>
         /// Disposes the replaced box and initializes the new one once, as VER.
         /// </summary>
-        protected virtual void OnVERChanged(global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.AySelectTextBox> e)
+        protected virtual void OnVERChanged(global::CN.Common.PropertyChangeArgs<global::CN.Common.AySelectTextBox> e)
         {
             if (e.OldValue != null)
             {
@@ -1048,9 +1048,9 @@ namespace DORLADOR.FA.FAFe.Base
         /// <summary>
         /// Overridable factory for the LCK row.
         /// </summary>
-        protected virtual global::LORVORIX.Common.PanelViewItem DefaultLCK_item()
+        protected virtual global::CN.Common.PanelViewItem DefaultLCK_item()
         {
-            return new global::LORVORIX.Common.PanelViewItem();
+            return new global::CN.Common.PanelViewItem();
         }
 
 
@@ -1068,7 +1068,7 @@ namespace DORLADOR.FA.FAFe.Base
         }
 
 
-        public global::LORVORIX.Common.PanelViewItem LCK_item
+        public global::CN.Common.PanelViewItem LCK_item
         {
             get
             {
@@ -1077,7 +1077,7 @@ namespace DORLADOR.FA.FAFe.Base
             set
             {
                 if (_LCK_item == value) return;
-                var e = new global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.PanelViewItem>(_LCK_item, value);
+                var e = new global::CN.Common.PropertyChangeArgs<global::CN.Common.PanelViewItem>(_LCK_item, value);
                 _LCK_item = value;
 
                 OnLCK_itemChanged(e);
@@ -1085,12 +1085,12 @@ namespace DORLADOR.FA.FAFe.Base
             }
         }
 
-        public event global::LORVORIX.Common.PropertyChangeHandler<global::LORVORIX.Common.PanelViewItem> LCK_itemChanged;
+        public event global::CN.Common.PropertyChangeHandler<global::CN.Common.PanelViewItem> LCK_itemChanged;
         
         /// <summary>
         /// Disposes the old row and initializes a new one once, as LCK_item.
         /// </summary>
-        protected virtual void OnLCK_itemChanged(global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.PanelViewItem> e)
+        protected virtual void OnLCK_itemChanged(global::CN.Common.PropertyChangeArgs<global::CN.Common.PanelViewItem> e)
         {
             if (e.OldValue != null)
             {
@@ -1109,9 +1109,9 @@ namespace DORLADOR.FA.FAFe.Base
         /// <summary>
         /// Overridable factory for the LCK caption label.
         /// </summary>
-        protected virtual global::LORVORIX.Common.AyLabel DefaultLCK_label()
+        protected virtual global::CN.Common.AyLabel DefaultLCK_label()
         {
-            return new global::LORVORIX.Common.AyLabel();
+            return new global::CN.Common.AyLabel();
         }
 
 
@@ -1129,7 +1129,7 @@ namespace DORLADOR.FA.FAFe.Base
         }
 
 
-        public global::LORVORIX.Common.AyLabel LCK_label
+        public global::CN.Common.AyLabel LCK_label
         {
             get
             {
@@ -1138,7 +1138,7 @@ namespace DORLADOR.FA.FAFe.Base
             set
             {
                 if (_LCK_label == value) return;
-                var e = new global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.AyLabel>(_LCK_label, value);
+                var e = new global::CN.Common.PropertyChangeArgs<global::CN.Common.AyLabel>(_LCK_label, value);
                 _LCK_label = value;
 
                 OnLCK_labelChanged(e);
@@ -1146,12 +1146,12 @@ namespace DORLADOR.FA.FAFe.Base
             }
         }
 
-        public event global::LORVORIX.Common.PropertyChangeHandler<global::LORVORIX.Common.AyLabel> LCK_labelChanged;
+        public event global::CN.Common.PropertyChangeHandler<global::CN.Common.AyLabel> LCK_labelChanged;
         
         /// <summary>
         /// Disposes the old label and initializes the new one once, as LCK_label.
         /// </summary>
-        protected virtual void OnLCK_labelChanged(global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.AyLabel> e)
+        protected virtual void OnLCK_labelChanged(global::CN.Common.PropertyChangeArgs<global::CN.Common.AyLabel> e)
         {
             if (e.OldValue != null)
             {
@@ -1170,9 +1170,9 @@ namespace DORLADOR.FA.FAFe.Base
         /// <summary>
         /// Overridable factory for the LCK text box.
         /// </summary>
-        protected virtual global::LORVORIX.Common.AySelectTextBox DefaultLCK()
+        protected virtual global::CN.Common.AySelectTextBox DefaultLCK()
         {
-            return new global::LORVORIX.Common.AySelectTextBox();
+            return new global::CN.Common.AySelectTextBox();
         }
 
 
@@ -1190,7 +1190,7 @@ namespace DORLADOR.FA.FAFe.Base
         }
 
 
-        public global::LORVORIX.Common.AySelectTextBox LCK
+        public global::CN.Common.AySelectTextBox LCK
         {
             get
             {
@@ -1199,7 +1199,7 @@ namespace DORLADOR.FA.FAFe.Base
             set
             {
                 if (_LCK == value) return;
-                var e = new global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.AySelectTextBox>(_LCK, value);
+                var e = new global::CN.Common.PropertyChangeArgs<global::CN.Common.AySelectTextBox>(_LCK, value);
                 _LCK = value;
 
                 OnLCKChanged(e);
@@ -1207,12 +1207,12 @@ namespace DORLADOR.FA.FAFe.Base
             }
         }
 
-        public event global::LORVORIX.Common.PropertyChangeHandler<global::LORVORIX.Common.AySelectTextBox> LCKChanged;
+        public event global::CN.Common.PropertyChangeHandler<global::CN.Common.AySelectTextBox> LCKChanged;
         
         /// <summary>
         /// Disposes the replaced box and initializes the new one once, as LCK.
         /// </summary>
-        protected virtual void OnLCKChanged(global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.AySelectTextBox> e)
+        protected virtual void OnLCKChanged(global::CN.Common.PropertyChangeArgs<global::CN.Common.AySelectTextBox> e)
         {
             if (e.OldValue != null)
             {
@@ -1231,9 +1231,9 @@ namespace DORLADOR.FA.FAFe.Base
         /// <summary>
         /// Overridable factory for the LCKTITLE row.
         /// </summary>
-        protected virtual global::LORVORIX.Common.PanelViewItem DefaultLCKTITLE_item()
+        protected virtual global::CN.Common.PanelViewItem DefaultLCKTITLE_item()
         {
-            return new global::LORVORIX.Common.PanelViewItem();
+            return new global::CN.Common.PanelViewItem();
         }
 
 
@@ -1251,7 +1251,7 @@ namespace DORLADOR.FA.FAFe.Base
         }
 
 
-        public global::LORVORIX.Common.PanelViewItem LCKTITLE_item
+        public global::CN.Common.PanelViewItem LCKTITLE_item
         {
             get
             {
@@ -1260,7 +1260,7 @@ namespace DORLADOR.FA.FAFe.Base
             set
             {
                 if (_LCKTITLE_item == value) return;
-                var e = new global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.PanelViewItem>(_LCKTITLE_item, value);
+                var e = new global::CN.Common.PropertyChangeArgs<global::CN.Common.PanelViewItem>(_LCKTITLE_item, value);
                 _LCKTITLE_item = value;
 
                 OnLCKTITLE_itemChanged(e);
@@ -1268,12 +1268,12 @@ namespace DORLADOR.FA.FAFe.Base
             }
         }
 
-        public event global::LORVORIX.Common.PropertyChangeHandler<global::LORVORIX.Common.PanelViewItem> LCKTITLE_itemChanged;
+        public event global::CN.Common.PropertyChangeHandler<global::CN.Common.PanelViewItem> LCKTITLE_itemChanged;
         
         /// <summary>
         /// Disposes the old row and initializes a new one once, as LCKTITLE_item.
         /// </summary>
-        protected virtual void OnLCKTITLE_itemChanged(global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.PanelViewItem> e)
+        protected virtual void OnLCKTITLE_itemChanged(global::CN.Common.PropertyChangeArgs<global::CN.Common.PanelViewItem> e)
         {
             if (e.OldValue != null)
             {
@@ -1292,9 +1292,9 @@ namespace DORLADOR.FA.FAFe.Base
         /// <summary>
         /// Overridable factory for the LCKTITLE caption label.
         /// </summary>
-        protected virtual global::LORVORIX.Common.AyLabel DefaultLCKTITLE_label()
+        protected virtual global::CN.Common.AyLabel DefaultLCKTITLE_label()
         {
-            return new global::LORVORIX.Common.AyLabel();
+            return new global::CN.Common.AyLabel();
         }
 
 
@@ -1312,7 +1312,7 @@ namespace DORLADOR.FA.FAFe.Base
         }
 
 
-        public global::LORVORIX.Common.AyLabel LCKTITLE_label
+        public global::CN.Common.AyLabel LCKTITLE_label
         {
             get
             {
@@ -1321,7 +1321,7 @@ namespace DORLADOR.FA.FAFe.Base
             set
             {
                 if (_LCKTITLE_label == value) return;
-                var e = new global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.AyLabel>(_LCKTITLE_label, value);
+                var e = new global::CN.Common.PropertyChangeArgs<global::CN.Common.AyLabel>(_LCKTITLE_label, value);
                 _LCKTITLE_label = value;
 
                 OnLCKTITLE_labelChanged(e);
@@ -1329,12 +1329,12 @@ namespace DORLADOR.FA.FAFe.Base
             }
         }
 
-        public event global::LORVORIX.Common.PropertyChangeHandler<global::LORVORIX.Common.AyLabel> LCKTITLE_labelChanged;
+        public event global::CN.Common.PropertyChangeHandler<global::CN.Common.AyLabel> LCKTITLE_labelChanged;
         
         /// <summary>
         /// Disposes the old label and initializes the new one once, as LCKTITLE_label.
         /// </summary>
-        protected virtual void OnLCKTITLE_labelChanged(global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.AyLabel> e)
+        protected virtual void OnLCKTITLE_labelChanged(global::CN.Common.PropertyChangeArgs<global::CN.Common.AyLabel> e)
         {
             if (e.OldValue != null)
             {
@@ -1353,9 +1353,9 @@ namespace DORLADOR.FA.FAFe.Base
         /// <summary>
         /// Overridable factory for the LCKTITLE text box.
         /// </summary>
-        protected virtual global::LORVORIX.Common.AySelectTextBox DefaultLCKTITLE()
+        protected virtual global::CN.Common.AySelectTextBox DefaultLCKTITLE()
         {
-            return new global::LORVORIX.Common.AySelectTextBox();
+            return new global::CN.Common.AySelectTextBox();
         }
 
 
@@ -1373,7 +1373,7 @@ namespace DORLADOR.FA.FAFe.Base
         }
 
 
-        public global::LORVORIX.Common.AySelectTextBox LCKTITLE
+        public global::CN.Common.AySelectTextBox LCKTITLE
         {
             get
             {
@@ -1382,7 +1382,7 @@ namespace DORLADOR.FA.FAFe.Base
             set
             {
                 if (_LCKTITLE == value) return;
-                var e = new global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.AySelectTextBox>(_LCKTITLE, value);
+                var e = new global::CN.Common.PropertyChangeArgs<global::CN.Common.AySelectTextBox>(_LCKTITLE, value);
                 _LCKTITLE = value;
 
                 OnLCKTITLEChanged(e);
@@ -1390,12 +1390,12 @@ namespace DORLADOR.FA.FAFe.Base
             }
         }
 
-        public event global::LORVORIX.Common.PropertyChangeHandler<global::LORVORIX.Common.AySelectTextBox> LCKTITLEChanged;
+        public event global::CN.Common.PropertyChangeHandler<global::CN.Common.AySelectTextBox> LCKTITLEChanged;
         
         /// <summary>
         /// Disposes the replaced box and initializes the new one once, as LCKTITLE.
         /// </summary>
-        protected virtual void OnLCKTITLEChanged(global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.AySelectTextBox> e)
+        protected virtual void OnLCKTITLEChanged(global::CN.Common.PropertyChangeArgs<global::CN.Common.AySelectTextBox> e)
         {
             if (e.OldValue != null)
             {
@@ -1414,9 +1414,9 @@ namespace DORLADOR.FA.FAFe.Base
         /// <summary>
         /// Overridable factory for the LCKTIME row.
         /// </summary>
-        protected virtual global::LORVORIX.Common.PanelViewItem DefaultLCKTIME_item()
+        protected virtual global::CN.Common.PanelViewItem DefaultLCKTIME_item()
         {
-            return new global::LORVORIX.Common.PanelViewItem();
+            return new global::CN.Common.PanelViewItem();
         }
 
 
@@ -1434,7 +1434,7 @@ namespace DORLADOR.FA.FAFe.Base
         }
 
 
-        public global::LORVORIX.Common.PanelViewItem LCKTIME_item
+        public global::CN.Common.PanelViewItem LCKTIME_item
         {
             get
             {
@@ -1443,7 +1443,7 @@ namespace DORLADOR.FA.FAFe.Base
             set
             {
                 if (_LCKTIME_item == value) return;
-                var e = new global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.PanelViewItem>(_LCKTIME_item, value);
+                var e = new global::CN.Common.PropertyChangeArgs<global::CN.Common.PanelViewItem>(_LCKTIME_item, value);
                 _LCKTIME_item = value;
 
                 OnLCKTIME_itemChanged(e);
@@ -1451,12 +1451,12 @@ namespace DORLADOR.FA.FAFe.Base
             }
         }
 
-        public event global::LORVORIX.Common.PropertyChangeHandler<global::LORVORIX.Common.PanelViewItem> LCKTIME_itemChanged;
+        public event global::CN.Common.PropertyChangeHandler<global::CN.Common.PanelViewItem> LCKTIME_itemChanged;
         
         /// <summary>
         /// Disposes the old row and initializes a new one once, as LCKTIME_item.
         /// </summary>
-        protected virtual void OnLCKTIME_itemChanged(global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.PanelViewItem> e)
+        protected virtual void OnLCKTIME_itemChanged(global::CN.Common.PropertyChangeArgs<global::CN.Common.PanelViewItem> e)
         {
             if (e.OldValue != null)
             {
@@ -1476,9 +1476,9 @@ namespace DORLADOR.FA.FAFe.Base
         /// Overridable factory for the LCKTIME caption label. It returns a new, uninitialized
         /// AyLabel.
         /// </summary>
-        protected virtual global::LORVORIX.Common.AyLabel DefaultLCKTIME_label()
+        protected virtual global::CN.Common.AyLabel DefaultLCKTIME_label()
         {
-            return new global::LORVORIX.Common.AyLabel();
+            return new global::CN.Common.AyLabel();
         }
 
         #endregion

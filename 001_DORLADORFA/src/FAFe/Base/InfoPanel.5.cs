@@ -4,7 +4,6 @@ using CN.Wr;
 using CN.Wr.Resources;
 using System.Windows.Forms;
 using DORLADOR.FA;
-using DORLADOR.MdKits.MCS;
 using DORLADOR.Pd;
 
 namespace DORLADOR.FA.FAFe.Base

@@ -4,7 +4,6 @@ using System.Data;
 using System.Windows.Forms;
 using CN.Common;
 using DORLADOR.Pd;
-using DORLADOR.Pd.Design;
 
 namespace DORLADOR.FA.FAFile.At {
 	/// <summary>

@@ -7,7 +7,6 @@ namespace DORLADOR.FA.FAFile.Base
     using System.Windows.Forms;
     using CN.Common;
     using CN.Common.Help;
-    using DORLADOR.Pd.Sys;
     using DORLADOR.Pd;
     using DORLADOR.FA;
 	using DORLADOR.FA.FAFile;

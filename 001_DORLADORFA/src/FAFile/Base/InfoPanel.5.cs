@@ -1,5 +1,4 @@
 using CN.Common;
-using DORLADOR.Pd.Model;
 
 namespace DORLADOR.FA.FAFile.Base
 {

@@ -5,14 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using CN.Common;
 using System.Collections.Generic;
-using DORLADOR.Daemon;
-using DORLADOR.FA.FAFile.B1;
-using DORLADOR.FA.FAFile.B2;
-using DORLADOR.FA.FAFile.B3;
-using DORLADOR.FA.FAFile.B4;
-using DORLADOR.FA.FAFile.B5;
-using DORLADOR.FA.FAFile.B6;
-using DORLADOR.FA.FAFile.B7;
 using DORLADOR.FA.FAFile;
 
 namespace DORLADOR.FA.FAFile.Base

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
-using LORVORIX.Common;
-using DORLADOR.Daemon.SysData;
+using CN.Common;
 namespace DORLADOR.FA.FAFile.Log
 {
     public class ExpressPanel : FormExpress

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using CN.Common;
 using DORLADOR.Pd;
-using DORLADOR.Pd.Design;
 
 namespace DORLADOR.FA.FAFile.Log {
 	/// <summary>

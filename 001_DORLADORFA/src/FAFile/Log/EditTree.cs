@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using CN.Common;
 using DORLADOR.Pd;
-using DORLADOR.Pd.Design;
 
 namespace DORLADOR.FA.FAFile.Log {
 	/// <summary>

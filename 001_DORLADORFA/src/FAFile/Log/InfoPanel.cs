@@ -1,9 +1,7 @@
 using DORLADOR.FA;
 using DORLADOR.Pd;
-using DORLADOR.Daemon;
 using CN.Common;
 using CN.Common.Data;
-using DORLADOR.Pd.FAFile;
 
 namespace DORLADOR.FA.FAFile.Log
 {

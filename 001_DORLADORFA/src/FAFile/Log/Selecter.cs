@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using CN.Common;
-using DORLADOR.Daemon;
 using Microsoft.Reporting.WinForms;
 
 namespace DORLADOR.FA.FAFile.Log {

@@ -1,7 +1,6 @@
 using System;
 using CN.Common;
 using System.Windows.Forms;
-using DORLADOR.Pd.FAFz;
 using DORLADOR.Pd;
 using System.Drawing.Imaging;
 using static CN.Common.AyTableLayoutPanel;

@@ -630,10 +630,6 @@ protected virtual PanelViewItem DefaultLCKTIME_item() { return new PanelViewItem
     }
 #endregion
 	#region LCKTIME_label
-/// <summary>
-/// Factory for the lock time label; an override can supply a different label type.
-/// </summary>
-protected virtual AyLabel DefaultLCKTIME_label() { return new AyLabel(); }
 #endregion
 	}
 }

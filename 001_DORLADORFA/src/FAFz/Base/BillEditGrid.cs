@@ -4,7 +4,6 @@ namespace DORLADOR.FA.FAFz.Base
   using System.Windows.Forms;
   using CN.Common;
   using DORLADOR.Pd;
-  using DORLADOR.Daemon;
 
   public partial class BillEditGrid
   {

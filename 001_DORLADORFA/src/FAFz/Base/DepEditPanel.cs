@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using CN.Common;
-using DORLADOR.Daemon;
 using DORLADOR.Pd;
 
 namespace DORLADOR.FA.FAFz.Base

@@ -557,7 +557,6 @@ namespace DORLADOR.FA.FAFz.Base
 			}
 		}
 
-		private AySelectTextBox _CHKTITLE;
 		/// <summary>
 		/// CHKTITLE构件
 		/// </summary>

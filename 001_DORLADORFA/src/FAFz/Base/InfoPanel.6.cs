@@ -2,21 +2,8 @@ using System.Windows.Forms;
 using DORLADOR;
 using DORLADOR.FA.FAFz.Base;
 using CN.Common;
-using DORLADOR.Daemon;
 namespace DORLADOR.FA.FAFz.Base {
 	public partial class InfoPanel: FormEditPanel {
-		/// <summary>
-		/// Same ownership rule as the other fields. The old HEIGHT control is disposed and the new
-		/// one is initialised under the name "HEIGHT" unless it is already initialised.
-		/// </summary>
-		protected virtual void OnHEIGHTChanged(PropertyChangeArgs<AySelectTextBox> e) { 
-			if(e.OldValue != null) {
-				e.OldValue.Dispose();
-			}
-			if(e.NewValue != null) {
-				if(!e.NewValue.IsInited) e.NewValue.Init(false, this, "HEIGHT");
-			}
-		}
 		/// <summary>
 		/// Factory used only by HasTHICK_item = true. Subclasses override it to supply a different
 		/// PanelViewItem, which is then initialised by OnTHICK_itemChanged.

@@ -5,29 +5,6 @@ namespace DORLADOR.FA.FAFz.Log
 
     public partial class InfoPanel : FormEditPanel
     {
-        /// <summary>
-        /// Handles a swap of the HEIGHT input. The control it replaces is disposed here, so a
-        /// caller must not keep using an instance after assigning a different one. Assigning null
-        /// disposes the current control and leaves the slot empty.
-        /// </summary>
-        protected virtual void OnHEIGHTChanged(PropertyChangeArgs<AySelectTextBox> e)
-        {
-            // The old value is disposed before the new one is bound. If the same instance were
-            // passed back it would be disposed, but the setters return early on reference
-            // equality, so that case never reaches here.
-            if ((object)e.OldValue != null)
-            {
-                e.OldValue.Dispose();
-            }
-
-            if ((object)e.NewValue != null)
-            {
-                // Init runs only for a control that has not been set up yet. A control already
-                // inited elsewhere keeps its existing binding and is not rebound to this panel
-                // under the HEIGHT name.
-                if (!e.NewValue.IsInited) e.NewValue.Init(uitInit: false, this, nameof(HEIGHT) );
-            }
-        }
 
         /// <summary>
         /// This is the factory used when HasTHICK_item is set to true. Override it to supply a

@@ -78,7 +78,6 @@ namespace DORLADOR.FA.FAMa.Base
 			}
 		}
 		
-		private AyDataGridViewTextBoxColumn _Panel461 ;
 		public event PropertyChangeHandler<AyDataGridViewTextBoxColumn> Panel461Changed ;
   /// <summary>
   /// Header panels differ from data columns: they are never added to DataGridView.Columns. This
@@ -129,7 +128,6 @@ namespace DORLADOR.FA.FAMa.Base
 			}
 		}
 		
-		private AyDataGridViewTextBoxColumn _S21 ;
 		public event PropertyChangeHandler<AyDataGridViewTextBoxColumn> S21Changed ;
   /// <summary>
   /// Same pattern as OnS20Changed, with Panel461 as the parent. Example: S21 = new column leads to
@@ -175,7 +173,6 @@ namespace DORLADOR.FA.FAMa.Base
 			}
 		}
 		
-		private AyDataGridViewTextBoxColumn _Panel471 ;
 		public event PropertyChangeHandler<AyDataGridViewTextBoxColumn> Panel471Changed ;
   /// <summary>
   /// Header panel 471 is tied to Panel47 and is never placed in the grid's columns.
@@ -215,7 +212,6 @@ namespace DORLADOR.FA.FAMa.Base
 			}
 		}
 		
-		private AyDataGridViewTextBoxColumn _S22 ;
 		public event PropertyChangeHandler<AyDataGridViewTextBoxColumn> S22Changed ;
   /// <summary>
   /// Data column S22 hangs under Panel471, which in turn hangs under Panel47.
@@ -258,7 +254,6 @@ namespace DORLADOR.FA.FAMa.Base
 			}
 		}
 		
-		private AyDataGridViewTextBoxColumn _Panel481 ;
 		public event PropertyChangeHandler<AyDataGridViewTextBoxColumn> Panel481Changed ;
   protected virtual void OnPanel481Changed(PropertyChangeArgs<AyDataGridViewTextBoxColumn> e)
   {
@@ -295,7 +290,6 @@ namespace DORLADOR.FA.FAMa.Base
 			}
 		}
 		
-		private AyDataGridViewTextBoxColumn _S23 ;
 		public event PropertyChangeHandler<AyDataGridViewTextBoxColumn> S23Changed ;
   /// <summary>
   /// Data column S23 hangs under Panel481, which in turn hangs under Panel48.
@@ -338,7 +332,6 @@ namespace DORLADOR.FA.FAMa.Base
 			}
 		}
 		
-		private AyDataGridViewTextBoxColumn _Panel491 ;
 		public event PropertyChangeHandler<AyDataGridViewTextBoxColumn> Panel491Changed ;
   protected virtual void OnPanel491Changed(PropertyChangeArgs<AyDataGridViewTextBoxColumn> e)
   {
@@ -375,7 +368,6 @@ namespace DORLADOR.FA.FAMa.Base
 			}
 		}
 		
-		private AyDataGridViewTextBoxColumn _S24 ;
 		public event PropertyChangeHandler<AyDataGridViewTextBoxColumn> S24Changed ;
   /// <summary>
   /// Data column S24 hangs under Panel491, which in turn hangs under Panel49.
@@ -418,7 +410,6 @@ namespace DORLADOR.FA.FAMa.Base
 			}
 		}
 		
-		private AyDataGridViewTextBoxColumn _Panel4a1 ;
 		public event PropertyChangeHandler<AyDataGridViewTextBoxColumn> Panel4a1Changed ;
   protected virtual void OnPanel4a1Changed(PropertyChangeArgs<AyDataGridViewTextBoxColumn> e)
   {
@@ -455,7 +446,6 @@ namespace DORLADOR.FA.FAMa.Base
 			}
 		}
 		
-		private AyDataGridViewTextBoxColumn _S25 ;
 		public event PropertyChangeHandler<AyDataGridViewTextBoxColumn> S25Changed ;
   /// <summary>
   /// Data column S25 hangs under Panel4a1, which in turn hangs under Panel4a.
@@ -498,7 +488,6 @@ namespace DORLADOR.FA.FAMa.Base
 			}
 		}
 		
-		private AyDataGridViewTextBoxColumn _Panel4b1 ;
 		public event PropertyChangeHandler<AyDataGridViewTextBoxColumn> Panel4b1Changed ;
   protected virtual void OnPanel4b1Changed(PropertyChangeArgs<AyDataGridViewTextBoxColumn> e)
   {
@@ -535,7 +524,6 @@ namespace DORLADOR.FA.FAMa.Base
 			}
 		}
 		
-		private AyDataGridViewTextBoxColumn _S26 ;
 		public event PropertyChangeHandler<AyDataGridViewTextBoxColumn> S26Changed ;
   /// <summary>
   /// Data column S26 hangs under Panel4b1, which in turn hangs under Panel4b.
@@ -578,7 +566,6 @@ namespace DORLADOR.FA.FAMa.Base
 			}
 		}
 		
-		private AyDataGridViewTextBoxColumn _Panel4c1 ;
 		public event PropertyChangeHandler<AyDataGridViewTextBoxColumn> Panel4c1Changed ;
   protected virtual void OnPanel4c1Changed(PropertyChangeArgs<AyDataGridViewTextBoxColumn> e)
   {
@@ -615,7 +602,6 @@ namespace DORLADOR.FA.FAMa.Base
 			}
 		}
 		
-		private AyDataGridViewTextBoxColumn _S27 ;
 		public event PropertyChangeHandler<AyDataGridViewTextBoxColumn> S27Changed ;
   /// <summary>
   /// Data column S27 hangs under Panel4c1, which in turn hangs under Panel4c.
@@ -658,7 +644,6 @@ namespace DORLADOR.FA.FAMa.Base
 			}
 		}
 		
-		private AyDataGridViewTextBoxColumn _Panel4d1 ;
 		public event PropertyChangeHandler<AyDataGridViewTextBoxColumn> Panel4d1Changed ;
   protected virtual void OnPanel4d1Changed(PropertyChangeArgs<AyDataGridViewTextBoxColumn> e)
   {
@@ -695,7 +680,6 @@ namespace DORLADOR.FA.FAMa.Base
 			}
 		}
 		
-		private AyDataGridViewTextBoxColumn _S28 ;
 		public event PropertyChangeHandler<AyDataGridViewTextBoxColumn> S28Changed ;
   /// <summary>
   /// Data column S28 hangs under Panel4d1, which in turn hangs under Panel4d.
@@ -738,7 +722,6 @@ namespace DORLADOR.FA.FAMa.Base
 			}
 		}
 		
-		private AyDataGridViewTextBoxColumn _Panel51 ;
 		public event PropertyChangeHandler<AyDataGridViewTextBoxColumn> Panel51Changed ;
   /// <summary>
   /// Panel51 and Panel52 share the parent Panel5. Whichever is set first creates Panel5, and the
@@ -780,7 +763,6 @@ namespace DORLADOR.FA.FAMa.Base
 			}
 		}
 		
-		private AyDataGridViewTextBoxColumn _Panel52 ;
 		public event PropertyChangeHandler<AyDataGridViewTextBoxColumn> Panel52Changed ;
   protected virtual void OnPanel52Changed(PropertyChangeArgs<AyDataGridViewTextBoxColumn> e)
   {
@@ -821,7 +803,6 @@ namespace DORLADOR.FA.FAMa.Base
 			}
 		}
 		
-		private AyDataGridViewTextBoxColumn _Panel53 ;
 		public event PropertyChangeHandler<AyDataGridViewTextBoxColumn> Panel53Changed ;
 	}
 }

@@ -3,7 +3,6 @@ using System.Data.Common;
 using System.Windows.Forms;
 
 using CN.Common;
-using DORLADOR.Daemon;
 
 namespace DORLADOR.FA.FAMa.Base
 {
@@ -172,7 +171,6 @@ namespace DORLADOR.FA.FAMa.Base
     #endregion HasS10
 
     #region S10
-    AyDataGridViewTextBoxColumn _S10;
 
     /// <summary>
     /// Leaf column under group Panel3221. Assigning it creates Panel3221, and through it Panel322,
@@ -309,7 +307,6 @@ namespace DORLADOR.FA.FAMa.Base
     #endregion HasS11
 
     #region S11
-    AyDataGridViewTextBoxColumn _S11;
 
     /// <summary>
     /// Leaf column under Panel3231. Remove, dispose, add and notify follow the same order as S9.
@@ -698,7 +695,6 @@ namespace DORLADOR.FA.FAMa.Base
     #endregion HasS12
 
     #region S12
-    AyDataGridViewTextBoxColumn _S12;
 
     /// <summary>
     /// Deepest leaf in this section. Assigning S12 to a grid with no groups creates Panel32411,
@@ -834,7 +830,6 @@ namespace DORLADOR.FA.FAMa.Base
     #endregion HasS13
 
     #region S13
-    AyDataGridViewTextBoxColumn _S13;
 
     /// <summary>
     /// Leaf column under Panel32421. It follows the same remove-before-dispose and add-after-init
@@ -967,7 +962,6 @@ namespace DORLADOR.FA.FAMa.Base
     #endregion HasS14
 
     #region S14
-    AyDataGridViewTextBoxColumn _S14;
 
     /// <summary>
     /// Leaf column under Panel32431.
@@ -1099,7 +1093,6 @@ namespace DORLADOR.FA.FAMa.Base
     #endregion HasS15
 
     #region S15
-    AyDataGridViewTextBoxColumn _S15;
 
     /// <summary>
     /// Leaf column under Panel32441.

@@ -66,7 +66,6 @@ namespace DORLADOR.FA.FAMa.Base
                 Panel4d1 = value ? DefaultPanel4d1() : null;
             }
         }
-        private AyDataGridViewTextBoxColumn _Panel4d1;
         /// <summary>
         /// Panel4d1
         /// </summary>
@@ -150,7 +149,6 @@ namespace DORLADOR.FA.FAMa.Base
                 S28 = value ? DefaultS28() : null;
             }
         }
-        private AyDataGridViewTextBoxColumn _S28;
         /// <summary>
         /// S28
         /// </summary>
@@ -227,7 +225,6 @@ namespace DORLADOR.FA.FAMa.Base
                 Panel51 = value ? DefaultPanel51() : null;
             }
         }
-        private AyDataGridViewTextBoxColumn _Panel51;
         /// <summary>
         /// Panel51
         /// </summary>
@@ -299,7 +296,6 @@ namespace DORLADOR.FA.FAMa.Base
                 Panel52 = value ? DefaultPanel52() : null;
             }
         }
-        private AyDataGridViewTextBoxColumn _Panel52;
         /// <summary>
         /// Panel52
         /// </summary>
@@ -367,7 +363,6 @@ namespace DORLADOR.FA.FAMa.Base
                 Panel53 = value ? DefaultPanel53() : null;
             }
         }
-        private AyDataGridViewTextBoxColumn _Panel53;
         /// <summary>
         /// Panel53
         /// </summary>
@@ -435,7 +430,6 @@ namespace DORLADOR.FA.FAMa.Base
                 Panel54 = value ? DefaultPanel54() : null;
             }
         }
-        private AyDataGridViewTextBoxColumn _Panel54;
         /// <summary>
         /// Panel54
         /// </summary>
@@ -503,7 +497,6 @@ namespace DORLADOR.FA.FAMa.Base
                 Panel55 = value ? DefaultPanel55() : null;
             }
         }
-        private AyDataGridViewTextBoxColumn _Panel55;
         /// <summary>
         /// Panel55
         /// </summary>
@@ -571,7 +564,6 @@ namespace DORLADOR.FA.FAMa.Base
                 Panel56 = value ? DefaultPanel56() : null;
             }
         }
-        private AyDataGridViewTextBoxColumn _Panel56;
         /// <summary>
         /// Panel56
         /// </summary>
@@ -639,7 +631,6 @@ namespace DORLADOR.FA.FAMa.Base
                 Panel57 = value ? DefaultPanel57() : null;
             }
         }
-        private AyDataGridViewTextBoxColumn _Panel57;
         /// <summary>
         /// Panel57
         /// </summary>
@@ -707,7 +698,6 @@ namespace DORLADOR.FA.FAMa.Base
                 Panel511 = value ? DefaultPanel511() : null;
             }
         }
-        private AyDataGridViewTextBoxColumn _Panel511;
         /// <summary>
         /// Panel511
         /// </summary>
@@ -777,7 +767,6 @@ namespace DORLADOR.FA.FAMa.Base
                 S29 = value ? DefaultS29() : null;
             }
         }
-        private AyDataGridViewTextBoxColumn _S29;
         /// <summary>
         /// S29
         /// </summary>
@@ -851,7 +840,6 @@ namespace DORLADOR.FA.FAMa.Base
                 Panel521 = value ? DefaultPanel521() : null;
             }
         }
-        private AyDataGridViewTextBoxColumn _Panel521;
         /// <summary>
         /// Panel521
         /// </summary>
@@ -920,7 +908,6 @@ namespace DORLADOR.FA.FAMa.Base
                 S30 = value ? DefaultS30() : null;
             }
         }
-        private AyDataGridViewTextBoxColumn _S30;
         /// <summary>
         /// S30
         /// </summary>
@@ -993,7 +980,6 @@ namespace DORLADOR.FA.FAMa.Base
                 Panel531 = value ? DefaultPanel531() : null;
             }
         }
-        private AyDataGridViewTextBoxColumn _Panel531;
         /// <summary>
         /// Panel531
         /// </summary>
@@ -1062,7 +1048,6 @@ namespace DORLADOR.FA.FAMa.Base
                 S31 = value ? DefaultS31() : null;
             }
         }
-        private AyDataGridViewTextBoxColumn _S31;
         /// <summary>
         /// S31
         /// </summary>
@@ -1135,7 +1120,6 @@ namespace DORLADOR.FA.FAMa.Base
                 Panel541 = value ? DefaultPanel541() : null;
             }
         }
-        private AyDataGridViewTextBoxColumn _Panel541;
         /// <summary>
         /// Panel541
         /// </summary>
@@ -1204,7 +1188,6 @@ namespace DORLADOR.FA.FAMa.Base
                 S32 = value ? DefaultS32() : null;
             }
         }
-        private AyDataGridViewTextBoxColumn _S32;
         /// <summary>
         /// S32
         /// </summary>
@@ -1277,7 +1260,6 @@ namespace DORLADOR.FA.FAMa.Base
                 Panel551 = value ? DefaultPanel551() : null;
             }
         }
-        private AyDataGridViewTextBoxColumn _Panel551;
         /// <summary>
         /// Panel551
         /// </summary>
@@ -1346,7 +1328,6 @@ namespace DORLADOR.FA.FAMa.Base
                 S33 = value ? DefaultS33() : null;
             }
         }
-        private AyDataGridViewTextBoxColumn _S33;
         /// <summary>
         /// S33
         /// </summary>

@@ -1,5 +1,4 @@
 using CN.Common;
-using DORLADOR.Daemon;
 using DORLADOR.Pd;
 
 namespace DORLADOR.FA.FAMa.Base

@@ -1,5 +1,4 @@
 using CN.Common;
-using DORLADOR.Pd.PdMb.Ac;
 
 namespace DORLADOR.FA.FAMb.Ac {
 	public partial class InfoPanel : FormEditPanel {

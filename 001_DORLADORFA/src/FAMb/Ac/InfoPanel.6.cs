@@ -5,24 +5,6 @@ namespace DORLADOR.FA.FAMb.Ac
 {
     public partial class InfoPanel : FormEditPanel
     {
-        /// <summary>
-        /// Same ownership rule as the other fields. The replaced box is disposed, and the new one
-        /// is initialised against this panel under the name "HEIGHT" unless it was already
-        /// initialised.
-        /// </summary>
-        protected virtual void OnHEIGHTChanged ( PropertyChangeArgs<AySelectTextBox> e )
-        {
-            if( e.OldValue != null )
-            {
-                e.OldValue.Dispose (  );
-            }
-            if( e.NewValue != null )
-            {
-                // The name passed to Init is written out by hand. Renaming the property without
-                // changing this string leaves the box registered under the old name.
-                if( !e.NewValue.IsInited ) e.NewValue.Init ( false, this , "HEIGHT" );
-            }
-        }
 
         /// <summary>
         /// Factory used when HasTHICK_item is switched on. A subclass overrides it to supply a

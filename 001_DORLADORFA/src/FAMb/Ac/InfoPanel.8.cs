@@ -9,51 +9,6 @@ namespace DORLADOR.FA.FAMb.Ac {
     /// </summary>
     public partial class InfoPanel : global::CN.Common.FormEditPanel {
         
-        /// <summary>
-        /// Each field has three members: a container item, a caption label and an input box. Each
-        /// is null until it is created through its Has flag or assigned directly.
-        /// </summary>
-        private global::CN.Common.PanelViewItem _CREATEUUID_item;
-        
-        private global::CN.Common.AyLabel _CREATEUUID_label;
-        
-        private global::CN.Common.AySelectTextBox _CREATEUUID;
-        
-        private global::CN.Common.PanelViewItem _CREATETITLE_item;
-        
-        private global::CN.Common.AyLabel _CREATETITLE_label;
-        
-        private global::CN.Common.AySelectTextBox _CREATETITLE;
-        
-        private global::CN.Common.PanelViewItem _CREATETIME_item;
-        
-        private global::CN.Common.AyLabel _CREATETIME_label;
-        
-        private global::CN.Common.DateTimeBox _CREATETIME;
-        
-        private global::CN.Common.PanelViewItem _KIND_item;
-        
-        private global::CN.Common.AyLabel _KIND_label;
-        
-        private global::CN.Common.AySelectTextBox _KIND;
-        
-        private global::CN.Common.PanelViewItem _STATUS_item;
-        
-        private global::CN.Common.AyLabel _STATUS_label;
-        
-        private global::CN.Common.AySelectTextBox _STATUS;
-        
-        private global::CN.Common.PanelViewItem _MARK_item;
-        
-        private global::CN.Common.AyLabel _MARK_label;
-        
-        private global::CN.Common.AySelectTextBox _MARK;
-        
-        private global::CN.Common.PanelViewItem _PRI_item;
-        
-        private global::CN.Common.AyLabel _PRI_label;
-        
-        private global::CN.Common.AySelectTextBox _PRI;
         
         /// <summary>
         /// Factory used when HasCREATEUUID_item is switched on. A subclass may override it to

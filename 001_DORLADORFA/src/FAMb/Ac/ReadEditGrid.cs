@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 
 using CN.Common;
-using DORLADOR.Pd.Ac;
 
 namespace DORLADOR.FA.FAMb.Ac
 {

@@ -4,9 +4,6 @@ using System.Windows.Forms;
 using System.Data;
 using CN.Common;
 using DORLADOR;
-using DORLADOR.Common;
-using DORLADOR.Resources;
-using DORLADOR.Daemon;
 
 
 

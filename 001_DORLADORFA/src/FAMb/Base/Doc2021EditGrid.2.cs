@@ -91,7 +91,6 @@ namespace DORLADOR.FA.FAMb.Base {
       }
     }
 
-    private CN.Common.AyDataGridViewTextBoxColumn _Panel31;
     public event CN.Common.PropertyChangeHandler<CN.Common.AyDataGridViewTextBoxColumn> Panel31Changed;
 
     /// <summary>Disposes the replaced column and initializes the new one.</summary>
@@ -154,7 +153,6 @@ namespace DORLADOR.FA.FAMb.Base {
       }
     }
 
-    private CN.Common.AyDataGridViewTextBoxColumn _Panel32;
     public event CN.Common.PropertyChangeHandler<CN.Common.AyDataGridViewTextBoxColumn> Panel32Changed;
 
     /// <summary>Disposes the replaced column and initializes the new one.</summary>
@@ -208,7 +206,6 @@ namespace DORLADOR.FA.FAMb.Base {
       }
     }
 
-    private CN.Common.AyDataGridViewTextBoxColumn _Panel33;
     public event CN.Common.PropertyChangeHandler<CN.Common.AyDataGridViewTextBoxColumn> Panel33Changed;
 
     /// <summary>Disposes the replaced column and initializes the new one.</summary>
@@ -260,7 +257,6 @@ namespace DORLADOR.FA.FAMb.Base {
       }
     }
 
-    private CN.Common.AyDataGridViewTextBoxColumn _Panel34;
     public event CN.Common.PropertyChangeHandler<CN.Common.AyDataGridViewTextBoxColumn> Panel34Changed;
 
     /// <summary>Disposes the replaced column and initializes the new one.</summary>
@@ -312,7 +308,6 @@ namespace DORLADOR.FA.FAMb.Base {
       }
     }
 
-    private CN.Common.AyDataGridViewTextBoxColumn _Panel35;
     public event CN.Common.PropertyChangeHandler<CN.Common.AyDataGridViewTextBoxColumn> Panel35Changed;
 
     /// <summary>Disposes the replaced column and initializes the new one.</summary>
@@ -364,7 +359,6 @@ namespace DORLADOR.FA.FAMb.Base {
       }
     }
 
-    private CN.Common.AyDataGridViewTextBoxColumn _Panel36;
     public event CN.Common.PropertyChangeHandler<CN.Common.AyDataGridViewTextBoxColumn> Panel36Changed;
 
     /// <summary>Disposes the replaced column and initializes the new one.</summary>
@@ -416,7 +410,6 @@ namespace DORLADOR.FA.FAMb.Base {
       }
     }
 
-    private CN.Common.AyDataGridViewTextBoxColumn _Panel37;
     public event CN.Common.PropertyChangeHandler<CN.Common.AyDataGridViewTextBoxColumn> Panel37Changed;
 
     /// <summary>Disposes the replaced column and initializes the new one.</summary>
@@ -468,7 +461,6 @@ namespace DORLADOR.FA.FAMb.Base {
       }
     }
 
-    private CN.Common.AyDataGridViewTextBoxColumn _Panel311;
     public event CN.Common.PropertyChangeHandler<CN.Common.AyDataGridViewTextBoxColumn> Panel311Changed;
 
     /// <summary>Disposes the replaced column and initializes the new one.</summary>
@@ -521,7 +513,6 @@ namespace DORLADOR.FA.FAMb.Base {
       }
     }
 
-    private CN.Common.AyDataGridViewTextBoxColumn _Panel312;
     public event CN.Common.PropertyChangeHandler<CN.Common.AyDataGridViewTextBoxColumn> Panel312Changed;
 
     /// <summary>Disposes the replaced column and initializes the new one.</summary>
@@ -573,7 +564,6 @@ namespace DORLADOR.FA.FAMb.Base {
       }
     }
 
-    private CN.Common.AyDataGridViewTextBoxColumn _Panel313;
     public event CN.Common.PropertyChangeHandler<CN.Common.AyDataGridViewTextBoxColumn> Panel313Changed;
 
     /// <summary>Disposes the replaced column and initializes the new one.</summary>
@@ -625,7 +615,6 @@ namespace DORLADOR.FA.FAMb.Base {
       }
     }
 
-    private CN.Common.AyDataGridViewTextBoxColumn _Panel314;
     public event CN.Common.PropertyChangeHandler<CN.Common.AyDataGridViewTextBoxColumn> Panel314Changed;
 
     /// <summary>Disposes the replaced column and initializes the new one.</summary>
@@ -677,7 +666,6 @@ namespace DORLADOR.FA.FAMb.Base {
       }
     }
 
-    private CN.Common.AyDataGridViewTextBoxColumn _Panel315;
     public event CN.Common.PropertyChangeHandler<CN.Common.AyDataGridViewTextBoxColumn> Panel315Changed;
 
     /// <summary>Disposes the replaced column and initializes the new one.</summary>
@@ -729,7 +717,6 @@ namespace DORLADOR.FA.FAMb.Base {
       }
     }
 
-    private CN.Common.AyDataGridViewTextBoxColumn _Panel316;
     public event CN.Common.PropertyChangeHandler<CN.Common.AyDataGridViewTextBoxColumn> Panel316Changed;
 
     /// <summary>Disposes the replaced column and initializes the new one.</summary>
@@ -781,7 +768,6 @@ namespace DORLADOR.FA.FAMb.Base {
       }
     }
 
-    private CN.Common.AyDataGridViewTextBoxColumn _Panel3111;
     public event CN.Common.PropertyChangeHandler<CN.Common.AyDataGridViewTextBoxColumn> Panel3111Changed;
 
     /// <summary>Disposes the replaced column and initializes the new one.</summary>
@@ -838,7 +824,6 @@ namespace DORLADOR.FA.FAMb.Base {
       }
     }
 
-    private CN.Common.AyDataGridViewTextBoxColumn _S7;
     public event CN.Common.PropertyChangeHandler<CN.Common.AyDataGridViewTextBoxColumn> S7Changed;
 
     /// <summary>Disposes the replaced column and initializes the new one.</summary>
@@ -896,7 +881,6 @@ namespace DORLADOR.FA.FAMb.Base {
       }
     }
 
-    private CN.Common.AyDataGridViewTextBoxColumn _Panel3121;
     public event CN.Common.PropertyChangeHandler<CN.Common.AyDataGridViewTextBoxColumn> Panel3121Changed;
 
     /// <summary>Disposes the replaced column and initializes the new one.</summary>
@@ -949,7 +933,6 @@ namespace DORLADOR.FA.FAMb.Base {
       }
     }
 
-    private CN.Common.AyDataGridViewTextBoxColumn _S9;
     public event CN.Common.PropertyChangeHandler<CN.Common.AyDataGridViewTextBoxColumn> S9Changed;
 
     /// <summary>Disposes the replaced column and initializes the new one.</summary>
@@ -1006,7 +989,6 @@ namespace DORLADOR.FA.FAMb.Base {
       }
     }
 
-    private CN.Common.AyDataGridViewTextBoxColumn _Panel3131;
     public event CN.Common.PropertyChangeHandler<CN.Common.AyDataGridViewTextBoxColumn> Panel3131Changed;
 
     /// <summary>Disposes the replaced column and initializes the new one.</summary>
@@ -1058,7 +1040,6 @@ namespace DORLADOR.FA.FAMb.Base {
       }
     }
 
-    private CN.Common.AyDataGridViewTextBoxColumn _S10;
     public event CN.Common.PropertyChangeHandler<CN.Common.AyDataGridViewTextBoxColumn> S10Changed;
 
     /// <summary>Disposes the replaced column and initializes the new one.</summary>

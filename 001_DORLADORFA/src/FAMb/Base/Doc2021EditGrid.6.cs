@@ -3,9 +3,9 @@ using System.Windows.Forms;
 
 namespace DORLADOR.FA.FAMb.Base
 {
-    using LORVORIX.Common;
+    using CN.Common;
 
-    public partial class Doc2021EditGrid : LORVORIX.Common.FormGridView
+    public partial class Doc2021EditGrid : CN.Common.FormGridView
     {
         /// <summary>
         /// The field is written before OnS33Changed runs, so the getter already returns the new

@@ -2,7 +2,6 @@ using System.Data.Common;
 using System.Windows.Forms;
 
 using CN.Common;
-using DORLADOR.Pd.Base;
 using DORLADOR.FA.FAMb.Ac;
 
 namespace DORLADOR.FA.FAMb.Base

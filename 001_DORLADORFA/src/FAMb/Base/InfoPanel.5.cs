@@ -2,8 +2,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using CN.Daemon;
 using CN.Common;
-using static DORLADOR.FA.FAMb.Base.FAMbContext;
-using static DORLADOR.FA.FAMb.Base.FAMbUtility;
 
 namespace DORLADOR.FA.FAMb.Base
 {

@@ -5,7 +5,6 @@ namespace DORLADOR.FA.FAMc.Ac
     using System;
     using System.Windows.Forms;
     using CN.Common;
-    using DORLADOR.Daemon;
     using DORLADOR.Pd;
 
     public partial class InfoPanel : CN.Common.FormEditPanel

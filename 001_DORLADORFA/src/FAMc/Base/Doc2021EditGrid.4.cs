@@ -1,5 +1,5 @@
 #region
-using LORVORIX.Common;
+using CN.Common;
 #endregion
 
 namespace DORLADOR.FA.FAMc.Base
@@ -12,7 +12,7 @@ namespace DORLADOR.FA.FAMc.Base
         /// OnS59Changed runs, so the override and the S59Changed handlers both read the new value
         /// through S59.
         /// </summary>
-        public global::LORVORIX.Common.AyDataGridViewTextBoxColumn S59
+        public global::CN.Common.AyDataGridViewTextBoxColumn S59
         {
             get => _S59;
             set
@@ -24,21 +24,21 @@ namespace DORLADOR.FA.FAMc.Base
                 var value0 = _S59;
                 // The old value is captured before the field is overwritten, because OnS59Changed
                 // needs it to take the previous column out of the grid.
-                var e = new global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.AyDataGridViewTextBoxColumn>(value0,value);
+                var e = new global::CN.Common.PropertyChangeArgs<global::CN.Common.AyDataGridViewTextBoxColumn>(value0,value);
                 _S59 = value;
                 // OnS59Changed runs before the public event. An override therefore completes its
                 // grid work before outside listeners see the change.
                 this.OnS59Changed(e); S59Changed?.Invoke(this, e);
             }
         }
-        public event global::LORVORIX.Common.PropertyChangeHandler<global::LORVORIX.Common.AyDataGridViewTextBoxColumn> S59Changed;
+        public event global::CN.Common.PropertyChangeHandler<global::CN.Common.AyDataGridViewTextBoxColumn> S59Changed;
         /// <summary>
         /// This handles a change of S59. The old column is taken out of DataGridView.Columns and
         /// disposed. A new column makes sure Panel341 exists, is placed under it, and is added to
         /// the grid. Replacing one column with another does both halves in that order, so the grid
         /// never holds both at once.
         /// </summary>
-        protected virtual void OnS59Changed(LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyDataGridViewTextBoxColumn> e)
+        protected virtual void OnS59Changed(CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e)
         {
             // The old column is removed from the grid before it is disposed, so the grid never
             // keeps a reference to a disposed column.
@@ -62,9 +62,9 @@ namespace DORLADOR.FA.FAMc.Base
         /// This is an override point. It supplies the column that HasPanel351 creates when the flag
         /// is set to true.
         /// </summary>
-        protected virtual global::LORVORIX.Common.AyDataGridViewTextBoxColumn DefaultPanel351()
+        protected virtual global::CN.Common.AyDataGridViewTextBoxColumn DefaultPanel351()
         {
-            return new global::LORVORIX.Common.AyDataGridViewTextBoxColumn();
+            return new global::CN.Common.AyDataGridViewTextBoxColumn();
         }
 
         /// <summary>
@@ -85,25 +85,25 @@ namespace DORLADOR.FA.FAMc.Base
                 Panel351 = value?DefaultPanel351():default;
             }
         }
-        public global::LORVORIX.Common.AyDataGridViewTextBoxColumn Panel351
+        public global::CN.Common.AyDataGridViewTextBoxColumn Panel351
         {
             get => _Panel351;
             set
             {
                 if (_Panel351 == value) return;
                 var value0 = _Panel351;
-                var e = new global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.AyDataGridViewTextBoxColumn>(value0,value);
+                var e = new global::CN.Common.PropertyChangeArgs<global::CN.Common.AyDataGridViewTextBoxColumn>(value0,value);
                 _Panel351 = value;
                 this.OnPanel351Changed(e); Panel351Changed?.Invoke(this, e);
             }
         }
-        public event global::LORVORIX.Common.PropertyChangeHandler<global::LORVORIX.Common.AyDataGridViewTextBoxColumn> Panel351Changed;
+        public event global::CN.Common.PropertyChangeHandler<global::CN.Common.AyDataGridViewTextBoxColumn> Panel351Changed;
         /// <summary>
         /// Panel columns are disposed when replaced, but this handler never removes them from or
         /// adds them to DataGridView.Columns. They only act as parents for the leaf columns bound
         /// under them.
         /// </summary>
-        protected virtual void OnPanel351Changed(LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyDataGridViewTextBoxColumn> e)
+        protected virtual void OnPanel351Changed(CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e)
         {
             // Clearing a panel does not clear the leaf columns that were initialised under it.
             // Those leaves keep their own fields.
@@ -119,9 +119,9 @@ namespace DORLADOR.FA.FAMc.Base
             }
         }
 
-        protected virtual global::LORVORIX.Common.AyDataGridViewTextBoxColumn DefaultS60()
+        protected virtual global::CN.Common.AyDataGridViewTextBoxColumn DefaultS60()
         {
-            return new global::LORVORIX.Common.AyDataGridViewTextBoxColumn();
+            return new global::CN.Common.AyDataGridViewTextBoxColumn();
         }
 
         /// <summary>
@@ -137,24 +137,24 @@ namespace DORLADOR.FA.FAMc.Base
                 S60 = value?DefaultS60():default;
             }
         }
-        public global::LORVORIX.Common.AyDataGridViewTextBoxColumn S60
+        public global::CN.Common.AyDataGridViewTextBoxColumn S60
         {
             get => _S60;
             set
             {
                 if (_S60 == value) return;
                 var value0 = _S60;
-                var e = new global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.AyDataGridViewTextBoxColumn>(value0,value);
+                var e = new global::CN.Common.PropertyChangeArgs<global::CN.Common.AyDataGridViewTextBoxColumn>(value0,value);
                 _S60 = value;
                 this.OnS60Changed(e); S60Changed?.Invoke(this, e);
             }
         }
-        public event global::LORVORIX.Common.PropertyChangeHandler<global::LORVORIX.Common.AyDataGridViewTextBoxColumn> S60Changed;
+        public event global::CN.Common.PropertyChangeHandler<global::CN.Common.AyDataGridViewTextBoxColumn> S60Changed;
         /// <summary>
         /// This is the same leaf pattern as S59. The parent here is Panel351. Setting S60 creates
         /// Panel351, and through it Panel3E, when either is missing.
         /// </summary>
-        protected virtual void OnS60Changed(LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyDataGridViewTextBoxColumn> e)
+        protected virtual void OnS60Changed(CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e)
         {
             if (e.OldValue != null) {
                 (this.DataGridView).Columns.Remove(e.OldValue);
@@ -168,9 +168,9 @@ namespace DORLADOR.FA.FAMc.Base
                 (this.DataGridView).Columns.Add(e.NewValue);
             }
         }
-        protected virtual global::LORVORIX.Common.AyDataGridViewTextBoxColumn DefaultPanel361()
+        protected virtual global::CN.Common.AyDataGridViewTextBoxColumn DefaultPanel361()
         {
-            return new global::LORVORIX.Common.AyDataGridViewTextBoxColumn();
+            return new global::CN.Common.AyDataGridViewTextBoxColumn();
         }
 
         public bool HasPanel361
@@ -182,24 +182,24 @@ namespace DORLADOR.FA.FAMc.Base
                 Panel361 = value?DefaultPanel361():default;
             }
         }
-        public global::LORVORIX.Common.AyDataGridViewTextBoxColumn Panel361
+        public global::CN.Common.AyDataGridViewTextBoxColumn Panel361
         {
             get => _Panel361;
             set
             {
                 if (_Panel361 == value) return;
                 var value0 = _Panel361;
-                var e = new global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.AyDataGridViewTextBoxColumn>(value0,value);
+                var e = new global::CN.Common.PropertyChangeArgs<global::CN.Common.AyDataGridViewTextBoxColumn>(value0,value);
                 _Panel361 = value;
                 this.OnPanel361Changed(e); Panel361Changed?.Invoke(this, e);
             }
         }
-        public event global::LORVORIX.Common.PropertyChangeHandler<global::LORVORIX.Common.AyDataGridViewTextBoxColumn> Panel361Changed;
+        public event global::CN.Common.PropertyChangeHandler<global::CN.Common.AyDataGridViewTextBoxColumn> Panel361Changed;
         /// <summary>
         /// Panel361 hangs under Panel3F. The same rule applies as for Panel351: it is disposed on
         /// replace and never added to the grid.
         /// </summary>
-        protected virtual void OnPanel361Changed(LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyDataGridViewTextBoxColumn> e)
+        protected virtual void OnPanel361Changed(CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e)
         {
             if (e.OldValue != null) {
                 e.OldValue.Dispose();
@@ -211,9 +211,9 @@ namespace DORLADOR.FA.FAMc.Base
             }
         }
 
-        protected virtual global::LORVORIX.Common.AyDataGridViewTextBoxColumn DefaultS61()
+        protected virtual global::CN.Common.AyDataGridViewTextBoxColumn DefaultS61()
         {
-            return new global::LORVORIX.Common.AyDataGridViewTextBoxColumn();
+            return new global::CN.Common.AyDataGridViewTextBoxColumn();
         }
 
         public bool HasS61
@@ -225,24 +225,24 @@ namespace DORLADOR.FA.FAMc.Base
                 S61 = value?DefaultS61():default;
             }
         }
-        public global::LORVORIX.Common.AyDataGridViewTextBoxColumn S61
+        public global::CN.Common.AyDataGridViewTextBoxColumn S61
         {
             get => _S61;
             set
             {
                 if (_S61 == value) return;
                 var value0 = _S61;
-                var e = new global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.AyDataGridViewTextBoxColumn>(value0,value);
+                var e = new global::CN.Common.PropertyChangeArgs<global::CN.Common.AyDataGridViewTextBoxColumn>(value0,value);
                 _S61 = value;
                 this.OnS61Changed(e); S61Changed?.Invoke(this, e);
             }
         }
-        public event global::LORVORIX.Common.PropertyChangeHandler<global::LORVORIX.Common.AyDataGridViewTextBoxColumn> S61Changed;
+        public event global::CN.Common.PropertyChangeHandler<global::CN.Common.AyDataGridViewTextBoxColumn> S61Changed;
         /// <summary>
         /// S61 is a leaf under Panel361. Its removal, disposal, parent creation and grid add follow
         /// the same order as S59.
         /// </summary>
-        protected virtual void OnS61Changed(LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyDataGridViewTextBoxColumn> e)
+        protected virtual void OnS61Changed(CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e)
         {
             if (e.OldValue != null) {
                 (this.DataGridView).Columns.Remove(e.OldValue);
@@ -255,9 +255,9 @@ namespace DORLADOR.FA.FAMc.Base
                 (this.DataGridView).Columns.Add(e.NewValue);
             }
         }
-        protected virtual global::LORVORIX.Common.AyDataGridViewTextBoxColumn DefaultPanel371()
+        protected virtual global::CN.Common.AyDataGridViewTextBoxColumn DefaultPanel371()
         {
-            return new global::LORVORIX.Common.AyDataGridViewTextBoxColumn();
+            return new global::CN.Common.AyDataGridViewTextBoxColumn();
         }
 
         public bool HasPanel371
@@ -269,23 +269,23 @@ namespace DORLADOR.FA.FAMc.Base
                 Panel371 = value?DefaultPanel371():default;
             }
         }
-        public global::LORVORIX.Common.AyDataGridViewTextBoxColumn Panel371
+        public global::CN.Common.AyDataGridViewTextBoxColumn Panel371
         {
             get => _Panel371;
             set
             {
                 if (_Panel371 == value) return;
                 var value0 = _Panel371;
-                var e = new global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.AyDataGridViewTextBoxColumn>(value0,value);
+                var e = new global::CN.Common.PropertyChangeArgs<global::CN.Common.AyDataGridViewTextBoxColumn>(value0,value);
                 _Panel371 = value;
                 this.OnPanel371Changed(e); Panel371Changed?.Invoke(this, e);
             }
         }
-        public event global::LORVORIX.Common.PropertyChangeHandler<global::LORVORIX.Common.AyDataGridViewTextBoxColumn> Panel371Changed;
+        public event global::CN.Common.PropertyChangeHandler<global::CN.Common.AyDataGridViewTextBoxColumn> Panel371Changed;
         /// <summary>
         /// Panel371 hangs under Panel3G and is used as the parent of S30.
         /// </summary>
-        protected virtual void OnPanel371Changed(LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyDataGridViewTextBoxColumn> e)
+        protected virtual void OnPanel371Changed(CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e)
         {
             if (e.OldValue != null) {
                 e.OldValue.Dispose();
@@ -297,9 +297,9 @@ namespace DORLADOR.FA.FAMc.Base
             }
         }
 
-        protected virtual global::LORVORIX.Common.AyDataGridViewTextBoxColumn DefaultS30()
+        protected virtual global::CN.Common.AyDataGridViewTextBoxColumn DefaultS30()
         {
-            return new global::LORVORIX.Common.AyDataGridViewTextBoxColumn();
+            return new global::CN.Common.AyDataGridViewTextBoxColumn();
         }
 
         public bool HasS30
@@ -311,23 +311,23 @@ namespace DORLADOR.FA.FAMc.Base
                 S30 = value?DefaultS30():default;
             }
         }
-        public global::LORVORIX.Common.AyDataGridViewTextBoxColumn S30
+        public global::CN.Common.AyDataGridViewTextBoxColumn S30
         {
             get => _S30;
             set
             {
                 if (_S30 == value) return;
                 var value0 = _S30;
-                var e = new global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.AyDataGridViewTextBoxColumn>(value0,value);
+                var e = new global::CN.Common.PropertyChangeArgs<global::CN.Common.AyDataGridViewTextBoxColumn>(value0,value);
                 _S30 = value;
                 this.OnS30Changed(e); S30Changed?.Invoke(this, e);
             }
         }
-        public event global::LORVORIX.Common.PropertyChangeHandler<global::LORVORIX.Common.AyDataGridViewTextBoxColumn> S30Changed;
+        public event global::CN.Common.PropertyChangeHandler<global::CN.Common.AyDataGridViewTextBoxColumn> S30Changed;
         /// <summary>
         /// S30 is a leaf under Panel371. Assigning it may create Panel371 and then Panel3G.
         /// </summary>
-        protected virtual void OnS30Changed(LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyDataGridViewTextBoxColumn> e)
+        protected virtual void OnS30Changed(CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e)
         {
             if (e.OldValue != null) {
                 (this.DataGridView).Columns.Remove(e.OldValue);
@@ -340,9 +340,9 @@ namespace DORLADOR.FA.FAMc.Base
                 (this.DataGridView).Columns.Add(e.NewValue);
             }
         }
-        protected virtual global::LORVORIX.Common.AyDataGridViewTextBoxColumn DefaultPanel381()
+        protected virtual global::CN.Common.AyDataGridViewTextBoxColumn DefaultPanel381()
         {
-            return new global::LORVORIX.Common.AyDataGridViewTextBoxColumn();
+            return new global::CN.Common.AyDataGridViewTextBoxColumn();
         }
 
         public bool HasPanel381
@@ -354,23 +354,23 @@ namespace DORLADOR.FA.FAMc.Base
                 Panel381 = value?DefaultPanel381():default;
             }
         }
-        public global::LORVORIX.Common.AyDataGridViewTextBoxColumn Panel381
+        public global::CN.Common.AyDataGridViewTextBoxColumn Panel381
         {
             get => _Panel381;
             set
             {
                 if (_Panel381 == value) return;
                 var value0 = _Panel381;
-                var e = new global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.AyDataGridViewTextBoxColumn>(value0,value);
+                var e = new global::CN.Common.PropertyChangeArgs<global::CN.Common.AyDataGridViewTextBoxColumn>(value0,value);
                 _Panel381 = value;
                 this.OnPanel381Changed(e); Panel381Changed?.Invoke(this, e);
             }
         }
-        public event global::LORVORIX.Common.PropertyChangeHandler<global::LORVORIX.Common.AyDataGridViewTextBoxColumn> Panel381Changed;
+        public event global::CN.Common.PropertyChangeHandler<global::CN.Common.AyDataGridViewTextBoxColumn> Panel381Changed;
         /// <summary>
         /// Panel381 hangs under Panel3H and is used as the parent of S31.
         /// </summary>
-        protected virtual void OnPanel381Changed(LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyDataGridViewTextBoxColumn> e)
+        protected virtual void OnPanel381Changed(CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e)
         {
             if (e.OldValue != null) {
                 e.OldValue.Dispose();
@@ -382,9 +382,9 @@ namespace DORLADOR.FA.FAMc.Base
             }
         }
 
-        protected virtual global::LORVORIX.Common.AyDataGridViewTextBoxColumn DefaultS31()
+        protected virtual global::CN.Common.AyDataGridViewTextBoxColumn DefaultS31()
         {
-            return new global::LORVORIX.Common.AyDataGridViewTextBoxColumn();
+            return new global::CN.Common.AyDataGridViewTextBoxColumn();
         }
 
         public bool HasS31
@@ -396,23 +396,23 @@ namespace DORLADOR.FA.FAMc.Base
                 S31 = value?DefaultS31():default;
             }
         }
-        public global::LORVORIX.Common.AyDataGridViewTextBoxColumn S31
+        public global::CN.Common.AyDataGridViewTextBoxColumn S31
         {
             get => _S31;
             set
             {
                 if (_S31 == value) return;
                 var value0 = _S31;
-                var e = new global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.AyDataGridViewTextBoxColumn>(value0,value);
+                var e = new global::CN.Common.PropertyChangeArgs<global::CN.Common.AyDataGridViewTextBoxColumn>(value0,value);
                 _S31 = value;
                 this.OnS31Changed(e); S31Changed?.Invoke(this, e);
             }
         }
-        public event global::LORVORIX.Common.PropertyChangeHandler<global::LORVORIX.Common.AyDataGridViewTextBoxColumn> S31Changed;
+        public event global::CN.Common.PropertyChangeHandler<global::CN.Common.AyDataGridViewTextBoxColumn> S31Changed;
         /// <summary>
         /// S31 is a leaf under Panel381, with the same ordering rules as S59.
         /// </summary>
-        protected virtual void OnS31Changed(LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyDataGridViewTextBoxColumn> e)
+        protected virtual void OnS31Changed(CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e)
         {
             if (e.OldValue != null) {
                 (this.DataGridView).Columns.Remove(e.OldValue);
@@ -425,9 +425,9 @@ namespace DORLADOR.FA.FAMc.Base
                 (this.DataGridView).Columns.Add(e.NewValue);
             }
         }
-        protected virtual global::LORVORIX.Common.AyDataGridViewTextBoxColumn DefaultPanel391()
+        protected virtual global::CN.Common.AyDataGridViewTextBoxColumn DefaultPanel391()
         {
-            return new global::LORVORIX.Common.AyDataGridViewTextBoxColumn();
+            return new global::CN.Common.AyDataGridViewTextBoxColumn();
         }
 
         public bool HasPanel391
@@ -439,23 +439,23 @@ namespace DORLADOR.FA.FAMc.Base
                 Panel391 = value?DefaultPanel391():default;
             }
         }
-        public global::LORVORIX.Common.AyDataGridViewTextBoxColumn Panel391
+        public global::CN.Common.AyDataGridViewTextBoxColumn Panel391
         {
             get => _Panel391;
             set
             {
                 if (_Panel391 == value) return;
                 var value0 = _Panel391;
-                var e = new global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.AyDataGridViewTextBoxColumn>(value0,value);
+                var e = new global::CN.Common.PropertyChangeArgs<global::CN.Common.AyDataGridViewTextBoxColumn>(value0,value);
                 _Panel391 = value;
                 this.OnPanel391Changed(e); Panel391Changed?.Invoke(this, e);
             }
         }
-        public event global::LORVORIX.Common.PropertyChangeHandler<global::LORVORIX.Common.AyDataGridViewTextBoxColumn> Panel391Changed;
+        public event global::CN.Common.PropertyChangeHandler<global::CN.Common.AyDataGridViewTextBoxColumn> Panel391Changed;
         /// <summary>
         /// Panel391 hangs under Panel3I and is used as the parent of S62.
         /// </summary>
-        protected virtual void OnPanel391Changed(LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyDataGridViewTextBoxColumn> e)
+        protected virtual void OnPanel391Changed(CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e)
         {
             if (e.OldValue != null) {
                 e.OldValue.Dispose();
@@ -467,9 +467,9 @@ namespace DORLADOR.FA.FAMc.Base
             }
         }
 
-        protected virtual global::LORVORIX.Common.AyDataGridViewTextBoxColumn DefaultS62()
+        protected virtual global::CN.Common.AyDataGridViewTextBoxColumn DefaultS62()
         {
-            return new global::LORVORIX.Common.AyDataGridViewTextBoxColumn();
+            return new global::CN.Common.AyDataGridViewTextBoxColumn();
         }
 
         public bool HasS62
@@ -481,23 +481,23 @@ namespace DORLADOR.FA.FAMc.Base
                 S62 = value?DefaultS62():default;
             }
         }
-        public global::LORVORIX.Common.AyDataGridViewTextBoxColumn S62
+        public global::CN.Common.AyDataGridViewTextBoxColumn S62
         {
             get => _S62;
             set
             {
                 if (_S62 == value) return;
                 var value0 = _S62;
-                var e = new global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.AyDataGridViewTextBoxColumn>(value0,value);
+                var e = new global::CN.Common.PropertyChangeArgs<global::CN.Common.AyDataGridViewTextBoxColumn>(value0,value);
                 _S62 = value;
                 this.OnS62Changed(e); S62Changed?.Invoke(this, e);
             }
         }
-        public event global::LORVORIX.Common.PropertyChangeHandler<global::LORVORIX.Common.AyDataGridViewTextBoxColumn> S62Changed;
+        public event global::CN.Common.PropertyChangeHandler<global::CN.Common.AyDataGridViewTextBoxColumn> S62Changed;
         /// <summary>
         /// S62 is a leaf under Panel391, with the same ordering rules as S59.
         /// </summary>
-        protected virtual void OnS62Changed(LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyDataGridViewTextBoxColumn> e)
+        protected virtual void OnS62Changed(CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e)
         {
             if (e.OldValue != null) {
                 (this.DataGridView).Columns.Remove(e.OldValue);
@@ -510,9 +510,9 @@ namespace DORLADOR.FA.FAMc.Base
                 (this.DataGridView).Columns.Add(e.NewValue);
             }
         }
-        protected virtual global::LORVORIX.Common.AyDataGridViewTextBoxColumn DefaultPanel3J1()
+        protected virtual global::CN.Common.AyDataGridViewTextBoxColumn DefaultPanel3J1()
         {
-            return new global::LORVORIX.Common.AyDataGridViewTextBoxColumn();
+            return new global::CN.Common.AyDataGridViewTextBoxColumn();
         }
 
         public bool HasPanel3J1
@@ -524,23 +524,23 @@ namespace DORLADOR.FA.FAMc.Base
                 Panel3J1 = value?DefaultPanel3J1():default;
             }
         }
-        public global::LORVORIX.Common.AyDataGridViewTextBoxColumn Panel3J1
+        public global::CN.Common.AyDataGridViewTextBoxColumn Panel3J1
         {
             get => _Panel3J1;
             set
             {
                 if (_Panel3J1 == value) return;
                 var value0 = _Panel3J1;
-                var e = new global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.AyDataGridViewTextBoxColumn>(value0,value);
+                var e = new global::CN.Common.PropertyChangeArgs<global::CN.Common.AyDataGridViewTextBoxColumn>(value0,value);
                 _Panel3J1 = value;
                 this.OnPanel3J1Changed(e); Panel3J1Changed?.Invoke(this, e);
             }
         }
-        public event global::LORVORIX.Common.PropertyChangeHandler<global::LORVORIX.Common.AyDataGridViewTextBoxColumn> Panel3J1Changed;
+        public event global::CN.Common.PropertyChangeHandler<global::CN.Common.AyDataGridViewTextBoxColumn> Panel3J1Changed;
         /// <summary>
         /// Panel3J1 hangs under Panel3J and is used as the parent of S63.
         /// </summary>
-        protected virtual void OnPanel3J1Changed(LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyDataGridViewTextBoxColumn> e)
+        protected virtual void OnPanel3J1Changed(CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e)
         {
             if (e.OldValue != null) {
                 e.OldValue.Dispose();
@@ -552,9 +552,9 @@ namespace DORLADOR.FA.FAMc.Base
             }
         }
 
-        protected virtual global::LORVORIX.Common.AyDataGridViewTextBoxColumn DefaultS63()
+        protected virtual global::CN.Common.AyDataGridViewTextBoxColumn DefaultS63()
         {
-            return new global::LORVORIX.Common.AyDataGridViewTextBoxColumn();
+            return new global::CN.Common.AyDataGridViewTextBoxColumn();
         }
 
         public bool HasS63
@@ -566,23 +566,23 @@ namespace DORLADOR.FA.FAMc.Base
                 S63 = value?DefaultS63():default;
             }
         }
-        public global::LORVORIX.Common.AyDataGridViewTextBoxColumn S63
+        public global::CN.Common.AyDataGridViewTextBoxColumn S63
         {
             get => _S63;
             set
             {
                 if (_S63 == value) return;
                 var value0 = _S63;
-                var e = new global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.AyDataGridViewTextBoxColumn>(value0,value);
+                var e = new global::CN.Common.PropertyChangeArgs<global::CN.Common.AyDataGridViewTextBoxColumn>(value0,value);
                 _S63 = value;
                 this.OnS63Changed(e); S63Changed?.Invoke(this, e);
             }
         }
-        public event global::LORVORIX.Common.PropertyChangeHandler<global::LORVORIX.Common.AyDataGridViewTextBoxColumn> S63Changed;
+        public event global::CN.Common.PropertyChangeHandler<global::CN.Common.AyDataGridViewTextBoxColumn> S63Changed;
         /// <summary>
         /// S63 is a leaf under Panel3J1, with the same ordering rules as S59.
         /// </summary>
-        protected virtual void OnS63Changed(LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyDataGridViewTextBoxColumn> e)
+        protected virtual void OnS63Changed(CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e)
         {
             if (e.OldValue != null) {
                 (this.DataGridView).Columns.Remove(e.OldValue);
@@ -595,9 +595,9 @@ namespace DORLADOR.FA.FAMc.Base
                 (this.DataGridView).Columns.Add(e.NewValue);
             }
         }
-        protected virtual global::LORVORIX.Common.AyDataGridViewTextBoxColumn DefaultPanel4A()
+        protected virtual global::CN.Common.AyDataGridViewTextBoxColumn DefaultPanel4A()
         {
-            return new global::LORVORIX.Common.AyDataGridViewTextBoxColumn();
+            return new global::CN.Common.AyDataGridViewTextBoxColumn();
         }
 
         public bool HasPanel4A
@@ -609,25 +609,25 @@ namespace DORLADOR.FA.FAMc.Base
                 Panel4A = value?DefaultPanel4A():default;
             }
         }
-        public global::LORVORIX.Common.AyDataGridViewTextBoxColumn Panel4A
+        public global::CN.Common.AyDataGridViewTextBoxColumn Panel4A
         {
             get => _Panel4A;
             set
             {
                 if (_Panel4A == value) return;
                 var value0 = _Panel4A;
-                var e = new global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.AyDataGridViewTextBoxColumn>(value0,value);
+                var e = new global::CN.Common.PropertyChangeArgs<global::CN.Common.AyDataGridViewTextBoxColumn>(value0,value);
                 _Panel4A = value;
                 this.OnPanel4AChanged(e); Panel4AChanged?.Invoke(this, e);
             }
         }
-        public event global::LORVORIX.Common.PropertyChangeHandler<global::LORVORIX.Common.AyDataGridViewTextBoxColumn> Panel4AChanged;
+        public event global::CN.Common.PropertyChangeHandler<global::CN.Common.AyDataGridViewTextBoxColumn> Panel4AChanged;
         /// <summary>
         /// Panel4A through Panel4F all share Panel4 as their parent. Enabling any one of them
         /// creates Panel4 once, and later ones find it already present. Clearing one of them leaves
         /// Panel4 and its siblings in place.
         /// </summary>
-        protected virtual void OnPanel4AChanged(LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyDataGridViewTextBoxColumn> e)
+        protected virtual void OnPanel4AChanged(CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e)
         {
             if (e.OldValue != null) {
                 e.OldValue.Dispose();
@@ -641,9 +641,9 @@ namespace DORLADOR.FA.FAMc.Base
             }
         }
 
-        protected virtual global::LORVORIX.Common.AyDataGridViewTextBoxColumn DefaultPanel4B()
+        protected virtual global::CN.Common.AyDataGridViewTextBoxColumn DefaultPanel4B()
         {
-            return new global::LORVORIX.Common.AyDataGridViewTextBoxColumn();
+            return new global::CN.Common.AyDataGridViewTextBoxColumn();
         }
 
         public bool HasPanel4B
@@ -655,23 +655,23 @@ namespace DORLADOR.FA.FAMc.Base
                 Panel4B = value?DefaultPanel4B():default;
             }
         }
-        public global::LORVORIX.Common.AyDataGridViewTextBoxColumn Panel4B
+        public global::CN.Common.AyDataGridViewTextBoxColumn Panel4B
         {
             get => _Panel4B;
             set
             {
                 if (_Panel4B == value) return;
                 var value0 = _Panel4B;
-                var e = new global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.AyDataGridViewTextBoxColumn>(value0,value);
+                var e = new global::CN.Common.PropertyChangeArgs<global::CN.Common.AyDataGridViewTextBoxColumn>(value0,value);
                 _Panel4B = value;
                 this.OnPanel4BChanged(e); Panel4BChanged?.Invoke(this, e);
             }
         }
-        public event global::LORVORIX.Common.PropertyChangeHandler<global::LORVORIX.Common.AyDataGridViewTextBoxColumn> Panel4BChanged;
+        public event global::CN.Common.PropertyChangeHandler<global::CN.Common.AyDataGridViewTextBoxColumn> Panel4BChanged;
         /// <summary>
         /// Panel4B is a sibling of Panel4A under Panel4 and is handled the same way.
         /// </summary>
-        protected virtual void OnPanel4BChanged(LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyDataGridViewTextBoxColumn> e)
+        protected virtual void OnPanel4BChanged(CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e)
         {
             if (e.OldValue != null) {
                 e.OldValue.Dispose();
@@ -683,9 +683,9 @@ namespace DORLADOR.FA.FAMc.Base
             }
         }
 
-        protected virtual global::LORVORIX.Common.AyDataGridViewTextBoxColumn DefaultPanel4C()
+        protected virtual global::CN.Common.AyDataGridViewTextBoxColumn DefaultPanel4C()
         {
-            return new global::LORVORIX.Common.AyDataGridViewTextBoxColumn();
+            return new global::CN.Common.AyDataGridViewTextBoxColumn();
         }
 
         public bool HasPanel4C
@@ -697,23 +697,23 @@ namespace DORLADOR.FA.FAMc.Base
                 Panel4C = value?DefaultPanel4C():default;
             }
         }
-        public global::LORVORIX.Common.AyDataGridViewTextBoxColumn Panel4C
+        public global::CN.Common.AyDataGridViewTextBoxColumn Panel4C
         {
             get => _Panel4C;
             set
             {
                 if (_Panel4C == value) return;
                 var value0 = _Panel4C;
-                var e = new global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.AyDataGridViewTextBoxColumn>(value0,value);
+                var e = new global::CN.Common.PropertyChangeArgs<global::CN.Common.AyDataGridViewTextBoxColumn>(value0,value);
                 _Panel4C = value;
                 this.OnPanel4CChanged(e); Panel4CChanged?.Invoke(this, e);
             }
         }
-        public event global::LORVORIX.Common.PropertyChangeHandler<global::LORVORIX.Common.AyDataGridViewTextBoxColumn> Panel4CChanged;
+        public event global::CN.Common.PropertyChangeHandler<global::CN.Common.AyDataGridViewTextBoxColumn> Panel4CChanged;
         /// <summary>
         /// Panel4C is a sibling under Panel4 and is handled the same way.
         /// </summary>
-        protected virtual void OnPanel4CChanged(LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyDataGridViewTextBoxColumn> e)
+        protected virtual void OnPanel4CChanged(CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e)
         {
             if (e.OldValue != null) {
                 e.OldValue.Dispose();
@@ -725,9 +725,9 @@ namespace DORLADOR.FA.FAMc.Base
             }
         }
 
-        protected virtual global::LORVORIX.Common.AyDataGridViewTextBoxColumn DefaultPanel4D()
+        protected virtual global::CN.Common.AyDataGridViewTextBoxColumn DefaultPanel4D()
         {
-            return new global::LORVORIX.Common.AyDataGridViewTextBoxColumn();
+            return new global::CN.Common.AyDataGridViewTextBoxColumn();
         }
 
         public bool HasPanel4D
@@ -739,23 +739,23 @@ namespace DORLADOR.FA.FAMc.Base
                 Panel4D = value?DefaultPanel4D():default;
             }
         }
-        public global::LORVORIX.Common.AyDataGridViewTextBoxColumn Panel4D
+        public global::CN.Common.AyDataGridViewTextBoxColumn Panel4D
         {
             get => _Panel4D;
             set
             {
                 if (_Panel4D == value) return;
                 var value0 = _Panel4D;
-                var e = new global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.AyDataGridViewTextBoxColumn>(value0,value);
+                var e = new global::CN.Common.PropertyChangeArgs<global::CN.Common.AyDataGridViewTextBoxColumn>(value0,value);
                 _Panel4D = value;
                 this.OnPanel4DChanged(e); Panel4DChanged?.Invoke(this, e);
             }
         }
-        public event global::LORVORIX.Common.PropertyChangeHandler<global::LORVORIX.Common.AyDataGridViewTextBoxColumn> Panel4DChanged;
+        public event global::CN.Common.PropertyChangeHandler<global::CN.Common.AyDataGridViewTextBoxColumn> Panel4DChanged;
         /// <summary>
         /// Panel4D is a sibling under Panel4 and is handled the same way.
         /// </summary>
-        protected virtual void OnPanel4DChanged(LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyDataGridViewTextBoxColumn> e)
+        protected virtual void OnPanel4DChanged(CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e)
         {
             if (e.OldValue != null) {
                 e.OldValue.Dispose();
@@ -767,9 +767,9 @@ namespace DORLADOR.FA.FAMc.Base
             }
         }
 
-        protected virtual global::LORVORIX.Common.AyDataGridViewTextBoxColumn DefaultPanel4E()
+        protected virtual global::CN.Common.AyDataGridViewTextBoxColumn DefaultPanel4E()
         {
-            return new global::LORVORIX.Common.AyDataGridViewTextBoxColumn();
+            return new global::CN.Common.AyDataGridViewTextBoxColumn();
         }
 
         public bool HasPanel4E
@@ -781,23 +781,23 @@ namespace DORLADOR.FA.FAMc.Base
                 Panel4E = value?DefaultPanel4E():default;
             }
         }
-        public global::LORVORIX.Common.AyDataGridViewTextBoxColumn Panel4E
+        public global::CN.Common.AyDataGridViewTextBoxColumn Panel4E
         {
             get => _Panel4E;
             set
             {
                 if (_Panel4E == value) return;
                 var value0 = _Panel4E;
-                var e = new global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.AyDataGridViewTextBoxColumn>(value0,value);
+                var e = new global::CN.Common.PropertyChangeArgs<global::CN.Common.AyDataGridViewTextBoxColumn>(value0,value);
                 _Panel4E = value;
                 this.OnPanel4EChanged(e); Panel4EChanged?.Invoke(this, e);
             }
         }
-        public event global::LORVORIX.Common.PropertyChangeHandler<global::LORVORIX.Common.AyDataGridViewTextBoxColumn> Panel4EChanged;
+        public event global::CN.Common.PropertyChangeHandler<global::CN.Common.AyDataGridViewTextBoxColumn> Panel4EChanged;
         /// <summary>
         /// Panel4E is a sibling under Panel4 and is handled the same way.
         /// </summary>
-        protected virtual void OnPanel4EChanged(LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyDataGridViewTextBoxColumn> e)
+        protected virtual void OnPanel4EChanged(CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e)
         {
             if (e.OldValue != null) {
                 e.OldValue.Dispose();
@@ -809,9 +809,9 @@ namespace DORLADOR.FA.FAMc.Base
             }
         }
 
-        protected virtual global::LORVORIX.Common.AyDataGridViewTextBoxColumn DefaultPanel4F()
+        protected virtual global::CN.Common.AyDataGridViewTextBoxColumn DefaultPanel4F()
         {
-            return new global::LORVORIX.Common.AyDataGridViewTextBoxColumn();
+            return new global::CN.Common.AyDataGridViewTextBoxColumn();
         }
 
         public bool HasPanel4F
@@ -823,23 +823,23 @@ namespace DORLADOR.FA.FAMc.Base
                 Panel4F = value?DefaultPanel4F():default;
             }
         }
-        public global::LORVORIX.Common.AyDataGridViewTextBoxColumn Panel4F
+        public global::CN.Common.AyDataGridViewTextBoxColumn Panel4F
         {
             get => _Panel4F;
             set
             {
                 if (_Panel4F == value) return;
                 var value0 = _Panel4F;
-                var e = new global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.AyDataGridViewTextBoxColumn>(value0,value);
+                var e = new global::CN.Common.PropertyChangeArgs<global::CN.Common.AyDataGridViewTextBoxColumn>(value0,value);
                 _Panel4F = value;
                 this.OnPanel4FChanged(e); Panel4FChanged?.Invoke(this, e);
             }
         }
-        public event global::LORVORIX.Common.PropertyChangeHandler<global::LORVORIX.Common.AyDataGridViewTextBoxColumn> Panel4FChanged;
+        public event global::CN.Common.PropertyChangeHandler<global::CN.Common.AyDataGridViewTextBoxColumn> Panel4FChanged;
         /// <summary>
         /// Panel4F is a sibling under Panel4 and is handled the same way.
         /// </summary>
-        protected virtual void OnPanel4FChanged(LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyDataGridViewTextBoxColumn> e)
+        protected virtual void OnPanel4FChanged(CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e)
         {
             if (e.OldValue != null) {
                 e.OldValue.Dispose();
@@ -851,9 +851,9 @@ namespace DORLADOR.FA.FAMc.Base
             }
         }
 
-        protected virtual global::LORVORIX.Common.AyDataGridViewTextBoxColumn DefaultPanel4G()
+        protected virtual global::CN.Common.AyDataGridViewTextBoxColumn DefaultPanel4G()
         {
-            return new global::LORVORIX.Common.AyDataGridViewTextBoxColumn();
+            return new global::CN.Common.AyDataGridViewTextBoxColumn();
         }
 
         public bool HasPanel4G
@@ -869,18 +869,18 @@ namespace DORLADOR.FA.FAMc.Base
         /// The setter follows the same pattern as the other panels: a reference check, then the
         /// field write, then OnPanel4GChanged, then the Panel4GChanged event.
         /// </summary>
-        public global::LORVORIX.Common.AyDataGridViewTextBoxColumn Panel4G
+        public global::CN.Common.AyDataGridViewTextBoxColumn Panel4G
         {
             get => _Panel4G;
             set
             {
                 if (_Panel4G == value) return;
                 var value0 = _Panel4G;
-                var e = new global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.AyDataGridViewTextBoxColumn>(value0,value);
+                var e = new global::CN.Common.PropertyChangeArgs<global::CN.Common.AyDataGridViewTextBoxColumn>(value0,value);
                 _Panel4G = value;
                 this.OnPanel4GChanged(e); Panel4GChanged?.Invoke(this, e);
             }
         }
-        public event global::LORVORIX.Common.PropertyChangeHandler<global::LORVORIX.Common.AyDataGridViewTextBoxColumn> Panel4GChanged;
+        public event global::CN.Common.PropertyChangeHandler<global::CN.Common.AyDataGridViewTextBoxColumn> Panel4GChanged;
     }
 }

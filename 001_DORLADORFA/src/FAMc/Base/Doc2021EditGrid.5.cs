@@ -1,10 +1,7 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
-using DORLADORPd1;
 using LORVORIX.DaoModel;
-using DORLADOR.Models;
-using DORLADORPd1.DR.Inf;
-using LORVORIX.Common;
+using CN.Common;
 using PMCommon;
 namespace DORLADOR.FA.FAMc.Base
 {
@@ -69,7 +66,6 @@ namespace DORLADOR.FA.FAMc.Base
                 Panel4H = value ? DefaultPanel4H( ) : null;
             }
         }
-        AyDataGridViewTextBoxColumn _Panel4H;
         /// <summary>
         /// Assigning null switches the column off; assigning a column switches it on. Reassigning
         /// the current value does nothing and raises no event.
@@ -145,7 +141,6 @@ namespace DORLADOR.FA.FAMc.Base
                 Panel4I = value ? DefaultPanel4I( ) : null;
             }
         }
-        AyDataGridViewTextBoxColumn _Panel4I;
         public AyDataGridViewTextBoxColumn Panel4I
         {
             get
@@ -216,7 +211,6 @@ namespace DORLADOR.FA.FAMc.Base
                 Panel4A1 = value ? DefaultPanel4A1( ) : null;
             }
         }
-        AyDataGridViewTextBoxColumn _Panel4A1;
         public AyDataGridViewTextBoxColumn Panel4A1
         {
             get
@@ -286,7 +280,6 @@ namespace DORLADOR.FA.FAMc.Base
                 S32 = value ? DefaultS32( ) : null;
             }
         }
-        AyDataGridViewTextBoxColumn _S32;
         public AyDataGridViewTextBoxColumn S32
         {
             get
@@ -361,7 +354,6 @@ namespace DORLADOR.FA.FAMc.Base
                 Panel4B1 = value ? DefaultPanel4B1( ) : null;
             }
         }
-        AyDataGridViewTextBoxColumn _Panel4B1;
         public AyDataGridViewTextBoxColumn Panel4B1
         {
             get
@@ -421,7 +413,6 @@ namespace DORLADOR.FA.FAMc.Base
                 S36 = value ? DefaultS36( ) : null;
             }
         }
-        AyDataGridViewTextBoxColumn _S36;
         public AyDataGridViewTextBoxColumn S36
         {
             get
@@ -486,7 +477,6 @@ namespace DORLADOR.FA.FAMc.Base
                 Panel4C1 = value ? DefaultPanel4C1( ) : null;
             }
         }
-        AyDataGridViewTextBoxColumn _Panel4C1;
         public AyDataGridViewTextBoxColumn Panel4C1
         {
             get
@@ -543,7 +533,6 @@ namespace DORLADOR.FA.FAMc.Base
                 S37 = value ? DefaultS37( ) : null;
             }
         }
-        AyDataGridViewTextBoxColumn _S37;
         public AyDataGridViewTextBoxColumn S37
         {
             get
@@ -604,7 +593,6 @@ namespace DORLADOR.FA.FAMc.Base
                 Panel4D1 = value ? DefaultPanel4D1( ) : null;
             }
         }
-        AyDataGridViewTextBoxColumn _Panel4D1;
         public AyDataGridViewTextBoxColumn Panel4D1
         {
             get
@@ -661,7 +649,6 @@ namespace DORLADOR.FA.FAMc.Base
                 S38 = value ? DefaultS38( ) : null;
             }
         }
-        AyDataGridViewTextBoxColumn _S38;
         public AyDataGridViewTextBoxColumn S38
         {
             get
@@ -722,7 +709,6 @@ namespace DORLADOR.FA.FAMc.Base
                 Panel4E1 = value ? DefaultPanel4E1( ) : null;
             }
         }
-        AyDataGridViewTextBoxColumn _Panel4E1;
         public AyDataGridViewTextBoxColumn Panel4E1
         {
             get
@@ -779,7 +765,6 @@ namespace DORLADOR.FA.FAMc.Base
                 S39 = value ? DefaultS39( ) : null;
             }
         }
-        AyDataGridViewTextBoxColumn _S39;
         public AyDataGridViewTextBoxColumn S39
         {
             get
@@ -839,7 +824,6 @@ namespace DORLADOR.FA.FAMc.Base
                 Panel4F1 = value ? DefaultPanel4F1( ) : null;
             }
         }
-        AyDataGridViewTextBoxColumn _Panel4F1;
         public AyDataGridViewTextBoxColumn Panel4F1
         {
             get
@@ -896,7 +880,6 @@ namespace DORLADOR.FA.FAMc.Base
                 S40 = value ? DefaultS40( ) : null;
             }
         }
-        AyDataGridViewTextBoxColumn _S40;
         public AyDataGridViewTextBoxColumn S40
         {
             get
@@ -956,7 +939,6 @@ namespace DORLADOR.FA.FAMc.Base
                 Panel4G1 = value ? DefaultPanel4G1( ) : null;
             }
         }
-        AyDataGridViewTextBoxColumn _Panel4G1;
         public AyDataGridViewTextBoxColumn Panel4G1
         {
             get
@@ -1013,7 +995,6 @@ namespace DORLADOR.FA.FAMc.Base
                 S41 = value ? DefaultS41( ) : null;
             }
         }
-        AyDataGridViewTextBoxColumn _S41;
         public AyDataGridViewTextBoxColumn S41
         {
             get
@@ -1073,7 +1054,6 @@ namespace DORLADOR.FA.FAMc.Base
                 Panel4H1 = value ? DefaultPanel4H1( ) : null;
             }
         }
-        AyDataGridViewTextBoxColumn _Panel4H1;
         public AyDataGridViewTextBoxColumn Panel4H1
         {
             get
@@ -1131,7 +1111,6 @@ namespace DORLADOR.FA.FAMc.Base
                 S64 = value ? DefaultS64( ) : null;
             }
         }
-        AyDataGridViewTextBoxColumn _S64;
         public AyDataGridViewTextBoxColumn S64
         {
             get
@@ -1195,7 +1174,6 @@ namespace DORLADOR.FA.FAMc.Base
                 Panel4I1 = value ? DefaultPanel4I1( ) : null;
             }
         }
-        AyDataGridViewTextBoxColumn _Panel4I1;
         public AyDataGridViewTextBoxColumn Panel4I1
         {
             get

@@ -61,7 +61,6 @@ namespace DORLADOR.FA.FAMc.Base
 			}
 		}
 		
-		private AyDataGridViewTextBoxColumn _Panel1E;
 
 		public AyDataGridViewTextBoxColumn Panel1E
 		{
@@ -126,7 +125,6 @@ namespace DORLADOR.FA.FAMc.Base
 			}
 		}
 		
-		private AyDataGridViewTextBoxColumn _Panel1F;
 
 		public AyDataGridViewTextBoxColumn Panel1F
 		{
@@ -180,7 +178,6 @@ namespace DORLADOR.FA.FAMc.Base
 			}
 		}
 		
-		private AyDataGridViewTextBoxColumn _Panel1G;
 
 		public AyDataGridViewTextBoxColumn Panel1G
 		{
@@ -234,7 +231,6 @@ namespace DORLADOR.FA.FAMc.Base
 			}
 		}
 		
-		private AyDataGridViewTextBoxColumn _Panel1H;
 
 		public AyDataGridViewTextBoxColumn Panel1H
 		{
@@ -288,7 +284,6 @@ namespace DORLADOR.FA.FAMc.Base
 			}
 		}
 		
-		private AyDataGridViewTextBoxColumn _Panel1I;
 
 		public AyDataGridViewTextBoxColumn Panel1I
 		{
@@ -342,7 +337,6 @@ namespace DORLADOR.FA.FAMc.Base
 			}
 		}
 		
-		private AyDataGridViewTextBoxColumn _Panel1J;
 
 		public AyDataGridViewTextBoxColumn Panel1J
 		{
@@ -396,7 +390,6 @@ namespace DORLADOR.FA.FAMc.Base
 			}
 		}
 		
-		private AyDataGridViewTextBoxColumn _Panel1K;
 
 		public AyDataGridViewTextBoxColumn Panel1K
 		{
@@ -450,7 +443,6 @@ namespace DORLADOR.FA.FAMc.Base
 			}
 		}
 		
-		private AyDataGridViewTextBoxColumn _Panel1L;
 
 		public AyDataGridViewTextBoxColumn Panel1L
 		{
@@ -504,7 +496,6 @@ namespace DORLADOR.FA.FAMc.Base
 			}
 		}
 		
-		private AyDataGridViewTextBoxColumn _Panel1A1;
 
 		public AyDataGridViewTextBoxColumn Panel1A1
 		{
@@ -644,7 +635,6 @@ namespace DORLADOR.FA.FAMc.Base
 			}
 		}
 		
-		private AyDataGridViewTextBoxColumn _Panel1B1;
 
 		public AyDataGridViewTextBoxColumn Panel1B1
 		{
@@ -761,7 +751,6 @@ namespace DORLADOR.FA.FAMc.Base
 			}
 		}
 		
-		private AyDataGridViewTextBoxColumn _Panel1C1;
 
 		public AyDataGridViewTextBoxColumn Panel1C1
 		{
@@ -877,7 +866,6 @@ namespace DORLADOR.FA.FAMc.Base
 			}
 		}
 		
-		private AyDataGridViewTextBoxColumn _Panel1D1;
 
 		public AyDataGridViewTextBoxColumn Panel1D1
 		{
@@ -933,7 +921,6 @@ namespace DORLADOR.FA.FAMc.Base
 			}
 		}
 		
-		private AyDataGridViewTextBoxColumn _Panel1D2;
 
 		public AyDataGridViewTextBoxColumn Panel1D2
 		{
@@ -987,7 +974,6 @@ namespace DORLADOR.FA.FAMc.Base
 			}
 		}
 		
-		private AyDataGridViewTextBoxColumn _Panel1D3;
 
 		public AyDataGridViewTextBoxColumn Panel1D3
 		{

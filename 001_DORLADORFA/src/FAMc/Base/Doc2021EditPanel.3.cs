@@ -1,8 +1,5 @@
 using System.Web;
 using CN.Common;
-using DORLADOR.Daemon;
-using DORLADOR.Pd.Pdd.Client;
-using DORLADOR.Pd.Pdm.Model.DataObj;
 
 namespace DORLADOR.FA.FAMc.Base
 {

@@ -7,13 +7,8 @@ using DORLADOR.Pd.OAFile.Base;
 
 namespace DORLADOR.FA.FAMc.Base
 {
-    public class DocEditGrid : FormGridView
+    public partial class DocEditGrid : FormGridView
     {
-        private AyToolStripMenuItem _MenuStrip_Tool_CustomNew;
-        public AyDataGridViewLinkColumn STATUS { get; set; }
-        public AyDataGridViewTextBoxColumn DRAFTIDCARD { get; set; }
-        public AyDataGridViewTextBoxColumn DEPCDIR { get; set; }
-        public AyDataGridViewTextBoxColumn DEPTITLE { get; set; }
         protected override void AfterInitializeComponent()
         {
             base.AfterInitializeComponent();
@@ -151,7 +146,6 @@ namespace DORLADOR.FA.FAMc.Base
             Engineer.ReputAll();
             return;
         }
-        private AyToolStripMenuItem _MenuStrip_Tool_HJ;
         protected virtual AyToolStripMenuItem DefaultMenuStrip_Tool_HJ()
         {
             return new AyToolStripMenuItem();
@@ -262,7 +256,6 @@ namespace DORLADOR.FA.FAMc.Base
         }
 
 
-        private AyToolStripMenuItem _MenuStrip_Tool_CustomSendNext;
         protected virtual AyToolStripMenuItem DefaultMenuStrip_Tool_CustomSendNext()
         {
             return new AyToolStripMenuItem();

@@ -1,8 +1,4 @@
 using DORLADOR.Pd;
-using DORLADOR.Fc;
-using DORLADOR.FA.Res;
-using DORLADOR.FA.Tp;
-using DORLADOR.FA.Validator;
 using DORLADOR.Pd;
 using CN.Common;
 namespace DORLADOR.FA.FAMc.Base {

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using Ts = System.ComponentModel;
 using Fp = CN.Common.FormPub;
 using Cm = CN.Common.CN;
-using Ps = DORLADOR.Pd.PsPub;
 using CN.Common;
 using DORLADOR.Pd;
 namespace DORLADOR.FA.FAMc.Base

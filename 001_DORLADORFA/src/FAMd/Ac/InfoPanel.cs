@@ -1,4 +1,4 @@
-using LORVORIX.Common;
+using CN.Common;
 using System.Windows.Forms;
 
 namespace DORLADOR.FA.FAMd.Ac

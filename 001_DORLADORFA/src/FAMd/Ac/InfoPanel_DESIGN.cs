@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 
 using CN.Common;
-using DORLADOR.FA.FAMd.DA;
 
 namespace DORLADOR.FA.FAMd.Ac
 {

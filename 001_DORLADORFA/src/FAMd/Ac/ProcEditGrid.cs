@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using System.Data;
 using CN.Common;
 using DORLADOR.Pd;
-using DORLADOR.Daemon;
-using DORLADOR.Daemon.Data;
 
 namespace DORLADOR.FA.FAMd.Ac {
     /// <summary>

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using CN.Common;
 using DORLADOR.Pd;
-using DORLADOR.Daemon;
 
 namespace DORLADOR.FA.FAMd.Ac
 {

@@ -63,7 +63,6 @@ namespace DORLADOR.FA.FAMd.Base
             }
         }
 
-        protected AyDataGridViewTextBoxColumn _Panel21;
 
         public event PropertyChangeHandler<AyDataGridViewTextBoxColumn> Panel21Changed;
 
@@ -112,7 +111,6 @@ namespace DORLADOR.FA.FAMd.Base
             }
         }
 
-        protected AyDataGridViewTextBoxColumn _Panel22;
 
         public event PropertyChangeHandler<AyDataGridViewTextBoxColumn> Panel22Changed;
 
@@ -151,7 +149,6 @@ namespace DORLADOR.FA.FAMd.Base
             }
         }
 
-        protected AyDataGridViewTextBoxColumn _Panel23;
 
         public event PropertyChangeHandler<AyDataGridViewTextBoxColumn> Panel23Changed;
 
@@ -190,7 +187,6 @@ namespace DORLADOR.FA.FAMd.Base
             }
         }
 
-        protected AyDataGridViewTextBoxColumn _Panel24;
 
         public event PropertyChangeHandler<AyDataGridViewTextBoxColumn> Panel24Changed;
 
@@ -229,7 +225,6 @@ namespace DORLADOR.FA.FAMd.Base
             }
         }
 
-        protected AyDataGridViewTextBoxColumn _Panel25;
 
         public event PropertyChangeHandler<AyDataGridViewTextBoxColumn> Panel25Changed;
 
@@ -268,7 +263,6 @@ namespace DORLADOR.FA.FAMd.Base
             }
         }
 
-        protected AyDataGridViewTextBoxColumn _Panel26;
 
         public event PropertyChangeHandler<AyDataGridViewTextBoxColumn> Panel26Changed;
 
@@ -307,7 +301,6 @@ namespace DORLADOR.FA.FAMd.Base
             }
         }
 
-        protected AyDataGridViewTextBoxColumn _Panel211;
 
         public event PropertyChangeHandler<AyDataGridViewTextBoxColumn> Panel211Changed;
 
@@ -347,7 +340,6 @@ namespace DORLADOR.FA.FAMd.Base
             }
         }
 
-        protected AyDataGridViewTextBoxColumn _S7;
 
         public event PropertyChangeHandler<AyDataGridViewTextBoxColumn> S7Changed;
 
@@ -392,7 +384,6 @@ namespace DORLADOR.FA.FAMd.Base
             }
         }
 
-        protected AyDataGridViewTextBoxColumn _Panel221;
 
         public event PropertyChangeHandler<AyDataGridViewTextBoxColumn> Panel221Changed;
 
@@ -431,7 +422,6 @@ namespace DORLADOR.FA.FAMd.Base
             }
         }
 
-        protected AyDataGridViewTextBoxColumn _S8;
 
         public event PropertyChangeHandler<AyDataGridViewTextBoxColumn> S8Changed;
 
@@ -475,7 +465,6 @@ namespace DORLADOR.FA.FAMd.Base
             }
         }
 
-        protected AyDataGridViewTextBoxColumn _Panel231;
 
         public event PropertyChangeHandler<AyDataGridViewTextBoxColumn> Panel231Changed;
 
@@ -514,7 +503,6 @@ namespace DORLADOR.FA.FAMd.Base
             }
         }
 
-        protected AyDataGridViewTextBoxColumn _S9;
 
         public event PropertyChangeHandler<AyDataGridViewTextBoxColumn> S9Changed;
 
@@ -557,7 +545,6 @@ namespace DORLADOR.FA.FAMd.Base
             }
         }
 
-        protected AyDataGridViewTextBoxColumn _Panel241;
 
         public event PropertyChangeHandler<AyDataGridViewTextBoxColumn> Panel241Changed;
 
@@ -596,7 +583,6 @@ namespace DORLADOR.FA.FAMd.Base
             }
         }
 
-        protected AyDataGridViewTextBoxColumn _S10;
 
         public event PropertyChangeHandler<AyDataGridViewTextBoxColumn> S10Changed;
 
@@ -639,7 +625,6 @@ namespace DORLADOR.FA.FAMd.Base
             }
         }
 
-        protected AyDataGridViewTextBoxColumn _Panel251;
 
         public event PropertyChangeHandler<AyDataGridViewTextBoxColumn> Panel251Changed;
 
@@ -678,7 +663,6 @@ namespace DORLADOR.FA.FAMd.Base
             }
         }
 
-        protected AyDataGridViewTextBoxColumn _S11;
 
         public event PropertyChangeHandler<AyDataGridViewTextBoxColumn> S11Changed;
 
@@ -721,7 +705,6 @@ namespace DORLADOR.FA.FAMd.Base
             }
         }
 
-        protected AyDataGridViewTextBoxColumn _Panel261;
 
         public event PropertyChangeHandler<AyDataGridViewTextBoxColumn> Panel261Changed;
 
@@ -760,7 +743,6 @@ namespace DORLADOR.FA.FAMd.Base
             }
         }
 
-        protected AyDataGridViewTextBoxColumn _S12;
 
         public event PropertyChangeHandler<AyDataGridViewTextBoxColumn> S12Changed;
 
@@ -803,7 +785,6 @@ namespace DORLADOR.FA.FAMd.Base
             }
         }
 
-        protected AyDataGridViewTextBoxColumn _Panel31;
 
         public event PropertyChangeHandler<AyDataGridViewTextBoxColumn> Panel31Changed;
 

@@ -40,7 +40,6 @@ namespace DORLADOR.FA.FAMd.Base
 				Panel5411 = value ? DefaultPanel5411() : null;
 			}
 		}
-		private AyDataGridViewTextBoxColumn _Panel5411;
 		public AyDataGridViewTextBoxColumn Panel5411 {
 			get{
 				return _Panel5411;
@@ -94,7 +93,6 @@ namespace DORLADOR.FA.FAMd.Base
 				S75 = value ? DefaultS75() : null;
 			}
 		}
-		private AyDataGridViewTextBoxColumn _S75;
 		public AyDataGridViewTextBoxColumn S75 {
 			get{
 				return _S75;
@@ -148,7 +146,6 @@ namespace DORLADOR.FA.FAMd.Base
 				Panel5421 = value ? DefaultPanel5421() : null;
 			}
 		}
-		private AyDataGridViewTextBoxColumn _Panel5421;
 		public AyDataGridViewTextBoxColumn Panel5421 {
 			get{
 				return _Panel5421;
@@ -186,7 +183,6 @@ namespace DORLADOR.FA.FAMd.Base
 				S76 = value ? DefaultS76() : null;
 			}
 		}
-		private AyDataGridViewTextBoxColumn _S76;
 		public AyDataGridViewTextBoxColumn S76 {
 			get{
 				return _S76;
@@ -230,7 +226,6 @@ namespace DORLADOR.FA.FAMd.Base
 				Panel5431 = value ? DefaultPanel5431() : null;
 			}
 		}
-		private AyDataGridViewTextBoxColumn _Panel5431;
 		public AyDataGridViewTextBoxColumn Panel5431 {
 			get{
 				return _Panel5431;
@@ -267,7 +262,6 @@ namespace DORLADOR.FA.FAMd.Base
 				S77 = value ? DefaultS77() : null;
 			}
 		}
-		private AyDataGridViewTextBoxColumn _S77;
 		public AyDataGridViewTextBoxColumn S77 {
 			get{
 				return _S77;
@@ -307,7 +301,6 @@ namespace DORLADOR.FA.FAMd.Base
 				Panel5441 = value ? DefaultPanel5441() : null;
 			}
 		}
-		private AyDataGridViewTextBoxColumn _Panel5441;
 		public AyDataGridViewTextBoxColumn Panel5441 {
 			get{
 				return _Panel5441;
@@ -344,7 +337,6 @@ namespace DORLADOR.FA.FAMd.Base
 				S78 = value ? DefaultS78() : null;
 			}
 		}
-		private AyDataGridViewTextBoxColumn _S78;
 		public AyDataGridViewTextBoxColumn S78 {
 			get{
 				return _S78;
@@ -383,7 +375,6 @@ namespace DORLADOR.FA.FAMd.Base
 				Panel5451 = value ? DefaultPanel5451() : null;
 			}
 		}
-		private AyDataGridViewTextBoxColumn _Panel5451;
 		public AyDataGridViewTextBoxColumn Panel5451 {
 			get{
 				return _Panel5451;
@@ -420,7 +411,6 @@ namespace DORLADOR.FA.FAMd.Base
 				S79 = value ? DefaultS79() : null;
 			}
 		}
-		private AyDataGridViewTextBoxColumn _S79;
 		public AyDataGridViewTextBoxColumn S79 {
 			get{
 				return _S79;
@@ -459,7 +449,6 @@ namespace DORLADOR.FA.FAMd.Base
 				Panel5461 = value ? DefaultPanel5461() : null;
 			}
 		}
-		private AyDataGridViewTextBoxColumn _Panel5461;
 		public AyDataGridViewTextBoxColumn Panel5461 {
 			get{
 				return _Panel5461;
@@ -496,7 +485,6 @@ namespace DORLADOR.FA.FAMd.Base
 				S80 = value ? DefaultS80() : null;
 			}
 		}
-		private AyDataGridViewTextBoxColumn _S80;
 		public AyDataGridViewTextBoxColumn S80 {
 			get{
 				return _S80;
@@ -536,7 +524,6 @@ namespace DORLADOR.FA.FAMd.Base
 				Panel61 = value ? DefaultPanel61() : null;
 			}
 		}
-		private AyDataGridViewTextBoxColumn _Panel61;
 		public AyDataGridViewTextBoxColumn Panel61 {
 			get{
 				return _Panel61;
@@ -578,7 +565,6 @@ namespace DORLADOR.FA.FAMd.Base
 				Panel62 = value ? DefaultPanel62() : null;
 			}
 		}
-		private AyDataGridViewTextBoxColumn _Panel62;
 		public AyDataGridViewTextBoxColumn Panel62 {
 			get{
 				return _Panel62;
@@ -616,7 +602,6 @@ namespace DORLADOR.FA.FAMd.Base
 				Panel63 = value ? DefaultPanel63() : null;
 			}
 		}
-		private AyDataGridViewTextBoxColumn _Panel63;
 		public AyDataGridViewTextBoxColumn Panel63 {
 			get{
 				return _Panel63;
@@ -652,7 +637,6 @@ namespace DORLADOR.FA.FAMd.Base
 				Panel64 = value ? DefaultPanel64() : null;
 			}
 		}
-		private AyDataGridViewTextBoxColumn _Panel64;
 		public AyDataGridViewTextBoxColumn Panel64 {
 			get{
 				return _Panel64;
@@ -688,7 +672,6 @@ namespace DORLADOR.FA.FAMd.Base
 				Panel611 = value ? DefaultPanel611() : null;
 			}
 		}
-		private AyDataGridViewTextBoxColumn _Panel611;
 		public AyDataGridViewTextBoxColumn Panel611 {
 			get{
 				return _Panel611;
@@ -725,7 +708,6 @@ namespace DORLADOR.FA.FAMd.Base
 				S31 = value ? DefaultS31() : null;
 			}
 		}
-		private AyDataGridViewTextBoxColumn _S31;
 		public AyDataGridViewTextBoxColumn S31 {
 			get{
 				return _S31;
@@ -769,7 +751,6 @@ namespace DORLADOR.FA.FAMd.Base
 				Panel621 = value ? DefaultPanel621() : null;
 			}
 		}
-		private AyDataGridViewTextBoxColumn _Panel621;
 		public AyDataGridViewTextBoxColumn Panel621 {
 			get{
 				return _Panel621;

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using CN.Drawing;
-using DORLADOR.Pd.Base;
 using CN.Common;
 using System.Collections.Generic;
 

@@ -4,220 +4,13 @@ namespace DORLADOR.FA.FAMd.Base
 	/// <summary>
 	/// 正式文号編號Master:Doc2021(20159)Group
 	/// </summary>
-	public class Doc2021EditGrid : FormGridView
+	public partial class Doc2021EditGrid : FormGridView
 	{
 		
 		#region Variate
 		#endregion Variate
 		
 		#region Component Property
-		public bool HasSTATUS {get; set;}
-		public bool HasLM6 {get; set;}
-		public bool HasDRAFTIDCARD {get; set;}
-		public bool HasDEPTITLE {get; set;}
-		public bool HasLM7 {get; set;}
-		public bool HasPanel1 {get; set;}
-		public bool HasPanel2 {get; set;}
-		public bool HasPanel3 {get; set;}
-		public bool HasPanel4 {get; set;}
-		public bool HasPanel5 {get; set;}
-		public bool HasPanel6 {get; set;}
-		public bool HasPanel11 {get; set;}
-		public bool HasPanel12 {get; set;}
-		public bool HasPanel13 {get; set;}
-		public bool HasPanel14 {get; set;}
-		public bool HasPanel15 {get; set;}
-		public bool HasPanel16 {get; set;}
-		public bool HasPanel111 {get; set;}
-		public bool HasS1 {get; set;}
-		public bool HasPanel121 {get; set;}
-		public bool HasS2 {get; set;}
-		public bool HasPanel131 {get; set;}
-		public bool HasS3 {get; set;}
-		public bool HasPanel141 {get; set;}
-		public bool HasS4 {get; set;}
-		public bool HasPanel151 {get; set;}
-		public bool HasS5 {get; set;}
-		public bool HasPanel161 {get; set;}
-		public bool HasS6 {get; set;}
-		public bool HasPanel21 {get; set;}
-		public bool HasPanel22 {get; set;}
-		public bool HasPanel23 {get; set;}
-		public bool HasPanel24 {get; set;}
-		public bool HasPanel25 {get; set;}
-		public bool HasPanel26 {get; set;}
-		public bool HasPanel211 {get; set;}
-		public bool HasS7 {get; set;}
-		public bool HasPanel221 {get; set;}
-		public bool HasS8 {get; set;}
-		public bool HasPanel231 {get; set;}
-		public bool HasS9 {get; set;}
-		public bool HasPanel241 {get; set;}
-		public bool HasS10 {get; set;}
-		public bool HasPanel251 {get; set;}
-		public bool HasS11 {get; set;}
-		public bool HasPanel261 {get; set;}
-		public bool HasS12 {get; set;}
-		public bool HasPanel31 {get; set;}
-		public bool HasPanel32 {get; set;}
-		public bool HasPanel33 {get; set;}
-		public bool HasPanel34 {get; set;}
-		public bool HasPanel35 {get; set;}
-		public bool HasPanel36 {get; set;}
-		public bool HasPanel311 {get; set;}
-		public bool HasS13 {get; set;}
-		public bool HasPanel321 {get; set;}
-		public bool HasS14 {get; set;}
-		public bool HasPanel331 {get; set;}
-		public bool HasS15 {get; set;}
-		public bool HasPanel341 {get; set;}
-		public bool HasS16 {get; set;}
-		public bool HasPanel351 {get; set;}
-		public bool HasS17 {get; set;}
-		public bool HasPanel361 {get; set;}
-		public bool HasS18 {get; set;}
-		public bool HasPanel41 {get; set;}
-		public bool HasPanel42 {get; set;}
-		public bool HasPanel43 {get; set;}
-		public bool HasPanel44 {get; set;}
-		public bool HasPanel45 {get; set;}
-		public bool HasPanel46 {get; set;}
-		public bool HasPanel411 {get; set;}
-		public bool HasS19 {get; set;}
-		public bool HasPanel421 {get; set;}
-		public bool HasS20 {get; set;}
-		public bool HasPanel431 {get; set;}
-		public bool HasS21 {get; set;}
-		public bool HasPanel441 {get; set;}
-		public bool HasS22 {get; set;}
-		public bool HasPanel451 {get; set;}
-		public bool HasS23 {get; set;}
-		public bool HasPanel461 {get; set;}
-		public bool HasS24 {get; set;}
-		public bool HasPanel51 {get; set;}
-		public bool HasPanel52 {get; set;}
-		public bool HasPanel53 {get; set;}
-		public bool HasPanel54 {get; set;}
-		public bool HasPanel511 {get; set;}
-		public bool HasPanel512 {get; set;}
-		public bool HasPanel513 {get; set;}
-		public bool HasPanel514 {get; set;}
-		public bool HasPanel515 {get; set;}
-		public bool HasPanel516 {get; set;}
-		public bool HasPanel5111 {get; set;}
-		public bool HasS57 {get; set;}
-		public bool HasPanel5121 {get; set;}
-		public bool HasS58 {get; set;}
-		public bool HasPanel5131 {get; set;}
-		public bool HasS59 {get; set;}
-		public bool HasPanel5141 {get; set;}
-		public bool HasS60 {get; set;}
-		public bool HasPanel5151 {get; set;}
-		public bool HasS61 {get; set;}
-		public bool HasPanel5161 {get; set;}
-		public bool HasS62 {get; set;}
-		public bool HasPanel521 {get; set;}
-		public bool HasPanel522 {get; set;}
-		public bool HasPanel523 {get; set;}
-		public bool HasPanel524 {get; set;}
-		public bool HasPanel525 {get; set;}
-		public bool HasPanel526 {get; set;}
-		public bool HasPanel5211 {get; set;}
-		public bool HasS63 {get; set;}
-		public bool HasPanel5221 {get; set;}
-		public bool HasS64 {get; set;}
-		public bool HasPanel5231 {get; set;}
-		public bool HasS65 {get; set;}
-		public bool HasPanel5241 {get; set;}
-		public bool HasS66 {get; set;}
-		public bool HasPanel5251 {get; set;}
-		public bool HasS67 {get; set;}
-		public bool HasPanel5261 {get; set;}
-		public bool HasS68 {get; set;}
-		public bool HasPanel531 {get; set;}
-		public bool HasPanel532 {get; set;}
-		public bool HasPanel533 {get; set;}
-		public bool HasPanel534 {get; set;}
-		public bool HasPanel535 {get; set;}
-		public bool HasPanel536 {get; set;}
-		public bool HasPanel5311 {get; set;}
-		public bool HasS69 {get; set;}
-		public bool HasPanel5321 {get; set;}
-		public bool HasS70 {get; set;}
-		public bool HasPanel5331 {get; set;}
-		public bool HasS71 {get; set;}
-		public bool HasPanel5341 {get; set;}
-		public bool HasS72 {get; set;}
-		public bool HasPanel5351 {get; set;}
-		public bool HasS73 {get; set;}
-		public bool HasPanel5361 {get; set;}
-		public bool HasS74 {get; set;}
-		public bool HasPanel541 {get; set;}
-		public bool HasPanel542 {get; set;}
-		public bool HasPanel543 {get; set;}
-		public bool HasPanel544 {get; set;}
-		public bool HasPanel545 {get; set;}
-		public bool HasPanel546 {get; set;}
-		public bool HasPanel5411 {get; set;}
-		public bool HasS75 {get; set;}
-		public bool HasPanel5421 {get; set;}
-		public bool HasS76 {get; set;}
-		public bool HasPanel5431 {get; set;}
-		public bool HasS77 {get; set;}
-		public bool HasPanel5441 {get; set;}
-		public bool HasS78 {get; set;}
-		public bool HasPanel5451 {get; set;}
-		public bool HasS79 {get; set;}
-		public bool HasPanel5461 {get; set;}
-		public bool HasS80 {get; set;}
-		public bool HasPanel61 {get; set;}
-		public bool HasPanel62 {get; set;}
-		public bool HasPanel63 {get; set;}
-		public AyDataGridViewTextBoxColumn Panel63 { set; get; }
-		public bool HasPanel64 {get; set;}
-		public AyDataGridViewTextBoxColumn Panel64 { set; get; }
-		public bool HasPanel611 {get; set;}
-		public bool HasS31 {get; set;}
-		public bool HasPanel621 {get; set;}
-		public bool HasPanel622 {get; set;}
-		public bool HasPanel623 {get; set;}
-		public bool HasPanel624 {get; set;}
-		public bool HasPanel6211 {get; set;}
-		public bool HasPanel6212 {get; set;}
-		public bool HasPanel6213 {get; set;}
-		public bool HasPanel62111 {get; set;}
-		public bool HasS32 {get; set;}
-		public bool HasPanel62121 {get; set;}
-		public bool HasS51 {get; set;}
-		public bool HasPanel62131 {get; set;}
-		public bool HasS33 {get; set;}
-		public bool HasPanel6221 {get; set;}
-		public bool HasPanel6222 {get; set;}
-		public bool HasPanel6223 {get; set;}
-		public bool HasPanel62211 {get; set;}
-		public bool HasS34 {get; set;}
-		public bool HasPanel62221 {get; set;}
-		public bool HasS52 {get; set;}
-		public bool HasPanel62231 {get; set;}
-		public bool HasS35 {get; set;}
-		public bool HasPanel6231 {get; set;}
-		public bool HasPanel6232 {get; set;}
-		public bool HasPanel6233 {get; set;}
-		public bool HasPanel62311 {get; set;}
-		public bool HasS36 {get; set;}
-		public bool HasPanel62321 {get; set;}
-		public bool HasS53 {get; set;}
-		public bool HasPanel62331 {get; set;}
-		public bool HasS37 {get; set;}
-		public bool HasPanel6241 {get; set;}
-		public bool HasPanel6242 {get; set;}
-		public bool HasPanel6243 {get; set;}
-		public bool HasPanel62411 {get; set;}
-		public bool HasS38 {get; set;}
-		public bool HasPanel62421 {get; set;}
-		public bool HasS54 {get; set;}
-		public bool HasPanel62431 {get; set;}
-		public bool HasS39 {get; set;}
 
 		/// <summary>
 		/// Factory for the column created when HasPanel631 is switched on. It is virtual so a
@@ -244,7 +37,6 @@ namespace DORLADOR.FA.FAMd.Base
 			get{return _Panel631 != null;}
 		} 
 		
-		AyDataGridViewTextBoxColumn _Panel631;
 		public AyDataGridViewTextBoxColumn Panel631
 		{
 			set
@@ -309,7 +101,6 @@ namespace DORLADOR.FA.FAMd.Base
 			get{return _S55 != null;}
 		} 
 		
-		AyDataGridViewTextBoxColumn _S55;
 		public AyDataGridViewTextBoxColumn S55
 		{
 			set
@@ -372,7 +163,6 @@ namespace DORLADOR.FA.FAMd.Base
 			get{return _Panel641 != null;}
 		} 
 		
-		AyDataGridViewTextBoxColumn _Panel641;
 		public AyDataGridViewTextBoxColumn Panel641
 		{
 			set
@@ -429,7 +219,6 @@ namespace DORLADOR.FA.FAMd.Base
 			get{return _S56 != null;}
 		} 
 		
-		AyDataGridViewTextBoxColumn _S56;
 		public AyDataGridViewTextBoxColumn S56
 		{
 			set

@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 using CN.Common;
-using DORLADOR.Pd51.Proj.Base;
 
 namespace DORLADOR.FA.FAMd.Base
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using CN.Common;
-using DORLADOR.Daemon;
 using DORLADOR.Pd;
 namespace DORLADOR.FA.FAMd.Base {
 public partial class Doc2021EditPanel : FormEditPanel {

@@ -23,7 +23,6 @@ namespace DORLADOR.FA.FAMd.Base
 			}
 		}
 
-		private AyDataGridViewTextBoxColumn _Panel45;
 		public AyDataGridViewTextBoxColumn Panel45
 		{
 			get { return this._Panel45; }
@@ -80,7 +79,6 @@ namespace DORLADOR.FA.FAMd.Base
 			}
 		}
 
-		private AyDataGridViewTextBoxColumn _Panel46;
 		public AyDataGridViewTextBoxColumn Panel46
 		{
 			get { return this._Panel46; }
@@ -124,7 +122,6 @@ namespace DORLADOR.FA.FAMd.Base
 			}
 		}
 
-		private AyDataGridViewTextBoxColumn _Panel411;
 		public AyDataGridViewTextBoxColumn Panel411
 		{
 			get { return this._Panel411; }
@@ -166,7 +163,6 @@ namespace DORLADOR.FA.FAMd.Base
 			}
 		}
 
-		private AyDataGridViewTextBoxColumn _S19;
 		public AyDataGridViewTextBoxColumn S19
 		{
 			get { return this._S19; }
@@ -229,7 +225,6 @@ namespace DORLADOR.FA.FAMd.Base
 			}
 		}
 
-		private AyDataGridViewTextBoxColumn _Panel421;
 		public AyDataGridViewTextBoxColumn Panel421
 		{
 			get { return this._Panel421; }
@@ -268,7 +263,6 @@ namespace DORLADOR.FA.FAMd.Base
 			}
 		}
 
-		private AyDataGridViewTextBoxColumn _S20;
 		public AyDataGridViewTextBoxColumn S20
 		{
 			get { return this._S20; }
@@ -313,7 +307,6 @@ namespace DORLADOR.FA.FAMd.Base
 			}
 		}
 
-		private AyDataGridViewTextBoxColumn _Panel431;
 		public AyDataGridViewTextBoxColumn Panel431
 		{
 			get { return this._Panel431; }
@@ -352,7 +345,6 @@ namespace DORLADOR.FA.FAMd.Base
 			}
 		}
 
-		private AyDataGridViewTextBoxColumn _S21;
 		public AyDataGridViewTextBoxColumn S21
 		{
 			get { return this._S21; }
@@ -396,7 +388,6 @@ namespace DORLADOR.FA.FAMd.Base
 			}
 		}
 
-		private AyDataGridViewTextBoxColumn _Panel441;
 		public AyDataGridViewTextBoxColumn Panel441
 		{
 			get { return this._Panel441; }
@@ -435,7 +426,6 @@ namespace DORLADOR.FA.FAMd.Base
 			}
 		}
 
-		private AyDataGridViewTextBoxColumn _S22;
 		public AyDataGridViewTextBoxColumn S22
 		{
 			get { return this._S22; }
@@ -478,7 +468,6 @@ namespace DORLADOR.FA.FAMd.Base
 			}
 		}
 
-		private AyDataGridViewTextBoxColumn _Panel451;
 		public AyDataGridViewTextBoxColumn Panel451
 		{
 			get { return this._Panel451; }
@@ -517,7 +506,6 @@ namespace DORLADOR.FA.FAMd.Base
 			}
 		}
 
-		private AyDataGridViewTextBoxColumn _S23;
 		public AyDataGridViewTextBoxColumn S23
 		{
 			get { return this._S23; }
@@ -561,7 +549,6 @@ namespace DORLADOR.FA.FAMd.Base
 			}
 		}
 
-		private AyDataGridViewTextBoxColumn _Panel461;
 		public AyDataGridViewTextBoxColumn Panel461
 		{
 			get { return this._Panel461; }
@@ -600,7 +587,6 @@ namespace DORLADOR.FA.FAMd.Base
 			}
 		}
 
-		private AyDataGridViewTextBoxColumn _S24;
 		public AyDataGridViewTextBoxColumn S24
 		{
 			get { return this._S24; }
@@ -643,7 +629,6 @@ namespace DORLADOR.FA.FAMd.Base
 			}
 		}
 
-		private AyDataGridViewTextBoxColumn _Panel51;
 		public AyDataGridViewTextBoxColumn Panel51
 		{
 			get { return this._Panel51; }
@@ -685,7 +670,6 @@ namespace DORLADOR.FA.FAMd.Base
 			}
 		}
 
-		private AyDataGridViewTextBoxColumn _Panel52;
 		public AyDataGridViewTextBoxColumn Panel52
 		{
 			get { return this._Panel52; }
@@ -724,7 +708,6 @@ namespace DORLADOR.FA.FAMd.Base
 			}
 		}
 
-		private AyDataGridViewTextBoxColumn _Panel53;
 		public AyDataGridViewTextBoxColumn Panel53
 		{
 			get { return this._Panel53; }
@@ -763,7 +746,6 @@ namespace DORLADOR.FA.FAMd.Base
 			}
 		}
 
-		private AyDataGridViewTextBoxColumn _Panel54;
 		public AyDataGridViewTextBoxColumn Panel54
 		{
 			get { return this._Panel54; }
@@ -802,7 +784,6 @@ namespace DORLADOR.FA.FAMd.Base
 			}
 		}
 
-		private AyDataGridViewTextBoxColumn _Panel55;
 		public AyDataGridViewTextBoxColumn Panel55
 		{
 			get { return this._Panel55; }
@@ -841,7 +822,6 @@ namespace DORLADOR.FA.FAMd.Base
 			}
 		}
 
-		private AyDataGridViewTextBoxColumn _Panel56;
 		public AyDataGridViewTextBoxColumn Panel56
 		{
 			get { return this._Panel56; }

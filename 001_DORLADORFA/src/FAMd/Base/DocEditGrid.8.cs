@@ -10,12 +10,6 @@ namespace DORLADOR.FA.FAMd.Base
 {
 	public partial class DocEditGrid :FormGridView
 	{
-		public AyDataGridViewLinkColumn STATUS { get; set; }
-
-		public AyDataGridViewTextBoxColumn LXMC { get; set; }
-		public AyDataGridViewTextBoxColumn DRAFTIDCARD { get; set; }
-		public AyDataGridViewTextBoxColumn DEPCDIR { get; set; }
-		public AyDataGridViewTextBoxColumn DEPTITLE { get; set; }
 
 		
 		protected override void AfterInitializeComponent()
@@ -74,7 +68,6 @@ namespace DORLADOR.FA.FAMd.Base
 			return new CN.Common.AyToolStripMenuItem();
 		}
 		
-		private AyToolStripMenuItem _MenuStrip_Tool_CustomNew;
 		public bool HasMenuStrip_Tool_CustomNew
 		{
 			get { return this._MenuStrip_Tool_CustomNew!=null; }
@@ -210,7 +203,6 @@ namespace DORLADOR.FA.FAMd.Base
 			return new CN.Common.AyToolStripMenuItem();
 		}
 		
-		private AyToolStripMenuItem _MenuStrip_Tool_HJ;
 		public bool HasMenuStrip_Tool_HJ
 		{
 			get { return this._MenuStrip_Tool_HJ!=null; }
@@ -335,7 +327,6 @@ namespace DORLADOR.FA.FAMd.Base
 			return new CN.Common.AyToolStripMenuItem();
 		}
 		
-		private AyToolStripMenuItem _MenuStrip_Tool_CustomSendNext;
 		public bool HasMenuStrip_Tool_CustomSendNext
 		{
 			get { return this._MenuStrip_Tool_CustomSendNext!=null; }

@@ -1,5 +1,4 @@
 using CN.Common;
-using DORLADOR.Daemon;
 using System.Windows.Forms;
 
 namespace DORLADOR.FA.FAMd.Base {

@@ -3,22 +3,6 @@ using System.ComponentModel.Design;
 using CN.Common;
 namespace DORLADOR.FA.FAMd.Base {
     public partial class InfoPanel: FormEditPanel {
-        /// <summary>
-        /// Called after the HEIGHT field has already been replaced. The old box is disposed here,
-        /// so handlers that run later get a disposed OldValue.
-        /// </summary>
-        protected virtual void OnHEIGHTChanged(PropertyChangeArgs<AySelectTextBox> e) {
-            // OldValue is null the first time a box is created. Without this guard, the first
-            // assignment would throw.
-            if(e.OldValue != null) {
-                e.OldValue.Dispose();
-            }
-            if(e.NewValue != null) {
-                // Init runs only once per instance. A box that is already set up keeps its
-                // settings. The string passed in must match the property name.
-                if(!e.NewValue.IsInited) e.NewValue.Init(false, this, "HEIGHT");
-            }
-        }
         #region THICK_item
         /// <summary>
         /// Virtual so a derived panel can return a different or preconfigured item. HasTHICK_item =

@@ -3,10 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using CN.Common;
-using DORLADOR.FA.FAMe.Pr;
-using DORLADOR.FA.FAMe.St;
-using DORLADOR.FA.FAMe.Sc;
-using DORLADOR.FA.FAMe.Rs;
 namespace DORLADOR.FA.FAMe.Ac
 {
   /// <summary>

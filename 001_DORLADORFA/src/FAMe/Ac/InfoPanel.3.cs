@@ -3,8 +3,6 @@ using System.Windows.Forms;
 using Comp=CN.Common;
 using AyNr=CN.AyNr;
 using RsCtrl=CN.RsCtrl;
-using Ay=DORLADOR.Pd.Ay;
-using Ft=DORLADOR.FA.FAMe.St;
 
 namespace DORLADOR.FA.FAMe.Ac 
 {

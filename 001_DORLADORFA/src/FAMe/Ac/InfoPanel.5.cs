@@ -5,23 +5,6 @@ namespace DORLADOR.FA.FAMe.Ac
 {
     public partial class InfoPanel : CN.Common.FormEditPanel
     {
-        /// <summary>
-        /// Same contract as the other change handlers: dispose the replaced control, then
-        /// initialise the new one under the name "HEIGHT" unless it already is.
-        /// </summary>
-        protected virtual void OnHEIGHTChanged(PropertyChangeArgs<AySelectTextBox> e)
-        {
-            if (e.OldValue != null)
-            {
-                ((Component)e.OldValue).Dispose();
-            }
-            if (e.NewValue != null)
-            {
-                // A control that arrives already initialised keeps that state. Init is called only
-                // for a fresh one, so it never runs twice on the same instance.
-                if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "HEIGHT");
-            }
-        }
 
         /// <summary>
         /// Virtual so a derived panel can supply its own item type when HasTHICK_item is switched

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using CN.Common;
-using DORLADOR.FA.FAMe.ExP;
 namespace DORLADOR.FA.FAMe.Ac
 {
 	public partial class InfoPanel : CN.Common.FormEditPanel
@@ -1243,15 +1242,6 @@ namespace DORLADOR.FA.FAMe.Ac
 		}
 		#endregion
 		#region LCKTIME_label
-		/// <summary>
-		/// In this file LCKTIME_label has only its default factory. The flag, property, event and
-		/// change handler follow the same pattern as the other slots.
-		/// </summary>
-		protected virtual CN.Common.AyLabel DefaultLCKTIME_label()
-		{
-			CN.Common.AyLabel result= new CN.Common.AyLabel();
-			return result;
-		}
 		#endregion
 	}
 }

@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using CN.Common;
 using DORLADOR.Pd;
-using DORLADOR.Daemon;
 namespace DORLADOR.FA.FAMe.Base {
 public partial class Doc2021EditGrid : CN.Common.FormGridView {
 	/// <summary>

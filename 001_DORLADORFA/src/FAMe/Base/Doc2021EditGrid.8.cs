@@ -1,7 +1,5 @@
 using System.Windows.Forms;
 using CN.Common;
-using DORLADOR.Pd.PdBase;
-using DORLADOR.Pd.PdMe;
 
 namespace DORLADOR.FA.FAMe.Base
 {

@@ -1,8 +1,6 @@
 using System.Windows.Forms;
 using CN.Common;
 using DORLADOR.Pd;
-using DORLADOR.Pd.ModuleMetadataModels;
-using DORLADOR.Pd.PdUtility;
 
 namespace DORLADOR.FA.FAMe.Base
 {

@@ -3,7 +3,6 @@ using CN.Cp;
 using CN.Gps;
 using System.ComponentModel;
 using System.Windows.Forms;
-using DORLADOR.FA.FAMe.WinForms;
 
 namespace DORLADOR.FA.FAMe.Base {
   public partial class DocEditPanel : FormEditPanel {

@@ -2,7 +2,7 @@ namespace DORLADOR.FA.FAMe.Base
 {
     partial class InfoPanel
     {
-        protected virtual void OnHEIGHTChanged(global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.AySelectTextBox> e)
+        protected virtual void OnHEIGHTChanged(global::CN.Common.PropertyChangeArgs<global::CN.Common.AySelectTextBox> e)
         {
             if (e.OldValue != null)
             {
@@ -10,12 +10,12 @@ namespace DORLADOR.FA.FAMe.Base
             }
             if (e.NewValue != null)
             {
-                if (!e.NewValue.IsInited) (e.NewValue).Init(false, (global::LORVORIX.Common.IClient)this, "HEIGHT");
+                if (!e.NewValue.IsInited) (e.NewValue).Init(false, (global::CN.Common.IClient)this, "HEIGHT");
             }
         }
-        protected virtual global::LORVORIX.Common.PanelViewItem DefaultTHICK_item()
+        protected virtual global::CN.Common.PanelViewItem DefaultTHICK_item()
         {
-            return new global::LORVORIX.Common.PanelViewItem();
+            return new global::CN.Common.PanelViewItem();
         }
 
         public bool HasTHICK_item
@@ -30,7 +30,7 @@ namespace DORLADOR.FA.FAMe.Base
                 THICK_item = value ? DefaultTHICK_item() : null;
             }
         }
-        public global::LORVORIX.Common.PanelViewItem THICK_item
+        public global::CN.Common.PanelViewItem THICK_item
         {
             get
             {
@@ -39,14 +39,14 @@ namespace DORLADOR.FA.FAMe.Base
             set
             {
                 if (_THICK_item == value) return;
-                var __event = new global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.PanelViewItem>(_THICK_item, value);
+                var __event = new global::CN.Common.PropertyChangeArgs<global::CN.Common.PanelViewItem>(_THICK_item, value);
                 _THICK_item = value;
                 OnTHICK_itemChanged(__event);
                 THICK_itemChanged?.Invoke(this, __event);
             }
         }
-        public event global::LORVORIX.Common.PropertyChangeHandler<global::LORVORIX.Common.PanelViewItem> THICK_itemChanged;
-        protected virtual void OnTHICK_itemChanged(global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.PanelViewItem> e)
+        public event global::CN.Common.PropertyChangeHandler<global::CN.Common.PanelViewItem> THICK_itemChanged;
+        protected virtual void OnTHICK_itemChanged(global::CN.Common.PropertyChangeArgs<global::CN.Common.PanelViewItem> e)
         {
             if (e.OldValue != null)
             {
@@ -54,12 +54,12 @@ namespace DORLADOR.FA.FAMe.Base
             }
             if (e.NewValue != null)
             {
-                if (!e.NewValue.IsInited) (e.NewValue).Init(false, (global::LORVORIX.Common.IClient)this, "THICK_item");
+                if (!e.NewValue.IsInited) (e.NewValue).Init(false, (global::CN.Common.IClient)this, "THICK_item");
             }
         }
-        protected virtual global::LORVORIX.Common.AyLabel DefaultTHICK_label()
+        protected virtual global::CN.Common.AyLabel DefaultTHICK_label()
         {
-            return new global::LORVORIX.Common.AyLabel();
+            return new global::CN.Common.AyLabel();
         }
 
         public bool HasTHICK_label
@@ -74,7 +74,7 @@ namespace DORLADOR.FA.FAMe.Base
                 THICK_label = value ? DefaultTHICK_label() : null;
             }
         }
-        public global::LORVORIX.Common.AyLabel THICK_label
+        public global::CN.Common.AyLabel THICK_label
         {
             get
             {
@@ -83,14 +83,14 @@ namespace DORLADOR.FA.FAMe.Base
             set
             {
                 if (_THICK_label == value) return;
-                var __event = new global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.AyLabel>(_THICK_label, value);
+                var __event = new global::CN.Common.PropertyChangeArgs<global::CN.Common.AyLabel>(_THICK_label, value);
                 _THICK_label = value;
                 OnTHICK_labelChanged(__event);
                 THICK_labelChanged?.Invoke(this, __event);
             }
         }
-        public event global::LORVORIX.Common.PropertyChangeHandler<global::LORVORIX.Common.AyLabel> THICK_labelChanged;
-        protected virtual void OnTHICK_labelChanged(global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.AyLabel> e)
+        public event global::CN.Common.PropertyChangeHandler<global::CN.Common.AyLabel> THICK_labelChanged;
+        protected virtual void OnTHICK_labelChanged(global::CN.Common.PropertyChangeArgs<global::CN.Common.AyLabel> e)
         {
             if (e.OldValue != null)
             {
@@ -98,12 +98,12 @@ namespace DORLADOR.FA.FAMe.Base
             }
             if (e.NewValue != null)
             {
-                if (!e.NewValue.IsInited) (e.NewValue).Init(false, (global::LORVORIX.Common.IClient)this, "THICK_label");
+                if (!e.NewValue.IsInited) (e.NewValue).Init(false, (global::CN.Common.IClient)this, "THICK_label");
             }
         }
-        protected virtual global::LORVORIX.Common.AySelectTextBox DefaultTHICK()
+        protected virtual global::CN.Common.AySelectTextBox DefaultTHICK()
         {
-            return new global::LORVORIX.Common.AySelectTextBox();
+            return new global::CN.Common.AySelectTextBox();
         }
 
         public bool HasTHICK
@@ -118,7 +118,7 @@ namespace DORLADOR.FA.FAMe.Base
                 THICK = value ? DefaultTHICK() : null;
             }
         }
-        public global::LORVORIX.Common.AySelectTextBox THICK
+        public global::CN.Common.AySelectTextBox THICK
         {
             get
             {
@@ -127,14 +127,14 @@ namespace DORLADOR.FA.FAMe.Base
             set
             {
                 if (_THICK == value) return;
-                var __event = new global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.AySelectTextBox>(_THICK, value);
+                var __event = new global::CN.Common.PropertyChangeArgs<global::CN.Common.AySelectTextBox>(_THICK, value);
                 _THICK = value;
                 OnTHICKChanged(__event);
                 THICKChanged?.Invoke(this, __event);
             }
         }
-        public event global::LORVORIX.Common.PropertyChangeHandler<global::LORVORIX.Common.AySelectTextBox> THICKChanged;
-        protected virtual void OnTHICKChanged(global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.AySelectTextBox> e)
+        public event global::CN.Common.PropertyChangeHandler<global::CN.Common.AySelectTextBox> THICKChanged;
+        protected virtual void OnTHICKChanged(global::CN.Common.PropertyChangeArgs<global::CN.Common.AySelectTextBox> e)
         {
             if (e.OldValue != null)
             {
@@ -142,12 +142,12 @@ namespace DORLADOR.FA.FAMe.Base
             }
             if (e.NewValue != null)
             {
-                if (!e.NewValue.IsInited) (e.NewValue).Init(false, (global::LORVORIX.Common.IClient)this, "THICK");
+                if (!e.NewValue.IsInited) (e.NewValue).Init(false, (global::CN.Common.IClient)this, "THICK");
             }
         }
-        protected virtual global::LORVORIX.Common.PanelViewItem DefaultFONT_item()
+        protected virtual global::CN.Common.PanelViewItem DefaultFONT_item()
         {
-            return new global::LORVORIX.Common.PanelViewItem();
+            return new global::CN.Common.PanelViewItem();
         }
 
         public bool HasFONT_item
@@ -162,7 +162,7 @@ namespace DORLADOR.FA.FAMe.Base
                 FONT_item = value ? DefaultFONT_item() : null;
             }
         }
-        public global::LORVORIX.Common.PanelViewItem FONT_item
+        public global::CN.Common.PanelViewItem FONT_item
         {
             get
             {
@@ -171,14 +171,14 @@ namespace DORLADOR.FA.FAMe.Base
             set
             {
                 if (_FONT_item == value) return;
-                var __event = new global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.PanelViewItem>(_FONT_item, value);
+                var __event = new global::CN.Common.PropertyChangeArgs<global::CN.Common.PanelViewItem>(_FONT_item, value);
                 _FONT_item = value;
                 OnFONT_itemChanged(__event);
                 FONT_itemChanged?.Invoke(this, __event);
             }
         }
-        public event global::LORVORIX.Common.PropertyChangeHandler<global::LORVORIX.Common.PanelViewItem> FONT_itemChanged;
-        protected virtual void OnFONT_itemChanged(global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.PanelViewItem> e)
+        public event global::CN.Common.PropertyChangeHandler<global::CN.Common.PanelViewItem> FONT_itemChanged;
+        protected virtual void OnFONT_itemChanged(global::CN.Common.PropertyChangeArgs<global::CN.Common.PanelViewItem> e)
         {
             if (e.OldValue != null)
             {
@@ -186,12 +186,12 @@ namespace DORLADOR.FA.FAMe.Base
             }
             if (e.NewValue != null)
             {
-                if (!e.NewValue.IsInited) (e.NewValue).Init(false, (global::LORVORIX.Common.IClient)this, "FONT_item");
+                if (!e.NewValue.IsInited) (e.NewValue).Init(false, (global::CN.Common.IClient)this, "FONT_item");
             }
         }
-        protected virtual global::LORVORIX.Common.AyLabel DefaultFONT_label()
+        protected virtual global::CN.Common.AyLabel DefaultFONT_label()
         {
-            return new global::LORVORIX.Common.AyLabel();
+            return new global::CN.Common.AyLabel();
         }
 
         public bool HasFONT_label
@@ -206,7 +206,7 @@ namespace DORLADOR.FA.FAMe.Base
                 FONT_label = value ? DefaultFONT_label() : null;
             }
         }
-        public global::LORVORIX.Common.AyLabel FONT_label
+        public global::CN.Common.AyLabel FONT_label
         {
             get
             {
@@ -215,14 +215,14 @@ namespace DORLADOR.FA.FAMe.Base
             set
             {
                 if (_FONT_label == value) return;
-                var __event = new global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.AyLabel>(_FONT_label, value);
+                var __event = new global::CN.Common.PropertyChangeArgs<global::CN.Common.AyLabel>(_FONT_label, value);
                 _FONT_label = value;
                 OnFONT_labelChanged(__event);
                 FONT_labelChanged?.Invoke(this, __event);
             }
         }
-        public event global::LORVORIX.Common.PropertyChangeHandler<global::LORVORIX.Common.AyLabel> FONT_labelChanged;
-        protected virtual void OnFONT_labelChanged(global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.AyLabel> e)
+        public event global::CN.Common.PropertyChangeHandler<global::CN.Common.AyLabel> FONT_labelChanged;
+        protected virtual void OnFONT_labelChanged(global::CN.Common.PropertyChangeArgs<global::CN.Common.AyLabel> e)
         {
             if (e.OldValue != null)
             {
@@ -230,12 +230,12 @@ namespace DORLADOR.FA.FAMe.Base
             }
             if (e.NewValue != null)
             {
-                if (!e.NewValue.IsInited) (e.NewValue).Init(false, (global::LORVORIX.Common.IClient)this, "FONT_label");
+                if (!e.NewValue.IsInited) (e.NewValue).Init(false, (global::CN.Common.IClient)this, "FONT_label");
             }
         }
-        protected virtual global::LORVORIX.Common.AyMulTextBox DefaultFONT()
+        protected virtual global::CN.Common.AyMulTextBox DefaultFONT()
         {
-            return new global::LORVORIX.Common.AyMulTextBox();
+            return new global::CN.Common.AyMulTextBox();
         }
 
         public bool HasFONT
@@ -250,7 +250,7 @@ namespace DORLADOR.FA.FAMe.Base
                 FONT = value ? DefaultFONT() : null;
             }
         }
-        public global::LORVORIX.Common.AyMulTextBox FONT
+        public global::CN.Common.AyMulTextBox FONT
         {
             get
             {
@@ -259,14 +259,14 @@ namespace DORLADOR.FA.FAMe.Base
             set
             {
                 if (_FONT == value) return;
-                var __event = new global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.AyMulTextBox>(_FONT, value);
+                var __event = new global::CN.Common.PropertyChangeArgs<global::CN.Common.AyMulTextBox>(_FONT, value);
                 _FONT = value;
                 OnFONTChanged(__event);
                 FONTChanged?.Invoke(this, __event);
             }
         }
-        public event global::LORVORIX.Common.PropertyChangeHandler<global::LORVORIX.Common.AyMulTextBox> FONTChanged;
-        protected virtual void OnFONTChanged(global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.AyMulTextBox> e)
+        public event global::CN.Common.PropertyChangeHandler<global::CN.Common.AyMulTextBox> FONTChanged;
+        protected virtual void OnFONTChanged(global::CN.Common.PropertyChangeArgs<global::CN.Common.AyMulTextBox> e)
         {
             if (e.OldValue != null)
             {
@@ -274,12 +274,12 @@ namespace DORLADOR.FA.FAMe.Base
             }
             if (e.NewValue != null)
             {
-                if (!e.NewValue.IsInited) (e.NewValue).Init(false, (global::LORVORIX.Common.IClient)this, "FONT");
+                if (!e.NewValue.IsInited) (e.NewValue).Init(false, (global::CN.Common.IClient)this, "FONT");
             }
         }
-        protected virtual global::LORVORIX.Common.PanelViewItem DefaultFORECOLOR_item()
+        protected virtual global::CN.Common.PanelViewItem DefaultFORECOLOR_item()
         {
-            return new global::LORVORIX.Common.PanelViewItem();
+            return new global::CN.Common.PanelViewItem();
         }
 
         public bool HasFORECOLOR_item
@@ -294,7 +294,7 @@ namespace DORLADOR.FA.FAMe.Base
                 FORECOLOR_item = value ? DefaultFORECOLOR_item() : null;
             }
         }
-        public global::LORVORIX.Common.PanelViewItem FORECOLOR_item
+        public global::CN.Common.PanelViewItem FORECOLOR_item
         {
             get
             {
@@ -303,14 +303,14 @@ namespace DORLADOR.FA.FAMe.Base
             set
             {
                 if (_FORECOLOR_item == value) return;
-                var __event = new global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.PanelViewItem>(_FORECOLOR_item, value);
+                var __event = new global::CN.Common.PropertyChangeArgs<global::CN.Common.PanelViewItem>(_FORECOLOR_item, value);
                 _FORECOLOR_item = value;
                 OnFORECOLOR_itemChanged(__event);
                 FORECOLOR_itemChanged?.Invoke(this, __event);
             }
         }
-        public event global::LORVORIX.Common.PropertyChangeHandler<global::LORVORIX.Common.PanelViewItem> FORECOLOR_itemChanged;
-        protected virtual void OnFORECOLOR_itemChanged(global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.PanelViewItem> e)
+        public event global::CN.Common.PropertyChangeHandler<global::CN.Common.PanelViewItem> FORECOLOR_itemChanged;
+        protected virtual void OnFORECOLOR_itemChanged(global::CN.Common.PropertyChangeArgs<global::CN.Common.PanelViewItem> e)
         {
             if (e.OldValue != null)
             {
@@ -318,12 +318,12 @@ namespace DORLADOR.FA.FAMe.Base
             }
             if (e.NewValue != null)
             {
-                if (!e.NewValue.IsInited) (e.NewValue).Init(false, (global::LORVORIX.Common.IClient)this, "FORECOLOR_item");
+                if (!e.NewValue.IsInited) (e.NewValue).Init(false, (global::CN.Common.IClient)this, "FORECOLOR_item");
             }
         }
-        protected virtual global::LORVORIX.Common.AyLabel DefaultFORECOLOR_label()
+        protected virtual global::CN.Common.AyLabel DefaultFORECOLOR_label()
         {
-            return new global::LORVORIX.Common.AyLabel();
+            return new global::CN.Common.AyLabel();
         }
 
         public bool HasFORECOLOR_label
@@ -338,7 +338,7 @@ namespace DORLADOR.FA.FAMe.Base
                 FORECOLOR_label = value ? DefaultFORECOLOR_label() : null;
             }
         }
-        public global::LORVORIX.Common.AyLabel FORECOLOR_label
+        public global::CN.Common.AyLabel FORECOLOR_label
         {
             get
             {
@@ -347,14 +347,14 @@ namespace DORLADOR.FA.FAMe.Base
             set
             {
                 if (_FORECOLOR_label == value) return;
-                var __event = new global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.AyLabel>(_FORECOLOR_label, value);
+                var __event = new global::CN.Common.PropertyChangeArgs<global::CN.Common.AyLabel>(_FORECOLOR_label, value);
                 _FORECOLOR_label = value;
                 OnFORECOLOR_labelChanged(__event);
                 FORECOLOR_labelChanged?.Invoke(this, __event);
             }
         }
-        public event global::LORVORIX.Common.PropertyChangeHandler<global::LORVORIX.Common.AyLabel> FORECOLOR_labelChanged;
-        protected virtual void OnFORECOLOR_labelChanged(global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.AyLabel> e)
+        public event global::CN.Common.PropertyChangeHandler<global::CN.Common.AyLabel> FORECOLOR_labelChanged;
+        protected virtual void OnFORECOLOR_labelChanged(global::CN.Common.PropertyChangeArgs<global::CN.Common.AyLabel> e)
         {
             if (e.OldValue != null)
             {
@@ -362,12 +362,12 @@ namespace DORLADOR.FA.FAMe.Base
             }
             if (e.NewValue != null)
             {
-                if (!e.NewValue.IsInited) (e.NewValue).Init(false, (global::LORVORIX.Common.IClient)this, "FORECOLOR_label");
+                if (!e.NewValue.IsInited) (e.NewValue).Init(false, (global::CN.Common.IClient)this, "FORECOLOR_label");
             }
         }
-        protected virtual global::LORVORIX.Common.AySelectTextBox DefaultFORECOLOR()
+        protected virtual global::CN.Common.AySelectTextBox DefaultFORECOLOR()
         {
-            return new global::LORVORIX.Common.AySelectTextBox();
+            return new global::CN.Common.AySelectTextBox();
         }
 
         public bool HasFORECOLOR
@@ -382,7 +382,7 @@ namespace DORLADOR.FA.FAMe.Base
                 FORECOLOR = value ? DefaultFORECOLOR() : null;
             }
         }
-        public global::LORVORIX.Common.AySelectTextBox FORECOLOR
+        public global::CN.Common.AySelectTextBox FORECOLOR
         {
             get
             {
@@ -391,14 +391,14 @@ namespace DORLADOR.FA.FAMe.Base
             set
             {
                 if (_FORECOLOR == value) return;
-                var __event = new global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.AySelectTextBox>(_FORECOLOR, value);
+                var __event = new global::CN.Common.PropertyChangeArgs<global::CN.Common.AySelectTextBox>(_FORECOLOR, value);
                 _FORECOLOR = value;
                 OnFORECOLORChanged(__event);
                 FORECOLORChanged?.Invoke(this, __event);
             }
         }
-        public event global::LORVORIX.Common.PropertyChangeHandler<global::LORVORIX.Common.AySelectTextBox> FORECOLORChanged;
-        protected virtual void OnFORECOLORChanged(global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.AySelectTextBox> e)
+        public event global::CN.Common.PropertyChangeHandler<global::CN.Common.AySelectTextBox> FORECOLORChanged;
+        protected virtual void OnFORECOLORChanged(global::CN.Common.PropertyChangeArgs<global::CN.Common.AySelectTextBox> e)
         {
             if (e.OldValue != null)
             {
@@ -406,12 +406,12 @@ namespace DORLADOR.FA.FAMe.Base
             }
             if (e.NewValue != null)
             {
-                if (!e.NewValue.IsInited) (e.NewValue).Init(false, (global::LORVORIX.Common.IClient)this, "FORECOLOR");
+                if (!e.NewValue.IsInited) (e.NewValue).Init(false, (global::CN.Common.IClient)this, "FORECOLOR");
             }
         }
-        protected virtual global::LORVORIX.Common.PanelViewItem DefaultBACKCOLOR_item()
+        protected virtual global::CN.Common.PanelViewItem DefaultBACKCOLOR_item()
         {
-            return new global::LORVORIX.Common.PanelViewItem();
+            return new global::CN.Common.PanelViewItem();
         }
 
         public bool HasBACKCOLOR_item
@@ -426,7 +426,7 @@ namespace DORLADOR.FA.FAMe.Base
                 BACKCOLOR_item = value ? DefaultBACKCOLOR_item() : null;
             }
         }
-        public global::LORVORIX.Common.PanelViewItem BACKCOLOR_item
+        public global::CN.Common.PanelViewItem BACKCOLOR_item
         {
             get
             {
@@ -435,14 +435,14 @@ namespace DORLADOR.FA.FAMe.Base
             set
             {
                 if (_BACKCOLOR_item == value) return;
-                var __event = new global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.PanelViewItem>(_BACKCOLOR_item, value);
+                var __event = new global::CN.Common.PropertyChangeArgs<global::CN.Common.PanelViewItem>(_BACKCOLOR_item, value);
                 _BACKCOLOR_item = value;
                 OnBACKCOLOR_itemChanged(__event);
                 BACKCOLOR_itemChanged?.Invoke(this, __event);
             }
         }
-        public event global::LORVORIX.Common.PropertyChangeHandler<global::LORVORIX.Common.PanelViewItem> BACKCOLOR_itemChanged;
-        protected virtual void OnBACKCOLOR_itemChanged(global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.PanelViewItem> e)
+        public event global::CN.Common.PropertyChangeHandler<global::CN.Common.PanelViewItem> BACKCOLOR_itemChanged;
+        protected virtual void OnBACKCOLOR_itemChanged(global::CN.Common.PropertyChangeArgs<global::CN.Common.PanelViewItem> e)
         {
             if (e.OldValue != null)
             {
@@ -450,12 +450,12 @@ namespace DORLADOR.FA.FAMe.Base
             }
             if (e.NewValue != null)
             {
-                if (!e.NewValue.IsInited) (e.NewValue).Init(false, (global::LORVORIX.Common.IClient)this, "BACKCOLOR_item");
+                if (!e.NewValue.IsInited) (e.NewValue).Init(false, (global::CN.Common.IClient)this, "BACKCOLOR_item");
             }
         }
-        protected virtual global::LORVORIX.Common.AyLabel DefaultBACKCOLOR_label()
+        protected virtual global::CN.Common.AyLabel DefaultBACKCOLOR_label()
         {
-            return new global::LORVORIX.Common.AyLabel();
+            return new global::CN.Common.AyLabel();
         }
 
         public bool HasBACKCOLOR_label
@@ -470,7 +470,7 @@ namespace DORLADOR.FA.FAMe.Base
                 BACKCOLOR_label = value ? DefaultBACKCOLOR_label() : null;
             }
         }
-        public global::LORVORIX.Common.AyLabel BACKCOLOR_label
+        public global::CN.Common.AyLabel BACKCOLOR_label
         {
             get
             {
@@ -479,14 +479,14 @@ namespace DORLADOR.FA.FAMe.Base
             set
             {
                 if (_BACKCOLOR_label == value) return;
-                var __event = new global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.AyLabel>(_BACKCOLOR_label, value);
+                var __event = new global::CN.Common.PropertyChangeArgs<global::CN.Common.AyLabel>(_BACKCOLOR_label, value);
                 _BACKCOLOR_label = value;
                 OnBACKCOLOR_labelChanged(__event);
                 BACKCOLOR_labelChanged?.Invoke(this, __event);
             }
         }
-        public event global::LORVORIX.Common.PropertyChangeHandler<global::LORVORIX.Common.AyLabel> BACKCOLOR_labelChanged;
-        protected virtual void OnBACKCOLOR_labelChanged(global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.AyLabel> e)
+        public event global::CN.Common.PropertyChangeHandler<global::CN.Common.AyLabel> BACKCOLOR_labelChanged;
+        protected virtual void OnBACKCOLOR_labelChanged(global::CN.Common.PropertyChangeArgs<global::CN.Common.AyLabel> e)
         {
             if (e.OldValue != null)
             {
@@ -494,12 +494,12 @@ namespace DORLADOR.FA.FAMe.Base
             }
             if (e.NewValue != null)
             {
-                if (!e.NewValue.IsInited) (e.NewValue).Init(false, (global::LORVORIX.Common.IClient)this, "BACKCOLOR_label");
+                if (!e.NewValue.IsInited) (e.NewValue).Init(false, (global::CN.Common.IClient)this, "BACKCOLOR_label");
             }
         }
-        protected virtual global::LORVORIX.Common.AySelectTextBox DefaultBACKCOLOR()
+        protected virtual global::CN.Common.AySelectTextBox DefaultBACKCOLOR()
         {
-            return new global::LORVORIX.Common.AySelectTextBox();
+            return new global::CN.Common.AySelectTextBox();
         }
 
         public bool HasBACKCOLOR
@@ -514,7 +514,7 @@ namespace DORLADOR.FA.FAMe.Base
                 BACKCOLOR = value ? DefaultBACKCOLOR() : null;
             }
         }
-        public global::LORVORIX.Common.AySelectTextBox BACKCOLOR
+        public global::CN.Common.AySelectTextBox BACKCOLOR
         {
             get
             {
@@ -523,14 +523,14 @@ namespace DORLADOR.FA.FAMe.Base
             set
             {
                 if (_BACKCOLOR == value) return;
-                var __event = new global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.AySelectTextBox>(_BACKCOLOR, value);
+                var __event = new global::CN.Common.PropertyChangeArgs<global::CN.Common.AySelectTextBox>(_BACKCOLOR, value);
                 _BACKCOLOR = value;
                 OnBACKCOLORChanged(__event);
                 BACKCOLORChanged?.Invoke(this, __event);
             }
         }
-        public event global::LORVORIX.Common.PropertyChangeHandler<global::LORVORIX.Common.AySelectTextBox> BACKCOLORChanged;
-        protected virtual void OnBACKCOLORChanged(global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.AySelectTextBox> e)
+        public event global::CN.Common.PropertyChangeHandler<global::CN.Common.AySelectTextBox> BACKCOLORChanged;
+        protected virtual void OnBACKCOLORChanged(global::CN.Common.PropertyChangeArgs<global::CN.Common.AySelectTextBox> e)
         {
             if (e.OldValue != null)
             {
@@ -538,12 +538,12 @@ namespace DORLADOR.FA.FAMe.Base
             }
             if (e.NewValue != null)
             {
-                if (!e.NewValue.IsInited) (e.NewValue).Init(false, (global::LORVORIX.Common.IClient)this, "BACKCOLOR");
+                if (!e.NewValue.IsInited) (e.NewValue).Init(false, (global::CN.Common.IClient)this, "BACKCOLOR");
             }
         }
-        protected virtual global::LORVORIX.Common.PanelViewItem DefaultIMAGE_item()
+        protected virtual global::CN.Common.PanelViewItem DefaultIMAGE_item()
         {
-            return new global::LORVORIX.Common.PanelViewItem();
+            return new global::CN.Common.PanelViewItem();
         }
 
         public bool HasIMAGE_item
@@ -558,7 +558,7 @@ namespace DORLADOR.FA.FAMe.Base
                 IMAGE_item = value ? DefaultIMAGE_item() : null;
             }
         }
-        public global::LORVORIX.Common.PanelViewItem IMAGE_item
+        public global::CN.Common.PanelViewItem IMAGE_item
         {
             get
             {
@@ -567,14 +567,14 @@ namespace DORLADOR.FA.FAMe.Base
             set
             {
                 if (_IMAGE_item == value) return;
-                var __event = new global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.PanelViewItem>(_IMAGE_item, value);
+                var __event = new global::CN.Common.PropertyChangeArgs<global::CN.Common.PanelViewItem>(_IMAGE_item, value);
                 _IMAGE_item = value;
                 OnIMAGE_itemChanged(__event);
                 IMAGE_itemChanged?.Invoke(this, __event);
             }
         }
-        public event global::LORVORIX.Common.PropertyChangeHandler<global::LORVORIX.Common.PanelViewItem> IMAGE_itemChanged;
-        protected virtual void OnIMAGE_itemChanged(global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.PanelViewItem> e)
+        public event global::CN.Common.PropertyChangeHandler<global::CN.Common.PanelViewItem> IMAGE_itemChanged;
+        protected virtual void OnIMAGE_itemChanged(global::CN.Common.PropertyChangeArgs<global::CN.Common.PanelViewItem> e)
         {
             if (e.OldValue != null)
             {
@@ -582,12 +582,12 @@ namespace DORLADOR.FA.FAMe.Base
             }
             if (e.NewValue != null)
             {
-                if (!e.NewValue.IsInited) (e.NewValue).Init(false, (global::LORVORIX.Common.IClient)this, "IMAGE_item");
+                if (!e.NewValue.IsInited) (e.NewValue).Init(false, (global::CN.Common.IClient)this, "IMAGE_item");
             }
         }
-        protected virtual global::LORVORIX.Common.AyLabel DefaultIMAGE_label()
+        protected virtual global::CN.Common.AyLabel DefaultIMAGE_label()
         {
-            return new global::LORVORIX.Common.AyLabel();
+            return new global::CN.Common.AyLabel();
         }
 
         public bool HasIMAGE_label
@@ -602,7 +602,7 @@ namespace DORLADOR.FA.FAMe.Base
                 IMAGE_label = value ? DefaultIMAGE_label() : null;
             }
         }
-        public global::LORVORIX.Common.AyLabel IMAGE_label
+        public global::CN.Common.AyLabel IMAGE_label
         {
             get
             {
@@ -611,14 +611,14 @@ namespace DORLADOR.FA.FAMe.Base
             set
             {
                 if (_IMAGE_label == value) return;
-                var __event = new global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.AyLabel>(_IMAGE_label, value);
+                var __event = new global::CN.Common.PropertyChangeArgs<global::CN.Common.AyLabel>(_IMAGE_label, value);
                 _IMAGE_label = value;
                 OnIMAGE_labelChanged(__event);
                 IMAGE_labelChanged?.Invoke(this, __event);
             }
         }
-        public event global::LORVORIX.Common.PropertyChangeHandler<global::LORVORIX.Common.AyLabel> IMAGE_labelChanged;
-        protected virtual void OnIMAGE_labelChanged(global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.AyLabel> e)
+        public event global::CN.Common.PropertyChangeHandler<global::CN.Common.AyLabel> IMAGE_labelChanged;
+        protected virtual void OnIMAGE_labelChanged(global::CN.Common.PropertyChangeArgs<global::CN.Common.AyLabel> e)
         {
             if (e.OldValue != null)
             {
@@ -626,12 +626,12 @@ namespace DORLADOR.FA.FAMe.Base
             }
             if (e.NewValue != null)
             {
-                if (!e.NewValue.IsInited) (e.NewValue).Init(false, (global::LORVORIX.Common.IClient)this, "IMAGE_label");
+                if (!e.NewValue.IsInited) (e.NewValue).Init(false, (global::CN.Common.IClient)this, "IMAGE_label");
             }
         }
-        protected virtual global::LORVORIX.Common.AySelectTextBox DefaultIMAGE()
+        protected virtual global::CN.Common.AySelectTextBox DefaultIMAGE()
         {
-            return new global::LORVORIX.Common.AySelectTextBox();
+            return new global::CN.Common.AySelectTextBox();
         }
 
         public bool HasIMAGE
@@ -646,7 +646,7 @@ namespace DORLADOR.FA.FAMe.Base
                 IMAGE = value ? DefaultIMAGE() : null;
             }
         }
-        public global::LORVORIX.Common.AySelectTextBox IMAGE
+        public global::CN.Common.AySelectTextBox IMAGE
         {
             get
             {
@@ -655,14 +655,14 @@ namespace DORLADOR.FA.FAMe.Base
             set
             {
                 if (_IMAGE == value) return;
-                var __event = new global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.AySelectTextBox>(_IMAGE, value);
+                var __event = new global::CN.Common.PropertyChangeArgs<global::CN.Common.AySelectTextBox>(_IMAGE, value);
                 _IMAGE = value;
                 OnIMAGEChanged(__event);
                 IMAGEChanged?.Invoke(this, __event);
             }
         }
-        public event global::LORVORIX.Common.PropertyChangeHandler<global::LORVORIX.Common.AySelectTextBox> IMAGEChanged;
-        protected virtual void OnIMAGEChanged(global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.AySelectTextBox> e)
+        public event global::CN.Common.PropertyChangeHandler<global::CN.Common.AySelectTextBox> IMAGEChanged;
+        protected virtual void OnIMAGEChanged(global::CN.Common.PropertyChangeArgs<global::CN.Common.AySelectTextBox> e)
         {
             if (e.OldValue != null)
             {
@@ -670,12 +670,12 @@ namespace DORLADOR.FA.FAMe.Base
             }
             if (e.NewValue != null)
             {
-                if (!e.NewValue.IsInited) (e.NewValue).Init(false, (global::LORVORIX.Common.IClient)this, "IMAGE");
+                if (!e.NewValue.IsInited) (e.NewValue).Init(false, (global::CN.Common.IClient)this, "IMAGE");
             }
         }
-        protected virtual global::LORVORIX.Common.PanelViewItem DefaultBACKIMAGE_item()
+        protected virtual global::CN.Common.PanelViewItem DefaultBACKIMAGE_item()
         {
-            return new global::LORVORIX.Common.PanelViewItem();
+            return new global::CN.Common.PanelViewItem();
         }
 
         public bool HasBACKIMAGE_item
@@ -690,7 +690,7 @@ namespace DORLADOR.FA.FAMe.Base
                 BACKIMAGE_item = value ? DefaultBACKIMAGE_item() : null;
             }
         }
-        public global::LORVORIX.Common.PanelViewItem BACKIMAGE_item
+        public global::CN.Common.PanelViewItem BACKIMAGE_item
         {
             get
             {
@@ -699,14 +699,14 @@ namespace DORLADOR.FA.FAMe.Base
             set
             {
                 if (_BACKIMAGE_item == value) return;
-                var __event = new global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.PanelViewItem>(_BACKIMAGE_item, value);
+                var __event = new global::CN.Common.PropertyChangeArgs<global::CN.Common.PanelViewItem>(_BACKIMAGE_item, value);
                 _BACKIMAGE_item = value;
                 OnBACKIMAGE_itemChanged(__event);
                 BACKIMAGE_itemChanged?.Invoke(this, __event);
             }
         }
-        public event global::LORVORIX.Common.PropertyChangeHandler<global::LORVORIX.Common.PanelViewItem> BACKIMAGE_itemChanged;
-        protected virtual void OnBACKIMAGE_itemChanged(global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.PanelViewItem> e)
+        public event global::CN.Common.PropertyChangeHandler<global::CN.Common.PanelViewItem> BACKIMAGE_itemChanged;
+        protected virtual void OnBACKIMAGE_itemChanged(global::CN.Common.PropertyChangeArgs<global::CN.Common.PanelViewItem> e)
         {
             if (e.OldValue != null)
             {
@@ -714,12 +714,12 @@ namespace DORLADOR.FA.FAMe.Base
             }
             if (e.NewValue != null)
             {
-                if (!e.NewValue.IsInited) (e.NewValue).Init(false, (global::LORVORIX.Common.IClient)this, "BACKIMAGE_item");
+                if (!e.NewValue.IsInited) (e.NewValue).Init(false, (global::CN.Common.IClient)this, "BACKIMAGE_item");
             }
         }
-        protected virtual global::LORVORIX.Common.AyLabel DefaultBACKIMAGE_label()
+        protected virtual global::CN.Common.AyLabel DefaultBACKIMAGE_label()
         {
-            return new global::LORVORIX.Common.AyLabel();
+            return new global::CN.Common.AyLabel();
         }
 
         public bool HasBACKIMAGE_label
@@ -734,7 +734,7 @@ namespace DORLADOR.FA.FAMe.Base
                 BACKIMAGE_label = value ? DefaultBACKIMAGE_label() : null;
             }
         }
-        public global::LORVORIX.Common.AyLabel BACKIMAGE_label
+        public global::CN.Common.AyLabel BACKIMAGE_label
         {
             get
             {
@@ -743,14 +743,14 @@ namespace DORLADOR.FA.FAMe.Base
             set
             {
                 if (_BACKIMAGE_label == value) return;
-                var __event = new global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.AyLabel>(_BACKIMAGE_label, value);
+                var __event = new global::CN.Common.PropertyChangeArgs<global::CN.Common.AyLabel>(_BACKIMAGE_label, value);
                 _BACKIMAGE_label = value;
                 OnBACKIMAGE_labelChanged(__event);
                 BACKIMAGE_labelChanged?.Invoke(this, __event);
             }
         }
-        public event global::LORVORIX.Common.PropertyChangeHandler<global::LORVORIX.Common.AyLabel> BACKIMAGE_labelChanged;
-        protected virtual void OnBACKIMAGE_labelChanged(global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.AyLabel> e)
+        public event global::CN.Common.PropertyChangeHandler<global::CN.Common.AyLabel> BACKIMAGE_labelChanged;
+        protected virtual void OnBACKIMAGE_labelChanged(global::CN.Common.PropertyChangeArgs<global::CN.Common.AyLabel> e)
         {
             if (e.OldValue != null)
             {
@@ -758,12 +758,12 @@ namespace DORLADOR.FA.FAMe.Base
             }
             if (e.NewValue != null)
             {
-                if (!e.NewValue.IsInited) (e.NewValue).Init(false, (global::LORVORIX.Common.IClient)this, "BACKIMAGE_label");
+                if (!e.NewValue.IsInited) (e.NewValue).Init(false, (global::CN.Common.IClient)this, "BACKIMAGE_label");
             }
         }
-        protected virtual global::LORVORIX.Common.AySelectTextBox DefaultBACKIMAGE()
+        protected virtual global::CN.Common.AySelectTextBox DefaultBACKIMAGE()
         {
-            return new global::LORVORIX.Common.AySelectTextBox();
+            return new global::CN.Common.AySelectTextBox();
         }
 
         public bool HasBACKIMAGE
@@ -778,7 +778,7 @@ namespace DORLADOR.FA.FAMe.Base
                 BACKIMAGE = value ? DefaultBACKIMAGE() : null;
             }
         }
-        public global::LORVORIX.Common.AySelectTextBox BACKIMAGE
+        public global::CN.Common.AySelectTextBox BACKIMAGE
         {
             get
             {
@@ -787,14 +787,14 @@ namespace DORLADOR.FA.FAMe.Base
             set
             {
                 if (_BACKIMAGE == value) return;
-                var __event = new global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.AySelectTextBox>(_BACKIMAGE, value);
+                var __event = new global::CN.Common.PropertyChangeArgs<global::CN.Common.AySelectTextBox>(_BACKIMAGE, value);
                 _BACKIMAGE = value;
                 OnBACKIMAGEChanged(__event);
                 BACKIMAGEChanged?.Invoke(this, __event);
             }
         }
-        public event global::LORVORIX.Common.PropertyChangeHandler<global::LORVORIX.Common.AySelectTextBox> BACKIMAGEChanged;
-        protected virtual void OnBACKIMAGEChanged(global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.AySelectTextBox> e)
+        public event global::CN.Common.PropertyChangeHandler<global::CN.Common.AySelectTextBox> BACKIMAGEChanged;
+        protected virtual void OnBACKIMAGEChanged(global::CN.Common.PropertyChangeArgs<global::CN.Common.AySelectTextBox> e)
         {
             if (e.OldValue != null)
             {
@@ -802,12 +802,12 @@ namespace DORLADOR.FA.FAMe.Base
             }
             if (e.NewValue != null)
             {
-                if (!e.NewValue.IsInited) (e.NewValue).Init(false, (global::LORVORIX.Common.IClient)this, "BACKIMAGE");
+                if (!e.NewValue.IsInited) (e.NewValue).Init(false, (global::CN.Common.IClient)this, "BACKIMAGE");
             }
         }
-        protected virtual global::LORVORIX.Common.PanelViewItem DefaultPROPERTY_item()
+        protected virtual global::CN.Common.PanelViewItem DefaultPROPERTY_item()
         {
-            return new global::LORVORIX.Common.PanelViewItem();
+            return new global::CN.Common.PanelViewItem();
         }
 
         public bool HasPROPERTY_item
@@ -822,7 +822,7 @@ namespace DORLADOR.FA.FAMe.Base
                 PROPERTY_item = value ? DefaultPROPERTY_item() : null;
             }
         }
-        public global::LORVORIX.Common.PanelViewItem PROPERTY_item
+        public global::CN.Common.PanelViewItem PROPERTY_item
         {
             get
             {
@@ -831,14 +831,14 @@ namespace DORLADOR.FA.FAMe.Base
             set
             {
                 if (_PROPERTY_item == value) return;
-                var __event = new global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.PanelViewItem>(_PROPERTY_item, value);
+                var __event = new global::CN.Common.PropertyChangeArgs<global::CN.Common.PanelViewItem>(_PROPERTY_item, value);
                 _PROPERTY_item = value;
                 OnPROPERTY_itemChanged(__event);
                 PROPERTY_itemChanged?.Invoke(this, __event);
             }
         }
-        public event global::LORVORIX.Common.PropertyChangeHandler<global::LORVORIX.Common.PanelViewItem> PROPERTY_itemChanged;
-        protected virtual void OnPROPERTY_itemChanged(global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.PanelViewItem> e)
+        public event global::CN.Common.PropertyChangeHandler<global::CN.Common.PanelViewItem> PROPERTY_itemChanged;
+        protected virtual void OnPROPERTY_itemChanged(global::CN.Common.PropertyChangeArgs<global::CN.Common.PanelViewItem> e)
         {
             if (e.OldValue != null)
             {
@@ -846,12 +846,12 @@ namespace DORLADOR.FA.FAMe.Base
             }
             if (e.NewValue != null)
             {
-                if (!e.NewValue.IsInited) (e.NewValue).Init(false, (global::LORVORIX.Common.IClient)this, "PROPERTY_item");
+                if (!e.NewValue.IsInited) (e.NewValue).Init(false, (global::CN.Common.IClient)this, "PROPERTY_item");
             }
         }
-        protected virtual global::LORVORIX.Common.AyLabel DefaultPROPERTY_label()
+        protected virtual global::CN.Common.AyLabel DefaultPROPERTY_label()
         {
-            return new global::LORVORIX.Common.AyLabel();
+            return new global::CN.Common.AyLabel();
         }
 
         public bool HasPROPERTY_label
@@ -866,7 +866,7 @@ namespace DORLADOR.FA.FAMe.Base
                 PROPERTY_label = value ? DefaultPROPERTY_label() : null;
             }
         }
-        public global::LORVORIX.Common.AyLabel PROPERTY_label
+        public global::CN.Common.AyLabel PROPERTY_label
         {
             get
             {
@@ -875,14 +875,14 @@ namespace DORLADOR.FA.FAMe.Base
             set
             {
                 if (_PROPERTY_label == value) return;
-                var __event = new global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.AyLabel>(_PROPERTY_label, value);
+                var __event = new global::CN.Common.PropertyChangeArgs<global::CN.Common.AyLabel>(_PROPERTY_label, value);
                 _PROPERTY_label = value;
                 OnPROPERTY_labelChanged(__event);
                 PROPERTY_labelChanged?.Invoke(this, __event);
             }
         }
-        public event global::LORVORIX.Common.PropertyChangeHandler<global::LORVORIX.Common.AyLabel> PROPERTY_labelChanged;
-        protected virtual void OnPROPERTY_labelChanged(global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.AyLabel> e)
+        public event global::CN.Common.PropertyChangeHandler<global::CN.Common.AyLabel> PROPERTY_labelChanged;
+        protected virtual void OnPROPERTY_labelChanged(global::CN.Common.PropertyChangeArgs<global::CN.Common.AyLabel> e)
         {
             if (e.OldValue != null)
             {
@@ -890,12 +890,12 @@ namespace DORLADOR.FA.FAMe.Base
             }
             if (e.NewValue != null)
             {
-                if (!e.NewValue.IsInited) (e.NewValue).Init(false, (global::LORVORIX.Common.IClient)this, "PROPERTY_label");
+                if (!e.NewValue.IsInited) (e.NewValue).Init(false, (global::CN.Common.IClient)this, "PROPERTY_label");
             }
         }
-        protected virtual global::LORVORIX.Common.FormRichTextBox DefaultPROPERTY()
+        protected virtual global::CN.Common.FormRichTextBox DefaultPROPERTY()
         {
-            return new global::LORVORIX.Common.FormRichTextBox();
+            return new global::CN.Common.FormRichTextBox();
         }
 
         public bool HasPROPERTY
@@ -910,7 +910,7 @@ namespace DORLADOR.FA.FAMe.Base
                 PROPERTY = value ? DefaultPROPERTY() : null;
             }
         }
-        public global::LORVORIX.Common.FormRichTextBox PROPERTY
+        public global::CN.Common.FormRichTextBox PROPERTY
         {
             get
             {
@@ -919,14 +919,14 @@ namespace DORLADOR.FA.FAMe.Base
             set
             {
                 if (_PROPERTY == value) return;
-                var __event = new global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.FormRichTextBox>(_PROPERTY, value);
+                var __event = new global::CN.Common.PropertyChangeArgs<global::CN.Common.FormRichTextBox>(_PROPERTY, value);
                 _PROPERTY = value;
                 OnPROPERTYChanged(__event);
                 PROPERTYChanged?.Invoke(this, __event);
             }
         }
-        public event global::LORVORIX.Common.PropertyChangeHandler<global::LORVORIX.Common.FormRichTextBox> PROPERTYChanged;
-        protected virtual void OnPROPERTYChanged(global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.FormRichTextBox> e)
+        public event global::CN.Common.PropertyChangeHandler<global::CN.Common.FormRichTextBox> PROPERTYChanged;
+        protected virtual void OnPROPERTYChanged(global::CN.Common.PropertyChangeArgs<global::CN.Common.FormRichTextBox> e)
         {
             if (e.OldValue != null)
             {
@@ -934,12 +934,12 @@ namespace DORLADOR.FA.FAMe.Base
             }
             if (e.NewValue != null)
             {
-                if (!e.NewValue.IsInited) (e.NewValue).Init(false, (global::LORVORIX.Common.IClient)this, "PROPERTY");
+                if (!e.NewValue.IsInited) (e.NewValue).Init(false, (global::CN.Common.IClient)this, "PROPERTY");
             }
         }
-        protected virtual global::LORVORIX.Common.PanelViewItem DefaultACOWNER_item()
+        protected virtual global::CN.Common.PanelViewItem DefaultACOWNER_item()
         {
-            return new global::LORVORIX.Common.PanelViewItem();
+            return new global::CN.Common.PanelViewItem();
         }
 
         public bool HasACOWNER_item

@@ -1,8 +1,6 @@
 using System.Windows.Forms;
 using CN.Common;
 using DORLADOR.Pd;
-using DORLADOR.Daemon;
-using DORLADOR.Daemon.DataTransfer;
 
 namespace DORLADOR.FA.FAMe.Base
 {

@@ -1,4 +1,3 @@
-using DORLADOR.Daemon;
 using System;
 using System.Data;
 using System.Windows.Forms;

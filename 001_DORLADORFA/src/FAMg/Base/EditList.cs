@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using CN.Common.Forms;
 using CN.Common;
-using DORLADOR.Reports;
 using Microsoft.Reporting.WinForms;
 
 namespace DORLADOR.FA.FAMg.Base

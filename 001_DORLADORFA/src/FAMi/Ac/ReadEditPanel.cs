@@ -5,8 +5,6 @@ using System.Data;
 using System.Drawing;
 using System.Drawing.Imaging;
 using DORLADOR.Pd;
-using DORLADOR.Pd.Wf;
-using DORLADOR.Pd.Mi;
 namespace DORLADOR.FA.FAMi.Ac
 {
     /// <summary>

@@ -6,7 +6,6 @@ using System.Data;
 using System.Data.Common;
 using CN.Common;
 using DORLADOR.Pd;
-using DORLADOR.Daemon;
 namespace DORLADOR.FA.FAMi.Ac {
 /// <summary>
 /// Form definition for module FAMi, table Ac. It registers the views MenuStrip, Create, Edit, Proc

@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 
 using CN.Common;
-using DORLADOR.Daemon;
 
 namespace DORLADOR.FA.FAMi.Base {
   public partial class Doc2021EditPanel : FormEditPanel {

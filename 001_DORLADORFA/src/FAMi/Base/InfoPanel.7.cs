@@ -9,33 +9,8 @@ namespace DORLADOR.FA.FAMi.Base
     /// flag turns it on or off, and replacing a part disposes the old one and raises a change
     /// event.
     /// </summary>
-    public class InfoPanel : FormEditPanel
+    public partial class InfoPanel : FormEditPanel
     {
-        /// <summary>
-        /// Each field is null while its part is switched off. The Has properties are simply null
-        /// checks on these fields.
-        /// </summary>
-        private PanelViewItem _CREATEUUID_item;
-        private AyLabel _CREATEUUID_label;
-        private AySelectTextBox _CREATEUUID;
-        private PanelViewItem _CREATETITLE_item;
-        private AyLabel _CREATETITLE_label;
-        private AySelectTextBox _CREATETITLE;
-        private PanelViewItem _CREATETIME_item;
-        private AyLabel _CREATETIME_label;
-        private DateTimeBox _CREATETIME;
-        private PanelViewItem _KIND_item;
-        private AyLabel _KIND_label;
-        private AySelectTextBox _KIND;
-        private PanelViewItem _STATUS_item;
-        private AyLabel _STATUS_label;
-        private AySelectTextBox _STATUS;
-        private PanelViewItem _MARK_item;
-        private AyLabel _MARK_label;
-        private AySelectTextBox _MARK;
-        private PanelViewItem _PRI_item;
-        private AyLabel _PRI_label;
-        private AySelectTextBox _PRI;
 
         /// <summary>
         /// Override this to supply a different row control. It is called only when

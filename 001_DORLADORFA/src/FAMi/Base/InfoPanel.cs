@@ -5,7 +5,6 @@ using CN.Common.Cd;
 using CN.Common;
 using DORLADOR.FA.FAMi.Base;
 using DORLADOR.Pd;
-using DORLADOR.Pd.Bl;
 
 namespace DORLADOR.FA.FAMi.Base
 {

@@ -4,10 +4,8 @@ using System.Windows.Forms;
 using System.ComponentModel.Design;
 using System.Collections.Generic;
 using CN.Common;
-using DORLADOR.Daemon;
 using Microsoft.Reporting.WinForms;
 using System.Data.SqlClient;
-using DORLADOR.Daemon.Designs;
 
 namespace DORLADOR.FA.FAMj.Ac
 {

@@ -2,7 +2,6 @@ namespace DORLADOR.FA.FAMj.Ac {
 	using System.Collections.Generic;
 	using CN.Common;
 	using DORLADOR.Pd;
-	using DORLADOR.PD.Gab.KC;
 	
 	/// <summary>
 	/// List screen for the module's table, with number, title and message columns that can each be

@@ -1,7 +1,6 @@
 namespace DORLADOR.FA.FAMj.Ac {
 	using CN.Common;
 	using DORLADOR.Pd;
-	using DORLADOR.PD.Gab.KC;
 	
 	/// <summary>
 	/// Shape view screen for the same module and table as the list screen.

@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using DORLADOR.Pd.Constructs;
 using System.Drawing.Design;
 
 namespace DORLADOR.FA.FAMj.Ac {

@@ -5,7 +5,6 @@ namespace DORLADOR.FA.FAMj.Base
 	using System.Drawing;
 	using CN.Common;
 	using DORLADOR.Pd;
-	using DORLADOR.Daemon;
 	using Microsoft.Reporting.WinForms;
 
 	public partial class Doc2021EditPanel : FormEditPanel

@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 
 using CN.Common;
 using DORLADOR.Pd;
-using DORLADOR.Daemon;
 
 namespace DORLADOR.FA.FAMj.Base
 {

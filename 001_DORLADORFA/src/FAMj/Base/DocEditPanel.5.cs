@@ -1,6 +1,5 @@
 using System.Windows.Forms;
-using LORVORIX.Common;
-using DORLADOR.Daemon;
+using CN.Common;
 using Microsoft.Reporting.WinForms;
 
 namespace DORLADOR.FA.FAMj.Base

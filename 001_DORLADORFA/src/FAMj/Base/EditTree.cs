@@ -1,6 +1,5 @@
 using CN.Common;
 using System.Windows.Forms;
-using DORLADOR.Pd.Constructs;
 
 namespace DORLADOR.FA.FAMj.Base {
   /// <summary>

@@ -2,8 +2,6 @@ using System;
 using System.Windows.Forms;
 
 using DORLADOR.Pd;
-using DORLADOR.Pd.Db;
-using DORLADOR.Pd.Sys;
 using CN.Common;
 using CN.Doc;
 

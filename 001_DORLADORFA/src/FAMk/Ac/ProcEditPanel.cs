@@ -5,7 +5,6 @@ using System.Windows.Forms;
 
 using CN.Common;
 using DORLADOR.Pd;
-using DORLADOR.Daemon;
 
 namespace DORLADOR.FA.FAMk.Ac {
 		public partial class ProcEditPanel : FormEditPanel {

@@ -3,8 +3,6 @@ using System;
 using System.Windows.Forms;
 using System.Data;
 using CN.Common;
-using DORLADOR.Daemon.Member.Base;
-using DORLADOR.Daemon;
 using DORLADOR.FA.FAMk.Base;
 using DORLADOR.FA;
 using DORLADOR.Pd.OAFile.Base;

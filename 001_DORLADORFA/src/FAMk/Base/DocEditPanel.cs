@@ -1,7 +1,5 @@
 using System;
 using CN.Common;
-using DORLADOR.Pd.Pb;
-using DORLADOR.Pd.Sl;
 namespace DORLADOR.FA.FAMk.Base
 {
     public partial class DocEditPanel:FormEditPanel

@@ -1,6 +1,5 @@
 using CN.Common;
 using DORLADOR;
-using DORLADOR.Daemon;
 
 namespace DORLADOR.FA.FAMk.Base
 {

@@ -10,8 +10,6 @@ using System.Data.Common;
 
 using CN.Common;
 
-using DORLADOR.DD;
-using ws = DORLADOR.Service;
 
 namespace DORLADOR.FA.FAMm.Ac {
     public partial class InfoPanel: FormEditPanel {

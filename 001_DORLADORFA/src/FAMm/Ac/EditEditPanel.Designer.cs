@@ -4,7 +4,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
-using LORVORIX.Common;
+using CN.Common;
 namespace DORLADOR.FA.FAMm.Ac
 {
   public partial class EditEditPanel: FormEditPanel

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using CN.Common;
-using DORLADOR.Daemon;
 using DORLADOR.Pd;
 
 

@@ -5,10 +5,6 @@ using System.Security.Principal;
 using System.ComponentModel.Design;
 
 using CN.Common;
-using DORLADOR.FA.Common;
-using DORLADOR.FA.Utilits;
-using DORLADOR.FA.Remote;
-using DORLADOR.FA.Remote.Parameter;
 
 namespace DORLADOR.FA.FAMm.Base
 {

@@ -10,9 +10,7 @@ using static CN.Common.Sql0;
 using static CN.Common.User;
 using static CN.Common.SqlExpression;
 using static CN.Common.Html0;
-using MN = DORLADOR.Pd.Mnemo;
 using CN.MsgBox;
-using static DORLADOR.Pd.DbCache;
 
 namespace DORLADOR.FA.FAMm.Base {
   public partial class DocEditGrid : FormGridView {

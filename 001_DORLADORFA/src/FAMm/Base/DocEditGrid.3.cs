@@ -8,7 +8,6 @@ namespace DORLADOR.FA.FAMm.Base
   using RO = CN.Common.RO;
   using Md = CN.Common.Md;
   using CrB = CN.Common.Cr.B;
-  using Wf = DORLADOR.Pd.Wf;
 
   public partial class DocEditGrid : FormGridView
   {

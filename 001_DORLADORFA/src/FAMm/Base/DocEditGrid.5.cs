@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using CN.Common;
 using DORLADOR.Pd;
 using DORLADOR.Pd.OAFile.Base;
-using DORLADOR.Daemon;
 using System.IO;
 
 namespace DORLADOR.FA.FAMm.Base

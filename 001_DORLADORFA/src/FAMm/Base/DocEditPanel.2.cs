@@ -17,12 +17,8 @@ using CN.Common.ImportExcel;
 using CN.ComDev;
 
 using DORLADOR.Pd;
-using RptCs = DORLADOR.Pd.Rpt_cs;
 
-using DORLADOR.Daemon;
 
-using DORLADOR.FA.BaseSet;
-using DORLADOR.FA.BaseCtrls;
 
 public partial class DocEditPanel : FormEditPanel
 {

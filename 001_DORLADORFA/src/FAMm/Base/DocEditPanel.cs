@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Reflection.Emit;
 
 using CN.Common;
-using DORLADOR.Pd.Metadata;
 
 namespace DORLADOR.FA.FAMm.Base
 {

@@ -7,7 +7,7 @@ namespace DORLADOR.FA.FAMm.Base
     /// toggle, a setter that compares references, and a change hook that disposes the old instance
     /// and initialises the new one.
     /// </summary>
-    public class InfoPanel : FormEditPanel
+    public partial class InfoPanel : FormEditPanel
     {
         /// <summary>默认属性：CREATEUUID的可视化视图</summary>
         protected virtual PanelViewItem DefaultCREATEUUID_item()

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using CN.Common;
 using DORLADOR.Pd;
-using DORLADOR.Daemon;
 
 namespace DORLADOR.FA.FAMn.Ac
 {

@@ -1,10 +1,8 @@
 using System;
 using System.Windows.Forms;
 using Ns = DORLADOR.FA.FAMn.Ac;
-using Clt = DORLADOR.FA.FAMn.Ac.InfoCode;
 using Ctrl = DORLADOR.Pd;
 using Std = CN.Common;
-using Daemon = DORLADOR.Daemon;
 using Excp = System.Exception;
 
 namespace DORLADOR.FA.FAMn.Ac

@@ -34,7 +34,6 @@ namespace DORLADOR.FA.FAMn.Base {
               Panel3121 = value ? DefaultPanel3121() : null;
             }
         }
-        AyDataGridViewTextBoxColumn _Panel3121;
         public AyDataGridViewTextBoxColumn Panel3121 {
             get { 
               return _Panel3121;
@@ -78,7 +77,6 @@ namespace DORLADOR.FA.FAMn.Base {
               S21 = value ? DefaultS21() : null;
             }
         }
-        AyDataGridViewTextBoxColumn _S21;
         /// <summary>
         ///本行起记账金额
         ///</summary>
@@ -132,7 +130,6 @@ namespace DORLADOR.FA.FAMn.Base {
               Panel321 = value ? DefaultPanel321() : null;
             }
         }
-        AyDataGridViewTextBoxColumn _Panel321;
         /// <summary>
         ///本行起按照业务类别汇总
         ///</summary>
@@ -185,7 +182,6 @@ namespace DORLADOR.FA.FAMn.Base {
               Panel322 = value ? DefaultPanel322() : null;
             }
         }
-        AyDataGridViewTextBoxColumn _Panel322;
         /// <summary>
         ///合计金额
         ///</summary>
@@ -238,7 +234,6 @@ namespace DORLADOR.FA.FAMn.Base {
               Panel3211 = value ? DefaultPanel3211() : null;
             }
         }
-        AyDataGridViewTextBoxColumn _Panel3211;
         /// <summary>
         ///记账金额
         ///</summary>
@@ -291,7 +286,6 @@ namespace DORLADOR.FA.FAMn.Base {
               S24 = value ? DefaultS24() : null;
             }
         }
-        AyDataGridViewTextBoxColumn _S24;
         /// <summary>
         ///Field.val
         ///</summary>
@@ -345,7 +339,6 @@ namespace DORLADOR.FA.FAMn.Base {
               Panel3221 = value ? DefaultPanel3221() : null;
             }
         }
-        AyDataGridViewTextBoxColumn _Panel3221;
         /// <summary>
         ///实际支出金额
         ///</summary>
@@ -398,7 +391,6 @@ namespace DORLADOR.FA.FAMn.Base {
               S25 = value ? DefaultS25() : null;
             }
         }
-        AyDataGridViewTextBoxColumn _S25;
         /// <summary>
         ///Field.val
         ///</summary>
@@ -452,7 +444,6 @@ namespace DORLADOR.FA.FAMn.Base {
               Panel331 = value ? DefaultPanel331() : null;
             }
         }
-        AyDataGridViewTextBoxColumn _Panel331;
         /// <summary>
         ///批量支出合计
         ///</summary>
@@ -505,7 +496,6 @@ namespace DORLADOR.FA.FAMn.Base {
               Panel332 = value ? DefaultPanel332() : null;
             }
         }
-        AyDataGridViewTextBoxColumn _Panel332;
         /// <summary>
         ///合计金额
         ///</summary>
@@ -558,7 +548,6 @@ namespace DORLADOR.FA.FAMn.Base {
               Panel3311 = value ? DefaultPanel3311() : null;
             }
         }
-        AyDataGridViewTextBoxColumn _Panel3311;
         /// <summary>
         ///记账金额
         ///</summary>
@@ -611,7 +600,6 @@ namespace DORLADOR.FA.FAMn.Base {
               S26 = value ? DefaultS26() : null;
             }
         }
-        AyDataGridViewTextBoxColumn _S26;
         /// <summary>
         ///Field.val
         ///</summary>
@@ -665,7 +653,6 @@ namespace DORLADOR.FA.FAMn.Base {
               Panel3321 = value ? DefaultPanel3321() : null;
             }
         }
-        AyDataGridViewTextBoxColumn _Panel3321;
         /// <summary>
         ///实际支出金额
         ///</summary>
@@ -718,7 +705,6 @@ namespace DORLADOR.FA.FAMn.Base {
               S27 = value ? DefaultS27() : null;
             }
         }
-        AyDataGridViewTextBoxColumn _S27;
         /// <summary>
         ///Field.val
         ///</summary>
@@ -772,7 +758,6 @@ namespace DORLADOR.FA.FAMn.Base {
               Panel341 = value ? DefaultPanel341() : null;
             }
         }
-        AyDataGridViewTextBoxColumn _Panel341;
         /// <summary>
         ///取消支出合计
         ///</summary>
@@ -825,7 +810,6 @@ namespace DORLADOR.FA.FAMn.Base {
               Panel342 = value ? DefaultPanel342() : null;
             }
         }
-        AyDataGridViewTextBoxColumn _Panel342;
         /// <summary>
         ///合计金额
         ///</summary>
@@ -878,7 +862,6 @@ namespace DORLADOR.FA.FAMn.Base {
               Panel3411 = value ? DefaultPanel3411() : null;
             }
         }
-        AyDataGridViewTextBoxColumn _Panel3411;
         /// <summary>
         ///记账金额
         ///</summary>
@@ -931,7 +914,6 @@ namespace DORLADOR.FA.FAMn.Base {
               S28 = value ? DefaultS28() : null;
             }
         }
-        AyDataGridViewTextBoxColumn _S28;
         /// <summary>
         ///Field.val
         ///</summary>
@@ -985,7 +967,6 @@ namespace DORLADOR.FA.FAMn.Base {
               Panel3421 = value ? DefaultPanel3421() : null;
             }
         }
-        AyDataGridViewTextBoxColumn _Panel3421;
         /// <summary>
         ///实际支出金额
         ///</summary>

@@ -1,11 +1,11 @@
 namespace DORLADOR.FA.FAMn.Base
 {
     using System;
-    using LORVORIX.Common;
+    using CN.Common;
     using DORLADOR.Pd.OAFile;
     using System.Data;
 
-    public partial class DocEditGrid : LORVORIX.Common.FormGridView
+    public partial class DocEditGrid : CN.Common.FormGridView
     {
         protected override void AfterInitializeComponent()
         {
@@ -27,9 +27,9 @@ namespace DORLADOR.FA.FAMn.Base
 
         private void DataGridView_CellClick(object sender, System.Windows.Forms.DataGridViewCellEventArgs e)
         {
-            LORVORIX.Common.ModMapping map = this.ModTable.ModMappingHOST;
+            CN.Common.ModMapping map = this.ModTable.ModMappingHOST;
             string yw_uuid = this.MemoryRow.GetString(((System.Data.DataColumn)map.TargetColumn).ColumnName);
-            LORVORIX.Common.DataEntity yw_entity = map.SourceModTable.GetEntityByUuid(yw_uuid, true);
+            CN.Common.DataEntity yw_entity = map.SourceModTable.GetEntityByUuid(yw_uuid, true);
             // A click on the row header carries column index -1 and is ignored. Note that the
             // parent lookup above runs before this check.
             if (e.ColumnIndex == -1)
@@ -46,7 +46,7 @@ namespace DORLADOR.FA.FAMn.Base
 
                 DORLADOR.Pd.OAFile.Base.BASelectEditList fs = new DORLADOR.Pd.OAFile.Base.BASelectEditList();
                 fs.Init(false, this, null);
-                LORVORIX.Common.SelectStrip s = fs.SelectStrip;
+                CN.Common.SelectStrip s = fs.SelectStrip;
                 s.SelectWhereItem.Value =where;
                 s.Length = 10;
                 fs.Show(this);
@@ -54,9 +54,9 @@ namespace DORLADOR.FA.FAMn.Base
         }
 
 
-        protected virtual LORVORIX.Common.AyToolStripMenuItem DefaultMenuStrip_Tool_CustomNew()
+        protected virtual CN.Common.AyToolStripMenuItem DefaultMenuStrip_Tool_CustomNew()
         {
-            return new LORVORIX.Common.AyToolStripMenuItem();
+            return new CN.Common.AyToolStripMenuItem();
         }
 
         public bool HasMenuStrip_Tool_CustomNew
@@ -70,7 +70,7 @@ namespace DORLADOR.FA.FAMn.Base
                 this.MenuStrip_Tool_CustomNew = value ? this.DefaultMenuStrip_Tool_CustomNew() : null;
             }
         }
-        public LORVORIX.Common.AyToolStripMenuItem MenuStrip_Tool_CustomNew
+        public CN.Common.AyToolStripMenuItem MenuStrip_Tool_CustomNew
         {
             get
             {
@@ -82,7 +82,7 @@ namespace DORLADOR.FA.FAMn.Base
                 {
                     return;
                 }
-                LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyToolStripMenuItem> e = new LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyToolStripMenuItem>(this._MenuStrip_Tool_CustomNew, value);
+                CN.Common.PropertyChangeArgs<CN.Common.AyToolStripMenuItem> e = new CN.Common.PropertyChangeArgs<CN.Common.AyToolStripMenuItem>(this._MenuStrip_Tool_CustomNew, value);
                 this.OnMenuStrip_Tool_CustomNewChanging(e);
                 this._MenuStrip_Tool_CustomNew = value;
                 this.OnMenuStrip_Tool_CustomNewChanged(e);
@@ -93,7 +93,7 @@ namespace DORLADOR.FA.FAMn.Base
         /// Each replaced menu item is disposed here, so a caller must not reuse an item after
         /// swapping it out.
         /// </summary>
-        protected virtual void OnMenuStrip_Tool_CustomNewChanging(LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyToolStripMenuItem> e)
+        protected virtual void OnMenuStrip_Tool_CustomNewChanging(CN.Common.PropertyChangeArgs<CN.Common.AyToolStripMenuItem> e)
         {
             if (e.OldValue != null)
             {
@@ -101,7 +101,7 @@ namespace DORLADOR.FA.FAMn.Base
             }
         }
 
-        protected virtual void OnMenuStrip_Tool_CustomNewChanged(LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyToolStripMenuItem> e)
+        protected virtual void OnMenuStrip_Tool_CustomNewChanged(CN.Common.PropertyChangeArgs<CN.Common.AyToolStripMenuItem> e)
         {
             if (e.NewValue != null)
             {
@@ -122,7 +122,7 @@ namespace DORLADOR.FA.FAMn.Base
         /// </summary>
         public virtual void MenuStrip_Tool_CustomNew_Click(object sender, EventArgs e)
         {
-            LORVORIX.Common.IToolStripItem obj = sender as LORVORIX.Common.IToolStripItem;
+            CN.Common.IToolStripItem obj = sender as CN.Common.IToolStripItem;
             if (obj == null) obj = this.MenuStrip_Tool_CustomNew;
             try
             {
@@ -140,10 +140,10 @@ namespace DORLADOR.FA.FAMn.Base
         }
         public virtual void Tool_CustomNew()
         {
-            LORVORIX.Common.ModMapping map = this.ModTable.ModMappingHOST;
+            CN.Common.ModMapping map = this.ModTable.ModMappingHOST;
             string yw_uuid = this.MemoryRow.GetString(((System.Data.DataColumn)map.TargetColumn).ColumnName);
-            LORVORIX.Common.DataEntity yw_entity = map.SourceModTable.GetEntityByUuid(yw_uuid, true);
-            LORVORIX.Common.ModView mv_byHost = ModTable.DBSeachMx(null,yw_uuid,null);
+            CN.Common.DataEntity yw_entity = map.SourceModTable.GetEntityByUuid(yw_uuid, true);
+            CN.Common.ModView mv_byHost = ModTable.DBSeachMx(null,yw_uuid,null);
 
 
             // A new draft row is made only when the parent has no detail rows yet, so repeated
@@ -161,7 +161,7 @@ namespace DORLADOR.FA.FAMn.Base
                 }
                 else
                 {
-                    LORVORIX.Common.MemoryRow memoryRow = new LORVORIX.Common.MemoryRow();
+                    CN.Common.MemoryRow memoryRow = new CN.Common.MemoryRow();
                     memoryRow.Add("VIE", "Doc");
                     memoryRow.Add("DIR", ".");
 
@@ -200,9 +200,9 @@ namespace DORLADOR.FA.FAMn.Base
 
         }
 
-        protected virtual LORVORIX.Common.AyToolStripMenuItem DefaultMenuStrip_Tool_HJ()
+        protected virtual CN.Common.AyToolStripMenuItem DefaultMenuStrip_Tool_HJ()
         {
-            return new LORVORIX.Common.AyToolStripMenuItem();
+            return new CN.Common.AyToolStripMenuItem();
         }
 
         public bool HasMenuStrip_Tool_HJ
@@ -216,7 +216,7 @@ namespace DORLADOR.FA.FAMn.Base
                 this.MenuStrip_Tool_HJ = value ? this.DefaultMenuStrip_Tool_HJ() : null;
             }
         }
-        public LORVORIX.Common.AyToolStripMenuItem MenuStrip_Tool_HJ
+        public CN.Common.AyToolStripMenuItem MenuStrip_Tool_HJ
         {
             get
             {
@@ -228,14 +228,14 @@ namespace DORLADOR.FA.FAMn.Base
                 {
                     return;
                 }
-                LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyToolStripMenuItem> e = new LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyToolStripMenuItem>(this._MenuStrip_Tool_HJ, value);
+                CN.Common.PropertyChangeArgs<CN.Common.AyToolStripMenuItem> e = new CN.Common.PropertyChangeArgs<CN.Common.AyToolStripMenuItem>(this._MenuStrip_Tool_HJ, value);
                 this.OnMenuStrip_Tool_HJChanging(e);
                 this._MenuStrip_Tool_HJ = value;
                 this.OnMenuStrip_Tool_HJChanged(e);
             }
         }
 
-        protected virtual void OnMenuStrip_Tool_HJChanging(LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyToolStripMenuItem> e)
+        protected virtual void OnMenuStrip_Tool_HJChanging(CN.Common.PropertyChangeArgs<CN.Common.AyToolStripMenuItem> e)
         {
             if (e.OldValue != null)
             {
@@ -243,7 +243,7 @@ namespace DORLADOR.FA.FAMn.Base
             }
         }
 
-        protected virtual void OnMenuStrip_Tool_HJChanged(LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyToolStripMenuItem> e)
+        protected virtual void OnMenuStrip_Tool_HJChanged(CN.Common.PropertyChangeArgs<CN.Common.AyToolStripMenuItem> e)
         {
             if (e.NewValue != null)
             {
@@ -258,7 +258,7 @@ namespace DORLADOR.FA.FAMn.Base
 
         public virtual void MenuStrip_Tool_HJ_Click(object sender, EventArgs e)
         {
-            LORVORIX.Common.IToolStripItem obj = sender as LORVORIX.Common.IToolStripItem;
+            CN.Common.IToolStripItem obj = sender as CN.Common.IToolStripItem;
             if (obj == null) obj = this.MenuStrip_Tool_HJ;
             try
             {
@@ -277,9 +277,9 @@ namespace DORLADOR.FA.FAMn.Base
 
         public virtual void Tool_HJ()
         {
-            LORVORIX.Common.ModMapping map = this.ModTable.ModMappingHOST;
+            CN.Common.ModMapping map = this.ModTable.ModMappingHOST;
             string yw_uuid = this.MemoryRow.GetString(((System.Data.DataColumn)map.TargetColumn).ColumnName);
-            LORVORIX.Common.DataEntity yw_entity = map.SourceModTable.GetEntityByUuid(yw_uuid, true);
+            CN.Common.DataEntity yw_entity = map.SourceModTable.GetEntityByUuid(yw_uuid, true);
 
             // This check reads the entity's Status property, while the create step reads
             // Row["STATUS"] and also accepts 退回修改. A returned filing can therefore be given a
@@ -290,7 +290,7 @@ namespace DORLADOR.FA.FAMn.Base
             }
             else
             {
-                LORVORIX.Common.ModView mv_bymx = ModTable.DBSeachMx(null, yw_uuid,null);
+                CN.Common.ModView mv_bymx = ModTable.DBSeachMx(null, yw_uuid,null);
                 if(mv_bymx.Count==0)
                 {
                     return;
@@ -299,7 +299,7 @@ namespace DORLADOR.FA.FAMn.Base
                 // filter text; "O'Hara" becomes "O''Hara".
                 string year = Convert.ToString(yw_entity.Row["YEAR"]).Replace("'", "''");
                 string loca = Convert.ToString(yw_entity.Row["LOCA"]).Replace("'", "''");
-                LORVORIX.Common.ModView mv_hj = null;
+                CN.Common.ModView mv_hj = null;
                 // Which rows are summed depends on the parent's LM8. 社区 sums 单位 rows of the same
                 // YEAR and LOCA. 农办 sums the 合计 rows of 社区 filings for the same YEAR, with no LOCA
                 // filter. Any other LM8 leaves mv_hj null and nothing is written.
@@ -342,9 +342,9 @@ namespace DORLADOR.FA.FAMn.Base
         }
 
 
-        protected virtual LORVORIX.Common.AyToolStripMenuItem DefaultMenuStrip_Tool_CustomSendNext()
+        protected virtual CN.Common.AyToolStripMenuItem DefaultMenuStrip_Tool_CustomSendNext()
         {
-            return new LORVORIX.Common.AyToolStripMenuItem();
+            return new CN.Common.AyToolStripMenuItem();
         }
 
         public bool HasMenuStrip_Tool_CustomSendNext
@@ -358,7 +358,7 @@ namespace DORLADOR.FA.FAMn.Base
                 this.MenuStrip_Tool_CustomSendNext = value ? this.DefaultMenuStrip_Tool_CustomSendNext() : null;
             }
         }
-        public LORVORIX.Common.AyToolStripMenuItem MenuStrip_Tool_CustomSendNext
+        public CN.Common.AyToolStripMenuItem MenuStrip_Tool_CustomSendNext
         {
             get
             {
@@ -370,14 +370,14 @@ namespace DORLADOR.FA.FAMn.Base
                 {
                     return;
                 }
-                LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyToolStripMenuItem> e = new LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyToolStripMenuItem>(this._MenuStrip_Tool_CustomSendNext, value);
+                CN.Common.PropertyChangeArgs<CN.Common.AyToolStripMenuItem> e = new CN.Common.PropertyChangeArgs<CN.Common.AyToolStripMenuItem>(this._MenuStrip_Tool_CustomSendNext, value);
                 this.OnMenuStrip_Tool_CustomSendNextChanging(e);
                 this._MenuStrip_Tool_CustomSendNext = value;
                 this.OnMenuStrip_Tool_CustomSendNextChanged(e);
             }
         }
 
-        protected virtual void OnMenuStrip_Tool_CustomSendNextChanging(LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyToolStripMenuItem> e)
+        protected virtual void OnMenuStrip_Tool_CustomSendNextChanging(CN.Common.PropertyChangeArgs<CN.Common.AyToolStripMenuItem> e)
         {
             if (e.OldValue != null)
             {
@@ -385,7 +385,7 @@ namespace DORLADOR.FA.FAMn.Base
             }
         }
 
-        protected virtual void OnMenuStrip_Tool_CustomSendNextChanged(LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyToolStripMenuItem> e)
+        protected virtual void OnMenuStrip_Tool_CustomSendNextChanged(CN.Common.PropertyChangeArgs<CN.Common.AyToolStripMenuItem> e)
         {
             if (e.NewValue != null)
             {
@@ -400,7 +400,7 @@ namespace DORLADOR.FA.FAMn.Base
 
         public virtual void MenuStrip_Tool_CustomSendNext_Click(object sender, EventArgs e)
         {
-            LORVORIX.Common.IToolStripItem obj = sender as LORVORIX.Common.IToolStripItem;
+            CN.Common.IToolStripItem obj = sender as CN.Common.IToolStripItem;
             if (obj == null) obj = this.MenuStrip_Tool_CustomSendNext;
             try
             {
@@ -418,9 +418,9 @@ namespace DORLADOR.FA.FAMn.Base
         }
         public virtual void Tool_CustomSendNext()
         {
-            LORVORIX.Common.ModMapping map = this.ModTable.ModMappingHOST;
+            CN.Common.ModMapping map = this.ModTable.ModMappingHOST;
             string yw_uuid = this.MemoryRow.GetString(((System.Data.DataColumn)map.TargetColumn).ColumnName);
-            LORVORIX.Common.ModView mv = ModTable.DBSeachMx(null, yw_uuid, null);
+            CN.Common.ModView mv = ModTable.DBSeachMx(null, yw_uuid, null);
 
             // With no detail rows there is nothing to forward, and the save and reload are
             // skipped.
@@ -433,7 +433,7 @@ namespace DORLADOR.FA.FAMn.Base
             {
                 // The next stage is looked up as the template at the type path plus the row's VIE
                 // plus ".Edit.". Each row may move to a different template depending on its VIE.
-                LORVORIX.Common.DataEntity de_next = ((LORVORIX.Common.DataDB)LORVORIX.Common.Runings.DefaultDB).TemplateBaseTable.GetEntityByPath(((LORVORIX.Common.ModTable)mv.ModTable).TypeTable.Path + row["VIE"] + ".Edit.", true);
+                CN.Common.DataEntity de_next = ((CN.Common.DataDB)CN.Common.Runings.DefaultDB).TemplateBaseTable.GetEntityByPath(((CN.Common.ModTable)mv.ModTable).TypeTable.Path + row["VIE"] + ".Edit.", true);
                 row.BeginEdit();
                 // An unchanged row is marked modified so the save writes it even when assigning
                 // OWNERUUID does not change its state.
@@ -442,7 +442,7 @@ namespace DORLADOR.FA.FAMn.Base
                 row["OWNERUUID"] = de_next.Uuid;
             }
 
-            LORVORIX.Common.ModView mv_save = mv.ModTable.DBSave(mv);
+            CN.Common.ModView mv_save = mv.ModTable.DBSave(mv);
 
             // A null result means the save did not go through, so the pending row edits are
             // cancelled and no success message is shown.
@@ -466,7 +466,7 @@ namespace DORLADOR.FA.FAMn.Base
         /// All three tool items are attached whenever a new menu strip is set. Setting a Has flag
         /// to true again replaces and disposes the previous item.
         /// </summary>
-        protected override void OnMenuStripChanged(LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyMenuStrip> e)
+        protected override void OnMenuStripChanged(CN.Common.PropertyChangeArgs<CN.Common.AyMenuStrip> e)
         {
             base.OnMenuStripChanged(e);
             if (e.NewValue != null)

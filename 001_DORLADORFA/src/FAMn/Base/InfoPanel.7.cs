@@ -4,7 +4,6 @@ using Microsoft.Win32;
 using System.Security.Cryptography;
 using CN.Common;
 using DORLADOR.Pd;
-using DORLADOR.Daemon;
 using Microsoft.Reporting.WinForms;
 
 namespace DORLADOR.FA.FAMn.Base {

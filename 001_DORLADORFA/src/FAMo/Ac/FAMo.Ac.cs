@@ -3,8 +3,6 @@
 namespace DORLADOR.FA.FAMo.Ac
 {
     using CN.Common;
-    using DORLADOR.Common;
-    using DORLADOR.FA.Pd;
     
     
     public partial class InfoPanel : FormEditPanel

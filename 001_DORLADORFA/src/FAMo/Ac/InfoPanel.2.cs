@@ -206,10 +206,6 @@ namespace DORLADOR.FA.FAMo.Ac {
       if(e.OldValue!=null) { e.OldValue.Dispose(); }
       if(e.NewValue!=null) { if(!e.NewValue.IsInited) e.NewValue.Init(false, this, "LCKTIME_item"); }
     }
-    /// <summary>
-    /// This factory is the default for the LCKTIME caption, and a subclass can override it.
-    /// </summary>
-    protected virtual AyLabel DefaultLCKTIME_label() => new AyLabel();
     #endregion
   }
 }

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 using CN.Common;
 using DORLADOR.Pd;
-using DORLADOR.Daemon;
 
 namespace DORLADOR.FA.FAMo.Ac
 {

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using CN.Common;
-using DORLADOR.Daemon;
 using System.Windows.Forms;
 using System.Runtime.CompilerServices;
 using DORLADOR.Pd;

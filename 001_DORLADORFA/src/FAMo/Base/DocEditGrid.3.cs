@@ -10,16 +10,9 @@ namespace DORLADOR.FA.FAMo.Base
     /// <summary>
     /// 个人表单网格视图。
     /// </summary>
-    public class DocEditGrid : FormGridView
+    public partial class DocEditGrid : FormGridView
     {
       
-        public AyDataGridViewLinkColumn STATUS { get; set; }
-        public AyDataGridViewTextBoxColumn LXMC { get; set; }
-        public AyDataGridViewTextBoxColumn DRAFTIDCARD { get; set; }
-        public AyDataGridViewTextBoxColumn DEPCDIR { get; set; }
-        public AyDataGridViewTextBoxColumn DEPTITLE { get; set; }
-        public AyDataGridViewTextBoxColumn S1 { get; set; }
-        public AyDataGridViewTextBoxColumn S2 { get; set; }
        
      
         protected override void AfterInitializeComponent()
@@ -98,7 +91,6 @@ namespace DORLADOR.FA.FAMo.Base
             return new AyToolStripMenuItem();
         }
 
-        private AyToolStripMenuItem _MenuStrip_Tool_CustomNew;
 
         /// <summary>
         /// 如果存在 MenuStrip_Tool_CustomNew 为 null，创建一个新的，否则返回 true。
@@ -264,7 +256,6 @@ namespace DORLADOR.FA.FAMo.Base
             return new AyToolStripMenuItem();
         }
 
-        private AyToolStripMenuItem _MenuStrip_Tool_HJ;
 
         /// <summary>
         /// 如果存在 MenuStrip_Tool_HJ 为 null，创建一个新的，否则返回 true。
@@ -436,7 +427,6 @@ namespace DORLADOR.FA.FAMo.Base
             return new AyToolStripMenuItem();
         }
 
-        private AyToolStripMenuItem _MenuStrip_Tool_CustomSendNext;
 
         /// <summary>
         /// 如果存在 MenuStrip_Tool_CustomSendNext 为 null，创建一个新的，否则返回 true。

@@ -6,7 +6,6 @@ namespace DORLADOR.FA.FAMo.Base {
     using System.Runtime.CompilerServices;
     using System.Windows.Forms;
     using CN.Common;
-    using DORLADOR.Daemon;
     using DORLADOR.Pd;
     
     public partial class InfoPanel : CN.Common.FormEditPanel {

@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using DORLADOR.Pd;
 using CN.Common;
-using DORLADOR.Daemon;
 
 namespace DORLADOR.FA.FAMo.Base
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using CN.Common;
-using DORLADOR.Daemon;
 using DORLADOR.Pd;
 
 namespace DORLADOR.FA.FAMp.Ac

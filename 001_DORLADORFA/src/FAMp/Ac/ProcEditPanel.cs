@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using CN.Common;
 using DORLADOR.Pd;
-using Daemon = DORLADOR.Daemon;
 #region 发生器附加域引用
 #endregion 发生器附加域引用
 namespace DORLADOR.FA.FAMp.Ac {

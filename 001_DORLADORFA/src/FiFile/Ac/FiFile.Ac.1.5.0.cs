@@ -4,7 +4,6 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data.OleDb;
-using DORLADOR.Pd.FiFile;
 using CN.Common;
 
 #endregion

@@ -2,7 +2,6 @@
 
 using System.Windows.Forms;
 using System.Data.OleDb;
-using DORLADOR.Pd.FiFile;
 using CN.Common;
 
 #endregion

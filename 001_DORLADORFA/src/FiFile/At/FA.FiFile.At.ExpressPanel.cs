@@ -1,6 +1,6 @@
 namespace DORLADOR.FA.FiFile.At
 {
-    public class ExpressPanel : LORVORIX.Common.FormExpress
+    public class ExpressPanel : CN.Common.FormExpress
     {
         public ExpressPanel()
         {
@@ -48,7 +48,7 @@ namespace DORLADOR.FA.FiFile.At
         #endregion
 
 
-        protected override void OnMenuStripChanged(LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyMenuStrip> e)
+        protected override void OnMenuStripChanged(CN.Common.PropertyChangeArgs<CN.Common.AyMenuStrip> e)
         {
             base.OnMenuStripChanged(e);
             if(e.NewValue != null)

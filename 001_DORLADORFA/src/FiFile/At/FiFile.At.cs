@@ -1,5 +1,4 @@
 #region 使用包含
-using DORLADOR.Pd.FiFile;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data.OleDb;

@@ -1,21 +1,6 @@
-using LORVORIX.Common;
+using CN.Common;
 namespace DORLADOR.FA.FiFile.At {
 	public partial class InfoPanel : FormEditPanel {
-		/// <summary>
-		/// Disposes the control being replaced and initialises the incoming one under the key
-		/// "HEIGHT". Subscribers to the public event run after this, so the OldValue they receive
-		/// is already disposed and must not be reused.
-		/// </summary>
-		protected virtual void OnHEIGHTChanged(PropertyChangeArgs<AySelectTextBox> e) {
-			if(e.OldValue != null) {
-				e.OldValue.Dispose();
-			}
-			if(e.NewValue != null) {
-				// The IsInited check keeps a control that was initialised elsewhere from being
-				// initialised a second time when it is assigned here.
-				if(!e.NewValue.IsInited) e.NewValue.Init(false, this, "HEIGHT");
-			}
-		}
 
 		/// <summary>
 		/// 默认初始化 THICK_item

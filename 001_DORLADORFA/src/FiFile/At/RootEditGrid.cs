@@ -12,7 +12,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using CN.Common;
-using DORLADOR.Daemon;
 
 namespace DORLADOR.FA.FiFile.At
 {

@@ -2,7 +2,6 @@ using System.Reflection.Emit;
 using System.Collections.Concurrent;
 using System.Windows.Forms;
 using CN.Common;
-using DORLADOR.Pd.FiFile.Infos;
 namespace DORLADOR.FA.FiFile.At{
 	public partial class InfoPanel : FormEditPanel{
 		/// <summary>

@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using CN.Common;
 using DORLADOR.Pd;
-using DORLADOR.FA.FiFile.Edit;
-using DORLADOR.FA.FiFile.Full;
 
 namespace DORLADOR.FA.FiFile.Base
 {

@@ -2,7 +2,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using CN.Common;
 using DORLADOR.Pd;
-using DORLADOR.Daemon;
 
 namespace DORLADOR.FA.FiFile.Log
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using DORLADOR.Fa;
 using CN.Common;
 namespace DORLADOR.FA.FiFile.Log
 {

@@ -11,7 +11,6 @@
 using System;
 using System.Windows.Forms;
 using CN.Common;
-using DORLADOR.Daemon;
 
 namespace DORLADOR.FA.FiFile.Log
 {

@@ -1,7 +1,7 @@
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using LORVORIX.Common;
+using CN.Common;
 
 namespace DORLADOR.FA.FiIna.Ac
 {

@@ -58,12 +58,6 @@ namespace DORLADOR.FA.FiIna.Ac {
             }
         }
         
-        /// <summary>
-        /// VIE 的預設值
-        /// </summary>
-        protected virtual CN.Common.AySelectTextBox DefaultVIE() {
-            return null;
-        }
         
         protected virtual CN.Common.PanelViewItem DefaultDIR_item() {
             return new CN.Common.PanelViewItem();

@@ -22,7 +22,6 @@ namespace DORLADOR.FA.FiIna.Ac {
         LCKTIME_label = value ? DefaultLCKTIME_label() : null;
       }
     }
-    AyLabel _LCKTIME_label;
     /// <summary>
     /// A null default means the designer emits an assignment only when a control is present.
     /// </summary>
@@ -82,7 +81,6 @@ namespace DORLADOR.FA.FiIna.Ac {
         LCKTIME = value ? DefaultLCKTIME() : null;
       }
     }
-    DateTimeBox _LCKTIME;
     [DefaultValue(null)]
     public DateTimeBox LCKTIME {
       get { return _LCKTIME; }

@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using CN.Common;
 using CN.Common.Helpers;
-using DORLADOR.FA.FiIna.Ac.Bos;
 namespace DORLADOR.FA.FiIna.Ac
 {
     public partial class InfoPanel: FormEditPanel

@@ -1,13 +1,9 @@
 using System;
 using CN.Common;
-using DORLADOR.Pd.Common;
 using CN.Pd.DB.AdoDao;
 using System.Data.SqlClient;
-using DORLADOR.Collections;
-using DORLADOR.Daemon.Common;
 using DORLADOR.Pd;
 using CN.Pd.DB;
-using DORLADOR.Pd.PdCons;
 
 namespace DORLADOR.FA.FiInb.Ac
 {

@@ -1,5 +1,4 @@
 using System.Data;
-using DORLADOR.Daemon;
 
 namespace DORLADOR.FA.FiInb.Ac 
 {

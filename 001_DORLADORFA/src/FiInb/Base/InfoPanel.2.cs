@@ -1448,10 +1448,6 @@ namespace DORLADOR.FA.FiInb.Base
         #endregion HasVIE_label
 
         #region HasVIE
-        /// <summary>
-        /// Gets the default value of VIE.
-        /// </summary>
-        protected virtual CN.Common.AySelectTextBox DefaultVIE() => new CN.Common.AySelectTextBox();
 
         #endregion HasVIE
     }

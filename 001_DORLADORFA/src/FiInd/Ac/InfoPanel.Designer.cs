@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using CN.Common;
-using DORLADOR.Daemon;
 namespace DORLADOR.FA.FiInd.Ac {
   public partial class InfoPanel : FormEditPanel {
     private PanelView _Panel0;

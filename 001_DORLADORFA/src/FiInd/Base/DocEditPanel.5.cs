@@ -1,8 +1,6 @@
 using CN.Common; using System;
 using System.Collections; using System.Collections.Generic;
 using System.Data; using System.Data.Common; using System.Diagnostics; using System.Drawing; using System.IO; using System.Net; using System.Runtime.Serialization; using System.Text; using System.Threading; using System.Threading.Tasks; using System.Windows.Forms; using System.Xml; using System.Xml.Serialization;
-using DORLADOR.Pd; using DORLADOR.Daemon;
-using DORLADOR.FA.FiInd; using DORLADOR.FA.FiInd.Base; using DORLADOR.FA.FiInd.Nodes;
 namespace DORLADOR.FA.FiInd.Base {
 	public partial class DocEditPanel : FormEditPanel { 
 		#region S13 TYPE 编报类型

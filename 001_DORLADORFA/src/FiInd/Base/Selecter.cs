@@ -1,9 +1,7 @@
 using System.Windows.Forms;
 using CN.Common;
 using DORLADOR.Pd;
-using DORLADOR.Daemon;
 
-using util = DORLADOR.FA.FiInd.Util;
 
 namespace DORLADOR.FA.FiInd.Base {
     /// <summary>

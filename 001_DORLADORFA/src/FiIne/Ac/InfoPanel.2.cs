@@ -3,7 +3,7 @@ using System.CodeDom.Compiler;
 using System.ComponentModel.Design;
 using System.Windows.Forms;
 
-using LORVORIX.Common;
+using CN.Common;
 namespace DORLADOR.FA.FiIne.Ac {
   public partial class InfoPanel : FormEditPanel {
     /// <summary>

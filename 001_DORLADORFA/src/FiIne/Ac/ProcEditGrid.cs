@@ -2,7 +2,6 @@ using System;
 using CN.Common;
 using System.Data;
 using System.Windows.Forms;
-using DORLADOR.Daemon;
 using DORLADOR.Pd;
 
 namespace DORLADOR.FA.FiIne.Ac

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using CN.Common;
 using DORLADOR.Pd;
-using DORLADOR.FA.FiIne.Pl;
 
 namespace DORLADOR.FA.FiIne.Ac {
 	/// <summary>

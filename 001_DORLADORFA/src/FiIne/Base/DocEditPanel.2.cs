@@ -8,7 +8,6 @@ using System.Drawing;
 
 using CN.Common;
 using DORLADOR.Pd;
-using DORLADOR.Daemon;
 namespace DORLADOR.FA.FiIne.Base
 {
     /// <summary>

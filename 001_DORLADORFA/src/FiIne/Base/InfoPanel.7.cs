@@ -13,37 +13,8 @@ namespace DORLADOR.FA.FiIne.Base
     /// factory, a Has switch, a property setter that raises a change event, and an On...Changed
     /// hook that disposes the old part and initialises the new one.
     /// </summary>
-    public class InfoPanel : FormEditPanel
+    public partial class InfoPanel : FormEditPanel
     {
-        /// <summary>
-        /// A null backing field means the part is switched off. Every Has property reads exactly
-        /// this null check.
-        /// </summary>
-        private PanelViewItem _CREATEUUID_item;
-        private AyLabel _CREATEUUID_label;
-        private AySelectTextBox _CREATEUUID;
-        private PanelViewItem _CREATETITLE_item;
-        private AyLabel _CREATETITLE_label;
-        private AySelectTextBox _CREATETITLE;
-        private PanelViewItem _CREATETIME_item;
-        private AyLabel _CREATETIME_label;
-        /// <summary>
-        /// Creation time is the only field whose input is a DateTimeBox. All other inputs are
-        /// AySelectTextBox.
-        /// </summary>
-        private DateTimeBox _CREATETIME;
-        private PanelViewItem _KIND_item;
-        private AyLabel _KIND_label;
-        private AySelectTextBox _KIND;
-        private PanelViewItem _STATUS_item;
-        private AyLabel _STATUS_label;
-        private AySelectTextBox _STATUS;
-        private PanelViewItem _MARK_item;
-        private AyLabel _MARK_label;
-        private AySelectTextBox _MARK;
-        private PanelViewItem _PRI_item;
-        private AyLabel _PRI_label;
-        private AySelectTextBox _PRI;
 
         /// <summary>
         /// Override this in a subclass to supply a different cell when HasCREATEUUID_item is

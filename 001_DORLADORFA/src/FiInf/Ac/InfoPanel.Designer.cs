@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using cd=System.Drawing;
 using CN.Common;
 using System.Data.Common;
-using DORLADOR.Daemon;
 using DORLADOR.Pd;
 using dorlador=DORLADOR.Pd;
 

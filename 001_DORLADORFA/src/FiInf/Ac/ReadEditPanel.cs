@@ -6,7 +6,6 @@ using System.Data;
 
 using CN.Common;
 using DORLADOR.Pd;
-using DORLADOR.Daemon;
 
 namespace DORLADOR.FA.FiInf.Ac
 {

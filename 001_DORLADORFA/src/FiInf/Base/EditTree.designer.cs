@@ -1,11 +1,6 @@
 namespace DORLADOR.FA.FiInf.Base
 {
     using System.Windows.Forms;
-    using NFnt = DORLADOR.Properties.NFnt;
-    using NIcon = DORLADOR.Properties.NIcon;
-    using NImg = DORLADOR.Properties.NImg;
-    using Msg = DORLADOR.Properties.Message;
-    using WResource = DORLADOR.Properties.Resources;
 
     partial class EditTree
     {

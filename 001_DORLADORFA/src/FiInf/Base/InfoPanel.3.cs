@@ -1,5 +1,5 @@
 using System.Windows.Forms;
-using LORVORIX.Common;
+using CN.Common;
 using DORLADOR.FA;
 using DORLADOR.FA.FiInf;
 using DORLADOR.FA.FiInf.Base;
@@ -8,7 +8,7 @@ using DORLADOR.FA.FiInf.Base;
 
 namespace DORLADOR.FA.FiInf.Base {
   /// <summary>子信息面板</summary>
-  public partial class InfoPanel : LORVORIX.Common.FormEditPanel
+  public partial class InfoPanel : CN.Common.FormEditPanel
   {
 
     /// <summary>

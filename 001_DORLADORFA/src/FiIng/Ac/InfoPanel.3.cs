@@ -2,7 +2,6 @@ using System;
 
 using CN.Common;
 using DORLADOR.Pd;
-using DORLADOR.Pd.csharp;
 
 namespace DORLADOR.FA.FiIng.Ac
 {

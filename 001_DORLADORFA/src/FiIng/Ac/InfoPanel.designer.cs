@@ -1,24 +1,24 @@
 #pragma warning disable 1591
-using LORVORIX.Common;
+using CN.Common;
 
 namespace DORLADOR.FA.FiIng.Ac
 {
 	partial class InfoPanel
 	{
-		public LORVORIX.Common.PanelViewItem ACOWNER_item
+		public CN.Common.PanelViewItem ACOWNER_item
 		{
 			get { return _ACOWNER_item; }
 			set
 			{
 				if (ReferenceEquals(_ACOWNER_item, value)) return;
-				PropertyChangeArgs<LORVORIX.Common.PanelViewItem> e = new PropertyChangeArgs<LORVORIX.Common.PanelViewItem>(_ACOWNER_item, value);
+				PropertyChangeArgs<CN.Common.PanelViewItem> e = new PropertyChangeArgs<CN.Common.PanelViewItem>(_ACOWNER_item, value);
 				_ACOWNER_item = value;
 				OnACOWNER_itemChanged(e);
 				ACOWNER_itemChanged?.Invoke(this, e);
 			}
 		}
-		public event PropertyChangeHandler<LORVORIX.Common.PanelViewItem> ACOWNER_itemChanged;
-		protected virtual void OnACOWNER_itemChanged(PropertyChangeArgs<LORVORIX.Common.PanelViewItem> e)
+		public event PropertyChangeHandler<CN.Common.PanelViewItem> ACOWNER_itemChanged;
+		protected virtual void OnACOWNER_itemChanged(PropertyChangeArgs<CN.Common.PanelViewItem> e)
 		{
 			if (e.OldValue != null)
 			{
@@ -29,9 +29,9 @@ namespace DORLADOR.FA.FiIng.Ac
 				if (!e.NewValue.IsInited) e.NewValue.Init(false, this, $@"{nameof(ACOWNER_item)}");
 			}
 		}
-		protected virtual LORVORIX.Common.AyLabel DefaultACOWNER_label()
+		protected virtual CN.Common.AyLabel DefaultACOWNER_label()
 		{
-			LORVORIX.Common.AyLabel obj = new LORVORIX.Common.AyLabel();
+			CN.Common.AyLabel obj = new CN.Common.AyLabel();
 			return obj;
 		}
 		public bool HasACOWNER_label
@@ -43,20 +43,20 @@ namespace DORLADOR.FA.FiIng.Ac
 				ACOWNER_label = value ? DefaultACOWNER_label() : null;
 			}
 		}
-		public LORVORIX.Common.AyLabel ACOWNER_label
+		public CN.Common.AyLabel ACOWNER_label
 		{
 			get { return _ACOWNER_label; }
 			set
 			{
 				if (ReferenceEquals(_ACOWNER_label, value)) return;
-				PropertyChangeArgs<LORVORIX.Common.AyLabel> e = new PropertyChangeArgs<LORVORIX.Common.AyLabel>(_ACOWNER_label, value);
+				PropertyChangeArgs<CN.Common.AyLabel> e = new PropertyChangeArgs<CN.Common.AyLabel>(_ACOWNER_label, value);
 				_ACOWNER_label = value;
 				OnACOWNER_labelChanged(e);
 				ACOWNER_labelChanged?.Invoke(this, e);
 			}
 		}
-		public event PropertyChangeHandler<LORVORIX.Common.AyLabel> ACOWNER_labelChanged;
-		protected virtual void OnACOWNER_labelChanged(PropertyChangeArgs<LORVORIX.Common.AyLabel> e)
+		public event PropertyChangeHandler<CN.Common.AyLabel> ACOWNER_labelChanged;
+		protected virtual void OnACOWNER_labelChanged(PropertyChangeArgs<CN.Common.AyLabel> e)
 		{
 			if (e.OldValue != null)
 			{
@@ -67,9 +67,9 @@ namespace DORLADOR.FA.FiIng.Ac
 				if (!e.NewValue.IsInited) e.NewValue.Init(false, this, $@"{nameof(ACOWNER_label)}");
 			}
 		}
-		protected virtual LORVORIX.Common.AyMulTextBox DefaultACOWNER()
+		protected virtual CN.Common.AyMulTextBox DefaultACOWNER()
 		{
-			LORVORIX.Common.AyMulTextBox textBox = new LORVORIX.Common.AyMulTextBox();
+			CN.Common.AyMulTextBox textBox = new CN.Common.AyMulTextBox();
 			return textBox;
 		}
 		public bool HasACOWNER
@@ -81,20 +81,20 @@ namespace DORLADOR.FA.FiIng.Ac
 				ACOWNER = value ? DefaultACOWNER() : null;
 			}
 		}
-		public LORVORIX.Common.AyMulTextBox ACOWNER
+		public CN.Common.AyMulTextBox ACOWNER
 		{
 			get { return _ACOWNER; }
 			set
 			{
 				if (ReferenceEquals(_ACOWNER, value)) return;
-				PropertyChangeArgs<LORVORIX.Common.AyMulTextBox> e = new PropertyChangeArgs<LORVORIX.Common.AyMulTextBox>(_ACOWNER, value);
+				PropertyChangeArgs<CN.Common.AyMulTextBox> e = new PropertyChangeArgs<CN.Common.AyMulTextBox>(_ACOWNER, value);
 				_ACOWNER = value;
 				OnACOWNERChanged(e);
 				ACOWNERChanged?.Invoke(this, e);
 			}
 		}
-		public event PropertyChangeHandler<LORVORIX.Common.AyMulTextBox> ACOWNERChanged;
-		protected virtual void OnACOWNERChanged(PropertyChangeArgs<LORVORIX.Common.AyMulTextBox> e)
+		public event PropertyChangeHandler<CN.Common.AyMulTextBox> ACOWNERChanged;
+		protected virtual void OnACOWNERChanged(PropertyChangeArgs<CN.Common.AyMulTextBox> e)
 		{
 			if (e.OldValue != null)
 			{
@@ -105,9 +105,9 @@ namespace DORLADOR.FA.FiIng.Ac
 				if (!e.NewValue.IsInited) e.NewValue.Init(false, this, $@"{nameof(ACOWNER)}");
 			}
 		}
-		protected virtual LORVORIX.Common.PanelViewItem DefaultOWNERUUID_item()
+		protected virtual CN.Common.PanelViewItem DefaultOWNERUUID_item()
 		{
-			LORVORIX.Common.PanelViewItem obj = new LORVORIX.Common.PanelViewItem();
+			CN.Common.PanelViewItem obj = new CN.Common.PanelViewItem();
 			return obj;
 		}
 		public bool HasOWNERUUID_item
@@ -119,20 +119,20 @@ namespace DORLADOR.FA.FiIng.Ac
 				OWNERUUID_item = value ? DefaultOWNERUUID_item() : null;
 			}
 		}
-		public LORVORIX.Common.PanelViewItem OWNERUUID_item
+		public CN.Common.PanelViewItem OWNERUUID_item
 		{
 			get { return _OWNERUUID_item; }
 			set
 			{
 				if (ReferenceEquals(_OWNERUUID_item, value)) return;
-				PropertyChangeArgs<LORVORIX.Common.PanelViewItem> e = new PropertyChangeArgs<LORVORIX.Common.PanelViewItem>(_OWNERUUID_item, value);
+				PropertyChangeArgs<CN.Common.PanelViewItem> e = new PropertyChangeArgs<CN.Common.PanelViewItem>(_OWNERUUID_item, value);
 				_OWNERUUID_item = value;
 				OnOWNERUUID_itemChanged(e);
 				OWNERUUID_itemChanged?.Invoke(this, e);
 			}
 		}
-		public event PropertyChangeHandler<LORVORIX.Common.PanelViewItem> OWNERUUID_itemChanged;
-		protected virtual void OnOWNERUUID_itemChanged(PropertyChangeArgs<LORVORIX.Common.PanelViewItem> e)
+		public event PropertyChangeHandler<CN.Common.PanelViewItem> OWNERUUID_itemChanged;
+		protected virtual void OnOWNERUUID_itemChanged(PropertyChangeArgs<CN.Common.PanelViewItem> e)
 		{
 			if (e.OldValue != null)
 			{
@@ -143,9 +143,9 @@ namespace DORLADOR.FA.FiIng.Ac
 				if (!e.NewValue.IsInited) e.NewValue.Init(false, this, $@"{nameof(OWNERUUID_item)}");
 			}
 		}
-		protected virtual LORVORIX.Common.AyLabel DefaultOWNERUUID_label()
+		protected virtual CN.Common.AyLabel DefaultOWNERUUID_label()
 		{
-			LORVORIX.Common.AyLabel obj = new LORVORIX.Common.AyLabel();
+			CN.Common.AyLabel obj = new CN.Common.AyLabel();
 			return obj;
 		}
 		public bool HasOWNERUUID_label
@@ -157,20 +157,20 @@ namespace DORLADOR.FA.FiIng.Ac
 				OWNERUUID_label = value ? DefaultOWNERUUID_label() : null;
 			}
 		}
-		public LORVORIX.Common.AyLabel OWNERUUID_label
+		public CN.Common.AyLabel OWNERUUID_label
 		{
 			get { return _OWNERUUID_label; }
 			set
 			{
 				if (ReferenceEquals(_OWNERUUID_label, value)) return;
-				PropertyChangeArgs<LORVORIX.Common.AyLabel> e = new PropertyChangeArgs<LORVORIX.Common.AyLabel>(_OWNERUUID_label, value);
+				PropertyChangeArgs<CN.Common.AyLabel> e = new PropertyChangeArgs<CN.Common.AyLabel>(_OWNERUUID_label, value);
 				_OWNERUUID_label = value;
 				OnOWNERUUID_labelChanged(e);
 				OWNERUUID_labelChanged?.Invoke(this, e);
 			}
 		}
-		public event PropertyChangeHandler<LORVORIX.Common.AyLabel> OWNERUUID_labelChanged;
-		protected virtual void OnOWNERUUID_labelChanged(PropertyChangeArgs<LORVORIX.Common.AyLabel> e)
+		public event PropertyChangeHandler<CN.Common.AyLabel> OWNERUUID_labelChanged;
+		protected virtual void OnOWNERUUID_labelChanged(PropertyChangeArgs<CN.Common.AyLabel> e)
 		{
 			if (e.OldValue != null)
 			{
@@ -181,9 +181,9 @@ namespace DORLADOR.FA.FiIng.Ac
 				if (!e.NewValue.IsInited) e.NewValue.Init(false, this, $@"{nameof(OWNERUUID_label)}");
 			}
 		}
-		protected virtual LORVORIX.Common.AySelectTextBox DefaultOWNERUUID()
+		protected virtual CN.Common.AySelectTextBox DefaultOWNERUUID()
 		{
-			LORVORIX.Common.AySelectTextBox textBox = new LORVORIX.Common.AySelectTextBox();
+			CN.Common.AySelectTextBox textBox = new CN.Common.AySelectTextBox();
 			return textBox;
 		}
 		public bool HasOWNERUUID
@@ -195,20 +195,20 @@ namespace DORLADOR.FA.FiIng.Ac
 				OWNERUUID = value ? DefaultOWNERUUID() : null;
 			}
 		}
-		public LORVORIX.Common.AySelectTextBox OWNERUUID
+		public CN.Common.AySelectTextBox OWNERUUID
 		{
 			get { return _OWNERUUID; }
 			set
 			{
 				if (ReferenceEquals(_OWNERUUID, value)) return;
-				PropertyChangeArgs<LORVORIX.Common.AySelectTextBox> e = new PropertyChangeArgs<LORVORIX.Common.AySelectTextBox>(_OWNERUUID, value);
+				PropertyChangeArgs<CN.Common.AySelectTextBox> e = new PropertyChangeArgs<CN.Common.AySelectTextBox>(_OWNERUUID, value);
 				_OWNERUUID = value;
 				OnOWNERUUIDChanged(e);
 				OWNERUUIDChanged?.Invoke(this, e);
 			}
 		}
-		public event PropertyChangeHandler<LORVORIX.Common.AySelectTextBox> OWNERUUIDChanged;
-		protected virtual void OnOWNERUUIDChanged(PropertyChangeArgs<LORVORIX.Common.AySelectTextBox> e)
+		public event PropertyChangeHandler<CN.Common.AySelectTextBox> OWNERUUIDChanged;
+		protected virtual void OnOWNERUUIDChanged(PropertyChangeArgs<CN.Common.AySelectTextBox> e)
 		{
 			if (e.OldValue != null)
 			{
@@ -219,9 +219,9 @@ namespace DORLADOR.FA.FiIng.Ac
 				if (!e.NewValue.IsInited) e.NewValue.Init(false, this, $@"{nameof(OWNERUUID)}");
 			}
 		}
-		protected virtual LORVORIX.Common.PanelViewItem DefaultOWNERTITLE_item()
+		protected virtual CN.Common.PanelViewItem DefaultOWNERTITLE_item()
 		{
-			LORVORIX.Common.PanelViewItem obj = new LORVORIX.Common.PanelViewItem();
+			CN.Common.PanelViewItem obj = new CN.Common.PanelViewItem();
 			return obj;
 		}
 		public bool HasOWNERTITLE_item
@@ -233,20 +233,20 @@ namespace DORLADOR.FA.FiIng.Ac
 				OWNERTITLE_item = value ? DefaultOWNERTITLE_item() : null;
 			}
 		}
-		public LORVORIX.Common.PanelViewItem OWNERTITLE_item
+		public CN.Common.PanelViewItem OWNERTITLE_item
 		{
 			get { return _OWNERTITLE_item; }
 			set
 			{
 				if (ReferenceEquals(_OWNERTITLE_item, value)) return;
-				PropertyChangeArgs<LORVORIX.Common.PanelViewItem> e = new PropertyChangeArgs<LORVORIX.Common.PanelViewItem>(_OWNERTITLE_item, value);
+				PropertyChangeArgs<CN.Common.PanelViewItem> e = new PropertyChangeArgs<CN.Common.PanelViewItem>(_OWNERTITLE_item, value);
 				_OWNERTITLE_item = value;
 				OnOWNERTITLE_itemChanged(e);
 				OWNERTITLE_itemChanged?.Invoke(this, e);
 			}
 		}
-		public event PropertyChangeHandler<LORVORIX.Common.PanelViewItem> OWNERTITLE_itemChanged;
-		protected virtual void OnOWNERTITLE_itemChanged(PropertyChangeArgs<LORVORIX.Common.PanelViewItem> e)
+		public event PropertyChangeHandler<CN.Common.PanelViewItem> OWNERTITLE_itemChanged;
+		protected virtual void OnOWNERTITLE_itemChanged(PropertyChangeArgs<CN.Common.PanelViewItem> e)
 		{
 			if (e.OldValue != null)
 			{
@@ -257,9 +257,9 @@ namespace DORLADOR.FA.FiIng.Ac
 				if (!e.NewValue.IsInited) e.NewValue.Init(false, this, $@"{nameof(OWNERTITLE_item)}");
 			}
 		}
-		protected virtual LORVORIX.Common.AyLabel DefaultOWNERTITLE_label()
+		protected virtual CN.Common.AyLabel DefaultOWNERTITLE_label()
 		{
-			LORVORIX.Common.AyLabel obj = new LORVORIX.Common.AyLabel();
+			CN.Common.AyLabel obj = new CN.Common.AyLabel();
 			return obj;
 		}
 		public bool HasOWNERTITLE_label
@@ -271,20 +271,20 @@ namespace DORLADOR.FA.FiIng.Ac
 				OWNERTITLE_label = value ? DefaultOWNERTITLE_label() : null;
 			}
 		}
-		public LORVORIX.Common.AyLabel OWNERTITLE_label
+		public CN.Common.AyLabel OWNERTITLE_label
 		{
 			get { return _OWNERTITLE_label; }
 			set
 			{
 				if (ReferenceEquals(_OWNERTITLE_label, value)) return;
-				PropertyChangeArgs<LORVORIX.Common.AyLabel> e = new PropertyChangeArgs<LORVORIX.Common.AyLabel>(_OWNERTITLE_label, value);
+				PropertyChangeArgs<CN.Common.AyLabel> e = new PropertyChangeArgs<CN.Common.AyLabel>(_OWNERTITLE_label, value);
 				_OWNERTITLE_label = value;
 				OnOWNERTITLE_labelChanged(e);
 				OWNERTITLE_labelChanged?.Invoke(this, e);
 			}
 		}
-		public event PropertyChangeHandler<LORVORIX.Common.AyLabel> OWNERTITLE_labelChanged;
-		protected virtual void OnOWNERTITLE_labelChanged(PropertyChangeArgs<LORVORIX.Common.AyLabel> e)
+		public event PropertyChangeHandler<CN.Common.AyLabel> OWNERTITLE_labelChanged;
+		protected virtual void OnOWNERTITLE_labelChanged(PropertyChangeArgs<CN.Common.AyLabel> e)
 		{
 			if (e.OldValue != null)
 			{
@@ -295,9 +295,9 @@ namespace DORLADOR.FA.FiIng.Ac
 				if (!e.NewValue.IsInited) e.NewValue.Init(false, this, $@"{nameof(OWNERTITLE_label)}");
 			}
 		}
-		protected virtual LORVORIX.Common.AySelectTextBox DefaultOWNERTITLE()
+		protected virtual CN.Common.AySelectTextBox DefaultOWNERTITLE()
 		{
-			LORVORIX.Common.AySelectTextBox textBox = new LORVORIX.Common.AySelectTextBox();
+			CN.Common.AySelectTextBox textBox = new CN.Common.AySelectTextBox();
 			return textBox;
 		}
 		public bool HasOWNERTITLE
@@ -309,20 +309,20 @@ namespace DORLADOR.FA.FiIng.Ac
 				OWNERTITLE = value ? DefaultOWNERTITLE() : null;
 			}
 		}
-		public LORVORIX.Common.AySelectTextBox OWNERTITLE
+		public CN.Common.AySelectTextBox OWNERTITLE
 		{
 			get { return _OWNERTITLE; }
 			set
 			{
 				if (ReferenceEquals(_OWNERTITLE, value)) return;
-				PropertyChangeArgs<LORVORIX.Common.AySelectTextBox> e = new PropertyChangeArgs<LORVORIX.Common.AySelectTextBox>(_OWNERTITLE, value);
+				PropertyChangeArgs<CN.Common.AySelectTextBox> e = new PropertyChangeArgs<CN.Common.AySelectTextBox>(_OWNERTITLE, value);
 				_OWNERTITLE = value;
 				OnOWNERTITLEChanged(e);
 				OWNERTITLEChanged?.Invoke(this, e);
 			}
 		}
-		public event PropertyChangeHandler<LORVORIX.Common.AySelectTextBox> OWNERTITLEChanged;
-		protected virtual void OnOWNERTITLEChanged(PropertyChangeArgs<LORVORIX.Common.AySelectTextBox> e)
+		public event PropertyChangeHandler<CN.Common.AySelectTextBox> OWNERTITLEChanged;
+		protected virtual void OnOWNERTITLEChanged(PropertyChangeArgs<CN.Common.AySelectTextBox> e)
 		{
 			if (e.OldValue != null)
 			{
@@ -333,9 +333,9 @@ namespace DORLADOR.FA.FiIng.Ac
 				if (!e.NewValue.IsInited) e.NewValue.Init(false, this, $@"{nameof(OWNERTITLE)}");
 			}
 		}
-		protected virtual LORVORIX.Common.PanelViewItem DefaultOWNERTIME_item()
+		protected virtual CN.Common.PanelViewItem DefaultOWNERTIME_item()
 		{
-			LORVORIX.Common.PanelViewItem obj = new LORVORIX.Common.PanelViewItem();
+			CN.Common.PanelViewItem obj = new CN.Common.PanelViewItem();
 			return obj;
 		}
 		public bool HasOWNERTIME_item
@@ -347,20 +347,20 @@ namespace DORLADOR.FA.FiIng.Ac
 				OWNERTIME_item = value ? DefaultOWNERTIME_item() : null;
 			}
 		}
-		public LORVORIX.Common.PanelViewItem OWNERTIME_item
+		public CN.Common.PanelViewItem OWNERTIME_item
 		{
 			get { return _OWNERTIME_item; }
 			set
 			{
 				if (ReferenceEquals(_OWNERTIME_item, value)) return;
-				PropertyChangeArgs<LORVORIX.Common.PanelViewItem> e = new PropertyChangeArgs<LORVORIX.Common.PanelViewItem>(_OWNERTIME_item, value);
+				PropertyChangeArgs<CN.Common.PanelViewItem> e = new PropertyChangeArgs<CN.Common.PanelViewItem>(_OWNERTIME_item, value);
 				_OWNERTIME_item = value;
 				OnOWNERTIME_itemChanged(e);
 				OWNERTIME_itemChanged?.Invoke(this, e);
 			}
 		}
-		public event PropertyChangeHandler<LORVORIX.Common.PanelViewItem> OWNERTIME_itemChanged;
-		protected virtual void OnOWNERTIME_itemChanged(PropertyChangeArgs<LORVORIX.Common.PanelViewItem> e)
+		public event PropertyChangeHandler<CN.Common.PanelViewItem> OWNERTIME_itemChanged;
+		protected virtual void OnOWNERTIME_itemChanged(PropertyChangeArgs<CN.Common.PanelViewItem> e)
 		{
 			if (e.OldValue != null)
 			{
@@ -371,9 +371,9 @@ namespace DORLADOR.FA.FiIng.Ac
 				if (!e.NewValue.IsInited) e.NewValue.Init(false, this, $@"{nameof(OWNERTIME_item)}");
 			}
 		}
-		protected virtual LORVORIX.Common.AyLabel DefaultOWNERTIME_label()
+		protected virtual CN.Common.AyLabel DefaultOWNERTIME_label()
 		{
-			LORVORIX.Common.AyLabel obj = new LORVORIX.Common.AyLabel();
+			CN.Common.AyLabel obj = new CN.Common.AyLabel();
 			return obj;
 		}
 		public bool HasOWNERTIME_label
@@ -385,20 +385,20 @@ namespace DORLADOR.FA.FiIng.Ac
 				OWNERTIME_label = value ? DefaultOWNERTIME_label() : null;
 			}
 		}
-		public LORVORIX.Common.AyLabel OWNERTIME_label
+		public CN.Common.AyLabel OWNERTIME_label
 		{
 			get { return _OWNERTIME_label; }
 			set
 			{
 				if (ReferenceEquals(_OWNERTIME_label, value)) return;
-				PropertyChangeArgs<LORVORIX.Common.AyLabel> e = new PropertyChangeArgs<LORVORIX.Common.AyLabel>(_OWNERTIME_label, value);
+				PropertyChangeArgs<CN.Common.AyLabel> e = new PropertyChangeArgs<CN.Common.AyLabel>(_OWNERTIME_label, value);
 				_OWNERTIME_label = value;
 				OnOWNERTIME_labelChanged(e);
 				OWNERTIME_labelChanged?.Invoke(this, e);
 			}
 		}
-		public event PropertyChangeHandler<LORVORIX.Common.AyLabel> OWNERTIME_labelChanged;
-		protected virtual void OnOWNERTIME_labelChanged(PropertyChangeArgs<LORVORIX.Common.AyLabel> e)
+		public event PropertyChangeHandler<CN.Common.AyLabel> OWNERTIME_labelChanged;
+		protected virtual void OnOWNERTIME_labelChanged(PropertyChangeArgs<CN.Common.AyLabel> e)
 		{
 			if (e.OldValue != null)
 			{
@@ -409,9 +409,9 @@ namespace DORLADOR.FA.FiIng.Ac
 				if (!e.NewValue.IsInited) e.NewValue.Init(false, this, $@"{nameof(OWNERTIME_label)}");
 			}
 		}
-		protected virtual LORVORIX.Common.DateTimeBox DefaultOWNERTIME()
+		protected virtual CN.Common.DateTimeBox DefaultOWNERTIME()
 		{
-			LORVORIX.Common.DateTimeBox dateTimeBox = new LORVORIX.Common.DateTimeBox();
+			CN.Common.DateTimeBox dateTimeBox = new CN.Common.DateTimeBox();
 			return dateTimeBox;
 		}
 		public bool HasOWNERTIME
@@ -423,20 +423,20 @@ namespace DORLADOR.FA.FiIng.Ac
 				OWNERTIME = value ? DefaultOWNERTIME() : null;
 			}
 		}
-		public LORVORIX.Common.DateTimeBox OWNERTIME
+		public CN.Common.DateTimeBox OWNERTIME
 		{
 			get { return _OWNERTIME; }
 			set
 			{
 				if (ReferenceEquals(_OWNERTIME, value)) return;
-				PropertyChangeArgs<LORVORIX.Common.DateTimeBox> e = new PropertyChangeArgs<LORVORIX.Common.DateTimeBox>(_OWNERTIME, value);
+				PropertyChangeArgs<CN.Common.DateTimeBox> e = new PropertyChangeArgs<CN.Common.DateTimeBox>(_OWNERTIME, value);
 				_OWNERTIME = value;
 				OnOWNERTIMEChanged(e);
 				OWNERTIMEChanged?.Invoke(this, e);
 			}
 		}
-		public event PropertyChangeHandler<LORVORIX.Common.DateTimeBox> OWNERTIMEChanged;
-		protected virtual void OnOWNERTIMEChanged(PropertyChangeArgs<LORVORIX.Common.DateTimeBox> e)
+		public event PropertyChangeHandler<CN.Common.DateTimeBox> OWNERTIMEChanged;
+		protected virtual void OnOWNERTIMEChanged(PropertyChangeArgs<CN.Common.DateTimeBox> e)
 		{
 			if (e.OldValue != null)
 			{
@@ -447,9 +447,9 @@ namespace DORLADOR.FA.FiIng.Ac
 				if (!e.NewValue.IsInited) e.NewValue.Init(false, this, $@"{nameof(OWNERTIME)}");
 			}
 		}
-		protected virtual LORVORIX.Common.PanelViewItem DefaultMODIFYUUID_item()
+		protected virtual CN.Common.PanelViewItem DefaultMODIFYUUID_item()
 		{
-			LORVORIX.Common.PanelViewItem obj = new LORVORIX.Common.PanelViewItem();
+			CN.Common.PanelViewItem obj = new CN.Common.PanelViewItem();
 			return obj;
 		}
 		public bool HasMODIFYUUID_item
@@ -461,20 +461,20 @@ namespace DORLADOR.FA.FiIng.Ac
 				MODIFYUUID_item = value ? DefaultMODIFYUUID_item() : null;
 			}
 		}
-		public LORVORIX.Common.PanelViewItem MODIFYUUID_item
+		public CN.Common.PanelViewItem MODIFYUUID_item
 		{
 			get { return _MODIFYUUID_item; }
 			set
 			{
 				if (ReferenceEquals(_MODIFYUUID_item, value)) return;
-				PropertyChangeArgs<LORVORIX.Common.PanelViewItem> e = new PropertyChangeArgs<LORVORIX.Common.PanelViewItem>(_MODIFYUUID_item, value);
+				PropertyChangeArgs<CN.Common.PanelViewItem> e = new PropertyChangeArgs<CN.Common.PanelViewItem>(_MODIFYUUID_item, value);
 				_MODIFYUUID_item = value;
 				OnMODIFYUUID_itemChanged(e);
 				MODIFYUUID_itemChanged?.Invoke(this, e);
 			}
 		}
-		public event PropertyChangeHandler<LORVORIX.Common.PanelViewItem> MODIFYUUID_itemChanged;
-		protected virtual void OnMODIFYUUID_itemChanged(PropertyChangeArgs<LORVORIX.Common.PanelViewItem> e)
+		public event PropertyChangeHandler<CN.Common.PanelViewItem> MODIFYUUID_itemChanged;
+		protected virtual void OnMODIFYUUID_itemChanged(PropertyChangeArgs<CN.Common.PanelViewItem> e)
 		{
 			if (e.OldValue != null)
 			{
@@ -485,9 +485,9 @@ namespace DORLADOR.FA.FiIng.Ac
 				if (!e.NewValue.IsInited) e.NewValue.Init(false, this, $@"{nameof(MODIFYUUID_item)}");
 			}
 		}
-		protected virtual LORVORIX.Common.AyLabel DefaultMODIFYUUID_label()
+		protected virtual CN.Common.AyLabel DefaultMODIFYUUID_label()
 		{
-			LORVORIX.Common.AyLabel obj = new LORVORIX.Common.AyLabel();
+			CN.Common.AyLabel obj = new CN.Common.AyLabel();
 			return obj;
 		}
 		public bool HasMODIFYUUID_label
@@ -499,20 +499,20 @@ namespace DORLADOR.FA.FiIng.Ac
 				MODIFYUUID_label = value ? DefaultMODIFYUUID_label() : null;
 			}
 		}
-		public LORVORIX.Common.AyLabel MODIFYUUID_label
+		public CN.Common.AyLabel MODIFYUUID_label
 		{
 			get { return _MODIFYUUID_label; }
 			set
 			{
 				if (ReferenceEquals(_MODIFYUUID_label, value)) return;
-				PropertyChangeArgs<LORVORIX.Common.AyLabel> e = new PropertyChangeArgs<LORVORIX.Common.AyLabel>(_MODIFYUUID_label, value);
+				PropertyChangeArgs<CN.Common.AyLabel> e = new PropertyChangeArgs<CN.Common.AyLabel>(_MODIFYUUID_label, value);
 				_MODIFYUUID_label = value;
 				OnMODIFYUUID_labelChanged(e);
 				MODIFYUUID_labelChanged?.Invoke(this, e);
 			}
 		}
-		public event PropertyChangeHandler<LORVORIX.Common.AyLabel> MODIFYUUID_labelChanged;
-		protected virtual void OnMODIFYUUID_labelChanged(PropertyChangeArgs<LORVORIX.Common.AyLabel> e)
+		public event PropertyChangeHandler<CN.Common.AyLabel> MODIFYUUID_labelChanged;
+		protected virtual void OnMODIFYUUID_labelChanged(PropertyChangeArgs<CN.Common.AyLabel> e)
 		{
 			if (e.OldValue != null)
 			{
@@ -523,9 +523,9 @@ namespace DORLADOR.FA.FiIng.Ac
 				if (!e.NewValue.IsInited) e.NewValue.Init(false, this, $@"{nameof(MODIFYUUID_label)}");
 			}
 		}
-		protected virtual LORVORIX.Common.AySelectTextBox DefaultMODIFYUUID()
+		protected virtual CN.Common.AySelectTextBox DefaultMODIFYUUID()
 		{
-			LORVORIX.Common.AySelectTextBox textBox = new LORVORIX.Common.AySelectTextBox();
+			CN.Common.AySelectTextBox textBox = new CN.Common.AySelectTextBox();
 			return textBox;
 		}
 		public bool HasMODIFYUUID
@@ -537,20 +537,20 @@ namespace DORLADOR.FA.FiIng.Ac
 				MODIFYUUID = value ? DefaultMODIFYUUID() : null;
 			}
 		}
-		public LORVORIX.Common.AySelectTextBox MODIFYUUID
+		public CN.Common.AySelectTextBox MODIFYUUID
 		{
 			get { return _MODIFYUUID; }
 			set
 			{
 				if (ReferenceEquals(_MODIFYUUID, value)) return;
-				PropertyChangeArgs<LORVORIX.Common.AySelectTextBox> e = new PropertyChangeArgs<LORVORIX.Common.AySelectTextBox>(_MODIFYUUID, value);
+				PropertyChangeArgs<CN.Common.AySelectTextBox> e = new PropertyChangeArgs<CN.Common.AySelectTextBox>(_MODIFYUUID, value);
 				_MODIFYUUID = value;
 				OnMODIFYUUIDChanged(e);
 				MODIFYUUIDChanged?.Invoke(this, e);
 			}
 		}
-		public event PropertyChangeHandler<LORVORIX.Common.AySelectTextBox> MODIFYUUIDChanged;
-		protected virtual void OnMODIFYUUIDChanged(PropertyChangeArgs<LORVORIX.Common.AySelectTextBox> e)
+		public event PropertyChangeHandler<CN.Common.AySelectTextBox> MODIFYUUIDChanged;
+		protected virtual void OnMODIFYUUIDChanged(PropertyChangeArgs<CN.Common.AySelectTextBox> e)
 		{
 			if (e.OldValue != null)
 			{
@@ -561,9 +561,9 @@ namespace DORLADOR.FA.FiIng.Ac
 				if (!e.NewValue.IsInited) e.NewValue.Init(false, this, $@"{nameof(MODIFYUUID)}");
 			}
 		}
-		protected virtual LORVORIX.Common.PanelViewItem DefaultMODIFYTITLE_item()
+		protected virtual CN.Common.PanelViewItem DefaultMODIFYTITLE_item()
 		{
-			LORVORIX.Common.PanelViewItem obj = new LORVORIX.Common.PanelViewItem();
+			CN.Common.PanelViewItem obj = new CN.Common.PanelViewItem();
 			return obj;
 		}
 		public bool HasMODIFYTITLE_item
@@ -575,20 +575,20 @@ namespace DORLADOR.FA.FiIng.Ac
 				MODIFYTITLE_item = value ? DefaultMODIFYTITLE_item() : null;
 			}
 		}
-		public LORVORIX.Common.PanelViewItem MODIFYTITLE_item
+		public CN.Common.PanelViewItem MODIFYTITLE_item
 		{
 			get { return _MODIFYTITLE_item; }
 			set
 			{
 				if (ReferenceEquals(_MODIFYTITLE_item, value)) return;
-				PropertyChangeArgs<LORVORIX.Common.PanelViewItem> e = new PropertyChangeArgs<LORVORIX.Common.PanelViewItem>(_MODIFYTITLE_item, value);
+				PropertyChangeArgs<CN.Common.PanelViewItem> e = new PropertyChangeArgs<CN.Common.PanelViewItem>(_MODIFYTITLE_item, value);
 				_MODIFYTITLE_item = value;
 				OnMODIFYTITLE_itemChanged(e);
 				MODIFYTITLE_itemChanged?.Invoke(this, e);
 			}
 		}
-		public event PropertyChangeHandler<LORVORIX.Common.PanelViewItem> MODIFYTITLE_itemChanged;
-		protected virtual void OnMODIFYTITLE_itemChanged(PropertyChangeArgs<LORVORIX.Common.PanelViewItem> e)
+		public event PropertyChangeHandler<CN.Common.PanelViewItem> MODIFYTITLE_itemChanged;
+		protected virtual void OnMODIFYTITLE_itemChanged(PropertyChangeArgs<CN.Common.PanelViewItem> e)
 		{
 			if (e.OldValue != null)
 			{
@@ -599,9 +599,9 @@ namespace DORLADOR.FA.FiIng.Ac
 				if (!e.NewValue.IsInited) e.NewValue.Init(false, this, $@"{nameof(MODIFYTITLE_item)}");
 			}
 		}
-		protected virtual LORVORIX.Common.AyLabel DefaultMODIFYTITLE_label()
+		protected virtual CN.Common.AyLabel DefaultMODIFYTITLE_label()
 		{
-			LORVORIX.Common.AyLabel obj = new LORVORIX.Common.AyLabel();
+			CN.Common.AyLabel obj = new CN.Common.AyLabel();
 			return obj;
 		}
 		public bool HasMODIFYTITLE_label
@@ -613,20 +613,20 @@ namespace DORLADOR.FA.FiIng.Ac
 				MODIFYTITLE_label = value ? DefaultMODIFYTITLE_label() : null;
 			}
 		}
-		public LORVORIX.Common.AyLabel MODIFYTITLE_label
+		public CN.Common.AyLabel MODIFYTITLE_label
 		{
 			get { return _MODIFYTITLE_label; }
 			set
 			{
 				if (ReferenceEquals(_MODIFYTITLE_label, value)) return;
-				PropertyChangeArgs<LORVORIX.Common.AyLabel> e = new PropertyChangeArgs<LORVORIX.Common.AyLabel>(_MODIFYTITLE_label, value);
+				PropertyChangeArgs<CN.Common.AyLabel> e = new PropertyChangeArgs<CN.Common.AyLabel>(_MODIFYTITLE_label, value);
 				_MODIFYTITLE_label = value;
 				OnMODIFYTITLE_labelChanged(e);
 				MODIFYTITLE_labelChanged?.Invoke(this, e);
 			}
 		}
-		public event PropertyChangeHandler<LORVORIX.Common.AyLabel> MODIFYTITLE_labelChanged;
-		protected virtual void OnMODIFYTITLE_labelChanged(PropertyChangeArgs<LORVORIX.Common.AyLabel> e)
+		public event PropertyChangeHandler<CN.Common.AyLabel> MODIFYTITLE_labelChanged;
+		protected virtual void OnMODIFYTITLE_labelChanged(PropertyChangeArgs<CN.Common.AyLabel> e)
 		{
 			if (e.OldValue != null)
 			{
@@ -637,9 +637,9 @@ namespace DORLADOR.FA.FiIng.Ac
 				if (!e.NewValue.IsInited) e.NewValue.Init(false, this, $@"{nameof(MODIFYTITLE_label)}");
 			}
 		}
-		protected virtual LORVORIX.Common.AySelectTextBox DefaultMODIFYTITLE()
+		protected virtual CN.Common.AySelectTextBox DefaultMODIFYTITLE()
 		{
-			LORVORIX.Common.AySelectTextBox textBox = new LORVORIX.Common.AySelectTextBox();
+			CN.Common.AySelectTextBox textBox = new CN.Common.AySelectTextBox();
 			return textBox;
 		}
 		public bool HasMODIFYTITLE
@@ -651,20 +651,20 @@ namespace DORLADOR.FA.FiIng.Ac
 				MODIFYTITLE = value ? DefaultMODIFYTITLE() : null;
 			}
 		}
-		public LORVORIX.Common.AySelectTextBox MODIFYTITLE
+		public CN.Common.AySelectTextBox MODIFYTITLE
 		{
 			get { return _MODIFYTITLE; }
 			set
 			{
 				if (ReferenceEquals(_MODIFYTITLE, value)) return;
-				PropertyChangeArgs<LORVORIX.Common.AySelectTextBox> e = new PropertyChangeArgs<LORVORIX.Common.AySelectTextBox>(_MODIFYTITLE, value);
+				PropertyChangeArgs<CN.Common.AySelectTextBox> e = new PropertyChangeArgs<CN.Common.AySelectTextBox>(_MODIFYTITLE, value);
 				_MODIFYTITLE = value;
 				OnMODIFYTITLEChanged(e);
 				MODIFYTITLEChanged?.Invoke(this, e);
 			}
 		}
-		public event PropertyChangeHandler<LORVORIX.Common.AySelectTextBox> MODIFYTITLEChanged;
-		protected virtual void OnMODIFYTITLEChanged(PropertyChangeArgs<LORVORIX.Common.AySelectTextBox> e)
+		public event PropertyChangeHandler<CN.Common.AySelectTextBox> MODIFYTITLEChanged;
+		protected virtual void OnMODIFYTITLEChanged(PropertyChangeArgs<CN.Common.AySelectTextBox> e)
 		{
 			if (e.OldValue != null)
 			{
@@ -675,9 +675,9 @@ namespace DORLADOR.FA.FiIng.Ac
 				if (!e.NewValue.IsInited) e.NewValue.Init(false, this, $@"{nameof(MODIFYTITLE)}");
 			}
 		}
-		protected virtual LORVORIX.Common.PanelViewItem DefaultMODIFYTIME_item()
+		protected virtual CN.Common.PanelViewItem DefaultMODIFYTIME_item()
 		{
-			LORVORIX.Common.PanelViewItem obj = new LORVORIX.Common.PanelViewItem();
+			CN.Common.PanelViewItem obj = new CN.Common.PanelViewItem();
 			return obj;
 		}
 		public bool HasMODIFYTIME_item
@@ -689,20 +689,20 @@ namespace DORLADOR.FA.FiIng.Ac
 				MODIFYTIME_item = value ? DefaultMODIFYTIME_item() : null;
 			}
 		}
-		public LORVORIX.Common.PanelViewItem MODIFYTIME_item
+		public CN.Common.PanelViewItem MODIFYTIME_item
 		{
 			get { return _MODIFYTIME_item; }
 			set
 			{
 				if (ReferenceEquals(_MODIFYTIME_item, value)) return;
-				PropertyChangeArgs<LORVORIX.Common.PanelViewItem> e = new PropertyChangeArgs<LORVORIX.Common.PanelViewItem>(_MODIFYTIME_item, value);
+				PropertyChangeArgs<CN.Common.PanelViewItem> e = new PropertyChangeArgs<CN.Common.PanelViewItem>(_MODIFYTIME_item, value);
 				_MODIFYTIME_item = value;
 				OnMODIFYTIME_itemChanged(e);
 				MODIFYTIME_itemChanged?.Invoke(this, e);
 			}
 		}
-		public event PropertyChangeHandler<LORVORIX.Common.PanelViewItem> MODIFYTIME_itemChanged;
-		protected virtual void OnMODIFYTIME_itemChanged(PropertyChangeArgs<LORVORIX.Common.PanelViewItem> e)
+		public event PropertyChangeHandler<CN.Common.PanelViewItem> MODIFYTIME_itemChanged;
+		protected virtual void OnMODIFYTIME_itemChanged(PropertyChangeArgs<CN.Common.PanelViewItem> e)
 		{
 			if (e.OldValue != null)
 			{
@@ -713,9 +713,9 @@ namespace DORLADOR.FA.FiIng.Ac
 				if (!e.NewValue.IsInited) e.NewValue.Init(false, this, $@"{nameof(MODIFYTIME_item)}");
 			}
 		}
-		protected virtual LORVORIX.Common.AyLabel DefaultMODIFYTIME_label()
+		protected virtual CN.Common.AyLabel DefaultMODIFYTIME_label()
 		{
-			LORVORIX.Common.AyLabel obj = new LORVORIX.Common.AyLabel();
+			CN.Common.AyLabel obj = new CN.Common.AyLabel();
 			return obj;
 		}
 		public bool HasMODIFYTIME_label
@@ -727,20 +727,20 @@ namespace DORLADOR.FA.FiIng.Ac
 				MODIFYTIME_label = value ? DefaultMODIFYTIME_label() : null;
 			}
 		}
-		public LORVORIX.Common.AyLabel MODIFYTIME_label
+		public CN.Common.AyLabel MODIFYTIME_label
 		{
 			get { return _MODIFYTIME_label; }
 			set
 			{
 				if (ReferenceEquals(_MODIFYTIME_label, value)) return;
-				PropertyChangeArgs<LORVORIX.Common.AyLabel> e = new PropertyChangeArgs<LORVORIX.Common.AyLabel>(_MODIFYTIME_label, value);
+				PropertyChangeArgs<CN.Common.AyLabel> e = new PropertyChangeArgs<CN.Common.AyLabel>(_MODIFYTIME_label, value);
 				_MODIFYTIME_label = value;
 				OnMODIFYTIME_labelChanged(e);
 				MODIFYTIME_labelChanged?.Invoke(this, e);
 			}
 		}
-		public event PropertyChangeHandler<LORVORIX.Common.AyLabel> MODIFYTIME_labelChanged;
-		protected virtual void OnMODIFYTIME_labelChanged(PropertyChangeArgs<LORVORIX.Common.AyLabel> e)
+		public event PropertyChangeHandler<CN.Common.AyLabel> MODIFYTIME_labelChanged;
+		protected virtual void OnMODIFYTIME_labelChanged(PropertyChangeArgs<CN.Common.AyLabel> e)
 		{
 			if (e.OldValue != null)
 			{
@@ -751,9 +751,9 @@ namespace DORLADOR.FA.FiIng.Ac
 				if (!e.NewValue.IsInited) e.NewValue.Init(false, this, $@"{nameof(MODIFYTIME_label)}");
 			}
 		}
-		protected virtual LORVORIX.Common.DateTimeBox DefaultMODIFYTIME()
+		protected virtual CN.Common.DateTimeBox DefaultMODIFYTIME()
 		{
-			LORVORIX.Common.DateTimeBox dateTimeBox = new LORVORIX.Common.DateTimeBox();
+			CN.Common.DateTimeBox dateTimeBox = new CN.Common.DateTimeBox();
 			return dateTimeBox;
 		}
 		public bool HasMODIFYTIME
@@ -765,20 +765,20 @@ namespace DORLADOR.FA.FiIng.Ac
 				MODIFYTIME = value ? DefaultMODIFYTIME() : null;
 			}
 		}
-		public LORVORIX.Common.DateTimeBox MODIFYTIME
+		public CN.Common.DateTimeBox MODIFYTIME
 		{
 			get { return _MODIFYTIME; }
 			set
 			{
 				if (ReferenceEquals(_MODIFYTIME, value)) return;
-				PropertyChangeArgs<LORVORIX.Common.DateTimeBox> e = new PropertyChangeArgs<LORVORIX.Common.DateTimeBox>(_MODIFYTIME, value);
+				PropertyChangeArgs<CN.Common.DateTimeBox> e = new PropertyChangeArgs<CN.Common.DateTimeBox>(_MODIFYTIME, value);
 				_MODIFYTIME = value;
 				OnMODIFYTIMEChanged(e);
 				MODIFYTIMEChanged?.Invoke(this, e);
 			}
 		}
-		public event PropertyChangeHandler<LORVORIX.Common.DateTimeBox> MODIFYTIMEChanged;
-		protected virtual void OnMODIFYTIMEChanged(PropertyChangeArgs<LORVORIX.Common.DateTimeBox> e)
+		public event PropertyChangeHandler<CN.Common.DateTimeBox> MODIFYTIMEChanged;
+		protected virtual void OnMODIFYTIMEChanged(PropertyChangeArgs<CN.Common.DateTimeBox> e)
 		{
 			if (e.OldValue != null)
 			{

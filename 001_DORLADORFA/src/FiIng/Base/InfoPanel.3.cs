@@ -1,7 +1,5 @@
 using System.Windows.Forms;
 using CN.Common;
-using DORLADOR.FA.FiIng.Base.Base;
-using DORLADOR.FA.Master;
 
 namespace DORLADOR.FA.FiIng.Base
 {

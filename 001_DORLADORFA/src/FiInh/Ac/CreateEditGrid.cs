@@ -1,7 +1,6 @@
 using CN.Common;
 using Ct = CN.Common;
 using Cr = CN.Common.Reflection;
-using DORLADOR.Daemon;
 using DORLADOR.Pd;
 using System;
 using System.Collections.Generic;

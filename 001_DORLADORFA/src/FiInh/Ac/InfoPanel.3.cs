@@ -1,7 +1,6 @@
-using LORVORIX.Common;
+using CN.Common;
 using System.Data.Common;
 using System.Security.Cryptography;
-using DORLADOR.Daemon;
 
 namespace DORLADOR.FA.FiInh.Ac {
 	public partial class InfoPanel: FormEditPanel {

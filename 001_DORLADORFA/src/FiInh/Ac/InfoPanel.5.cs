@@ -3,7 +3,6 @@
  using CN.Common;
  using CN.Res;
  using DORLADOR.Pd;
- using DORLADOR.Res.FiInh.Ac;
 
  namespace DORLADOR.FA.FiInh.Ac
 {

@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using CN.Common;
 using System.Windows.Forms;
-using DORLADOR.FA.FiInh.Md;
 using DORLADOR.FA.FiInh.Ac;
 
 namespace DORLADOR.FA.FiInh.Ac

@@ -9,16 +9,16 @@ namespace DORLADOR.FA.FiInh.Ac{
   /// trio, so a column can be switched off, replaced or given a custom default without touching the
   /// others.
   /// </summary>
-  public class ProcEditGrid : LORVORIX.Common.FormGridView {
+  public class ProcEditGrid : CN.Common.FormGridView {
     #region 组件定义
-    private LORVORIX.Common.AyDataGridViewTextBoxColumn _CDIR;
-    private LORVORIX.Common.AyDataGridViewTextBoxColumn _TITLE;
-    private LORVORIX.Common.AyDataGridViewTextBoxColumn _READABLE;
-    private LORVORIX.Common.AyDataGridViewTextBoxColumn _WRITEABLE;
-    private LORVORIX.Common.AyDataGridViewTextBoxColumn _HOSTVER;
-    private LORVORIX.Common.AyDataGridViewTextBoxColumn _HOSTTITLE;
-    private LORVORIX.Common.AyDataGridViewTextBoxColumn _MESSAGE;
-    private LORVORIX.Common.AyDataGridViewTextBoxColumn _SCRIPT;
+    private CN.Common.AyDataGridViewTextBoxColumn _CDIR;
+    private CN.Common.AyDataGridViewTextBoxColumn _TITLE;
+    private CN.Common.AyDataGridViewTextBoxColumn _READABLE;
+    private CN.Common.AyDataGridViewTextBoxColumn _WRITEABLE;
+    private CN.Common.AyDataGridViewTextBoxColumn _HOSTVER;
+    private CN.Common.AyDataGridViewTextBoxColumn _HOSTTITLE;
+    private CN.Common.AyDataGridViewTextBoxColumn _MESSAGE;
+    private CN.Common.AyDataGridViewTextBoxColumn _SCRIPT;
     
     protected virtual void InitializeComboBox()
     {
@@ -40,8 +40,8 @@ namespace DORLADOR.FA.FiInh.Ac{
     /// This is the override point for supplying a preconfigured column whenever HasCDIR is switched
     /// on. The other DefaultX methods play the same role for their columns.
     /// </summary>
-    protected virtual LORVORIX.Common.AyDataGridViewTextBoxColumn DefaultCDIR() {
-      return new LORVORIX.Common.AyDataGridViewTextBoxColumn();
+    protected virtual CN.Common.AyDataGridViewTextBoxColumn DefaultCDIR() {
+      return new CN.Common.AyDataGridViewTextBoxColumn();
     }
     public bool HasCDIR {
       get { return _CDIR != null; }
@@ -52,13 +52,13 @@ namespace DORLADOR.FA.FiInh.Ac{
         CDIR = value ? DefaultCDIR() : null;
       }
     }
-    public LORVORIX.Common.AyDataGridViewTextBoxColumn CDIR {
+    public CN.Common.AyDataGridViewTextBoxColumn CDIR {
       get { return _CDIR; }
       set {
         // This is a reference comparison. Assigning the same instance raises no event and leaves
         // the grid untouched.
         if ( _CDIR == value ) return;
-        LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyDataGridViewTextBoxColumn> e = new LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyDataGridViewTextBoxColumn>(_CDIR, value);
+        CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e = new CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn>(_CDIR, value);
         _CDIR = value;
         // The field is already updated when the hook runs. Handlers reading CDIR therefore see the
         // new column, and subscribers to CDIRChanged run only after the grid has been updated.
@@ -66,12 +66,12 @@ namespace DORLADOR.FA.FiInh.Ac{
         CDIRChanged?.Invoke(this, e);
       }
     }
-    public event LORVORIX.Common.PropertyChangeHandler<LORVORIX.Common.AyDataGridViewTextBoxColumn> CDIRChanged;
+    public event CN.Common.PropertyChangeHandler<CN.Common.AyDataGridViewTextBoxColumn> CDIRChanged;
     /// <summary>
     /// The handlers for the other seven columns follow this same remove, dispose, initialize and
     /// add sequence, differing only in the field name.
     /// </summary>
-    protected virtual void OnCDIRChanged(LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyDataGridViewTextBoxColumn> e){
+    protected virtual void OnCDIRChanged(CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e){
       // The old column is removed from the grid and disposed here, so a column taken out through
       // this property must not be reused by the caller.
       if ( e.OldValue != null ) {
@@ -89,8 +89,8 @@ namespace DORLADOR.FA.FiInh.Ac{
         DataGridView.Columns.Add(e.NewValue);
       }
     }
-    protected virtual LORVORIX.Common.AyDataGridViewTextBoxColumn DefaultTITLE() {
-      return new LORVORIX.Common.AyDataGridViewTextBoxColumn();
+    protected virtual CN.Common.AyDataGridViewTextBoxColumn DefaultTITLE() {
+      return new CN.Common.AyDataGridViewTextBoxColumn();
     }
     public bool HasTITLE {
       get { return _TITLE != null; }
@@ -99,18 +99,18 @@ namespace DORLADOR.FA.FiInh.Ac{
         TITLE = value ? DefaultTITLE() : null;
       }
     }
-    public LORVORIX.Common.AyDataGridViewTextBoxColumn TITLE {
+    public CN.Common.AyDataGridViewTextBoxColumn TITLE {
       get { return _TITLE; }
       set {
         if ( _TITLE == value ) return;
-        LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyDataGridViewTextBoxColumn> e = new LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyDataGridViewTextBoxColumn>(_TITLE, value);
+        CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e = new CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn>(_TITLE, value);
         _TITLE = value;
         OnTITLEChanged(e);
         TITLEChanged?.Invoke(this, e);
       }
     }
-    public event LORVORIX.Common.PropertyChangeHandler<LORVORIX.Common.AyDataGridViewTextBoxColumn> TITLEChanged;
-    protected virtual void OnTITLEChanged(LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyDataGridViewTextBoxColumn> e){
+    public event CN.Common.PropertyChangeHandler<CN.Common.AyDataGridViewTextBoxColumn> TITLEChanged;
+    protected virtual void OnTITLEChanged(CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e){
       if ( e.OldValue != null ) {
         DataGridView.Columns.Remove(e.OldValue);
         e.OldValue.Dispose();
@@ -122,8 +122,8 @@ namespace DORLADOR.FA.FiInh.Ac{
         DataGridView.Columns.Add(e.NewValue);
       }
     }
-    protected virtual LORVORIX.Common.AyDataGridViewTextBoxColumn DefaultREADABLE() {
-      return new LORVORIX.Common.AyDataGridViewTextBoxColumn();
+    protected virtual CN.Common.AyDataGridViewTextBoxColumn DefaultREADABLE() {
+      return new CN.Common.AyDataGridViewTextBoxColumn();
     }
     public bool HasREADABLE {
       get { return _READABLE != null; }
@@ -132,18 +132,18 @@ namespace DORLADOR.FA.FiInh.Ac{
         READABLE = value ? DefaultREADABLE() : null;
       }
     }
-    public LORVORIX.Common.AyDataGridViewTextBoxColumn READABLE {
+    public CN.Common.AyDataGridViewTextBoxColumn READABLE {
       get { return _READABLE; }
       set {
         if ( _READABLE == value ) return;
-        LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyDataGridViewTextBoxColumn> e = new LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyDataGridViewTextBoxColumn>(_READABLE, value);
+        CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e = new CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn>(_READABLE, value);
         _READABLE = value;
         OnREADABLEChanged(e);
         READABLEChanged?.Invoke(this, e);
       }
     }
-    public event LORVORIX.Common.PropertyChangeHandler<LORVORIX.Common.AyDataGridViewTextBoxColumn> READABLEChanged;
-    protected virtual void OnREADABLEChanged(LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyDataGridViewTextBoxColumn> e){
+    public event CN.Common.PropertyChangeHandler<CN.Common.AyDataGridViewTextBoxColumn> READABLEChanged;
+    protected virtual void OnREADABLEChanged(CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e){
       if ( e.OldValue != null ) {
         DataGridView.Columns.Remove(e.OldValue);
         e.OldValue.Dispose();
@@ -155,8 +155,8 @@ namespace DORLADOR.FA.FiInh.Ac{
         DataGridView.Columns.Add(e.NewValue);
       }
     }
-    protected virtual LORVORIX.Common.AyDataGridViewTextBoxColumn DefaultWRITEABLE() {
-      return new LORVORIX.Common.AyDataGridViewTextBoxColumn();
+    protected virtual CN.Common.AyDataGridViewTextBoxColumn DefaultWRITEABLE() {
+      return new CN.Common.AyDataGridViewTextBoxColumn();
     }
     public bool HasWRITEABLE {
       get { return _WRITEABLE != null; }
@@ -165,18 +165,18 @@ namespace DORLADOR.FA.FiInh.Ac{
         WRITEABLE = value ? DefaultWRITEABLE() : null;
       }
     }
-    public LORVORIX.Common.AyDataGridViewTextBoxColumn WRITEABLE {
+    public CN.Common.AyDataGridViewTextBoxColumn WRITEABLE {
       get { return _WRITEABLE; }
       set {
         if ( _WRITEABLE == value ) return;
-        LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyDataGridViewTextBoxColumn> e = new LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyDataGridViewTextBoxColumn>(_WRITEABLE, value);
+        CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e = new CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn>(_WRITEABLE, value);
         _WRITEABLE = value;
         OnWRITEABLEChanged(e);
         WRITEABLEChanged?.Invoke(this, e);
       }
     }
-    public event LORVORIX.Common.PropertyChangeHandler<LORVORIX.Common.AyDataGridViewTextBoxColumn> WRITEABLEChanged;
-    protected virtual void OnWRITEABLEChanged(LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyDataGridViewTextBoxColumn> e){
+    public event CN.Common.PropertyChangeHandler<CN.Common.AyDataGridViewTextBoxColumn> WRITEABLEChanged;
+    protected virtual void OnWRITEABLEChanged(CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e){
       if ( e.OldValue != null ) {
         DataGridView.Columns.Remove(e.OldValue);
         e.OldValue.Dispose();
@@ -188,8 +188,8 @@ namespace DORLADOR.FA.FiInh.Ac{
         DataGridView.Columns.Add(e.NewValue);
       }
     }
-    protected virtual LORVORIX.Common.AyDataGridViewTextBoxColumn DefaultHOSTVER() {
-      return new LORVORIX.Common.AyDataGridViewTextBoxColumn();
+    protected virtual CN.Common.AyDataGridViewTextBoxColumn DefaultHOSTVER() {
+      return new CN.Common.AyDataGridViewTextBoxColumn();
     }
     public bool HasHOSTVER {
       get { return _HOSTVER != null; }
@@ -198,18 +198,18 @@ namespace DORLADOR.FA.FiInh.Ac{
         HOSTVER = value ? DefaultHOSTVER() : null;
       }
     }
-    public LORVORIX.Common.AyDataGridViewTextBoxColumn HOSTVER {
+    public CN.Common.AyDataGridViewTextBoxColumn HOSTVER {
       get { return _HOSTVER; }
       set {
         if ( _HOSTVER == value ) return;
-        LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyDataGridViewTextBoxColumn> e = new LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyDataGridViewTextBoxColumn>(_HOSTVER, value);
+        CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e = new CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn>(_HOSTVER, value);
         _HOSTVER = value;
         OnHOSTVERChanged(e);
         HOSTVERChanged?.Invoke(this, e);
       }
     }
-    public event LORVORIX.Common.PropertyChangeHandler<LORVORIX.Common.AyDataGridViewTextBoxColumn> HOSTVERChanged;
-    protected virtual void OnHOSTVERChanged(LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyDataGridViewTextBoxColumn> e){
+    public event CN.Common.PropertyChangeHandler<CN.Common.AyDataGridViewTextBoxColumn> HOSTVERChanged;
+    protected virtual void OnHOSTVERChanged(CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e){
       if ( e.OldValue != null ) {
         DataGridView.Columns.Remove(e.OldValue);
         e.OldValue.Dispose();
@@ -221,8 +221,8 @@ namespace DORLADOR.FA.FiInh.Ac{
         DataGridView.Columns.Add(e.NewValue);
       }
     }
-    protected virtual LORVORIX.Common.AyDataGridViewTextBoxColumn DefaultHOSTTITLE() {
-      return new LORVORIX.Common.AyDataGridViewTextBoxColumn();
+    protected virtual CN.Common.AyDataGridViewTextBoxColumn DefaultHOSTTITLE() {
+      return new CN.Common.AyDataGridViewTextBoxColumn();
     }
     public bool HasHOSTTITLE {
       get { return _HOSTTITLE != null; }
@@ -231,18 +231,18 @@ namespace DORLADOR.FA.FiInh.Ac{
         HOSTTITLE = value ? DefaultHOSTTITLE() : null;
       }
     }
-    public LORVORIX.Common.AyDataGridViewTextBoxColumn HOSTTITLE {
+    public CN.Common.AyDataGridViewTextBoxColumn HOSTTITLE {
       get { return _HOSTTITLE; }
       set {
         if ( _HOSTTITLE == value ) return;
-        LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyDataGridViewTextBoxColumn> e = new LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyDataGridViewTextBoxColumn>(_HOSTTITLE, value);
+        CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e = new CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn>(_HOSTTITLE, value);
         _HOSTTITLE = value;
         OnHOSTTITLEChanged(e);
         HOSTTITLEChanged?.Invoke(this, e);
       }
     }
-    public event LORVORIX.Common.PropertyChangeHandler<LORVORIX.Common.AyDataGridViewTextBoxColumn> HOSTTITLEChanged;
-    protected virtual void OnHOSTTITLEChanged(LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyDataGridViewTextBoxColumn> e){
+    public event CN.Common.PropertyChangeHandler<CN.Common.AyDataGridViewTextBoxColumn> HOSTTITLEChanged;
+    protected virtual void OnHOSTTITLEChanged(CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e){
       if ( e.OldValue != null ) {
         DataGridView.Columns.Remove(e.OldValue);
         e.OldValue.Dispose();
@@ -254,8 +254,8 @@ namespace DORLADOR.FA.FiInh.Ac{
         DataGridView.Columns.Add(e.NewValue);
       }
     }
-    protected virtual LORVORIX.Common.AyDataGridViewTextBoxColumn DefaultMESSAGE() {
-      return new LORVORIX.Common.AyDataGridViewTextBoxColumn();
+    protected virtual CN.Common.AyDataGridViewTextBoxColumn DefaultMESSAGE() {
+      return new CN.Common.AyDataGridViewTextBoxColumn();
     }
     public bool HasMESSAGE {
       get { return _MESSAGE != null; }
@@ -264,18 +264,18 @@ namespace DORLADOR.FA.FiInh.Ac{
         MESSAGE = value ? DefaultMESSAGE() : null;
       }
     }
-    public LORVORIX.Common.AyDataGridViewTextBoxColumn MESSAGE {
+    public CN.Common.AyDataGridViewTextBoxColumn MESSAGE {
       get { return _MESSAGE; }
       set {
         if ( _MESSAGE == value ) return;
-        LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyDataGridViewTextBoxColumn> e = new LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyDataGridViewTextBoxColumn>(_MESSAGE, value);
+        CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e = new CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn>(_MESSAGE, value);
         _MESSAGE = value;
         OnMESSAGEChanged(e);
         MESSAGEChanged?.Invoke(this, e);
       }
     }
-    public event LORVORIX.Common.PropertyChangeHandler<LORVORIX.Common.AyDataGridViewTextBoxColumn> MESSAGEChanged;
-    protected virtual void OnMESSAGEChanged(LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyDataGridViewTextBoxColumn> e){
+    public event CN.Common.PropertyChangeHandler<CN.Common.AyDataGridViewTextBoxColumn> MESSAGEChanged;
+    protected virtual void OnMESSAGEChanged(CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e){
       if ( e.OldValue != null ) {
         DataGridView.Columns.Remove(e.OldValue);
         e.OldValue.Dispose();
@@ -287,8 +287,8 @@ namespace DORLADOR.FA.FiInh.Ac{
         DataGridView.Columns.Add(e.NewValue);
       }
     }
-    protected virtual LORVORIX.Common.AyDataGridViewTextBoxColumn DefaultSCRIPT() {
-      return new LORVORIX.Common.AyDataGridViewTextBoxColumn();
+    protected virtual CN.Common.AyDataGridViewTextBoxColumn DefaultSCRIPT() {
+      return new CN.Common.AyDataGridViewTextBoxColumn();
     }
     public bool HasSCRIPT {
       get { return _SCRIPT != null; }
@@ -297,18 +297,18 @@ namespace DORLADOR.FA.FiInh.Ac{
         SCRIPT = value ? DefaultSCRIPT() : null;
       }
     }
-    public LORVORIX.Common.AyDataGridViewTextBoxColumn SCRIPT {
+    public CN.Common.AyDataGridViewTextBoxColumn SCRIPT {
       get { return _SCRIPT; }
       set {
         if ( _SCRIPT == value ) return;
-        LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyDataGridViewTextBoxColumn> e = new LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyDataGridViewTextBoxColumn>(_SCRIPT, value);
+        CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e = new CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn>(_SCRIPT, value);
         _SCRIPT = value;
         OnSCRIPTChanged(e);
         SCRIPTChanged?.Invoke(this, e);
       }
     }
-    public event LORVORIX.Common.PropertyChangeHandler<LORVORIX.Common.AyDataGridViewTextBoxColumn> SCRIPTChanged;
-    protected virtual void OnSCRIPTChanged(LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyDataGridViewTextBoxColumn> e){
+    public event CN.Common.PropertyChangeHandler<CN.Common.AyDataGridViewTextBoxColumn> SCRIPTChanged;
+    protected virtual void OnSCRIPTChanged(CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e){
       if ( e.OldValue != null ) {
         DataGridView.Columns.Remove(e.OldValue);
         e.OldValue.Dispose();
@@ -425,7 +425,7 @@ namespace DORLADOR.FA.FiInh.Ac{
     protected override void AfterInitializeComponent(){
       base.AfterInitializeComponent();
     }
-    protected override void OnMenuStripChanged(LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyMenuStrip> e){
+    protected override void OnMenuStripChanged(CN.Common.PropertyChangeArgs<CN.Common.AyMenuStrip> e){
       base.OnMenuStripChanged(e);
       if ( e.NewValue != null ) {
       }

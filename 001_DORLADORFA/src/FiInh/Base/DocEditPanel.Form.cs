@@ -1,10 +1,5 @@
 using System.Windows.Forms;
 using CN.Common;
-using DORLADOR.Daemon;
-using DORLADOR.Pd.Common;
-using DORLADOR.Pd.Contract;
-using DORLADOR.Pm.Dorlador;
-using DORLADOR.Pm.Dorlador.Entity;
 using DORLADOR.Pd;
 
 namespace DORLADOR.FA.FiInh.Base {

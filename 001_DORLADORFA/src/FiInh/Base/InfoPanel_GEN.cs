@@ -896,11 +896,5 @@ public partial class InfoPanel:FormEditPanel
   if(item!=null&&!item.IsInited)item.Init(false,this,"LCKTIME_item");
  }
 
- /// <summary>
- /// Only the caption factory for lock time is declared in this part.
- /// </summary>
- protected virtual AyLabel DefaultLCKTIME_label()
- {return new AyLabel();
- }
 }
 }

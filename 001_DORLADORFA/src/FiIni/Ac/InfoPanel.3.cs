@@ -1,7 +1,7 @@
 namespace DORLADOR.FA.FiIni.Ac {
-using LORVORIX.Common;
+using CN.Common;
 
-public partial class InfoPanel : LORVORIX.Common.FormEditPanel {
+public partial class InfoPanel : CN.Common.FormEditPanel {
 
 	/// <summary>强制模式下可使用 HasLCKTIME_label 自动赋Default值</summary>
 	public bool HasLCKTIME_label {
@@ -20,14 +20,14 @@ public partial class InfoPanel : LORVORIX.Common.FormEditPanel {
 	} // HasLCKTIME_label
 
 	/// <summary>锁定时间</summary>
-	public LORVORIX.Common.AyLabel LCKTIME_label {
+	public CN.Common.AyLabel LCKTIME_label {
 		get { return _LCKTIME_label; }
 		set {
 			// Same-instance reassignment must return here. Otherwise the change handler would
 			// dispose the old value, which is this same control, and then try to initialise a
 			// control that was just disposed.
 			if (ReferenceEquals(_LCKTIME_label, value)) return;
-			PropertyChangeArgs<LORVORIX.Common.AyLabel> e = new PropertyChangeArgs<LORVORIX.Common.AyLabel>(_LCKTIME_label, value);
+			PropertyChangeArgs<CN.Common.AyLabel> e = new PropertyChangeArgs<CN.Common.AyLabel>(_LCKTIME_label, value);
 			// The field is stored before the handler and the event run, so code reading
 			// LCKTIME_label from either one already sees the new control.
 			_LCKTIME_label = value;
@@ -43,7 +43,7 @@ public partial class InfoPanel : LORVORIX.Common.FormEditPanel {
 	} // LCKTIME_label
 
 	/// <summary>LCKTIME_label变更后将激发此事件</summary>
-	public event PropertyChangeHandler<LORVORIX.Common.AyLabel> LCKTIME_labelChanged;
+	public event PropertyChangeHandler<CN.Common.AyLabel> LCKTIME_labelChanged;
 
 	/// <summary>
 	/// This panel owns every control assigned to the property. Replacing it or setting it to null
@@ -51,7 +51,7 @@ public partial class InfoPanel : LORVORIX.Common.FormEditPanel {
 	/// properties share an instance, clearing either one disposes it under the other. An override
 	/// must call this base method, or replaced controls are never disposed or initialised.
 	/// </summary>
-	protected virtual void OnLCKTIME_labelChanged(PropertyChangeArgs<LORVORIX.Common.AyLabel> e) {
+	protected virtual void OnLCKTIME_labelChanged(PropertyChangeArgs<CN.Common.AyLabel> e) {
 		// OldValue is null on the first assignment, and NewValue is null when the property is
 		// cleared. Both cases are skipped, so moving from null to null is impossible here; the
 		// reference check in the setter already returned.
@@ -80,13 +80,13 @@ public partial class InfoPanel : LORVORIX.Common.FormEditPanel {
 	} // HasLCKTIME
 
 	/// <summary>锁定时间</summary>
-	public LORVORIX.Common.DateTimeBox LCKTIME {
+	public CN.Common.DateTimeBox LCKTIME {
 		get { return _LCKTIME; }
 		set {
 			// Reference equality, not value equality, decides whether anything changes. Two
 			// distinct boxes holding the same date still count as a replacement.
 			if (ReferenceEquals(_LCKTIME, value)) return;
-			PropertyChangeArgs<LORVORIX.Common.DateTimeBox> e = new PropertyChangeArgs<LORVORIX.Common.DateTimeBox>(_LCKTIME, value);
+			PropertyChangeArgs<CN.Common.DateTimeBox> e = new PropertyChangeArgs<CN.Common.DateTimeBox>(_LCKTIME, value);
 			_LCKTIME = value;
 			// The old box is disposed and the new one initialised before LCKTIMEChanged
 			// subscribers run.
@@ -96,13 +96,13 @@ public partial class InfoPanel : LORVORIX.Common.FormEditPanel {
 	} // LCKTIME
 
 	/// <summary>LCKTIME变更后将激发此事件</summary>
-	public event PropertyChangeHandler<LORVORIX.Common.DateTimeBox> LCKTIMEChanged;
+	public event PropertyChangeHandler<CN.Common.DateTimeBox> LCKTIMEChanged;
 
 	/// <summary>
 	/// The previous DateTimeBox is disposed as soon as it is replaced. Any reference to it kept
 	/// outside the panel becomes unusable.
 	/// </summary>
-	protected virtual void OnLCKTIMEChanged(PropertyChangeArgs<LORVORIX.Common.DateTimeBox> e) {
+	protected virtual void OnLCKTIMEChanged(PropertyChangeArgs<CN.Common.DateTimeBox> e) {
 		if (e.OldValue != null) {
 			e.OldValue.Dispose();
 		}
@@ -113,17 +113,17 @@ public partial class InfoPanel : LORVORIX.Common.FormEditPanel {
 	} // OnLCKTIMEChanged
 
 	/// <summary>创建 LCKTIME 的默认值</summary>
-	protected virtual LORVORIX.Common.DateTimeBox DefaultLCKTIME() {
+	protected virtual CN.Common.DateTimeBox DefaultLCKTIME() {
 		// Each call returns a new, unconfigured instance. Overrides can return a configured box
 		// instead, and the setter initialises it unless it already reports IsInited.
-		return new LORVORIX.Common.DateTimeBox();
+		return new CN.Common.DateTimeBox();
 	} // DefaultLCKTIME
 
 	/// <summary>创建 CHK_item 的默认值</summary>
-	protected virtual LORVORIX.Common.PanelViewItem DefaultCHK_item() {
+	protected virtual CN.Common.PanelViewItem DefaultCHK_item() {
 		// The result has no link to the other fields. Enabling the layout item does not create the
 		// label or the input, and each one is switched on separately.
-		return new LORVORIX.Common.PanelViewItem();
+		return new CN.Common.PanelViewItem();
 	} // DefaultCHK_item
 
 	/// <summary>强制模式下可使用 HasCHK_item 自动赋Default值</summary>
@@ -138,13 +138,13 @@ public partial class InfoPanel : LORVORIX.Common.FormEditPanel {
 	} // HasCHK_item
 
 	/// <summary>CHK_item</summary>
-	public LORVORIX.Common.PanelViewItem CHK_item {
+	public CN.Common.PanelViewItem CHK_item {
 		get { return _CHK_item; }
 		set {
 			// Assigning the item that is already present returns without disposing it or raising
 			// CHK_itemChanged.
 			if (ReferenceEquals(_CHK_item, value)) return;
-			PropertyChangeArgs<LORVORIX.Common.PanelViewItem> e = new PropertyChangeArgs<LORVORIX.Common.PanelViewItem>(_CHK_item, value);
+			PropertyChangeArgs<CN.Common.PanelViewItem> e = new PropertyChangeArgs<CN.Common.PanelViewItem>(_CHK_item, value);
 			_CHK_item = value;
 			OnCHK_itemChanged(e);
 			if (CHK_itemChanged != null) CHK_itemChanged(this, e);
@@ -152,9 +152,9 @@ public partial class InfoPanel : LORVORIX.Common.FormEditPanel {
 	} // CHK_item
 
 	/// <summary>CHK_item变更后将激发此事件</summary>
-	public event PropertyChangeHandler<LORVORIX.Common.PanelViewItem> CHK_itemChanged;
+	public event PropertyChangeHandler<CN.Common.PanelViewItem> CHK_itemChanged;
 
-	protected virtual void OnCHK_itemChanged(PropertyChangeArgs<LORVORIX.Common.PanelViewItem> e) {
+	protected virtual void OnCHK_itemChanged(PropertyChangeArgs<CN.Common.PanelViewItem> e) {
 		if (e.OldValue != null) {
 			// Clearing the layout item disposes only the item itself. The label and input stay
 			// under their own properties.
@@ -174,13 +174,13 @@ public partial class InfoPanel : LORVORIX.Common.FormEditPanel {
 		}
 	} // HasCHK_label
 
-	public LORVORIX.Common.AyLabel CHK_label {
+	public CN.Common.AyLabel CHK_label {
 		get { return _CHK_label; }
 		set {
 			// Same-instance guard for the label, needed so the handler does not dispose the label
 			// it is keeping.
 			if (ReferenceEquals(_CHK_label, value)) return;
-			PropertyChangeArgs<LORVORIX.Common.AyLabel> e = new PropertyChangeArgs<LORVORIX.Common.AyLabel>(_CHK_label, value);
+			PropertyChangeArgs<CN.Common.AyLabel> e = new PropertyChangeArgs<CN.Common.AyLabel>(_CHK_label, value);
 			_CHK_label = value;
 			OnCHK_labelChanged(e);
 			if (CHK_labelChanged != null) CHK_labelChanged(this, e);
@@ -188,9 +188,9 @@ public partial class InfoPanel : LORVORIX.Common.FormEditPanel {
 	} // CHK_label
 
 	/// <summary>CHK_label变更后将激发此事件</summary>
-	public event PropertyChangeHandler<LORVORIX.Common.AyLabel> CHK_labelChanged;
+	public event PropertyChangeHandler<CN.Common.AyLabel> CHK_labelChanged;
 
-	protected virtual void OnCHK_labelChanged(PropertyChangeArgs<LORVORIX.Common.AyLabel> e) {
+	protected virtual void OnCHK_labelChanged(PropertyChangeArgs<CN.Common.AyLabel> e) {
 		if (e.OldValue != null) {
 			e.OldValue.Dispose();
 		}
@@ -202,8 +202,8 @@ public partial class InfoPanel : LORVORIX.Common.FormEditPanel {
 	} // OnCHK_labelChanged
 
 	/// <summary>创建 CHK_label 的默认值</summary>
-	protected virtual LORVORIX.Common.AyLabel DefaultCHK_label() {
-		return new LORVORIX.Common.AyLabel();
+	protected virtual CN.Common.AyLabel DefaultCHK_label() {
+		return new CN.Common.AyLabel();
 	} // DefaultCHK_label
 
 	/// <summary>强制模式下可使用 HasCHK 自动赋Default值</summary>
@@ -215,12 +215,12 @@ public partial class InfoPanel : LORVORIX.Common.FormEditPanel {
 		}
 	} // HasCHK
 
-	public LORVORIX.Common.AySelectTextBox CHK {
+	public CN.Common.AySelectTextBox CHK {
 		get { return _CHK; }
 		set {
 			// Reassigning the current select box is a no-op.
 			if (ReferenceEquals(_CHK, value)) return;
-			PropertyChangeArgs<LORVORIX.Common.AySelectTextBox> e = new PropertyChangeArgs<LORVORIX.Common.AySelectTextBox>(_CHK, value);
+			PropertyChangeArgs<CN.Common.AySelectTextBox> e = new PropertyChangeArgs<CN.Common.AySelectTextBox>(_CHK, value);
 			_CHK = value;
 			OnCHKChanged(e);
 			if (CHKChanged != null) CHKChanged(this, e);
@@ -228,9 +228,9 @@ public partial class InfoPanel : LORVORIX.Common.FormEditPanel {
 	} // CHK
 
 	/// <summary>CHK变更后将激发此事件</summary>
-	public event PropertyChangeHandler<LORVORIX.Common.AySelectTextBox> CHKChanged;
+	public event PropertyChangeHandler<CN.Common.AySelectTextBox> CHKChanged;
 
-	protected virtual void OnCHKChanged(PropertyChangeArgs<LORVORIX.Common.AySelectTextBox> e) {
+	protected virtual void OnCHKChanged(PropertyChangeArgs<CN.Common.AySelectTextBox> e) {
 		if (e.OldValue != null) {
 			e.OldValue.Dispose();
 		}
@@ -242,15 +242,15 @@ public partial class InfoPanel : LORVORIX.Common.FormEditPanel {
 	} // OnCHKChanged
 
 	/// <summary>创建 CHK 的默认值</summary>
-	protected virtual LORVORIX.Common.AySelectTextBox DefaultCHK() {
+	protected virtual CN.Common.AySelectTextBox DefaultCHK() {
 		// The default input for CHK is a plain select box. Any option list has to be supplied by
 		// an override or after creation.
-		return new LORVORIX.Common.AySelectTextBox();
+		return new CN.Common.AySelectTextBox();
 	} // DefaultCHK
 
 	/// <summary>创建 CHKTITLE_item 的默认值</summary>
-	protected virtual LORVORIX.Common.PanelViewItem DefaultCHKTITLE_item() {
-		return new LORVORIX.Common.PanelViewItem();
+	protected virtual CN.Common.PanelViewItem DefaultCHKTITLE_item() {
+		return new CN.Common.PanelViewItem();
 	} // DefaultCHKTITLE_item
 
 	/// <summary>强制模式下可使用 HasCHKTITLE_item 自动赋Default值</summary>
@@ -263,13 +263,13 @@ public partial class InfoPanel : LORVORIX.Common.FormEditPanel {
 	} // HasCHKTITLE_item
 
 	/// <summary>CHKTITLE_item</summary>
-	public LORVORIX.Common.PanelViewItem CHKTITLE_item {
+	public CN.Common.PanelViewItem CHKTITLE_item {
 		get { return _CHKTITLE_item; }
 		set {
 			// Reference guard for the title item, so reassigning the same item neither disposes it
 			// nor raises an event.
 			if (ReferenceEquals(_CHKTITLE_item, value)) return;
-			PropertyChangeArgs<LORVORIX.Common.PanelViewItem> e = new PropertyChangeArgs<LORVORIX.Common.PanelViewItem>(_CHKTITLE_item, value);
+			PropertyChangeArgs<CN.Common.PanelViewItem> e = new PropertyChangeArgs<CN.Common.PanelViewItem>(_CHKTITLE_item, value);
 			_CHKTITLE_item = value;
 			OnCHKTITLE_itemChanged(e);
 			if (CHKTITLE_itemChanged != null) CHKTITLE_itemChanged(this, e);
@@ -277,9 +277,9 @@ public partial class InfoPanel : LORVORIX.Common.FormEditPanel {
 	} // CHKTITLE_item
 
 	/// <summary>CHKTITLE_item变更后将激发此事件</summary>
-	public event PropertyChangeHandler<LORVORIX.Common.PanelViewItem> CHKTITLE_itemChanged;
+	public event PropertyChangeHandler<CN.Common.PanelViewItem> CHKTITLE_itemChanged;
 
-	protected virtual void OnCHKTITLE_itemChanged(PropertyChangeArgs<LORVORIX.Common.PanelViewItem> e) {
+	protected virtual void OnCHKTITLE_itemChanged(PropertyChangeArgs<CN.Common.PanelViewItem> e) {
 		if (e.OldValue != null) {
 			e.OldValue.Dispose();
 		}
@@ -297,12 +297,12 @@ public partial class InfoPanel : LORVORIX.Common.FormEditPanel {
 		}
 	} // HasCHKTITLE_label
 
-	public LORVORIX.Common.AyLabel CHKTITLE_label {
+	public CN.Common.AyLabel CHKTITLE_label {
 		get { return _CHKTITLE_label; }
 		set {
 			// Reference guard, so the title label is not disposed when it is reassigned to itself.
 			if (ReferenceEquals(_CHKTITLE_label, value)) return;
-			PropertyChangeArgs<LORVORIX.Common.AyLabel> e = new PropertyChangeArgs<LORVORIX.Common.AyLabel>(_CHKTITLE_label, value);
+			PropertyChangeArgs<CN.Common.AyLabel> e = new PropertyChangeArgs<CN.Common.AyLabel>(_CHKTITLE_label, value);
 			_CHKTITLE_label = value;
 			OnCHKTITLE_labelChanged(e);
 			if (CHKTITLE_labelChanged != null) CHKTITLE_labelChanged(this, e);
@@ -310,9 +310,9 @@ public partial class InfoPanel : LORVORIX.Common.FormEditPanel {
 	} // CHKTITLE_label
 
 	/// <summary>CHKTITLE_label变更后将激发此事件</summary>
-	public event PropertyChangeHandler<LORVORIX.Common.AyLabel> CHKTITLE_labelChanged;
+	public event PropertyChangeHandler<CN.Common.AyLabel> CHKTITLE_labelChanged;
 
-	protected virtual void OnCHKTITLE_labelChanged(PropertyChangeArgs<LORVORIX.Common.AyLabel> e) {
+	protected virtual void OnCHKTITLE_labelChanged(PropertyChangeArgs<CN.Common.AyLabel> e) {
 		if (e.OldValue != null) {
 			// The replaced title label is disposed here, before CHKTITLE_labelChanged subscribers
 			// see it.
@@ -324,8 +324,8 @@ public partial class InfoPanel : LORVORIX.Common.FormEditPanel {
 	} // OnCHKTITLE_labelChanged
 
 	/// <summary>创建 CHKTITLE_label 的默认值</summary>
-	protected virtual LORVORIX.Common.AyLabel DefaultCHKTITLE_label() {
-		return new LORVORIX.Common.AyLabel();
+	protected virtual CN.Common.AyLabel DefaultCHKTITLE_label() {
+		return new CN.Common.AyLabel();
 	} // DefaultCHKTITLE_label
 
 	/// <summary>强制模式下可使用 HasCHKTITLE 自动赋Default值</summary>
@@ -337,12 +337,12 @@ public partial class InfoPanel : LORVORIX.Common.FormEditPanel {
 		}
 	} // HasCHKTITLE
 
-	public LORVORIX.Common.AySelectTextBox CHKTITLE {
+	public CN.Common.AySelectTextBox CHKTITLE {
 		get { return _CHKTITLE; }
 		set {
 			// Same-instance assignment keeps the current title box and raises nothing.
 			if (ReferenceEquals(_CHKTITLE, value)) return;
-			PropertyChangeArgs<LORVORIX.Common.AySelectTextBox> e = new PropertyChangeArgs<LORVORIX.Common.AySelectTextBox>(_CHKTITLE, value);
+			PropertyChangeArgs<CN.Common.AySelectTextBox> e = new PropertyChangeArgs<CN.Common.AySelectTextBox>(_CHKTITLE, value);
 			_CHKTITLE = value;
 			OnCHKTITLEChanged(e);
 			if (CHKTITLEChanged != null) CHKTITLEChanged(this, e);
@@ -350,9 +350,9 @@ public partial class InfoPanel : LORVORIX.Common.FormEditPanel {
 	} // CHKTITLE
 
 	/// <summary>CHKTITLE变更后将激发此事件</summary>
-	public event PropertyChangeHandler<LORVORIX.Common.AySelectTextBox> CHKTITLEChanged;
+	public event PropertyChangeHandler<CN.Common.AySelectTextBox> CHKTITLEChanged;
 
-	protected virtual void OnCHKTITLEChanged(PropertyChangeArgs<LORVORIX.Common.AySelectTextBox> e) {
+	protected virtual void OnCHKTITLEChanged(PropertyChangeArgs<CN.Common.AySelectTextBox> e) {
 		if (e.OldValue != null) {
 			// The old title box is disposed before the event is raised.
 			e.OldValue.Dispose();
@@ -363,13 +363,13 @@ public partial class InfoPanel : LORVORIX.Common.FormEditPanel {
 	} // OnCHKTITLEChanged
 
 	/// <summary>创建 CHKTITLE 的默认值</summary>
-	protected virtual LORVORIX.Common.AySelectTextBox DefaultCHKTITLE() {
-		return new LORVORIX.Common.AySelectTextBox();
+	protected virtual CN.Common.AySelectTextBox DefaultCHKTITLE() {
+		return new CN.Common.AySelectTextBox();
 	} // DefaultCHKTITLE
 
 	/// <summary>创建 CHKTIME_item 的默认值</summary>
-	protected virtual LORVORIX.Common.PanelViewItem DefaultCHKTIME_item() {
-		return new LORVORIX.Common.PanelViewItem();
+	protected virtual CN.Common.PanelViewItem DefaultCHKTIME_item() {
+		return new CN.Common.PanelViewItem();
 	} // DefaultCHKTIME_item
 
 	/// <summary>强制模式下可使用 HasCHKTIME_item 自动赋Default值</summary>
@@ -382,12 +382,12 @@ public partial class InfoPanel : LORVORIX.Common.FormEditPanel {
 	} // HasCHKTIME_item
 
 	/// <summary>CHKTIME_item</summary>
-	public LORVORIX.Common.PanelViewItem CHKTIME_item {
+	public CN.Common.PanelViewItem CHKTIME_item {
 		get { return _CHKTIME_item; }
 		set {
 			// Reference guard for the check-time layout item.
 			if (ReferenceEquals(_CHKTIME_item, value)) return;
-			PropertyChangeArgs<LORVORIX.Common.PanelViewItem> e = new PropertyChangeArgs<LORVORIX.Common.PanelViewItem>(_CHKTIME_item, value);
+			PropertyChangeArgs<CN.Common.PanelViewItem> e = new PropertyChangeArgs<CN.Common.PanelViewItem>(_CHKTIME_item, value);
 			_CHKTIME_item = value;
 			OnCHKTIME_itemChanged(e);
 			if (CHKTIME_itemChanged != null) CHKTIME_itemChanged(this, e);
@@ -395,9 +395,9 @@ public partial class InfoPanel : LORVORIX.Common.FormEditPanel {
 	} // CHKTIME_item
 
 	/// <summary>CHKTIME_item变更后将激发此事件</summary>
-	public event PropertyChangeHandler<LORVORIX.Common.PanelViewItem> CHKTIME_itemChanged;
+	public event PropertyChangeHandler<CN.Common.PanelViewItem> CHKTIME_itemChanged;
 
-	protected virtual void OnCHKTIME_itemChanged(PropertyChangeArgs<LORVORIX.Common.PanelViewItem> e) {
+	protected virtual void OnCHKTIME_itemChanged(PropertyChangeArgs<CN.Common.PanelViewItem> e) {
 		if (e.OldValue != null) {
 			e.OldValue.Dispose();
 		}
@@ -415,12 +415,12 @@ public partial class InfoPanel : LORVORIX.Common.FormEditPanel {
 		}
 	} // HasCHKTIME_label
 
-	public LORVORIX.Common.AyLabel CHKTIME_label {
+	public CN.Common.AyLabel CHKTIME_label {
 		get { return _CHKTIME_label; }
 		set {
 			// Reference guard for the check-time label.
 			if (ReferenceEquals(_CHKTIME_label, value)) return;
-			PropertyChangeArgs<LORVORIX.Common.AyLabel> e = new PropertyChangeArgs<LORVORIX.Common.AyLabel>(_CHKTIME_label, value);
+			PropertyChangeArgs<CN.Common.AyLabel> e = new PropertyChangeArgs<CN.Common.AyLabel>(_CHKTIME_label, value);
 			_CHKTIME_label = value;
 			OnCHKTIME_labelChanged(e);
 			if (CHKTIME_labelChanged != null) CHKTIME_labelChanged(this, e);
@@ -428,9 +428,9 @@ public partial class InfoPanel : LORVORIX.Common.FormEditPanel {
 	} // CHKTIME_label
 
 	/// <summary>CHKTIME_label变更后将激发此事件</summary>
-	public event PropertyChangeHandler<LORVORIX.Common.AyLabel> CHKTIME_labelChanged;
+	public event PropertyChangeHandler<CN.Common.AyLabel> CHKTIME_labelChanged;
 
-	protected virtual void OnCHKTIME_labelChanged(PropertyChangeArgs<LORVORIX.Common.AyLabel> e) {
+	protected virtual void OnCHKTIME_labelChanged(PropertyChangeArgs<CN.Common.AyLabel> e) {
 		if (e.OldValue != null) {
 			e.OldValue.Dispose();
 		}
@@ -440,8 +440,8 @@ public partial class InfoPanel : LORVORIX.Common.FormEditPanel {
 	} // OnCHKTIME_labelChanged
 
 	/// <summary>创建 CHKTIME_label 的默认值</summary>
-	protected virtual LORVORIX.Common.AyLabel DefaultCHKTIME_label() {
-		return new LORVORIX.Common.AyLabel();
+	protected virtual CN.Common.AyLabel DefaultCHKTIME_label() {
+		return new CN.Common.AyLabel();
 	} // DefaultCHKTIME_label
 
 	/// <summary>强制模式下可使用 HasCHKTIME 自动赋Default值</summary>
@@ -453,12 +453,12 @@ public partial class InfoPanel : LORVORIX.Common.FormEditPanel {
 		}
 	} // HasCHKTIME
 
-	public LORVORIX.Common.DateTimeBox CHKTIME {
+	public CN.Common.DateTimeBox CHKTIME {
 		get { return _CHKTIME; }
 		set {
 			// Reassigning the current check-time box is a no-op, so it is not disposed.
 			if (ReferenceEquals(_CHKTIME, value)) return;
-			PropertyChangeArgs<LORVORIX.Common.DateTimeBox> e = new PropertyChangeArgs<LORVORIX.Common.DateTimeBox>(_CHKTIME, value);
+			PropertyChangeArgs<CN.Common.DateTimeBox> e = new PropertyChangeArgs<CN.Common.DateTimeBox>(_CHKTIME, value);
 			_CHKTIME = value;
 			OnCHKTIMEChanged(e);
 			if (CHKTIMEChanged != null) CHKTIMEChanged(this, e);
@@ -466,9 +466,9 @@ public partial class InfoPanel : LORVORIX.Common.FormEditPanel {
 	} // CHKTIME
 
 	/// <summary>CHKTIME变更后将激发此事件</summary>
-	public event PropertyChangeHandler<LORVORIX.Common.DateTimeBox> CHKTIMEChanged;
+	public event PropertyChangeHandler<CN.Common.DateTimeBox> CHKTIMEChanged;
 
-	protected virtual void OnCHKTIMEChanged(PropertyChangeArgs<LORVORIX.Common.DateTimeBox> e) {
+	protected virtual void OnCHKTIMEChanged(PropertyChangeArgs<CN.Common.DateTimeBox> e) {
 		if (e.OldValue != null) {
 			// The replaced check-time box is disposed here. Only one DateTimeBox is ever live
 			// under CHKTIME.
@@ -480,14 +480,14 @@ public partial class InfoPanel : LORVORIX.Common.FormEditPanel {
 	} // OnCHKTIMEChanged
 
 	/// <summary>创建 CHKTIME 的默认值</summary>
-	protected virtual LORVORIX.Common.DateTimeBox DefaultCHKTIME() {
+	protected virtual CN.Common.DateTimeBox DefaultCHKTIME() {
 		// Returns a fresh DateTimeBox, independent of the one used for LCKTIME.
-		return new LORVORIX.Common.DateTimeBox();
+		return new CN.Common.DateTimeBox();
 	} // DefaultCHKTIME
 
 	/// <summary>创建 CHKPATH_item 的默认值</summary>
-	protected virtual LORVORIX.Common.PanelViewItem DefaultCHKPATH_item() {
-		return new LORVORIX.Common.PanelViewItem();
+	protected virtual CN.Common.PanelViewItem DefaultCHKPATH_item() {
+		return new CN.Common.PanelViewItem();
 	} // DefaultCHKPATH_item
 
 	/// <summary>强制模式下可使用 HasCHKPATH_item 自动赋Default值</summary>
@@ -500,12 +500,12 @@ public partial class InfoPanel : LORVORIX.Common.FormEditPanel {
 	} // HasCHKPATH_item
 
 	/// <summary>CHKPATH_item</summary>
-	public LORVORIX.Common.PanelViewItem CHKPATH_item {
+	public CN.Common.PanelViewItem CHKPATH_item {
 		get { return _CHKPATH_item; }
 		set {
 			// Reference guard for the path layout item.
 			if (ReferenceEquals(_CHKPATH_item, value)) return;
-			PropertyChangeArgs<LORVORIX.Common.PanelViewItem> e = new PropertyChangeArgs<LORVORIX.Common.PanelViewItem>(_CHKPATH_item, value);
+			PropertyChangeArgs<CN.Common.PanelViewItem> e = new PropertyChangeArgs<CN.Common.PanelViewItem>(_CHKPATH_item, value);
 			_CHKPATH_item = value;
 			OnCHKPATH_itemChanged(e);
 			if (CHKPATH_itemChanged != null) CHKPATH_itemChanged(this, e);
@@ -513,9 +513,9 @@ public partial class InfoPanel : LORVORIX.Common.FormEditPanel {
 	} // CHKPATH_item
 
 	/// <summary>CHKPATH_item变更后将激发此事件</summary>
-	public event PropertyChangeHandler<LORVORIX.Common.PanelViewItem> CHKPATH_itemChanged;
+	public event PropertyChangeHandler<CN.Common.PanelViewItem> CHKPATH_itemChanged;
 
-	protected virtual void OnCHKPATH_itemChanged(PropertyChangeArgs<LORVORIX.Common.PanelViewItem> e) {
+	protected virtual void OnCHKPATH_itemChanged(PropertyChangeArgs<CN.Common.PanelViewItem> e) {
 		if (e.OldValue != null) {
 			e.OldValue.Dispose();
 		}
@@ -533,12 +533,12 @@ public partial class InfoPanel : LORVORIX.Common.FormEditPanel {
 		}
 	} // HasCHKPATH_label
 
-	public LORVORIX.Common.AyLabel CHKPATH_label {
+	public CN.Common.AyLabel CHKPATH_label {
 		get { return _CHKPATH_label; }
 		set {
 			// Reference guard for the path label.
 			if (ReferenceEquals(_CHKPATH_label, value)) return;
-			PropertyChangeArgs<LORVORIX.Common.AyLabel> e = new PropertyChangeArgs<LORVORIX.Common.AyLabel>(_CHKPATH_label, value);
+			PropertyChangeArgs<CN.Common.AyLabel> e = new PropertyChangeArgs<CN.Common.AyLabel>(_CHKPATH_label, value);
 			_CHKPATH_label = value;
 			OnCHKPATH_labelChanged(e);
 			if (CHKPATH_labelChanged != null) CHKPATH_labelChanged(this, e);
@@ -546,9 +546,9 @@ public partial class InfoPanel : LORVORIX.Common.FormEditPanel {
 	} // CHKPATH_label
 
 	/// <summary>CHKPATH_label变更后将激发此事件</summary>
-	public event PropertyChangeHandler<LORVORIX.Common.AyLabel> CHKPATH_labelChanged;
+	public event PropertyChangeHandler<CN.Common.AyLabel> CHKPATH_labelChanged;
 
-	protected virtual void OnCHKPATH_labelChanged(PropertyChangeArgs<LORVORIX.Common.AyLabel> e) {
+	protected virtual void OnCHKPATH_labelChanged(PropertyChangeArgs<CN.Common.AyLabel> e) {
 		if (e.OldValue != null) {
 			e.OldValue.Dispose();
 		}
@@ -558,8 +558,8 @@ public partial class InfoPanel : LORVORIX.Common.FormEditPanel {
 	} // OnCHKPATH_labelChanged
 
 	/// <summary>创建 CHKPATH_label 的默认值</summary>
-	protected virtual LORVORIX.Common.AyLabel DefaultCHKPATH_label() {
-		return new LORVORIX.Common.AyLabel();
+	protected virtual CN.Common.AyLabel DefaultCHKPATH_label() {
+		return new CN.Common.AyLabel();
 	} // DefaultCHKPATH_label
 
 	/// <summary>强制模式下可使用 HasCHKPATH 自动赋Default值</summary>
@@ -571,13 +571,13 @@ public partial class InfoPanel : LORVORIX.Common.FormEditPanel {
 		}
 	} // HasCHKPATH
 
-	public LORVORIX.Common.AyMulTextBox CHKPATH {
+	public CN.Common.AyMulTextBox CHKPATH {
 		get { return _CHKPATH; }
 		set {
 			// The path input is a multi-line text box. The same ownership and dispose rules apply
 			// as for the other inputs.
 			if (ReferenceEquals(_CHKPATH, value)) return;
-			PropertyChangeArgs<LORVORIX.Common.AyMulTextBox> e = new PropertyChangeArgs<LORVORIX.Common.AyMulTextBox>(_CHKPATH, value);
+			PropertyChangeArgs<CN.Common.AyMulTextBox> e = new PropertyChangeArgs<CN.Common.AyMulTextBox>(_CHKPATH, value);
 			_CHKPATH = value;
 			OnCHKPATHChanged(e);
 			if (CHKPATHChanged != null) CHKPATHChanged(this, e);
@@ -585,9 +585,9 @@ public partial class InfoPanel : LORVORIX.Common.FormEditPanel {
 	} // CHKPATH
 
 	/// <summary>CHKPATH变更后将激发此事件</summary>
-	public event PropertyChangeHandler<LORVORIX.Common.AyMulTextBox> CHKPATHChanged;
+	public event PropertyChangeHandler<CN.Common.AyMulTextBox> CHKPATHChanged;
 
-	protected virtual void OnCHKPATHChanged(PropertyChangeArgs<LORVORIX.Common.AyMulTextBox> e) {
+	protected virtual void OnCHKPATHChanged(PropertyChangeArgs<CN.Common.AyMulTextBox> e) {
 		if (e.OldValue != null) {
 			// The previous path box, together with any text it held, is disposed on replacement.
 			// Read its contents before reassigning the property.
@@ -599,14 +599,14 @@ public partial class InfoPanel : LORVORIX.Common.FormEditPanel {
 	} // OnCHKPATHChanged
 
 	/// <summary>创建 CHKPATH 的默认值</summary>
-	protected virtual LORVORIX.Common.AyMulTextBox DefaultCHKPATH() {
+	protected virtual CN.Common.AyMulTextBox DefaultCHKPATH() {
 		// Returns an empty multi-line box on each call.
-		return new LORVORIX.Common.AyMulTextBox();
+		return new CN.Common.AyMulTextBox();
 	} // DefaultCHKPATH
 
 	/// <summary>创建 CRC_item 的默认值</summary>
-	protected virtual LORVORIX.Common.PanelViewItem DefaultCRC_item() {
-		return new LORVORIX.Common.PanelViewItem();
+	protected virtual CN.Common.PanelViewItem DefaultCRC_item() {
+		return new CN.Common.PanelViewItem();
 	} // DefaultCRC_item
 
 	/// <summary>强制模式下可使用 HasCRC_item 自动赋Default值</summary>
@@ -619,12 +619,12 @@ public partial class InfoPanel : LORVORIX.Common.FormEditPanel {
 	} // HasCRC_item
 
 	/// <summary>CRC_item</summary>
-	public LORVORIX.Common.PanelViewItem CRC_item {
+	public CN.Common.PanelViewItem CRC_item {
 		get { return _CRC_item; }
 		set {
 			// Reference guard for the CRC layout item.
 			if (ReferenceEquals(_CRC_item, value)) return;
-			PropertyChangeArgs<LORVORIX.Common.PanelViewItem> e = new PropertyChangeArgs<LORVORIX.Common.PanelViewItem>(_CRC_item, value);
+			PropertyChangeArgs<CN.Common.PanelViewItem> e = new PropertyChangeArgs<CN.Common.PanelViewItem>(_CRC_item, value);
 			_CRC_item = value;
 			OnCRC_itemChanged(e);
 			if (CRC_itemChanged != null) CRC_itemChanged(this, e);
@@ -632,9 +632,9 @@ public partial class InfoPanel : LORVORIX.Common.FormEditPanel {
 	} // CRC_item
 
 	/// <summary>CRC_item变更后将激发此事件</summary>
-	public event PropertyChangeHandler<LORVORIX.Common.PanelViewItem> CRC_itemChanged;
+	public event PropertyChangeHandler<CN.Common.PanelViewItem> CRC_itemChanged;
 
-	protected virtual void OnCRC_itemChanged(PropertyChangeArgs<LORVORIX.Common.PanelViewItem> e) {
+	protected virtual void OnCRC_itemChanged(PropertyChangeArgs<CN.Common.PanelViewItem> e) {
 		if (e.OldValue != null) {
 			e.OldValue.Dispose();
 		}
@@ -652,12 +652,12 @@ public partial class InfoPanel : LORVORIX.Common.FormEditPanel {
 		}
 	} // HasCRC_label
 
-	public LORVORIX.Common.AyLabel CRC_label {
+	public CN.Common.AyLabel CRC_label {
 		get { return _CRC_label; }
 		set {
 			// Reference guard for the CRC label.
 			if (ReferenceEquals(_CRC_label, value)) return;
-			PropertyChangeArgs<LORVORIX.Common.AyLabel> e = new PropertyChangeArgs<LORVORIX.Common.AyLabel>(_CRC_label, value);
+			PropertyChangeArgs<CN.Common.AyLabel> e = new PropertyChangeArgs<CN.Common.AyLabel>(_CRC_label, value);
 			_CRC_label = value;
 			OnCRC_labelChanged(e);
 			if (CRC_labelChanged != null) CRC_labelChanged(this, e);
@@ -665,9 +665,9 @@ public partial class InfoPanel : LORVORIX.Common.FormEditPanel {
 	} // CRC_label
 
 	/// <summary>CRC_label变更后将激发此事件</summary>
-	public event PropertyChangeHandler<LORVORIX.Common.AyLabel> CRC_labelChanged;
+	public event PropertyChangeHandler<CN.Common.AyLabel> CRC_labelChanged;
 
-	protected virtual void OnCRC_labelChanged(PropertyChangeArgs<LORVORIX.Common.AyLabel> e) {
+	protected virtual void OnCRC_labelChanged(PropertyChangeArgs<CN.Common.AyLabel> e) {
 		if (e.OldValue != null) {
 			e.OldValue.Dispose();
 		}
@@ -677,8 +677,8 @@ public partial class InfoPanel : LORVORIX.Common.FormEditPanel {
 	} // OnCRC_labelChanged
 
 	/// <summary>创建 CRC_label 的默认值</summary>
-	protected virtual LORVORIX.Common.AyLabel DefaultCRC_label() {
-		return new LORVORIX.Common.AyLabel();
+	protected virtual CN.Common.AyLabel DefaultCRC_label() {
+		return new CN.Common.AyLabel();
 	} // DefaultCRC_label
 
 	/// <summary>强制模式下可使用 HasCRC 自动赋Default值</summary>
@@ -690,12 +690,12 @@ public partial class InfoPanel : LORVORIX.Common.FormEditPanel {
 		}
 	} // HasCRC
 
-	public LORVORIX.Common.AySelectTextBox CRC {
+	public CN.Common.AySelectTextBox CRC {
 		get { return _CRC; }
 		set {
 			// Reassigning the current CRC box is a no-op.
 			if (ReferenceEquals(_CRC, value)) return;
-			PropertyChangeArgs<LORVORIX.Common.AySelectTextBox> e = new PropertyChangeArgs<LORVORIX.Common.AySelectTextBox>(_CRC, value);
+			PropertyChangeArgs<CN.Common.AySelectTextBox> e = new PropertyChangeArgs<CN.Common.AySelectTextBox>(_CRC, value);
 			_CRC = value;
 			OnCRCChanged(e);
 			if (CRCChanged != null) CRCChanged(this, e);
@@ -703,9 +703,9 @@ public partial class InfoPanel : LORVORIX.Common.FormEditPanel {
 	} // CRC
 
 	/// <summary>CRC变更后将激发此事件</summary>
-	public event PropertyChangeHandler<LORVORIX.Common.AySelectTextBox> CRCChanged;
+	public event PropertyChangeHandler<CN.Common.AySelectTextBox> CRCChanged;
 
-	protected virtual void OnCRCChanged(PropertyChangeArgs<LORVORIX.Common.AySelectTextBox> e) {
+	protected virtual void OnCRCChanged(PropertyChangeArgs<CN.Common.AySelectTextBox> e) {
 		if (e.OldValue != null) {
 			// The old CRC box is disposed before CRCChanged subscribers run.
 			e.OldValue.Dispose();
@@ -716,13 +716,13 @@ public partial class InfoPanel : LORVORIX.Common.FormEditPanel {
 	} // OnCRCChanged
 
 	/// <summary>创建 CRC 的默认值</summary>
-	protected virtual LORVORIX.Common.AySelectTextBox DefaultCRC() {
-		return new LORVORIX.Common.AySelectTextBox();
+	protected virtual CN.Common.AySelectTextBox DefaultCRC() {
+		return new CN.Common.AySelectTextBox();
 	} // DefaultCRC
 
 	/// <summary>创建 NODESCOUNT_item 的默认值</summary>
-	protected virtual LORVORIX.Common.PanelViewItem DefaultNODESCOUNT_item() {
-		return new LORVORIX.Common.PanelViewItem();
+	protected virtual CN.Common.PanelViewItem DefaultNODESCOUNT_item() {
+		return new CN.Common.PanelViewItem();
 	} // DefaultNODESCOUNT_item
 
 	/// <summary>强制模式下可使用 HasNODESCOUNT_item 自动赋Default值</summary>
@@ -735,12 +735,12 @@ public partial class InfoPanel : LORVORIX.Common.FormEditPanel {
 	} // HasNODESCOUNT_item
 
 	/// <summary>NODESCOUNT_item</summary>
-	public LORVORIX.Common.PanelViewItem NODESCOUNT_item {
+	public CN.Common.PanelViewItem NODESCOUNT_item {
 		get { return _NODESCOUNT_item; }
 		set {
 			// Reference guard for the node-count layout item.
 			if (ReferenceEquals(_NODESCOUNT_item, value)) return;
-			PropertyChangeArgs<LORVORIX.Common.PanelViewItem> e = new PropertyChangeArgs<LORVORIX.Common.PanelViewItem>(_NODESCOUNT_item, value);
+			PropertyChangeArgs<CN.Common.PanelViewItem> e = new PropertyChangeArgs<CN.Common.PanelViewItem>(_NODESCOUNT_item, value);
 			_NODESCOUNT_item = value;
 			OnNODESCOUNT_itemChanged(e);
 			if (NODESCOUNT_itemChanged != null) NODESCOUNT_itemChanged(this, e);
@@ -748,9 +748,9 @@ public partial class InfoPanel : LORVORIX.Common.FormEditPanel {
 	} // NODESCOUNT_item
 
 	/// <summary>NODESCOUNT_item变更后将激发此事件</summary>
-	public event PropertyChangeHandler<LORVORIX.Common.PanelViewItem> NODESCOUNT_itemChanged;
+	public event PropertyChangeHandler<CN.Common.PanelViewItem> NODESCOUNT_itemChanged;
 
-	protected virtual void OnNODESCOUNT_itemChanged(PropertyChangeArgs<LORVORIX.Common.PanelViewItem> e) {
+	protected virtual void OnNODESCOUNT_itemChanged(PropertyChangeArgs<CN.Common.PanelViewItem> e) {
 		if (e.OldValue != null) {
 			e.OldValue.Dispose();
 		}
@@ -769,12 +769,12 @@ public partial class InfoPanel : LORVORIX.Common.FormEditPanel {
 	} // HasNODESCOUNT_label
 
 	/// <summary>节点数</summary>
-	public LORVORIX.Common.AyLabel NODESCOUNT_label {
+	public CN.Common.AyLabel NODESCOUNT_label {
 		get { return _NODESCOUNT_label; }
 		set {
 			// Reference guard for the node-count label.
 			if (ReferenceEquals(_NODESCOUNT_label, value)) return;
-			PropertyChangeArgs<LORVORIX.Common.AyLabel> e = new PropertyChangeArgs<LORVORIX.Common.AyLabel>(_NODESCOUNT_label, value);
+			PropertyChangeArgs<CN.Common.AyLabel> e = new PropertyChangeArgs<CN.Common.AyLabel>(_NODESCOUNT_label, value);
 			_NODESCOUNT_label = value;
 			OnNODESCOUNT_labelChanged(e);
 			if (NODESCOUNT_labelChanged != null) NODESCOUNT_labelChanged(this, e);
@@ -782,9 +782,9 @@ public partial class InfoPanel : LORVORIX.Common.FormEditPanel {
 	} // NODESCOUNT_label
 
 	/// <summary>NODESCOUNT_label变更后将激发此事件</summary>
-	public event PropertyChangeHandler<LORVORIX.Common.AyLabel> NODESCOUNT_labelChanged;
+	public event PropertyChangeHandler<CN.Common.AyLabel> NODESCOUNT_labelChanged;
 
-	protected virtual void OnNODESCOUNT_labelChanged(PropertyChangeArgs<LORVORIX.Common.AyLabel> e) {
+	protected virtual void OnNODESCOUNT_labelChanged(PropertyChangeArgs<CN.Common.AyLabel> e) {
 		if (e.OldValue != null) {
 			e.OldValue.Dispose();
 		}
@@ -794,8 +794,8 @@ public partial class InfoPanel : LORVORIX.Common.FormEditPanel {
 	} // OnNODESCOUNT_labelChanged
 
 	/// <summary>创建 NODESCOUNT_label 的默认值</summary>
-	protected virtual LORVORIX.Common.AyLabel DefaultNODESCOUNT_label() {
-		return new LORVORIX.Common.AyLabel();
+	protected virtual CN.Common.AyLabel DefaultNODESCOUNT_label() {
+		return new CN.Common.AyLabel();
 	} // DefaultNODESCOUNT_label
 
 	/// <summary>强制模式下可使用 HasNODESCOUNT 自动赋Default值</summary>
@@ -808,13 +808,13 @@ public partial class InfoPanel : LORVORIX.Common.FormEditPanel {
 	} // HasNODESCOUNT
 
 	/// <summary>节点数</summary>
-	public LORVORIX.Common.AySelectTextBox NODESCOUNT {
+	public CN.Common.AySelectTextBox NODESCOUNT {
 		get { return _NODESCOUNT; }
 		set {
 			// The node-count input is a select box, not a numeric control. Nothing here limits its
 			// value to a number.
 			if (ReferenceEquals(_NODESCOUNT, value)) return;
-			PropertyChangeArgs<LORVORIX.Common.AySelectTextBox> e = new PropertyChangeArgs<LORVORIX.Common.AySelectTextBox>(_NODESCOUNT, value);
+			PropertyChangeArgs<CN.Common.AySelectTextBox> e = new PropertyChangeArgs<CN.Common.AySelectTextBox>(_NODESCOUNT, value);
 			_NODESCOUNT = value;
 			OnNODESCOUNTChanged(e);
 			if (NODESCOUNTChanged != null) NODESCOUNTChanged(this, e);
@@ -822,9 +822,9 @@ public partial class InfoPanel : LORVORIX.Common.FormEditPanel {
 	} // NODESCOUNT
 
 	/// <summary>NODESCOUNT变更后将激发此事件</summary>
-	public event PropertyChangeHandler<LORVORIX.Common.AySelectTextBox> NODESCOUNTChanged;
+	public event PropertyChangeHandler<CN.Common.AySelectTextBox> NODESCOUNTChanged;
 
-	protected virtual void OnNODESCOUNTChanged(PropertyChangeArgs<LORVORIX.Common.AySelectTextBox> e) {
+	protected virtual void OnNODESCOUNTChanged(PropertyChangeArgs<CN.Common.AySelectTextBox> e) {
 		if (e.OldValue != null) {
 			// The replaced node-count box is disposed here.
 			e.OldValue.Dispose();
@@ -835,13 +835,13 @@ public partial class InfoPanel : LORVORIX.Common.FormEditPanel {
 	} // OnNODESCOUNTChanged
 
 	/// <summary>创建 NODESCOUNT 的默认值</summary>
-	protected virtual LORVORIX.Common.AySelectTextBox DefaultNODESCOUNT() {
-		return new LORVORIX.Common.AySelectTextBox();
+	protected virtual CN.Common.AySelectTextBox DefaultNODESCOUNT() {
+		return new CN.Common.AySelectTextBox();
 	} // DefaultNODESCOUNT
 
 	/// <summary>创建 VIE_item 的默认值</summary>
-	protected virtual LORVORIX.Common.PanelViewItem DefaultVIE_item() {
-		return new LORVORIX.Common.PanelViewItem();
+	protected virtual CN.Common.PanelViewItem DefaultVIE_item() {
+		return new CN.Common.PanelViewItem();
 	} // DefaultVIE_item
 
 	/// <summary>强制模式下可使用 HasVIE_item 自动赋Default值</summary>
@@ -854,12 +854,12 @@ public partial class InfoPanel : LORVORIX.Common.FormEditPanel {
 	} // HasVIE_item
 
 	/// <summary>VIE_item</summary>
-	public LORVORIX.Common.PanelViewItem VIE_item {
+	public CN.Common.PanelViewItem VIE_item {
 		get { return _VIE_item; }
 		set {
 			// Reference guard for the view layout item.
 			if (ReferenceEquals(_VIE_item, value)) return;
-			PropertyChangeArgs<LORVORIX.Common.PanelViewItem> e = new PropertyChangeArgs<LORVORIX.Common.PanelViewItem>(_VIE_item, value);
+			PropertyChangeArgs<CN.Common.PanelViewItem> e = new PropertyChangeArgs<CN.Common.PanelViewItem>(_VIE_item, value);
 			_VIE_item = value;
 			OnVIE_itemChanged(e);
 			if (VIE_itemChanged != null) VIE_itemChanged(this, e);
@@ -867,9 +867,9 @@ public partial class InfoPanel : LORVORIX.Common.FormEditPanel {
 	} // VIE_item
 
 	/// <summary>VIE_item变更后将激发此事件</summary>
-	public event PropertyChangeHandler<LORVORIX.Common.PanelViewItem> VIE_itemChanged;
+	public event PropertyChangeHandler<CN.Common.PanelViewItem> VIE_itemChanged;
 
-	protected virtual void OnVIE_itemChanged(PropertyChangeArgs<LORVORIX.Common.PanelViewItem> e) {
+	protected virtual void OnVIE_itemChanged(PropertyChangeArgs<CN.Common.PanelViewItem> e) {
 		if (e.OldValue != null) {
 			e.OldValue.Dispose();
 		}
@@ -887,12 +887,12 @@ public partial class InfoPanel : LORVORIX.Common.FormEditPanel {
 		}
 	} // HasVIE_label
 
-	public LORVORIX.Common.AyLabel VIE_label {
+	public CN.Common.AyLabel VIE_label {
 		get { return _VIE_label; }
 		set {
 			// Reference guard for the view label.
 			if (ReferenceEquals(_VIE_label, value)) return;
-			PropertyChangeArgs<LORVORIX.Common.AyLabel> e = new PropertyChangeArgs<LORVORIX.Common.AyLabel>(_VIE_label, value);
+			PropertyChangeArgs<CN.Common.AyLabel> e = new PropertyChangeArgs<CN.Common.AyLabel>(_VIE_label, value);
 			_VIE_label = value;
 			OnVIE_labelChanged(e);
 			if (VIE_labelChanged != null) VIE_labelChanged(this, e);
@@ -900,9 +900,9 @@ public partial class InfoPanel : LORVORIX.Common.FormEditPanel {
 	} // VIE_label
 
 	/// <summary>VIE_label变更后将激发此事件</summary>
-	public event PropertyChangeHandler<LORVORIX.Common.AyLabel> VIE_labelChanged;
+	public event PropertyChangeHandler<CN.Common.AyLabel> VIE_labelChanged;
 
-	protected virtual void OnVIE_labelChanged(PropertyChangeArgs<LORVORIX.Common.AyLabel> e) {
+	protected virtual void OnVIE_labelChanged(PropertyChangeArgs<CN.Common.AyLabel> e) {
 		if (e.OldValue != null) {
 			// The replaced view label is disposed before VIE_labelChanged subscribers run.
 			e.OldValue.Dispose();
@@ -913,15 +913,15 @@ public partial class InfoPanel : LORVORIX.Common.FormEditPanel {
 	} // OnVIE_labelChanged
 
 	/// <summary>创建 VIE_label 的默认值</summary>
-	protected virtual LORVORIX.Common.AyLabel DefaultVIE_label() {
-		return new LORVORIX.Common.AyLabel();
+	protected virtual CN.Common.AyLabel DefaultVIE_label() {
+		return new CN.Common.AyLabel();
 	} // DefaultVIE_label
 
 	/// <summary>创建 VIE 的默认值</summary>
-	protected virtual LORVORIX.Common.AySelectTextBox DefaultVIE() {
+	protected virtual CN.Common.AySelectTextBox DefaultVIE() {
 		// Returns a new select box on each call. Callers that keep the result own it until they
 		// assign it to a property, at which point the panel disposes it whenever it is replaced.
-		return new LORVORIX.Common.AySelectTextBox();
+		return new CN.Common.AySelectTextBox();
 	} // DefaultVIE
 } // InfoPanel
 

@@ -1,7 +1,7 @@
 #pragma warning disable 0108, 1591
 
 using System.Windows.Forms;
-using LORVORIX.Common;
+using CN.Common;
 
 namespace DORLADOR.FA.FiIni.Ac {
 public partial class InfoPanel : FormEditPanel {

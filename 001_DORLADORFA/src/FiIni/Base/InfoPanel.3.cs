@@ -1,7 +1,6 @@
 using CN.Common;
 using System.ComponentModel;
 using System.Windows.Forms;
-using DORLADOR.Daemon;
 
 namespace DORLADOR.FA.FiIni.Base
 {

@@ -5,7 +5,6 @@ namespace DORLADOR.Fi.AlneVex.Ac
     using System.Windows.Forms;
     using CN.Common;
     using DORLADOR.Pd;
-    using DORLADOR.Pd.AlneVex.Ac;
 
     public class CreateEditGrid : FormGridView
     {

@@ -7,7 +7,6 @@ namespace DORLADOR.Fi.AlneVex.Ac{
     using System.Drawing;
     using DORLADOR.Pd;
     using System.Windows.Forms;
-    using DORLADOR.Daemon;
     
     
     /// <summary>

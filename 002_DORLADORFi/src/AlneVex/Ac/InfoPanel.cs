@@ -7,7 +7,6 @@ using System.Data.OleDb;
 
 using CN.Common;
 using DORLADOR.Fi.AlneVex;
-using DORLADOR.Pd.Jo;
 
 namespace DORLADOR.Fi.AlneVex.Ac
 {

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Data;
 using CN.Common;
-using DORLADOR.Daemon;
 // 是 AlneVex.Ac.Read 的编辑网格，
 #pragma warning disable IDE1006 // 命名样式
 namespace DORLADOR.Fi.AlneVex.Ac

@@ -1,7 +1,5 @@
 using System.Data;
 using CN.Common;
-using DORLADOR.Daemon;
-using DORLADOR.Daemon.UI;
 
 namespace DORLADOR.Fi.AlneVex.Ac
 {

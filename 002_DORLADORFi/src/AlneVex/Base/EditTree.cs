@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using CN.Common;
-using DORLADOR.Daemon;
 // 是 AlneVex.Base 的编辑树，
 #pragma warning disable IDE1006 // 命名样式
 namespace DORLADOR.Fi.AlneVex.Base

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using CN.Common;
 using DORLADOR.Pd;
 using System.Data;
-using DORLADOR.Daemon;
 
 namespace DORLADOR.Fi.AlneVex.Base {
 	/// <summary>

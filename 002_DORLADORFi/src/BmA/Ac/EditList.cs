@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 using CN.Common;
-using DORLADOR.Pd.Pd.Ac;
 
 namespace DORLADOR.Fi.BmA.Ac
 {

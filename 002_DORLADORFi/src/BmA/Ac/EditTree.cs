@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using CN.Common;
-using DORLADOR.Pd.Pd.Ac;
 
 namespace DORLADOR.Fi.BmA.Ac
 {

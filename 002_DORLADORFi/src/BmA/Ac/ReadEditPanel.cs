@@ -4,9 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
 using CN.Common;
-using DORLADOR.Daemon;
-using DORLADOR.Pd.BmA.Ac;
-using DORLADOR.Pd.BmA;
 
 namespace DORLADOR.Fi.BmA.Ac
 {

@@ -1,13 +1,6 @@
 using System.Windows.Forms;
 using CN.Common;
 using CN.Common.Privilege;
-using DORLADOR.Daemon;
-using DORLADOR.Pd.BmA.Base;
-using DORLADOR.Pd.BmA.Base.Doc;
-using DORLADOR.Pd.Workflow.Base;
-using DORLADOR.Pd.Workflow.Base.Doc;
-using DORLADOR.Pd.WRC.CKit;
-using DORLADOR.Pd.WRC.CKit.Doc;
 using CN.Common.From;
 
 namespace DORLADOR.Fi.BmA.Base

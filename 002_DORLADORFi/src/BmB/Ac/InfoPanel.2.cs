@@ -2,7 +2,6 @@ using System.Data;
 
 using CN.Common;
 
-using DORLADOR.Pd.其他.资源;
 
 namespace DORLADOR.Fi.BmB.Ac
 {

@@ -1,14 +1,7 @@
 using System.ComponentModel;
 using CN.Common;
 using DORLADOR.Pd;
-using DORLADOR.Fi.BmB.Dd;
-using DORLADOR.Fi.BmB.Pl;
-using DORLADOR.Daemon;
 
-using CDMyTable = DORLADOR.Fi.BmB.Dd.Nl;
-using CDMyField = DORLADOR.Fi.BmB.Dd.Nt;
-using CDMyTable_ARROW = DORLADOR.Fi.BmB.Dd.HqNl;
-using CDMyField_ARROW_CODE = DORLADOR.Fi.BmB.Dd.HqNt_CODE;
 using SD=System.Drawing;
 
 #region Ac

@@ -3,7 +3,6 @@ using CN.Common;
 using CN.Struct;
 using CN.DbUtility;
 using CN.Property;
-using DORLADOR.Daemon;
 using DORLADOR.Pd;
 
 namespace DORLADOR.Fi.BmB.Ac {

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using CN.Common;
-using DORLADOR.Daemon;
 using DORLADOR.Pd;
 
 namespace DORLADOR.Fi.BmB.Base

@@ -1,7 +1,5 @@
 using System.Windows.Forms;
 using CN.Common;
-using DORLADOR.Pd.Base;
-using DORLADOR.Pd.BmB.Base;
 
 namespace DORLADOR.Fi.BmB.Base
 {

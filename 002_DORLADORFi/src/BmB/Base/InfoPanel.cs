@@ -2,8 +2,6 @@ using System;
 
 using CN.Common;
 
-using DORLADOR.Pd.BmB;
-using DORLADOR.Pd.BmB.BaseStructure;
 
 namespace DORLADOR.Fi.BmB.Base
 {

@@ -4,8 +4,6 @@ using Microsoft.VisualBasic;
 
 using CN.Common;
 using DORLADOR.Pd;
-using DORLADOR.Daemon;
-using DORLADOR.Pd.BmD.Ac;
 #endregion
 
 namespace DORLADOR.Fi.BmD.Ac

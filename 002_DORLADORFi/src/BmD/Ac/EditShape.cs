@@ -4,8 +4,6 @@ using Microsoft.VisualBasic;
 
 using CN.Common;
 using DORLADOR.Pd;
-using DORLADOR.Pd.BmD.Ac;
-using DORLADOR.Daemon;
 #endregion
 
 namespace DORLADOR.Fi.BmD.Ac

@@ -4,7 +4,6 @@ using Microsoft.VisualBasic;
 
 using CN.Common;
 using DORLADOR.Pd;
-using DORLADOR.Daemon;
 #endregion
 
 namespace DORLADOR.Fi.BmD.Ac

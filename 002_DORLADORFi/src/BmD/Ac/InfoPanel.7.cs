@@ -1,8 +1,5 @@
 using System;
 using CN.Common;
-using DORLADOR.Pd.BmD.Ac;
-using DORLADOR.Pd.BmD.Ps;
-using DORLADOR.Pd.Share;
 using static CN.Common.Common;
 
 namespace DORLADOR.Fi.BmD.Ac

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using CN.Common;
-using DORLADOR.Daemon.Base.Def;
 
 #pragma warning restore IDE0130
 namespace DORLADOR.Fi.BmD.Ac {

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using CN.Common;
-using DORLADOR.Daemon.Base.Def;
 
 #pragma warning restore IDE0130
 namespace DORLADOR.Fi.BmD.Base {

@@ -2,7 +2,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using CN.Common;
-using DORLADOR.Fi.Common;
 
 namespace DORLADOR.Fi.BmD.Base
 {

@@ -1,8 +1,5 @@
 using System.Windows.Forms;
 using DORLADOR.Fi.BmD.Base;
-using DORLADOR.Fi.BmD.Info;
-using DORLADOR.Pd.Base;
-using DORLADOR.Pd.Info;
 using CN.Common;
 #pragma warning disable 414
 

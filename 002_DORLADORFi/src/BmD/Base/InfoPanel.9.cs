@@ -7,7 +7,7 @@ namespace DORLADOR.Fi.BmD.Base{
 	/// follows the same pattern: a Has flag, a Default factory, a property whose setter disposes
 	/// the old control, initialises the new one and then raises a change event.
 	/// </summary>
-	public class InfoPanel: CN.Common.FormEditPanel{
+	public partial class InfoPanel: CN.Common.FormEditPanel{
 		/// <summary>
 		/// Factory used only by HasCREATEUUID_item when it is switched on. Subclasses can override
 		/// it to supply a derived or preconfigured item; the returned instance becomes owned by the
@@ -16,7 +16,6 @@ namespace DORLADOR.Fi.BmD.Base{
 		protected virtual CN.Common.PanelViewItem DefaultCREATEUUID_item(){ 
 			return new CN.Common.PanelViewItem(); 
 		}
-		private CN.Common.PanelViewItem _CREATEUUID_item;
 		public bool HasCREATEUUID_item {
 			get { return _CREATEUUID_item != null; } 
 			// Setting true when a control is already present, or false when none is, returns at
@@ -74,7 +73,6 @@ namespace DORLADOR.Fi.BmD.Base{
 		protected virtual CN.Common.AyLabel DefaultCREATEUUID_label(){ 
 			return new CN.Common.AyLabel(); 
 		}
-		private CN.Common.AyLabel _CREATEUUID_label;
 		public bool HasCREATEUUID_label {
 			get { return _CREATEUUID_label != null; } 
 			set { if (HasCREATEUUID_label == value) return;
@@ -109,7 +107,6 @@ namespace DORLADOR.Fi.BmD.Base{
 		protected virtual CN.Common.AySelectTextBox DefaultCREATEUUID(){ 
 			return new CN.Common.AySelectTextBox(); 
 		}
-		private CN.Common.AySelectTextBox _CREATEUUID;
 		public bool HasCREATEUUID {
 			get { return _CREATEUUID != null; } 
 			set { if (HasCREATEUUID == value) return;
@@ -145,7 +142,6 @@ namespace DORLADOR.Fi.BmD.Base{
 		protected virtual CN.Common.PanelViewItem DefaultCREATETITLE_item(){ 
 			return new CN.Common.PanelViewItem(); 
 		}
-		private CN.Common.PanelViewItem _CREATETITLE_item;
 		public bool HasCREATETITLE_item {
 			get { return _CREATETITLE_item != null; } 
 			set { if (HasCREATETITLE_item == value) return;
@@ -173,7 +169,6 @@ namespace DORLADOR.Fi.BmD.Base{
 		protected virtual CN.Common.AyLabel DefaultCREATETITLE_label(){ 
 			return new CN.Common.AyLabel(); 
 		}
-		private CN.Common.AyLabel _CREATETITLE_label;
 		public bool HasCREATETITLE_label {
 			get { return _CREATETITLE_label != null; } 
 			set { if (HasCREATETITLE_label == value) return;
@@ -201,7 +196,6 @@ namespace DORLADOR.Fi.BmD.Base{
 		protected virtual CN.Common.AySelectTextBox DefaultCREATETITLE(){ 
 			return new CN.Common.AySelectTextBox(); 
 		}
-		private CN.Common.AySelectTextBox _CREATETITLE;
 		public bool HasCREATETITLE {
 			get { return _CREATETITLE != null; } 
 			set { if (HasCREATETITLE == value) return;
@@ -236,7 +230,6 @@ namespace DORLADOR.Fi.BmD.Base{
 		protected virtual CN.Common.PanelViewItem DefaultCREATETIME_item(){ 
 			return new CN.Common.PanelViewItem(); 
 		}
-		private CN.Common.PanelViewItem _CREATETIME_item;
 		public bool HasCREATETIME_item {
 			get { return _CREATETIME_item != null; } 
 			set { if (HasCREATETIME_item == value) return;
@@ -264,7 +257,6 @@ namespace DORLADOR.Fi.BmD.Base{
 		protected virtual CN.Common.AyLabel DefaultCREATETIME_label(){ 
 			return new CN.Common.AyLabel(); 
 		}
-		private CN.Common.AyLabel _CREATETIME_label;
 		public bool HasCREATETIME_label {
 			get { return _CREATETIME_label != null; } 
 			set { if (HasCREATETIME_label == value) return;
@@ -296,7 +288,6 @@ namespace DORLADOR.Fi.BmD.Base{
 		protected virtual CN.Common.DateTimeBox DefaultCREATETIME(){ 
 			return new CN.Common.DateTimeBox(); 
 		}
-		private CN.Common.DateTimeBox _CREATETIME;
 		public bool HasCREATETIME {
 			get { return _CREATETIME != null; } 
 			set { if (HasCREATETIME == value) return;
@@ -331,7 +322,6 @@ namespace DORLADOR.Fi.BmD.Base{
 		protected virtual CN.Common.PanelViewItem DefaultKIND_item(){ 
 			return new CN.Common.PanelViewItem(); 
 		}
-		private CN.Common.PanelViewItem _KIND_item;
 		public bool HasKIND_item {
 			get { return _KIND_item != null; } 
 			set { if (HasKIND_item == value) return;
@@ -359,7 +349,6 @@ namespace DORLADOR.Fi.BmD.Base{
 		protected virtual CN.Common.AyLabel DefaultKIND_label(){ 
 			return new CN.Common.AyLabel(); 
 		}
-		private CN.Common.AyLabel _KIND_label;
 		public bool HasKIND_label {
 			get { return _KIND_label != null; } 
 			set { if (HasKIND_label == value) return;
@@ -387,7 +376,6 @@ namespace DORLADOR.Fi.BmD.Base{
 		protected virtual CN.Common.AySelectTextBox DefaultKIND(){ 
 			return new CN.Common.AySelectTextBox(); 
 		}
-		private CN.Common.AySelectTextBox _KIND;
 		public bool HasKIND {
 			get { return _KIND != null; } 
 			set { if (HasKIND == value) return;
@@ -422,7 +410,6 @@ namespace DORLADOR.Fi.BmD.Base{
 		protected virtual CN.Common.PanelViewItem DefaultSTATUS_item(){ 
 			return new CN.Common.PanelViewItem(); 
 		}
-		private CN.Common.PanelViewItem _STATUS_item;
 		public bool HasSTATUS_item {
 			get { return _STATUS_item != null; } 
 			set { if (HasSTATUS_item == value) return;
@@ -450,7 +437,6 @@ namespace DORLADOR.Fi.BmD.Base{
 		protected virtual CN.Common.AyLabel DefaultSTATUS_label(){ 
 			return new CN.Common.AyLabel(); 
 		}
-		private CN.Common.AyLabel _STATUS_label;
 		public bool HasSTATUS_label {
 			get { return _STATUS_label != null; } 
 			set { if (HasSTATUS_label == value) return;
@@ -478,7 +464,6 @@ namespace DORLADOR.Fi.BmD.Base{
 		protected virtual CN.Common.AySelectTextBox DefaultSTATUS(){ 
 			return new CN.Common.AySelectTextBox(); 
 		}
-		private CN.Common.AySelectTextBox _STATUS;
 		public bool HasSTATUS {
 			get { return _STATUS != null; } 
 			set { if (HasSTATUS == value) return;
@@ -513,7 +498,6 @@ namespace DORLADOR.Fi.BmD.Base{
 		protected virtual CN.Common.PanelViewItem DefaultMARK_item(){ 
 			return new CN.Common.PanelViewItem(); 
 		}
-		private CN.Common.PanelViewItem _MARK_item;
 		public bool HasMARK_item {
 			get { return _MARK_item != null; } 
 			set { if (HasMARK_item == value) return;
@@ -541,7 +525,6 @@ namespace DORLADOR.Fi.BmD.Base{
 		protected virtual CN.Common.AyLabel DefaultMARK_label(){ 
 			return new CN.Common.AyLabel(); 
 		}
-		private CN.Common.AyLabel _MARK_label;
 		public bool HasMARK_label {
 			get { return _MARK_label != null; } 
 			set { if (HasMARK_label == value) return;
@@ -569,7 +552,6 @@ namespace DORLADOR.Fi.BmD.Base{
 		protected virtual CN.Common.AySelectTextBox DefaultMARK(){ 
 			return new CN.Common.AySelectTextBox(); 
 		}
-		private CN.Common.AySelectTextBox _MARK;
 		public bool HasMARK {
 			get { return _MARK != null; } 
 			set { if (HasMARK == value) return;
@@ -603,7 +585,6 @@ namespace DORLADOR.Fi.BmD.Base{
 		protected virtual CN.Common.PanelViewItem DefaultPRI_item(){ 
 			return new CN.Common.PanelViewItem(); 
 		}
-		private CN.Common.PanelViewItem _PRI_item;
 		public bool HasPRI_item {
 			get { return _PRI_item != null; } 
 			set { if (HasPRI_item == value) return;
@@ -631,7 +612,6 @@ namespace DORLADOR.Fi.BmD.Base{
 		protected virtual CN.Common.AyLabel DefaultPRI_label(){ 
 			return new CN.Common.AyLabel(); 
 		}
-		private CN.Common.AyLabel _PRI_label;
 		public bool HasPRI_label {
 			get { return _PRI_label != null; } 
 			set { if (HasPRI_label == value) return;
@@ -659,7 +639,6 @@ namespace DORLADOR.Fi.BmD.Base{
 		protected virtual CN.Common.AySelectTextBox DefaultPRI(){ 
 			return new CN.Common.AySelectTextBox(); 
 		}
-		private CN.Common.AySelectTextBox _PRI;
 		public bool HasPRI {
 			get { return _PRI != null; } 
 			set { if (HasPRI == value) return;

@@ -2,7 +2,6 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
 using CN.Common;
-using DORLADOR.Daemon;
 namespace DORLADOR.Fi.BmFile.Ac {
   /// <summary>
   /// Edit panel for one record of the "Ac" table in the "BmFile" module. Each field is a trio of

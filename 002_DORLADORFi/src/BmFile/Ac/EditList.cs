@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using CN.Common;
-using DORLADOR.Daemon;
 namespace DORLADOR.Fi.BmFile.Ac
 {
 	/// <summary>

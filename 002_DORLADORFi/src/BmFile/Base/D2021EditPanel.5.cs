@@ -3,7 +3,6 @@ using CN.Common;
 using CN.Common.Dwg;
 using CN.Common.TgFile;
 using DORLADOR.Pd;
-using DORLADOR.Daemon;
 using DORLADOR.Fi.BmFile.At;
 using CN.Common.Min;
 

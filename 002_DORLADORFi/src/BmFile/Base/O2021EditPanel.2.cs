@@ -3,7 +3,6 @@ using System.Windows.Forms;
 
 using CN.Common;
 using DORLADOR.Pd;
-using DORLADOR.Daemon;
 using Microsoft.Reporting.WinForms;
 
 namespace DORLADOR.Fi.BmFile.Base {

@@ -1,7 +1,6 @@
 namespace DORLADOR.Fi.BmFile.Base
 {
     using DORLADOR.Pd;
-    using DORLADOR.Daemon;
     using global::CN.Common;
     using System;
     using System.Collections.Generic;

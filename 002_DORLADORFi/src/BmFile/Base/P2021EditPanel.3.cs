@@ -1381,12 +1381,6 @@ namespace DORLADOR.Fi.BmFile.Base
 
         #endregion
         #region B23_item Property 
-        /// <summary>Returns a Factory created B23_item instance. </summary>
-        protected virtual PanelViewItem DefaultB23_item()
-        {
-            // Virtual so a derived panel can supply its own section type.
-            return new PanelViewItem();
-        }
 
         #endregion
     }

@@ -6,12 +6,8 @@ using CN.Common;
 using CN.Base;
 using System.Drawing;
 using DORLADOR.Pd;
-using DORLADOR.Pd.Common;
-using DORLADOR.Pd.Base;
-using DORLADOR.Pd.ViewBase;
 using CN;
 using System.Xml.Serialization;
-using DORLADOR.Daemon;
 
 namespace DORLADOR.Fi.BmFile.Base
 {

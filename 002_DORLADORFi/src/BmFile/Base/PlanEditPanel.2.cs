@@ -3,7 +3,6 @@ namespace DORLADOR.Fi.BmFile.Base
 	using System.Windows.Forms;
 	using System.Xml.Serialization;
 	using CN.Common;
-	using DORLADOR.Daemon;
 	using DORLADOR.Fi.BmFile;
 
 	public partial class PlanEditPanel : FormEditPanel

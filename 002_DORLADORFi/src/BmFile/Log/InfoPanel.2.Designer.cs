@@ -1361,12 +1361,5 @@ namespace DORLADOR.Fi.BmFile.Log
 		{
 			return new CN.Common.AyLabel();
 		}
-		// 中文描述: VIE控件默认值
-		//
-		// 英文描述: The default value of VIE property
-		protected virtual CN.Common.AySelectTextBox DefaultVIE()
-		{
-			return new CN.Common.AySelectTextBox();
-		}
 	}
 }

@@ -4,7 +4,6 @@ using CN.Common.Finger.Base;
 using CN.Common.Finger.Base.Data;
 using CN.Common.Finger.Base.PropertyInfos;
 using Drawing = System.Drawing;
-using DORLADOR.Pd.Base;
 using CN.Common;
 
 namespace DORLADOR.Fi.BmG.Ac

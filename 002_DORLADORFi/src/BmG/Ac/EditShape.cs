@@ -6,10 +6,7 @@ using CN.Common.Finger.Base.PropertyInfos;
 using CN.Common.Finger.Daemon;
 using CN.Common.Finger.Mod;
 using System.Windows.Forms;
-using DORLADOR.Pd.Base;
-using DORLADOR.Daemon;
 using System.Runtime.CompilerServices;
-using DORLADOR.Daemon.Mod;
 using CN.Common.Soul;
 
 namespace DORLADOR.Fi.BmG.Ac

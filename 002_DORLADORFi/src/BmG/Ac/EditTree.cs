@@ -6,11 +6,8 @@ using CN.Common.Finger.Daemon;
 using CN.Common.Finger.Base.PropertyInfos;
 using CN.Common.Finger.Mod;
 using System.Windows.Forms;
-using DORLADOR.Pd.Base;
-using DORLADOR.Daemon.Mod;
 using CN.Common.Task;
 using System.Runtime.CompilerServices;
-using DORLADOR.Daemon;
 
 namespace DORLADOR.Fi.BmG.Ac
 {

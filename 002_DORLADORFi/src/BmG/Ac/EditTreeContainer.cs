@@ -1,6 +1,5 @@
 using CN.Common.Finger;
 using CN.Common.Finger.Base.Data;
-using DORLADOR.Pd.Base;
 using CN.Common;
 
 namespace DORLADOR.Fi.BmG.Ac

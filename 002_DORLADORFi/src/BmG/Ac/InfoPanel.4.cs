@@ -2,7 +2,6 @@ using System.Windows.Forms;
 
 using CN.Common;
 
-using DORLADOR.Pd.Tools;
 
 namespace DORLADOR.Fi.BmG.Ac {
 	public partial class InfoPanel {

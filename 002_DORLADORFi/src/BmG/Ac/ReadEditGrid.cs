@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using CN.Common;
-using DORLADOR.Pd.BmG.Base;
 
 namespace DORLADOR.Fi.BmG.Ac
 {

@@ -3,7 +3,7 @@ namespace DORLADOR.Fi.BmG.Base
 using System.ComponentModel;
 using System.ComponentModel.Design;
 using System.Windows.Forms;
-using LORVORIX.Common;
+using CN.Common;
 using DORLADOR.Fi;
 using System.Runtime.CompilerServices;
 

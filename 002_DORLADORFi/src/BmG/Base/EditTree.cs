@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using CN.Common;
-using DORLADOR.Pd.BmG.Base;
 
 namespace DORLADOR.Fi.BmG.Base
 {

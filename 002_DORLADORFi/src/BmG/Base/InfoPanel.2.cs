@@ -2,7 +2,6 @@ using CN.Common;
 
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using DORLADOR.Pd.BmG;
 
 
 

@@ -1,7 +1,5 @@
 using System.Xml.XPath;
 using CN.Common;
-using DORLADOR.Pd.BmH1;
-using DORLADOR.Fi.BmH1.OJAc;
 using DORLADOR.Fi.BmH1.Ac;
 namespace DORLADOR.Fi.BmH1.Ac
 {

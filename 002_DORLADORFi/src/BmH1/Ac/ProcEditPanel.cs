@@ -1,10 +1,8 @@
 using System.Windows.Forms;
 using CN.Common;
 using System.Data;
-using DORLADOR.Pd.BmH1.Ac;
 using System.Collections.Generic;
 using CN.Sql;
-using DORLADOR.Daemon.StudioBlockly;
 using System.Drawing;
 namespace DORLADOR.Fi.BmH1.Ac {
 /// <summary>

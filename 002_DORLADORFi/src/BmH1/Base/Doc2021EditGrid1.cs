@@ -3,8 +3,6 @@ using System.Windows.Forms;
 using System.Runtime.CompilerServices;
 using System.Collections.Generic;
 using CN.Common;
-using DORLADOR.Daemon;
-using DORLADOR.Pd.BmH1.Base;
 using DORLADOR.Fi.BmH1.Base;
 using Microsoft.Reporting.WinForms;
 

@@ -7,7 +7,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Windows.Forms.VisualStyles;
 using CN.Common;
-using DORLADOR.Pd.BmH1.Base;
 using DORLADOR.Fi.BmH1.Base;
 
 namespace DORLADOR.Fi.BmH1.Base {

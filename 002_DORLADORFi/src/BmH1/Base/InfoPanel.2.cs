@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using CN.Common;
 using DORLADOR.Pd;
-using DORLADOR.Daemon;
 
 #endregion // 命名空间引用
 

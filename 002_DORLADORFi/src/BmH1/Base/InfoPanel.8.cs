@@ -1,5 +1,4 @@
 using CN.Common;
-using DORLADOR.Pd.General;
 using DORLADOR.Pd;
 
 namespace DORLADOR.Fi.BmH1.Base

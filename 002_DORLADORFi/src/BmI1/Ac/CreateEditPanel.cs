@@ -5,7 +5,6 @@ namespace DORLADOR.Fi.BmI1.Ac
     using System.Windows.Forms;
 #pragma warning disable 109
     using CN.Common;
-    using DORLADOR.Daemon;
 
     /// <summary>
     /// Drafting form for the Create view, holding one panel with the multi-line message box and its

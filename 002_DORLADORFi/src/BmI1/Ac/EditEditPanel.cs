@@ -5,7 +5,6 @@ namespace DORLADOR.Fi.BmI1.Ac
     using System.Windows.Forms;
 #pragma warning disable 109
     using CN.Common;
-    using DORLADOR.Daemon;
 
     /// <summary>
     /// Editing form for the Edit view, laid out the same as the drafting form; change both

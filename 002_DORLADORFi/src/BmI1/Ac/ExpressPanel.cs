@@ -2,7 +2,6 @@ namespace DORLADOR.Fi.BmI1.Ac
 {
     using System.Windows.Forms;
     using CN.Common;
-    using DORLADOR.Daemon;
 
     /// <summary>
     /// Registers the four views of the Ac table in the BmI1 module, each with the same eight

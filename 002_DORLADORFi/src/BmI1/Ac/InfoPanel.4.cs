@@ -1,7 +1,7 @@
 using System.Windows.Forms;
 
 namespace DORLADOR.Fi.BmI1.Ac{
-	public partial class InfoPanel:LORVORIX.Common.FormEditPanel{
+	public partial class InfoPanel:CN.Common.FormEditPanel{
 		/// <summary>
 		/// 有: VIE
 		/// </summary>
@@ -21,7 +21,7 @@ namespace DORLADOR.Fi.BmI1.Ac{
 		/// <summary>
 		/// VIE
 		/// </summary>
-		public LORVORIX.Common.AySelectTextBox VIE{
+		public CN.Common.AySelectTextBox VIE{
 			get {return _VIE;}
 			set {
 				// Reference equality only. Setting the current control again does nothing, which
@@ -29,7 +29,7 @@ namespace DORLADOR.Fi.BmI1.Ac{
 				if(_VIE==value) return;
 				// The args capture the old control before the field is overwritten. That old
 				// reference is the only handle left for disposing it.
-				LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AySelectTextBox> e=new LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AySelectTextBox>(_VIE,value);
+				CN.Common.PropertyChangeArgs<CN.Common.AySelectTextBox> e=new CN.Common.PropertyChangeArgs<CN.Common.AySelectTextBox>(_VIE,value);
 				// The field is assigned before OnVIEChanged and the event run, so overrides and
 				// handlers that read VIE see the new control.
 				_VIE=value;
@@ -40,12 +40,12 @@ namespace DORLADOR.Fi.BmI1.Ac{
 		/// <summary>
 		/// VIE 属性变更事件
 		/// </summary>
-		public event LORVORIX.Common.PropertyChangeHandler<LORVORIX.Common.AySelectTextBox> VIEChanged;
+		public event CN.Common.PropertyChangeHandler<CN.Common.AySelectTextBox> VIEChanged;
 		/// <summary>
 		/// 触发 VIE 属性变更事件
 		/// </summary>
 		/// <param name="e">事件参数</param>
-		protected virtual void OnVIEChanged(LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AySelectTextBox> e) {
+		protected virtual void OnVIEChanged(CN.Common.PropertyChangeArgs<CN.Common.AySelectTextBox> e) {
 			// The old control is disposed before listeners run, so VIEChanged handlers receive an
 			// OldValue that is already disposed and must not use it beyond comparing or detaching.
 			if(e.OldValue!=null){
@@ -62,10 +62,10 @@ namespace DORLADOR.Fi.BmI1.Ac{
 		/// 创建默认的 DIR_item
 		/// </summary>
 		/// <returns></returns>
-		protected virtual LORVORIX.Common.PanelViewItem DefaultDIR_item(){
+		protected virtual CN.Common.PanelViewItem DefaultDIR_item(){
 			// A subclass can override this to supply a different container. The result is inited
 			// by OnDIR_itemChanged, not here.
-			return new LORVORIX.Common.PanelViewItem();
+			return new CN.Common.PanelViewItem();
 		}
 		/// <summary>
 		/// 有: DIR_item
@@ -82,12 +82,12 @@ namespace DORLADOR.Fi.BmI1.Ac{
 		/// <summary>
 		/// DIR_item
 		/// </summary>
-		public LORVORIX.Common.PanelViewItem DIR_item{
+		public CN.Common.PanelViewItem DIR_item{
 			get {return _DIR_item;}
 			set {
 				// Same reference means no dispose and no event.
 				if(_DIR_item==value) return;
-				LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.PanelViewItem> e=new LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.PanelViewItem>(_DIR_item,value);
+				CN.Common.PropertyChangeArgs<CN.Common.PanelViewItem> e=new CN.Common.PropertyChangeArgs<CN.Common.PanelViewItem>(_DIR_item,value);
 				// Assigned before notification so overrides and handlers read the new item.
 				_DIR_item=value;
 				this.OnDIR_itemChanged(e);
@@ -97,12 +97,12 @@ namespace DORLADOR.Fi.BmI1.Ac{
 		/// <summary>
 		/// DIR_item 属性变更事件
 		/// </summary>
-		public event LORVORIX.Common.PropertyChangeHandler<LORVORIX.Common.PanelViewItem> DIR_itemChanged;
+		public event CN.Common.PropertyChangeHandler<CN.Common.PanelViewItem> DIR_itemChanged;
 		/// <summary>
 		/// 触发 DIR_item 属性变更事件
 		/// </summary>
 		/// <param name="e">事件参数</param>
-		protected virtual void OnDIR_itemChanged(LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.PanelViewItem> e) {
+		protected virtual void OnDIR_itemChanged(CN.Common.PropertyChangeArgs<CN.Common.PanelViewItem> e) {
 			// Disposed before DIR_itemChanged fires. Handlers get a disposed OldValue, and a
 			// control taken out this way cannot be set back.
 			if(e.OldValue!=null){
@@ -118,8 +118,8 @@ namespace DORLADOR.Fi.BmI1.Ac{
 		/// 创建默认的 DIR_label
 		/// </summary>
 		/// <returns></returns>
-		protected virtual LORVORIX.Common.AyLabel DefaultDIR_label(){
-			return new LORVORIX.Common.AyLabel();
+		protected virtual CN.Common.AyLabel DefaultDIR_label(){
+			return new CN.Common.AyLabel();
 		}
 		/// <summary>
 		/// 有: DIR_label
@@ -136,12 +136,12 @@ namespace DORLADOR.Fi.BmI1.Ac{
 		/// <summary>
 		/// DIR_label
 		/// </summary>
-		public LORVORIX.Common.AyLabel DIR_label{
+		public CN.Common.AyLabel DIR_label{
 			get {return _DIR_label;}
 			set {
 				// Reference check only. Reassigning the same label is ignored.
 				if(_DIR_label==value) return;
-				LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyLabel> e=new LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyLabel>(_DIR_label,value);
+				CN.Common.PropertyChangeArgs<CN.Common.AyLabel> e=new CN.Common.PropertyChangeArgs<CN.Common.AyLabel>(_DIR_label,value);
 				_DIR_label=value;
 				this.OnDIR_labelChanged(e);
 				this.DIR_labelChanged?.Invoke(this,e);
@@ -150,12 +150,12 @@ namespace DORLADOR.Fi.BmI1.Ac{
 		/// <summary>
 		/// DIR_label 属性变更事件
 		/// </summary>
-		public event LORVORIX.Common.PropertyChangeHandler<LORVORIX.Common.AyLabel> DIR_labelChanged;
+		public event CN.Common.PropertyChangeHandler<CN.Common.AyLabel> DIR_labelChanged;
 		/// <summary>
 		/// 触发 DIR_label 属性变更事件
 		/// </summary>
 		/// <param name="e">事件参数</param>
-		protected virtual void OnDIR_labelChanged(LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyLabel> e) {
+		protected virtual void OnDIR_labelChanged(CN.Common.PropertyChangeArgs<CN.Common.AyLabel> e) {
 			// The old label is disposed before DIR_labelChanged handlers run.
 			if(e.OldValue!=null){
 				e.OldValue.Dispose();
@@ -170,8 +170,8 @@ namespace DORLADOR.Fi.BmI1.Ac{
 		/// 创建默认的 DIR
 		/// </summary>
 		/// <returns></returns>
-		protected virtual LORVORIX.Common.AyMulTextBox DefaultDIR(){
-			return new LORVORIX.Common.AyMulTextBox();
+		protected virtual CN.Common.AyMulTextBox DefaultDIR(){
+			return new CN.Common.AyMulTextBox();
 		}
 		/// <summary>
 		/// 有: DIR
@@ -188,11 +188,11 @@ namespace DORLADOR.Fi.BmI1.Ac{
 		/// <summary>
 		/// DIR
 		/// </summary>
-		public LORVORIX.Common.AyMulTextBox DIR{
+		public CN.Common.AyMulTextBox DIR{
 			get {return _DIR;}
 			set {
 				if(_DIR==value) return;
-				LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyMulTextBox> e=new LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyMulTextBox>(_DIR,value);
+				CN.Common.PropertyChangeArgs<CN.Common.AyMulTextBox> e=new CN.Common.PropertyChangeArgs<CN.Common.AyMulTextBox>(_DIR,value);
 				_DIR=value;
 				this.OnDIRChanged(e);
 				this.DIRChanged?.Invoke(this,e);
@@ -201,12 +201,12 @@ namespace DORLADOR.Fi.BmI1.Ac{
 		/// <summary>
 		/// DIR 属性变更事件
 		/// </summary>
-		public event LORVORIX.Common.PropertyChangeHandler<LORVORIX.Common.AyMulTextBox> DIRChanged;
+		public event CN.Common.PropertyChangeHandler<CN.Common.AyMulTextBox> DIRChanged;
 		/// <summary>
 		/// 触发 DIR 属性变更事件
 		/// </summary>
 		/// <param name="e">事件参数</param>
-		protected virtual void OnDIRChanged(LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyMulTextBox> e) {
+		protected virtual void OnDIRChanged(CN.Common.PropertyChangeArgs<CN.Common.AyMulTextBox> e) {
 			// The old text box is disposed ahead of DIRChanged, so handlers must not read from it.
 			if(e.OldValue!=null){
 				e.OldValue.Dispose();
@@ -220,8 +220,8 @@ namespace DORLADOR.Fi.BmI1.Ac{
 		/// 创建默认的 PATH_item
 		/// </summary>
 		/// <returns></returns>
-		protected virtual LORVORIX.Common.PanelViewItem DefaultPATH_item(){
-			return new LORVORIX.Common.PanelViewItem();
+		protected virtual CN.Common.PanelViewItem DefaultPATH_item(){
+			return new CN.Common.PanelViewItem();
 		}
 		/// <summary>
 		/// 有: PATH_item
@@ -237,11 +237,11 @@ namespace DORLADOR.Fi.BmI1.Ac{
 		/// <summary>
 		/// PATH_item
 		/// </summary>
-		public LORVORIX.Common.PanelViewItem PATH_item{
+		public CN.Common.PanelViewItem PATH_item{
 			get {return _PATH_item;}
 			set {
 				if(_PATH_item==value) return;
-				LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.PanelViewItem> e=new LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.PanelViewItem>(_PATH_item,value);
+				CN.Common.PropertyChangeArgs<CN.Common.PanelViewItem> e=new CN.Common.PropertyChangeArgs<CN.Common.PanelViewItem>(_PATH_item,value);
 				_PATH_item=value;
 				this.OnPATH_itemChanged(e);
 				this.PATH_itemChanged?.Invoke(this,e);
@@ -250,12 +250,12 @@ namespace DORLADOR.Fi.BmI1.Ac{
 		/// <summary>
 		/// PATH_item 属性变更事件
 		/// </summary>
-		public event LORVORIX.Common.PropertyChangeHandler<LORVORIX.Common.PanelViewItem> PATH_itemChanged;
+		public event CN.Common.PropertyChangeHandler<CN.Common.PanelViewItem> PATH_itemChanged;
 		/// <summary>
 		/// 触发 PATH_item 属性变更事件
 		/// </summary>
 		/// <param name="e">事件参数</param>
-		protected virtual void OnPATH_itemChanged(LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.PanelViewItem> e) {
+		protected virtual void OnPATH_itemChanged(CN.Common.PropertyChangeArgs<CN.Common.PanelViewItem> e) {
 			// PATH_item's old container is disposed before PATH_itemChanged fires.
 			if(e.OldValue!=null){
 				e.OldValue.Dispose();
@@ -269,8 +269,8 @@ namespace DORLADOR.Fi.BmI1.Ac{
 		/// 创建默认的 PATH_label
 		/// </summary>
 		/// <returns></returns>
-		protected virtual LORVORIX.Common.AyLabel DefaultPATH_label(){
-			return new LORVORIX.Common.AyLabel();
+		protected virtual CN.Common.AyLabel DefaultPATH_label(){
+			return new CN.Common.AyLabel();
 		}
 		/// <summary>
 		/// 有: PATH_label
@@ -285,11 +285,11 @@ namespace DORLADOR.Fi.BmI1.Ac{
 		/// <summary>
 		/// PATH_label
 		/// </summary>
-		public LORVORIX.Common.AyLabel PATH_label{
+		public CN.Common.AyLabel PATH_label{
 			get {return _PATH_label;}
 			set {
 				if(_PATH_label==value) return;
-				LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyLabel> e=new LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyLabel>(_PATH_label,value);
+				CN.Common.PropertyChangeArgs<CN.Common.AyLabel> e=new CN.Common.PropertyChangeArgs<CN.Common.AyLabel>(_PATH_label,value);
 				_PATH_label=value;
 				this.OnPATH_labelChanged(e);
 				this.PATH_labelChanged?.Invoke(this,e);
@@ -298,12 +298,12 @@ namespace DORLADOR.Fi.BmI1.Ac{
 		/// <summary>
 		/// PATH_label 属性变更事件
 		/// </summary>
-		public event LORVORIX.Common.PropertyChangeHandler<LORVORIX.Common.AyLabel> PATH_labelChanged;
+		public event CN.Common.PropertyChangeHandler<CN.Common.AyLabel> PATH_labelChanged;
 		/// <summary>
 		/// 触发 PATH_label 属性变更事件
 		/// </summary>
 		/// <param name="e">事件参数</param>
-		protected virtual void OnPATH_labelChanged(LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyLabel> e) {
+		protected virtual void OnPATH_labelChanged(CN.Common.PropertyChangeArgs<CN.Common.AyLabel> e) {
 			// Disposed before PATH_labelChanged handlers run.
 			if(e.OldValue!=null){
 				e.OldValue.Dispose();
@@ -317,8 +317,8 @@ namespace DORLADOR.Fi.BmI1.Ac{
 		/// 创建默认的 PATH
 		/// </summary>
 		/// <returns></returns>
-		protected virtual LORVORIX.Common.AyMulTextBox DefaultPATH(){
-			return new LORVORIX.Common.AyMulTextBox();
+		protected virtual CN.Common.AyMulTextBox DefaultPATH(){
+			return new CN.Common.AyMulTextBox();
 		}
 		/// <summary>
 		/// 有: PATH
@@ -334,11 +334,11 @@ namespace DORLADOR.Fi.BmI1.Ac{
 		/// <summary>
 		/// PATH
 		/// </summary>
-		public LORVORIX.Common.AyMulTextBox PATH{
+		public CN.Common.AyMulTextBox PATH{
 			get {return _PATH;}
 			set {
 				if(_PATH==value) return;
-				LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyMulTextBox> e=new LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyMulTextBox>(_PATH,value);
+				CN.Common.PropertyChangeArgs<CN.Common.AyMulTextBox> e=new CN.Common.PropertyChangeArgs<CN.Common.AyMulTextBox>(_PATH,value);
 				_PATH=value;
 				this.OnPATHChanged(e);
 				this.PATHChanged?.Invoke(this,e);
@@ -347,12 +347,12 @@ namespace DORLADOR.Fi.BmI1.Ac{
 		/// <summary>
 		/// PATH 属性变更事件
 		/// </summary>
-		public event LORVORIX.Common.PropertyChangeHandler<LORVORIX.Common.AyMulTextBox> PATHChanged;
+		public event CN.Common.PropertyChangeHandler<CN.Common.AyMulTextBox> PATHChanged;
 		/// <summary>
 		/// 触发 PATH 属性变更事件
 		/// </summary>
 		/// <param name="e">事件参数</param>
-		protected virtual void OnPATHChanged(LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyMulTextBox> e) {
+		protected virtual void OnPATHChanged(CN.Common.PropertyChangeArgs<CN.Common.AyMulTextBox> e) {
 			// The old box is disposed before PATHChanged fires, so handlers receive it already
 			// disposed.
 			if(e.OldValue!=null){
@@ -367,8 +367,8 @@ namespace DORLADOR.Fi.BmI1.Ac{
 		/// 创建默认的 SN_item
 		/// </summary>
 		/// <returns></returns>
-		protected virtual LORVORIX.Common.PanelViewItem DefaultSN_item(){
-			return new LORVORIX.Common.PanelViewItem();
+		protected virtual CN.Common.PanelViewItem DefaultSN_item(){
+			return new CN.Common.PanelViewItem();
 		}
 		/// <summary>
 		/// 有: SN_item
@@ -383,11 +383,11 @@ namespace DORLADOR.Fi.BmI1.Ac{
 		/// <summary>
 		/// SN_item
 		/// </summary>
-		public LORVORIX.Common.PanelViewItem SN_item{
+		public CN.Common.PanelViewItem SN_item{
 			get {return _SN_item;}
 			set {
 				if(_SN_item==value) return;
-				LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.PanelViewItem> e=new LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.PanelViewItem>(_SN_item,value);
+				CN.Common.PropertyChangeArgs<CN.Common.PanelViewItem> e=new CN.Common.PropertyChangeArgs<CN.Common.PanelViewItem>(_SN_item,value);
 				_SN_item=value;
 				this.OnSN_itemChanged(e);
 				this.SN_itemChanged?.Invoke(this,e);
@@ -396,12 +396,12 @@ namespace DORLADOR.Fi.BmI1.Ac{
 		/// <summary>
 		/// SN_item 属性变更事件
 		/// </summary>
-		public event LORVORIX.Common.PropertyChangeHandler<LORVORIX.Common.PanelViewItem> SN_itemChanged;
+		public event CN.Common.PropertyChangeHandler<CN.Common.PanelViewItem> SN_itemChanged;
 		/// <summary>
 		/// 触发 SN_item 属性变更事件
 		/// </summary>
 		/// <param name="e">事件参数</param>
-		protected virtual void OnSN_itemChanged(LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.PanelViewItem> e) {
+		protected virtual void OnSN_itemChanged(CN.Common.PropertyChangeArgs<CN.Common.PanelViewItem> e) {
 			// SN_item's previous container is disposed before listeners are told.
 			if(e.OldValue!=null){
 				e.OldValue.Dispose();
@@ -415,8 +415,8 @@ namespace DORLADOR.Fi.BmI1.Ac{
 		/// 创建默认的 SN_label
 		/// </summary>
 		/// <returns></returns>
-		protected virtual LORVORIX.Common.AyLabel DefaultSN_label(){
-			return new LORVORIX.Common.AyLabel();
+		protected virtual CN.Common.AyLabel DefaultSN_label(){
+			return new CN.Common.AyLabel();
 		}
 		/// <summary>
 		/// 有: SN_label
@@ -431,11 +431,11 @@ namespace DORLADOR.Fi.BmI1.Ac{
 		/// <summary>
 		/// SN_label
 		/// </summary>
-		public LORVORIX.Common.AyLabel SN_label{
+		public CN.Common.AyLabel SN_label{
 			get {return _SN_label;}
 			set {
 				if(_SN_label==value) return;
-				LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyLabel> e=new LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyLabel>(_SN_label,value);
+				CN.Common.PropertyChangeArgs<CN.Common.AyLabel> e=new CN.Common.PropertyChangeArgs<CN.Common.AyLabel>(_SN_label,value);
 				_SN_label=value;
 				this.OnSN_labelChanged(e);
 				this.SN_labelChanged?.Invoke(this,e);
@@ -444,12 +444,12 @@ namespace DORLADOR.Fi.BmI1.Ac{
 		/// <summary>
 		/// SN_label 属性变更事件
 		/// </summary>
-		public event LORVORIX.Common.PropertyChangeHandler<LORVORIX.Common.AyLabel> SN_labelChanged;
+		public event CN.Common.PropertyChangeHandler<CN.Common.AyLabel> SN_labelChanged;
 		/// <summary>
 		/// 触发 SN_label 属性变更事件
 		/// </summary>
 		/// <param name="e">事件参数</param>
-		protected virtual void OnSN_labelChanged(LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyLabel> e) {
+		protected virtual void OnSN_labelChanged(CN.Common.PropertyChangeArgs<CN.Common.AyLabel> e) {
 			// Disposed before SN_labelChanged runs.
 			if(e.OldValue!=null){
 				e.OldValue.Dispose();
@@ -462,8 +462,8 @@ namespace DORLADOR.Fi.BmI1.Ac{
 		/// 创建默认的 SN
 		/// </summary>
 		/// <returns></returns>
-		protected virtual LORVORIX.Common.AySelectTextBox DefaultSN(){
-			return new LORVORIX.Common.AySelectTextBox();
+		protected virtual CN.Common.AySelectTextBox DefaultSN(){
+			return new CN.Common.AySelectTextBox();
 		}
 		/// <summary>
 		/// 有: SN
@@ -479,11 +479,11 @@ namespace DORLADOR.Fi.BmI1.Ac{
 		/// <summary>
 		/// SN
 		/// </summary>
-		public LORVORIX.Common.AySelectTextBox SN{
+		public CN.Common.AySelectTextBox SN{
 			get {return _SN;}
 			set {
 				if(_SN==value) return;
-				LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AySelectTextBox> e=new LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AySelectTextBox>(_SN,value);
+				CN.Common.PropertyChangeArgs<CN.Common.AySelectTextBox> e=new CN.Common.PropertyChangeArgs<CN.Common.AySelectTextBox>(_SN,value);
 				_SN=value;
 				this.OnSNChanged(e);
 				this.SNChanged?.Invoke(this,e);
@@ -492,12 +492,12 @@ namespace DORLADOR.Fi.BmI1.Ac{
 		/// <summary>
 		/// SN 属性变更事件
 		/// </summary>
-		public event LORVORIX.Common.PropertyChangeHandler<LORVORIX.Common.AySelectTextBox> SNChanged;
+		public event CN.Common.PropertyChangeHandler<CN.Common.AySelectTextBox> SNChanged;
 		/// <summary>
 		/// 触发 SN 属性变更事件
 		/// </summary>
 		/// <param name="e">事件参数</param>
-		protected virtual void OnSNChanged(LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AySelectTextBox> e) {
+		protected virtual void OnSNChanged(CN.Common.PropertyChangeArgs<CN.Common.AySelectTextBox> e) {
 			// The old SN box is disposed before SNChanged handlers see it.
 			if(e.OldValue!=null){
 				e.OldValue.Dispose();
@@ -511,8 +511,8 @@ namespace DORLADOR.Fi.BmI1.Ac{
 		/// 创建默认的 STA_item
 		/// </summary>
 		/// <returns></returns>
-		protected virtual LORVORIX.Common.PanelViewItem DefaultSTA_item(){
-			return new LORVORIX.Common.PanelViewItem();
+		protected virtual CN.Common.PanelViewItem DefaultSTA_item(){
+			return new CN.Common.PanelViewItem();
 		}
 		/// <summary>
 		/// 有: STA_item
@@ -527,11 +527,11 @@ namespace DORLADOR.Fi.BmI1.Ac{
 		/// <summary>
 		/// STA_item
 		/// </summary>
-		public LORVORIX.Common.PanelViewItem STA_item{
+		public CN.Common.PanelViewItem STA_item{
 			get {return _STA_item;}
 			set {
 				if(_STA_item==value) return;
-				LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.PanelViewItem> e=new LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.PanelViewItem>(_STA_item,value);
+				CN.Common.PropertyChangeArgs<CN.Common.PanelViewItem> e=new CN.Common.PropertyChangeArgs<CN.Common.PanelViewItem>(_STA_item,value);
 				_STA_item=value;
 				this.OnSTA_itemChanged(e);
 				this.STA_itemChanged?.Invoke(this,e);
@@ -540,12 +540,12 @@ namespace DORLADOR.Fi.BmI1.Ac{
 		/// <summary>
 		/// STA_item 属性变更事件
 		/// </summary>
-		public event LORVORIX.Common.PropertyChangeHandler<LORVORIX.Common.PanelViewItem> STA_itemChanged;
+		public event CN.Common.PropertyChangeHandler<CN.Common.PanelViewItem> STA_itemChanged;
 		/// <summary>
 		/// 触发 STA_item 属性变更事件
 		/// </summary>
 		/// <param name="e">事件参数</param>
-		protected virtual void OnSTA_itemChanged(LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.PanelViewItem> e) {
+		protected virtual void OnSTA_itemChanged(CN.Common.PropertyChangeArgs<CN.Common.PanelViewItem> e) {
 			// The old container is disposed before STA_itemChanged fires.
 			if(e.OldValue!=null){
 				e.OldValue.Dispose();
@@ -558,8 +558,8 @@ namespace DORLADOR.Fi.BmI1.Ac{
 		/// 创建默认的 STA_label
 		/// </summary>
 		/// <returns></returns>
-		protected virtual LORVORIX.Common.AyLabel DefaultSTA_label(){
-			return new LORVORIX.Common.AyLabel();
+		protected virtual CN.Common.AyLabel DefaultSTA_label(){
+			return new CN.Common.AyLabel();
 		}
 		/// <summary>
 		/// 有: STA_label
@@ -574,11 +574,11 @@ namespace DORLADOR.Fi.BmI1.Ac{
 		/// <summary>
 		/// STA_label
 		/// </summary>
-		public LORVORIX.Common.AyLabel STA_label{
+		public CN.Common.AyLabel STA_label{
 			get {return _STA_label;}
 			set {
 				if(_STA_label==value) return;
-				LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyLabel> e=new LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyLabel>(_STA_label,value);
+				CN.Common.PropertyChangeArgs<CN.Common.AyLabel> e=new CN.Common.PropertyChangeArgs<CN.Common.AyLabel>(_STA_label,value);
 				_STA_label=value;
 				this.OnSTA_labelChanged(e);
 				this.STA_labelChanged?.Invoke(this,e);
@@ -587,12 +587,12 @@ namespace DORLADOR.Fi.BmI1.Ac{
 		/// <summary>
 		/// STA_label 属性变更事件
 		/// </summary>
-		public event LORVORIX.Common.PropertyChangeHandler<LORVORIX.Common.AyLabel> STA_labelChanged;
+		public event CN.Common.PropertyChangeHandler<CN.Common.AyLabel> STA_labelChanged;
 		/// <summary>
 		/// 触发 STA_label 属性变更事件
 		/// </summary>
 		/// <param name="e">事件参数</param>
-		protected virtual void OnSTA_labelChanged(LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyLabel> e) {
+		protected virtual void OnSTA_labelChanged(CN.Common.PropertyChangeArgs<CN.Common.AyLabel> e) {
 			// Disposed before STA_labelChanged handlers run.
 			if(e.OldValue!=null){
 				e.OldValue.Dispose();
@@ -605,8 +605,8 @@ namespace DORLADOR.Fi.BmI1.Ac{
 		/// 创建默认的 STA
 		/// </summary>
 		/// <returns></returns>
-		protected virtual LORVORIX.Common.AySelectTextBox DefaultSTA(){
-			return new LORVORIX.Common.AySelectTextBox();
+		protected virtual CN.Common.AySelectTextBox DefaultSTA(){
+			return new CN.Common.AySelectTextBox();
 		}
 		/// <summary>
 		/// 有: STA
@@ -622,11 +622,11 @@ namespace DORLADOR.Fi.BmI1.Ac{
 		/// <summary>
 		/// STA
 		/// </summary>
-		public LORVORIX.Common.AySelectTextBox STA{
+		public CN.Common.AySelectTextBox STA{
 			get {return _STA;}
 			set {
 				if(_STA==value) return;
-				LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AySelectTextBox> e=new LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AySelectTextBox>(_STA,value);
+				CN.Common.PropertyChangeArgs<CN.Common.AySelectTextBox> e=new CN.Common.PropertyChangeArgs<CN.Common.AySelectTextBox>(_STA,value);
 				_STA=value;
 				this.OnSTAChanged(e);
 				this.STAChanged?.Invoke(this,e);
@@ -635,12 +635,12 @@ namespace DORLADOR.Fi.BmI1.Ac{
 		/// <summary>
 		/// STA 属性变更事件
 		/// </summary>
-		public event LORVORIX.Common.PropertyChangeHandler<LORVORIX.Common.AySelectTextBox> STAChanged;
+		public event CN.Common.PropertyChangeHandler<CN.Common.AySelectTextBox> STAChanged;
 		/// <summary>
 		/// 触发 STA 属性变更事件
 		/// </summary>
 		/// <param name="e">事件参数</param>
-		protected virtual void OnSTAChanged(LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AySelectTextBox> e) {
+		protected virtual void OnSTAChanged(CN.Common.PropertyChangeArgs<CN.Common.AySelectTextBox> e) {
 			// The old STA box is disposed before STAChanged, so handlers get a disposed OldValue.
 			if(e.OldValue!=null){
 				e.OldValue.Dispose();
@@ -654,8 +654,8 @@ namespace DORLADOR.Fi.BmI1.Ac{
 		/// 创建默认的 PERIODUUID_item
 		/// </summary>
 		/// <returns></returns>
-		protected virtual LORVORIX.Common.PanelViewItem DefaultPERIODUUID_item(){
-			return new LORVORIX.Common.PanelViewItem();
+		protected virtual CN.Common.PanelViewItem DefaultPERIODUUID_item(){
+			return new CN.Common.PanelViewItem();
 		}
 		/// <summary>
 		/// 有: PERIODUUID_item
@@ -670,11 +670,11 @@ namespace DORLADOR.Fi.BmI1.Ac{
 		/// <summary>
 		/// PERIODUUID_item
 		/// </summary>
-		public LORVORIX.Common.PanelViewItem PERIODUUID_item{
+		public CN.Common.PanelViewItem PERIODUUID_item{
 			get {return _PERIODUUID_item;}
 			set {
 				if(_PERIODUUID_item==value) return;
-				LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.PanelViewItem> e=new LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.PanelViewItem>(_PERIODUUID_item,value);
+				CN.Common.PropertyChangeArgs<CN.Common.PanelViewItem> e=new CN.Common.PropertyChangeArgs<CN.Common.PanelViewItem>(_PERIODUUID_item,value);
 				_PERIODUUID_item=value;
 				this.OnPERIODUUID_itemChanged(e);
 				this.PERIODUUID_itemChanged?.Invoke(this,e);
@@ -683,12 +683,12 @@ namespace DORLADOR.Fi.BmI1.Ac{
 		/// <summary>
 		/// PERIODUUID_item 属性变更事件
 		/// </summary>
-		public event LORVORIX.Common.PropertyChangeHandler<LORVORIX.Common.PanelViewItem> PERIODUUID_itemChanged;
+		public event CN.Common.PropertyChangeHandler<CN.Common.PanelViewItem> PERIODUUID_itemChanged;
 		/// <summary>
 		/// 触发 PERIODUUID_item 属性变更事件
 		/// </summary>
 		/// <param name="e">事件参数</param>
-		protected virtual void OnPERIODUUID_itemChanged(LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.PanelViewItem> e) {
+		protected virtual void OnPERIODUUID_itemChanged(CN.Common.PropertyChangeArgs<CN.Common.PanelViewItem> e) {
 			// The old container is disposed before PERIODUUID_itemChanged fires.
 			if(e.OldValue!=null){
 				e.OldValue.Dispose();
@@ -701,8 +701,8 @@ namespace DORLADOR.Fi.BmI1.Ac{
 		/// 创建默认的 PERIODUUID_label
 		/// </summary>
 		/// <returns></returns>
-		protected virtual LORVORIX.Common.AyLabel DefaultPERIODUUID_label(){
-			return new LORVORIX.Common.AyLabel();
+		protected virtual CN.Common.AyLabel DefaultPERIODUUID_label(){
+			return new CN.Common.AyLabel();
 		}
 		/// <summary>
 		/// 有: PERIODUUID_label
@@ -717,11 +717,11 @@ namespace DORLADOR.Fi.BmI1.Ac{
 		/// <summary>
 		/// PERIODUUID_label
 		/// </summary>
-		public LORVORIX.Common.AyLabel PERIODUUID_label{
+		public CN.Common.AyLabel PERIODUUID_label{
 			get {return _PERIODUUID_label;}
 			set {
 				if(_PERIODUUID_label==value) return;
-				LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyLabel> e=new LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyLabel>(_PERIODUUID_label,value);
+				CN.Common.PropertyChangeArgs<CN.Common.AyLabel> e=new CN.Common.PropertyChangeArgs<CN.Common.AyLabel>(_PERIODUUID_label,value);
 				_PERIODUUID_label=value;
 				this.OnPERIODUUID_labelChanged(e);
 				this.PERIODUUID_labelChanged?.Invoke(this,e);
@@ -730,12 +730,12 @@ namespace DORLADOR.Fi.BmI1.Ac{
 		/// <summary>
 		/// PERIODUUID_label 属性变更事件
 		/// </summary>
-		public event LORVORIX.Common.PropertyChangeHandler<LORVORIX.Common.AyLabel> PERIODUUID_labelChanged;
+		public event CN.Common.PropertyChangeHandler<CN.Common.AyLabel> PERIODUUID_labelChanged;
 		/// <summary>
 		/// 触发 PERIODUUID_label 属性变更事件
 		/// </summary>
 		/// <param name="e">事件参数</param>
-		protected virtual void OnPERIODUUID_labelChanged(LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyLabel> e) {
+		protected virtual void OnPERIODUUID_labelChanged(CN.Common.PropertyChangeArgs<CN.Common.AyLabel> e) {
 			// Disposed before PERIODUUID_labelChanged handlers run.
 			if(e.OldValue!=null){
 				e.OldValue.Dispose();
@@ -748,8 +748,8 @@ namespace DORLADOR.Fi.BmI1.Ac{
 		/// 创建默认的 PERIODUUID
 		/// </summary>
 		/// <returns></returns>
-		protected virtual LORVORIX.Common.AySelectTextBox DefaultPERIODUUID(){
-			return new LORVORIX.Common.AySelectTextBox();
+		protected virtual CN.Common.AySelectTextBox DefaultPERIODUUID(){
+			return new CN.Common.AySelectTextBox();
 		}
 		/// <summary>
 		/// 有: PERIODUUID
@@ -765,11 +765,11 @@ namespace DORLADOR.Fi.BmI1.Ac{
 		/// <summary>
 		/// PERIODUUID
 		/// </summary>
-		public LORVORIX.Common.AySelectTextBox PERIODUUID{
+		public CN.Common.AySelectTextBox PERIODUUID{
 			get {return _PERIODUUID;}
 			set {
 				if(_PERIODUUID==value) return;
-				LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AySelectTextBox> e=new LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AySelectTextBox>(_PERIODUUID,value);
+				CN.Common.PropertyChangeArgs<CN.Common.AySelectTextBox> e=new CN.Common.PropertyChangeArgs<CN.Common.AySelectTextBox>(_PERIODUUID,value);
 				_PERIODUUID=value;
 				this.OnPERIODUUIDChanged(e);
 				this.PERIODUUIDChanged?.Invoke(this,e);
@@ -778,12 +778,12 @@ namespace DORLADOR.Fi.BmI1.Ac{
 		/// <summary>
 		/// PERIODUUID 属性变更事件
 		/// </summary>
-		public event LORVORIX.Common.PropertyChangeHandler<LORVORIX.Common.AySelectTextBox> PERIODUUIDChanged;
+		public event CN.Common.PropertyChangeHandler<CN.Common.AySelectTextBox> PERIODUUIDChanged;
 		/// <summary>
 		/// 触发 PERIODUUID 属性变更事件
 		/// </summary>
 		/// <param name="e">事件参数</param>
-		protected virtual void OnPERIODUUIDChanged(LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AySelectTextBox> e) {
+		protected virtual void OnPERIODUUIDChanged(CN.Common.PropertyChangeArgs<CN.Common.AySelectTextBox> e) {
 			// The old box is disposed before PERIODUUIDChanged is raised.
 			if(e.OldValue!=null){
 				e.OldValue.Dispose();
@@ -797,8 +797,8 @@ namespace DORLADOR.Fi.BmI1.Ac{
 		/// 创建默认的 POSITIONUUID_item
 		/// </summary>
 		/// <returns></returns>
-		protected virtual LORVORIX.Common.PanelViewItem DefaultPOSITIONUUID_item(){
-			return new LORVORIX.Common.PanelViewItem();
+		protected virtual CN.Common.PanelViewItem DefaultPOSITIONUUID_item(){
+			return new CN.Common.PanelViewItem();
 		}
 		/// <summary>
 		/// 有: POSITIONUUID_item
@@ -813,11 +813,11 @@ namespace DORLADOR.Fi.BmI1.Ac{
 		/// <summary>
 		/// POSITIONUUID_item
 		/// </summary>
-		public LORVORIX.Common.PanelViewItem POSITIONUUID_item{
+		public CN.Common.PanelViewItem POSITIONUUID_item{
 			get {return _POSITIONUUID_item;}
 			set {
 				if(_POSITIONUUID_item==value) return;
-				LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.PanelViewItem> e=new LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.PanelViewItem>(_POSITIONUUID_item,value);
+				CN.Common.PropertyChangeArgs<CN.Common.PanelViewItem> e=new CN.Common.PropertyChangeArgs<CN.Common.PanelViewItem>(_POSITIONUUID_item,value);
 				_POSITIONUUID_item=value;
 				this.OnPOSITIONUUID_itemChanged(e);
 				this.POSITIONUUID_itemChanged?.Invoke(this,e);
@@ -826,12 +826,12 @@ namespace DORLADOR.Fi.BmI1.Ac{
 		/// <summary>
 		/// POSITIONUUID_item 属性变更事件
 		/// </summary>
-		public event LORVORIX.Common.PropertyChangeHandler<LORVORIX.Common.PanelViewItem> POSITIONUUID_itemChanged;
+		public event CN.Common.PropertyChangeHandler<CN.Common.PanelViewItem> POSITIONUUID_itemChanged;
 		/// <summary>
 		/// 触发 POSITIONUUID_item 属性变更事件
 		/// </summary>
 		/// <param name="e">事件参数</param>
-		protected virtual void OnPOSITIONUUID_itemChanged(LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.PanelViewItem> e) {
+		protected virtual void OnPOSITIONUUID_itemChanged(CN.Common.PropertyChangeArgs<CN.Common.PanelViewItem> e) {
 			// The previous container is disposed before POSITIONUUID_itemChanged fires.
 			if(e.OldValue!=null){
 				e.OldValue.Dispose();
@@ -844,8 +844,8 @@ namespace DORLADOR.Fi.BmI1.Ac{
 		/// 创建默认的 POSITIONUUID_label
 		/// </summary>
 		/// <returns></returns>
-		protected virtual LORVORIX.Common.AyLabel DefaultPOSITIONUUID_label(){
-			return new LORVORIX.Common.AyLabel();
+		protected virtual CN.Common.AyLabel DefaultPOSITIONUUID_label(){
+			return new CN.Common.AyLabel();
 		}
 		/// <summary>
 		/// 有: POSITIONUUID_label
@@ -860,11 +860,11 @@ namespace DORLADOR.Fi.BmI1.Ac{
 		/// <summary>
 		/// POSITIONUUID_label
 		/// </summary>
-		public LORVORIX.Common.AyLabel POSITIONUUID_label{
+		public CN.Common.AyLabel POSITIONUUID_label{
 			get {return _POSITIONUUID_label;}
 			set {
 				if(_POSITIONUUID_label==value) return;
-				LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyLabel> e=new LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyLabel>(_POSITIONUUID_label,value);
+				CN.Common.PropertyChangeArgs<CN.Common.AyLabel> e=new CN.Common.PropertyChangeArgs<CN.Common.AyLabel>(_POSITIONUUID_label,value);
 				_POSITIONUUID_label=value;
 				this.OnPOSITIONUUID_labelChanged(e);
 				this.POSITIONUUID_labelChanged?.Invoke(this,e);
@@ -873,12 +873,12 @@ namespace DORLADOR.Fi.BmI1.Ac{
 		/// <summary>
 		/// POSITIONUUID_label 属性变更事件
 		/// </summary>
-		public event LORVORIX.Common.PropertyChangeHandler<LORVORIX.Common.AyLabel> POSITIONUUID_labelChanged;
+		public event CN.Common.PropertyChangeHandler<CN.Common.AyLabel> POSITIONUUID_labelChanged;
 		/// <summary>
 		/// 触发 POSITIONUUID_label 属性变更事件
 		/// </summary>
 		/// <param name="e">事件参数</param>
-		protected virtual void OnPOSITIONUUID_labelChanged(LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyLabel> e) {
+		protected virtual void OnPOSITIONUUID_labelChanged(CN.Common.PropertyChangeArgs<CN.Common.AyLabel> e) {
 			// Disposed before POSITIONUUID_labelChanged handlers run.
 			if(e.OldValue!=null){
 				e.OldValue.Dispose();
@@ -891,8 +891,8 @@ namespace DORLADOR.Fi.BmI1.Ac{
 		/// 创建默认的 POSITIONUUID
 		/// </summary>
 		/// <returns></returns>
-		protected virtual LORVORIX.Common.AySelectTextBox DefaultPOSITIONUUID(){
-			return new LORVORIX.Common.AySelectTextBox();
+		protected virtual CN.Common.AySelectTextBox DefaultPOSITIONUUID(){
+			return new CN.Common.AySelectTextBox();
 		}
 		/// <summary>
 		/// 有: POSITIONUUID
@@ -907,11 +907,11 @@ namespace DORLADOR.Fi.BmI1.Ac{
 		/// <summary>
 		/// POSITIONUUID
 		/// </summary>
-		public LORVORIX.Common.AySelectTextBox POSITIONUUID{
+		public CN.Common.AySelectTextBox POSITIONUUID{
 			get {return _POSITIONUUID;}
 			set {
 				if(_POSITIONUUID==value) return;
-				LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AySelectTextBox> e=new LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AySelectTextBox>(_POSITIONUUID,value);
+				CN.Common.PropertyChangeArgs<CN.Common.AySelectTextBox> e=new CN.Common.PropertyChangeArgs<CN.Common.AySelectTextBox>(_POSITIONUUID,value);
 				_POSITIONUUID=value;
 				this.OnPOSITIONUUIDChanged(e);
 				this.POSITIONUUIDChanged?.Invoke(this,e);
@@ -920,12 +920,12 @@ namespace DORLADOR.Fi.BmI1.Ac{
 		/// <summary>
 		/// POSITIONUUID 属性变更事件
 		/// </summary>
-		public event LORVORIX.Common.PropertyChangeHandler<LORVORIX.Common.AySelectTextBox> POSITIONUUIDChanged;
+		public event CN.Common.PropertyChangeHandler<CN.Common.AySelectTextBox> POSITIONUUIDChanged;
 		/// <summary>
 		/// 触发 POSITIONUUID 属性变更事件
 		/// </summary>
 		/// <param name="e">事件参数</param>
-		protected virtual void OnPOSITIONUUIDChanged(LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AySelectTextBox> e) {
+		protected virtual void OnPOSITIONUUIDChanged(CN.Common.PropertyChangeArgs<CN.Common.AySelectTextBox> e) {
 			// The old box is disposed before POSITIONUUIDChanged handlers see it.
 			if(e.OldValue!=null){
 				e.OldValue.Dispose();
@@ -940,8 +940,8 @@ namespace DORLADOR.Fi.BmI1.Ac{
 		/// 创建默认的 HOST_item
 		/// </summary>
 		/// <returns></returns>
-		protected virtual LORVORIX.Common.PanelViewItem DefaultHOST_item(){
-			return new LORVORIX.Common.PanelViewItem();
+		protected virtual CN.Common.PanelViewItem DefaultHOST_item(){
+			return new CN.Common.PanelViewItem();
 		}
 		/// <summary>
 		/// 有: HOST_item
@@ -956,11 +956,11 @@ namespace DORLADOR.Fi.BmI1.Ac{
 		/// <summary>
 		/// HOST_item
 		/// </summary>
-		public LORVORIX.Common.PanelViewItem HOST_item{
+		public CN.Common.PanelViewItem HOST_item{
 			get {return _HOST_item;}
 			set {
 				if(_HOST_item==value) return;
-				LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.PanelViewItem> e=new LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.PanelViewItem>(_HOST_item,value);
+				CN.Common.PropertyChangeArgs<CN.Common.PanelViewItem> e=new CN.Common.PropertyChangeArgs<CN.Common.PanelViewItem>(_HOST_item,value);
 				_HOST_item=value;
 				this.OnHOST_itemChanged(e);
 				this.HOST_itemChanged?.Invoke(this,e);
@@ -969,12 +969,12 @@ namespace DORLADOR.Fi.BmI1.Ac{
 		/// <summary>
 		/// HOST_item 属性变更事件
 		/// </summary>
-		public event LORVORIX.Common.PropertyChangeHandler<LORVORIX.Common.PanelViewItem> HOST_itemChanged;
+		public event CN.Common.PropertyChangeHandler<CN.Common.PanelViewItem> HOST_itemChanged;
 		/// <summary>
 		/// 触发 HOST_item 属性变更事件
 		/// </summary>
 		/// <param name="e">事件参数</param>
-		protected virtual void OnHOST_itemChanged(LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.PanelViewItem> e) {
+		protected virtual void OnHOST_itemChanged(CN.Common.PropertyChangeArgs<CN.Common.PanelViewItem> e) {
 			// The old container is disposed before HOST_itemChanged fires.
 			if(e.OldValue!=null){
 				e.OldValue.Dispose();
@@ -987,8 +987,8 @@ namespace DORLADOR.Fi.BmI1.Ac{
 		/// 创建默认的 HOST_label
 		/// </summary>
 		/// <returns></returns>
-		protected virtual LORVORIX.Common.AyLabel DefaultHOST_label(){
-			return new LORVORIX.Common.AyLabel();
+		protected virtual CN.Common.AyLabel DefaultHOST_label(){
+			return new CN.Common.AyLabel();
 		}
 		/// <summary>
 		/// 有: HOST_label
@@ -1003,11 +1003,11 @@ namespace DORLADOR.Fi.BmI1.Ac{
 		/// <summary>
 		/// HOST_label
 		/// </summary>
-		public LORVORIX.Common.AyLabel HOST_label{
+		public CN.Common.AyLabel HOST_label{
 			get {return _HOST_label;}
 			set {
 				if(_HOST_label==value) return;
-				LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyLabel> e=new LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyLabel>(_HOST_label,value);
+				CN.Common.PropertyChangeArgs<CN.Common.AyLabel> e=new CN.Common.PropertyChangeArgs<CN.Common.AyLabel>(_HOST_label,value);
 				_HOST_label=value;
 				this.OnHOST_labelChanged(e);
 				this.HOST_labelChanged?.Invoke(this,e);
@@ -1016,12 +1016,12 @@ namespace DORLADOR.Fi.BmI1.Ac{
 		/// <summary>
 		/// HOST_label 属性变更事件
 		/// </summary>
-		public event LORVORIX.Common.PropertyChangeHandler<LORVORIX.Common.AyLabel> HOST_labelChanged;
+		public event CN.Common.PropertyChangeHandler<CN.Common.AyLabel> HOST_labelChanged;
 		/// <summary>
 		/// 触发 HOST_label 属性变更事件
 		/// </summary>
 		/// <param name="e">事件参数</param>
-		protected virtual void OnHOST_labelChanged(LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyLabel> e) {
+		protected virtual void OnHOST_labelChanged(CN.Common.PropertyChangeArgs<CN.Common.AyLabel> e) {
 			// Disposed before HOST_labelChanged handlers run.
 			if(e.OldValue!=null){
 				e.OldValue.Dispose();
@@ -1034,8 +1034,8 @@ namespace DORLADOR.Fi.BmI1.Ac{
 		/// 创建默认的 HOST
 		/// </summary>
 		/// <returns></returns>
-		protected virtual LORVORIX.Common.AySelectTextBox DefaultHOST(){
-			return new LORVORIX.Common.AySelectTextBox();
+		protected virtual CN.Common.AySelectTextBox DefaultHOST(){
+			return new CN.Common.AySelectTextBox();
 		}
 		/// <summary>
 		/// 有: HOST
@@ -1051,11 +1051,11 @@ namespace DORLADOR.Fi.BmI1.Ac{
 		/// <summary>
 		/// HOST
 		/// </summary>
-		public LORVORIX.Common.AySelectTextBox HOST{
+		public CN.Common.AySelectTextBox HOST{
 			get {return _HOST;}
 			set {
 				if(_HOST==value) return;
-				LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AySelectTextBox> e=new LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AySelectTextBox>(_HOST,value);
+				CN.Common.PropertyChangeArgs<CN.Common.AySelectTextBox> e=new CN.Common.PropertyChangeArgs<CN.Common.AySelectTextBox>(_HOST,value);
 				_HOST=value;
 				this.OnHOSTChanged(e);
 				this.HOSTChanged?.Invoke(this,e);
@@ -1064,12 +1064,12 @@ namespace DORLADOR.Fi.BmI1.Ac{
 		/// <summary>
 		/// HOST 属性变更事件
 		/// </summary>
-		public event LORVORIX.Common.PropertyChangeHandler<LORVORIX.Common.AySelectTextBox> HOSTChanged;
+		public event CN.Common.PropertyChangeHandler<CN.Common.AySelectTextBox> HOSTChanged;
 		/// <summary>
 		/// 触发 HOST 属性变更事件
 		/// </summary>
 		/// <param name="e">事件参数</param>
-		protected virtual void OnHOSTChanged(LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AySelectTextBox> e) {
+		protected virtual void OnHOSTChanged(CN.Common.PropertyChangeArgs<CN.Common.AySelectTextBox> e) {
 			// The old HOST box is disposed before HOSTChanged handlers receive it.
 			if(e.OldValue!=null){
 				e.OldValue.Dispose();
@@ -1083,10 +1083,10 @@ namespace DORLADOR.Fi.BmI1.Ac{
 		/// 创建默认的 LINKER_item
 		/// </summary>
 		/// <returns></returns>
-		protected virtual LORVORIX.Common.PanelViewItem DefaultLINKER_item(){
+		protected virtual CN.Common.PanelViewItem DefaultLINKER_item(){
 			// Overridable factory. Its result is handed to the LINKER_item setter, not inited
 			// here.
-			return new LORVORIX.Common.PanelViewItem();
+			return new CN.Common.PanelViewItem();
 		}
 		/// <summary>
 		/// 有: LINKER_item
@@ -1103,12 +1103,12 @@ namespace DORLADOR.Fi.BmI1.Ac{
 		/// <summary>
 		/// LINKER_item
 		/// </summary>
-		public LORVORIX.Common.PanelViewItem LINKER_item{
+		public CN.Common.PanelViewItem LINKER_item{
 			get {return _LINKER_item;}
 			set {
 				// Same reference is ignored. Nothing is disposed and no event fires.
 				if(_LINKER_item==value) return;
-				LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.PanelViewItem> e=new LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.PanelViewItem>(_LINKER_item,value);
+				CN.Common.PropertyChangeArgs<CN.Common.PanelViewItem> e=new CN.Common.PropertyChangeArgs<CN.Common.PanelViewItem>(_LINKER_item,value);
 				// Assigned before OnLINKER_itemChanged and the event, so both see the new
 				// container.
 				_LINKER_item=value;
@@ -1119,6 +1119,6 @@ namespace DORLADOR.Fi.BmI1.Ac{
 		/// <summary>
 		/// LINKER_item 属性变更事件
 		/// </summary>
-		public event LORVORIX.Common.PropertyChangeHandler<LORVORIX.Common.PanelViewItem> LINKER_itemChanged;
+		public event CN.Common.PropertyChangeHandler<CN.Common.PanelViewItem> LINKER_itemChanged;
 	}
 }

@@ -1,7 +1,6 @@
 using DORLADOR.Fi.BmI1.Ac;
 using CN.Common;
 using DORLADOR.Pd;
-using DORLADOR.Pd.BmI1.Ac;
 
 namespace DORLADOR.Fi.BmI1.Ac
 {

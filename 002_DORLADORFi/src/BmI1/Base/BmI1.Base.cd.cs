@@ -1,5 +1,4 @@
 using CN.Common;
-using DORLADOR.Daemon;
 
 #region InfoPanel
 namespace DORLADOR.Fi.BmI1.Base

@@ -1,5 +1,4 @@
 using CN.Common;
-using DORLADOR.Daemon;
 
 namespace DORLADOR.Fi.BmI1.Base
 {

@@ -3,8 +3,6 @@ using System.Data;
 using System.ComponentModel;
 using System.Windows.Forms;
 using CN.Common;
-using DORLADOR.Pd.Model;
-using DORLADOR.Pd.Implement;
 
 namespace DORLADOR.Fi.BmI1.Base
 {

@@ -5,10 +5,7 @@ using System.Drawing;
 
 using CN.Common;
 
-using DORLADOR.Daemon;
 using DORLADOR.Pd;
-using DORLADOR.Pd.PmIf;
-using DORLADOR.Pd.BmI1.Base;
 
 #pragma warning disable
 namespace DORLADOR.Fi.BmI1.Base {

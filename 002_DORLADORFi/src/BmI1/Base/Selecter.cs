@@ -1,9 +1,6 @@
 using CN.Common;
 using System.Windows.Forms;
 using CN.Common.Daemon;
-using DORLADOR.Pd.BmI1.Base;
-using DORLADOR.Daemon.ExtMethod;
-using DORLADOR.Daemon.BmI1.Base;
 using CN.Common.ExtMethod;
 
 namespace DORLADOR.Fi.BmI1.Base

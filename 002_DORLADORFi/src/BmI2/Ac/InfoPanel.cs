@@ -35,7 +35,6 @@ public partial class InfoPanel : FormEditPanel
         }
     }
 
-    private PanelView _Panel0;
     /// <summary>
     /// Gets or sets the panel.
     /// </summary>
@@ -108,7 +107,6 @@ public partial class InfoPanel : FormEditPanel
         }
     }
 
-    private PanelViewItem _UUID_item;
     /// <summary>
     /// Gets or sets the UUID_item.
     /// </summary>
@@ -175,7 +173,6 @@ public partial class InfoPanel : FormEditPanel
         }
     }
 
-    private AyLabel _UUID_label;
     /// <summary>
     /// Gets or sets the UUID_label.
     /// </summary>
@@ -241,7 +238,6 @@ public partial class InfoPanel : FormEditPanel
         }
     }
 
-    private AySelectTextBox _UUID;
     /// <summary>
     /// Gets or sets the UUID.
     /// </summary>
@@ -307,7 +303,6 @@ public partial class InfoPanel : FormEditPanel
         }
     }
 
-    private PanelViewItem _TID_item;
     /// <summary>
     /// Gets or sets the TID_item.
     /// </summary>
@@ -371,7 +366,6 @@ public partial class InfoPanel : FormEditPanel
         }
     }
 
-    private AyLabel _TID_label;
     /// <summary>
     /// Gets or sets the TID_label.
     /// </summary>
@@ -435,7 +429,6 @@ public partial class InfoPanel : FormEditPanel
         }
     }
 
-    private AySelectTextBox _TID;
     /// <summary>
     /// Gets or sets the TID.
     /// </summary>
@@ -498,7 +491,6 @@ public partial class InfoPanel : FormEditPanel
         }
     }
 
-    private PanelViewItem _BZ_item;
     /// <summary>
     /// Gets or sets the BZ_item.
     /// </summary>
@@ -561,7 +553,6 @@ public partial class InfoPanel : FormEditPanel
         }
     }
 
-    private AyLabel _BZ_label;
     /// <summary>
     /// Gets or sets the BZ_label.
     /// </summary>
@@ -624,7 +615,6 @@ public partial class InfoPanel : FormEditPanel
         }
     }
 
-    private AySelectTextBox _BZ;
     /// <summary>
     /// Gets or sets the BZ.
     /// </summary>
@@ -687,7 +677,6 @@ public partial class InfoPanel : FormEditPanel
         }
     }
 
-    private PanelViewItem _NODES_item;
     /// <summary>
     /// Gets or sets the NODES_item.
     /// </summary>
@@ -750,7 +739,6 @@ public partial class InfoPanel : FormEditPanel
         }
     }
 
-    private AyLabel _NODES_label;
     /// <summary>
     /// Gets or sets the NODES_label.
     /// </summary>
@@ -813,7 +801,6 @@ public partial class InfoPanel : FormEditPanel
         }
     }
 
-    private AySelectTextBox _NODES;
     /// <summary>
     /// Gets or sets the NODES.
     /// </summary>
@@ -876,7 +863,6 @@ public partial class InfoPanel : FormEditPanel
         }
     }
 
-    private PanelViewItem _VER_item;
     /// <summary>
     /// Gets or sets the VER_item.
     /// </summary>
@@ -939,7 +925,6 @@ public partial class InfoPanel : FormEditPanel
         }
     }
 
-    private AyLabel _VER_label;
     /// <summary>
     /// Gets or sets the VER_label.
     /// </summary>
@@ -1002,7 +987,6 @@ public partial class InfoPanel : FormEditPanel
         }
     }
 
-    private AySelectTextBox _VER;
     /// <summary>
     /// Gets or sets the VER.
     /// </summary>
@@ -1065,7 +1049,6 @@ public partial class InfoPanel : FormEditPanel
         }
     }
 
-    private PanelViewItem _LCK_item;
     /// <summary>
     /// Gets or sets the LCK_item.
     /// </summary>
@@ -1128,7 +1111,6 @@ public partial class InfoPanel : FormEditPanel
         }
     }
 
-    private AyLabel _LCK_label;
     /// <summary>
     /// Gets or sets the LCK_label.
     /// </summary>
@@ -1191,7 +1173,6 @@ public partial class InfoPanel : FormEditPanel
         }
     }
 
-    private AySelectTextBox _LCK;
     /// <summary>
     /// Gets or sets the LCK.
     /// </summary>
@@ -1254,7 +1235,6 @@ public partial class InfoPanel : FormEditPanel
         }
     }
 
-    private PanelViewItem _LCKTITLE_item;
     /// <summary>
     /// Gets or sets the LCKTITLE_item.
     /// </summary>
@@ -1317,7 +1297,6 @@ public partial class InfoPanel : FormEditPanel
         }
     }
 
-    private AyLabel _LCKTITLE_label;
     /// <summary>
     /// Gets or sets the LCKTITLE_label.
     /// </summary>
@@ -1380,7 +1359,6 @@ public partial class InfoPanel : FormEditPanel
         }
     }
 
-    private AySelectTextBox _LCKTITLE;
     /// <summary>
     /// Gets or sets the LCKTITLE.
     /// </summary>
@@ -1443,7 +1421,6 @@ public partial class InfoPanel : FormEditPanel
         }
     }
 
-    private PanelViewItem _LCKTIME_item;
     /// <summary>
     /// Gets or sets the LCKTIME_item.
     /// </summary>

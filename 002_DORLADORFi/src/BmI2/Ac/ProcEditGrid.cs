@@ -5,7 +5,6 @@ using CN.Common;
 using System;
 using System.Data;
 using System.Windows.Forms;
-using DORLADOR.Daemon;
 using Microsoft.Reporting.WinForms;
 using DORLADOR.Pd;
 #endregion

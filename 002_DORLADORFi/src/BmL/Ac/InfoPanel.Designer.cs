@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System.Security;
 
 using CN.Common;
-using DORLADOR.Daemon;
 
 namespace DORLADOR.Fi.BmL.Ac
 {

@@ -2,7 +2,6 @@ using CN.Common;
 using System;
 using System.Windows.Forms;
 using DORLADOR;
-using DORLADOR.Interface;
 
 namespace DORLADOR.Fi.BmL.Ac {
     /// <summary>

@@ -1,7 +1,6 @@
 using CN.Common;
 using System.Windows.Forms;
 using DORLADOR;
-using DORLADOR.Interface;
 
 namespace DORLADOR.Fi.BmL.Base {
     /// <summary>

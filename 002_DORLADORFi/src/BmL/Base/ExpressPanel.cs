@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using CN.Common;
-using DORLADOR.Daemon;
 
 namespace DORLADOR.Fi.BmL.Base
 {

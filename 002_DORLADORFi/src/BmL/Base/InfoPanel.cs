@@ -2,7 +2,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using DORLADOR.Pd;
-using DORLADOR.Daemon;
 
 namespace DORLADOR.Fi.BmL.Base
 {

@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using CN.Common;
 using DORLADOR.Pd;
-using DORLADOR.Daemon;
 using Microsoft.Reporting.WinForms;
 
 namespace DORLADOR.Fi.BmN.Ac

@@ -1,11 +1,8 @@
 using System.ComponentModel.Design;
 using System.Windows.Forms;
 using CN.Common;
-using DORLADOR.Pd.BmN.Base;
-using DORLADOR.Daemon.Dorlador.Wms.IR;
 using System.Skins.User.CrtRpt;
 using CN.Common.StIR;
-using DORLADOR.Pd.Dorlador.Wms;
 
 
 namespace DORLADOR.Fi.BmN.Base

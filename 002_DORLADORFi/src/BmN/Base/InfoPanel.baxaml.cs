@@ -1,6 +1,5 @@
 using CN.Common;
 using DORLADOR.Pd;
-using DORLADOR.Daemon;
 
 namespace DORLADOR.Fi.BmN.Base
 {

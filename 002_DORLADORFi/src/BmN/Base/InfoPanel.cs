@@ -1,6 +1,5 @@
 using CN.Common;
 using System.Windows.Forms;
-using DORLADOR.Daemon;
 using DORLADOR.Pd;
 using DORLADOR.Fi;
  

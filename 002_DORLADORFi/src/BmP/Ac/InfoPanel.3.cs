@@ -5,10 +5,6 @@ namespace DORLADOR.Fi.BmP.Ac {
   /// 表单编辑的信息面板。
   /// </summary>
   public partial class InfoPanel : FormEditPanel {
-    /// <summary>
-    /// Panel0。
-    /// </summary>
-    private PanelView _Panel0;
 
     /// <summary>
     /// 创建Panel0的默认值。
@@ -94,10 +90,6 @@ namespace DORLADOR.Fi.BmP.Ac {
       }
     }
 
-    /// <summary>
-    /// UUID_item。
-    /// </summary>
-    private PanelViewItem _UUID_item;
 
     /// <summary>
     /// 创建UUID_item的默认值。
@@ -165,10 +157,6 @@ namespace DORLADOR.Fi.BmP.Ac {
       }
     }
 
-    /// <summary>
-    /// UUID_label。
-    /// </summary>
-    private AyLabel _UUID_label;
 
     /// <summary>
     /// 创建UUID_label的默认值。
@@ -233,10 +221,6 @@ namespace DORLADOR.Fi.BmP.Ac {
       }
     }
 
-    /// <summary>
-    /// UUID。
-    /// </summary>
-    private AySelectTextBox _UUID;
 
     /// <summary>
     /// 创建UUID的默认值。
@@ -300,10 +284,6 @@ namespace DORLADOR.Fi.BmP.Ac {
       }
     }
 
-    /// <summary>
-    /// TID_item。
-    /// </summary>
-    private PanelViewItem _TID_item;
 
     /// <summary>
     /// 创建TID_item的默认值。
@@ -366,10 +346,6 @@ namespace DORLADOR.Fi.BmP.Ac {
       }
     }
 
-    /// <summary>
-    /// TID_label。
-    /// </summary>
-    private AyLabel _TID_label;
 
     /// <summary>
     /// 创建TID_label的默认值。
@@ -431,10 +407,6 @@ namespace DORLADOR.Fi.BmP.Ac {
       }
     }
 
-    /// <summary>
-    /// TID。
-    /// </summary>
-    private AySelectTextBox _TID;
 
     /// <summary>
     /// 创建TID的默认值。
@@ -498,10 +470,6 @@ namespace DORLADOR.Fi.BmP.Ac {
       }
     }
 
-    /// <summary>
-    /// BZ_item。
-    /// </summary>
-    private PanelViewItem _BZ_item;
 
     /// <summary>
     /// 创建BZ_item的默认值。
@@ -563,10 +531,6 @@ namespace DORLADOR.Fi.BmP.Ac {
       }
     }
 
-    /// <summary>
-    /// BZ_label。
-    /// </summary>
-    private AyLabel _BZ_label;
 
     /// <summary>
     /// 创建BZ_label的默认值。
@@ -628,10 +592,6 @@ namespace DORLADOR.Fi.BmP.Ac {
       }
     }
 
-    /// <summary>
-    /// BZ。
-    /// </summary>
-    private AySelectTextBox _BZ;
 
     /// <summary>
     /// 创建BZ的默认值。
@@ -694,10 +654,6 @@ namespace DORLADOR.Fi.BmP.Ac {
       }
     }
 
-    /// <summary>
-    /// NODES_item。
-    /// </summary>
-    private PanelViewItem _NODES_item;
 
     /// <summary>
     /// 创建NODES_item的默认值。
@@ -759,10 +715,6 @@ namespace DORLADOR.Fi.BmP.Ac {
       }
     }
 
-    /// <summary>
-    /// NODES_label。
-    /// </summary>
-    private AyLabel _NODES_label;
 
     /// <summary>
     /// 创建NODES_label的默认值。
@@ -824,10 +776,6 @@ namespace DORLADOR.Fi.BmP.Ac {
       }
     }
 
-    /// <summary>
-    /// NODES。
-    /// </summary>
-    private AySelectTextBox _NODES;
 
     /// <summary>
     /// 创建NODES的默认值。
@@ -890,10 +838,6 @@ namespace DORLADOR.Fi.BmP.Ac {
       }
     }
 
-    /// <summary>
-    /// VER_item。
-    /// </summary>
-    private PanelViewItem _VER_item;
 
     /// <summary>
     /// 创建VER_item的默认值。
@@ -955,10 +899,6 @@ namespace DORLADOR.Fi.BmP.Ac {
       }
     }
 
-    /// <summary>
-    /// VER_label。
-    /// </summary>
-    private AyLabel _VER_label;
 
     /// <summary>
     /// 创建VER_label的默认值。
@@ -1020,10 +960,6 @@ namespace DORLADOR.Fi.BmP.Ac {
       }
     }
 
-    /// <summary>
-    /// VER。
-    /// </summary>
-    private AySelectTextBox _VER;
 
     /// <summary>
     /// 创建VER的默认值。
@@ -1086,10 +1022,6 @@ namespace DORLADOR.Fi.BmP.Ac {
       }
     }
 
-    /// <summary>
-    /// LCK_item。
-    /// </summary>
-    private PanelViewItem _LCK_item;
 
     /// <summary>
     /// 创建LCK_item的默认值。
@@ -1151,10 +1083,6 @@ namespace DORLADOR.Fi.BmP.Ac {
       }
     }
 
-    /// <summary>
-    /// LCK_label。
-    /// </summary>
-    private AyLabel _LCK_label;
 
     /// <summary>
     /// 创建LCK_label的默认值。
@@ -1216,10 +1144,6 @@ namespace DORLADOR.Fi.BmP.Ac {
       }
     }
 
-    /// <summary>
-    /// LCK。
-    /// </summary>
-    private AySelectTextBox _LCK;
 
     /// <summary>
     /// 创建LCK的默认值。
@@ -1282,10 +1206,6 @@ namespace DORLADOR.Fi.BmP.Ac {
       }
     }
 
-    /// <summary>
-    /// LCKTITLE_item。
-    /// </summary>
-    private PanelViewItem _LCKTITLE_item;
 
     /// <summary>
     /// 创建LCKTITLE_item的默认值。
@@ -1347,10 +1267,6 @@ namespace DORLADOR.Fi.BmP.Ac {
       }
     }
 
-    /// <summary>
-    /// LCKTITLE_label。
-    /// </summary>
-    private AyLabel _LCKTITLE_label;
 
     /// <summary>
     /// 创建LCKTITLE_label的默认值。
@@ -1412,10 +1328,6 @@ namespace DORLADOR.Fi.BmP.Ac {
       }
     }
 
-    /// <summary>
-    /// LCKTITLE。
-    /// </summary>
-    private AySelectTextBox _LCKTITLE;
 
     /// <summary>
     /// 创建LCKTITLE的默认值。
@@ -1478,10 +1390,6 @@ namespace DORLADOR.Fi.BmP.Ac {
       }
     }
 
-    /// <summary>
-    /// LCKTIME_item。
-    /// </summary>
-    private PanelViewItem _LCKTIME_item;
 
     /// <summary>
     /// 创建LCKTIME_item的默认值。
@@ -1546,13 +1454,6 @@ namespace DORLADOR.Fi.BmP.Ac {
       }
     }
 
-    /// <summary>
-    /// 创建LCKTIME_label的默认值。
-    /// </summary>
-    protected virtual AyLabel DefaultLCKTIME_label() {
-      // Returns a new label on each call; it is not initialised here.
-      return new AyLabel();
-    }
 
   }
 }

@@ -1,7 +1,6 @@
 using Microsoft.Win32;
 using System.Windows.Forms;
 using CN.Common;
-using DORLADOR.Pd.BmP.Base;
 
 namespace DORLADOR.Fi.BmP.Base
 {
@@ -82,7 +81,6 @@ namespace DORLADOR.Fi.BmP.Base
 				return c;
 			}
 		 
-			private DateTimeBox _LCKTIME;
 			public bool HasLCKTIME 
 			{
 				get { return _LCKTIME!=null; }

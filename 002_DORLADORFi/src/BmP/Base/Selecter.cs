@@ -1,5 +1,5 @@
 namespace DORLADOR.Fi.BmP.Base {
-	public class Selecter : LORVORIX.Common.ModSelecter {
+	public class Selecter : CN.Common.ModSelecter {
 		public Selecter() {
 		}
 
@@ -33,7 +33,7 @@ namespace DORLADOR.Fi.BmP.Base {
 		#endregion
 
 		#region 事件
-		protected override void OnMenuStripChanged(LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyMenuStrip> e) {
+		protected override void OnMenuStripChanged(CN.Common.PropertyChangeArgs<CN.Common.AyMenuStrip> e) {
 			base.OnMenuStripChanged(e);
 			if (e.NewValue != null) {
 			}

@@ -1,9 +1,7 @@
 using System.Windows.Forms;
 
 using CN.Common;
-using DORLADOR.Pd.Eps;
 using DORLADOR.Pd;
-using DORLADOR.Pd.RxQ;
 
 
 namespace DORLADOR.Fi.BmQ.Ac

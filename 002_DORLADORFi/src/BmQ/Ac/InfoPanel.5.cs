@@ -3,20 +3,6 @@ using CN.Common;
 namespace DORLADOR.Fi.BmQ.Ac{
 	public partial class InfoPanel:FormEditPanel{
 		/// <summary>
-		/// The old height editor is disposed before the new one is initialised. A handler that
-		/// reuses e.OldValue would get a disposed control.
-		/// </summary>
-		protected virtual void OnHEIGHTChanged(PropertyChangeArgs<AySelectTextBox>e){
-			if(e.OldValue!=null){
-				e.OldValue.Dispose();
-			}
-			if(e.NewValue!=null){
-				// A height editor that is already initialised is left as it is. The string passed
-				// is the slot name.
-				if(!e.NewValue.IsInited)e.NewValue.Init(false,this,"HEIGHT");
-			}
-		}
-		/// <summary>
 		/// Override this to supply a different container. It is called only when HasTHICK_item
 		/// turns true, never when THICK_item is assigned directly.
 		/// </summary>

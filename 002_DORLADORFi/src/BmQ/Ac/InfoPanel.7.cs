@@ -2,27 +2,6 @@ namespace DORLADOR.Fi.BmQ.Ac
 {
   public partial class InfoPanel : CN.Common.FormEditPanel
   {
-    private CN.Common.PanelViewItem _CREATEUUID_item;
-    private CN.Common.AyLabel _CREATEUUID_label;
-    private CN.Common.AySelectTextBox _CREATEUUID;
-    private CN.Common.PanelViewItem _CREATETITLE_item;
-    private CN.Common.AyLabel _CREATETITLE_label;
-    private CN.Common.AySelectTextBox _CREATETITLE;
-    private CN.Common.PanelViewItem _CREATETIME_item;
-    private CN.Common.AyLabel _CREATETIME_label;
-    private CN.Common.DateTimeBox _CREATETIME;
-    private CN.Common.PanelViewItem _KIND_item;
-    private CN.Common.AyLabel _KIND_label;
-    private CN.Common.AySelectTextBox _KIND;
-    private CN.Common.PanelViewItem _STATUS_item;
-    private CN.Common.AyLabel _STATUS_label;
-    private CN.Common.AySelectTextBox _STATUS;
-    private CN.Common.PanelViewItem _MARK_item;
-    private CN.Common.AyLabel _MARK_label;
-    private CN.Common.AySelectTextBox _MARK;
-    private CN.Common.PanelViewItem _PRI_item;
-    private CN.Common.AyLabel _PRI_label;
-    private CN.Common.AySelectTextBox _PRI;
     /// <summary>
     /// This is the factory used when HasCREATEUUID_item is switched on. Override it to supply a
     /// different item control.

@@ -2,7 +2,6 @@ namespace DORLADOR.Fi.BmQ.Base;
 
 using CN.Common;
 using System.Windows.Forms;
-using DORLADOR.Daemon;
 using DORLADOR.Fi;
 using DORLADOR.Pd;
 

@@ -1,11 +1,11 @@
 using System.Linq;
 using System.Windows.Forms;
 using System.Windows.Forms.VisualStyles;
-using LORVORIX.Common;
+using CN.Common;
 
 namespace DORLADOR.Fi.BmQ.Base
 {
-	public partial class InfoPanel : LORVORIX.Common.FormEditPanel
+	public partial class InfoPanel : CN.Common.FormEditPanel
 	{
 		/// <summary>
 		/// Holds the layout row for the owner entry. Replacing it disposes the previous row and

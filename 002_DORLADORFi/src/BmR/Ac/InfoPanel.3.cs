@@ -1,8 +1,6 @@
 namespace DORLADOR.Fi.BmR.Ac {
     using System.Windows.Forms;
     using CN.Common;
-    using DORLADOR.Pd.BmR.Je;
-    using DORLADOR.Fi.BmR.Je;
 
     public partial class InfoPanel: FormEditPanel {
         /// <summary>

@@ -1,12 +1,10 @@
 using System;
 
 using CN.Common;
-using DORLADOR.Pd.Tt;
 using CN.Common.MgForm;
 using CN.Common.SqlM;
 using System.Windows.Forms;
 using CN.Common.MgComboBox;
-using static DORLADOR.Fi.Api.Al.FTrg;
 
 namespace DORLADOR.Fi.BmR.Ac
 {

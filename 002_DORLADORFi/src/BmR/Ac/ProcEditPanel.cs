@@ -8,7 +8,6 @@ using System.Data;
 
 using CN.Common;
 
-using DORLADOR.Daemon;
 using DORLADOR.Pd;
 
 namespace DORLADOR.Fi.BmR.Ac

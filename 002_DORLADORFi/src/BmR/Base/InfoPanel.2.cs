@@ -972,14 +972,6 @@ namespace DORLADOR.Fi.BmR.Base
 		}
 		#endregion
 		#region LCKTIME_label
-		/// <summary>
-		/// This factory returns a new label on every call. The caller owns the label it returns,
-		/// since nothing in this panel stores or disposes it.
-		/// </summary>
-		protected virtual AyLabel DefaultLCKTIME_label()
-		{
-			return new AyLabel();
-		}
 		#endregion
 	}
 }

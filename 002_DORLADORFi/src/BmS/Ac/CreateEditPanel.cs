@@ -5,7 +5,6 @@ using System.Data;
 using CN.Common;
 using static CN.Common.Engineer;
 using DORLADOR.Pd;
-using DORLADOR.Daemon;
 using DORLADOR.Fi.BmS.Ac;
 
 namespace DORLADOR.Fi.BmS.Ac

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Data;
 using CN.Common;
 using DORLADOR.Pd;
-using DORLADOR.Daemon;
 using DORLADOR.Fi;
 using System.Data.SqlClient;
 using Microsoft.Reporting.WinForms;

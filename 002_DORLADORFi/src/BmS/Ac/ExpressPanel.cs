@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using CN.Common;
 using static CN.Common.Engineer;
 using DORLADOR.Pd;
-using DORLADOR.Daemon;
 using DORLADOR.Fi.BmS.Ac;
 
 namespace DORLADOR.Fi.BmS.Ac

@@ -3,7 +3,6 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using CN.Common;
 using DORLADOR.Pd;
-using DORLADOR.Daemon;
 
 namespace DORLADOR.Fi.BmS.Ac
 {

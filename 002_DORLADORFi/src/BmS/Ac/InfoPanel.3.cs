@@ -1,6 +1,5 @@
 using CN.Common;
 using System.Windows.Forms;
-using DORLADOR.Fi.Properties;
 
 namespace DORLADOR.Fi.BmS.Ac
 {

@@ -1,9 +1,8 @@
 namespace DORLADOR.Fi.BmS.Base {
-	using LORVORIX.Common;
+	using CN.Common;
 	using System;
 	using System.Windows.Forms;
-	using static LORVORIX.Common.PropertyChangeExtentions;
-	using Daemon = DORLADOR.Daemon;
+	using static CN.Common.PropertyChangeExtentions;
 
 	[Serializable]
 	[SerializationInfo(ClassVersion = "14396")]

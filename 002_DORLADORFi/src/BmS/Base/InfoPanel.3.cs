@@ -1,7 +1,6 @@
 using CN.Common;
 
 using DORLADOR.Pd;
-using DORLADOR.Daemon;
 using DORLADOR.Fi.BmS;
 
 namespace DORLADOR.Fi.BmS.Base
@@ -1267,13 +1266,6 @@ namespace DORLADOR.Fi.BmS.Base
 		}
 		
 		
-		/// <summary>
-		/// The viewer field is created as a selectable text box.
-		/// </summary>
-		protected virtual AySelectTextBox DefaultVIE()
-		{
-			return new AySelectTextBox();
-		}
 		#endregion
 	}
 }

@@ -1,10 +1,9 @@
 namespace DORLADOR.Fi.BmS.Base {
-	using LORVORIX.Common;
+	using CN.Common;
 	using System;
 	using System.ComponentModel;
 	using System.Windows.Forms;
-	using static LORVORIX.Common.PropertyChangeExtentions;
-	using Daemon = DORLADOR.Daemon;
+	using static CN.Common.PropertyChangeExtentions;
 
 	[Serializable]
 	[SerializationInfo(ClassVersion = "14396")]

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.ComponentModel;
 using CN.Common;
-using DORLADOR.Pd.Sch;
 namespace DORLADOR.Fi.BmS.Base
 {
 	/// <summary>

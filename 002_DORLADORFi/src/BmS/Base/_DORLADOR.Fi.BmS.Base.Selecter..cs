@@ -1,5 +1,4 @@
 using CN.Common;
-using DORLADOR.Pd.Sch;
 namespace DORLADOR.Fi.BmS.Base
 {
 	/// <summary>

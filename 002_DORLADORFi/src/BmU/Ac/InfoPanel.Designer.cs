@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using System.Drawing;
 using CN.Common;
-using DORLADOR.Pd.Pr;
 
 namespace DORLADOR.Fi.BmU.Ac
 {

@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using LORVORIX.Common;
+using CN.Common;
 
 namespace DORLADOR.Fi.BmU.Ac {
   ///<summary>
@@ -410,7 +410,7 @@ namespace DORLADOR.Fi.BmU.Ac {
     protected override void AfterInitializeComponent() { base.AfterInitializeComponent();
     }
     //导航键菜单属性值更改后处理
-    protected override void OnMenuStripChanged(PropertyChangeArgs<LORVORIX.Common.AyMenuStrip> e) { base.OnMenuStripChanged(e);
+    protected override void OnMenuStripChanged(PropertyChangeArgs<CN.Common.AyMenuStrip> e) { base.OnMenuStripChanged(e);
       if(e.NewValue!=null) {
       }
     }

@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using System.Diagnostics.Contracts;
 using CN.Common;
-using DORLADOR.Daemon;
 using DORLADOR.Pd;
 
 namespace DORLADOR.Fi.BmU.Base {

@@ -1,4 +1,4 @@
-using LORVORIX.Common;
+using CN.Common;
 using LORVORIX.System;
 
 namespace DORLADOR.Fi.BmU2.Ac
@@ -6,7 +6,7 @@ namespace DORLADOR.Fi.BmU2.Ac
 	/// <summary>
 	/// 列表
 	/// </summary>
-	public partial class EditList : LORVORIX.Common.FormListView
+	public partial class EditList : CN.Common.FormListView
 	{
         #region 属性
         /// <summary>

@@ -1,4 +1,4 @@
-using LORVORIX.Common;
+using CN.Common;
 using LORVORIX.System;
 
 namespace DORLADOR.Fi.BmU2.Ac
@@ -6,7 +6,7 @@ namespace DORLADOR.Fi.BmU2.Ac
 	/// <summary>
 	/// 可视图
 	/// </summary>
-	public partial class EditShape : LORVORIX.Common.FormShapeView
+	public partial class EditShape : CN.Common.FormShapeView
 	{
 		#region 构造函数
 		/// <summary>

@@ -1,4 +1,4 @@
-using LORVORIX.Common;
+using CN.Common;
 using LORVORIX.System;
 
 namespace DORLADOR.Fi.BmU2.Ac
@@ -6,7 +6,7 @@ namespace DORLADOR.Fi.BmU2.Ac
 	/// <summary>
 	/// 目录
 	/// </summary>
-	public partial class EditTree : LORVORIX.Common.FormTree
+	public partial class EditTree : CN.Common.FormTree
 	{
 		#region 构造函数
 		/// <summary>

@@ -1,4 +1,4 @@
-using LORVORIX.Common;
+using CN.Common;
 using LORVORIX.System;
 
 namespace DORLADOR.Fi.BmU2.Ac
@@ -6,7 +6,7 @@ namespace DORLADOR.Fi.BmU2.Ac
 	/// <summary>
 	/// 目录
 	/// </summary>
-	public partial class EditTreeContainer : LORVORIX.Common.FormTreeContainer
+	public partial class EditTreeContainer : CN.Common.FormTreeContainer
 	{
 		#region 构造函数
 		/// <summary>

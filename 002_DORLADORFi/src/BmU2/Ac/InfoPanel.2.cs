@@ -5,7 +5,6 @@ using CN;
 using CN.Common;
 
 using DORLADOR.Pd;
-using DORLADOR.Daemon;
 
 namespace DORLADOR.Fi.BmU2.Ac
 {

@@ -649,7 +649,6 @@ namespace DORLADOR.Fi.BmU2.Ac
             }
         }
 
-        protected virtual AyLabel DefaultLCKTIME_label() => new AyLabel();
     }
 
 }

@@ -1,11 +1,8 @@
 using System;
 using System.Collections.Generic;
 using CN.Common;
-using DORLADOR.Daemon;
 using DORLADOR.Pd;
 
-using vc = DORLADOR.Fi.BmX.Vc.Vc_Schedule_BmX;
-using ColumnSet = System.Collections.Generic.List<DORLADOR.Fi.BmX.Info_Structure_BmX.Col>;
 using FormEditor = System.Func<System.Windows.Forms.Form, CN.Common.FormEditPanel>;
 using NoviceEditor = System.Func<CN.Common.EditContext, System.Windows.Forms.Form, CN.Common.FormEditPanel>;
 

@@ -1,5 +1,4 @@
 using CN.Common;
-using WD = DORLADOR.Daemon;
 
 namespace DORLADOR.Fi.BmX.Ac
 {

@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 
 using DORLADOR.Pd;
-using DORLADOR.Daemon;
 using CN.Common;
 
 namespace DORLADOR.Fi.BmX.Ac

@@ -6,8 +6,6 @@ using System.Linq;
 using System.Resources;
 using System.Windows.Forms;
 using CN.Common;
-using DORLADOR.Common;
-using DORLADOR.Pd.Base;
 using Microsoft.Reporting.WinForms;
 
 namespace DORLADOR.Fi.BmX.Base

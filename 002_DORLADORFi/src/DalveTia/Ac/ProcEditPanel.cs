@@ -2,8 +2,6 @@ using System.Data;
 using System.Windows.Forms;
 using System.Drawing;
 using CN.Common;
-using DORLADOR.Daemon;
-using DORLADOR.Pd.DalveTia.Ac;
 
 namespace DORLADOR.Fi.DalveTia.Ac
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Data;
-using DORLADOR.Pd.DalveTia.Ac;
 using CN.Common;
 using static CN.Common.GeneralCommon;
 using CN.Data;

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using DORLADOR.Pd.DalveTia.Base;
 using CN.Common;
 using static CN.Common.GeneralCommon;
 using CN.Data;

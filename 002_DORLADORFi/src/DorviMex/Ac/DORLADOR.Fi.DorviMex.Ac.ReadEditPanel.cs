@@ -5,7 +5,6 @@ using System.Windows.Forms;
 
 using CN.Common;
 using DORLADOR.Pd;
-using DORLADOR.Daemon;
 using DORLADOR.Fi.DorviMex;
 
 namespace DORLADOR.Fi.DorviMex.Ac

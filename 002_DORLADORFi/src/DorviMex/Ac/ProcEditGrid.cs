@@ -2,9 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Data;
 using CN.Common;
-using DORLADOR.Pd.BaC;
-using DORLADOR.Pd.BaC.En;
-using DORLADOR.Daemon;
 
 namespace DORLADOR.Fi.DorviMex.Ac
 {

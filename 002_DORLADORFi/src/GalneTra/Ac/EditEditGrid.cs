@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 
-using LORVORIX.Common;
+using CN.Common;
 
 namespace DORLADOR.Fi.GalneTra.Ac {
     /// <summary>

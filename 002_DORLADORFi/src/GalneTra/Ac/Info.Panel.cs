@@ -1,7 +1,6 @@
 using CN.Common;
 using System.Data;
 using System.Windows.Forms;
-using DORLADOR.Daemon;
 using DORLADOR.Pd;
 namespace DORLADOR.Fi.GalneTra.Ac {
 	public partial class InfoPanel : FormEditPanel {

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using CN.Common;
-using DORLADOR.Daemon;
-using DORLADOR.Pd.GalneTra.Ac;
 using static CN.Common.CNContext;
 
 namespace DORLADOR.Fi.GalneTra.Ac {

@@ -1,5 +1,4 @@
 using CN.Common;
-using DORLADOR.Pd.GalneTra.Base;
 
 namespace DORLADOR.Fi.GalneTra.Base
 {

@@ -1,7 +1,6 @@
 using CN.Common;
 
 using DORLADOR.Pd;
-using DORLADOR.Daemon;
 
 namespace DORLADOR.Fi.GalneTra.Base {
     public partial class Selecter {

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Data;
 
 using DORLADOR.Pd;
-using DORLADOR.Daemon;
 using CN.Common;
 
 namespace DORLADOR.Fi.GalneTra1.Ac

@@ -5,8 +5,6 @@ using CN.Common;
 using DORLADOR;
 using DORLADOR.Pd;
 using DORLADOR.Fi;
-using PdPal=DORLADOR.Pd.UsePal;
-using PdPag=DORLADOR.Pd.UsePag;
 #region Base Class
 namespace DORLADOR.Fi.GalneTra1.Ac
 {

@@ -1,4 +1,4 @@
-using LORVORIX.Common;
+using CN.Common;
 using System;
 using System.ComponentModel;
 using System.Data;

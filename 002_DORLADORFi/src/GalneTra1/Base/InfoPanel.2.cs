@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Data;
 using CN.Common;
 using DORLADOR.Pd;
-using DORLADOR.Daemon;
 namespace DORLADOR.Fi.GalneTra1.Base
 {
     public partial class InfoPanel : FormEditPanel

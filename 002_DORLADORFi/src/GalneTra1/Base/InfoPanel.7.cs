@@ -1,9 +1,6 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 using CN.Common;
-using DORLADOR.Pd.LF;
-using DORLADOR.Pd.WF;
-using DORLADOR.Daemon.SmIsk.Ui;
 
 namespace DORLADOR.Fi.GalneTra1.Base
 {

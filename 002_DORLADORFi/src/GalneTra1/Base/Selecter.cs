@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using DORLADOR.Pd;
-using DORLADOR.Daemon;
 
 namespace DORLADOR.Fi.GalneTra1.Base
 {

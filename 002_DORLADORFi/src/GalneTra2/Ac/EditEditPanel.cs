@@ -1,5 +1,5 @@
 using System.Windows.Forms;
-using LORVORIX.Common;
+using CN.Common;
 
 namespace DORLADOR.Fi.GalneTra2.Ac
 {

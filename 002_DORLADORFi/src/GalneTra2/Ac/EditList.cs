@@ -3,12 +3,12 @@ namespace DORLADOR.Fi.GalneTra2.Ac {
   /// <summary>
   /// Directory list over Ac with number, title and message columns, each owned by this form.
   /// </summary>
-  public class EditList : global::LORVORIX.Common.FormListView {
+  public class EditList : global::CN.Common.FormListView {
 
-    private global::LORVORIX.Common.AyColumnHeader _CDIR;
+    private global::CN.Common.AyColumnHeader _CDIR;
 
-    protected virtual global::LORVORIX.Common.AyColumnHeader DefaultCDIR() {
-      return new global::LORVORIX.Common.AyColumnHeader();
+    protected virtual global::CN.Common.AyColumnHeader DefaultCDIR() {
+      return new global::CN.Common.AyColumnHeader();
     }
 
     /// <summary>
@@ -23,24 +23,24 @@ namespace DORLADOR.Fi.GalneTra2.Ac {
       }
     }
 
-    public global::LORVORIX.Common.AyColumnHeader CDIR {
+    public global::CN.Common.AyColumnHeader CDIR {
       get { return this._CDIR; }
       set {
         if(object.ReferenceEquals(this._CDIR, value)) return;
-        var e = new global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.AyColumnHeader>(this._CDIR, value);
+        var e = new global::CN.Common.PropertyChangeArgs<global::CN.Common.AyColumnHeader>(this._CDIR, value);
         this._CDIR = value;
         this.OnCDIRChanged(e);
         this.CDIRChanged?.Invoke(this, e);
       }
     }
 
-    public event global::LORVORIX.Common.PropertyChangeHandler<global::LORVORIX.Common.AyColumnHeader> CDIRChanged;
+    public event global::CN.Common.PropertyChangeHandler<global::CN.Common.AyColumnHeader> CDIRChanged;
 
     /// <summary>
     /// The old column leaves ListView.Columns before it is disposed, so the list never keeps a
     /// disposed header.
     /// </summary>
-    protected virtual void OnCDIRChanged(global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.AyColumnHeader> e) {
+    protected virtual void OnCDIRChanged(global::CN.Common.PropertyChangeArgs<global::CN.Common.AyColumnHeader> e) {
       if(e.OldValue != null) {
         this.ListView.Columns.Remove(e.OldValue);
         e.OldValue.Dispose();
@@ -55,10 +55,10 @@ namespace DORLADOR.Fi.GalneTra2.Ac {
       }
     }
 
-    private global::LORVORIX.Common.AyColumnHeader _TITLE;
+    private global::CN.Common.AyColumnHeader _TITLE;
 
-    protected virtual global::LORVORIX.Common.AyColumnHeader DefaultTITLE() {
-      return new global::LORVORIX.Common.AyColumnHeader();
+    protected virtual global::CN.Common.AyColumnHeader DefaultTITLE() {
+      return new global::CN.Common.AyColumnHeader();
     }
 
     public bool HasTITLE {
@@ -69,23 +69,23 @@ namespace DORLADOR.Fi.GalneTra2.Ac {
       }
     }
 
-    public global::LORVORIX.Common.AyColumnHeader TITLE {
+    public global::CN.Common.AyColumnHeader TITLE {
       get { return this._TITLE; }
       set {
         if(object.ReferenceEquals(this._TITLE, value)) return;
-        var e = new global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.AyColumnHeader>(this._TITLE, value);
+        var e = new global::CN.Common.PropertyChangeArgs<global::CN.Common.AyColumnHeader>(this._TITLE, value);
         this._TITLE = value;
         this.OnTITLEChanged(e);
         this.TITLEChanged?.Invoke(this, e);
       }
     }
 
-    public event global::LORVORIX.Common.PropertyChangeHandler<global::LORVORIX.Common.AyColumnHeader> TITLEChanged;
+    public event global::CN.Common.PropertyChangeHandler<global::CN.Common.AyColumnHeader> TITLEChanged;
 
     /// <summary>
     /// Same replace and dispose rule as CDIR, for the title column.
     /// </summary>
-    protected virtual void OnTITLEChanged(global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.AyColumnHeader> e) {
+    protected virtual void OnTITLEChanged(global::CN.Common.PropertyChangeArgs<global::CN.Common.AyColumnHeader> e) {
       if(e.OldValue != null) {
         this.ListView.Columns.Remove(e.OldValue);
         e.OldValue.Dispose();
@@ -97,10 +97,10 @@ namespace DORLADOR.Fi.GalneTra2.Ac {
       }
     }
 
-    private global::LORVORIX.Common.AyColumnHeader _MESSAGE;
+    private global::CN.Common.AyColumnHeader _MESSAGE;
 
-    protected virtual global::LORVORIX.Common.AyColumnHeader DefaultMESSAGE() {
-      return new global::LORVORIX.Common.AyColumnHeader();
+    protected virtual global::CN.Common.AyColumnHeader DefaultMESSAGE() {
+      return new global::CN.Common.AyColumnHeader();
     }
 
     public bool HasMESSAGE {
@@ -111,23 +111,23 @@ namespace DORLADOR.Fi.GalneTra2.Ac {
       }
     }
 
-    public global::LORVORIX.Common.AyColumnHeader MESSAGE {
+    public global::CN.Common.AyColumnHeader MESSAGE {
       get { return this._MESSAGE; }
       set {
         if(object.ReferenceEquals(this._MESSAGE, value)) return;
-        var e = new global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.AyColumnHeader>(this._MESSAGE, value);
+        var e = new global::CN.Common.PropertyChangeArgs<global::CN.Common.AyColumnHeader>(this._MESSAGE, value);
         this._MESSAGE = value;
         this.OnMESSAGEChanged(e);
         this.MESSAGEChanged?.Invoke(this, e);
       }
     }
 
-    public event global::LORVORIX.Common.PropertyChangeHandler<global::LORVORIX.Common.AyColumnHeader> MESSAGEChanged;
+    public event global::CN.Common.PropertyChangeHandler<global::CN.Common.AyColumnHeader> MESSAGEChanged;
 
     /// <summary>
     /// Same replace and dispose rule as CDIR, for the message column.
     /// </summary>
-    protected virtual void OnMESSAGEChanged(global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.AyColumnHeader> e) {
+    protected virtual void OnMESSAGEChanged(global::CN.Common.PropertyChangeArgs<global::CN.Common.AyColumnHeader> e) {
       if(e.OldValue != null) {
         this.ListView.Columns.Remove(e.OldValue);
         e.OldValue.Dispose();
@@ -183,7 +183,7 @@ namespace DORLADOR.Fi.GalneTra2.Ac {
       base.AfterInitializeComponent();
     }
 
-    protected override void OnMenuStripChanged(global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.AyMenuStrip> e) {
+    protected override void OnMenuStripChanged(global::CN.Common.PropertyChangeArgs<global::CN.Common.AyMenuStrip> e) {
       base.OnMenuStripChanged(e);
       if(e.NewValue != null) {
       }

@@ -3,7 +3,7 @@ namespace DORLADOR.Fi.GalneTra2.Ac {
   /// <summary>
   /// Shape view over the Ac directory table; binding and title only.
   /// </summary>
-  public class EditShape : global::LORVORIX.Common.FormShapeView {
+  public class EditShape : global::CN.Common.FormShapeView {
 
     public EditShape() {
     }
@@ -28,7 +28,7 @@ namespace DORLADOR.Fi.GalneTra2.Ac {
       this.Title = "可视图";
     }
 
-    protected override void OnMenuStripChanged(global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.AyMenuStrip> e) {
+    protected override void OnMenuStripChanged(global::CN.Common.PropertyChangeArgs<global::CN.Common.AyMenuStrip> e) {
       base.OnMenuStripChanged(e);
       if(e.NewValue != null) {
       }

@@ -3,7 +3,7 @@ namespace DORLADOR.Fi.GalneTra2.Ac {
   /// <summary>
   /// Tree form over the Ac directory table; binding and title only.
   /// </summary>
-  public class EditTree : global::LORVORIX.Common.FormTree {
+  public class EditTree : global::CN.Common.FormTree {
 
     public EditTree() {
     }
@@ -28,7 +28,7 @@ namespace DORLADOR.Fi.GalneTra2.Ac {
       this.Title = "目录";
     }
 
-    protected override void OnMenuStripChanged(global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.AyMenuStrip> e) {
+    protected override void OnMenuStripChanged(global::CN.Common.PropertyChangeArgs<global::CN.Common.AyMenuStrip> e) {
       base.OnMenuStripChanged(e);
       if(e.NewValue != null) {
       }

@@ -3,7 +3,7 @@ namespace DORLADOR.Fi.GalneTra2.Ac {
   /// <summary>
   /// Tree container for the Ac directory table of GalneTra2, titled as the directory.
   /// </summary>
-  public class EditTreeContainer : global::LORVORIX.Common.FormTreeContainer {
+  public class EditTreeContainer : global::CN.Common.FormTreeContainer {
 
     public EditTreeContainer() {
     }
@@ -33,7 +33,7 @@ namespace DORLADOR.Fi.GalneTra2.Ac {
       this.Title = "目录";
     }
 
-    protected override void OnMenuStripChanged(global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.AyMenuStrip> e) {
+    protected override void OnMenuStripChanged(global::CN.Common.PropertyChangeArgs<global::CN.Common.AyMenuStrip> e) {
       base.OnMenuStripChanged(e);
       if(e.NewValue != null) {
       }

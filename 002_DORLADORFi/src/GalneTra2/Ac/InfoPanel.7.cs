@@ -1,6 +1,6 @@
 using System.Windows.Forms;
 
-using LORVORIX.Common;
+using CN.Common;
 
 namespace DORLADOR.Fi.GalneTra2.Ac
 {

@@ -4,7 +4,7 @@ namespace DORLADOR.Fi.GalneTra2.Ac {
   /// Picker over the Ac directory table of GalneTra2, unlike the Base picker that selects directory
   /// entries.
   /// </summary>
-  public class Selecter : global::LORVORIX.Common.ModSelecter {
+  public class Selecter : global::CN.Common.ModSelecter {
 
     public Selecter() {
     }
@@ -34,7 +34,7 @@ namespace DORLADOR.Fi.GalneTra2.Ac {
       this.Title = "选择";
     }
 
-    protected override void OnMenuStripChanged(global::LORVORIX.Common.PropertyChangeArgs<global::LORVORIX.Common.AyMenuStrip> e) {
+    protected override void OnMenuStripChanged(global::CN.Common.PropertyChangeArgs<global::CN.Common.AyMenuStrip> e) {
       base.OnMenuStripChanged(e);
       if(e.NewValue != null) {
       }

@@ -6,7 +6,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using CN.Common;
 using DORLADOR.Pd;
-using DORLADOR.Daemon;
 using Microsoft.Reporting;
 
 namespace DORLADOR.Fi.GalneTra2.Base

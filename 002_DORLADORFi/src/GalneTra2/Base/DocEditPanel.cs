@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using CN.Common;
 using CN.Common.Drawing;
-using DORLADOR.Daemon;
 using DORLADOR.Pd;
 namespace DORLADOR.Fi.GalneTra2.Base
 {

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using DORLADOR.Fi;
-using DORLADOR.Daemon;
 using DORLADOR.Pd;
 
 namespace DORLADOR.Fi.GalneTra3.Ac

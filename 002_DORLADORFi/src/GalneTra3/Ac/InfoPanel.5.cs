@@ -1,6 +1,4 @@
 using Ay = CN.Common;
-using Ax = DORLADOR.Daemon;
-using DORLADOR.Pd.GalneTra3.Ac;
 namespace DORLADOR.Fi.GalneTra3.Ac {
 	public partial class InfoPanel : Ay.FormEditPanel {
 		/// <summary>

@@ -3,7 +3,6 @@
 using System.Windows.Forms;
 using CN.Common;
 using DORLADOR.Pd;
-using DORLADOR.Pd.Routines;
 
 
 namespace DORLADOR.Fi.GalneTra3.Base

@@ -7,9 +7,7 @@ using System.Data.SqlClient;
 using System.Xml.Serialization;
 using DORLADOR.Fi;
 using DORLADOR.Pd;
-using DORLADOR.Pd.GalneTra3;
 using CN.Common;
-using DORLADOR.Daemon;
 using Microsoft.Reporting.WinForms;
 
 

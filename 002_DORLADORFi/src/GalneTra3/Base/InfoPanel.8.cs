@@ -8,8 +8,6 @@ using System.Xml.Serialization;
 using DORLADOR.Fi;
 using CN.Common;
 using DORLADOR.Pd;
-using DORLADOR.Pd.GalneTra3;
-using DORLADOR.Daemon;
 using Microsoft.Reporting.WinForms;
 
 

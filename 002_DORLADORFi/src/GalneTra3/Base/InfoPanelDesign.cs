@@ -2,7 +2,6 @@ namespace DORLADOR.Fi.GalneTra3.Base
 {
     using CN.Common;
     using System;
-    using DORLADOR.Pd.BmZ0.M1_Mod;
 
     /// <summary>
     /// 信息档案编辑面板

@@ -1,5 +1,4 @@
 using CN.Common;
-using DORLADOR.Pd.GalneTra3.Base;
 
 namespace DORLADOR.Fi.GalneTra3.Base
 {

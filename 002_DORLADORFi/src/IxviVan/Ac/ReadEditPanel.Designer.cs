@@ -3,7 +3,6 @@ using System.Data;
 using System.Drawing;
 using CN.Common;
 using DORLADOR.Pd;
-using DORLADOR.Pd.Toolkit;
 
 namespace DORLADOR.Fi.IxviVan.Ac
 {

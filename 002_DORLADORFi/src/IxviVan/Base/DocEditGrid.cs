@@ -8,13 +8,10 @@ using CN.Common;
 using CN.Protocal;
 using CN.Pd;
 using System.Collections.Generic;
-using DORLADOR.Pd.Config;
-using DORLADOR.Pd.AlneVex.Config;
 using CN.Daemon.Stall;
 using System.ComponentModel;
 using System.Data.SqlClient;
 using System.Drawing.Drawing2D;
-using DORLADOR.Pd.IxviVan.Config;
 
 
 

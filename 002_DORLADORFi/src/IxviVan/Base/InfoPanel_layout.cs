@@ -1,8 +1,4 @@
 using CN.Common;
-using DORLADOR.Pd.Base;
-using DORLADOR.Daemon.Base;
-using DORLADOR.Fi.K3c;
-using DORLADOR.Fi.K3c.BD_STOCK;
 
 namespace DORLADOR.Fi.IxviVan.Base {
     public partial class InfoPanel : FormEditPanel

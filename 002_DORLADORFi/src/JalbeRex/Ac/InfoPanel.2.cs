@@ -10,8 +10,6 @@ using static CN.Common.Properties.Resources;
 using static CN.Locale.Common;
 using static CN.Locale.GlobalApp;
 using static CN.Locale.Properties.Resources;
-using static DORLADOR.Fi.JalbeRex.Ac.GlobalApp;
-using static DORLADOR.Fi.JalbeRex.Ac.Properties.Resources;
 
 namespace DORLADOR.Fi.JalbeRex.Ac {
 public partial class InfoPanel: FormEditPanel {

@@ -3,7 +3,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using DORLADOR.Pd;
-using DORLADOR.Pd.JalbeRex.Ac;
 
 namespace DORLADOR.Fi.JalbeRex.Ac
 {

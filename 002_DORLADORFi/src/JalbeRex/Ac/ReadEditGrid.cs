@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using DORLADOR.Pd.JalbeRex.Ac;
 
 namespace DORLADOR.Fi.JalbeRex.Ac
 {

@@ -4,8 +4,6 @@ using System.Data;
 using System.Windows.Forms;
 
 using CN.Common;
-using DORLADOR.Daemon;
-using DORLADOR.Pd.JalbeRex.Ac;
 
 namespace DORLADOR.Fi.JalbeRex.Ac
 {

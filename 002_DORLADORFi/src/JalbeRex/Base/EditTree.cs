@@ -1,6 +1,4 @@
 using CN.Common;
-using DORLADOR.Pd.JalbeRex.Ac;
-using DORLADOR.Pd.JalbeRex.Base;
 
 namespace DORLADOR.Fi.JalbeRex.Base
 {

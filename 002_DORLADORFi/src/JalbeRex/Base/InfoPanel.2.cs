@@ -6,9 +6,6 @@ using System.Data.Common;
 using System.Windows.Forms;
 using System.Drawing;
 using DORLADOR.Pd;
-using DORLADOR.Daemon;
-using DORLADOR.Pd.JalbeRex;
-using DORLADOR.Pd.JalbeRex.Base;
 
 namespace DORLADOR.Fi.JalbeRex.Base
 {

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Data;
 using CN.Common;
-using DORLADOR.Pd.MelvoNor;
 
 namespace DORLADOR.Fi.MelvoNor.Ac
 {

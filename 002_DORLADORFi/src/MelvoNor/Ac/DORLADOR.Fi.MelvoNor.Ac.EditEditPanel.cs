@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Drawing.Design;
 using System.Windows.Forms;
 using CN.Common;
-using DORLADOR.Daemon;
 namespace DORLADOR.Fi.MelvoNor.Ac
 {
 	/// <summary>

@@ -33,7 +33,6 @@ namespace DORLADOR.Fi.MelvoNor.Ac
                      ? this.DefaultCREATEUUID_item() : null;
             }
         }
-        private PanelViewItem _CREATEUUID_item;
         public PanelViewItem CREATEUUID_item
         {
             get
@@ -101,7 +100,6 @@ namespace DORLADOR.Fi.MelvoNor.Ac
                      ? this.DefaultCREATEUUID_label() : null;
             }
         }
-        private AyLabel _CREATEUUID_label;
         public AyLabel CREATEUUID_label
         {
             get
@@ -157,7 +155,6 @@ namespace DORLADOR.Fi.MelvoNor.Ac
                      ? this.DefaultCREATEUUID() : null;
             }
         }
-        private AySelectTextBox _CREATEUUID;
         public AySelectTextBox CREATEUUID
         {
             get
@@ -216,7 +213,6 @@ namespace DORLADOR.Fi.MelvoNor.Ac
                      ? this.DefaultCREATETITLE_item() : null;
             }
         }
-        private PanelViewItem _CREATETITLE_item;
         public PanelViewItem CREATETITLE_item
         {
             get
@@ -270,7 +266,6 @@ namespace DORLADOR.Fi.MelvoNor.Ac
                      ? this.DefaultCREATETITLE_label() : null;
             }
         }
-        private AyLabel _CREATETITLE_label;
         public AyLabel CREATETITLE_label
         {
             get
@@ -321,7 +316,6 @@ namespace DORLADOR.Fi.MelvoNor.Ac
                      ? this.DefaultCREATETITLE() : null;
             }
         }
-        private AySelectTextBox _CREATETITLE;
         public AySelectTextBox CREATETITLE
         {
             get
@@ -372,7 +366,6 @@ namespace DORLADOR.Fi.MelvoNor.Ac
                      ? this.DefaultCREATETIME_item() : null;
             }
         }
-        private PanelViewItem _CREATETIME_item;
         public PanelViewItem CREATETIME_item
         {
             get
@@ -424,7 +417,6 @@ namespace DORLADOR.Fi.MelvoNor.Ac
                      ? this.DefaultCREATETIME_label() : null;
             }
         }
-        private AyLabel _CREATETIME_label;
         public AyLabel CREATETIME_label
         {
             get
@@ -481,7 +473,6 @@ namespace DORLADOR.Fi.MelvoNor.Ac
                      ? this.DefaultCREATETIME() : null;
             }
         }
-        private DateTimeBox _CREATETIME;
         public DateTimeBox CREATETIME
         {
             get
@@ -535,7 +526,6 @@ namespace DORLADOR.Fi.MelvoNor.Ac
                      ? this.DefaultKIND_item() : null;
             }
         }
-        private PanelViewItem _KIND_item;
         public PanelViewItem KIND_item
         {
             get
@@ -586,7 +576,6 @@ namespace DORLADOR.Fi.MelvoNor.Ac
                      ? this.DefaultKIND_label() : null;
             }
         }
-        private AyLabel _KIND_label;
         public AyLabel KIND_label
         {
             get
@@ -637,7 +626,6 @@ namespace DORLADOR.Fi.MelvoNor.Ac
                      ? this.DefaultKIND() : null;
             }
         }
-        private AySelectTextBox _KIND;
         public AySelectTextBox KIND
         {
             get
@@ -688,7 +676,6 @@ namespace DORLADOR.Fi.MelvoNor.Ac
                      ? this.DefaultSTATUS_item() : null;
             }
         }
-        private PanelViewItem _STATUS_item;
         public PanelViewItem STATUS_item
         {
             get
@@ -739,7 +726,6 @@ namespace DORLADOR.Fi.MelvoNor.Ac
                      ? this.DefaultSTATUS_label() : null;
             }
         }
-        private AyLabel _STATUS_label;
         public AyLabel STATUS_label
         {
             get
@@ -790,7 +776,6 @@ namespace DORLADOR.Fi.MelvoNor.Ac
                      ? this.DefaultSTATUS() : null;
             }
         }
-        private AySelectTextBox _STATUS;
         public AySelectTextBox STATUS
         {
             get
@@ -841,7 +826,6 @@ namespace DORLADOR.Fi.MelvoNor.Ac
                      ? this.DefaultMARK_item() : null;
             }
         }
-        private PanelViewItem _MARK_item;
         public PanelViewItem MARK_item
         {
             get
@@ -892,7 +876,6 @@ namespace DORLADOR.Fi.MelvoNor.Ac
                      ? this.DefaultMARK_label() : null;
             }
         }
-        private AyLabel _MARK_label;
         public AyLabel MARK_label
         {
             get
@@ -943,7 +926,6 @@ namespace DORLADOR.Fi.MelvoNor.Ac
                      ? this.DefaultMARK() : null;
             }
         }
-        private AySelectTextBox _MARK;
         public AySelectTextBox MARK
         {
             get
@@ -994,7 +976,6 @@ namespace DORLADOR.Fi.MelvoNor.Ac
                      ? this.DefaultPRI_item() : null;
             }
         }
-        private PanelViewItem _PRI_item;
         public PanelViewItem PRI_item
         {
             get
@@ -1045,7 +1026,6 @@ namespace DORLADOR.Fi.MelvoNor.Ac
                      ? this.DefaultPRI_label() : null;
             }
         }
-        private AyLabel _PRI_label;
         public AyLabel PRI_label
         {
             get
@@ -1096,7 +1076,6 @@ namespace DORLADOR.Fi.MelvoNor.Ac
                      ? this.DefaultPRI() : null;
             }
         }
-        private AySelectTextBox _PRI;
         public AySelectTextBox PRI
         {
             get

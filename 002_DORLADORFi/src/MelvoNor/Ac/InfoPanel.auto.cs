@@ -4,9 +4,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using CN.Common;
-using DORLADOR.Pd.MelvoNor.Form;
 using CN.Common.Ac;
-using DORLADOR.Seal;
 using CN.Common.Pd.Aaa;
 
 namespace DORLADOR.Fi.MelvoNor.Ac

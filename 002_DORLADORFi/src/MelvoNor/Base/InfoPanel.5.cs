@@ -2,7 +2,7 @@ using System.ComponentModel.Design;
 using System.Windows.Forms;
 using System.Drawing.Design;
 
-using LORVORIX.Common;
+using CN.Common;
 
 namespace DORLADOR.Fi.MelvoNor.Base {
     public partial class InfoPanel : FormEditPanel  {

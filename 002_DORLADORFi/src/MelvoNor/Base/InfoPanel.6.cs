@@ -1,6 +1,5 @@
 using CN.Common;
 using DORLADOR.Pd;
-using DORLADOR.Daemon;
 using System.Windows.Forms;
 
 namespace DORLADOR.Fi.MelvoNor.Base

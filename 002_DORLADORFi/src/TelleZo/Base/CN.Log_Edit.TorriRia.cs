@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 
 using CN.Common;
-using DORLADOR.Daemon;
 using DORLADOR;
 using DORLADOR.Fi;
 namespace DORLADOR.Fi.TelleZo.Base

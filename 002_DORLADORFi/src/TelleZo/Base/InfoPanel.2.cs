@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using DORLADOR;
-using DORLADOR.Db;
 
 namespace DORLADOR.Fi.TelleZo.Base
 {

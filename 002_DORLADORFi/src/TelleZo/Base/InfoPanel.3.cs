@@ -2,8 +2,6 @@ using System.Windows.Forms;
 using CN.Common;
 using CN.DORLADOR.Common;
 using DORLADOR.Pd;
-using DORLADOR.Pd.CN;
-using DORLADOR.Daemon;
 using System.Data.SqlClient;
 using CN;
 using Microsoft.Reporting.WinForms;

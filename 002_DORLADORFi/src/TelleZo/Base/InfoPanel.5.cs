@@ -9,21 +9,6 @@ namespace DORLADOR.Fi.TelleZo.Base
     public partial class InfoPanel : FormEditPanel
     {
         #region HEIGHT
-        /// <summary>
-        /// HEIGHT属性发生改变时
-        /// </summary>
-        /// <param name="e">事件参数</param>
-        protected virtual void OnHEIGHTChanged(PropertyChangeArgs<AySelectTextBox> e)
-        {
-            // Disposes the replaced control first, then initialises the new one only if it has not
-            // been initialised yet. A control that was already initialised elsewhere keeps its
-            // original setup and is not bound to this panel under "HEIGHT".
-            e.OldValue?.Dispose();
-            // A null new value means the control was removed, so there is nothing to initialise.
-            // Init is skipped, but the old control has still been disposed above.
-            if (e.NewValue != null)
-                if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "HEIGHT");
-        }
         #endregion
 
         #region THICK_item

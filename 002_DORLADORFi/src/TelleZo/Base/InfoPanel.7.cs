@@ -9,9 +9,8 @@ namespace DORLADOR.Fi.TelleZo.Base
 	/// member follows one pattern: a Default factory, a Has flag, a change-notifying property and
 	/// an On hook that disposes the old value and initialises the new one.
 	/// </summary>
-	public class InfoPanel : FormEditPanel
+	public partial class InfoPanel : FormEditPanel
 	{
-		private PanelViewItem _CREATEUUID_item;
 		/// <summary>
 		/// Overridable factory used when HasCREATEUUID_item is switched on; a subclass can return a
 		/// different PanelViewItem here, but it must also be an AyTableLayoutPanel.
@@ -83,7 +82,6 @@ namespace DORLADOR.Fi.TelleZo.Base
 			}
 		}
 
-		private AyLabel _CREATEUUID_label;
 		protected virtual AyLabel DefaultCREATEUUID_label()
 		{
 			return new AyLabel();
@@ -123,7 +121,6 @@ namespace DORLADOR.Fi.TelleZo.Base
 			}
 		}
 
-		private AySelectTextBox _CREATEUUID;
 		protected virtual AySelectTextBox DefaultCREATEUUID()
 		{
 			return new AySelectTextBox();
@@ -163,7 +160,6 @@ namespace DORLADOR.Fi.TelleZo.Base
 			}
 		}
 
-		private PanelViewItem _CREATETITLE_item;
 		protected virtual PanelViewItem DefaultCREATETITLE_item()
 		{
 			return new PanelViewItem();
@@ -203,7 +199,6 @@ namespace DORLADOR.Fi.TelleZo.Base
 			}
 		}
 
-		private AyLabel _CREATETITLE_label;
 		protected virtual AyLabel DefaultCREATETITLE_label()
 		{
 			return new AyLabel();
@@ -241,7 +236,6 @@ namespace DORLADOR.Fi.TelleZo.Base
 			}
 		}
 
-		private AySelectTextBox _CREATETITLE;
 		protected virtual AySelectTextBox DefaultCREATETITLE()
 		{
 			return new AySelectTextBox();
@@ -279,7 +273,6 @@ namespace DORLADOR.Fi.TelleZo.Base
 			}
 		}
 
-		private PanelViewItem _CREATETIME_item;
 		protected virtual PanelViewItem DefaultCREATETIME_item()
 		{
 			return new PanelViewItem();
@@ -317,7 +310,6 @@ namespace DORLADOR.Fi.TelleZo.Base
 			}
 		}
 
-		private AyLabel _CREATETIME_label;
 		protected virtual AyLabel DefaultCREATETIME_label()
 		{
 			return new AyLabel();
@@ -355,11 +347,6 @@ namespace DORLADOR.Fi.TelleZo.Base
 			}
 		}
 
-		/// <summary>
-		/// The creation time uses a DateTimeBox where the other fields use an AySelectTextBox, and
-		/// it follows the same dispose and Init rules.
-		/// </summary>
-		private DateTimeBox _CREATETIME;
 		protected virtual DateTimeBox DefaultCREATETIME()
 		{
 			return new DateTimeBox();
@@ -399,7 +386,6 @@ namespace DORLADOR.Fi.TelleZo.Base
 			}
 		}
 
-		private PanelViewItem _KIND_item;
 		protected virtual PanelViewItem DefaultKIND_item()
 		{
 			return new PanelViewItem();
@@ -439,7 +425,6 @@ namespace DORLADOR.Fi.TelleZo.Base
 			}
 		}
 
-		private AyLabel _KIND_label;
 		protected virtual AyLabel DefaultKIND_label()
 		{
 			return new AyLabel();
@@ -477,7 +462,6 @@ namespace DORLADOR.Fi.TelleZo.Base
 			}
 		}
 
-		private AySelectTextBox _KIND;
 		protected virtual AySelectTextBox DefaultKIND()
 		{
 			return new AySelectTextBox();
@@ -515,7 +499,6 @@ namespace DORLADOR.Fi.TelleZo.Base
 			}
 		}
 
-		private PanelViewItem _STATUS_item;
 		protected virtual PanelViewItem DefaultSTATUS_item()
 		{
 			return new PanelViewItem();
@@ -555,7 +538,6 @@ namespace DORLADOR.Fi.TelleZo.Base
 			}
 		}
 
-		private AyLabel _STATUS_label;
 		protected virtual AyLabel DefaultSTATUS_label()
 		{
 			return new AyLabel();
@@ -593,7 +575,6 @@ namespace DORLADOR.Fi.TelleZo.Base
 			}
 		}
 
-		private AySelectTextBox _STATUS;
 		protected virtual AySelectTextBox DefaultSTATUS()
 		{
 			return new AySelectTextBox();
@@ -631,7 +612,6 @@ namespace DORLADOR.Fi.TelleZo.Base
 			}
 		}
 
-		private PanelViewItem _MARK_item;
 		protected virtual PanelViewItem DefaultMARK_item()
 		{
 			return new PanelViewItem();
@@ -670,7 +650,6 @@ namespace DORLADOR.Fi.TelleZo.Base
 			}
 		}
 
-		private AyLabel _MARK_label;
 		protected virtual AyLabel DefaultMARK_label()
 		{
 			return new AyLabel();
@@ -708,7 +687,6 @@ namespace DORLADOR.Fi.TelleZo.Base
 			}
 		}
 
-		private AySelectTextBox _MARK;
 		protected virtual AySelectTextBox DefaultMARK()
 		{
 			return new AySelectTextBox();
@@ -746,7 +724,6 @@ namespace DORLADOR.Fi.TelleZo.Base
 			}
 		}
 
-		private PanelViewItem _PRI_item;
 		protected virtual PanelViewItem DefaultPRI_item()
 		{
 			return new PanelViewItem();
@@ -786,7 +763,6 @@ namespace DORLADOR.Fi.TelleZo.Base
 			}
 		}
 
-		private AyLabel _PRI_label;
 		protected virtual AyLabel DefaultPRI_label()
 		{
 			return new AyLabel();
@@ -824,7 +800,6 @@ namespace DORLADOR.Fi.TelleZo.Base
 			}
 		}
 
-		private AySelectTextBox _PRI;
 		protected virtual AySelectTextBox DefaultPRI()
 		{
 			return new AySelectTextBox();

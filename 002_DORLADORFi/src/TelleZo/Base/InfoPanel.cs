@@ -5,11 +5,6 @@ using CN.Xml;
 using CN.Util;
 using CN.Common;
 
-using DORLADOR.Design;
-using DORLADOR.Pd.TelleZo.Base;
-using DORLADOR.Pd.TorriRia.Library;
-using DORLADOR.Pd.MelvoNor.Office;
-using DORLADOR.Pd.DorviMex.Script;
 
 namespace DORLADOR.Fi.TelleZo.Base
 {

@@ -6,13 +6,6 @@ using System.Windows.Forms;
 using CN.Common;
 using DORLADOR.Pd;
 using static CN.Common.GlobalCommon;
-using wrD = DORLADOR.Pd.dorladorData.wrD;
-using wgD = DORLADOR.Pd.dorladorData.wgD;
-using vdOp = DORLADOR.Pd.dorladorData.vdOp;
-using stC = DORLADOR.Pd.dorladorData.stC;
-using stP = DORLADOR.Pd.dorladorData.stP;
-using stG = DORLADOR.Pd.dorladorData.stG;
-using svP = DORLADOR.Pd.dorladorData.svP;
 using static DORLADOR.Pd.dorladorData;
 using static DORLADOR.Pd.dorladorGlobal;
 namespace DORLADOR.Fi.TorriRia.Ac {

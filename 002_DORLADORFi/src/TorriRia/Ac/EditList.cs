@@ -2,9 +2,7 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 using CN.Common;
 using CN.Common.Zh;
-using DBN = DORLADOR.Daemon.BaseDaemon;
 using P = DORLADOR.Pd;
-using T = DORLADOR.Pd.Zh;
 
 namespace DORLADOR.Fi.TorriRia.Ac
 {

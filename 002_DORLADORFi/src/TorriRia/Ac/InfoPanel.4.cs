@@ -1,15 +1,8 @@
 using System.Windows.Forms;
 using System.Data.Common;
-using DORLADOR.Pd.Reps;
 using DORLADOR.Pd;
 using CN.Common;
-using DORLADOR.Pd.MsV.Cm;
-using DORLADOR.Daemon.Data;
-using DORLADOR.Fi.AuV.Cm.PtV.Be.SaV.Pe;
-using DORLADOR.Fi.CkV.Bp;
 using Microsoft.Reporting.WinForms;
-using DORLADOR.Fi.Reps.DsV.Fi;
-using DORLADOR.Fi.TorriRia.Ac.PtV.Al.SaV.Pe;
 
 
 namespace DORLADOR.Fi.TorriRia.Ac

@@ -1,6 +1,5 @@
 using DORLADOR.Pd;
 using CN.Common;
-using DORLADOR.Daemon;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using System.Drawing.Printing;

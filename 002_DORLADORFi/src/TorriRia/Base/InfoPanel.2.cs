@@ -3,55 +3,6 @@ using CN.Common;
 namespace DORLADOR.Fi.TorriRia.Base {
     public partial class InfoPanel : FormEditPanel {
         
-        /// <summary>
-        /// Null means the part is switched off. HasPanel0 reads this field directly, so the field,
-        /// not any flag, is the single record of whether the part exists.
-        /// </summary>
-        private PanelView _Panel0;
-        
-        private PanelViewItem _UUID_item;
-        
-        private AyLabel _UUID_label;
-        
-        private AySelectTextBox _UUID;
-        
-        private PanelViewItem _TID_item;
-        
-        private AyLabel _TID_label;
-        
-        private AySelectTextBox _TID;
-        
-        private PanelViewItem _BZ_item;
-        
-        private AyLabel _BZ_label;
-        
-        private AySelectTextBox _BZ;
-        
-        private PanelViewItem _NODES_item;
-        
-        private AyLabel _NODES_label;
-        
-        private AySelectTextBox _NODES;
-        
-        private PanelViewItem _VER_item;
-        
-        private AyLabel _VER_label;
-        
-        private AySelectTextBox _VER;
-        
-        private PanelViewItem _LCK_item;
-        
-        private AyLabel _LCK_label;
-        
-        private AySelectTextBox _LCK;
-        
-        private PanelViewItem _LCKTITLE_item;
-        
-        private AyLabel _LCKTITLE_label;
-        
-        private AySelectTextBox _LCKTITLE;
-        
-        private PanelViewItem _LCKTIME_item;
 
         /// <summary>
         /// Virtual so a derived panel can supply its own PanelView subtype. The HasPanel0 setter

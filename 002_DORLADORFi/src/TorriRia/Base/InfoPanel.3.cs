@@ -1252,13 +1252,5 @@ namespace DORLADOR.Fi.TorriRia.Base
 			}
 		}
 
-		/// <summary>
-		/// Overridable factory for the view input, a single-line selection box like the checksum
-		/// and node-count inputs.
-		/// </summary>
-		protected virtual AySelectTextBox DefaultVIE()
-		{
-			return new AySelectTextBox();
-		}
 	}
 }

@@ -1,7 +1,6 @@
 using System;
 
 using CN.Common;
-using DORLADOR.Pd.Common;
 
 namespace DORLADOR.Fi.TorriRia.Base
 {

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using CN.Common;
 using DORLADOR.Pd;
 using Microsoft.Reporting.WinForms;
-using DORLADOR.Daemon;
 using System.Data.OleDb;
 using TorriRia.Base;
 
@@ -16,38 +15,9 @@ namespace DORLADOR.Fi.TorriRia.Base
     /// pattern. A Has flag creates or drops the part, and a property setter disposes the old
     /// instance, initializes the new one and raises a change event.
     /// </summary>
-    public class InfoPanel : FormEditPanel
+    public partial class InfoPanel : FormEditPanel
     {
         #region Component Designer generated code
-        /// <summary>
-        /// Backing fields stay null until a part is switched on or assigned. Every getter can
-        /// return null, so callers must check the Has flag or test for null.
-        /// </summary>
-        private PanelViewItem _CREATEUUID_item;
-        private AyLabel _CREATEUUID_label;
-        private AySelectTextBox _CREATEUUID;
-        private PanelViewItem _CREATETITLE_item;
-        private AyLabel _CREATETITLE_label;
-        private AySelectTextBox _CREATETITLE;
-        private PanelViewItem _CREATETIME_item;
-        private AyLabel _CREATETIME_label;
-        /// <summary>
-        /// Creation time is the only field whose input is a DateTimeBox; every other input is an
-        /// AySelectTextBox.
-        /// </summary>
-        private DateTimeBox _CREATETIME;
-        private PanelViewItem _KIND_item;
-        private AyLabel _KIND_label;
-        private AySelectTextBox _KIND;
-        private PanelViewItem _STATUS_item;
-        private AyLabel _STATUS_label;
-        private AySelectTextBox _STATUS;
-        private PanelViewItem _MARK_item;
-        private AyLabel _MARK_label;
-        private AySelectTextBox _MARK;
-        private PanelViewItem _PRI_item;
-        private AyLabel _PRI_label;
-        private AySelectTextBox _PRI;
 
         /// <summary>
         /// Virtual so a subclass can return a pre-configured item. The Has setter calls this only

@@ -2,7 +2,6 @@ using System.Windows.Forms;
 
 
 using CN.Common;
-using DORLADOR.Pd.ValleRel.Ac;
 
 namespace DORLADOR.Fi.ValleRel.Ac
 {

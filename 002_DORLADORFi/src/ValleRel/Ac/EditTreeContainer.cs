@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using CN.Common;
-using DORLADOR.Pd.ValleRel.Ac;
 
 namespace DORLADOR.Fi.ValleRel.Ac
 {

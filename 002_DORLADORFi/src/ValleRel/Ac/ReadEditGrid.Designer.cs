@@ -2,8 +2,6 @@ using System;
 using System.Data;
 using System.Collections.Generic;
 using CN.Common;
-using DORLADOR.Pd.ValleRel;
-using DORLADOR.Pd.ValleRel.Ac;
 
 #pragma warning disable 1591
 

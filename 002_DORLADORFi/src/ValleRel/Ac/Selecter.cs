@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using CN.Common;
 
-using DORLADOR.Pd.ValleRel.Ac;
 
 namespace DORLADOR.Fi.ValleRel.Ac
 {

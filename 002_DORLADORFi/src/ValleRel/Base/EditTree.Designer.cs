@@ -1,6 +1,4 @@
 using CN.Common;
-using DORLADOR.Pd.ValleRel;
-using DORLADOR.Pd.ValleRel.Base;
 
 #pragma warning disable 1591
 

@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using System.Drawing;
-using LORVORIX.Common;
+using CN.Common;
 
 namespace DORLADOR.Fi.ValleRel.Base
 {

@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.ComponentModel;
 using CN.Common;
-using DORLADOR.Pd.Common;
 namespace DORLADOR.Fi.ValleRel.Base
 {
     public partial class InfoPanel

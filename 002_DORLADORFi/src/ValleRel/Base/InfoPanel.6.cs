@@ -1,11 +1,6 @@
 using System.Windows.Forms;
-using DORLADOR.Pd.Pdm;
-using LORVORIX.Common;
-using LORVORIX.Common.Controls;
-using DORLADOR.Common.Search;
-using DORLADOR.Common.Sql;
-using DORLADOR.Common.Interface;
-using DORLADOR.Pd.Base;
+using CN.Common;
+using CN.Common.Controls;
 
 namespace DORLADOR.Fi.ValleRel.Base
 {

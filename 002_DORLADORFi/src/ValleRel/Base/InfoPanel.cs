@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using CN.Common;
 using DORLADOR.Pd;
-using DORLADOR.Daemon;
 using DORLADOR.Fi.ValleRel.Base;
 
 namespace DORLADOR.Fi.ValleRel.Base

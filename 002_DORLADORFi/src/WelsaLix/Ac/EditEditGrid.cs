@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using System.Data;
 using CN.Common;
 using DORLADOR.Pd;
-using DORLADOR.Daemon;
 
 namespace DORLADOR.Fi.WelsaLix.Ac
 {

@@ -1,7 +1,5 @@
 using CN.Common;
 using DORLADOR.Pd;
-using DORLADOR.Pd.WelsaLix.Wq;
-using DORLADOR.Pd.BlX.BlY;
 
 namespace DORLADOR.Fi.WelsaLix.Ac {
 	public partial class InfoPanel : FormEditPanel {

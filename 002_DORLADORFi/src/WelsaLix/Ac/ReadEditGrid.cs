@@ -1,4 +1,4 @@
-using LORVORIX.Common;
+using CN.Common;
 
 namespace DORLADOR.Fi.WelsaLix.Ac
 {

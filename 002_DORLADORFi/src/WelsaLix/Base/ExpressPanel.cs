@@ -4,9 +4,7 @@
 using System.Windows.Forms;
 
 using DORLADOR.Pd;
-using DORLADOR.Pd.Fi;
 
-using DORLADOR.Daemon;
 
 using CN.Common;
 

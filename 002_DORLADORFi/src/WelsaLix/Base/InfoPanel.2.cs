@@ -27,7 +27,6 @@ using Point = System.Drawing.Point;
 using Rectangle = System.Drawing.Rectangle;
 using SplitterPanel = System.Windows.Forms.SplitterPanel;
 
-using DORLADOR.Pd.WelsaLix.Base;
 
 namespace DORLADOR.Fi.WelsaLix.Base
 {

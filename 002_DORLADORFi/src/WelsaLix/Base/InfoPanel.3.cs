@@ -7,56 +7,6 @@ namespace DORLADOR.Fi.WelsaLix.Base
 	/// </summary>
 	public partial class InfoPanel : CN.Common.FormEditPanel
     {
-		private CN.Common.PanelView _Panel0;
-
-		/// <summary>
-		/// Each part below follows the same pattern: a nullable backing field, a virtual Default
-		/// factory, a Has flag, a property whose setter disposes the old value and initialises the
-		/// new one, and a change event.
-		/// </summary>
-		private CN.Common.PanelViewItem _UUID_item;
-
-		private CN.Common.AyLabel _UUID_label;
-
-		private CN.Common.AySelectTextBox _UUID;
-
-		private CN.Common.PanelViewItem _TID_item;
-
-		private CN.Common.AyLabel _TID_label;
-
-		private CN.Common.AySelectTextBox _TID;
-
-		private CN.Common.PanelViewItem _BZ_item;
-
-		private CN.Common.AyLabel _BZ_label;
-
-		private CN.Common.AySelectTextBox _BZ;
-
-		private CN.Common.PanelViewItem _NODES_item;
-
-		private CN.Common.AyLabel _NODES_label;
-
-		private CN.Common.AySelectTextBox _NODES;
-
-		private CN.Common.PanelViewItem _VER_item;
-
-		private CN.Common.AyLabel _VER_label;
-
-		private CN.Common.AySelectTextBox _VER;
-
-		private CN.Common.PanelViewItem _LCK_item;
-
-		private CN.Common.AyLabel _LCK_label;
-
-		private CN.Common.AySelectTextBox _LCK;
-
-		private CN.Common.PanelViewItem _LCKTITLE_item;
-
-		private CN.Common.AyLabel _LCKTITLE_label;
-
-		private CN.Common.AySelectTextBox _LCKTITLE;
-
-		private CN.Common.PanelViewItem _LCKTIME_item;
 
 		/// <summary>
 		/// A factory used only by HasPanel0 when it is set to true. A subclass can override it to

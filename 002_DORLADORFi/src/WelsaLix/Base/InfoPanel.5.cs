@@ -1,5 +1,4 @@
 using CN.Common;
-using DORLADOR.Fi.WelsaLix.Lib;
 using System.Windows.Forms;
 
 using CN.Common.Collections;

@@ -4,10 +4,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 
 using DORLADOR.Pd;
-using DORLADOR.Pd.Base;
-using DORLADOR.Pd.BmLv;
-using DORLADOR.Pd.Fi;
-using DORLADOR.Daemon;
 
 using CN.Common;
 

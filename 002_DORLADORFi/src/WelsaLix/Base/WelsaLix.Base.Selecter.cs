@@ -3,8 +3,6 @@ using CmA = CN.Common.StaticAction; using CmI = CN.Common.Interface; using CmF =
 using System.Windows.Forms;
 using System.Data;
 using DORLADOR.Pd;
-using DORLADOR.Pd.Io.Db;
-using DORLADOR.Pd.Io;
 
 namespace DORLADOR.Fi.WelsaLix.Base
 {

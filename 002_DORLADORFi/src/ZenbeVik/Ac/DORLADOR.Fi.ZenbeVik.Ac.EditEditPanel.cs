@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Data;
 using CN.Common;
 using DORLADOR.Pd;
-using DORLADOR.Daemon;
 using DORLADOR;
 
 namespace DORLADOR.Fi.ZenbeVik.Ac

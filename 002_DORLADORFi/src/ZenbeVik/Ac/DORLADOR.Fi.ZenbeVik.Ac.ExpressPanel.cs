@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using CN.Common;
 using DORLADOR.Pd;
-using DORLADOR.Daemon;
 using DORLADOR;
 using DORLADOR.Fi.ZenbeVik.Ac;
 

@@ -4,27 +4,6 @@ namespace DORLADOR.Fi.ZenbeVik.Ac
 {
 	public partial class InfoPanel : FormEditPanel
 	{
-		private PanelViewItem _CREATEUUID_item;
-		private AyLabel _CREATEUUID_label;
-		private AySelectTextBox _CREATEUUID;
-		private PanelViewItem _CREATETITLE_item;
-		private AyLabel _CREATETITLE_label;
-		private AySelectTextBox _CREATETITLE;
-		private PanelViewItem _CREATETIME_item;
-		private AyLabel _CREATETIME_label;
-		private DateTimeBox _CREATETIME;
-		private PanelViewItem _KIND_item;
-		private AyLabel _KIND_label;
-		private AySelectTextBox _KIND;
-		private PanelViewItem _STATUS_item;
-		private AyLabel _STATUS_label;
-		private AySelectTextBox _STATUS;
-		private PanelViewItem _MARK_item;
-		private AyLabel _MARK_label;
-		private AySelectTextBox _MARK;
-		private PanelViewItem _PRI_item;
-		private AyLabel _PRI_label;
-		private AySelectTextBox _PRI;
 
 		protected virtual PanelViewItem DefaultCREATEUUID_item() => new PanelViewItem();
 

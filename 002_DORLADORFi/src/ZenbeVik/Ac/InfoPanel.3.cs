@@ -1122,14 +1122,6 @@ namespace DORLADOR.Fi.ZenbeVik.Ac
             }
         }
 
-        /// <summary>
-        /// Factory for the LCKTIME caption. The base returns a new, uninitialised AyLabel.
-        /// </summary>
-        protected virtual AyLabel DefaultLCKTIME_label()
-        {
-            var value = new AyLabel();
-            return value;
-        }
 
     }
 }

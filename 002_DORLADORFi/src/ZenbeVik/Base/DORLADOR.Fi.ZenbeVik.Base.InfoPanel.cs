@@ -8,7 +8,7 @@ namespace DORLADOR.Fi.ZenbeVik.Base
     /// <summary>
     /// 数据卡片编辑画板
     /// </summary>
-    public class InfoPanel : FormEditPanel
+    public partial class InfoPanel : FormEditPanel
     {
         //section c.无条件列元素声明
 
@@ -17,11 +17,6 @@ namespace DORLADOR.Fi.ZenbeVik.Base
         /// 板块0
         /// </summary>
         PanelView _Panel0;
-        /// <summary>
-        /// 一级分组(PanelView)
-        /// 板块0
-        /// </summary>
-        public bool HasPanel0 { get; set; } = false;
 
 
         /// <summary>
@@ -29,29 +24,16 @@ namespace DORLADOR.Fi.ZenbeVik.Base
         /// 板块UUID
         /// </summary>
         PanelViewItem _UUID_item;
-        /// <summary>
-        /// 一级分组(PanelViewItem)
-        /// 板块UUID
-        /// </summary>
-        public bool HasUUID_item { get; set; } = false;
 
         /// <summary>
         /// The label for UUID. It is shown only when HasUUID_label is true.
         /// </summary>
         AyLabel _UUID_label;
-        /// <summary>
-        /// UUID
-        /// </summary>
-        public bool HasUUID_label { get; set; } = false;
 
         /// <summary>
         /// The UUID value is entered in a select text box.
         /// </summary>
         AySelectTextBox _UUID;
-        /// <summary>
-        /// UUID
-        /// </summary>
-        public bool HasUUID { get; set; } = false;
 
 
         /// <summary>
@@ -59,29 +41,16 @@ namespace DORLADOR.Fi.ZenbeVik.Base
         /// 板块TID
         /// </summary>
         PanelViewItem _TID_item;
-        /// <summary>
-        /// 一级分组(PanelViewItem)
-        /// 板块TID
-        /// </summary>
-        public bool HasTID_item { get; set; } = false;
 
         /// <summary>
         /// The label for TID.
         /// </summary>
         AyLabel _TID_label;
-        /// <summary>
-        /// TID
-        /// </summary>
-        public bool HasTID_label { get; set; } = false;
 
         /// <summary>
         /// The TID value is entered in a select text box.
         /// </summary>
         AySelectTextBox _TID;
-        /// <summary>
-        /// TID
-        /// </summary>
-        public bool HasTID { get; set; } = false;
 
 
         /// <summary>
@@ -89,29 +58,16 @@ namespace DORLADOR.Fi.ZenbeVik.Base
         /// 板块BZ
         /// </summary>
         PanelViewItem _BZ_item;
-        /// <summary>
-        /// 一级分组(PanelViewItem)
-        /// 板块BZ
-        /// </summary>
-        public bool HasBZ_item { get; set; } = false;
 
         /// <summary>
         /// The label for BZ. Its summary text reads 标记.
         /// </summary>
         AyLabel _BZ_label;
-        /// <summary>
-        /// 标记
-        /// </summary>
-        public bool HasBZ_label { get; set; } = false;
 
         /// <summary>
         /// The BZ value is entered in a select text box.
         /// </summary>
         AySelectTextBox _BZ;
-        /// <summary>
-        /// 标记
-        /// </summary>
-        public bool HasBZ { get; set; } = false;
 
 
         /// <summary>
@@ -119,29 +75,16 @@ namespace DORLADOR.Fi.ZenbeVik.Base
         /// 板块NODES
         /// </summary>
         PanelViewItem _NODES_item;
-        /// <summary>
-        /// 一级分组(PanelViewItem)
-        /// 板块NODES
-        /// </summary>
-        public bool HasNODES_item { get; set; } = false;
 
         /// <summary>
         /// The label for NODES.
         /// </summary>
         AyLabel _NODES_label;
-        /// <summary>
-        /// NODES
-        /// </summary>
-        public bool HasNODES_label { get; set; } = false;
 
         /// <summary>
         /// The NODES value is entered in a select text box.
         /// </summary>
         AySelectTextBox _NODES;
-        /// <summary>
-        /// NODES
-        /// </summary>
-        public bool HasNODES { get; set; } = false;
 
 
         /// <summary>
@@ -149,29 +92,16 @@ namespace DORLADOR.Fi.ZenbeVik.Base
         /// 板块VER
         /// </summary>
         PanelViewItem _VER_item;
-        /// <summary>
-        /// 一级分组(PanelViewItem)
-        /// 板块VER
-        /// </summary>
-        public bool HasVER_item { get; set; } = false;
 
         /// <summary>
         /// The label for VER.
         /// </summary>
         AyLabel _VER_label;
-        /// <summary>
-        /// VER
-        /// </summary>
-        public bool HasVER_label { get; set; } = false;
 
         /// <summary>
         /// The VER value is entered in a select text box.
         /// </summary>
         AySelectTextBox _VER;
-        /// <summary>
-        /// VER
-        /// </summary>
-        public bool HasVER { get; set; } = false;
 
 
         /// <summary>
@@ -179,29 +109,16 @@ namespace DORLADOR.Fi.ZenbeVik.Base
         /// 板块LCK
         /// </summary>
         PanelViewItem _LCK_item;
-        /// <summary>
-        /// 一级分组(PanelViewItem)
-        /// 板块LCK
-        /// </summary>
-        public bool HasLCK_item { get; set; } = false;
 
         /// <summary>
         /// The label for LCK.
         /// </summary>
         AyLabel _LCK_label;
-        /// <summary>
-        /// LCK
-        /// </summary>
-        public bool HasLCK_label { get; set; } = false;
 
         /// <summary>
         /// The LCK value is entered in a select text box.
         /// </summary>
         AySelectTextBox _LCK;
-        /// <summary>
-        /// LCK
-        /// </summary>
-        public bool HasLCK { get; set; } = false;
 
 
         /// <summary>
@@ -209,29 +126,16 @@ namespace DORLADOR.Fi.ZenbeVik.Base
         /// 板块LCKTITLE
         /// </summary>
         PanelViewItem _LCKTITLE_item;
-        /// <summary>
-        /// 一级分组(PanelViewItem)
-        /// 板块LCKTITLE
-        /// </summary>
-        public bool HasLCKTITLE_item { get; set; } = false;
 
         /// <summary>
         /// The label for LCKTITLE.
         /// </summary>
         AyLabel _LCKTITLE_label;
-        /// <summary>
-        /// LCKTITLE
-        /// </summary>
-        public bool HasLCKTITLE_label { get; set; } = false;
 
         /// <summary>
         /// The LCKTITLE value is entered in a select text box.
         /// </summary>
         AySelectTextBox _LCKTITLE;
-        /// <summary>
-        /// LCKTITLE
-        /// </summary>
-        public bool HasLCKTITLE { get; set; } = false;
 
 
         /// <summary>
@@ -239,29 +143,16 @@ namespace DORLADOR.Fi.ZenbeVik.Base
         /// 板块LCKTIME
         /// </summary>
         PanelViewItem _LCKTIME_item;
-        /// <summary>
-        /// 一级分组(PanelViewItem)
-        /// 板块LCKTIME
-        /// </summary>
-        public bool HasLCKTIME_item { get; set; } = false;
 
         /// <summary>
         /// The label for LCKTIME.
         /// </summary>
         AyLabel _LCKTIME_label;
-        /// <summary>
-        /// LCKTIME
-        /// </summary>
-        public bool HasLCKTIME_label { get; set; } = false;
 
         /// <summary>
         /// A date-time box rather than a text box, as with the other time fields.
         /// </summary>
         DateTimeBox _LCKTIME;
-        /// <summary>
-        /// LCKTIME
-        /// </summary>
-        public bool HasLCKTIME { get; set; } = false;
 
 
         /// <summary>
@@ -269,29 +160,16 @@ namespace DORLADOR.Fi.ZenbeVik.Base
         /// 板块CHK
         /// </summary>
         PanelViewItem _CHK_item;
-        /// <summary>
-        /// 一级分组(PanelViewItem)
-        /// 板块CHK
-        /// </summary>
-        public bool HasCHK_item { get; set; } = false;
 
         /// <summary>
         /// The label for CHK.
         /// </summary>
         AyLabel _CHK_label;
-        /// <summary>
-        /// CHK
-        /// </summary>
-        public bool HasCHK_label { get; set; } = false;
 
         /// <summary>
         /// The CHK value is entered in a select text box.
         /// </summary>
         AySelectTextBox _CHK;
-        /// <summary>
-        /// CHK
-        /// </summary>
-        public bool HasCHK { get; set; } = false;
 
 
         /// <summary>
@@ -299,29 +177,16 @@ namespace DORLADOR.Fi.ZenbeVik.Base
         /// 板块CHKTITLE
         /// </summary>
         PanelViewItem _CHKTITLE_item;
-        /// <summary>
-        /// 一级分组(PanelViewItem)
-        /// 板块CHKTITLE
-        /// </summary>
-        public bool HasCHKTITLE_item { get; set; } = false;
 
         /// <summary>
         /// The label for CHKTITLE.
         /// </summary>
         AyLabel _CHKTITLE_label;
-        /// <summary>
-        /// CHKTITLE
-        /// </summary>
-        public bool HasCHKTITLE_label { get; set; } = false;
 
         /// <summary>
         /// The CHKTITLE value is entered in a select text box.
         /// </summary>
         AySelectTextBox _CHKTITLE;
-        /// <summary>
-        /// CHKTITLE
-        /// </summary>
-        public bool HasCHKTITLE { get; set; } = false;
 
 
         /// <summary>
@@ -329,29 +194,16 @@ namespace DORLADOR.Fi.ZenbeVik.Base
         /// 板块CHKTIME
         /// </summary>
         PanelViewItem _CHKTIME_item;
-        /// <summary>
-        /// 一级分组(PanelViewItem)
-        /// 板块CHKTIME
-        /// </summary>
-        public bool HasCHKTIME_item { get; set; } = false;
 
         /// <summary>
         /// The label for CHKTIME.
         /// </summary>
         AyLabel _CHKTIME_label;
-        /// <summary>
-        /// CHKTIME
-        /// </summary>
-        public bool HasCHKTIME_label { get; set; } = false;
 
         /// <summary>
         /// CHKTIME uses a date-time box.
         /// </summary>
         DateTimeBox _CHKTIME;
-        /// <summary>
-        /// CHKTIME
-        /// </summary>
-        public bool HasCHKTIME { get; set; } = false;
 
 
         /// <summary>
@@ -359,29 +211,16 @@ namespace DORLADOR.Fi.ZenbeVik.Base
         /// 板块CHKPATH
         /// </summary>
         PanelViewItem _CHKPATH_item;
-        /// <summary>
-        /// 一级分组(PanelViewItem)
-        /// 板块CHKPATH
-        /// </summary>
-        public bool HasCHKPATH_item { get; set; } = false;
 
         /// <summary>
         /// The label for CHKPATH.
         /// </summary>
         AyLabel _CHKPATH_label;
-        /// <summary>
-        /// CHKPATH
-        /// </summary>
-        public bool HasCHKPATH_label { get; set; } = false;
 
         /// <summary>
         /// CHKPATH uses a multi-line text box, as do the other path fields.
         /// </summary>
         AyMulTextBox _CHKPATH;
-        /// <summary>
-        /// CHKPATH
-        /// </summary>
-        public bool HasCHKPATH { get; set; } = false;
 
 
         /// <summary>
@@ -389,29 +228,16 @@ namespace DORLADOR.Fi.ZenbeVik.Base
         /// 板块CRC
         /// </summary>
         PanelViewItem _CRC_item;
-        /// <summary>
-        /// 一级分组(PanelViewItem)
-        /// 板块CRC
-        /// </summary>
-        public bool HasCRC_item { get; set; } = false;
 
         /// <summary>
         /// The label for CRC.
         /// </summary>
         AyLabel _CRC_label;
-        /// <summary>
-        /// CRC
-        /// </summary>
-        public bool HasCRC_label { get; set; } = false;
 
         /// <summary>
         /// The CRC value is entered in a select text box.
         /// </summary>
         AySelectTextBox _CRC;
-        /// <summary>
-        /// CRC
-        /// </summary>
-        public bool HasCRC { get; set; } = false;
 
 
         /// <summary>
@@ -419,29 +245,16 @@ namespace DORLADOR.Fi.ZenbeVik.Base
         /// 板块NODESCOUNT
         /// </summary>
         PanelViewItem _NODESCOUNT_item;
-        /// <summary>
-        /// 一级分组(PanelViewItem)
-        /// 板块NODESCOUNT
-        /// </summary>
-        public bool HasNODESCOUNT_item { get; set; } = false;
 
         /// <summary>
         /// The label for NODESCOUNT.
         /// </summary>
         AyLabel _NODESCOUNT_label;
-        /// <summary>
-        /// NODESCOUNT
-        /// </summary>
-        public bool HasNODESCOUNT_label { get; set; } = false;
 
         /// <summary>
         /// The NODESCOUNT value is entered in a select text box.
         /// </summary>
         AySelectTextBox _NODESCOUNT;
-        /// <summary>
-        /// NODESCOUNT
-        /// </summary>
-        public bool HasNODESCOUNT { get; set; } = false;
 
 
         /// <summary>
@@ -449,29 +262,16 @@ namespace DORLADOR.Fi.ZenbeVik.Base
         /// 板块VIE
         /// </summary>
         PanelViewItem _VIE_item;
-        /// <summary>
-        /// 一级分组(PanelViewItem)
-        /// 板块VIE
-        /// </summary>
-        public bool HasVIE_item { get; set; } = false;
 
         /// <summary>
         /// The label for VIE.
         /// </summary>
         AyLabel _VIE_label;
-        /// <summary>
-        /// VIE
-        /// </summary>
-        public bool HasVIE_label { get; set; } = false;
 
         /// <summary>
         /// The VIE value is entered in a select text box.
         /// </summary>
         AySelectTextBox _VIE;
-        /// <summary>
-        /// VIE
-        /// </summary>
-        public bool HasVIE { get; set; } = false;
 
 
         /// <summary>
@@ -479,29 +279,16 @@ namespace DORLADOR.Fi.ZenbeVik.Base
         /// 板块DIR
         /// </summary>
         PanelViewItem _DIR_item;
-        /// <summary>
-        /// 一级分组(PanelViewItem)
-        /// 板块DIR
-        /// </summary>
-        public bool HasDIR_item { get; set; } = false;
 
         /// <summary>
         /// The label for DIR.
         /// </summary>
         AyLabel _DIR_label;
-        /// <summary>
-        /// DIR
-        /// </summary>
-        public bool HasDIR_label { get; set; } = false;
 
         /// <summary>
         /// DIR uses a multi-line text box.
         /// </summary>
         AyMulTextBox _DIR;
-        /// <summary>
-        /// DIR
-        /// </summary>
-        public bool HasDIR { get; set; } = false;
 
 
         /// <summary>
@@ -509,29 +296,16 @@ namespace DORLADOR.Fi.ZenbeVik.Base
         /// 板块PATH
         /// </summary>
         PanelViewItem _PATH_item;
-        /// <summary>
-        /// 一级分组(PanelViewItem)
-        /// 板块PATH
-        /// </summary>
-        public bool HasPATH_item { get; set; } = false;
 
         /// <summary>
         /// The label for PATH.
         /// </summary>
         AyLabel _PATH_label;
-        /// <summary>
-        /// PATH
-        /// </summary>
-        public bool HasPATH_label { get; set; } = false;
 
         /// <summary>
         /// PATH uses a multi-line text box.
         /// </summary>
         AyMulTextBox _PATH;
-        /// <summary>
-        /// PATH
-        /// </summary>
-        public bool HasPATH { get; set; } = false;
 
 
         /// <summary>
@@ -539,29 +313,16 @@ namespace DORLADOR.Fi.ZenbeVik.Base
         /// 板块SN
         /// </summary>
         PanelViewItem _SN_item;
-        /// <summary>
-        /// 一级分组(PanelViewItem)
-        /// 板块SN
-        /// </summary>
-        public bool HasSN_item { get; set; } = false;
 
         /// <summary>
         /// The label for SN.
         /// </summary>
         AyLabel _SN_label;
-        /// <summary>
-        /// SN
-        /// </summary>
-        public bool HasSN_label { get; set; } = false;
 
         /// <summary>
         /// The SN value is entered in a select text box.
         /// </summary>
         AySelectTextBox _SN;
-        /// <summary>
-        /// SN
-        /// </summary>
-        public bool HasSN { get; set; } = false;
 
 
         /// <summary>
@@ -569,29 +330,16 @@ namespace DORLADOR.Fi.ZenbeVik.Base
         /// 板块STA
         /// </summary>
         PanelViewItem _STA_item;
-        /// <summary>
-        /// 一级分组(PanelViewItem)
-        /// 板块STA
-        /// </summary>
-        public bool HasSTA_item { get; set; } = false;
 
         /// <summary>
         /// The label for STA.
         /// </summary>
         AyLabel _STA_label;
-        /// <summary>
-        /// STA
-        /// </summary>
-        public bool HasSTA_label { get; set; } = false;
 
         /// <summary>
         /// The STA value is entered in a select text box.
         /// </summary>
         AySelectTextBox _STA;
-        /// <summary>
-        /// STA
-        /// </summary>
-        public bool HasSTA { get; set; } = false;
 
 
         /// <summary>
@@ -599,29 +347,16 @@ namespace DORLADOR.Fi.ZenbeVik.Base
         /// 板块PERIODUUID
         /// </summary>
         PanelViewItem _PERIODUUID_item;
-        /// <summary>
-        /// 一级分组(PanelViewItem)
-        /// 板块PERIODUUID
-        /// </summary>
-        public bool HasPERIODUUID_item { get; set; } = false;
 
         /// <summary>
         /// The label for PERIODUUID.
         /// </summary>
         AyLabel _PERIODUUID_label;
-        /// <summary>
-        /// 主键PERIOD
-        /// </summary>
-        public bool HasPERIODUUID_label { get; set; } = false;
 
         /// <summary>
         /// The PERIODUUID value is entered in a select text box.
         /// </summary>
         AySelectTextBox _PERIODUUID;
-        /// <summary>
-        /// 主键PERIOD
-        /// </summary>
-        public bool HasPERIODUUID { get; set; } = false;
 
 
         /// <summary>
@@ -629,29 +364,16 @@ namespace DORLADOR.Fi.ZenbeVik.Base
         /// 板块POSITIONUUID
         /// </summary>
         PanelViewItem _POSITIONUUID_item;
-        /// <summary>
-        /// 一级分组(PanelViewItem)
-        /// 板块POSITIONUUID
-        /// </summary>
-        public bool HasPOSITIONUUID_item { get; set; } = false;
 
         /// <summary>
         /// The label for POSITIONUUID.
         /// </summary>
         AyLabel _POSITIONUUID_label;
-        /// <summary>
-        /// 主键POSITION
-        /// </summary>
-        public bool HasPOSITIONUUID_label { get; set; } = false;
 
         /// <summary>
         /// The POSITIONUUID value is entered in a select text box.
         /// </summary>
         AySelectTextBox _POSITIONUUID;
-        /// <summary>
-        /// 主键POSITION
-        /// </summary>
-        public bool HasPOSITIONUUID { get; set; } = false;
 
 
         /// <summary>
@@ -659,29 +381,16 @@ namespace DORLADOR.Fi.ZenbeVik.Base
         /// 板块HOST
         /// </summary>
         PanelViewItem _HOST_item;
-        /// <summary>
-        /// 一级分组(PanelViewItem)
-        /// 板块HOST
-        /// </summary>
-        public bool HasHOST_item { get; set; } = false;
 
         /// <summary>
         /// The label for HOST.
         /// </summary>
         AyLabel _HOST_label;
-        /// <summary>
-        /// HOST
-        /// </summary>
-        public bool HasHOST_label { get; set; } = false;
 
         /// <summary>
         /// The HOST value is entered in a select text box.
         /// </summary>
         AySelectTextBox _HOST;
-        /// <summary>
-        /// HOST
-        /// </summary>
-        public bool HasHOST { get; set; } = false;
 
 
         /// <summary>
@@ -689,29 +398,16 @@ namespace DORLADOR.Fi.ZenbeVik.Base
         /// 板块LINKER
         /// </summary>
         PanelViewItem _LINKER_item;
-        /// <summary>
-        /// 一级分组(PanelViewItem)
-        /// 板块LINKER
-        /// </summary>
-        public bool HasLINKER_item { get; set; } = false;
 
         /// <summary>
         /// The label for LINKER.
         /// </summary>
         AyLabel _LINKER_label;
-        /// <summary>
-        /// LINKER
-        /// </summary>
-        public bool HasLINKER_label { get; set; } = false;
 
         /// <summary>
         /// LINKER uses a multi-line text box.
         /// </summary>
         AyMulTextBox _LINKER;
-        /// <summary>
-        /// LINKER
-        /// </summary>
-        public bool HasLINKER { get; set; } = false;
 
 
         /// <summary>
@@ -719,29 +415,16 @@ namespace DORLADOR.Fi.ZenbeVik.Base
         /// 板块NSP
         /// </summary>
         PanelViewItem _NSP_item;
-        /// <summary>
-        /// 一级分组(PanelViewItem)
-        /// 板块NSP
-        /// </summary>
-        public bool HasNSP_item { get; set; } = false;
 
         /// <summary>
         /// The label for NSP.
         /// </summary>
         AyLabel _NSP_label;
-        /// <summary>
-        /// NSP
-        /// </summary>
-        public bool HasNSP_label { get; set; } = false;
 
         /// <summary>
         /// NSP uses a multi-line text box.
         /// </summary>
         AyMulTextBox _NSP;
-        /// <summary>
-        /// NSP
-        /// </summary>
-        public bool HasNSP { get; set; } = false;
 
 
         /// <summary>
@@ -749,29 +432,16 @@ namespace DORLADOR.Fi.ZenbeVik.Base
         /// 板块X
         /// </summary>
         PanelViewItem _X_item;
-        /// <summary>
-        /// 一级分组(PanelViewItem)
-        /// 板块X
-        /// </summary>
-        public bool HasX_item { get; set; } = false;
 
         /// <summary>
         /// The label for X.
         /// </summary>
         AyLabel _X_label;
-        /// <summary>
-        /// X
-        /// </summary>
-        public bool HasX_label { get; set; } = false;
 
         /// <summary>
         /// The X value is entered in a select text box.
         /// </summary>
         AySelectTextBox _X;
-        /// <summary>
-        /// X
-        /// </summary>
-        public bool HasX { get; set; } = false;
 
 
         /// <summary>
@@ -779,29 +449,16 @@ namespace DORLADOR.Fi.ZenbeVik.Base
         /// 板块Y
         /// </summary>
         PanelViewItem _Y_item;
-        /// <summary>
-        /// 一级分组(PanelViewItem)
-        /// 板块Y
-        /// </summary>
-        public bool HasY_item { get; set; } = false;
 
         /// <summary>
         /// The label for Y.
         /// </summary>
         AyLabel _Y_label;
-        /// <summary>
-        /// Y
-        /// </summary>
-        public bool HasY_label { get; set; } = false;
 
         /// <summary>
         /// The Y value is entered in a select text box.
         /// </summary>
         AySelectTextBox _Y;
-        /// <summary>
-        /// Y
-        /// </summary>
-        public bool HasY { get; set; } = false;
 
 
         /// <summary>
@@ -809,29 +466,16 @@ namespace DORLADOR.Fi.ZenbeVik.Base
         /// 板块Z
         /// </summary>
         PanelViewItem _Z_item;
-        /// <summary>
-        /// 一级分组(PanelViewItem)
-        /// 板块Z
-        /// </summary>
-        public bool HasZ_item { get; set; } = false;
 
         /// <summary>
         /// The label for Z.
         /// </summary>
         AyLabel _Z_label;
-        /// <summary>
-        /// Z
-        /// </summary>
-        public bool HasZ_label { get; set; } = false;
 
         /// <summary>
         /// The Z value is entered in a select text box.
         /// </summary>
         AySelectTextBox _Z;
-        /// <summary>
-        /// Z
-        /// </summary>
-        public bool HasZ { get; set; } = false;
 
 
         /// <summary>
@@ -839,29 +483,16 @@ namespace DORLADOR.Fi.ZenbeVik.Base
         /// 板块ANGLE
         /// </summary>
         PanelViewItem _ANGLE_item;
-        /// <summary>
-        /// 一级分组(PanelViewItem)
-        /// 板块ANGLE
-        /// </summary>
-        public bool HasANGLE_item { get; set; } = false;
 
         /// <summary>
         /// The label for ANGLE.
         /// </summary>
         AyLabel _ANGLE_label;
-        /// <summary>
-        /// ANGLE
-        /// </summary>
-        public bool HasANGLE_label { get; set; } = false;
 
         /// <summary>
         /// The ANGLE value is entered in a select text box.
         /// </summary>
         AySelectTextBox _ANGLE;
-        /// <summary>
-        /// ANGLE
-        /// </summary>
-        public bool HasANGLE { get; set; } = false;
 
 
         /// <summary>
@@ -869,29 +500,16 @@ namespace DORLADOR.Fi.ZenbeVik.Base
         /// 板块WIDTH
         /// </summary>
         PanelViewItem _WIDTH_item;
-        /// <summary>
-        /// 一级分组(PanelViewItem)
-        /// 板块WIDTH
-        /// </summary>
-        public bool HasWIDTH_item { get; set; } = false;
 
         /// <summary>
         /// The label for WIDTH.
         /// </summary>
         AyLabel _WIDTH_label;
-        /// <summary>
-        /// WIDTH
-        /// </summary>
-        public bool HasWIDTH_label { get; set; } = false;
 
         /// <summary>
         /// The WIDTH value is entered in a select text box.
         /// </summary>
         AySelectTextBox _WIDTH;
-        /// <summary>
-        /// WIDTH
-        /// </summary>
-        public bool HasWIDTH { get; set; } = false;
 
 
         /// <summary>
@@ -899,29 +517,16 @@ namespace DORLADOR.Fi.ZenbeVik.Base
         /// 板块HEIGHT
         /// </summary>
         PanelViewItem _HEIGHT_item;
-        /// <summary>
-        /// 一级分组(PanelViewItem)
-        /// 板块HEIGHT
-        /// </summary>
-        public bool HasHEIGHT_item { get; set; } = false;
 
         /// <summary>
         /// The label for HEIGHT.
         /// </summary>
         AyLabel _HEIGHT_label;
-        /// <summary>
-        /// HEIGHT
-        /// </summary>
-        public bool HasHEIGHT_label { get; set; } = false;
 
         /// <summary>
         /// The HEIGHT value is entered in a select text box.
         /// </summary>
         AySelectTextBox _HEIGHT;
-        /// <summary>
-        /// HEIGHT
-        /// </summary>
-        public bool HasHEIGHT { get; set; } = false;
 
 
         /// <summary>
@@ -929,29 +534,16 @@ namespace DORLADOR.Fi.ZenbeVik.Base
         /// 板块THICK
         /// </summary>
         PanelViewItem _THICK_item;
-        /// <summary>
-        /// 一级分组(PanelViewItem)
-        /// 板块THICK
-        /// </summary>
-        public bool HasTHICK_item { get; set; } = false;
 
         /// <summary>
         /// The label for THICK.
         /// </summary>
         AyLabel _THICK_label;
-        /// <summary>
-        /// THICK
-        /// </summary>
-        public bool HasTHICK_label { get; set; } = false;
 
         /// <summary>
         /// The THICK value is entered in a select text box.
         /// </summary>
         AySelectTextBox _THICK;
-        /// <summary>
-        /// THICK
-        /// </summary>
-        public bool HasTHICK { get; set; } = false;
 
 
         /// <summary>
@@ -959,29 +551,16 @@ namespace DORLADOR.Fi.ZenbeVik.Base
         /// 板块FONT
         /// </summary>
         PanelViewItem _FONT_item;
-        /// <summary>
-        /// 一级分组(PanelViewItem)
-        /// 板块FONT
-        /// </summary>
-        public bool HasFONT_item { get; set; } = false;
 
         /// <summary>
         /// The label for FONT.
         /// </summary>
         AyLabel _FONT_label;
-        /// <summary>
-        /// FONT
-        /// </summary>
-        public bool HasFONT_label { get; set; } = false;
 
         /// <summary>
         /// FONT uses a multi-line text box.
         /// </summary>
         AyMulTextBox _FONT;
-        /// <summary>
-        /// FONT
-        /// </summary>
-        public bool HasFONT { get; set; } = false;
 
 
         /// <summary>
@@ -989,29 +568,16 @@ namespace DORLADOR.Fi.ZenbeVik.Base
         /// 板块FORECOLOR
         /// </summary>
         PanelViewItem _FORECOLOR_item;
-        /// <summary>
-        /// 一级分组(PanelViewItem)
-        /// 板块FORECOLOR
-        /// </summary>
-        public bool HasFORECOLOR_item { get; set; } = false;
 
         /// <summary>
         /// The label for FORECOLOR.
         /// </summary>
         AyLabel _FORECOLOR_label;
-        /// <summary>
-        /// FORECOLOR
-        /// </summary>
-        public bool HasFORECOLOR_label { get; set; } = false;
 
         /// <summary>
         /// The FORECOLOR value is entered in a select text box.
         /// </summary>
         AySelectTextBox _FORECOLOR;
-        /// <summary>
-        /// FORECOLOR
-        /// </summary>
-        public bool HasFORECOLOR { get; set; } = false;
 
 
         /// <summary>
@@ -1019,29 +585,16 @@ namespace DORLADOR.Fi.ZenbeVik.Base
         /// 板块BACKCOLOR
         /// </summary>
         PanelViewItem _BACKCOLOR_item;
-        /// <summary>
-        /// 一级分组(PanelViewItem)
-        /// 板块BACKCOLOR
-        /// </summary>
-        public bool HasBACKCOLOR_item { get; set; } = false;
 
         /// <summary>
         /// The label for BACKCOLOR.
         /// </summary>
         AyLabel _BACKCOLOR_label;
-        /// <summary>
-        /// BACKCOLOR
-        /// </summary>
-        public bool HasBACKCOLOR_label { get; set; } = false;
 
         /// <summary>
         /// The BACKCOLOR value is entered in a select text box.
         /// </summary>
         AySelectTextBox _BACKCOLOR;
-        /// <summary>
-        /// BACKCOLOR
-        /// </summary>
-        public bool HasBACKCOLOR { get; set; } = false;
 
 
         /// <summary>
@@ -1049,29 +602,16 @@ namespace DORLADOR.Fi.ZenbeVik.Base
         /// 板块IMAGE
         /// </summary>
         PanelViewItem _IMAGE_item;
-        /// <summary>
-        /// 一级分组(PanelViewItem)
-        /// 板块IMAGE
-        /// </summary>
-        public bool HasIMAGE_item { get; set; } = false;
 
         /// <summary>
         /// The label for IMAGE.
         /// </summary>
         AyLabel _IMAGE_label;
-        /// <summary>
-        /// IMAGE
-        /// </summary>
-        public bool HasIMAGE_label { get; set; } = false;
 
         /// <summary>
         /// The IMAGE value is entered in a select text box.
         /// </summary>
         AySelectTextBox _IMAGE;
-        /// <summary>
-        /// IMAGE
-        /// </summary>
-        public bool HasIMAGE { get; set; } = false;
 
 
         /// <summary>
@@ -1079,29 +619,16 @@ namespace DORLADOR.Fi.ZenbeVik.Base
         /// 板块BACKIMAGE
         /// </summary>
         PanelViewItem _BACKIMAGE_item;
-        /// <summary>
-        /// 一级分组(PanelViewItem)
-        /// 板块BACKIMAGE
-        /// </summary>
-        public bool HasBACKIMAGE_item { get; set; } = false;
 
         /// <summary>
         /// The label for BACKIMAGE.
         /// </summary>
         AyLabel _BACKIMAGE_label;
-        /// <summary>
-        /// BACKIMAGE
-        /// </summary>
-        public bool HasBACKIMAGE_label { get; set; } = false;
 
         /// <summary>
         /// The BACKIMAGE value is entered in a select text box.
         /// </summary>
         AySelectTextBox _BACKIMAGE;
-        /// <summary>
-        /// BACKIMAGE
-        /// </summary>
-        public bool HasBACKIMAGE { get; set; } = false;
 
 
         /// <summary>
@@ -1109,29 +636,16 @@ namespace DORLADOR.Fi.ZenbeVik.Base
         /// 板块PROPERTY
         /// </summary>
         PanelViewItem _PROPERTY_item;
-        /// <summary>
-        /// 一级分组(PanelViewItem)
-        /// 板块PROPERTY
-        /// </summary>
-        public bool HasPROPERTY_item { get; set; } = false;
 
         /// <summary>
         /// The label for PROPERTY.
         /// </summary>
         AyLabel _PROPERTY_label;
-        /// <summary>
-        /// PROPERTY
-        /// </summary>
-        public bool HasPROPERTY_label { get; set; } = false;
 
         /// <summary>
         /// The only rich text box on the panel.
         /// </summary>
         FormRichTextBox _PROPERTY;
-        /// <summary>
-        /// PROPERTY
-        /// </summary>
-        public bool HasPROPERTY { get; set; } = false;
 
 
         /// <summary>
@@ -1139,29 +653,16 @@ namespace DORLADOR.Fi.ZenbeVik.Base
         /// 板块ACOWNER
         /// </summary>
         PanelViewItem _ACOWNER_item;
-        /// <summary>
-        /// 一级分组(PanelViewItem)
-        /// 板块ACOWNER
-        /// </summary>
-        public bool HasACOWNER_item { get; set; } = false;
 
         /// <summary>
         /// The label for ACOWNER.
         /// </summary>
         AyLabel _ACOWNER_label;
-        /// <summary>
-        /// ACOWNER
-        /// </summary>
-        public bool HasACOWNER_label { get; set; } = false;
 
         /// <summary>
         /// ACOWNER uses a multi-line text box.
         /// </summary>
         AyMulTextBox _ACOWNER;
-        /// <summary>
-        /// ACOWNER
-        /// </summary>
-        public bool HasACOWNER { get; set; } = false;
 
 
         /// <summary>
@@ -1169,29 +670,16 @@ namespace DORLADOR.Fi.ZenbeVik.Base
         /// 板块OWNERUUID
         /// </summary>
         PanelViewItem _OWNERUUID_item;
-        /// <summary>
-        /// 一级分组(PanelViewItem)
-        /// 板块OWNERUUID
-        /// </summary>
-        public bool HasOWNERUUID_item { get; set; } = false;
 
         /// <summary>
         /// The label for OWNERUUID.
         /// </summary>
         AyLabel _OWNERUUID_label;
-        /// <summary>
-        /// 主键OWNER
-        /// </summary>
-        public bool HasOWNERUUID_label { get; set; } = false;
 
         /// <summary>
         /// The OWNERUUID value is entered in a select text box.
         /// </summary>
         AySelectTextBox _OWNERUUID;
-        /// <summary>
-        /// 主键OWNER
-        /// </summary>
-        public bool HasOWNERUUID { get; set; } = false;
 
 
         /// <summary>
@@ -1199,29 +687,16 @@ namespace DORLADOR.Fi.ZenbeVik.Base
         /// 板块OWNERTITLE
         /// </summary>
         PanelViewItem _OWNERTITLE_item;
-        /// <summary>
-        /// 一级分组(PanelViewItem)
-        /// 板块OWNERTITLE
-        /// </summary>
-        public bool HasOWNERTITLE_item { get; set; } = false;
 
         /// <summary>
         /// The label for OWNERTITLE.
         /// </summary>
         AyLabel _OWNERTITLE_label;
-        /// <summary>
-        /// OWNERTITLE
-        /// </summary>
-        public bool HasOWNERTITLE_label { get; set; } = false;
 
         /// <summary>
         /// The OWNERTITLE value is entered in a select text box.
         /// </summary>
         AySelectTextBox _OWNERTITLE;
-        /// <summary>
-        /// OWNERTITLE
-        /// </summary>
-        public bool HasOWNERTITLE { get; set; } = false;
 
 
         /// <summary>
@@ -1229,29 +704,16 @@ namespace DORLADOR.Fi.ZenbeVik.Base
         /// 板块OWNERTIME
         /// </summary>
         PanelViewItem _OWNERTIME_item;
-        /// <summary>
-        /// 一级分组(PanelViewItem)
-        /// 板块OWNERTIME
-        /// </summary>
-        public bool HasOWNERTIME_item { get; set; } = false;
 
         /// <summary>
         /// The label for OWNERTIME.
         /// </summary>
         AyLabel _OWNERTIME_label;
-        /// <summary>
-        /// OWNERTIME
-        /// </summary>
-        public bool HasOWNERTIME_label { get; set; } = false;
 
         /// <summary>
         /// OWNERTIME uses a date-time box.
         /// </summary>
         DateTimeBox _OWNERTIME;
-        /// <summary>
-        /// OWNERTIME
-        /// </summary>
-        public bool HasOWNERTIME { get; set; } = false;
 
 
         /// <summary>
@@ -1259,29 +721,16 @@ namespace DORLADOR.Fi.ZenbeVik.Base
         /// 板块MODIFYUUID
         /// </summary>
         PanelViewItem _MODIFYUUID_item;
-        /// <summary>
-        /// 一级分组(PanelViewItem)
-        /// 板块MODIFYUUID
-        /// </summary>
-        public bool HasMODIFYUUID_item { get; set; } = false;
 
         /// <summary>
         /// The label for MODIFYUUID.
         /// </summary>
         AyLabel _MODIFYUUID_label;
-        /// <summary>
-        /// 主键MODIFY
-        /// </summary>
-        public bool HasMODIFYUUID_label { get; set; } = false;
 
         /// <summary>
         /// The MODIFYUUID value is entered in a select text box.
         /// </summary>
         AySelectTextBox _MODIFYUUID;
-        /// <summary>
-        /// 主键MODIFY
-        /// </summary>
-        public bool HasMODIFYUUID { get; set; } = false;
 
 
         /// <summary>
@@ -1289,29 +738,16 @@ namespace DORLADOR.Fi.ZenbeVik.Base
         /// 板块MODIFYTITLE
         /// </summary>
         PanelViewItem _MODIFYTITLE_item;
-        /// <summary>
-        /// 一级分组(PanelViewItem)
-        /// 板块MODIFYTITLE
-        /// </summary>
-        public bool HasMODIFYTITLE_item { get; set; } = false;
 
         /// <summary>
         /// The label for MODIFYTITLE.
         /// </summary>
         AyLabel _MODIFYTITLE_label;
-        /// <summary>
-        /// MODIFYTITLE
-        /// </summary>
-        public bool HasMODIFYTITLE_label { get; set; } = false;
 
         /// <summary>
         /// The MODIFYTITLE value is entered in a select text box.
         /// </summary>
         AySelectTextBox _MODIFYTITLE;
-        /// <summary>
-        /// MODIFYTITLE
-        /// </summary>
-        public bool HasMODIFYTITLE { get; set; } = false;
 
 
         /// <summary>
@@ -1319,29 +755,16 @@ namespace DORLADOR.Fi.ZenbeVik.Base
         /// 板块MODIFYTIME
         /// </summary>
         PanelViewItem _MODIFYTIME_item;
-        /// <summary>
-        /// 一级分组(PanelViewItem)
-        /// 板块MODIFYTIME
-        /// </summary>
-        public bool HasMODIFYTIME_item { get; set; } = false;
 
         /// <summary>
         /// The label for MODIFYTIME.
         /// </summary>
         AyLabel _MODIFYTIME_label;
-        /// <summary>
-        /// MODIFYTIME
-        /// </summary>
-        public bool HasMODIFYTIME_label { get; set; } = false;
 
         /// <summary>
         /// MODIFYTIME uses a date-time box.
         /// </summary>
         DateTimeBox _MODIFYTIME;
-        /// <summary>
-        /// MODIFYTIME
-        /// </summary>
-        public bool HasMODIFYTIME { get; set; } = false;
 
 
         /// <summary>
@@ -1349,29 +772,16 @@ namespace DORLADOR.Fi.ZenbeVik.Base
         /// 板块CREATEUUID
         /// </summary>
         PanelViewItem _CREATEUUID_item;
-        /// <summary>
-        /// 一级分组(PanelViewItem)
-        /// 板块CREATEUUID
-        /// </summary>
-        public bool HasCREATEUUID_item { get; set; } = false;
 
         /// <summary>
         /// The label for CREATEUUID.
         /// </summary>
         AyLabel _CREATEUUID_label;
-        /// <summary>
-        /// 主键CREATE
-        /// </summary>
-        public bool HasCREATEUUID_label { get; set; } = false;
 
         /// <summary>
         /// The CREATEUUID value is entered in a select text box.
         /// </summary>
         AySelectTextBox _CREATEUUID;
-        /// <summary>
-        /// 主键CREATE
-        /// </summary>
-        public bool HasCREATEUUID { get; set; } = false;
 
 
         /// <summary>
@@ -1379,29 +789,16 @@ namespace DORLADOR.Fi.ZenbeVik.Base
         /// 板块CREATETITLE
         /// </summary>
         PanelViewItem _CREATETITLE_item;
-        /// <summary>
-        /// 一级分组(PanelViewItem)
-        /// 板块CREATETITLE
-        /// </summary>
-        public bool HasCREATETITLE_item { get; set; } = false;
 
         /// <summary>
         /// The label for CREATETITLE.
         /// </summary>
         AyLabel _CREATETITLE_label;
-        /// <summary>
-        /// CREATETITLE
-        /// </summary>
-        public bool HasCREATETITLE_label { get; set; } = false;
 
         /// <summary>
         /// The CREATETITLE value is entered in a select text box.
         /// </summary>
         AySelectTextBox _CREATETITLE;
-        /// <summary>
-        /// CREATETITLE
-        /// </summary>
-        public bool HasCREATETITLE { get; set; } = false;
 
 
         /// <summary>
@@ -1409,29 +806,16 @@ namespace DORLADOR.Fi.ZenbeVik.Base
         /// 板块CREATETIME
         /// </summary>
         PanelViewItem _CREATETIME_item;
-        /// <summary>
-        /// 一级分组(PanelViewItem)
-        /// 板块CREATETIME
-        /// </summary>
-        public bool HasCREATETIME_item { get; set; } = false;
 
         /// <summary>
         /// The label for CREATETIME.
         /// </summary>
         AyLabel _CREATETIME_label;
-        /// <summary>
-        /// CREATETIME
-        /// </summary>
-        public bool HasCREATETIME_label { get; set; } = false;
 
         /// <summary>
         /// CREATETIME uses a date-time box.
         /// </summary>
         DateTimeBox _CREATETIME;
-        /// <summary>
-        /// CREATETIME
-        /// </summary>
-        public bool HasCREATETIME { get; set; } = false;
 
 
         /// <summary>
@@ -1439,29 +823,16 @@ namespace DORLADOR.Fi.ZenbeVik.Base
         /// 板块KIND
         /// </summary>
         PanelViewItem _KIND_item;
-        /// <summary>
-        /// 一级分组(PanelViewItem)
-        /// 板块KIND
-        /// </summary>
-        public bool HasKIND_item { get; set; } = false;
 
         /// <summary>
         /// The label for KIND.
         /// </summary>
         AyLabel _KIND_label;
-        /// <summary>
-        /// KIND
-        /// </summary>
-        public bool HasKIND_label { get; set; } = false;
 
         /// <summary>
         /// The KIND value is entered in a select text box.
         /// </summary>
         AySelectTextBox _KIND;
-        /// <summary>
-        /// KIND
-        /// </summary>
-        public bool HasKIND { get; set; } = false;
 
 
         /// <summary>
@@ -1469,29 +840,16 @@ namespace DORLADOR.Fi.ZenbeVik.Base
         /// 板块STATUS
         /// </summary>
         PanelViewItem _STATUS_item;
-        /// <summary>
-        /// 一级分组(PanelViewItem)
-        /// 板块STATUS
-        /// </summary>
-        public bool HasSTATUS_item { get; set; } = false;
 
         /// <summary>
         /// The label for STATUS.
         /// </summary>
         AyLabel _STATUS_label;
-        /// <summary>
-        /// STATUS
-        /// </summary>
-        public bool HasSTATUS_label { get; set; } = false;
 
         /// <summary>
         /// The STATUS value is entered in a select text box.
         /// </summary>
         AySelectTextBox _STATUS;
-        /// <summary>
-        /// STATUS
-        /// </summary>
-        public bool HasSTATUS { get; set; } = false;
 
 
         /// <summary>
@@ -1499,29 +857,16 @@ namespace DORLADOR.Fi.ZenbeVik.Base
         /// 板块MARK
         /// </summary>
         PanelViewItem _MARK_item;
-        /// <summary>
-        /// 一级分组(PanelViewItem)
-        /// 板块MARK
-        /// </summary>
-        public bool HasMARK_item { get; set; } = false;
 
         /// <summary>
         /// The label for MARK.
         /// </summary>
         AyLabel _MARK_label;
-        /// <summary>
-        /// MARK
-        /// </summary>
-        public bool HasMARK_label { get; set; } = false;
 
         /// <summary>
         /// The MARK value is entered in a select text box.
         /// </summary>
         AySelectTextBox _MARK;
-        /// <summary>
-        /// MARK
-        /// </summary>
-        public bool HasMARK { get; set; } = false;
 
 
         /// <summary>
@@ -1529,29 +874,16 @@ namespace DORLADOR.Fi.ZenbeVik.Base
         /// 板块PRI
         /// </summary>
         PanelViewItem _PRI_item;
-        /// <summary>
-        /// 一级分组(PanelViewItem)
-        /// 板块PRI
-        /// </summary>
-        public bool HasPRI_item { get; set; } = false;
 
         /// <summary>
         /// The label for PRI.
         /// </summary>
         AyLabel _PRI_label;
-        /// <summary>
-        /// PRI
-        /// </summary>
-        public bool HasPRI_label { get; set; } = false;
 
         /// <summary>
         /// The PRI value is entered in a select text box. This is the last field declared.
         /// </summary>
         AySelectTextBox _PRI;
-        /// <summary>
-        /// PRI
-        /// </summary>
-        public bool HasPRI { get; set; } = false;
 
 
         //section d.构造析构函数

@@ -8,7 +8,6 @@ using CN.Pr;
 using CN.Common.Machine;
 using CN.Common.Parameter;
 using System.Drawing.Design;
-using DORLADOR.Daemon;
 using DORLADOR.Fi.ZenbeVik;
 
 namespace DORLADOR.Fi.ZenbeVik.Base

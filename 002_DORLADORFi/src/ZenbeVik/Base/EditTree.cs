@@ -3,7 +3,6 @@ using System.Data.SqlTypes;
 using System.Data.OleDb;
 using CN.Common;
 using CN.Data;
-using DORLADOR.Daemon;
 namespace DORLADOR.Fi.ZenbeVik.Base {
 	/// <summary>
 	/// Tree form for the module's directory; it adds nothing to the base tree except its names and

@@ -1239,10 +1239,5 @@ namespace DORLADOR.Fi.ZenbeVik.Base
 			}
 		}
 
-		/// <summary>
-		/// Caption factory for the lock-time field. Its result becomes owned by the panel once it
-		/// is assigned through the matching property.
-		/// </summary>
-		protected virtual AyLabel DefaultLCKTIME_label() => new AyLabel();
 	}
 }

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using DORLADOR.Pd;
 using CN.Common;
-using DORLADOR.Daemon;
 
 namespace DORLADOR.Fi.ZenbeVik.Base {
   /// <summary>窗口</summary>

@@ -3,7 +3,6 @@ using CN.Common;
 using CN.Common.Aid;
 using CN.Common.Base;
 using CN.Common.Helper;
-using DAEMON_INTERFACE = DORLADOR.Daemon.IDaemon;
 using DB = System.Data;
 using DR = System.Data.DataRow;
 using DRC = System.Data.DataRowCollection;

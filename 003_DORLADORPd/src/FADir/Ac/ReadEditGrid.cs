@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Data;
-using DORLADOR.Daemon;
 using CN.Common;
 
 namespace DORLADOR.Pd.FADir.Ac {

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 using System.Data;
 using CN.Common;
-using DORLADOR.Daemon;
 namespace DORLADOR.Pd.FADir.Base
 {
 	#region 列表类

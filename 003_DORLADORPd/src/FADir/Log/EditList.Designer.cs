@@ -1,24 +1,24 @@
 using System.Windows.Forms;
-using LORVORIX.Common;
+using CN.Common;
 
 namespace DORLADOR.Pd.FADir.Log
 {
 	/// <summary>
 	/// 记录-编辑列表
 	/// </summary>
-	public class EditList : LORVORIX.Common.FormListView
+	public class EditList : CN.Common.FormListView
 	{
 		#region private 属性
 
-		private LORVORIX.Common.AyColumnHeader _KIND;
-		private LORVORIX.Common.AyColumnHeader _TITLE;
-		private LORVORIX.Common.AyColumnHeader _PRI;
-		private LORVORIX.Common.AyColumnHeader _MESSAGE;
-		private LORVORIX.Common.AyColumnHeader _SCRIPT;
-		private LORVORIX.Common.ColumnHeaderOWNERTITLE _OWNERTITLE;
-		private LORVORIX.Common.ColumnHeaderTimestamp _OWNERTIME;
-		private LORVORIX.Common.ColumnHeaderCREATETITLE _CREATETITLE;
-		private LORVORIX.Common.ColumnHeaderTimestamp _CREATETIME;
+		private CN.Common.AyColumnHeader _KIND;
+		private CN.Common.AyColumnHeader _TITLE;
+		private CN.Common.AyColumnHeader _PRI;
+		private CN.Common.AyColumnHeader _MESSAGE;
+		private CN.Common.AyColumnHeader _SCRIPT;
+		private CN.Common.ColumnHeaderOWNERTITLE _OWNERTITLE;
+		private CN.Common.ColumnHeaderTimestamp _OWNERTIME;
+		private CN.Common.ColumnHeaderCREATETITLE _CREATETITLE;
+		private CN.Common.ColumnHeaderTimestamp _CREATETIME;
 
 		#endregion
 
@@ -49,9 +49,9 @@ namespace DORLADOR.Pd.FADir.Log
 
 		#region 组件
 
-		protected virtual LORVORIX.Common.AyColumnHeader DefaultKIND()
+		protected virtual CN.Common.AyColumnHeader DefaultKIND()
 		{
-			return new LORVORIX.Common.AyColumnHeader();
+			return new CN.Common.AyColumnHeader();
 		}
 
 		public bool HasKIND
@@ -67,7 +67,7 @@ namespace DORLADOR.Pd.FADir.Log
 			}
 		}
 
-		public LORVORIX.Common.AyColumnHeader KIND
+		public CN.Common.AyColumnHeader KIND
 		{
 			get
 			{
@@ -77,7 +77,7 @@ namespace DORLADOR.Pd.FADir.Log
 			{
 				if (_KIND == value) return;
 
-				LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyColumnHeader> e = new LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyColumnHeader>(_KIND, value);
+				CN.Common.PropertyChangeArgs<CN.Common.AyColumnHeader> e = new CN.Common.PropertyChangeArgs<CN.Common.AyColumnHeader>(_KIND, value);
 
 				_KIND = value;
 
@@ -86,9 +86,9 @@ namespace DORLADOR.Pd.FADir.Log
 			}
 		}
 
-		public event LORVORIX.Common.PropertyChangeHandler<LORVORIX.Common.AyColumnHeader> KINDChanged;
+		public event CN.Common.PropertyChangeHandler<CN.Common.AyColumnHeader> KINDChanged;
 
-		protected virtual void OnKINDChanged(LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyColumnHeader> e)
+		protected virtual void OnKINDChanged(CN.Common.PropertyChangeArgs<CN.Common.AyColumnHeader> e)
 		{
 			if (e.OldValue != null)
 			{
@@ -104,9 +104,9 @@ namespace DORLADOR.Pd.FADir.Log
 			}
 		}
 
-		protected virtual LORVORIX.Common.AyColumnHeader DefaultTITLE()
+		protected virtual CN.Common.AyColumnHeader DefaultTITLE()
 		{
-			return new LORVORIX.Common.AyColumnHeader();
+			return new CN.Common.AyColumnHeader();
 		}
 
 		public bool HasTITLE
@@ -122,7 +122,7 @@ namespace DORLADOR.Pd.FADir.Log
 			}
 		}
 
-		public LORVORIX.Common.AyColumnHeader TITLE
+		public CN.Common.AyColumnHeader TITLE
 		{
 			get
 			{
@@ -132,7 +132,7 @@ namespace DORLADOR.Pd.FADir.Log
 			{
 				if (_TITLE == value) return;
 
-				LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyColumnHeader> e = new LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyColumnHeader>(_TITLE, value);
+				CN.Common.PropertyChangeArgs<CN.Common.AyColumnHeader> e = new CN.Common.PropertyChangeArgs<CN.Common.AyColumnHeader>(_TITLE, value);
 
 				_TITLE = value;
 
@@ -141,9 +141,9 @@ namespace DORLADOR.Pd.FADir.Log
 			}
 		}
 
-		public event LORVORIX.Common.PropertyChangeHandler<LORVORIX.Common.AyColumnHeader> TITLEChanged;
+		public event CN.Common.PropertyChangeHandler<CN.Common.AyColumnHeader> TITLEChanged;
 
-		protected virtual void OnTITLEChanged(LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyColumnHeader> e)
+		protected virtual void OnTITLEChanged(CN.Common.PropertyChangeArgs<CN.Common.AyColumnHeader> e)
 		{
 			if (e.OldValue != null)
 			{
@@ -159,9 +159,9 @@ namespace DORLADOR.Pd.FADir.Log
 			}
 		}
 
-		protected virtual LORVORIX.Common.AyColumnHeader DefaultPRI()
+		protected virtual CN.Common.AyColumnHeader DefaultPRI()
 		{
-			return new LORVORIX.Common.AyColumnHeader();
+			return new CN.Common.AyColumnHeader();
 		}
 
 		public bool HasPRI
@@ -177,7 +177,7 @@ namespace DORLADOR.Pd.FADir.Log
 			}
 		}
 
-		public LORVORIX.Common.AyColumnHeader PRI
+		public CN.Common.AyColumnHeader PRI
 		{
 			get
 			{
@@ -187,7 +187,7 @@ namespace DORLADOR.Pd.FADir.Log
 			{
 				if (_PRI == value) return;
 
-				LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyColumnHeader> e = new LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyColumnHeader>(_PRI, value);
+				CN.Common.PropertyChangeArgs<CN.Common.AyColumnHeader> e = new CN.Common.PropertyChangeArgs<CN.Common.AyColumnHeader>(_PRI, value);
 
 				_PRI = value;
 
@@ -196,9 +196,9 @@ namespace DORLADOR.Pd.FADir.Log
 			}
 		}
 
-		public event LORVORIX.Common.PropertyChangeHandler<LORVORIX.Common.AyColumnHeader> PRIChanged;
+		public event CN.Common.PropertyChangeHandler<CN.Common.AyColumnHeader> PRIChanged;
 
-		protected virtual void OnPRIChanged(LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyColumnHeader> e)
+		protected virtual void OnPRIChanged(CN.Common.PropertyChangeArgs<CN.Common.AyColumnHeader> e)
 		{
 			if (e.OldValue != null)
 			{
@@ -214,9 +214,9 @@ namespace DORLADOR.Pd.FADir.Log
 			}
 		}
 
-		protected virtual LORVORIX.Common.AyColumnHeader DefaultMESSAGE()
+		protected virtual CN.Common.AyColumnHeader DefaultMESSAGE()
 		{
-			return new LORVORIX.Common.AyColumnHeader();
+			return new CN.Common.AyColumnHeader();
 		}
 
 		public bool HasMESSAGE
@@ -232,7 +232,7 @@ namespace DORLADOR.Pd.FADir.Log
 			}
 		}
 
-		public LORVORIX.Common.AyColumnHeader MESSAGE
+		public CN.Common.AyColumnHeader MESSAGE
 		{
 			get
 			{
@@ -242,7 +242,7 @@ namespace DORLADOR.Pd.FADir.Log
 			{
 				if (_MESSAGE == value) return;
 
-				LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyColumnHeader> e = new LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyColumnHeader>(_MESSAGE, value);
+				CN.Common.PropertyChangeArgs<CN.Common.AyColumnHeader> e = new CN.Common.PropertyChangeArgs<CN.Common.AyColumnHeader>(_MESSAGE, value);
 
 				_MESSAGE = value;
 
@@ -251,9 +251,9 @@ namespace DORLADOR.Pd.FADir.Log
 			}
 		}
 
-		public event LORVORIX.Common.PropertyChangeHandler<LORVORIX.Common.AyColumnHeader> MESSAGEChanged;
+		public event CN.Common.PropertyChangeHandler<CN.Common.AyColumnHeader> MESSAGEChanged;
 
-		protected virtual void OnMESSAGEChanged(LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyColumnHeader> e)
+		protected virtual void OnMESSAGEChanged(CN.Common.PropertyChangeArgs<CN.Common.AyColumnHeader> e)
 		{
 			if (e.OldValue != null)
 			{
@@ -269,9 +269,9 @@ namespace DORLADOR.Pd.FADir.Log
 			}
 		}
 
-		protected virtual LORVORIX.Common.AyColumnHeader DefaultSCRIPT()
+		protected virtual CN.Common.AyColumnHeader DefaultSCRIPT()
 		{
-			return new LORVORIX.Common.AyColumnHeader();
+			return new CN.Common.AyColumnHeader();
 		}
 
 		public bool HasSCRIPT
@@ -287,7 +287,7 @@ namespace DORLADOR.Pd.FADir.Log
 			}
 		}
 
-		public LORVORIX.Common.AyColumnHeader SCRIPT
+		public CN.Common.AyColumnHeader SCRIPT
 		{
 			get
 			{
@@ -297,7 +297,7 @@ namespace DORLADOR.Pd.FADir.Log
 			{
 				if (_SCRIPT == value) return;
 
-				LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyColumnHeader> e = new LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyColumnHeader>(_SCRIPT, value);
+				CN.Common.PropertyChangeArgs<CN.Common.AyColumnHeader> e = new CN.Common.PropertyChangeArgs<CN.Common.AyColumnHeader>(_SCRIPT, value);
 
 				_SCRIPT = value;
 
@@ -306,9 +306,9 @@ namespace DORLADOR.Pd.FADir.Log
 			}
 		}
 
-		public event LORVORIX.Common.PropertyChangeHandler<LORVORIX.Common.AyColumnHeader> SCRIPTChanged;
+		public event CN.Common.PropertyChangeHandler<CN.Common.AyColumnHeader> SCRIPTChanged;
 
-		protected virtual void OnSCRIPTChanged(LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.AyColumnHeader> e)
+		protected virtual void OnSCRIPTChanged(CN.Common.PropertyChangeArgs<CN.Common.AyColumnHeader> e)
 		{
 			if (e.OldValue != null)
 			{
@@ -324,9 +324,9 @@ namespace DORLADOR.Pd.FADir.Log
 			}
 		}
 
-		protected virtual LORVORIX.Common.ColumnHeaderOWNERTITLE DefaultOWNERTITLE()
+		protected virtual CN.Common.ColumnHeaderOWNERTITLE DefaultOWNERTITLE()
 		{
-			return new LORVORIX.Common.ColumnHeaderOWNERTITLE();
+			return new CN.Common.ColumnHeaderOWNERTITLE();
 		}
 
 		public bool HasOWNERTITLE
@@ -342,7 +342,7 @@ namespace DORLADOR.Pd.FADir.Log
 			}
 		}
 
-		public LORVORIX.Common.ColumnHeaderOWNERTITLE OWNERTITLE
+		public CN.Common.ColumnHeaderOWNERTITLE OWNERTITLE
 		{
 			get
 			{
@@ -352,7 +352,7 @@ namespace DORLADOR.Pd.FADir.Log
 			{
 				if (_OWNERTITLE == value) return;
 
-				LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.ColumnHeaderOWNERTITLE> e = new LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.ColumnHeaderOWNERTITLE>(_OWNERTITLE, value);
+				CN.Common.PropertyChangeArgs<CN.Common.ColumnHeaderOWNERTITLE> e = new CN.Common.PropertyChangeArgs<CN.Common.ColumnHeaderOWNERTITLE>(_OWNERTITLE, value);
 
 				_OWNERTITLE = value;
 
@@ -361,9 +361,9 @@ namespace DORLADOR.Pd.FADir.Log
 			}
 		}
 
-		public event LORVORIX.Common.PropertyChangeHandler<LORVORIX.Common.ColumnHeaderOWNERTITLE> OWNERTITLEChanged;
+		public event CN.Common.PropertyChangeHandler<CN.Common.ColumnHeaderOWNERTITLE> OWNERTITLEChanged;
 
-		protected virtual void OnOWNERTITLEChanged(LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.ColumnHeaderOWNERTITLE> e)
+		protected virtual void OnOWNERTITLEChanged(CN.Common.PropertyChangeArgs<CN.Common.ColumnHeaderOWNERTITLE> e)
 		{
 			if (e.OldValue != null)
 			{
@@ -379,9 +379,9 @@ namespace DORLADOR.Pd.FADir.Log
 			}
 		}
 
-		protected virtual LORVORIX.Common.ColumnHeaderTimestamp DefaultOWNERTIME()
+		protected virtual CN.Common.ColumnHeaderTimestamp DefaultOWNERTIME()
 		{
-			return new LORVORIX.Common.ColumnHeaderTimestamp();
+			return new CN.Common.ColumnHeaderTimestamp();
 		}
 
 		public bool HasOWNERTIME
@@ -397,7 +397,7 @@ namespace DORLADOR.Pd.FADir.Log
 			}
 		}
 
-		public LORVORIX.Common.ColumnHeaderTimestamp OWNERTIME
+		public CN.Common.ColumnHeaderTimestamp OWNERTIME
 		{
 			get
 			{
@@ -407,7 +407,7 @@ namespace DORLADOR.Pd.FADir.Log
 			{
 				if (_OWNERTIME == value) return;
 
-				LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.ColumnHeaderTimestamp> e = new LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.ColumnHeaderTimestamp>(_OWNERTIME, value);
+				CN.Common.PropertyChangeArgs<CN.Common.ColumnHeaderTimestamp> e = new CN.Common.PropertyChangeArgs<CN.Common.ColumnHeaderTimestamp>(_OWNERTIME, value);
 
 				_OWNERTIME = value;
 
@@ -416,9 +416,9 @@ namespace DORLADOR.Pd.FADir.Log
 			}
 		}
 
-		public event LORVORIX.Common.PropertyChangeHandler<LORVORIX.Common.ColumnHeaderTimestamp> OWNERTIMEChanged;
+		public event CN.Common.PropertyChangeHandler<CN.Common.ColumnHeaderTimestamp> OWNERTIMEChanged;
 
-		protected virtual void OnOWNERTIMEChanged(LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.ColumnHeaderTimestamp> e)
+		protected virtual void OnOWNERTIMEChanged(CN.Common.PropertyChangeArgs<CN.Common.ColumnHeaderTimestamp> e)
 		{
 			if (e.OldValue != null)
 			{
@@ -434,9 +434,9 @@ namespace DORLADOR.Pd.FADir.Log
 			}
 		}
 
-		protected virtual LORVORIX.Common.ColumnHeaderCREATETITLE DefaultCREATETITLE()
+		protected virtual CN.Common.ColumnHeaderCREATETITLE DefaultCREATETITLE()
 		{
-			return new LORVORIX.Common.ColumnHeaderCREATETITLE();
+			return new CN.Common.ColumnHeaderCREATETITLE();
 		}
 
 		public bool HasCREATETITLE
@@ -452,7 +452,7 @@ namespace DORLADOR.Pd.FADir.Log
 			}
 		}
 
-		public LORVORIX.Common.ColumnHeaderCREATETITLE CREATETITLE
+		public CN.Common.ColumnHeaderCREATETITLE CREATETITLE
 		{
 			get
 			{
@@ -462,7 +462,7 @@ namespace DORLADOR.Pd.FADir.Log
 			{
 				if (_CREATETITLE == value) return;
 
-				LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.ColumnHeaderCREATETITLE> e = new LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.ColumnHeaderCREATETITLE>(_CREATETITLE, value);
+				CN.Common.PropertyChangeArgs<CN.Common.ColumnHeaderCREATETITLE> e = new CN.Common.PropertyChangeArgs<CN.Common.ColumnHeaderCREATETITLE>(_CREATETITLE, value);
 
 				_CREATETITLE = value;
 
@@ -471,9 +471,9 @@ namespace DORLADOR.Pd.FADir.Log
 			}
 		}
 
-		public event LORVORIX.Common.PropertyChangeHandler<LORVORIX.Common.ColumnHeaderCREATETITLE> CREATETITLEChanged;
+		public event CN.Common.PropertyChangeHandler<CN.Common.ColumnHeaderCREATETITLE> CREATETITLEChanged;
 
-		protected virtual void OnCREATETITLEChanged(LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.ColumnHeaderCREATETITLE> e)
+		protected virtual void OnCREATETITLEChanged(CN.Common.PropertyChangeArgs<CN.Common.ColumnHeaderCREATETITLE> e)
 		{
 			if (e.OldValue != null)
 			{
@@ -489,9 +489,9 @@ namespace DORLADOR.Pd.FADir.Log
 			}
 		}
 
-		protected virtual LORVORIX.Common.ColumnHeaderTimestamp DefaultCREATETIME()
+		protected virtual CN.Common.ColumnHeaderTimestamp DefaultCREATETIME()
 		{
-			return new LORVORIX.Common.ColumnHeaderTimestamp();
+			return new CN.Common.ColumnHeaderTimestamp();
 		}
 
 		public bool HasCREATETIME
@@ -507,7 +507,7 @@ namespace DORLADOR.Pd.FADir.Log
 			}
 		}
 
-		public LORVORIX.Common.ColumnHeaderTimestamp CREATETIME
+		public CN.Common.ColumnHeaderTimestamp CREATETIME
 		{
 			get
 			{
@@ -517,7 +517,7 @@ namespace DORLADOR.Pd.FADir.Log
 			{
 				if (_CREATETIME == value) return;
 
-				LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.ColumnHeaderTimestamp> e = new LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.ColumnHeaderTimestamp>(_CREATETIME, value);
+				CN.Common.PropertyChangeArgs<CN.Common.ColumnHeaderTimestamp> e = new CN.Common.PropertyChangeArgs<CN.Common.ColumnHeaderTimestamp>(_CREATETIME, value);
 
 				_CREATETIME = value;
 
@@ -526,9 +526,9 @@ namespace DORLADOR.Pd.FADir.Log
 			}
 		}
 
-		public event LORVORIX.Common.PropertyChangeHandler<LORVORIX.Common.ColumnHeaderTimestamp> CREATETIMEChanged;
+		public event CN.Common.PropertyChangeHandler<CN.Common.ColumnHeaderTimestamp> CREATETIMEChanged;
 
-		protected virtual void OnCREATETIMEChanged(LORVORIX.Common.PropertyChangeArgs<LORVORIX.Common.ColumnHeaderTimestamp> e)
+		protected virtual void OnCREATETIMEChanged(CN.Common.PropertyChangeArgs<CN.Common.ColumnHeaderTimestamp> e)
 		{
 			if (e.OldValue != null)
 			{

@@ -1,9 +1,6 @@
 using System;
 using DORLADOR;
 using CN.Common;
-using DORLADOR.Backup;
-using DORLADOR.Manage;
-using DORLADOR.Config;
 
 
 namespace DORLADOR.Pd.OAFile.Base

@@ -1,7 +1,6 @@
 using System;
 using CN.Common;
 using System.ComponentModel;
-using DORLADOR.Daemon;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 

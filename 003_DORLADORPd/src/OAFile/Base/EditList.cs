@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using CN.Common;
-using DORLADOR.Daemon;
 
 namespace DORLADOR.Pd.OAFile.Base
 {

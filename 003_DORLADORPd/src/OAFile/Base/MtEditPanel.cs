@@ -5,10 +5,8 @@ using System.Drawing;
 using Oracle.DataAccess.Types;
 using System.Data;
 using Microsoft.Reporting.WinForms;
-using DORLADOR.Daemon;
 
 using CN.Common.Drawing;
-using DORLADOR.Daemon.CommonButton;
 using CN.Common.Enum;
 using CN.Common.Svc;
 

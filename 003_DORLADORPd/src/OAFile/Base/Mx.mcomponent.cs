@@ -1,9 +1,6 @@
 using System;
 using DORLADOR;
 using CN.Common;
-using DORLADOR.Backup;
-using DORLADOR.Manage;
-using DORLADOR.Config;
 using System.Data; using DateTime = System.DateTime;
 using DataRow = System.Data.DataRow; using DataColumn = System.Data.DataColumn;
 using DataRowView = System.Data.DataRowView; using DataTable = System.Data.DataTable;

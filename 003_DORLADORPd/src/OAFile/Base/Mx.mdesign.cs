@@ -1,8 +1,5 @@
 using DORLADOR;
 using CN.Common;
-using DORLADOR.Backup;
-using DORLADOR.Manage;
-using DORLADOR.Config;
 
 namespace DORLADOR.Pd.OAFile.Base
 {

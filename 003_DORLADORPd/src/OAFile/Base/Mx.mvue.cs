@@ -1,9 +1,6 @@
 using System;
 using DORLADOR;
 using CN.Common;
-using DORLADOR.Backup;
-using DORLADOR.Manage;
-using DORLADOR.Config;
 using System.Windows.Forms;
 using System.Data;
 using System.ComponentModel; using System.Drawing;

@@ -2,12 +2,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using CN.Common;
-using DORLADOR.Daemon;
-using DORLADOR.Daemon.Aboard;
-using DORLADOR.OAFile.Build;
-using DORLADOR.OAFile.Log.Build;
-using DORLADOR.OAFile.Log.Target;
-using DORLADOR.OAFile.Log.Resource;
 
 namespace DORLADOR.Pd.OAFile.Log
 

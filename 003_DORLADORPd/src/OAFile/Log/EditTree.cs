@@ -1,12 +1,6 @@
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using CN.Common;
-using DORLADOR.Daemon.Aboard;
-using DORLADOR.Daemon;
-using DORLADOR.OAFile.Build;
-using DORLADOR.OAFile.Log.Build;
-using DORLADOR.OAFile.Log.Target;
-using DORLADOR.OAFile.Log.Resource;
 
 namespace DORLADOR.Pd.OAFile.Log
 {

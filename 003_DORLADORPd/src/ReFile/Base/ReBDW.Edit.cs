@@ -5,7 +5,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using CN.Common;
-using DORLADOR.Daemon.ReFile.Base;
 
 namespace DORLADOR.Pd.ReFile.Base
 {

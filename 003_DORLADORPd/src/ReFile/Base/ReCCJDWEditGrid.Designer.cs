@@ -4,7 +4,6 @@ namespace DORLADOR.Pd.ReFile.Base {
 	using System.Drawing;
 	using System.Windows.Forms;
 	using CN.Common;
-	using DORLADOR.Daemon;
 
 	public class ReCCJDWEditGrid: FormGridView {
 		AyDataGridViewTextBoxColumn _DRAFTIDCARD;

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
 using CN.Common;
-using DORLADOR.Daemon;
 using Microsoft.Reporting.WinForms;
 
 namespace DORLADOR.Pd.ReFile.Base { 

@@ -2,7 +2,6 @@ using System.Data;
 
 
 using CN.Common;
-using DORLADOR.Daemon;
 
 namespace DORLADOR.Pd.ReFile.ReA
 {

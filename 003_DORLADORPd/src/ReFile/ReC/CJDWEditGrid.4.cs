@@ -7,36 +7,6 @@ namespace DORLADOR.Pd.ReFile.ReC
 {
     public partial class CJDWEditGrid : FormGridView
     {
-        /// <summary>
-        /// Puts the S37 column into the grid or takes it out. The S37 setter calls this after the
-        /// field already holds the new value.
-        /// </summary>
-        protected virtual void OnS37Changed(PropertyChangeArgs<AyDataGridViewTextBoxColumn> e)
-        {
-            // A null old value means the slot was empty, so there is nothing to remove.
-            if(!(null == e.OldValue))
-            {
-                // The column leaves the grid before Dispose, so the grid never holds a disposed
-                // column. Once a column is set here it is owned here: clearing or replacing it
-                // disposes it, so that instance cannot be put back afterwards.
-                base.DataGridView.Columns.Remove(e.OldValue);
-                e.OldValue.Dispose();
-            }
-            // A null new value means the slot is being switched off, and only the removal above
-            // happens.
-            if(!(null == e.NewValue))
-            {
-                // Panel group F is switched on before the column is bound to PanelF. Taking a
-                // column out never switches the group off again.
-                HasPanelF = true;
-                // A column that already reports IsInited keeps its own setup. Only an
-                // uninitialised one is bound to PanelF under the key "S37".
-                if(!e.NewValue.IsInited) e.NewValue.Init(false, PanelF, "S37");
-                // The column is added last, so it is already initialised when the grid first sees
-                // it.
-                base.DataGridView.Columns.Add(e.NewValue);
-            }
-        }
 
         /// <summary>
         /// HasS38 = true uses this factory. An override can supply a differently set up column.

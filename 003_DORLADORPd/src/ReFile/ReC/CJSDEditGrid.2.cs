@@ -7,11 +7,7 @@ using CN.Daemon.Win.Table;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using DORLADOR.Daemon.Data;
-using DORLADOR.Daemon.Data.C;
 using DORLADOR.Pd;
-using DORLADOR.Pd.Bill;
-using DORLADOR.Pd.C;
 
 
 namespace DORLADOR.Pd.ReFile.ReC

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using CN.Common;
-using DORLADOR.Daemon;
 
 // ReSharper disable once CheckNamespace
 namespace DORLADOR.Pd.ReFile.ReC

@@ -10,9 +10,8 @@ namespace DORLADOR.Pd.ReFile.ReC
   /// Grid for the review summary that adds a tools-menu item exporting the rows to Excel, using the
   /// template named on the host record.
   /// </summary>
-  public class CJSDEditGrid : FormGridView
+  public partial class CJSDEditGrid : FormGridView
   {
-    private AyToolStripMenuItem _MenuStrip_Tool_ExpExcel;
 
     protected override void AfterInitializeComponent()
     {

@@ -1,4 +1,3 @@
-using DORLADOR.Daemon.ReFile.ReC;
 using CN.Common;
 using System.Windows.Forms;
 

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 
 using CN.Common;
-using DORLADOR.Daemon;
 namespace DORLADOR.Pd.ReFile.ReC{
 	//格式化窗口数据xxxEditList.cs
 	/// <summary>

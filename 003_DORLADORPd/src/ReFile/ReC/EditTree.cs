@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 
 using CN.Common;
-using DORLADOR.Daemon;
 namespace DORLADOR.Pd.ReFile.ReC{
 	//格式化窗口数据xxxEditTree.cs
 	/// <summary>

@@ -16,9 +16,8 @@ namespace DORLADOR.Pd.ReFile.ReC
     /// <summary>
     /// Grid for ReFile/ReC records. It adds an Excel export item under the Tools menu.
     /// </summary>
-    public class GJDWEditGrid : FormGridView
+    public partial class GJDWEditGrid : FormGridView
     {
-        private AyToolStripMenuItem _MenuStrip_Tool_ExpExcel;
 
         protected override void AfterInitializeComponent()
         {

@@ -1,7 +1,6 @@
 using CN.Common;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using DORLADOR.Daemon;
 
 namespace DORLADOR.Pd.ReFile.ReC
 {

@@ -1,5 +1,4 @@
 using CN.Common;
-using DORLADOR.Daemon;
 using System;
 using System.Windows.Forms;
 using System.Collections.Generic;

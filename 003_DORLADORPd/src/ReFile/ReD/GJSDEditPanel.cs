@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using CN.Common;
-using DORLADOR.Daemon;
 
 namespace DORLADOR.Pd.ReFile.ReD
 {

@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using System.ComponentModel;
 using CN.Common;
-using DORLADOR.Daemon;
 namespace DORLADOR.Pd.ReNc.Base
 {
 	public class ExpressPanel : FormExpress

@@ -1,7 +1,6 @@
 using System.Data;
 using System.Windows.Forms;
 using CN.Common;
-using DORLADOR.Daemon;
 namespace DORLADOR.Pd.ReNc.Base
 {
 	public class OrgEditPanel : FormEditPanel

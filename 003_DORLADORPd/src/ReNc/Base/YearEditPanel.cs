@@ -1,7 +1,7 @@
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
-using LORVORIX.Common;
+using CN.Common;
 
 namespace DORLADOR.Pd.ReNc.Base
 {
