@@ -3,7 +3,7 @@ using System;
 
 namespace CN.Common
 {
-    public class PropertyChangeArgs<T> : EventArgs
+    public partial class PropertyChangeArgs<T> : EventArgs
     {
         public PropertyChangeArgs() { }
 

@@ -1,6 +1,7 @@
 using System;
 using CN.Common;
 using CN.Common.Finger.Base;
+using EditTree = CN.Common.Finger.Base.EditTree;
 using DORLADOR.FA.BellaBex.Base;
 
 namespace DORLADOR.FA.BellaBex

@@ -6,6 +6,7 @@ using DORLADOR.FA.FAMe.Base;
 
 using CN.Common.Finger;
 using CN.Common.Finger.Base;
+using EditTree = CN.Common.Finger.Base.EditTree;
 
 #endregion
 namespace DORLADOR.FA.FAMe

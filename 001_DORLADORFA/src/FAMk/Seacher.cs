@@ -1,5 +1,6 @@
 using CN.Common;
 using CN.Common.Finger.Base;
+using EditTree = CN.Common.Finger.Base.EditTree;
 using System;
 using DORLADOR.FA.FAMk.Base;
 

@@ -1,6 +1,7 @@
 using CN;
 using CN.Common;
 using CN.Common.Finger.Base;
+using EditTree = CN.Common.Finger.Base.EditTree;
 using DORLADOR.FA.FAMo.Base;
 
 namespace DORLADOR.FA.FAMo

@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using CN.Common;
 using DORLADOR.FA.FiIni.Base;
 using CN.Common.Finger.Base;
+using EditTree = CN.Common.Finger.Base.EditTree;
 
 namespace DORLADOR.FA.FiIni
 {

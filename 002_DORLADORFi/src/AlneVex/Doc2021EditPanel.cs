@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 
 using CN.Common;
-using CN.Common.SQl;
 
 namespace DORLADOR.Fi.AlneVex
 {

@@ -1,8 +1,6 @@
 using System.Windows.Forms;
 
 using CN.Common;
-using CN.Common.SQl;
-using CN.Data.SqlClient;
 
 namespace DORLADOR.Fi.AlneVex
 {

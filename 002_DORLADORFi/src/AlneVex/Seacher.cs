@@ -1,12 +1,8 @@
 using System;
 using System.Windows.Forms;
 using CN.Common;
-using CN.Common.Base;
-using CN.Common.Data;
 using CN.Common.Finger;
 using CN.Common.Finger.Base;
-using CN.Common.SQl;
-using CN.Data.SqlClient;
 using static CN.Common.OutList;
 using static CN.Common.OutList.OutColumns;
 

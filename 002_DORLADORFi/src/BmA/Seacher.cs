@@ -2,6 +2,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using CN.Common;
 using CN.Common.Finger.Base;
+using EditTree = CN.Common.Finger.Base.EditTree;
 using DORLADOR.Fi.BmA.Base;
 
 namespace DORLADOR.Fi.BmA

@@ -5,26 +5,7 @@ using Microsoft.VisualBasic;
 using CN.Common;
 using DORLADOR.Pd;
 using CN.Common.Finger;
-using CN.Common.Finger.Ac;
 using CN.Common.Finger.Base;
-using CN.Common.Finger.Bill.Af;
-using CN.Common.Finger.Bill.Ap;
-using CN.Common.Finger.Bill.As;
-using CN.Common.Finger.Bill.At;
-using CN.Common.Finger.Print.PcAc;
-using CN.Common.Finger.Print.PcAf;
-using CN.Common.Finger.Print.PcAp;
-using CN.Common.Finger.Print.PcAs;
-using CN.Common.Finger.Print.PcAt;
-using CN.Common.Finger.Print.PcBase;
-using CN.Common.Finger.Report.RpAc;
-using CN.Common.Finger.Report.RpAf;
-using CN.Common.Finger.Report.RpAp;
-using CN.Common.Finger.Report.RpAs;
-using CN.Common.Finger.Report.RpAt;
-using CN.Common.Finger.Report.RpBase;
-using CN.Common.Finger.Report.RpPur;
-using CN.Common.Finger.Report.RpSl;
 #endregion
 
 namespace DORLADOR.Fi.BmD

@@ -9,7 +9,6 @@ using System.Data.SqlClient;
 using Microsoft.Reporting.WinForms;
 
 using CN.Common;
-using CN.Office;
 
 
 namespace DORLADOR.Fi.BmFile

@@ -1,7 +1,4 @@
 using System;
-using CN.Data;
-using CN.Xml;
-using CN.Engine;
 using CN.Common;
 using System.Windows.Forms;
 using System.Data.SqlClient;

@@ -1,5 +1,4 @@
 using CN.Common;
-using CN.Common.Web;
 using System;
 using System.IO;
 using System.Data;

@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using CN.Common;
 using CN.Common.Finger.Base;
+using EditTree = CN.Common.Finger.Base.EditTree;
 using DORLADOR.Fi.BmFile.Base;
 
 namespace DORLADOR.Fi.BmFile

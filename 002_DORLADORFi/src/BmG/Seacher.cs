@@ -1,8 +1,8 @@
 using CN.Common;
 using CN.Common.Finger;
 using CN.Common.Finger.Base;
+using EditTree = CN.Common.Finger.Base.EditTree;
 using Fi = DORLADOR.Fi;
-using CN.Common.Finger.Base.Data;
 using DataSourceInfos = CN.Common.Finger.Base.PropertyInfos.DataSourceInfos;
 using System.Windows.Forms;
 using DORLADOR.Fi.BmG.Base;

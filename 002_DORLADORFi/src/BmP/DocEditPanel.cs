@@ -1,8 +1,6 @@
 using System.Windows.Forms;
 
 using CN.Common;
-using CN.Common.UI;
-using CN.Common.UI.ACE.Command;
 
 using DORLADOR.Pd;
 

@@ -1,12 +1,12 @@
 using System.Windows.Forms;
 
 using CN.Common;
-using CN.Common.UI;
 
 using DORLADOR.Pd;
 using DORLADOR.Fi.BmP.Base;
 
 using CN.Common.Finger.Base;
+using EditTree = CN.Common.Finger.Base.EditTree;
 
 namespace DORLADOR.Fi.BmP {
 	/// <summary>方案查询器</summary>

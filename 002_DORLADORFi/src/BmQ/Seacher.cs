@@ -3,6 +3,7 @@ using System.Windows.Forms;
 
 using CN.Common;
 using CN.Common.Finger.Base;
+using EditTree = CN.Common.Finger.Base.EditTree;
 using DORLADOR.Fi.BmP.Base;
 
 namespace DORLADOR.Fi.BmQ

@@ -1,13 +1,10 @@
 using System.Windows.Forms;
 
 using CN.Common;
-using CN.Common.DataResult;
-using CN.Common.DataResult.SheetResultSet;
-using CN.Common.Object;
 
-using CN.DbSql;
 
 using CN.Common.Finger.Base;
+using EditTree = CN.Common.Finger.Base.EditTree;
 using DORLADOR.Fi.BmS.Base;
 
 namespace DORLADOR.Fi.BmS

@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using CN.Common;
 
-using CN.Common.ReportViewer;
 using Microsoft.Reporting.WinForms;
 using DORLADOR.Fi.ValleRel.Ac;
 

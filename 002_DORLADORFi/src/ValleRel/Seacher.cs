@@ -1,6 +1,7 @@
 using System.Windows.Forms;
 using CN.Common;
 using CN.Common.Finger.Base;
+using EditTree = CN.Common.Finger.Base.EditTree;
 using DORLADOR.Fi.ValleRel.Base;
 
 namespace DORLADOR.Fi.ValleRel

@@ -3,7 +3,6 @@ using CN.Common;
 
 
 
-using CN.Common.Hypernyms;
 
 #pragma warning disable 0108
 

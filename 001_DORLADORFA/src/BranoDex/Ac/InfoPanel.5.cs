@@ -1,6 +1,5 @@
 // 注：此文件为设计器代码文件，设计器重新生成时会被改写！
 using System.Windows.Forms;
-using CN.Windows.Forms.CompDesign;
 using CN.Common;
 
 namespace DORLADOR.FA.BranoDex.Ac

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System.Windows.Forms.Design;
 using DORLADOR.FA.BranoDex;
 using DORLADOR.FA.BranoDex.Base;
-using Daemon;
 
 using Panel = DORLADOR.FA.BranoDex.Base.DocEditPanel;
 namespace DORLADOR.FA.BranoDex.Base

@@ -1,5 +1,4 @@
 using CN.Common;
-using CN.Config;
 
 namespace DORLADOR.FA.FAFa.Base
 {

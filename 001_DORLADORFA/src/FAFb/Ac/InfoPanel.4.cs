@@ -2,7 +2,6 @@ using System.Windows.Forms;
 
 using CN.Common;
 using DORLADOR.FA.FAFb.Ac;
-using CN.Common.Lan;
 namespace DORLADOR.FA.FAFb.Ac
 {
     public partial class InfoPanel : FormEditPanel

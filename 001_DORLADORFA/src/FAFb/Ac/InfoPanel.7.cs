@@ -1,7 +1,5 @@
 using System.Windows.Forms;
 using CN.Common;
-using CN.Client;
-using CN.Daemon;
 namespace DORLADOR.FA.FAFb.Ac {
 public partial class InfoPanel:CN.Common.FormEditPanel {
     #region Components

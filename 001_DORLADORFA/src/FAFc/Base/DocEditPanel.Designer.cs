@@ -2,10 +2,6 @@ using System;
 using System.Windows.Forms;
 
 using CN.Common;
-using CN.Common.DBUtil;
-using CN.Common.Print;
-using CN.Common.QueryDB;
-using CN.Common.UiUtil;
 
 namespace DORLADOR.FA.FAFc.Base
 {

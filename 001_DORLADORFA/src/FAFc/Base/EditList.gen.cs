@@ -1,7 +1,5 @@
 using System.Collections.Generic;
-using CN.Daemon;
 using CN;
-using CN.Pd;
 using CN.Common;
 using System.Windows.Forms;
 

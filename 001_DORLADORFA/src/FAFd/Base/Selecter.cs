@@ -1,11 +1,4 @@
 using CN.Common;
-using CN.Common.Db;
-using CN.Common.Fd;
-using CN.Common.Pd;
-using CN.Common.Sd;
-using CN.Db;
-using CN.Pd;
-using CN.Sd;
 
 namespace DORLADOR.FA.FAFd.Base 
 {

@@ -1,6 +1,4 @@
-using CN.Base;
 using CN.Common;
-using CN.Enums;
 using System;
 using System.Windows.Forms;
 

@@ -1,7 +1,4 @@
 using CN.Common;
-using CN.Pd;
-using CN.Wr;
-using CN.Wr.Resources;
 using System.Windows.Forms;
 using DORLADOR.FA;
 using DORLADOR.Pd;

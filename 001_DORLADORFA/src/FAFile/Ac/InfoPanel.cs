@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
 using CN.Common;
-using CN.Common.Extension;
 using System.Data;
 
 namespace DORLADOR.FA.FAFile.Ac {

@@ -6,7 +6,6 @@ namespace DORLADOR.FA.FAFile.Base
     using System.Drawing;
     using System.Windows.Forms;
     using CN.Common;
-    using CN.Common.Help;
     using DORLADOR.Pd;
     using DORLADOR.FA;
 	using DORLADOR.FA.FAFile;

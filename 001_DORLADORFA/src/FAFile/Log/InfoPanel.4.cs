@@ -1,8 +1,5 @@
 using System.Windows.Forms;
-using CN.Common.Framework;
 using CN.Common;
-using CN.Common.DataForm;
-using CN.Common.Mes;
 using DORLADOR.FA.FAFile;
 
 namespace DORLADOR.FA.FAFile.Log

@@ -1,7 +1,6 @@
 using DORLADOR.FA;
 using DORLADOR.Pd;
 using CN.Common;
-using CN.Common.Data;
 
 namespace DORLADOR.FA.FAFile.Log
 {

@@ -1,15 +1,5 @@
 using System.Windows.Forms;
-using CN.Com;
-using CN.Comm;
-using CN.Com.Http;
-using CN.Com.Json;
 using CN.Common;
-using CN.Express;
-using CN.Print;
-using CN.Sql;
-using CN.Text;
-using CN.Vt;
-using CN.Vt.Express;
 namespace DORLADOR.FA.FAFz.At
 {
 	/// <summary>

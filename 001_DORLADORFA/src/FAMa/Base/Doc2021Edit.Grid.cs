@@ -1,6 +1,5 @@
 using CN.Common;
 using System.Collections.Generic;
-using CN.Datmgr;
 using System.Windows.Forms;
 namespace DORLADOR.FA.FAMa.Base
 {

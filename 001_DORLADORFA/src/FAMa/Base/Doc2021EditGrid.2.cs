@@ -6,7 +6,6 @@ using CN.Common;
 
 namespace DORLADOR.FA.FAMa.Base
 {
-  using DC = Doc2021_Comp;
 
   public partial class Doc2021EditGrid : FormGridView
   {

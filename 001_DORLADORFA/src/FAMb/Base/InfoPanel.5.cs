@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using CN.Daemon;
 using CN.Common;
 
 namespace DORLADOR.FA.FAMb.Base

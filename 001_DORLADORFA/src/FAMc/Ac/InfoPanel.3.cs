@@ -1,9 +1,6 @@
 using System.Xml.Serialization;
 
 using CN.Common;
-using CN.SCS;
-using CN.Dorlador;
-using CN.Fa;
 
 namespace DORLADOR.FA.FAMc.Ac
 {

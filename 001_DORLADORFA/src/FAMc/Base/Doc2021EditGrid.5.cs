@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using LORVORIX.DaoModel;
 using CN.Common;
-using PMCommon;
 namespace DORLADOR.FA.FAMc.Base
 {
     public partial class Doc2021EditGrid : FormGridView

@@ -1,7 +1,6 @@
 using System.ComponentModel.Design;
 using System.Windows.Forms;
 using CN.Common;
-using CN.Common.Daemon;
 
 #pragma warning disable 1591
 namespace DORLADOR.FA.FAMc.Base

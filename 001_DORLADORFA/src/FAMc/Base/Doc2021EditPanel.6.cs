@@ -1,6 +1,4 @@
 using System.Windows.Forms;
-using CN.NetInformationSecurity;
-using CN.Data;
 using CN.Common;
 
 namespace  DORLADOR.FA.FAMc.Base

@@ -2,10 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using System.Drawing;
-using CN.Com.Datacache;
 using CN.Common;
-using CN.Daemon;
-using CN.Pd;
 
 namespace DORLADOR.FA.FAMc.Base
 {

@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using CN.Common;
 using DORLADOR.Pd;
-using CN.Common.Pd;
 using DORLADOR.FA.FAMd;
 
 namespace DORLADOR.FA.FAMd.Ac {

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using CN.Drawing;
 using CN.Common;
 using System.Collections.Generic;
 

@@ -6,10 +6,7 @@ namespace DORLADOR.FA.FAMd.Base
 	using System.Resources;
 	using System.Diagnostics.CodeAnalysis;
 	using System.CodeDom.Compiler;
-	using Pd;
 	using CN.Common;
-	using Daemon;
-	using Common;
 
 	public partial class DocEditPanel : CN.Common.FormEditPanel
 	{

@@ -1,6 +1,4 @@
 using CN.Common;
-using CN.Cp;
-using CN.Gps;
 using System.ComponentModel;
 using System.Windows.Forms;
 

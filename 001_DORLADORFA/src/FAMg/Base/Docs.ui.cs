@@ -1,11 +1,4 @@
-using AyCommon.Db;
 using CN.Common;
-using CN.Common.AyDb;
-using CN.Common.AyDb.Schema;
-using CN.Common.AyDb.Schema.Mg;
-using Daemon.Db;
-using Daemon.Base;
-using Daemon.Mg;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;

@@ -1,7 +1,6 @@
 using CN.Common;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using CN.Common.Forms;
 using CN.Common;
 using Microsoft.Reporting.WinForms;
 

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DORLADOR.Pd;
 using CN.Common;
-using CN.Common.Consts;
 
 namespace DORLADOR.FA.FAMi.Base
 {

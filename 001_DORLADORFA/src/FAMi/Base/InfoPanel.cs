@@ -1,7 +1,4 @@
 using System.Windows.Forms;
-using CN.Common.Bl;
-using CN.Common.CDClient;
-using CN.Common.Cd;
 using CN.Common;
 using DORLADOR.FA.FAMi.Base;
 using DORLADOR.Pd;

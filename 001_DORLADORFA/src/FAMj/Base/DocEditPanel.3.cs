@@ -1,7 +1,6 @@
 #region AppApi.cs:DocEditPanel(ver:54)
 //表达窗口：申报计划（折旧单）
 using CN.Common;
-using CN.Pd;
 using System.Windows.Forms;
 using DORLADOR.FA;
 using DORLADOR.FA.FAMj.Base;

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 
 using DORLADOR.Pd;
 using CN.Common;
-using CN.Doc;
 
 namespace DORLADOR.FA.FAMj.Base
 {

@@ -1,5 +1,4 @@
 using CN.Common;
-using CN.Common.Data;
 
 namespace DORLADOR.FA.FAMk.Ac
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
-using CN.Base;
 using CN.Common;
 using DORLADOR.FA.FAMk;
 

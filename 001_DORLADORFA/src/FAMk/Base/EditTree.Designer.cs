@@ -1,4 +1,3 @@
-using CN.Base;
 using CN.Common;
 
 namespace DORLADOR.FA.FAMk.Base

@@ -2,7 +2,6 @@ using System.Data.SqlClient;
 using sc = System.Collections;
 using System.Windows.Forms;
 using CN.Common;
-using Daemon;
 namespace DORLADOR.FA.FAMm.Base {
     public partial class Doc2021EditPanel {
         public  AySelectTextBox S5 {

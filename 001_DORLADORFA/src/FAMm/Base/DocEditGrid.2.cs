@@ -4,13 +4,11 @@ using System.Windows.Forms;
 using CN.Common;
 using WP = DORLADOR.Pd;
 using static CN.Common.Util0;
-using static CN.Common.Data;
 using static CN.Common.Batch;
 using static CN.Common.Sql0;
 using static CN.Common.User;
 using static CN.Common.SqlExpression;
 using static CN.Common.Html0;
-using CN.MsgBox;
 
 namespace DORLADOR.FA.FAMm.Base {
   public partial class DocEditGrid : FormGridView {

@@ -10,11 +10,7 @@ using System.Media;
 using System.Drawing.Printing;
 
 using CN.Common;
-using CN.Common.Rpts;
-using CN.Common.LoginStuffs;
-using CN.Common.ImportExcel;
 
-using CN.ComDev;
 
 using DORLADOR.Pd;
 

@@ -3,7 +3,6 @@ namespace DORLADOR.FA.FAMo.Ac
 	using System.Collections.Generic;
 
 	using CN.Common;
-	using CN.Common.Sys;
 
 
 	public class EditList : FormListView

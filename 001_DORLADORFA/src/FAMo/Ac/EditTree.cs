@@ -1,8 +1,6 @@
 namespace DORLADOR.FA.FAMo.Ac
 {
-	using CN.Main;
 	using CN.Common;
-	using CN.Common.Sys;
 
 
 	public class EditTree : FormTree

@@ -3,7 +3,6 @@ namespace DORLADOR.FA.FAMo.Ac
 	using System.Windows.Forms;
 
 	using CN.Common;
-	using CN.Common.Sys;
 
 
 	public class Selecter : ModSelecter

@@ -1,4 +1,3 @@
-using System.Ext;
 using System.Windows.Forms;
 using CN.Common;
 

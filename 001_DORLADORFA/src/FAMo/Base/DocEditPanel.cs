@@ -3,9 +3,6 @@ namespace DORLADOR.FA.FAMo.Base
     using System.Windows.Forms;
 
     using CN.Common;
-    using CN.Common.BaseClasses;
-    using CN.Pd;
-    using CN.Pd.Entities;
     public partial class DocEditPanel : CN.Common.FormEditPanel
     {
         /// <summary>

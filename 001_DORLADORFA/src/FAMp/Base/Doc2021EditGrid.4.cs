@@ -1,6 +1,5 @@
 using CN;
 using CN.Common;
-using CN.Pd;
 using System;
 using System.ComponentModel;
 using System.Data;

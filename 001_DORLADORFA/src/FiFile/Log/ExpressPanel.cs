@@ -1,6 +1,5 @@
 using CN;
 using CN.Common;
-using CN.Daemon;
 
 namespace DORLADOR.FA.FiFile.Log
 {

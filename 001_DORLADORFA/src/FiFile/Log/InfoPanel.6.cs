@@ -1,7 +1,5 @@
 using CN;
-using CN.BD;
 using CN.Common;
-using CN.Daemon;
 
 namespace DORLADOR.FA.FiFile.Log
 {

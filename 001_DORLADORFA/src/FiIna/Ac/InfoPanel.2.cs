@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using CN;
 using CN.Common;
-using CN.Data;
 
 namespace DORLADOR.FA.FiIna.Ac
 {

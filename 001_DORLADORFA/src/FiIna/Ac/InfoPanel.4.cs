@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using CN.Common;
-using CN.Common.Helpers;
 namespace DORLADOR.FA.FiIna.Ac
 {
     public partial class InfoPanel: FormEditPanel

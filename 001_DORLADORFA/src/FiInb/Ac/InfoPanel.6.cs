@@ -1,9 +1,7 @@
 using System;
 using CN.Common;
-using CN.Pd.DB.AdoDao;
 using System.Data.SqlClient;
 using DORLADOR.Pd;
-using CN.Pd.DB;
 
 namespace DORLADOR.FA.FiInb.Ac
 {

@@ -5,7 +5,6 @@ using System.Data;
 using System.Windows.Forms;
 using CN;
 using CN.Common;
-using CN.Math;
 using DORLADOR.FA.FiInd.Ac;
 namespace DORLADOR.FA.FiInd.Ac
 {

@@ -1,4 +1,3 @@
-using CN.Common.Client;
 using System.Windows.Forms;
 using CN.Common;
 using DORLADOR.FA.FiInd.Base;

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System.Xml.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using CN.Common;
-using CN.Common.Client.Properties;
 
 namespace DORLADOR.FA.FiIne.Ac
 {

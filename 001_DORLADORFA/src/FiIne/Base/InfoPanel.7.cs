@@ -1,7 +1,5 @@
 using System.ComponentModel.Design;
 using CN.Common;
-using CN.Common.Data;
-using CN.Common.Dialog;
 using System.Windows.Forms;
 
 namespace DORLADOR.FA.FiIne.Base

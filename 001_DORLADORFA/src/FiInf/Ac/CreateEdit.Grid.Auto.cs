@@ -1,4 +1,3 @@
-using CN.Daemon;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;

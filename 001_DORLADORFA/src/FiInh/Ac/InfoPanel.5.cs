@@ -1,7 +1,6 @@
  using System.Data.SqlClient;
  using System.Windows.Forms;
  using CN.Common;
- using CN.Res;
  using DORLADOR.Pd;
 
  namespace DORLADOR.FA.FiInh.Ac

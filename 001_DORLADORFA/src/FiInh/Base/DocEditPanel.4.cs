@@ -1,8 +1,6 @@
 using System.Windows.Forms;
 
-using CN.Common.DatabaseModule;
 using CN.Common;
-using CN.Common.ReportModule;
 
 namespace DORLADOR.FA.FiInh.Base
 {

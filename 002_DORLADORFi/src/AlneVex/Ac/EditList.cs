@@ -1,7 +1,5 @@
 using System;
 using CN.Common;
-using CN.Common.Collections;
-using CN.Common.SQl;
 
 namespace DORLADOR.Fi.AlneVex.Ac
 {

@@ -1,7 +1,4 @@
 using CN.Common;
-using CN.Common.Collections;
-using CN.Common.Data;
-using CN.Common.SQl;
 
 namespace DORLADOR.Fi.AlneVex.Ac
 {

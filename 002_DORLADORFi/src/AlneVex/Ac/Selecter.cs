@@ -1,12 +1,6 @@
 using System.Windows.Forms;
 using CN.Common;
-using CN.Common.Collections;
-using CN.Common.Data;
 using CN.Common.Finger.Base;
-using CN.Common.Finger.Data;
-using CN.Common.SQl;
-using CN.Data.SqlClient;
-using CN.Common.Finger.Report;
 
 namespace DORLADOR.Fi.AlneVex.Ac
 {

@@ -1,8 +1,6 @@
 using System.Windows.Forms;
 using System.Xml.XPath;
 using CN.Common;
-using CN.Common.Privilege;
-using CN.Common.From;
 
 namespace DORLADOR.Fi.BmA.Base
 {

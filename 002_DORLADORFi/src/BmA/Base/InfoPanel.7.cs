@@ -1,7 +1,5 @@
 using System.Windows.Forms;
 using CN.Common;
-using CN.Common.Privilege;
-using CN.Common.From;
 
 namespace DORLADOR.Fi.BmA.Base
 {

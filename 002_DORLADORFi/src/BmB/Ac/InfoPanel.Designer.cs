@@ -1,8 +1,5 @@
 using System.Windows.Forms;
 using CN.Common;
-using CN.Struct;
-using CN.DbUtility;
-using CN.Property;
 using DORLADOR.Pd;
 
 namespace DORLADOR.Fi.BmB.Ac {

@@ -1,10 +1,7 @@
 using System.Windows.Forms;
 using CN.Common;
-using CN.Common.Dwg;
-using CN.Common.TgFile;
 using DORLADOR.Pd;
 using DORLADOR.Fi.BmFile.At;
-using CN.Common.Min;
 
 namespace DORLADOR.Fi.BmFile.Base {
     public partial class D2021EditPanel : FormEditPanel {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using CN.Common;
-using CN.Base;
 using System.Drawing;
 using DORLADOR.Pd;
 using CN;

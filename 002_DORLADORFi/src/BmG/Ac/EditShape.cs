@@ -1,13 +1,9 @@
 using CN.Common;
 using CN.Common.Finger;
 using CN.Common.Finger.Base;
-using CN.Common.Finger.Base.Data;
 using CN.Common.Finger.Base.PropertyInfos;
-using CN.Common.Finger.Daemon;
-using CN.Common.Finger.Mod;
 using System.Windows.Forms;
 using System.Runtime.CompilerServices;
-using CN.Common.Soul;
 
 namespace DORLADOR.Fi.BmG.Ac
 {

@@ -1,12 +1,8 @@
 using CN.Common;
 using CN.Common.Finger;
 using CN.Common.Finger.Base;
-using CN.Common.Finger.Base.Data;
-using CN.Common.Finger.Daemon;
 using CN.Common.Finger.Base.PropertyInfos;
-using CN.Common.Finger.Mod;
 using System.Windows.Forms;
-using CN.Common.Task;
 using System.Runtime.CompilerServices;
 
 namespace DORLADOR.Fi.BmG.Ac

@@ -1,5 +1,4 @@
 using CN.Common.Finger;
-using CN.Common.Finger.Base.Data;
 using CN.Common;
 
 namespace DORLADOR.Fi.BmG.Ac

@@ -1,7 +1,5 @@
 using System.Windows.Forms;
 
-using CN.Data;
-using CN.Data.Sql;
 using CN.Common;
 
 namespace DORLADOR.Fi.BmG.Ac {

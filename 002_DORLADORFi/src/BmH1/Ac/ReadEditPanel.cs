@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using CN.Common;
 using System.Data;
 using System.Collections.Generic;
-using CN.Sql;
 using System.Drawing;
 namespace DORLADOR.Fi.BmH1.Ac {
 /// <summary>

@@ -1,7 +1,5 @@
 using CN.Common;
 using System.Windows.Forms;
-using CN.Common.Daemon;
-using CN.Common.ExtMethod;
 
 namespace DORLADOR.Fi.BmI1.Base
 {

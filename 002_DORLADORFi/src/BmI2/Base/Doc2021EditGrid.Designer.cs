@@ -5,10 +5,6 @@ namespace DORLADOR.Fi.BmI2.Base
     using System.Drawing;
     using System.Windows.Forms;
     using CN.Common;
-    using CN.Common.Sdbi;
-    using CN.Common.Pdbi;
-    using CN.Common.Fdbi;
-    using CN.Common.Fi;
 	using DORLADOR.Pd;
     public class Doc2021EditGrid : FormGridView
     {

@@ -3,7 +3,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using CN.Common;
-using CN.Common.ExtendMethod;
 
 namespace DORLADOR.Fi.BmN.Base
 {

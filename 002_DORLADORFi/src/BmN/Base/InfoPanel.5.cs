@@ -1,8 +1,6 @@
 using System.ComponentModel.Design;
 using System.Windows.Forms;
 using CN.Common;
-using System.Skins.User.CrtRpt;
-using CN.Common.StIR;
 
 
 namespace DORLADOR.Fi.BmN.Base

@@ -2,8 +2,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 
 using CN.Common;
-using CN.Common.UI;
-using CN.Common.UI.ACE.Command;
 
 using DORLADOR.Pd;
 

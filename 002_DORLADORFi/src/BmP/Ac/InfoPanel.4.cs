@@ -1,7 +1,5 @@
 using CN.Common;
-using CN.Common.ComObj;
 using System.Windows.Forms;
-using CN.Model;
 
 namespace DORLADOR.Fi.BmP.Ac
 {

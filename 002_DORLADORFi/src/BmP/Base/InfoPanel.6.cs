@@ -3,7 +3,6 @@ namespace DORLADOR.Fi.BmP.Base
     using System.Data.SqlClient;
     using CN.Common;
     using DORLADOR;
-    using Daemon;
 
     public partial class InfoPanel : FormEditPanel
     {

@@ -1,10 +1,7 @@
 using System;
 
 using CN.Common;
-using CN.Common.MgForm;
-using CN.Common.SqlM;
 using System.Windows.Forms;
-using CN.Common.MgComboBox;
 
 namespace DORLADOR.Fi.BmR.Ac
 {

@@ -1,9 +1,5 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Microsoft.ReportingServices;
-using CN.Sql;
-using CN.Local;
-using CN.Remoting;
 using DORLADOR.Fi.BmR;
 using DORLADOR.Fi.BmR.Base;
 using CN.Common;

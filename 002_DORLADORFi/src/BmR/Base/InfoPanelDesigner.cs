@@ -2,8 +2,6 @@ namespace DORLADOR.Fi.BmR.Base
 {
     using System.Collections.Generic;
     using CN.Common;
-    using CN.Metadata;
-    using CN.Sets;
     using DORLADOR.Pd;
     using System.Windows.Forms;
     using System.Data;

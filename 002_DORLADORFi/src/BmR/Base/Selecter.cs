@@ -1,8 +1,4 @@
 using System.Windows.Forms;
-using Microsoft.ReportingServices;
-using CN.Sql;
-using CN.Local;
-using CN.Remoting;
 using CN.Common;
 using DORLADOR.Fi.BmR;
 using DORLADOR.Fi.BmR.Base;

@@ -1,11 +1,7 @@
 using System.Windows.Forms;
 
 using CN.Common;
-using CN.Common.DataResult;
-using CN.Common.DataResult.SheetResultSet;
-using CN.Common.Object;
 
-using CN.DbSql;
 
 namespace DORLADOR.Fi.BmS.Ac
 {

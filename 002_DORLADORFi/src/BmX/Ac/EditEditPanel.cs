@@ -1,7 +1,5 @@
 using System;
 using CN.Common;
-using CN.Common.Engine;
-using CN.Common.Data.SQL;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Drawing.Printing;

@@ -2,9 +2,6 @@ namespace DORLADOR.Fi.DalveTia.Ac
 {
     using System.Windows.Forms;
     using  CN.Common;
-    using  CN.Common.Cond;
-    using  CN.Common.Data;
-    using  CN.Common.Helper;
     using DORLADOR.Pd;
 
     public partial class InfoPanel : FormEditPanel

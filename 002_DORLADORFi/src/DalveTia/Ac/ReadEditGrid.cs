@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Data;
 using CN.Common;
 using static CN.Common.GeneralCommon;
-using CN.Data;
 
 namespace DORLADOR.Fi.DalveTia.Ac
 {

@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using CN.Common;
 using static CN.Common.GeneralCommon;
-using CN.Data;
 
 namespace DORLADOR.Fi.DalveTia.Base
 {

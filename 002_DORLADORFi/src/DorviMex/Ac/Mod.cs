@@ -1,7 +1,4 @@
 using CN.Common;
-using CN.Common.Client;
-using CN.Common.Finger.Element;
-using CN.Common.Tap;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using DORLADOR.Fi.DorviMex.Base;

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 using System.Drawing;
 using CN.Common;
-using CN.Common.Drawing;
 using DORLADOR.Pd;
 namespace DORLADOR.Fi.GalneTra2.Base
 {

@@ -6,10 +6,6 @@ namespace DORLADOR.Fi.IxviVan.Base
     using System.Drawing.Design;
     using System.Windows.Forms;
     using CN.Common;
-    using CN.Common.Converter;
-    using CN.Common.Editor;
-    using CN.Common.Serialization;
-    using CN.Common.Xml;
 
     public partial class InfoPanel : FormEditPanel
     {

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using DrawingIcon = System.Drawing.Icon;
 using DrawingFont = System.Drawing.Font;
 using static CN.Common.Common;
-using static CN.Common.Consts;
 using static CN.Common.GlobalApp;
 using static CN.Common.Properties.Resources;
 using static CN.Locale.Common;

@@ -4,8 +4,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using CN.Common;
-using CN.Common.Ac;
-using CN.Common.Pd.Aaa;
 
 namespace DORLADOR.Fi.MelvoNor.Ac
 {

@@ -2,8 +2,6 @@
 using System.Data;
 using System.Drawing;
 using CN.Common;
-using CN.Pd;
-using CN.Daemon;
 using System.Windows.Forms;
 #endregion
 

@@ -1,5 +1,4 @@
 using CN.Common;
-using CN.Common.DbCommand;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using CN.Common;
-using CN.DORLADOR.Common;
 using DORLADOR.Pd;
 using System.Data.SqlClient;
 using CN;

@@ -1,8 +1,5 @@
 using System.Windows.Forms;
 using System.Windows.Forms.Design;
-using CN.Design;
-using CN.Xml;
-using CN.Util;
 using CN.Common;
 
 

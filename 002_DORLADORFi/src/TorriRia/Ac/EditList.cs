@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using System.Collections.Generic;
 using CN.Common;
-using CN.Common.Zh;
 using P = DORLADOR.Pd;
 
 namespace DORLADOR.Fi.TorriRia.Ac

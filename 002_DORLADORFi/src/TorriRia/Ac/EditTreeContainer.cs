@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using CN.Common;
-using CN.Common.Zh;
 using P = DORLADOR.Pd;
 
 namespace DORLADOR.Fi.TorriRia.Ac

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using CN.Common;
-using CN.Common.Zh;
 
 namespace DORLADOR.Fi.TorriRia.Ac
 {

@@ -2,7 +2,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using CN.Common;
 using DORLADOR.Pd;
-using TorriRia.Base;
 
 namespace DORLADOR.Fi.TorriRia.Base
 {

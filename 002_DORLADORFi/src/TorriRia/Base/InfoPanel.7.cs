@@ -5,7 +5,6 @@ using CN.Common;
 using DORLADOR.Pd;
 using Microsoft.Reporting.WinForms;
 using System.Data.OleDb;
-using TorriRia.Base;
 
 namespace DORLADOR.Fi.TorriRia.Base
 {

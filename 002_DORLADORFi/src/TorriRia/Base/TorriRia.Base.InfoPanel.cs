@@ -2,16 +2,10 @@ using System;
 
 using System.Windows.Forms;
 
-using CN.Remoting;
 
-using CN.Data;
 
-using CN.Xml;
-using CN.Json;
 
-using CN.WforM.Daemon;
 
-using CN.Model;
 
 using CN.Common;
 

@@ -2,12 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using System.Data;
-using CN.Base;
-using CN.Logging;
-using CN.Repositories;
 using CN.Common;
-using CN.Function;
-using CN.Function.Property;
 using DORLADOR.Pd;
 namespace DORLADOR.Fi.ValleRel.Ac
 {

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using CN.Common;
-using CN.Common.Controls;
 
 namespace DORLADOR.Fi.ValleRel.Base
 {

@@ -1,7 +1,6 @@
 using CN.Common;
 using System.Windows.Forms;
 
-using CN.Common.Collections;
 
 namespace DORLADOR.Fi.WelsaLix.Base {
 	public partial class InfoPanel : CN.Common.FormEditPanel  {

@@ -5,7 +5,6 @@ using System.Data;
 using System.Data.SqlTypes;
 using System.Data.OleDb;
 using CN.Common;
-using CN.Data;
 namespace DORLADOR.Fi.ZenbeVik.Ac {
 	/// <summary>
 	/// Grid form with eight text columns, each held in a field and exposed through the same

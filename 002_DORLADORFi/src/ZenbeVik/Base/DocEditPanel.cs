@@ -4,9 +4,6 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 using System.Data;
 using CN.Common;
-using CN.Pr;
-using CN.Common.Machine;
-using CN.Common.Parameter;
 using System.Drawing.Design;
 using DORLADOR.Fi.ZenbeVik;
 

@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using System.Data.SqlTypes;
 using System.Data.OleDb;
 using CN.Common;
-using CN.Data;
 namespace DORLADOR.Fi.ZenbeVik.Base {
 	/// <summary>
 	/// Tree form for the module's directory; it adds nothing to the base tree except its names and

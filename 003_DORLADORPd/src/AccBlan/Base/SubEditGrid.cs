@@ -1,8 +1,5 @@
 using System;
 using CN.Common;
-using CN.Common.Aid;
-using CN.Common.Base;
-using CN.Common.Helper;
 using DB = System.Data;
 using DR = System.Data.DataRow;
 using DRC = System.Data.DataRowCollection;

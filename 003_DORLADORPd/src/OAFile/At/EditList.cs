@@ -1,10 +1,7 @@
 namespace DORLADOR.Pd.OAFile.At {
 	using System.Collections.Generic;
 	using System.Windows.Forms;
-	using CN.Data;
-	using CN.Daemon;
 	using CN.Common;
-	using DaoOracle;
 	using MySubs = DORLADOR.Pd.OAFile.At;
 
 	/// <summary>

@@ -1,9 +1,6 @@
 namespace DORLADOR.Pd.OAFile.At {
 	using System.Windows.Forms;
-	using CN.Data;
-	using CN.Daemon;
 	using CN.Common;
-	using DaoOracle;
 	using MySubs = DORLADOR.Pd.OAFile.At;
 
 	/// <summary>

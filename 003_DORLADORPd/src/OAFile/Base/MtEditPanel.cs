@@ -2,13 +2,9 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using CN.Common;
 using System.Drawing;
-using Oracle.DataAccess.Types;
 using System.Data;
 using Microsoft.Reporting.WinForms;
 
-using CN.Common.Drawing;
-using CN.Common.Enum;
-using CN.Common.Svc;
 
 
 namespace DORLADOR.Pd.OAFile.Base

@@ -1,7 +1,5 @@
 namespace DORLADOR.Pd.OAFile.Log {
 	using System.Windows.Forms;
-	using CN.Data;
-	using CN.Daemon;
 	using CN.Common;
 
 	/// <summary>

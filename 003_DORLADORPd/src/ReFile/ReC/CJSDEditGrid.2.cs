@@ -1,9 +1,4 @@
-using Dt_Base;
-using Dt_Base.Table;
-using CN.Daemon.Win.Base;
 using CN.Common;
-using CN.Daemon.Win;
-using CN.Daemon.Win.Table;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Windows.Forms;

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Xml.XPath;
 using System.Data;
 
-using CN.Win;
 
 namespace DORLADOR.Pd.ReNc.Base
 {
