@@ -1,7 +1,6 @@
 using System.Resources;
 using System.Windows.Forms;
 using CN.Common;
-using Solib = CN.Common.ObjectLib;
 namespace DORLADOR.Pd.FADir
 {
 	/// <summary>

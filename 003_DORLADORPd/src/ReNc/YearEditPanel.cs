@@ -1,6 +1,7 @@
 using CN.Common;
 using DORLADOR.Pd.ReNc.Base;
 using DORLADOR.Pd.ReNc.Sub;
+using SubEditGrid = DORLADOR.Pd.ReNc.Sub.SubEditGrid;
 namespace DORLADOR.Pd.ReNc
 {
 	/// <summary>

@@ -5,7 +5,6 @@ using DORLADOR.Pd.AccBlan;
 using CN.Common;
 using SO=System.Object;
 using SDic=System.Collections.Generic.Dictionary<string,string>;
-using SPC=System.Collections.Specialized.CollectionBase;
 using SFM=System.Windows.Forms.FormWindowState;
 namespace DORLADOR.Pd.AccBlan.Ac
 {

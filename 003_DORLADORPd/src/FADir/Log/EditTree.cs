@@ -1,5 +1,4 @@
 using CN.Common;
-using Solib = CN.Common.ObjectLib;
 namespace DORLADOR.Pd.FADir.Log
 {
 	/// <summary>

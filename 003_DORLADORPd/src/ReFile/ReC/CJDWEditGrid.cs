@@ -1,6 +1,4 @@
 using System;
-using static CN.Common.FormControl;
-using static CN.Common.ControlsHelper;
 using CN.Common;
 using System.Windows.Forms;
 using System.Data;

@@ -1,0 +1,22 @@
+// Replacement of the CN.Common framework: the registration forms the generated search panels call
+// (a view with its extra argument, a column with its three trailing design fields).
+using System.Data;
+
+namespace CN.Common
+{
+    public partial class VieTable
+    {
+        public DataRow NewRow(string path, string vie, string cdir, string title, string where, string script, object args)
+        {
+            return NewRow(path, vie, cdir, title, where, script);
+        }
+    }
+
+    public partial class ColumnTable
+    {
+        public DataRow NewRow(string path, string column, string cdir, string field, string title, string vie, string caption, object script, string format, int width, string type, string extra1, string extra2, string extra3)
+        {
+            return NewRow(path, column, cdir, field, title, vie, caption, System.Convert.ToString(script), format, width, type);
+        }
+    }
+}

@@ -1,0 +1,23 @@
+// Replacement of the CN.Common framework: the context a grid gives its new rows: its MemoryRow (HOST ...),
+// its view (VIE), and the values of any memory rows passed in.
+using System.Data;
+
+namespace CN.Common
+{
+    public partial class FormGridView
+    {
+        public MemoryView MemoryView(params object[] rows)
+        {
+            var context = new MemoryRow();
+            foreach (var kv in MemoryRow) context[kv.Key] = kv.Value;
+            if (!string.IsNullOrEmpty(VieName) && context.GetString("VIE") == null) context["VIE"] = VieName;
+            if (rows != null)
+                foreach (var r in rows)
+                {
+                    var m = r as MemoryRow;
+                    if (m != null) foreach (var kv in m) context[kv.Key] = kv.Value;
+                }
+            return context.ToMemoryView();
+        }
+    }
+}
