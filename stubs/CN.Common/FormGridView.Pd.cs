@@ -6,6 +6,19 @@ namespace CN.Common
 {
     public partial class FormGridView
     {
+        /// <summary>The container of the grid's tools (shortcut keys of its menu items).</summary>
+        public GridContainer ContainerBase { get; } = new GridContainer();
+
+        public partial class GridContainer
+        {
+            /// <summary>Gives the item a shortcut: the key with Ctrl when it carries no modifier of its own.</summary>
+            public void SetShortcut(System.Windows.Forms.ToolStripMenuItem item, System.Windows.Forms.Keys key)
+            {
+                if ((key & System.Windows.Forms.Keys.Modifiers) == 0) key |= System.Windows.Forms.Keys.Control;
+                item.ShortcutKeys = key;
+            }
+        }
+
         public MemoryView MemoryView(params object[] rows)
         {
             var context = new MemoryRow();
