@@ -8,9 +8,9 @@ namespace CN.Common
 {
     public partial class FormGridView : AyForm
     {
-        DataGridView grid;
+        AyDataGridView grid;
 
-        public DataGridView DataGridView
+        public AyDataGridView DataGridView
         {
             get { return grid; }
             set
@@ -29,7 +29,7 @@ namespace CN.Common
         public bool HasDataGridView
         {
             get { return grid != null; }
-            set { if (value != HasDataGridView) DataGridView = value ? new DataGridView() : null; }
+            set { if (value != HasDataGridView) DataGridView = value ? new AyDataGridView() : null; }
         }
 
         protected override void DefineComponent()
