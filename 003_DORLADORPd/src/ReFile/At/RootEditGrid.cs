@@ -110,7 +110,7 @@ public class RootEditGrid : FormGridView
             // the grid under the "CDIR" name.
             if (!e.NewValue!.IsInited)
             {
-                e.NewValue!.Init(inDsgnMode: false, base.DataGridView!, "CDIR");
+                e.NewValue!.Init(false, base.DataGridView!, "CDIR");
             }
             base.DataGridView!.Columns.Add(e.NewValue!);
         }
@@ -172,7 +172,7 @@ public class RootEditGrid : FormGridView
             base.HasDataGridView = true;
             if (!e.NewValue!.IsInited)
             {
-                e.NewValue!.Init(inDsgnMode: false, base.DataGridView!, "TITLE");
+                e.NewValue!.Init(false, base.DataGridView!, "TITLE");
             }
             base.DataGridView!.Columns.Add(e.NewValue!);
         }
@@ -233,7 +233,7 @@ public class RootEditGrid : FormGridView
             base.HasDataGridView = true;
             if (!e.NewValue!.IsInited)
             {
-                e.NewValue!.Init(inDsgnMode: false, base.DataGridView!, "DATASIZE");
+                e.NewValue!.Init(false, base.DataGridView!, "DATASIZE");
             }
             base.DataGridView!.Columns.Add(e.NewValue!);
         }
@@ -294,7 +294,7 @@ public class RootEditGrid : FormGridView
             base.HasDataGridView = true;
             if (!e.NewValue!.IsInited)
             {
-                e.NewValue!.Init(inDsgnMode: false, base.DataGridView!, "DATA");
+                e.NewValue!.Init(false, base.DataGridView!, "DATA");
             }
             base.DataGridView!.Columns.Add(e.NewValue!);
         }
@@ -355,7 +355,7 @@ public class RootEditGrid : FormGridView
             base.HasDataGridView = true;
             if (!e.NewValue!.IsInited)
             {
-                e.NewValue!.Init(inDsgnMode: false, base.DataGridView!, "SCRIPT");
+                e.NewValue!.Init(false, base.DataGridView!, "SCRIPT");
             }
             base.DataGridView!.Columns.Add(e.NewValue!);
         }

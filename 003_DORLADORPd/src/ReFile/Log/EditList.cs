@@ -95,7 +95,7 @@ public class EditList : FormListView
             base.HasListView = true;
             if (!e.NewValue!.IsInited)
             {
-                e.NewValue!.Init(inDsgnMode: false, base.ListView!, "CDIR");
+                e.NewValue!.Init(false, base.ListView!, "CDIR");
             }
             base.ListView!.Columns.Add(e.NewValue!);
         }
@@ -156,7 +156,7 @@ public class EditList : FormListView
             base.HasListView = true;
             if (!e.NewValue!.IsInited)
             {
-                e.NewValue!.Init(inDsgnMode: false, base.ListView!, "TITLE");
+                e.NewValue!.Init(false, base.ListView!, "TITLE");
             }
             base.ListView!.Columns.Add(e.NewValue!);
         }
@@ -217,7 +217,7 @@ public class EditList : FormListView
             base.HasListView = true;
             if (!e.NewValue!.IsInited)
             {
-                e.NewValue!.Init(inDsgnMode: false, base.ListView!, "MESSAGE");
+                e.NewValue!.Init(false, base.ListView!, "MESSAGE");
             }
             base.ListView!.Columns.Add(e.NewValue!);
         }
@@ -278,7 +278,7 @@ public class EditList : FormListView
             base.HasListView = true;
             if (!e.NewValue!.IsInited)
             {
-                e.NewValue!.Init(inDsgnMode: false, base.ListView!, "SCRIPT");
+                e.NewValue!.Init(false, base.ListView!, "SCRIPT");
             }
             base.ListView!.Columns.Add(e.NewValue!);
         }
