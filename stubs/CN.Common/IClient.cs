@@ -1,4 +1,5 @@
-// Replacement of the CN.Common framework: what a form's parts are joined to (their client).
+// Replacement of the CN.Common framework: the owner a control is joined to by Init (a form, a panel, a
+// panel item, a grid, a list or a menu strip).
 namespace CN.Common
 {
     public interface IClient { }
