@@ -138,6 +138,11 @@ namespace Microsoft.Reporting.WinForms
                 col.Name = col.HeaderText = c.ColumnName;
                 grid.Columns.Add(col);
             }
+            if (columns.Any(c => imageFields.Contains(c.ColumnName)))
+            {
+                grid.AutoSizeRowsMode = DataGridViewAutoSizeRowsMode.None;
+                grid.RowTemplate.Height = 100;
+            }
             foreach (DataRowView row in view)
                 grid.Rows.Add(columns.Select(c => imageFields.Contains(c.ColumnName) ? Image(row[c.ColumnName]) : row[c.ColumnName]).ToArray());
             return grid;
