@@ -82,9 +82,9 @@ namespace CN.Common
             return DBSqlQuery(columns, table, where, null, null, null, 0, 0);
         }
 
-        public DataTable DBSqlQuery(string columns, string table, string where, string orderBy)
+        public DataTable DBSqlQuery(string Columns, string Table, string Where, string OrderBy)
         {
-            return DBSqlQuery(columns, table, where, null, null, orderBy, 0, 0);
+            return DBSqlQuery(Columns, Table, Where, null, null, OrderBy, 0, 0);
         }
 
         public DataTable DBSqlQuery(string columns, string table, string where, object groupBy, object having, string orderBy)
