@@ -17,6 +17,9 @@ namespace CN.Common
         {
             Engineer = new Engineer(this);
             Dock = DockStyle.Fill;
+            // The forms release their parts in Dispose whatever the disposing flag says, which must not run on
+            // the finalizer thread: a form is disposed with its window.
+            GC.SuppressFinalize(this);
             Build();
         }
 
@@ -60,6 +63,11 @@ namespace CN.Common
 
         [Browsable(false)]
         public DataTable comboBoxTable { get; set; }
+
+        public void Init(bool inDesign, object client)
+        {
+            Init(inDesign, client, null, null);
+        }
 
         /// <summary>Joins the form to its client (the window or panel holding it) under a name.</summary>
         public virtual void Init(bool inDesign, object client, string name)

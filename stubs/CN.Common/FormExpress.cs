@@ -18,7 +18,6 @@ namespace CN.Common
 
         public ColumnTable ColumnTable { get; } = new ColumnTable();
 
-        public void Init(bool inDesign, FormMdi mdi) { Init(inDesign, mdi, null); }
     }
 
     /// <summary>The views of a table: path, name, caption and the where clause that selects them.</summary>

@@ -20,6 +20,7 @@ namespace CN.Common
                 if (grid != null)
                 {
                     grid.AutoGenerateColumns = false;
+                    grid.AllowUserToAddRows = false;
                     grid.Dock = DockStyle.Fill;
                     Controls.Add(grid);
                 }
@@ -85,6 +86,5 @@ namespace CN.Common
             ModTable.DBSave(view ?? ModView);
         }
 
-        public void Init(bool inDesign, FormMdi mdi) { Init(inDesign, mdi, null); }
     }
 }

@@ -44,6 +44,21 @@ namespace CN.Common
 
         public ModView ModView { get; set; }
 
+        /// <summary>The search strip: its where clause and the number of rows shown.</summary>
+        public SelectStrip SelectStrip { get; } = new SelectStrip();
+
+        /// <summary>Shows the list in its own window over the owner, with the rows the search strip selects.</summary>
+        public void Show(IWin32Window owner)
+        {
+            Where = Convert.ToString(SelectStrip.SelectWhereItem.Value);
+            DBReload();
+            if (SelectStrip.Length > 0 && ModView != null)
+                while (list.Items.Count > SelectStrip.Length) list.Items.RemoveAt(list.Items.Count - 1);
+            var form = new Form { Text = Title, Width = 800, Height = 500, StartPosition = FormStartPosition.CenterParent };
+            form.Controls.Add(this);
+            form.Show(owner);
+        }
+
         public MemoryRow MemoryRow { get; set; } = new MemoryRow();
 
         /// <summary>The where clause of the rows shown (set by the directory window from its tree).</summary>
@@ -92,6 +107,5 @@ namespace CN.Common
             return view;
         }
 
-        public void Init(bool inDesign, FormMdi mdi) { Init(inDesign, mdi, null); }
     }
 }

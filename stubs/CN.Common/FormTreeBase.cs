@@ -79,7 +79,6 @@ namespace CN.Common
             return view;
         }
 
-        public void Init(bool inDesign, FormMdi mdi) { Init(inDesign, mdi, null); }
     }
 
     public partial class FormTree : FormTreeBase { }

@@ -294,6 +294,11 @@ namespace CN.Common
             return row == null ? null : new DataEntity(row);
         }
 
+        public DataEntity GetEntityByPath(string path, bool reload)
+        {
+            return GetEntityByPath(path);
+        }
+
         public DataEntity GetEntityByPath(string path)
         {
             var row = DBRead(path);

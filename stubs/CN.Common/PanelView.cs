@@ -6,10 +6,9 @@ namespace CN.Common
 {
     public partial class PanelView : AyUserControl
     {
-        readonly TableLayoutPanel grid = new TableLayoutPanel { Dock = DockStyle.Top, AutoSize = true, GrowStyle = TableLayoutPanelGrowStyle.AddRows };
+        readonly FlowLayoutPanel grid = new FlowLayoutPanel { Dock = DockStyle.Top, AutoSize = true, WrapContents = true };
         readonly GroupBox box = new GroupBox { Dock = DockStyle.Fill };
         int columnsCount = 1;
-        int nextColumn;
 
         public PanelView()
         {
@@ -21,6 +20,7 @@ namespace CN.Common
             box.AutoSize = true;
             ColumnsCount = 1;
             TextChanged += (s, e) => box.Text = Text;
+            grid.SizeChanged += (s, e) => Arrange();
         }
 
         public AyLayout AyLayout { get; } = new AyLayout();
@@ -35,9 +35,7 @@ namespace CN.Common
             set
             {
                 columnsCount = Math.Max(1, value);
-                grid.ColumnStyles.Clear();
-                grid.ColumnCount = columnsCount;
-                for (int i = 0; i < columnsCount; i++) grid.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100f / columnsCount));
+                Arrange();
             }
         }
 
@@ -54,12 +52,19 @@ namespace CN.Common
                 span = Math.Min(columnsCount, Math.Max(1, it.AyLayout.DefaultBounds.Width));
                 rows = Math.Max(1, it.AyLayout.DefaultBounds.Height);
             }
-            if (nextColumn + span > columnsCount) nextColumn = 0;
             c.Height = 24 * rows;
-            c.Dock = DockStyle.Fill;
+            c.Dock = DockStyle.None;
+            c.Tag = span;
             grid.Controls.Add(c);
-            grid.SetColumnSpan(c, span);
-            nextColumn = (nextColumn + span) % columnsCount;
+            Arrange();
+        }
+
+        /// <summary>Each control takes its span of the columns of the panel's width.</summary>
+        void Arrange()
+        {
+            int width = Math.Max(300, grid.ClientSize.Width - 8);
+            foreach (Control c in grid.Controls)
+                c.Width = width * (c.Tag is int ? (int)c.Tag : 1) / columnsCount - c.Margin.Horizontal;
         }
 
         public void DeleteItem(object item)
@@ -69,15 +74,11 @@ namespace CN.Common
             if (item is PanelViewItemBase) Items.Remove((PanelViewItemBase)item);
         }
 
-        public void SetColSpan(object item, int span) { if (item is Control) grid.SetColumnSpan((Control)item, span); }
+        public void SetColSpan(object item, int span) { if (item is Control) { ((Control)item).Tag = span; Arrange(); } }
 
-        public void SetRowSpan(object item, int span) { if (item is Control) grid.SetRowSpan((Control)item, span); }
+        public void SetRowSpan(object item, int span) { if (item is Control) ((Control)item).Height = 24 * span; }
 
-        public void AddCellControl(object control, int[] cell)
-        {
-            var c = control as Control;
-            if (c != null) grid.Controls.Add(c, cell.Length > 0 ? cell[0] : 0, cell.Length > 1 ? cell[1] : 0);
-        }
+        public void AddCellControl(object control, int[] cell) { Add(control); }
 
         public void ReputBeginAll() { SuspendLayout(); }
 

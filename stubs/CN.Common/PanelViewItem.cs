@@ -93,6 +93,13 @@ namespace CN.Common
         }
 
         public void TryDispose() { Dispose(); }
+
+        protected override void Dispose(bool disposing)
+        {
+            // No layout while the parts leave the item.
+            SuspendLayout();
+            base.Dispose(disposing);
+        }
     }
 
     public partial class PanelViewItem : PanelViewItemBase { }

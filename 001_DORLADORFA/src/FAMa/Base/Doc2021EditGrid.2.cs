@@ -59,7 +59,7 @@ namespace DORLADOR.FA.FAMa.Base
         // A column that is already initialized keeps the parent and name it was given. Only a
         // fresh column is tied to Panel3211 under the name "S9".
         if (!e.NewValue.IsInited)
-          e.NewValue.Init(isPropertyLocal: false, Panel3211, "S9");
+          e.NewValue.Init(false, Panel3211, "S9");
         // Added last, so the grid only gets a column that has been initialized and already has a
         // parent group.
         DataGridView.Columns.Add(e.NewValue);
@@ -141,7 +141,7 @@ namespace DORLADOR.FA.FAMa.Base
         // Init.
         HasPanel322 = true;
         if (!e.NewValue.IsInited)
-          e.NewValue.Init(isPropertyLocal: false, Panel322, "Panel3221");
+          e.NewValue.Init(false, Panel322, "Panel3221");
       }
     } // Panel3221Changed
     #endregion S20P01
@@ -210,7 +210,7 @@ namespace DORLADOR.FA.FAMa.Base
         // level already exists.
         HasPanel3221 = true;
         if (!e.NewValue.IsInited)
-          e.NewValue.Init(isPropertyLocal: false, Panel3221, "S10");
+          e.NewValue.Init(false, Panel3221, "S10");
         // The grid only receives the column after its parent group has been resolved.
         DataGridView.Columns.Add(e.NewValue);
       }
@@ -277,7 +277,7 @@ namespace DORLADOR.FA.FAMa.Base
         // Parent is ensured before Init, so the Panel323 passed here is never null.
         HasPanel323 = true;
         if (!e.NewValue.IsInited)
-          e.NewValue.Init(isPropertyLocal: false, Panel323, "Panel3231");
+          e.NewValue.Init(false, Panel323, "Panel3231");
       }
     } // Panel3231Changed
     #endregion S20P03
@@ -344,7 +344,7 @@ namespace DORLADOR.FA.FAMa.Base
         // Assigning S11 can create both Panel3231 and Panel323 when neither exists yet.
         HasPanel3231 = true;
         if (!e.NewValue.IsInited)
-          e.NewValue.Init(isPropertyLocal: false, Panel3231, "S11");
+          e.NewValue.Init(false, Panel3231, "S11");
         DataGridView.Columns.Add(e.NewValue);
       }
     } // S11Changed
@@ -411,7 +411,7 @@ namespace DORLADOR.FA.FAMa.Base
         // and the later ones find it already there.
         HasPanel324 = true;
         if (!e.NewValue.IsInited)
-          e.NewValue.Init(isPropertyLocal: false, Panel324, "Panel3241");
+          e.NewValue.Init(false, Panel324, "Panel3241");
       }
     } // Panel3241Changed
     #endregion S20P05
@@ -474,7 +474,7 @@ namespace DORLADOR.FA.FAMa.Base
       {
         HasPanel324 = true;
         if (!e.NewValue.IsInited)
-          e.NewValue.Init(isPropertyLocal: false, Panel324, "Panel3242");
+          e.NewValue.Init(false, Panel324, "Panel3242");
       }
     } // Panel3242Changed
     #endregion S20P06
@@ -537,7 +537,7 @@ namespace DORLADOR.FA.FAMa.Base
       {
         HasPanel324 = true;
         if (!e.NewValue.IsInited)
-          e.NewValue.Init(isPropertyLocal: false, Panel324, "Panel3243");
+          e.NewValue.Init(false, Panel324, "Panel3243");
       }
     } // Panel3243Changed
     #endregion S20P07
@@ -600,7 +600,7 @@ namespace DORLADOR.FA.FAMa.Base
       {
         HasPanel324 = true;
         if (!e.NewValue.IsInited)
-          e.NewValue.Init(isPropertyLocal: false, Panel324, "Panel3244");
+          e.NewValue.Init(false, Panel324, "Panel3244");
       }
     } // Panel3244Changed
     #endregion S20P08
@@ -665,7 +665,7 @@ namespace DORLADOR.FA.FAMa.Base
         // runs here.
         HasPanel3241 = true;
         if (!e.NewValue.IsInited)
-          e.NewValue.Init(isPropertyLocal: false, Panel3241, "Panel32411");
+          e.NewValue.Init(false, Panel3241, "Panel32411");
       }
     } // Panel32411Changed
     #endregion S20P09
@@ -734,7 +734,7 @@ namespace DORLADOR.FA.FAMa.Base
         // The whole group chain is resolved by this one assignment.
         HasPanel32411 = true;
         if (!e.NewValue.IsInited)
-          e.NewValue.Init(isPropertyLocal: false, Panel32411, "S12");
+          e.NewValue.Init(false, Panel32411, "S12");
         DataGridView.Columns.Add(e.NewValue);
       }
     } // S12Changed
@@ -800,7 +800,7 @@ namespace DORLADOR.FA.FAMa.Base
         // Parent is ensured first, so Panel3242 is non-null at Init.
         HasPanel3242 = true;
         if (!e.NewValue.IsInited)
-          e.NewValue.Init(isPropertyLocal: false, Panel3242, "Panel32421");
+          e.NewValue.Init(false, Panel3242, "Panel32421");
       }
     } // Panel32421Changed
     #endregion S20P11
@@ -867,7 +867,7 @@ namespace DORLADOR.FA.FAMa.Base
       {
         HasPanel32421 = true;
         if (!e.NewValue.IsInited)
-          e.NewValue.Init(isPropertyLocal: false, Panel32421, "S13");
+          e.NewValue.Init(false, Panel32421, "S13");
         DataGridView.Columns.Add(e.NewValue);
       }
     } // S13Changed
@@ -932,7 +932,7 @@ namespace DORLADOR.FA.FAMa.Base
       {
         HasPanel3243 = true;
         if (!e.NewValue.IsInited)
-          e.NewValue.Init(isPropertyLocal: false, Panel3243, "Panel32431");
+          e.NewValue.Init(false, Panel3243, "Panel32431");
       }
     } // Panel32431Changed
     #endregion S20P13
@@ -998,7 +998,7 @@ namespace DORLADOR.FA.FAMa.Base
       {
         HasPanel32431 = true;
         if (!e.NewValue.IsInited)
-          e.NewValue.Init(isPropertyLocal: false, Panel32431, "S14");
+          e.NewValue.Init(false, Panel32431, "S14");
         DataGridView.Columns.Add(e.NewValue);
       }
     } // S14Changed
@@ -1063,7 +1063,7 @@ namespace DORLADOR.FA.FAMa.Base
       {
         HasPanel3244 = true;
         if (!e.NewValue.IsInited)
-          e.NewValue.Init(isPropertyLocal: false, Panel3244, "Panel32441");
+          e.NewValue.Init(false, Panel3244, "Panel32441");
       }
     } // Panel32441Changed
     #endregion S20P15
@@ -1131,7 +1131,7 @@ namespace DORLADOR.FA.FAMa.Base
         // initialized.
         HasPanel32441 = true;
         if (!e.NewValue.IsInited)
-          e.NewValue.Init(isPropertyLocal: false, Panel32441, "S15");
+          e.NewValue.Init(false, Panel32441, "S15");
         DataGridView.Columns.Add(e.NewValue);
       }
     } // S15Changed
@@ -1197,7 +1197,7 @@ namespace DORLADOR.FA.FAMa.Base
         // Panel4 is shared with Panel42. Whichever group is assigned first creates it.
         HasPanel4 = true;
         if (!e.NewValue.IsInited)
-          e.NewValue.Init(isPropertyLocal: false, Panel4, "Panel41");
+          e.NewValue.Init(false, Panel4, "Panel41");
       }
     } // Panel41Changed
     #endregion S20P17
@@ -1260,7 +1260,7 @@ namespace DORLADOR.FA.FAMa.Base
       {
         HasPanel4 = true;
         if (!e.NewValue.IsInited)
-          e.NewValue.Init(isPropertyLocal: false, Panel4, "Panel42");
+          e.NewValue.Init(false, Panel4, "Panel42");
       }
     } // Panel42Changed
     #endregion S20P18
