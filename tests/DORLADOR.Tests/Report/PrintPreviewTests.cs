@@ -16,14 +16,7 @@ namespace DORLADOR.Tests.Report
         [Fact]
         public void PrintShowsTable0RowsWithQrImages()
         {
-            var db = TestDb.Create();
-            Runings.ReporterSet = new ModSet(db.GetOrAdd("ReporterSet", "Base"));
-            if (Runings.ReporterSet.TableBase.DBRead(".FA.FAFile.P2020.FAMd.") == null)
-            {
-                string dir = AppDomain.CurrentDomain.BaseDirectory;
-                while (!File.Exists(Path.Combine(dir, "Start", "seed.Report.sql"))) dir = Path.GetDirectoryName(dir);
-                db.Query(File.ReadAllText(Path.Combine(dir, "Start", "seed.Report.sql")));
-            }
+            TestDb.Create();
             var def = Runings.ReporterSet.TableBase.DBRead(".FA.FAFile.P2020.FAMd.");
             string rdlc = Runings.ReporterSet.TableBase.DBBlobLoadString(def["DATA"].ToString());
 
