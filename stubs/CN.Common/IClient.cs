@@ -3,4 +3,6 @@
 namespace CN.Common
 {
     public interface IClient { }
+
+    public partial class AyForm : IClient { }
 }
