@@ -2,6 +2,7 @@ namespace DORLADOR.Fi.BmI1
 {
     using CN.Common;
     using CN.Common.Finger.Base;
+    using EditTree = CN.Common.Finger.Base.EditTree;
     using System.Windows.Forms;
     using DORLADOR.Fi.BmI1.Base;
 

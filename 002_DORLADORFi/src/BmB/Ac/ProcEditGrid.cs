@@ -1,7 +1,6 @@
 using System;
 using CN.Common;
 using System.Data;
-using QD = CN.Common.Query.Defines;
 
 namespace DORLADOR.Fi.BmB.Ac {
     /// <summary>

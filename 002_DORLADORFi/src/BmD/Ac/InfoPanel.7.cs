@@ -1,6 +1,5 @@
 using System;
 using CN.Common;
-using static CN.Common.Common;
 
 namespace DORLADOR.Fi.BmD.Ac
 {

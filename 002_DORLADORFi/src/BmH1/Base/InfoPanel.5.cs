@@ -1,6 +1,4 @@
 using CN.Common;
-using static CN.Common.AyLib;
-using static CN.Common.SysLib;
 using System.Windows.Forms;
 
 //[file:namespace]

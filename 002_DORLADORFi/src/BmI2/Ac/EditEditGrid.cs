@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using System.Data;
 
 using CN.Common;
-using Ay = CN.Common.Global;
 
 namespace DORLADOR.Fi.BmI2.Ac
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using CN.Common;
-using RH=CN.Common.RtHelper;
 using System.Data;
 using System.Windows.Forms;
 namespace DORLADOR.Fi.BmL.Ac

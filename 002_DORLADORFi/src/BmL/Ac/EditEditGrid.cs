@@ -1,6 +1,5 @@
 using System;
 using CN.Common;
-using RH=CN.Common.RtHelper;
 namespace DORLADOR.Fi.BmL.Ac
 {
 	public partial class EditEditGrid:FormGridView

@@ -4,7 +4,6 @@ using CN.Common;
 using DORLADOR.Pd;
 
 using FormEditor = System.Func<System.Windows.Forms.Form, CN.Common.FormEditPanel>;
-using NoviceEditor = System.Func<CN.Common.EditContext, System.Windows.Forms.Form, CN.Common.FormEditPanel>;
 
 namespace DORLADOR.Fi.BmX.Ac
 {

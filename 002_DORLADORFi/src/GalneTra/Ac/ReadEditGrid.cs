@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using CN.Common;
-using static CN.Common.CNContext;
 
 namespace DORLADOR.Fi.GalneTra.Ac {
     /// <summary>

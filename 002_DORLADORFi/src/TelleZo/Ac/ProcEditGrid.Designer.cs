@@ -5,18 +5,12 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data;
 using CN.Common;
-using AyNavigator = CN.Common.AyNavigator;
-using AyBindingSource = CN.Common.AyBindingSource;
 using AyMessagePanel = CN.Common.AyMenuStrip;
 using AyMenuStrip = CN.Common.AyMenuStrip;
-using AyStatusStrip = CN.Common.AyStatusStrip;
-using AyNumericUpDown = CN.Common.AyNumericUpDown;
 using AyLabel = CN.Common.AyLabel;
 using AyLinkLabel = CN.Common.AyLinkLabel;
 using AyTextBox = CN.Common.AyTextBox;
 using AyMaskedTextBox = CN.Common.AyMaskedTextBox;
-using AyDateTimePicker = CN.Common.AyDateTimePicker;
-using AyUpDownBase = CN.Common.AyUpDownBase;
 public partial class ProcEditGrid {
 
 	#region properies
