@@ -19,3 +19,15 @@ namespace CN.Common
         }
     }
 }
+
+namespace CN.Common
+{
+    public partial class VieTable
+    {
+        /// <summary>A view row without script.</summary>
+        public System.Data.DataRow NewRow(string path, string vie, string cdir, string title, string where)
+        {
+            return NewRow(path, vie, cdir, title, where, "");
+        }
+    }
+}
