@@ -1,7 +1,7 @@
 using CN.Common;
 using CN.Common.Finger.Base;
 using DORLADOR.Fi.BmU2.Base;
-using LORVORIX.System;
+using EditTree = CN.Common.Finger.Base.EditTree;
 
 namespace DORLADOR.Fi.BmU2
 {

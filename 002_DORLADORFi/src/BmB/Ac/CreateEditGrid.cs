@@ -80,7 +80,7 @@ namespace DORLADOR.Fi.BmB.Ac {
         HasDataGridView = true;
         // Init runs only for a column that is not yet initialised. nameof(CDIR) passes the
         // property name "CDIR" to it. A column that is already initialised is added as it is.
-        if (!e.NewValue.IsInited) e.NewValue.Init(Default: false, DataGridView, nameof(CDIR));
+        if (!e.NewValue.IsInited) e.NewValue.Init(false, DataGridView, nameof(CDIR));
         DataGridView.Columns.Add((DataGridViewColumn)e.NewValue);
       }
     }
@@ -117,7 +117,7 @@ namespace DORLADOR.Fi.BmB.Ac {
       }
       if (e.NewValue != null) {
         HasDataGridView = true;
-        if (!e.NewValue.IsInited) e.NewValue.Init(Default: false, DataGridView, nameof(TITLE));
+        if (!e.NewValue.IsInited) e.NewValue.Init(false, DataGridView, nameof(TITLE));
         DataGridView.Columns.Add((DataGridViewColumn)e.NewValue);
       }
     }
@@ -154,7 +154,7 @@ namespace DORLADOR.Fi.BmB.Ac {
       }
       if (e.NewValue != null) {
         HasDataGridView = true;
-        if (!e.NewValue.IsInited) e.NewValue.Init(Default: false, DataGridView, nameof(READABLE));
+        if (!e.NewValue.IsInited) e.NewValue.Init(false, DataGridView, nameof(READABLE));
         DataGridView.Columns.Add((DataGridViewColumn)e.NewValue);
       }
     }
@@ -191,7 +191,7 @@ namespace DORLADOR.Fi.BmB.Ac {
       }
       if (e.NewValue != null) {
         HasDataGridView = true;
-        if (!e.NewValue.IsInited) e.NewValue.Init(Default: false, DataGridView, nameof(WRITEABLE));
+        if (!e.NewValue.IsInited) e.NewValue.Init(false, DataGridView, nameof(WRITEABLE));
         DataGridView.Columns.Add((DataGridViewColumn)e.NewValue);
       }
     }
@@ -228,7 +228,7 @@ namespace DORLADOR.Fi.BmB.Ac {
       }
       if (e.NewValue != null) {
         HasDataGridView = true;
-        if (!e.NewValue.IsInited) e.NewValue.Init(Default: false, DataGridView, nameof(HOSTVER));
+        if (!e.NewValue.IsInited) e.NewValue.Init(false, DataGridView, nameof(HOSTVER));
         DataGridView.Columns.Add((DataGridViewColumn)e.NewValue);
       }
     }
@@ -265,7 +265,7 @@ namespace DORLADOR.Fi.BmB.Ac {
       }
       if (e.NewValue != null) {
         HasDataGridView = true;
-        if (!e.NewValue.IsInited) e.NewValue.Init(Default: false, DataGridView, nameof(HOSTTITLE));
+        if (!e.NewValue.IsInited) e.NewValue.Init(false, DataGridView, nameof(HOSTTITLE));
         DataGridView.Columns.Add((DataGridViewColumn)e.NewValue);
       }
     }
@@ -302,7 +302,7 @@ namespace DORLADOR.Fi.BmB.Ac {
       }
       if (e.NewValue != null) {
         HasDataGridView = true;
-        if (!e.NewValue.IsInited) e.NewValue.Init(Default: false, DataGridView, nameof(MESSAGE));
+        if (!e.NewValue.IsInited) e.NewValue.Init(false, DataGridView, nameof(MESSAGE));
         DataGridView.Columns.Add((DataGridViewColumn)e.NewValue);
       }
     }
@@ -339,7 +339,7 @@ namespace DORLADOR.Fi.BmB.Ac {
       }
       if (e.NewValue != null) {
         HasDataGridView = true;
-        if (!e.NewValue.IsInited) e.NewValue.Init(Default: false, DataGridView, nameof(SCRIPT));
+        if (!e.NewValue.IsInited) e.NewValue.Init(false, DataGridView, nameof(SCRIPT));
         DataGridView.Columns.Add((DataGridViewColumn)e.NewValue);
       }
     }

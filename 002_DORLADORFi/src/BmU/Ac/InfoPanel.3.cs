@@ -24,7 +24,7 @@ namespace DORLADOR.Fi.BmU.Ac
 				// initialised. Only a fresh one gets Init with this panel as parent and the
 				// field's name.
 				if (!e.NewValue.IsInited)
-					e.NewValue.Init(isTemplate: false, parentClient: this, "LINKER_item");
+					e.NewValue.Init(false, this, "LINKER_item");
 			}
 		}
 
@@ -106,7 +106,7 @@ namespace DORLADOR.Fi.BmU.Ac
 			if (e.NewValue != null)
 			{
 				if (!e.NewValue.IsInited)
-					e.NewValue.Init(isTemplate: false, parentClient: this, "LINKER_label");
+					e.NewValue.Init(false, this, "LINKER_label");
 			}
 		}
 
@@ -165,7 +165,7 @@ namespace DORLADOR.Fi.BmU.Ac
 			if (e.NewValue != null)
 			{
 				if (!e.NewValue.IsInited)
-					e.NewValue.Init(isTemplate: false, parentClient: this, "LINKER");
+					e.NewValue.Init(false, this, "LINKER");
 			}
 		}
 
@@ -230,7 +230,7 @@ namespace DORLADOR.Fi.BmU.Ac
 			if (e.NewValue != null)
 			{
 				if (!e.NewValue.IsInited)
-					e.NewValue.Init(isTemplate: false, parentClient: this, "NSP_item");
+					e.NewValue.Init(false, this, "NSP_item");
 			}
 		}
 
@@ -286,7 +286,7 @@ namespace DORLADOR.Fi.BmU.Ac
 			if (e.NewValue != null)
 			{
 				if (!e.NewValue.IsInited)
-					e.NewValue.Init(isTemplate: false, parentClient: this, "NSP_label");
+					e.NewValue.Init(false, this, "NSP_label");
 			}
 		}
 
@@ -342,7 +342,7 @@ namespace DORLADOR.Fi.BmU.Ac
 			if (e.NewValue != null)
 			{
 				if (!e.NewValue.IsInited)
-					e.NewValue.Init(isTemplate: false, parentClient: this, "NSP");
+					e.NewValue.Init(false, this, "NSP");
 			}
 		}
 
@@ -402,7 +402,7 @@ namespace DORLADOR.Fi.BmU.Ac
 			if (e.NewValue != null)
 			{
 				if (!e.NewValue.IsInited)
-					e.NewValue.Init(isTemplate: false, parentClient: this, "X_item");
+					e.NewValue.Init(false, this, "X_item");
 			}
 		}
 
@@ -458,7 +458,7 @@ namespace DORLADOR.Fi.BmU.Ac
 			if (e.NewValue != null)
 			{
 				if (!e.NewValue.IsInited)
-					e.NewValue.Init(isTemplate: false, parentClient: this, "X_label");
+					e.NewValue.Init(false, this, "X_label");
 			}
 		}
 
@@ -518,7 +518,7 @@ namespace DORLADOR.Fi.BmU.Ac
 			if (e.NewValue != null)
 			{
 				if (!e.NewValue.IsInited)
-					e.NewValue.Init(isTemplate: false, parentClient: this, "X");
+					e.NewValue.Init(false, this, "X");
 			}
 		}
 
@@ -574,7 +574,7 @@ namespace DORLADOR.Fi.BmU.Ac
 			if (e.NewValue != null)
 			{
 				if (!e.NewValue.IsInited)
-					e.NewValue.Init(isTemplate: false, parentClient: this, "Y_item");
+					e.NewValue.Init(false, this, "Y_item");
 			}
 		}
 
@@ -630,7 +630,7 @@ namespace DORLADOR.Fi.BmU.Ac
 			if (e.NewValue != null)
 			{
 				if (!e.NewValue.IsInited)
-					e.NewValue.Init(isTemplate: false, parentClient: this, "Y_label");
+					e.NewValue.Init(false, this, "Y_label");
 			}
 		}
 
@@ -686,7 +686,7 @@ namespace DORLADOR.Fi.BmU.Ac
 			if (e.NewValue != null)
 			{
 				if (!e.NewValue.IsInited)
-					e.NewValue.Init(isTemplate: false, parentClient: this, "Y");
+					e.NewValue.Init(false, this, "Y");
 			}
 		}
 
@@ -742,7 +742,7 @@ namespace DORLADOR.Fi.BmU.Ac
 			if (e.NewValue != null)
 			{
 				if (!e.NewValue.IsInited)
-					e.NewValue.Init(isTemplate: false, parentClient: this, "Z_item");
+					e.NewValue.Init(false, this, "Z_item");
 			}
 		}
 
@@ -798,7 +798,7 @@ namespace DORLADOR.Fi.BmU.Ac
 			if (e.NewValue != null)
 			{
 				if (!e.NewValue.IsInited)
-					e.NewValue.Init(isTemplate: false, parentClient: this, "Z_label");
+					e.NewValue.Init(false, this, "Z_label");
 			}
 		}
 
@@ -854,7 +854,7 @@ namespace DORLADOR.Fi.BmU.Ac
 			if (e.NewValue != null)
 			{
 				if (!e.NewValue.IsInited)
-					e.NewValue.Init(isTemplate: false, parentClient: this, "Z");
+					e.NewValue.Init(false, this, "Z");
 			}
 		}
 
@@ -910,7 +910,7 @@ namespace DORLADOR.Fi.BmU.Ac
 			if (e.NewValue != null)
 			{
 				if (!e.NewValue.IsInited)
-					e.NewValue.Init(isTemplate: false, parentClient: this, "ANGLE_item");
+					e.NewValue.Init(false, this, "ANGLE_item");
 			}
 		}
 
@@ -966,7 +966,7 @@ namespace DORLADOR.Fi.BmU.Ac
 			if (e.NewValue != null)
 			{
 				if (!e.NewValue.IsInited)
-					e.NewValue.Init(isTemplate: false, parentClient: this, "ANGLE_label");
+					e.NewValue.Init(false, this, "ANGLE_label");
 			}
 		}
 
@@ -1022,7 +1022,7 @@ namespace DORLADOR.Fi.BmU.Ac
 			if (e.NewValue != null)
 			{
 				if (!e.NewValue.IsInited)
-					e.NewValue.Init(isTemplate: false, parentClient: this, "ANGLE");
+					e.NewValue.Init(false, this, "ANGLE");
 			}
 		}
 
@@ -1078,7 +1078,7 @@ namespace DORLADOR.Fi.BmU.Ac
 			if (e.NewValue != null)
 			{
 				if (!e.NewValue.IsInited)
-					e.NewValue.Init(isTemplate: false, parentClient: this, "WIDTH_item");
+					e.NewValue.Init(false, this, "WIDTH_item");
 			}
 		}
 
@@ -1134,7 +1134,7 @@ namespace DORLADOR.Fi.BmU.Ac
 			if (e.NewValue != null)
 			{
 				if (!e.NewValue.IsInited)
-					e.NewValue.Init(isTemplate: false, parentClient: this, "WIDTH_label");
+					e.NewValue.Init(false, this, "WIDTH_label");
 			}
 		}
 
@@ -1190,7 +1190,7 @@ namespace DORLADOR.Fi.BmU.Ac
 			if (e.NewValue != null)
 			{
 				if (!e.NewValue.IsInited)
-					e.NewValue.Init(isTemplate: false, parentClient: this, "WIDTH");
+					e.NewValue.Init(false, this, "WIDTH");
 			}
 		}
 
@@ -1246,7 +1246,7 @@ namespace DORLADOR.Fi.BmU.Ac
 			if (e.NewValue != null)
 			{
 				if (!e.NewValue.IsInited)
-					e.NewValue.Init(isTemplate: false, parentClient: this, "HEIGHT_item");
+					e.NewValue.Init(false, this, "HEIGHT_item");
 			}
 		}
 
@@ -1302,7 +1302,7 @@ namespace DORLADOR.Fi.BmU.Ac
 			if (e.NewValue != null)
 			{
 				if (!e.NewValue.IsInited)
-					e.NewValue.Init(isTemplate: false, parentClient: this, "HEIGHT_label");
+					e.NewValue.Init(false, this, "HEIGHT_label");
 			}
 		}
 

@@ -29,7 +29,7 @@ namespace DORLADOR.Fi.BmU2.Ac
             }
             if (e.NewValue != null)
             {
-                if (!e.NewValue.IsInited) e.NewValue.Init(initView: false, client: this, nameInClient: "Panel0");
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, client: this, "Panel0");
             }
         }
 
@@ -57,7 +57,7 @@ namespace DORLADOR.Fi.BmU2.Ac
             }
             if (e.NewValue != null)
             {
-                if (!e.NewValue.IsInited) e.NewValue.Init(initView: false, client: this, nameInClient: "UUID_item");
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, client: this, "UUID_item");
             }
         }
 
@@ -85,7 +85,7 @@ namespace DORLADOR.Fi.BmU2.Ac
             }
             if (e.NewValue != null)
             {
-                if (!e.NewValue.IsInited) e.NewValue.Init(initView: false, client: this, nameInClient: "UUID_label");
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, client: this, "UUID_label");
             }
         }
 
@@ -113,7 +113,7 @@ namespace DORLADOR.Fi.BmU2.Ac
             }
             if (e.NewValue != null)
             {
-                if (!e.NewValue.IsInited) e.NewValue.Init(initView: false, client: this, nameInClient: "UUID");
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, client: this, "UUID");
             }
         }
 
@@ -141,7 +141,7 @@ namespace DORLADOR.Fi.BmU2.Ac
             }
             if (e.NewValue != null)
             {
-                if (!e.NewValue.IsInited) e.NewValue.Init(initView: false, client: this, nameInClient: "TID_item");
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, client: this, "TID_item");
             }
         }
 
@@ -169,7 +169,7 @@ namespace DORLADOR.Fi.BmU2.Ac
             }
             if (e.NewValue != null)
             {
-                if (!e.NewValue.IsInited) e.NewValue.Init(initView: false, client: this, nameInClient: "TID_label");
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, client: this, "TID_label");
             }
         }
 
@@ -197,7 +197,7 @@ namespace DORLADOR.Fi.BmU2.Ac
             }
             if (e.NewValue != null)
             {
-                if (!e.NewValue.IsInited) e.NewValue.Init(initView: false, client: this, nameInClient: "TID");
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, client: this, "TID");
             }
         }
 
@@ -225,7 +225,7 @@ namespace DORLADOR.Fi.BmU2.Ac
             }
             if (e.NewValue != null)
             {
-                if (!e.NewValue.IsInited) e.NewValue.Init(initView: false, client: this, nameInClient: "BZ_item");
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, client: this, "BZ_item");
             }
         }
 
@@ -253,7 +253,7 @@ namespace DORLADOR.Fi.BmU2.Ac
             }
             if (e.NewValue != null)
             {
-                if (!e.NewValue.IsInited) e.NewValue.Init(initView: false, client: this, nameInClient: "BZ_label");
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, client: this, "BZ_label");
             }
         }
 
@@ -281,7 +281,7 @@ namespace DORLADOR.Fi.BmU2.Ac
             }
             if (e.NewValue != null)
             {
-                if (!e.NewValue.IsInited) e.NewValue.Init(initView: false, client: this, nameInClient: "BZ");
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, client: this, "BZ");
             }
         }
 
@@ -309,7 +309,7 @@ namespace DORLADOR.Fi.BmU2.Ac
             }
             if (e.NewValue != null)
             {
-                if (!e.NewValue.IsInited) e.NewValue.Init(initView: false, client: this, nameInClient: "NODES_item");
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, client: this, "NODES_item");
             }
         }
 
@@ -337,7 +337,7 @@ namespace DORLADOR.Fi.BmU2.Ac
             }
             if (e.NewValue != null)
             {
-                if (!e.NewValue.IsInited) e.NewValue.Init(initView: false, client: this, nameInClient: "NODES_label");
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, client: this, "NODES_label");
             }
         }
 
@@ -365,7 +365,7 @@ namespace DORLADOR.Fi.BmU2.Ac
             }
             if (e.NewValue != null)
             {
-                if (!e.NewValue.IsInited) e.NewValue.Init(initView: false, client: this, nameInClient: "NODES");
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, client: this, "NODES");
             }
         }
 
@@ -393,7 +393,7 @@ namespace DORLADOR.Fi.BmU2.Ac
             }
             if (e.NewValue != null)
             {
-                if (!e.NewValue.IsInited) e.NewValue.Init(initView: false, client: this, nameInClient: "VER_item");
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, client: this, "VER_item");
             }
         }
 
@@ -421,7 +421,7 @@ namespace DORLADOR.Fi.BmU2.Ac
             }
             if (e.NewValue != null)
             {
-                if (!e.NewValue.IsInited) e.NewValue.Init(initView: false, client: this, nameInClient: "VER_label");
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, client: this, "VER_label");
             }
         }
 
@@ -449,7 +449,7 @@ namespace DORLADOR.Fi.BmU2.Ac
             }
             if (e.NewValue != null)
             {
-                if (!e.NewValue.IsInited) e.NewValue.Init(initView: false, client: this, nameInClient: "VER");
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, client: this, "VER");
             }
         }
 
@@ -477,7 +477,7 @@ namespace DORLADOR.Fi.BmU2.Ac
             }
             if (e.NewValue != null)
             {
-                if (!e.NewValue.IsInited) e.NewValue.Init(initView: false, client: this, nameInClient: "LCK_item");
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, client: this, "LCK_item");
             }
         }
 
@@ -505,7 +505,7 @@ namespace DORLADOR.Fi.BmU2.Ac
             }
             if (e.NewValue != null)
             {
-                if (!e.NewValue.IsInited) e.NewValue.Init(initView: false, client: this, nameInClient: "LCK_label");
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, client: this, "LCK_label");
             }
         }
 
@@ -533,7 +533,7 @@ namespace DORLADOR.Fi.BmU2.Ac
             }
             if (e.NewValue != null)
             {
-                if (!e.NewValue.IsInited) e.NewValue.Init(initView: false, client: this, nameInClient: "LCK");
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, client: this, "LCK");
             }
         }
 
@@ -561,7 +561,7 @@ namespace DORLADOR.Fi.BmU2.Ac
             }
             if (e.NewValue != null)
             {
-                if (!e.NewValue.IsInited) e.NewValue.Init(initView: false, client: this, nameInClient: "LCKTITLE_item");
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, client: this, "LCKTITLE_item");
             }
         }
 
@@ -589,7 +589,7 @@ namespace DORLADOR.Fi.BmU2.Ac
             }
             if (e.NewValue != null)
             {
-                if (!e.NewValue.IsInited) e.NewValue.Init(initView: false, client: this, nameInClient: "LCKTITLE_label");
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, client: this, "LCKTITLE_label");
             }
         }
 
@@ -617,7 +617,7 @@ namespace DORLADOR.Fi.BmU2.Ac
             }
             if (e.NewValue != null)
             {
-                if (!e.NewValue.IsInited) e.NewValue.Init(initView: false, client: this, nameInClient: "LCKTITLE");
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, client: this, "LCKTITLE");
             }
         }
 
@@ -645,7 +645,7 @@ namespace DORLADOR.Fi.BmU2.Ac
             }
             if (e.NewValue != null)
             {
-                if (!e.NewValue.IsInited) e.NewValue.Init(initView: false, client: this, nameInClient: "LCKTIME_item");
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, client: this, "LCKTIME_item");
             }
         }
 

@@ -1,5 +1,4 @@
 using CN.Common;
-using LORVORIX.System;
 
 namespace DORLADOR.Fi.BmU2.Ac
 {

@@ -67,7 +67,7 @@ namespace DORLADOR.Fi.BmU2.Base
 			{
 				// Only an instance that is not yet initialised is bound to this panel under the
 				// field's name. One already initialised elsewhere keeps its own owner and name.
-				if(!e.NewValue.IsInited) e.NewValue.Init(isPublic:false,owner:this,name:"LCKTIME_label");
+				if(!e.NewValue.IsInited) e.NewValue.Init(false,this,name:"LCKTIME_label");
 			}
 		}
 
@@ -127,7 +127,7 @@ namespace DORLADOR.Fi.BmU2.Base
 
 		    if(e.NewValue != null) 
 			{
-				if(!e.NewValue.IsInited) e.NewValue.Init(isPublic:false,owner:this,name:"LCKTIME");
+				if(!e.NewValue.IsInited) e.NewValue.Init(false,this,name:"LCKTIME");
 			}
 		}
 		/// <summary>
@@ -182,7 +182,7 @@ namespace DORLADOR.Fi.BmU2.Base
 			{
 				// The name passed to Init is the property name, so each part registers under a
 				// distinct name within this panel.
-				if(!e.NewValue.IsInited) e.NewValue.Init(isPublic:false,owner:this,name:"CHK_item");
+				if(!e.NewValue.IsInited) e.NewValue.Init(false,this,name:"CHK_item");
 			}
 		}
 
@@ -225,7 +225,7 @@ namespace DORLADOR.Fi.BmU2.Base
 
 		    if(e.NewValue != null) 
 			{
-				if(!e.NewValue.IsInited) e.NewValue.Init(isPublic:false,owner:this,name:"CHK_label");
+				if(!e.NewValue.IsInited) e.NewValue.Init(false,this,name:"CHK_label");
 			}
 		}
 
@@ -273,7 +273,7 @@ namespace DORLADOR.Fi.BmU2.Base
 
 		    if(e.NewValue != null) 
 			{
-				if(!e.NewValue.IsInited) e.NewValue.Init(isPublic:false,owner:this,name:"CHK");
+				if(!e.NewValue.IsInited) e.NewValue.Init(false,this,name:"CHK");
 			}
 		}
 		/// <summary>
@@ -319,7 +319,7 @@ namespace DORLADOR.Fi.BmU2.Base
 
 		    if(e.NewValue != null) 
 			{
-				if(!e.NewValue.IsInited) e.NewValue.Init(isPublic:false,owner:this,name:"CHKTITLE_item");
+				if(!e.NewValue.IsInited) e.NewValue.Init(false,this,name:"CHKTITLE_item");
 			}
 		}
 
@@ -362,7 +362,7 @@ namespace DORLADOR.Fi.BmU2.Base
 
 		    if(e.NewValue != null) 
 			{
-				if(!e.NewValue.IsInited) e.NewValue.Init(isPublic:false,owner:this,name:"CHKTITLE_label");
+				if(!e.NewValue.IsInited) e.NewValue.Init(false,this,name:"CHKTITLE_label");
 			}
 		}
 
@@ -405,7 +405,7 @@ namespace DORLADOR.Fi.BmU2.Base
 
 		    if(e.NewValue != null) 
 			{
-				if(!e.NewValue.IsInited) e.NewValue.Init(isPublic:false,owner:this,name:"CHKTITLE");
+				if(!e.NewValue.IsInited) e.NewValue.Init(false,this,name:"CHKTITLE");
 			}
 		}
 		/// <summary>
@@ -451,7 +451,7 @@ namespace DORLADOR.Fi.BmU2.Base
 
 		    if(e.NewValue != null) 
 			{
-				if(!e.NewValue.IsInited) e.NewValue.Init(isPublic:false,owner:this,name:"CHKTIME_item");
+				if(!e.NewValue.IsInited) e.NewValue.Init(false,this,name:"CHKTIME_item");
 			}
 		}
 
@@ -494,7 +494,7 @@ namespace DORLADOR.Fi.BmU2.Base
 
 		    if(e.NewValue != null) 
 			{
-				if(!e.NewValue.IsInited) e.NewValue.Init(isPublic:false,owner:this,name:"CHKTIME_label");
+				if(!e.NewValue.IsInited) e.NewValue.Init(false,this,name:"CHKTIME_label");
 			}
 		}
 
@@ -541,7 +541,7 @@ namespace DORLADOR.Fi.BmU2.Base
 
 		    if(e.NewValue != null) 
 			{
-				if(!e.NewValue.IsInited) e.NewValue.Init(isPublic:false,owner:this,name:"CHKTIME");
+				if(!e.NewValue.IsInited) e.NewValue.Init(false,this,name:"CHKTIME");
 			}
 		}
 		protected virtual CN.Common.PanelViewItem DefaultCHKPATH_item()
@@ -583,7 +583,7 @@ namespace DORLADOR.Fi.BmU2.Base
 
 		    if(e.NewValue != null) 
 			{
-				if(!e.NewValue.IsInited) e.NewValue.Init(isPublic:false,owner:this,name:"CHKPATH_item");
+				if(!e.NewValue.IsInited) e.NewValue.Init(false,this,name:"CHKPATH_item");
 			}
 		}
 
@@ -626,7 +626,7 @@ namespace DORLADOR.Fi.BmU2.Base
 
 		    if(e.NewValue != null) 
 			{
-				if(!e.NewValue.IsInited) e.NewValue.Init(isPublic:false,owner:this,name:"CHKPATH_label");
+				if(!e.NewValue.IsInited) e.NewValue.Init(false,this,name:"CHKPATH_label");
 			}
 		}
 
@@ -673,7 +673,7 @@ namespace DORLADOR.Fi.BmU2.Base
 
 		    if(e.NewValue != null) 
 			{
-				if(!e.NewValue.IsInited) e.NewValue.Init(isPublic:false,owner:this,name:"CHKPATH");
+				if(!e.NewValue.IsInited) e.NewValue.Init(false,this,name:"CHKPATH");
 			}
 		}
 		/// <summary>
@@ -719,7 +719,7 @@ namespace DORLADOR.Fi.BmU2.Base
 
 		    if(e.NewValue != null) 
 			{
-				if(!e.NewValue.IsInited) e.NewValue.Init(isPublic:false,owner:this,name:"CRC_item");
+				if(!e.NewValue.IsInited) e.NewValue.Init(false,this,name:"CRC_item");
 			}
 		}
 
@@ -762,7 +762,7 @@ namespace DORLADOR.Fi.BmU2.Base
 
 		    if(e.NewValue != null) 
 			{
-				if(!e.NewValue.IsInited) e.NewValue.Init(isPublic:false,owner:this,name:"CRC_label");
+				if(!e.NewValue.IsInited) e.NewValue.Init(false,this,name:"CRC_label");
 			}
 		}
 
@@ -805,7 +805,7 @@ namespace DORLADOR.Fi.BmU2.Base
 
 		    if(e.NewValue != null) 
 			{
-				if(!e.NewValue.IsInited) e.NewValue.Init(isPublic:false,owner:this,name:"CRC");
+				if(!e.NewValue.IsInited) e.NewValue.Init(false,this,name:"CRC");
 			}
 		}
 		/// <summary>
@@ -851,7 +851,7 @@ namespace DORLADOR.Fi.BmU2.Base
 
 		    if(e.NewValue != null) 
 			{
-				if(!e.NewValue.IsInited) e.NewValue.Init(isPublic:false,owner:this,name:"NODESCOUNT_item");
+				if(!e.NewValue.IsInited) e.NewValue.Init(false,this,name:"NODESCOUNT_item");
 			}
 		}
 
@@ -894,7 +894,7 @@ namespace DORLADOR.Fi.BmU2.Base
 
 		    if(e.NewValue != null) 
 			{
-				if(!e.NewValue.IsInited) e.NewValue.Init(isPublic:false,owner:this,name:"NODESCOUNT_label");
+				if(!e.NewValue.IsInited) e.NewValue.Init(false,this,name:"NODESCOUNT_label");
 			}
 		}
 
@@ -937,7 +937,7 @@ namespace DORLADOR.Fi.BmU2.Base
 
 		    if(e.NewValue != null) 
 			{
-				if(!e.NewValue.IsInited) e.NewValue.Init(isPublic:false,owner:this,name:"NODESCOUNT");
+				if(!e.NewValue.IsInited) e.NewValue.Init(false,this,name:"NODESCOUNT");
 			}
 		}
 		/// <summary>
@@ -983,7 +983,7 @@ namespace DORLADOR.Fi.BmU2.Base
 
 		    if(e.NewValue != null) 
 			{
-				if(!e.NewValue.IsInited) e.NewValue.Init(isPublic:false,owner:this,name:"VIE_item");
+				if(!e.NewValue.IsInited) e.NewValue.Init(false,this,name:"VIE_item");
 			}
 		}
 
@@ -1026,7 +1026,7 @@ namespace DORLADOR.Fi.BmU2.Base
 
 		    if(e.NewValue != null) 
 			{
-				if(!e.NewValue.IsInited) e.NewValue.Init(isPublic:false,owner:this,name:"VIE_label");
+				if(!e.NewValue.IsInited) e.NewValue.Init(false,this,name:"VIE_label");
 			}
 		}
 

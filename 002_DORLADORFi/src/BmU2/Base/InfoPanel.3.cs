@@ -62,7 +62,7 @@ namespace DORLADOR.Fi.BmU2.Base
         // A control that was already initialised is not re-initialised. It keeps whatever owner
         // and name it was first set up with. nameof ties the name to the property, so renaming the
         // property changes the name the control receives.
-        if (!e.NewValue.IsInited) e.NewValue.Init(isDesign: false, this, nameof(VIE));
+        if (!e.NewValue.IsInited) e.NewValue.Init(false, this, nameof(VIE));
       }
     }
 
@@ -121,7 +121,7 @@ namespace DORLADOR.Fi.BmU2.Base
       }
       if (e.NewValue != null)
       {
-        if (!e.NewValue.IsInited) e.NewValue.Init(isDesign: false, this, nameof(DIR_item));
+        if (!e.NewValue.IsInited) e.NewValue.Init(false, this, nameof(DIR_item));
       }
     }
 
@@ -174,7 +174,7 @@ namespace DORLADOR.Fi.BmU2.Base
       }
       if (e.NewValue != null)
       {
-        if (!e.NewValue.IsInited) e.NewValue.Init(isDesign: false, this, nameof(DIR_label));
+        if (!e.NewValue.IsInited) e.NewValue.Init(false, this, nameof(DIR_label));
       }
     }
 
@@ -227,7 +227,7 @@ namespace DORLADOR.Fi.BmU2.Base
       }
       if (e.NewValue != null)
       {
-        if (!e.NewValue.IsInited) e.NewValue.Init(isDesign: false, this, nameof(DIR));
+        if (!e.NewValue.IsInited) e.NewValue.Init(false, this, nameof(DIR));
       }
     }
 
@@ -279,7 +279,7 @@ namespace DORLADOR.Fi.BmU2.Base
       }
       if (e.NewValue != null)
       {
-        if (!e.NewValue.IsInited) e.NewValue.Init(isDesign: false, this, nameof(PATH_item));
+        if (!e.NewValue.IsInited) e.NewValue.Init(false, this, nameof(PATH_item));
       }
     }
 
@@ -328,7 +328,7 @@ namespace DORLADOR.Fi.BmU2.Base
       }
       if (e.NewValue != null)
       {
-        if (!e.NewValue.IsInited) e.NewValue.Init(isDesign: false, this, nameof(PATH_label));
+        if (!e.NewValue.IsInited) e.NewValue.Init(false, this, nameof(PATH_label));
       }
     }
 
@@ -380,7 +380,7 @@ namespace DORLADOR.Fi.BmU2.Base
       }
       if (e.NewValue != null)
       {
-        if (!e.NewValue.IsInited) e.NewValue.Init(isDesign: false, this, nameof(PATH));
+        if (!e.NewValue.IsInited) e.NewValue.Init(false, this, nameof(PATH));
       }
     }
 
@@ -427,7 +427,7 @@ namespace DORLADOR.Fi.BmU2.Base
       }
       if (e.NewValue != null)
       {
-        if (!e.NewValue.IsInited) e.NewValue.Init(isDesign: false, this, nameof(SN_item));
+        if (!e.NewValue.IsInited) e.NewValue.Init(false, this, nameof(SN_item));
       }
     }
 
@@ -473,7 +473,7 @@ namespace DORLADOR.Fi.BmU2.Base
       }
       if (e.NewValue != null)
       {
-        if (!e.NewValue.IsInited) e.NewValue.Init(isDesign: false, this, nameof(SN_label));
+        if (!e.NewValue.IsInited) e.NewValue.Init(false, this, nameof(SN_label));
       }
     }
 
@@ -525,7 +525,7 @@ namespace DORLADOR.Fi.BmU2.Base
       }
       if (e.NewValue != null)
       {
-        if (!e.NewValue.IsInited) e.NewValue.Init(isDesign: false, this, nameof(SN));
+        if (!e.NewValue.IsInited) e.NewValue.Init(false, this, nameof(SN));
       }
     }
 
@@ -572,7 +572,7 @@ namespace DORLADOR.Fi.BmU2.Base
       }
       if (e.NewValue != null)
       {
-        if (!e.NewValue.IsInited) e.NewValue.Init(isDesign: false, this, nameof(STA_item));
+        if (!e.NewValue.IsInited) e.NewValue.Init(false, this, nameof(STA_item));
       }
     }
 
@@ -617,7 +617,7 @@ namespace DORLADOR.Fi.BmU2.Base
       }
       if (e.NewValue != null)
       {
-        if (!e.NewValue.IsInited) e.NewValue.Init(isDesign: false, this, nameof(STA_label));
+        if (!e.NewValue.IsInited) e.NewValue.Init(false, this, nameof(STA_label));
       }
     }
 
@@ -668,7 +668,7 @@ namespace DORLADOR.Fi.BmU2.Base
       }
       if (e.NewValue != null)
       {
-        if (!e.NewValue.IsInited) e.NewValue.Init(isDesign: false, this, nameof(STA));
+        if (!e.NewValue.IsInited) e.NewValue.Init(false, this, nameof(STA));
       }
     }
 
@@ -712,7 +712,7 @@ namespace DORLADOR.Fi.BmU2.Base
       }
       if (e.NewValue != null)
       {
-        if (!e.NewValue.IsInited) e.NewValue.Init(isDesign: false, this, nameof(PERIODUUID_item));
+        if (!e.NewValue.IsInited) e.NewValue.Init(false, this, nameof(PERIODUUID_item));
       }
     }
 
@@ -757,7 +757,7 @@ namespace DORLADOR.Fi.BmU2.Base
       }
       if (e.NewValue != null)
       {
-        if (!e.NewValue.IsInited) e.NewValue.Init(isDesign: false, this, nameof(PERIODUUID_label));
+        if (!e.NewValue.IsInited) e.NewValue.Init(false, this, nameof(PERIODUUID_label));
       }
     }
 
@@ -805,7 +805,7 @@ namespace DORLADOR.Fi.BmU2.Base
       }
       if (e.NewValue != null)
       {
-        if (!e.NewValue.IsInited) e.NewValue.Init(isDesign: false, this, nameof(PERIODUUID));
+        if (!e.NewValue.IsInited) e.NewValue.Init(false, this, nameof(PERIODUUID));
       }
     }
 
@@ -849,7 +849,7 @@ namespace DORLADOR.Fi.BmU2.Base
       }
       if (e.NewValue != null)
       {
-        if (!e.NewValue.IsInited) e.NewValue.Init(isDesign: false, this, nameof(POSITIONUUID_item));
+        if (!e.NewValue.IsInited) e.NewValue.Init(false, this, nameof(POSITIONUUID_item));
       }
     }
 
@@ -894,7 +894,7 @@ namespace DORLADOR.Fi.BmU2.Base
       }
       if (e.NewValue != null)
       {
-        if (!e.NewValue.IsInited) e.NewValue.Init(isDesign: false, this, nameof(POSITIONUUID_label));
+        if (!e.NewValue.IsInited) e.NewValue.Init(false, this, nameof(POSITIONUUID_label));
       }
     }
 
@@ -942,7 +942,7 @@ namespace DORLADOR.Fi.BmU2.Base
       }
       if (e.NewValue != null)
       {
-        if (!e.NewValue.IsInited) e.NewValue.Init(isDesign: false, this, nameof(POSITIONUUID));
+        if (!e.NewValue.IsInited) e.NewValue.Init(false, this, nameof(POSITIONUUID));
       }
     }
 
@@ -986,7 +986,7 @@ namespace DORLADOR.Fi.BmU2.Base
       }
       if (e.NewValue != null)
       {
-        if (!e.NewValue.IsInited) e.NewValue.Init(isDesign: false, this, nameof(HOST_item));
+        if (!e.NewValue.IsInited) e.NewValue.Init(false, this, nameof(HOST_item));
       }
     }
 
@@ -1031,7 +1031,7 @@ namespace DORLADOR.Fi.BmU2.Base
       }
       if (e.NewValue != null)
       {
-        if (!e.NewValue.IsInited) e.NewValue.Init(isDesign: false, this, nameof(HOST_label));
+        if (!e.NewValue.IsInited) e.NewValue.Init(false, this, nameof(HOST_label));
       }
     }
 
@@ -1078,7 +1078,7 @@ namespace DORLADOR.Fi.BmU2.Base
       }
       if (e.NewValue != null)
       {
-        if (!e.NewValue.IsInited) e.NewValue.Init(isDesign: false, this, nameof(HOST));
+        if (!e.NewValue.IsInited) e.NewValue.Init(false, this, nameof(HOST));
       }
     }
 

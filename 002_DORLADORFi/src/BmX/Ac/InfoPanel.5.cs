@@ -60,7 +60,7 @@ namespace DORLADOR.Fi.BmX.Ac
 				// Init is skipped for an item that reports IsInited. Such an item keeps its
 				// earlier setup and is not bound again to this panel under this ident. Only items
 				// not yet initialised are attached here.
-				if( !e.NewValue.IsInited ) e.NewValue.Init( false, this, ident:"ACOWNER_item" );
+				if( !e.NewValue.IsInited ) e.NewValue.Init( false, this, "ACOWNER_item" );
 			}
 		}
 
@@ -135,7 +135,7 @@ namespace DORLADOR.Fi.BmX.Ac
 			{
 				// Only a label not yet initialised is attached under the ident "ACOWNER_label". A
 				// pre-initialised one keeps its prior setup.
-				if( !e.NewValue.IsInited ) e.NewValue.Init( false, this, ident:"ACOWNER_label" );
+				if( !e.NewValue.IsInited ) e.NewValue.Init( false, this, "ACOWNER_label" );
 			}
 		}
 
@@ -207,7 +207,7 @@ namespace DORLADOR.Fi.BmX.Ac
 			{
 				// The ident passed to Init names this slot, so each control is initialised against
 				// its own field name.
-				if( !e.NewValue.IsInited ) e.NewValue.Init( false, this, ident:"ACOWNER" );
+				if( !e.NewValue.IsInited ) e.NewValue.Init( false, this, "ACOWNER" );
 			}
 		}
 
@@ -276,7 +276,7 @@ namespace DORLADOR.Fi.BmX.Ac
 			if( e.NewValue != null )
 			{
 				// Init runs only when the container is not yet initialised.
-				if( !e.NewValue.IsInited ) e.NewValue.Init( false, this, ident:"OWNERUUID_item" );
+				if( !e.NewValue.IsInited ) e.NewValue.Init( false, this, "OWNERUUID_item" );
 			}
 		}
 
@@ -341,7 +341,7 @@ namespace DORLADOR.Fi.BmX.Ac
 			if( e.NewValue != null )
 			{
 				// Only a label not yet initialised is bound to this panel.
-				if( !e.NewValue.IsInited ) e.NewValue.Init( false, this, ident:"OWNERUUID_label" );
+				if( !e.NewValue.IsInited ) e.NewValue.Init( false, this, "OWNERUUID_label" );
 			}
 		}
 
@@ -406,7 +406,7 @@ namespace DORLADOR.Fi.BmX.Ac
 			if( e.NewValue != null )
 			{
 				// An already initialised box is accepted as is, without rebinding.
-				if( !e.NewValue.IsInited ) e.NewValue.Init( false, this, ident:"OWNERUUID" );
+				if( !e.NewValue.IsInited ) e.NewValue.Init( false, this, "OWNERUUID" );
 			}
 		}
 
@@ -469,7 +469,7 @@ namespace DORLADOR.Fi.BmX.Ac
 			if( e.NewValue != null )
 			{
 				// Init runs only for a container not yet initialised.
-				if( !e.NewValue.IsInited ) e.NewValue.Init( false, this, ident:"OWNERTITLE_item" );
+				if( !e.NewValue.IsInited ) e.NewValue.Init( false, this, "OWNERTITLE_item" );
 			}
 		}
 
@@ -530,7 +530,7 @@ namespace DORLADOR.Fi.BmX.Ac
 			if( e.NewValue != null )
 			{
 				// An initialised label keeps its setup.
-				if( !e.NewValue.IsInited ) e.NewValue.Init( false, this, ident:"OWNERTITLE_label" );
+				if( !e.NewValue.IsInited ) e.NewValue.Init( false, this, "OWNERTITLE_label" );
 			}
 		}
 
@@ -593,7 +593,7 @@ namespace DORLADOR.Fi.BmX.Ac
 			if( e.NewValue != null )
 			{
 				// Init is skipped for a box that is already initialised.
-				if( !e.NewValue.IsInited ) e.NewValue.Init( false, this, ident:"OWNERTITLE" );
+				if( !e.NewValue.IsInited ) e.NewValue.Init( false, this, "OWNERTITLE" );
 			}
 		}
 
@@ -654,7 +654,7 @@ namespace DORLADOR.Fi.BmX.Ac
 			}
 			if( e.NewValue != null )
 			{
-				if( !e.NewValue.IsInited ) e.NewValue.Init( false, this, ident:"OWNERTIME_item" );
+				if( !e.NewValue.IsInited ) e.NewValue.Init( false, this, "OWNERTIME_item" );
 			}
 		}
 
@@ -714,7 +714,7 @@ namespace DORLADOR.Fi.BmX.Ac
 			}
 			if( e.NewValue != null )
 			{
-				if( !e.NewValue.IsInited ) e.NewValue.Init( false, this, ident:"OWNERTIME_label" );
+				if( !e.NewValue.IsInited ) e.NewValue.Init( false, this, "OWNERTIME_label" );
 			}
 		}
 
@@ -777,7 +777,7 @@ namespace DORLADOR.Fi.BmX.Ac
 			if( e.NewValue != null )
 			{
 				// Only a date box not yet initialised is bound to this panel under "OWNERTIME".
-				if( !e.NewValue.IsInited ) e.NewValue.Init( false, this, ident:"OWNERTIME" );
+				if( !e.NewValue.IsInited ) e.NewValue.Init( false, this, "OWNERTIME" );
 			}
 		}
 
@@ -837,7 +837,7 @@ namespace DORLADOR.Fi.BmX.Ac
 			}
 			if( e.NewValue != null )
 			{
-				if( !e.NewValue.IsInited ) e.NewValue.Init( false, this, ident:"MODIFYUUID_item" );
+				if( !e.NewValue.IsInited ) e.NewValue.Init( false, this, "MODIFYUUID_item" );
 			}
 		}
 
@@ -897,7 +897,7 @@ namespace DORLADOR.Fi.BmX.Ac
 			}
 			if( e.NewValue != null )
 			{
-				if( !e.NewValue.IsInited ) e.NewValue.Init( false, this, ident:"MODIFYUUID_label" );
+				if( !e.NewValue.IsInited ) e.NewValue.Init( false, this, "MODIFYUUID_label" );
 			}
 		}
 
@@ -959,7 +959,7 @@ namespace DORLADOR.Fi.BmX.Ac
 			if( e.NewValue != null )
 			{
 				// Init runs only when the box is not yet initialised.
-				if( !e.NewValue.IsInited ) e.NewValue.Init( false, this, ident:"MODIFYUUID" );
+				if( !e.NewValue.IsInited ) e.NewValue.Init( false, this, "MODIFYUUID" );
 			}
 		}
 
@@ -1019,7 +1019,7 @@ namespace DORLADOR.Fi.BmX.Ac
 			}
 			if( e.NewValue != null )
 			{
-				if( !e.NewValue.IsInited ) e.NewValue.Init( false, this, ident:"MODIFYTITLE_item" );
+				if( !e.NewValue.IsInited ) e.NewValue.Init( false, this, "MODIFYTITLE_item" );
 			}
 		}
 
@@ -1079,7 +1079,7 @@ namespace DORLADOR.Fi.BmX.Ac
 			}
 			if( e.NewValue != null )
 			{
-				if( !e.NewValue.IsInited ) e.NewValue.Init( false, this, ident:"MODIFYTITLE_label" );
+				if( !e.NewValue.IsInited ) e.NewValue.Init( false, this, "MODIFYTITLE_label" );
 			}
 		}
 
@@ -1140,7 +1140,7 @@ namespace DORLADOR.Fi.BmX.Ac
 			}
 			if( e.NewValue != null )
 			{
-				if( !e.NewValue.IsInited ) e.NewValue.Init( false, this, ident:"MODIFYTITLE" );
+				if( !e.NewValue.IsInited ) e.NewValue.Init( false, this, "MODIFYTITLE" );
 			}
 		}
 
@@ -1200,7 +1200,7 @@ namespace DORLADOR.Fi.BmX.Ac
 			}
 			if( e.NewValue != null )
 			{
-				if( !e.NewValue.IsInited ) e.NewValue.Init( false, this, ident:"MODIFYTIME_item" );
+				if( !e.NewValue.IsInited ) e.NewValue.Init( false, this, "MODIFYTIME_item" );
 			}
 		}
 
@@ -1260,7 +1260,7 @@ namespace DORLADOR.Fi.BmX.Ac
 			}
 			if( e.NewValue != null )
 			{
-				if( !e.NewValue.IsInited ) e.NewValue.Init( false, this, ident:"MODIFYTIME_label" );
+				if( !e.NewValue.IsInited ) e.NewValue.Init( false, this, "MODIFYTIME_label" );
 			}
 		}
 
@@ -1324,7 +1324,7 @@ namespace DORLADOR.Fi.BmX.Ac
 			if( e.NewValue != null )
 			{
 				// Only a date box not yet initialised is bound under "MODIFYTIME".
-				if( !e.NewValue.IsInited ) e.NewValue.Init( false, this, ident:"MODIFYTIME" );
+				if( !e.NewValue.IsInited ) e.NewValue.Init( false, this, "MODIFYTIME" );
 			}
 		}
 	}

@@ -55,7 +55,7 @@ namespace DORLADOR.Fi.GalneTra.Base
                 // The IsInited check keeps a control that was prepared elsewhere from being
                 // initialized a second time. CtrlName must stay equal to the property name, as
                 // every field on this panel follows that pattern.
-                if(!e.NewValue.IsInited) e.NewValue.Init(IsDesign:false, Client:this, CtrlName:"CREATEUUID_item");
+                if(!e.NewValue.IsInited) e.NewValue.Init(false, this, "CREATEUUID_item");
             }
         }
         /// <summary>
@@ -87,7 +87,7 @@ namespace DORLADOR.Fi.GalneTra.Base
             }
             if (e.NewValue != null)
             {
-                if(!e.NewValue.IsInited) e.NewValue.Init(IsDesign:false, Client:this, CtrlName:"CREATEUUID_label");
+                if(!e.NewValue.IsInited) e.NewValue.Init(false, this, "CREATEUUID_label");
             }
         }
         /// <summary>
@@ -121,7 +121,7 @@ namespace DORLADOR.Fi.GalneTra.Base
             }
             if (e.NewValue != null)
             {
-                if(!e.NewValue.IsInited) e.NewValue.Init(IsDesign:false, Client:this, CtrlName:"CREATEUUID");
+                if(!e.NewValue.IsInited) e.NewValue.Init(false, this, "CREATEUUID");
             }
         }
         /// <summary>
@@ -153,7 +153,7 @@ namespace DORLADOR.Fi.GalneTra.Base
             }
             if (e.NewValue != null)
             {
-                if(!e.NewValue.IsInited) e.NewValue.Init(IsDesign:false, Client:this, CtrlName:"CREATETITLE_item");
+                if(!e.NewValue.IsInited) e.NewValue.Init(false, this, "CREATETITLE_item");
             }
         }
         protected virtual CN.Common.AyLabel DefaultCREATETITLE_label()
@@ -179,7 +179,7 @@ namespace DORLADOR.Fi.GalneTra.Base
             }
             if (e.NewValue != null)
             {
-                if(!e.NewValue.IsInited) e.NewValue.Init(IsDesign:false, Client:this, CtrlName:"CREATETITLE_label");
+                if(!e.NewValue.IsInited) e.NewValue.Init(false, this, "CREATETITLE_label");
             }
         }
         /// <summary>
@@ -209,7 +209,7 @@ namespace DORLADOR.Fi.GalneTra.Base
             }
             if (e.NewValue != null)
             {
-                if(!e.NewValue.IsInited) e.NewValue.Init(IsDesign:false, Client:this, CtrlName:"CREATETITLE");
+                if(!e.NewValue.IsInited) e.NewValue.Init(false, this, "CREATETITLE");
             }
         }
         /// <summary>
@@ -238,7 +238,7 @@ namespace DORLADOR.Fi.GalneTra.Base
             }
             if (e.NewValue != null)
             {
-                if(!e.NewValue.IsInited) e.NewValue.Init(IsDesign:false, Client:this, CtrlName:"CREATETIME_item");
+                if(!e.NewValue.IsInited) e.NewValue.Init(false, this, "CREATETIME_item");
             }
         }
         protected virtual CN.Common.AyLabel DefaultCREATETIME_label()
@@ -264,7 +264,7 @@ namespace DORLADOR.Fi.GalneTra.Base
             }
             if (e.NewValue != null)
             {
-                if(!e.NewValue.IsInited) e.NewValue.Init(IsDesign:false, Client:this, CtrlName:"CREATETIME_label");
+                if(!e.NewValue.IsInited) e.NewValue.Init(false, this, "CREATETIME_label");
             }
         }
         /// <summary>
@@ -297,7 +297,7 @@ namespace DORLADOR.Fi.GalneTra.Base
             }
             if (e.NewValue != null)
             {
-                if(!e.NewValue.IsInited) e.NewValue.Init(IsDesign:false, Client:this, CtrlName:"CREATETIME");
+                if(!e.NewValue.IsInited) e.NewValue.Init(false, this, "CREATETIME");
             }
         }
         /// <summary>
@@ -326,7 +326,7 @@ namespace DORLADOR.Fi.GalneTra.Base
             }
             if (e.NewValue != null)
             {
-                if(!e.NewValue.IsInited) e.NewValue.Init(IsDesign:false, Client:this, CtrlName:"KIND_item");
+                if(!e.NewValue.IsInited) e.NewValue.Init(false, this, "KIND_item");
             }
         }
         protected virtual CN.Common.AyLabel DefaultKIND_label()
@@ -352,7 +352,7 @@ namespace DORLADOR.Fi.GalneTra.Base
             }
             if (e.NewValue != null)
             {
-                if(!e.NewValue.IsInited) e.NewValue.Init(IsDesign:false, Client:this, CtrlName:"KIND_label");
+                if(!e.NewValue.IsInited) e.NewValue.Init(false, this, "KIND_label");
             }
         }
         protected virtual CN.Common.AySelectTextBox DefaultKIND()
@@ -382,7 +382,7 @@ namespace DORLADOR.Fi.GalneTra.Base
             }
             if (e.NewValue != null)
             {
-                if(!e.NewValue.IsInited) e.NewValue.Init(IsDesign:false, Client:this, CtrlName:"KIND");
+                if(!e.NewValue.IsInited) e.NewValue.Init(false, this, "KIND");
             }
         }
         /// <summary>
@@ -411,7 +411,7 @@ namespace DORLADOR.Fi.GalneTra.Base
             }
             if (e.NewValue != null)
             {
-                if(!e.NewValue.IsInited) e.NewValue.Init(IsDesign:false, Client:this, CtrlName:"STATUS_item");
+                if(!e.NewValue.IsInited) e.NewValue.Init(false, this, "STATUS_item");
             }
         }
         protected virtual CN.Common.AyLabel DefaultSTATUS_label()
@@ -437,7 +437,7 @@ namespace DORLADOR.Fi.GalneTra.Base
             }
             if (e.NewValue != null)
             {
-                if(!e.NewValue.IsInited) e.NewValue.Init(IsDesign:false, Client:this, CtrlName:"STATUS_label");
+                if(!e.NewValue.IsInited) e.NewValue.Init(false, this, "STATUS_label");
             }
         }
         protected virtual CN.Common.AySelectTextBox DefaultSTATUS()
@@ -466,7 +466,7 @@ namespace DORLADOR.Fi.GalneTra.Base
             }
             if (e.NewValue != null)
             {
-                if(!e.NewValue.IsInited) e.NewValue.Init(IsDesign:false, Client:this, CtrlName:"STATUS");
+                if(!e.NewValue.IsInited) e.NewValue.Init(false, this, "STATUS");
             }
         }
         /// <summary>
@@ -495,7 +495,7 @@ namespace DORLADOR.Fi.GalneTra.Base
             }
             if (e.NewValue != null)
             {
-                if(!e.NewValue.IsInited) e.NewValue.Init(IsDesign:false, Client:this, CtrlName:"MARK_item");
+                if(!e.NewValue.IsInited) e.NewValue.Init(false, this, "MARK_item");
             }
         }
         protected virtual CN.Common.AyLabel DefaultMARK_label()
@@ -521,7 +521,7 @@ namespace DORLADOR.Fi.GalneTra.Base
             }
             if (e.NewValue != null)
             {
-                if(!e.NewValue.IsInited) e.NewValue.Init(IsDesign:false, Client:this, CtrlName:"MARK_label");
+                if(!e.NewValue.IsInited) e.NewValue.Init(false, this, "MARK_label");
             }
         }
         protected virtual CN.Common.AySelectTextBox DefaultMARK()
@@ -550,7 +550,7 @@ namespace DORLADOR.Fi.GalneTra.Base
             }
             if (e.NewValue != null)
             {
-                if(!e.NewValue.IsInited) e.NewValue.Init(IsDesign:false, Client:this, CtrlName:"MARK");
+                if(!e.NewValue.IsInited) e.NewValue.Init(false, this, "MARK");
             }
         }
         /// <summary>
@@ -579,7 +579,7 @@ namespace DORLADOR.Fi.GalneTra.Base
             }
             if (e.NewValue != null)
             {
-                if(!e.NewValue.IsInited) e.NewValue.Init(IsDesign:false, Client:this, CtrlName:"PRI_item");
+                if(!e.NewValue.IsInited) e.NewValue.Init(false, this, "PRI_item");
             }
         }
         protected virtual CN.Common.AyLabel DefaultPRI_label()
@@ -605,7 +605,7 @@ namespace DORLADOR.Fi.GalneTra.Base
             }
             if (e.NewValue != null)
             {
-                if(!e.NewValue.IsInited) e.NewValue.Init(IsDesign:false, Client:this, CtrlName:"PRI_label");
+                if(!e.NewValue.IsInited) e.NewValue.Init(false, this, "PRI_label");
             }
         }
         protected virtual CN.Common.AySelectTextBox DefaultPRI()
@@ -634,7 +634,7 @@ namespace DORLADOR.Fi.GalneTra.Base
             }
             if (e.NewValue != null)
             {
-                if(!e.NewValue.IsInited) e.NewValue.Init(IsDesign:false, Client:this, CtrlName:"PRI");
+                if(!e.NewValue.IsInited) e.NewValue.Init(false, this, "PRI");
             }
         }
         /// <summary>

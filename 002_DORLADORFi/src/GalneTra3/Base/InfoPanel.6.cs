@@ -24,9 +24,9 @@ namespace DORLADOR.Fi.GalneTra3.Base
         if (!e.NewValue.IsInited)
           e.NewValue.Init
           (
-            IsInit: false,
-            Client: this,
-            PropertyName: "HEIGHT"
+            false,
+            this,
+            "HEIGHT"
           );
       }
     }
@@ -104,9 +104,9 @@ namespace DORLADOR.Fi.GalneTra3.Base
         if (!e.NewValue.IsInited)
           e.NewValue.Init
           (
-            IsInit: false,
-            Client: this,
-            PropertyName: "THICK_item"
+            false,
+            this,
+            "THICK_item"
           );
       }
     }
@@ -164,9 +164,9 @@ namespace DORLADOR.Fi.GalneTra3.Base
         if (!e.NewValue.IsInited)
           e.NewValue.Init
           (
-            IsInit: false,
-            Client: this,
-            PropertyName: "THICK_label"
+            false,
+            this,
+            "THICK_label"
           );
       }
     }
@@ -224,9 +224,9 @@ namespace DORLADOR.Fi.GalneTra3.Base
         if (!e.NewValue.IsInited)
           e.NewValue.Init
           (
-            IsInit: false,
-            Client: this,
-            PropertyName: "THICK"
+            false,
+            this,
+            "THICK"
           );
       }
     }
@@ -279,9 +279,9 @@ namespace DORLADOR.Fi.GalneTra3.Base
         if (!e.NewValue.IsInited)
           e.NewValue.Init
           (
-            IsInit: false,
-            Client: this,
-            PropertyName: "FONT_item"
+            false,
+            this,
+            "FONT_item"
           );
       }
     }
@@ -334,9 +334,9 @@ namespace DORLADOR.Fi.GalneTra3.Base
         if (!e.NewValue.IsInited)
           e.NewValue.Init
           (
-            IsInit: false,
-            Client: this,
-            PropertyName: "FONT_label"
+            false,
+            this,
+            "FONT_label"
           );
       }
     }
@@ -394,9 +394,9 @@ namespace DORLADOR.Fi.GalneTra3.Base
         if (!e.NewValue.IsInited)
           e.NewValue.Init
           (
-            IsInit: false,
-            Client: this,
-            PropertyName: "FONT"
+            false,
+            this,
+            "FONT"
           );
       }
     }
@@ -449,9 +449,9 @@ namespace DORLADOR.Fi.GalneTra3.Base
         if (!e.NewValue.IsInited)
           e.NewValue.Init
           (
-            IsInit: false,
-            Client: this,
-            PropertyName: "FORECOLOR_item"
+            false,
+            this,
+            "FORECOLOR_item"
           );
       }
     }
@@ -504,9 +504,9 @@ namespace DORLADOR.Fi.GalneTra3.Base
         if (!e.NewValue.IsInited)
           e.NewValue.Init
           (
-            IsInit: false,
-            Client: this,
-            PropertyName: "FORECOLOR_label"
+            false,
+            this,
+            "FORECOLOR_label"
           );
       }
     }
@@ -563,9 +563,9 @@ namespace DORLADOR.Fi.GalneTra3.Base
         if (!e.NewValue.IsInited)
           e.NewValue.Init
           (
-            IsInit: false,
-            Client: this,
-            PropertyName: "FORECOLOR"
+            false,
+            this,
+            "FORECOLOR"
           );
       }
     }
@@ -618,9 +618,9 @@ namespace DORLADOR.Fi.GalneTra3.Base
         if (!e.NewValue.IsInited)
           e.NewValue.Init
           (
-            IsInit: false,
-            Client: this,
-            PropertyName: "BACKCOLOR_item"
+            false,
+            this,
+            "BACKCOLOR_item"
           );
       }
     }
@@ -673,9 +673,9 @@ namespace DORLADOR.Fi.GalneTra3.Base
         if (!e.NewValue.IsInited)
           e.NewValue.Init
           (
-            IsInit: false,
-            Client: this,
-            PropertyName: "BACKCOLOR_label"
+            false,
+            this,
+            "BACKCOLOR_label"
           );
       }
     }
@@ -731,9 +731,9 @@ namespace DORLADOR.Fi.GalneTra3.Base
         if (!e.NewValue.IsInited)
           e.NewValue.Init
           (
-            IsInit: false,
-            Client: this,
-            PropertyName: "BACKCOLOR"
+            false,
+            this,
+            "BACKCOLOR"
           );
       }
     }
@@ -786,9 +786,9 @@ namespace DORLADOR.Fi.GalneTra3.Base
         if (!e.NewValue.IsInited)
           e.NewValue.Init
           (
-            IsInit: false,
-            Client: this,
-            PropertyName: "IMAGE_item"
+            false,
+            this,
+            "IMAGE_item"
           );
       }
     }
@@ -841,9 +841,9 @@ namespace DORLADOR.Fi.GalneTra3.Base
         if (!e.NewValue.IsInited)
           e.NewValue.Init
           (
-            IsInit: false,
-            Client: this,
-            PropertyName: "IMAGE_label"
+            false,
+            this,
+            "IMAGE_label"
           );
       }
     }
@@ -899,9 +899,9 @@ namespace DORLADOR.Fi.GalneTra3.Base
         if (!e.NewValue.IsInited)
           e.NewValue.Init
           (
-            IsInit: false,
-            Client: this,
-            PropertyName: "IMAGE"
+            false,
+            this,
+            "IMAGE"
           );
       }
     }
@@ -954,9 +954,9 @@ namespace DORLADOR.Fi.GalneTra3.Base
         if (!e.NewValue.IsInited)
           e.NewValue.Init
           (
-            IsInit: false,
-            Client: this,
-            PropertyName: "BACKIMAGE_item"
+            false,
+            this,
+            "BACKIMAGE_item"
           );
       }
     }
@@ -1009,9 +1009,9 @@ namespace DORLADOR.Fi.GalneTra3.Base
         if (!e.NewValue.IsInited)
           e.NewValue.Init
           (
-            IsInit: false,
-            Client: this,
-            PropertyName: "BACKIMAGE_label"
+            false,
+            this,
+            "BACKIMAGE_label"
           );
       }
     }
@@ -1067,9 +1067,9 @@ namespace DORLADOR.Fi.GalneTra3.Base
         if (!e.NewValue.IsInited)
           e.NewValue.Init
           (
-            IsInit: false,
-            Client: this,
-            PropertyName: "BACKIMAGE"
+            false,
+            this,
+            "BACKIMAGE"
           );
       }
     }
@@ -1122,9 +1122,9 @@ namespace DORLADOR.Fi.GalneTra3.Base
         if (!e.NewValue.IsInited)
           e.NewValue.Init
           (
-            IsInit: false,
-            Client: this,
-            PropertyName: "PROPERTY_item"
+            false,
+            this,
+            "PROPERTY_item"
           );
       }
     }
@@ -1177,9 +1177,9 @@ namespace DORLADOR.Fi.GalneTra3.Base
         if (!e.NewValue.IsInited)
           e.NewValue.Init
           (
-            IsInit: false,
-            Client: this,
-            PropertyName: "PROPERTY_label"
+            false,
+            this,
+            "PROPERTY_label"
           );
       }
     }
@@ -1238,9 +1238,9 @@ namespace DORLADOR.Fi.GalneTra3.Base
         if (!((FormBase)e.NewValue).IsInited)
           ((FormBase)e.NewValue).Init
           (
-            IsInit: false,
-            Client: this,
-            PropertyName: "PROPERTY"
+            false,
+            this,
+            "PROPERTY"
           );
       }
     }

@@ -3,12 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DrawingIcon = System.Drawing.Icon;
 using DrawingFont = System.Drawing.Font;
-using static CN.Common.Common;
-using static CN.Common.GlobalApp;
-using static CN.Common.Properties.Resources;
-using static CN.Locale.Common;
-using static CN.Locale.GlobalApp;
-using static CN.Locale.Properties.Resources;
 
 namespace DORLADOR.Fi.JalbeRex.Ac {
 public partial class InfoPanel: FormEditPanel {

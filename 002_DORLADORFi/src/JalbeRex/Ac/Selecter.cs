@@ -5,7 +5,6 @@ using nn = DORLADOR.Fi.JalbeRex.Ac;
 using s = DORLADOR.Fi.JalbeRex;
 using sc = DORLADOR.Fi.JalbeRex.Ac;
 using sp = DORLADOR.Fi.JalbeRex.Base;
-using sm = CN.Common.Finger.Ac;
 using md = CN.Common;
 using System.Windows.Forms;
 

@@ -1,5 +1,3 @@
-using CmP = CN.Common.Parameter; using CmS = CN.Common.Style; using CmR = CN.Common.Rule;
-using CmA = CN.Common.StaticAction; using CmI = CN.Common.Interface; using CmF = CN.Common.Form;
 using System.Windows.Forms;
 using System.Data;
 using DORLADOR.Pd;
