@@ -1,5 +1,8 @@
-// Replacement of the CN.Common framework: an item a panel lays out (the rows of a PanelView).
+// Replacement of the CN.Common framework: an item a PanelView lays out by its AyLayout bounds.
 namespace CN.Common
 {
-    public interface IAyLayoutable { }
+    public interface IAyLayoutable
+    {
+        AyLayout AyLayout { get; }
+    }
 }
