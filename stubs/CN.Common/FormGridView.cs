@@ -29,7 +29,7 @@ namespace CN.Common
         public bool HasDataGridView
         {
             get { return grid != null; }
-            set { if (value != HasDataGridView) DataGridView = value ? new DataGridView() : null; }
+            set { if (value != HasDataGridView) DataGridView = value ? new AyDataGridView() : null; }
         }
 
         protected override void DefineComponent()

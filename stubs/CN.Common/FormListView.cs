@@ -30,7 +30,7 @@ namespace CN.Common
         public bool HasListView
         {
             get { return list != null; }
-            set { if (value != HasListView) ListView = value ? new ListView() : null; }
+            set { if (value != HasListView) ListView = value ? new AyListView() : null; }
         }
 
         protected override void DefineComponent()

@@ -689,6 +689,17 @@ public partial class Doc2021EditGrid : FormGridView {
   /// Raised after _S46 has been updated, with the old and new column in the args.
   /// </summary>
   public event PropertyChangeHandler<AyDataGridViewTextBoxColumn> S46Changed;
+  protected virtual void OnS46Changed(PropertyChangeArgs<AyDataGridViewTextBoxColumn> e) {
+    if (e.OldValue != null) {
+      DataGridView.Columns.Remove(e.OldValue);
+      e.OldValue.Dispose();
+    }
+    if (e.NewValue != null) {
+      HasPanel51J1 = true;
+      if (!e.NewValue.IsInited) e.NewValue.Init(false, Panel51J1, "S46");
+      DataGridView.Columns.Add(e.NewValue);
+    }
+  }
 }
 
 }

@@ -16,7 +16,7 @@ public partial class DocEditGrid {
 			// and would otherwise receive null.
 			HasPanel272=true;
 // 此处请使用Combo/Check/Text/Number列的Init方法初始化列
-			if (!e.NewValue.IsInited) e.NewValue.Init(bDel: false, client: (CN.Common.IClient)Panel272, myName: "Panel2721");
+			if (!e.NewValue.IsInited) e.NewValue.Init(false, client: (CN.Common.IClient)Panel272, "Panel2721");
 		}
 	} // OnPanel2721Changed
 
@@ -76,7 +76,7 @@ public partial class DocEditGrid {
 		if(e.NewValue!=null) {
 			HasPanel272=true;
 // 此处请使用Combo/Check/Text/Number列的Init方法初始化列
-			if (!e.NewValue.IsInited) e.NewValue.Init(bDel: false, client: (CN.Common.IClient)Panel272, myName: "Panel2722");
+			if (!e.NewValue.IsInited) e.NewValue.Init(false, client: (CN.Common.IClient)Panel272, "Panel2722");
 		}
 	} // OnPanel2722Changed
 
@@ -113,7 +113,7 @@ public partial class DocEditGrid {
 		if(e.NewValue!=null) {
 			HasPanel272=true;
 // 此处请使用Combo/Check/Text/Number列的Init方法初始化列
-			if (!e.NewValue.IsInited) e.NewValue.Init(bDel: false, client: (CN.Common.IClient)Panel272, myName: "Panel2723");
+			if (!e.NewValue.IsInited) e.NewValue.Init(false, client: (CN.Common.IClient)Panel272, "Panel2723");
 		}
 	} // OnPanel2723Changed
 
@@ -150,7 +150,7 @@ public partial class DocEditGrid {
 		if(e.NewValue!=null) {
 			HasPanel272=true;
 // 此处请使用Combo/Check/Text/Number列的Init方法初始化列
-			if (!e.NewValue.IsInited) e.NewValue.Init(bDel: false, client: (CN.Common.IClient)Panel272, myName: "Panel2724");
+			if (!e.NewValue.IsInited) e.NewValue.Init(false, client: (CN.Common.IClient)Panel272, "Panel2724");
 		}
 	} // OnPanel2724Changed
 
@@ -189,7 +189,7 @@ public partial class DocEditGrid {
 			// Panel2721's own handler then makes sure Panel272 exists.
 			HasPanel2721=true;
 // 此处请使用Combo/Check/Text/Number列的Init方法初始化列
-			if (!e.NewValue.IsInited) e.NewValue.Init(bDel: false, client: (CN.Common.IClient)Panel2721, myName: "Panel27211");
+			if (!e.NewValue.IsInited) e.NewValue.Init(false, client: (CN.Common.IClient)Panel2721, "Panel27211");
 		}
 	} // OnPanel27211Changed
 
@@ -231,7 +231,7 @@ public partial class DocEditGrid {
 			// parent outward.
 			HasPanel27211=true;
 // 此处请使用Combo/Check/Text/Number列的Init方法初始化列
-			if (!e.NewValue.IsInited) e.NewValue.Init(bDel: false, client: (CN.Common.IClient)Panel27211, myName: "S26");
+			if (!e.NewValue.IsInited) e.NewValue.Init(false, client: (CN.Common.IClient)Panel27211, "S26");
 			((System.Windows.Forms.DataGridView)DataGridView).Columns.Add(e.NewValue);
 		}
 	} // OnS26Changed
@@ -271,7 +271,7 @@ public partial class DocEditGrid {
 			// that, Panel272.
 			HasPanel2722=true;
 // 此处请使用Combo/Check/Text/Number列的Init方法初始化列
-			if (!e.NewValue.IsInited) e.NewValue.Init(bDel: false, client: (CN.Common.IClient)Panel2722, myName: "Panel27221");
+			if (!e.NewValue.IsInited) e.NewValue.Init(false, client: (CN.Common.IClient)Panel2722, "Panel27221");
 		}
 	} // OnPanel27221Changed
 
@@ -311,7 +311,7 @@ public partial class DocEditGrid {
 			// whichever levels are still missing.
 			HasPanel27221=true;
 // 此处请使用Combo/Check/Text/Number列的Init方法初始化列
-			if (!e.NewValue.IsInited) e.NewValue.Init(bDel: false, client: (CN.Common.IClient)Panel27221, myName: "S27");
+			if (!e.NewValue.IsInited) e.NewValue.Init(false, client: (CN.Common.IClient)Panel27221, "S27");
 			((System.Windows.Forms.DataGridView)DataGridView).Columns.Add(e.NewValue);
 		}
 	} // OnS27Changed
@@ -350,7 +350,7 @@ public partial class DocEditGrid {
 			// Panel27231 depends on Panel2723, which in turn depends on Panel272.
 			HasPanel2723=true;
 // 此处请使用Combo/Check/Text/Number列的Init方法初始化列
-			if (!e.NewValue.IsInited) e.NewValue.Init(bDel: false, client: (CN.Common.IClient)Panel2723, myName: "Panel27231");
+			if (!e.NewValue.IsInited) e.NewValue.Init(false, client: (CN.Common.IClient)Panel2723, "Panel27231");
 		}
 	} // OnPanel27231Changed
 
@@ -389,7 +389,7 @@ public partial class DocEditGrid {
 			// Enabling S28 builds the chain S28 to Panel27231 to Panel2723 to Panel272.
 			HasPanel27231=true;
 // 此处请使用Combo/Check/Text/Number列的Init方法初始化列
-			if (!e.NewValue.IsInited) e.NewValue.Init(bDel: false, client: (CN.Common.IClient)Panel27231, myName: "S28");
+			if (!e.NewValue.IsInited) e.NewValue.Init(false, client: (CN.Common.IClient)Panel27231, "S28");
 			((System.Windows.Forms.DataGridView)DataGridView).Columns.Add(e.NewValue);
 		}
 	} // OnS28Changed
@@ -428,7 +428,7 @@ public partial class DocEditGrid {
 			// Panel27241 depends on Panel2724, which in turn depends on Panel272.
 			HasPanel2724=true;
 // 此处请使用Combo/Check/Text/Number列的Init方法初始化列
-			if (!e.NewValue.IsInited) e.NewValue.Init(bDel: false, client: (CN.Common.IClient)Panel2724, myName: "Panel27241");
+			if (!e.NewValue.IsInited) e.NewValue.Init(false, client: (CN.Common.IClient)Panel2724, "Panel27241");
 		}
 	} // OnPanel27241Changed
 
@@ -467,7 +467,7 @@ public partial class DocEditGrid {
 			// Enabling S29 builds the chain S29 to Panel27241 to Panel2724 to Panel272.
 			HasPanel27241=true;
 // 此处请使用Combo/Check/Text/Number列的Init方法初始化列
-			if (!e.NewValue.IsInited) e.NewValue.Init(bDel: false, client: (CN.Common.IClient)Panel27241, myName: "S29");
+			if (!e.NewValue.IsInited) e.NewValue.Init(false, client: (CN.Common.IClient)Panel27241, "S29");
 			((System.Windows.Forms.DataGridView)DataGridView).Columns.Add(e.NewValue);
 		}
 	} // OnS29Changed
@@ -508,7 +508,7 @@ public partial class DocEditGrid {
 			// nothing.
 			HasPanel3=true;
 // 此处请使用Combo/Check/Text/Number列的Init方法初始化列
-			if (!e.NewValue.IsInited) e.NewValue.Init(bDel: false, client: (CN.Common.IClient)Panel3, myName: "Panel31");
+			if (!e.NewValue.IsInited) e.NewValue.Init(false, client: (CN.Common.IClient)Panel3, "Panel31");
 		}
 	} // OnPanel31Changed
 
@@ -545,7 +545,7 @@ public partial class DocEditGrid {
 		if(e.NewValue!=null) {
 			HasPanel3=true;
 // 此处请使用Combo/Check/Text/Number列的Init方法初始化列
-			if (!e.NewValue.IsInited) e.NewValue.Init(bDel: false, client: (CN.Common.IClient)Panel3, myName: "Panel32");
+			if (!e.NewValue.IsInited) e.NewValue.Init(false, client: (CN.Common.IClient)Panel3, "Panel32");
 		}
 	} // OnPanel32Changed
 
@@ -582,7 +582,7 @@ public partial class DocEditGrid {
 		if(e.NewValue!=null) {
 			HasPanel3=true;
 // 此处请使用Combo/Check/Text/Number列的Init方法初始化列
-			if (!e.NewValue.IsInited) e.NewValue.Init(bDel: false, client: (CN.Common.IClient)Panel3, myName: "Panel33");
+			if (!e.NewValue.IsInited) e.NewValue.Init(false, client: (CN.Common.IClient)Panel3, "Panel33");
 		}
 	} // OnPanel33Changed
 
@@ -619,7 +619,7 @@ public partial class DocEditGrid {
 		if(e.NewValue!=null) {
 			HasPanel3=true;
 // 此处请使用Combo/Check/Text/Number列的Init方法初始化列
-			if (!e.NewValue.IsInited) e.NewValue.Init(bDel: false, client: (CN.Common.IClient)Panel3, myName: "Panel34");
+			if (!e.NewValue.IsInited) e.NewValue.Init(false, client: (CN.Common.IClient)Panel3, "Panel34");
 		}
 	} // OnPanel34Changed
 
@@ -656,7 +656,7 @@ public partial class DocEditGrid {
 		if(e.NewValue!=null) {
 			HasPanel3=true;
 // 此处请使用Combo/Check/Text/Number列的Init方法初始化列
-			if (!e.NewValue.IsInited) e.NewValue.Init(bDel: false, client: (CN.Common.IClient)Panel3, myName: "Panel35");
+			if (!e.NewValue.IsInited) e.NewValue.Init(false, client: (CN.Common.IClient)Panel3, "Panel35");
 		}
 	} // OnPanel35Changed
 
@@ -693,7 +693,7 @@ public partial class DocEditGrid {
 		if(e.NewValue!=null) {
 			HasPanel3=true;
 // 此处请使用Combo/Check/Text/Number列的Init方法初始化列
-			if (!e.NewValue.IsInited) e.NewValue.Init(bDel: false, client: (CN.Common.IClient)Panel3, myName: "Panel36");
+			if (!e.NewValue.IsInited) e.NewValue.Init(false, client: (CN.Common.IClient)Panel3, "Panel36");
 		}
 	} // OnPanel36Changed
 
@@ -730,7 +730,7 @@ public partial class DocEditGrid {
 		if(e.NewValue!=null) {
 			HasPanel3=true;
 // 此处请使用Combo/Check/Text/Number列的Init方法初始化列
-			if (!e.NewValue.IsInited) e.NewValue.Init(bDel: false, client: (CN.Common.IClient)Panel3, myName: "Panel37");
+			if (!e.NewValue.IsInited) e.NewValue.Init(false, client: (CN.Common.IClient)Panel3, "Panel37");
 		}
 	} // OnPanel37Changed
 
@@ -769,7 +769,7 @@ public partial class DocEditGrid {
 			// Panel31's handler.
 			HasPanel31=true;
 // 此处请使用Combo/Check/Text/Number列的Init方法初始化列
-			if (!e.NewValue.IsInited) e.NewValue.Init(bDel: false, client: (CN.Common.IClient)Panel31, myName: "Panel311");
+			if (!e.NewValue.IsInited) e.NewValue.Init(false, client: (CN.Common.IClient)Panel31, "Panel311");
 		}
 	} // OnPanel311Changed
 

@@ -277,6 +277,15 @@ namespace DORLADOR.FA.FAMb.Base {
 		/// Only the event and its raising setter are declared for Panel4181 in this region.
 		/// </summary>
 		public event PropertyChangeHandler<AyDataGridViewTextBoxColumn> Panel4181Changed;
+		protected virtual void OnPanel4181Changed( PropertyChangeArgs<AyDataGridViewTextBoxColumn> e ) {
+			if ( e.OldValue!=null ) {
+				e.OldValue.Dispose();
+			}
+			if ( e.NewValue!=null ) {
+				HasPanel418=true;
+				if ( !e.NewValue.IsInited ) e.NewValue.Init ( false, this.Panel418, "Panel4181" );
+			}
+		}
 		#endregion Panel4181 --AyDataGridViewTextBoxColumn
 
 		#region Panel416

@@ -8,6 +8,12 @@ namespace DORLADOR.FA.FAMb.Base
 {
     public partial class DocEditGrid : FormGridView
     {
+        private AyDataGridViewTextBoxColumn _Panel14;
+        private AyDataGridViewTextBoxColumn _Panel15;
+        private AyDataGridViewTextBoxColumn _Panel16;
+        private AyDataGridViewTextBoxColumn _Panel111;
+        private AyDataGridViewTextBoxColumn _S1;
+        private AyDataGridViewTextBoxColumn _Panel121;
         private AyDataGridViewTextBoxColumn _S2;
         private AyDataGridViewTextBoxColumn _Panel131;
         private AyDataGridViewTextBoxColumn _S3;
@@ -175,12 +181,12 @@ namespace DORLADOR.FA.FAMb.Base
         protected virtual void InitializeComboBox()
         {
             this.comboBoxTable = new DataTable  ("comboBox" );
-            this.comboBoxTable.Columns.AddRange(
+            this.comboBoxTable.Columns.AddRange(new DataColumn[] {
                 new DataColumn  ("DIR",          typeof(String)),
                 new DataColumn  ("CDIR",         typeof(String)),
                 new DataColumn  ("TITLE",        typeof(String)),
                 new DataColumn  ("DEFAULTVALUE", typeof(String))
-            );
+            });
             this.comboBoxTable.CaseSensitive =true;
             this.comboBoxTable.BeginLoadData();
             this.comboBoxTable.EndLoadData();

@@ -2,7 +2,6 @@ using System.Windows.Forms;
 
 using CN.Common;
 using DORLADOR.Pd;
-using static CN.Common.ShareObject;
 
 namespace DORLADOR.FA.FAMb.Base
 {

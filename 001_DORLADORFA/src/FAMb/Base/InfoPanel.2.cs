@@ -75,7 +75,7 @@ namespace DORLADOR.FA.FAMb.Base {
                 // A panel that reports IsInited is not initialised again. This means a part built
                 // and initialised elsewhere keeps its own setup and is not rebound to this form
                 // under this element name.
-                if(!e.NewValue.IsInited) e.NewValue.Init(isDesignMode: false, client: this, elementName: "Panel0");
+                if(!e.NewValue.IsInited) e.NewValue.Init(false, client: this, "Panel0");
             }
         }
         /// <summary>
@@ -126,7 +126,7 @@ namespace DORLADOR.FA.FAMb.Base {
                 e.OldValue.Dispose();
             }
             if(e.NewValue != null) {
-                if(!e.NewValue.IsInited) e.NewValue.Init(isDesignMode: false, client: this, elementName: "UUID_item");
+                if(!e.NewValue.IsInited) e.NewValue.Init(false, client: this, "UUID_item");
             }
         }
         protected virtual global::CN.Common.AyLabel DefaultUUID_label() {
@@ -170,7 +170,7 @@ namespace DORLADOR.FA.FAMb.Base {
                 e.OldValue.Dispose();
             }
             if(e.NewValue != null) {
-                if(!e.NewValue.IsInited) e.NewValue.Init(isDesignMode: false, client: this, elementName: "UUID_label");
+                if(!e.NewValue.IsInited) e.NewValue.Init(false, client: this, "UUID_label");
             }
         }
         protected virtual global::CN.Common.AySelectTextBox DefaultUUID() {
@@ -221,7 +221,7 @@ namespace DORLADOR.FA.FAMb.Base {
             if(e.NewValue != null) {
                 // Only a text box that is not yet initialised is bound to this form under the name
                 // "UUID". A pre-initialised box keeps its existing binding.
-                if(!e.NewValue.IsInited) e.NewValue.Init(isDesignMode: false, client: this, elementName: "UUID");
+                if(!e.NewValue.IsInited) e.NewValue.Init(false, client: this, "UUID");
             }
         }
         protected virtual global::CN.Common.PanelViewItem DefaultTID_item() {
@@ -265,7 +265,7 @@ namespace DORLADOR.FA.FAMb.Base {
                 e.OldValue.Dispose();
             }
             if(e.NewValue != null) {
-                if(!e.NewValue.IsInited) e.NewValue.Init(isDesignMode: false, client: this, elementName: "TID_item");
+                if(!e.NewValue.IsInited) e.NewValue.Init(false, client: this, "TID_item");
             }
         }
         protected virtual global::CN.Common.AyLabel DefaultTID_label() {
@@ -306,7 +306,7 @@ namespace DORLADOR.FA.FAMb.Base {
                 e.OldValue.Dispose();
             }
             if(e.NewValue != null) {
-                if(!e.NewValue.IsInited) e.NewValue.Init(isDesignMode: false, client: this, elementName: "TID_label");
+                if(!e.NewValue.IsInited) e.NewValue.Init(false, client: this, "TID_label");
             }
         }
         protected virtual global::CN.Common.AySelectTextBox DefaultTID() {
@@ -350,7 +350,7 @@ namespace DORLADOR.FA.FAMb.Base {
                 e.OldValue.Dispose();
             }
             if(e.NewValue != null) {
-                if(!e.NewValue.IsInited) e.NewValue.Init(isDesignMode: false, client: this, elementName: "TID");
+                if(!e.NewValue.IsInited) e.NewValue.Init(false, client: this, "TID");
             }
         }
         protected virtual global::CN.Common.PanelViewItem DefaultBZ_item() {
@@ -391,7 +391,7 @@ namespace DORLADOR.FA.FAMb.Base {
                 e.OldValue.Dispose();
             }
             if(e.NewValue != null) {
-                if(!e.NewValue.IsInited) e.NewValue.Init(isDesignMode: false, client: this, elementName: "BZ_item");
+                if(!e.NewValue.IsInited) e.NewValue.Init(false, client: this, "BZ_item");
             }
         }
         protected virtual global::CN.Common.AyLabel DefaultBZ_label() {
@@ -431,7 +431,7 @@ namespace DORLADOR.FA.FAMb.Base {
                 e.OldValue.Dispose();
             }
             if(e.NewValue != null) {
-                if(!e.NewValue.IsInited) e.NewValue.Init(isDesignMode: false, client: this, elementName: "BZ_label");
+                if(!e.NewValue.IsInited) e.NewValue.Init(false, client: this, "BZ_label");
             }
         }
         protected virtual global::CN.Common.AySelectTextBox DefaultBZ() {
@@ -474,7 +474,7 @@ namespace DORLADOR.FA.FAMb.Base {
                 e.OldValue.Dispose();
             }
             if(e.NewValue != null) {
-                if(!e.NewValue.IsInited) e.NewValue.Init(isDesignMode: false, client: this, elementName: "BZ");
+                if(!e.NewValue.IsInited) e.NewValue.Init(false, client: this, "BZ");
             }
         }
         protected virtual global::CN.Common.PanelViewItem DefaultNODES_item() {
@@ -514,7 +514,7 @@ namespace DORLADOR.FA.FAMb.Base {
                 e.OldValue.Dispose();
             }
             if(e.NewValue != null) {
-                if(!e.NewValue.IsInited) e.NewValue.Init(isDesignMode: false, client: this, elementName: "NODES_item");
+                if(!e.NewValue.IsInited) e.NewValue.Init(false, client: this, "NODES_item");
             }
         }
         protected virtual global::CN.Common.AyLabel DefaultNODES_label() {
@@ -554,7 +554,7 @@ namespace DORLADOR.FA.FAMb.Base {
                 e.OldValue.Dispose();
             }
             if(e.NewValue != null) {
-                if(!e.NewValue.IsInited) e.NewValue.Init(isDesignMode: false, client: this, elementName: "NODES_label");
+                if(!e.NewValue.IsInited) e.NewValue.Init(false, client: this, "NODES_label");
             }
         }
         protected virtual global::CN.Common.AySelectTextBox DefaultNODES() {
@@ -597,7 +597,7 @@ namespace DORLADOR.FA.FAMb.Base {
                 e.OldValue.Dispose();
             }
             if(e.NewValue != null) {
-                if(!e.NewValue.IsInited) e.NewValue.Init(isDesignMode: false, client: this, elementName: "NODES");
+                if(!e.NewValue.IsInited) e.NewValue.Init(false, client: this, "NODES");
             }
         }
         protected virtual global::CN.Common.PanelViewItem DefaultVER_item() {
@@ -638,7 +638,7 @@ namespace DORLADOR.FA.FAMb.Base {
                 e.OldValue.Dispose();
             }
             if(e.NewValue != null) {
-                if(!e.NewValue.IsInited) e.NewValue.Init(isDesignMode: false, client: this, elementName: "VER_item");
+                if(!e.NewValue.IsInited) e.NewValue.Init(false, client: this, "VER_item");
             }
         }
         protected virtual global::CN.Common.AyLabel DefaultVER_label() {
@@ -678,7 +678,7 @@ namespace DORLADOR.FA.FAMb.Base {
                 e.OldValue.Dispose();
             }
             if(e.NewValue != null) {
-                if(!e.NewValue.IsInited) e.NewValue.Init(isDesignMode: false, client: this, elementName: "VER_label");
+                if(!e.NewValue.IsInited) e.NewValue.Init(false, client: this, "VER_label");
             }
         }
         protected virtual global::CN.Common.AySelectTextBox DefaultVER() {
@@ -722,7 +722,7 @@ namespace DORLADOR.FA.FAMb.Base {
                 e.OldValue.Dispose();
             }
             if(e.NewValue != null) {
-                if(!e.NewValue.IsInited) e.NewValue.Init(isDesignMode: false, client: this, elementName: "VER");
+                if(!e.NewValue.IsInited) e.NewValue.Init(false, client: this, "VER");
             }
         }
         protected virtual global::CN.Common.PanelViewItem DefaultLCK_item() {
@@ -762,7 +762,7 @@ namespace DORLADOR.FA.FAMb.Base {
                 e.OldValue.Dispose();
             }
             if(e.NewValue != null) {
-                if(!e.NewValue.IsInited) e.NewValue.Init(isDesignMode: false, client: this, elementName: "LCK_item");
+                if(!e.NewValue.IsInited) e.NewValue.Init(false, client: this, "LCK_item");
             }
         }
         protected virtual global::CN.Common.AyLabel DefaultLCK_label() {
@@ -802,7 +802,7 @@ namespace DORLADOR.FA.FAMb.Base {
                 e.OldValue.Dispose();
             }
             if(e.NewValue != null) {
-                if(!e.NewValue.IsInited) e.NewValue.Init(isDesignMode: false, client: this, elementName: "LCK_label");
+                if(!e.NewValue.IsInited) e.NewValue.Init(false, client: this, "LCK_label");
             }
         }
         protected virtual global::CN.Common.AySelectTextBox DefaultLCK() {
@@ -843,7 +843,7 @@ namespace DORLADOR.FA.FAMb.Base {
                 e.OldValue.Dispose();
             }
             if(e.NewValue != null) {
-                if(!e.NewValue.IsInited) e.NewValue.Init(isDesignMode: false, client: this, elementName: "LCK");
+                if(!e.NewValue.IsInited) e.NewValue.Init(false, client: this, "LCK");
             }
         }
         protected virtual global::CN.Common.PanelViewItem DefaultLCKTITLE_item() {
@@ -883,7 +883,7 @@ namespace DORLADOR.FA.FAMb.Base {
                 e.OldValue.Dispose();
             }
             if(e.NewValue != null) {
-                if(!e.NewValue.IsInited) e.NewValue.Init(isDesignMode: false, client: this, elementName: "LCKTITLE_item");
+                if(!e.NewValue.IsInited) e.NewValue.Init(false, client: this, "LCKTITLE_item");
             }
         }
         protected virtual global::CN.Common.AyLabel DefaultLCKTITLE_label() {
@@ -923,7 +923,7 @@ namespace DORLADOR.FA.FAMb.Base {
                 e.OldValue.Dispose();
             }
             if(e.NewValue != null) {
-                if(!e.NewValue.IsInited) e.NewValue.Init(isDesignMode: false, client: this, elementName: "LCKTITLE_label");
+                if(!e.NewValue.IsInited) e.NewValue.Init(false, client: this, "LCKTITLE_label");
             }
         }
         protected virtual global::CN.Common.AySelectTextBox DefaultLCKTITLE() {
@@ -967,7 +967,7 @@ namespace DORLADOR.FA.FAMb.Base {
                 e.OldValue.Dispose();
             }
             if(e.NewValue != null) {
-                if(!e.NewValue.IsInited) e.NewValue.Init(isDesignMode: false, client: this, elementName: "LCKTITLE");
+                if(!e.NewValue.IsInited) e.NewValue.Init(false, client: this, "LCKTITLE");
             }
         }
         protected virtual global::CN.Common.PanelViewItem DefaultLCKTIME_item() {
@@ -1007,7 +1007,7 @@ namespace DORLADOR.FA.FAMb.Base {
                 e.OldValue.Dispose();
             }
             if(e.NewValue != null) {
-                if(!e.NewValue.IsInited) e.NewValue.Init(isDesignMode: false, client: this, elementName: "LCKTIME_item");
+                if(!e.NewValue.IsInited) e.NewValue.Init(false, client: this, "LCKTIME_item");
             }
         }
         /// <summary>
