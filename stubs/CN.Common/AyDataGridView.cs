@@ -1,7 +1,20 @@
-// Replacement of the CN.Common framework: the grid of a FormGridView, an owner its columns are joined to.
+// Replacement of the CN.Common framework: the grid of a FormGridView, an owner its columns are joined to;
+// its rows are AyDataGridViewRow and a changed cell is handed to the FormGridView.
 using System.Windows.Forms;
 
 namespace CN.Common
 {
-    public partial class AyDataGridView : DataGridView, IClient { }
+    public partial class AyDataGridView : DataGridView, IClient
+    {
+        public AyDataGridView() { RowTemplate = new AyDataGridViewRow(); }
+
+        protected override void OnCellValueChanged(DataGridViewCellEventArgs e)
+        {
+            base.OnCellValueChanged(e);
+            var owner = Parent as FormGridView;
+            if (owner == null || e.RowIndex < 0 || e.ColumnIndex < 0) return;
+            var row = Rows[e.RowIndex] as AyDataGridViewRow;
+            if (row != null) owner.RaiseCellValueChanged(row, row.Cells[e.ColumnIndex]);
+        }
+    }
 }

@@ -8,9 +8,9 @@ namespace CN.Common
 {
     public partial class FormListView : AyForm
     {
-        ListView list;
+        AyListView list;
 
-        public ListView ListView
+        public AyListView ListView
         {
             get { return list; }
             set

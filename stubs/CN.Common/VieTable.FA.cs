@@ -9,5 +9,10 @@ namespace CN.Common
         {
             return NewRow(path, vie, cdir, title, where, "");
         }
+
+        public DataRow NewRow(string path, string vie, string cdir, string title, string where, string script, object args)
+        {
+            return NewRow(path, vie, cdir, title, where, script);
+        }
     }
 }

@@ -1,6 +1,4 @@
 using CN.Common;
-using ActClient = CN.Common.ActClient;
-using FrameAtt = CN.Common.FrameAtt;
 
 namespace DORLADOR.FA.BellaBex.Base
 {

@@ -1,5 +1,4 @@
 using CN.Common;
-using static CN.Common.Localization;
 using System;
 using System.Drawing.Design;
 using System.Windows.Forms;

@@ -1,7 +1,6 @@
 namespace DORLADOR.FA.FAFb.Base
 {
   using CN.Common;
-  using static CN.Common.CNPub;
 
   /// <summary>
   /// 设计视图

@@ -4,7 +4,6 @@ namespace DORLADOR.FA.FAFb.Base
   using CN.Common;
   using DORLADOR.Pd;
   using System.Data.Common;
-  using static CN.Common.CNPub;
 
   /// <summary>
   /// 选择=>Base

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Data;
 using DataRow = System.Data.DataRow;
 using System.Data.SqlClient;
-using AyDataSetPropertyAttribute = CN.Common.AyDataSetPropertyAttribute;
 using System.Data.Common;
 
 namespace DORLADOR.FA.FAFc.Ac

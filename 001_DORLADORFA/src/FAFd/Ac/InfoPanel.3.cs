@@ -1,5 +1,3 @@
-using FCode = CN.Common.FCode;
-using FSql = CN.Common.FSql;
 using System.Xml.Serialization;
 using CN.Common;
 using DORLADOR.FA.FAFd;

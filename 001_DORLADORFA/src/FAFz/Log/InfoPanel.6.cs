@@ -76,7 +76,7 @@ namespace DORLADOR.FA.FAFz.Log
 
             if ((object)e.NewValue != null)
             {
-                if (!e.NewValue.IsInited) e.NewValue.Init(uitInit: false, this, nameof(THICK_item));
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, this, nameof(THICK_item));
             }
         }
 
@@ -129,7 +129,7 @@ namespace DORLADOR.FA.FAFz.Log
 
             if ((object)e.NewValue != null)
             {
-                if (!e.NewValue.IsInited) e.NewValue.Init(uitInit: false, this, nameof(THICK_label) );
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, this, nameof(THICK_label) );
             }
         }
 
@@ -182,7 +182,7 @@ namespace DORLADOR.FA.FAFz.Log
 
             if ((object)e.NewValue != null)
             {
-                if (!e.NewValue.IsInited) e.NewValue.Init(uitInit: false, this, nameof(THICK) );
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, this, nameof(THICK) );
             }
         }
 
@@ -232,7 +232,7 @@ namespace DORLADOR.FA.FAFz.Log
 
             if ((object)e.NewValue != null)
             {
-                if (!e.NewValue.IsInited) e.NewValue.Init(uitInit: false, this, nameof(FONT_item));
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, this, nameof(FONT_item));
             }
         }
 
@@ -282,7 +282,7 @@ namespace DORLADOR.FA.FAFz.Log
 
             if ((object)e.NewValue != null)
             {
-                if (!e.NewValue.IsInited) e.NewValue.Init(uitInit: false, this, nameof(FONT_label) );
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, this, nameof(FONT_label) );
             }
         }
 
@@ -335,7 +335,7 @@ namespace DORLADOR.FA.FAFz.Log
 
             if ((object)e.NewValue != null)
             {
-                if (!e.NewValue.IsInited) e.NewValue.Init(uitInit: false, this, nameof(FONT) );
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, this, nameof(FONT) );
             }
         }
 
@@ -386,7 +386,7 @@ namespace DORLADOR.FA.FAFz.Log
             {
                 // The name passed to Init is taken from nameof, so renaming the property changes
                 // the binding name as well.
-                if (!e.NewValue.IsInited) e.NewValue.Init(uitInit: false, this, nameof(FORECOLOR_item ));
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, this, nameof(FORECOLOR_item ));
             }
         }
 
@@ -433,7 +433,7 @@ namespace DORLADOR.FA.FAFz.Log
 
             if ((object)e.NewValue != null)
             {
-                if (!e.NewValue.IsInited) e.NewValue.Init(uitInit: false, this, nameof(FORECOLOR_label ));
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, this, nameof(FORECOLOR_label ));
             }
         }
 
@@ -486,7 +486,7 @@ namespace DORLADOR.FA.FAFz.Log
 
             if ((object)e.NewValue != null)
             {
-                if (!e.NewValue.IsInited) e.NewValue.Init(uitInit: false, this, nameof(FORECOLOR ));
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, this, nameof(FORECOLOR ));
             }
         }
 
@@ -536,7 +536,7 @@ namespace DORLADOR.FA.FAFz.Log
 
             if ((object)e.NewValue != null)
             {
-                if (!e.NewValue.IsInited) e.NewValue.Init(uitInit: false, this, nameof(BACKCOLOR_item ));
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, this, nameof(BACKCOLOR_item ));
             }
         }
 
@@ -582,7 +582,7 @@ namespace DORLADOR.FA.FAFz.Log
 
             if ((object)e.NewValue != null)
             {
-                if (!e.NewValue.IsInited) e.NewValue.Init(uitInit: false, this, nameof(BACKCOLOR_label) );
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, this, nameof(BACKCOLOR_label) );
             }
         }
 
@@ -632,7 +632,7 @@ namespace DORLADOR.FA.FAFz.Log
 
             if ((object)e.NewValue != null)
             {
-                if (!e.NewValue.IsInited) e.NewValue.Init(uitInit: false, this, nameof(BACKCOLOR) );
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, this, nameof(BACKCOLOR) );
             }
         }
 
@@ -682,7 +682,7 @@ namespace DORLADOR.FA.FAFz.Log
 
             if ((object)e.NewValue != null)
             {
-                if (!e.NewValue.IsInited) e.NewValue.Init(uitInit: false, this, nameof(IMAGE_item) );
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, this, nameof(IMAGE_item) );
             }
         }
 
@@ -728,7 +728,7 @@ namespace DORLADOR.FA.FAFz.Log
 
             if ((object)e.NewValue != null)
             {
-                if (!e.NewValue.IsInited) e.NewValue.Init(uitInit: false, this, nameof(IMAGE_label) );
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, this, nameof(IMAGE_label) );
             }
         }
 
@@ -778,7 +778,7 @@ namespace DORLADOR.FA.FAFz.Log
 
             if ((object)e.NewValue != null)
             {
-                if (!e.NewValue.IsInited) e.NewValue.Init(uitInit: false, this, nameof(IMAGE) );
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, this, nameof(IMAGE) );
             }
         }
 
@@ -827,7 +827,7 @@ namespace DORLADOR.FA.FAFz.Log
 
             if ((object)e.NewValue != null)
             {
-                if (!e.NewValue.IsInited) e.NewValue.Init(uitInit: false, this, nameof(BACKIMAGE_item) );
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, this, nameof(BACKIMAGE_item) );
             }
         }
 
@@ -873,7 +873,7 @@ namespace DORLADOR.FA.FAFz.Log
 
             if ((object)e.NewValue != null)
             {
-                if (!e.NewValue.IsInited) e.NewValue.Init(uitInit: false, this, nameof(BACKIMAGE_label) );
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, this, nameof(BACKIMAGE_label) );
             }
         }
 
@@ -922,7 +922,7 @@ namespace DORLADOR.FA.FAFz.Log
 
             if ((object)e.NewValue != null)
             {
-                if (!e.NewValue.IsInited) e.NewValue.Init(uitInit: false, this, nameof(BACKIMAGE) );
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, this, nameof(BACKIMAGE) );
             }
         }
 
@@ -971,7 +971,7 @@ namespace DORLADOR.FA.FAFz.Log
 
             if ((object)e.NewValue != null)
             {
-                if (!e.NewValue.IsInited) e.NewValue.Init(uitInit: false, this, nameof(PROPERTY_item) );
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, this, nameof(PROPERTY_item) );
             }
         }
 
@@ -1017,7 +1017,7 @@ namespace DORLADOR.FA.FAFz.Log
 
             if ((object)e.NewValue != null)
             {
-                if (!e.NewValue.IsInited) e.NewValue.Init(uitInit: false, this, nameof(PROPERTY_label) );
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, this, nameof(PROPERTY_label) );
             }
         }
 
@@ -1078,7 +1078,7 @@ namespace DORLADOR.FA.FAFz.Log
             {
                 // FormRichTextBox is cast to FormBase to reach IsInited and Init. The cast throws
                 // if a subclass's control is not a FormBase.
-                if (!((FormBase)e.NewValue).IsInited) ((FormBase)e.NewValue).Init(uitInit: false, this, nameof(PROPERTY) );
+                if (!((FormBase)e.NewValue).IsInited) ((FormBase)e.NewValue).Init(false, this, nameof(PROPERTY) );
             }
         }
 

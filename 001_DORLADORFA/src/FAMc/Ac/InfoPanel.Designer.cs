@@ -59,7 +59,7 @@ namespace DORLADOR.FA.FAMc.Ac
             {
                 e.OldValue.Dispose();
             }
-            if (e.NewValue != null) { if (!e.NewValue.IsInited) e.NewValue.Init(inited_: false, parent_: this, name_: "Panel0", args_: new object[] { }); }
+            if (e.NewValue != null) { if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "Panel0", new object[] { }); }
         }
     
         protected virtual CN.Common.PanelViewItem DefaultUUID_item()
@@ -112,7 +112,7 @@ namespace DORLADOR.FA.FAMc.Ac
             {
                 e.OldValue.Dispose();
             }
-            if (e.NewValue != null) { if (!e.NewValue.IsInited) e.NewValue.Init(inited_: false, parent_: this, name_: "UUID_item", args_: new object[] { }); }
+            if (e.NewValue != null) { if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "UUID_item", new object[] { }); }
         }
     
         protected virtual CN.Common.AyLabel DefaultUUID_label()
@@ -165,7 +165,7 @@ namespace DORLADOR.FA.FAMc.Ac
             {
                 e.OldValue.Dispose();
             }
-            if (e.NewValue != null) { if (!e.NewValue.IsInited) e.NewValue.Init(inited_: false, parent_: this, name_: "UUID_label", args_: new object[] { }); }
+            if (e.NewValue != null) { if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "UUID_label", new object[] { }); }
         }
     
         protected virtual CN.Common.AySelectTextBox DefaultUUID()
@@ -218,7 +218,7 @@ namespace DORLADOR.FA.FAMc.Ac
             {
                 e.OldValue.Dispose();
             }
-            if (e.NewValue != null) { if (!e.NewValue.IsInited) e.NewValue.Init(inited_: false, parent_: this, name_: "UUID", args_: new object[] { }); }
+            if (e.NewValue != null) { if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "UUID", new object[] { }); }
         }
     
         protected virtual CN.Common.PanelViewItem DefaultTID_item()
@@ -271,7 +271,7 @@ namespace DORLADOR.FA.FAMc.Ac
             {
                 e.OldValue.Dispose();
             }
-            if (e.NewValue != null) { if (!e.NewValue.IsInited) e.NewValue.Init(inited_: false, parent_: this, name_: "TID_item", args_: new object[] { }); }
+            if (e.NewValue != null) { if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "TID_item", new object[] { }); }
         }
     
         protected virtual CN.Common.AyLabel DefaultTID_label()
@@ -324,7 +324,7 @@ namespace DORLADOR.FA.FAMc.Ac
             {
                 e.OldValue.Dispose();
             }
-            if (e.NewValue != null) { if (!e.NewValue.IsInited) e.NewValue.Init(inited_: false, parent_: this, name_: "TID_label", args_: new object[] { }); }
+            if (e.NewValue != null) { if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "TID_label", new object[] { }); }
         }
     
         protected virtual CN.Common.AySelectTextBox DefaultTID()
@@ -377,7 +377,7 @@ namespace DORLADOR.FA.FAMc.Ac
             {
                 e.OldValue.Dispose();
             }
-            if (e.NewValue != null) { if (!e.NewValue.IsInited) e.NewValue.Init(inited_: false, parent_: this, name_: "TID", args_: new object[] { }); }
+            if (e.NewValue != null) { if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "TID", new object[] { }); }
         }
     
         protected virtual CN.Common.PanelViewItem DefaultBZ_item()
@@ -430,7 +430,7 @@ namespace DORLADOR.FA.FAMc.Ac
             {
                 e.OldValue.Dispose();
             }
-            if (e.NewValue != null) { if (!e.NewValue.IsInited) e.NewValue.Init(inited_: false, parent_: this, name_: "BZ_item", args_: new object[] { }); }
+            if (e.NewValue != null) { if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "BZ_item", new object[] { }); }
         }
     
         protected virtual CN.Common.AyLabel DefaultBZ_label()
@@ -483,7 +483,7 @@ namespace DORLADOR.FA.FAMc.Ac
             {
                 e.OldValue.Dispose();
             }
-            if (e.NewValue != null) { if (!e.NewValue.IsInited) e.NewValue.Init(inited_: false, parent_: this, name_: "BZ_label", args_: new object[] { }); }
+            if (e.NewValue != null) { if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "BZ_label", new object[] { }); }
         }
     
         protected virtual CN.Common.AySelectTextBox DefaultBZ()
@@ -536,7 +536,7 @@ namespace DORLADOR.FA.FAMc.Ac
             {
                 e.OldValue.Dispose();
             }
-            if (e.NewValue != null) { if (!e.NewValue.IsInited) e.NewValue.Init(inited_: false, parent_: this, name_: "BZ", args_: new object[] { }); }
+            if (e.NewValue != null) { if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "BZ", new object[] { }); }
         }
     
         protected virtual CN.Common.PanelViewItem DefaultNODES_item()
@@ -589,7 +589,7 @@ namespace DORLADOR.FA.FAMc.Ac
             {
                 e.OldValue.Dispose();
             }
-            if (e.NewValue != null) { if (!e.NewValue.IsInited) e.NewValue.Init(inited_: false, parent_: this, name_: "NODES_item", args_: new object[] { }); }
+            if (e.NewValue != null) { if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "NODES_item", new object[] { }); }
         }
     
         protected virtual CN.Common.AyLabel DefaultNODES_label()
@@ -642,7 +642,7 @@ namespace DORLADOR.FA.FAMc.Ac
             {
                 e.OldValue.Dispose();
             }
-            if (e.NewValue != null) { if (!e.NewValue.IsInited) e.NewValue.Init(inited_: false, parent_: this, name_: "NODES_label", args_: new object[] { }); }
+            if (e.NewValue != null) { if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "NODES_label", new object[] { }); }
         }
     
         protected virtual CN.Common.AySelectTextBox DefaultNODES()
@@ -695,7 +695,7 @@ namespace DORLADOR.FA.FAMc.Ac
             {
                 e.OldValue.Dispose();
             }
-            if (e.NewValue != null) { if (!e.NewValue.IsInited) e.NewValue.Init(inited_: false, parent_: this, name_: "NODES", args_: new object[] { }); }
+            if (e.NewValue != null) { if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "NODES", new object[] { }); }
         }
     
         protected virtual CN.Common.PanelViewItem DefaultVER_item()
@@ -748,7 +748,7 @@ namespace DORLADOR.FA.FAMc.Ac
             {
                 e.OldValue.Dispose();
             }
-            if (e.NewValue != null) { if (!e.NewValue.IsInited) e.NewValue.Init(inited_: false, parent_: this, name_: "VER_item", args_: new object[] { }); }
+            if (e.NewValue != null) { if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "VER_item", new object[] { }); }
         }
     
         protected virtual CN.Common.AyLabel DefaultVER_label()
@@ -801,7 +801,7 @@ namespace DORLADOR.FA.FAMc.Ac
             {
                 e.OldValue.Dispose();
             }
-            if (e.NewValue != null) { if (!e.NewValue.IsInited) e.NewValue.Init(inited_: false, parent_: this, name_: "VER_label", args_: new object[] { }); }
+            if (e.NewValue != null) { if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "VER_label", new object[] { }); }
         }
     
         protected virtual CN.Common.AySelectTextBox DefaultVER()
@@ -854,7 +854,7 @@ namespace DORLADOR.FA.FAMc.Ac
             {
                 e.OldValue.Dispose();
             }
-            if (e.NewValue != null) { if (!e.NewValue.IsInited) e.NewValue.Init(inited_: false, parent_: this, name_: "VER", args_: new object[] { }); }
+            if (e.NewValue != null) { if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "VER", new object[] { }); }
         }
     
         protected virtual CN.Common.PanelViewItem DefaultLCK_item()
@@ -907,7 +907,7 @@ namespace DORLADOR.FA.FAMc.Ac
             {
                 e.OldValue.Dispose();
             }
-            if (e.NewValue != null) { if (!e.NewValue.IsInited) e.NewValue.Init(inited_: false, parent_: this, name_: "LCK_item", args_: new object[] { }); }
+            if (e.NewValue != null) { if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "LCK_item", new object[] { }); }
         }
     
         protected virtual CN.Common.AyLabel DefaultLCK_label()
@@ -960,7 +960,7 @@ namespace DORLADOR.FA.FAMc.Ac
             {
                 e.OldValue.Dispose();
             }
-            if (e.NewValue != null) { if (!e.NewValue.IsInited) e.NewValue.Init(inited_: false, parent_: this, name_: "LCK_label", args_: new object[] { }); }
+            if (e.NewValue != null) { if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "LCK_label", new object[] { }); }
         }
     
         protected virtual CN.Common.AySelectTextBox DefaultLCK()
@@ -1013,7 +1013,7 @@ namespace DORLADOR.FA.FAMc.Ac
             {
                 e.OldValue.Dispose();
             }
-            if (e.NewValue != null) { if (!e.NewValue.IsInited) e.NewValue.Init(inited_: false, parent_: this, name_: "LCK", args_: new object[] { }); }
+            if (e.NewValue != null) { if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "LCK", new object[] { }); }
         }
     
         protected virtual CN.Common.PanelViewItem DefaultLCKTITLE_item()
@@ -1066,7 +1066,7 @@ namespace DORLADOR.FA.FAMc.Ac
             {
                 e.OldValue.Dispose();
             }
-            if (e.NewValue != null) { if (!e.NewValue.IsInited) e.NewValue.Init(inited_: false, parent_: this, name_: "LCKTITLE_item", args_: new object[] { }); }
+            if (e.NewValue != null) { if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "LCKTITLE_item", new object[] { }); }
         }
     
         protected virtual CN.Common.AyLabel DefaultLCKTITLE_label()
@@ -1119,7 +1119,7 @@ namespace DORLADOR.FA.FAMc.Ac
             {
                 e.OldValue.Dispose();
             }
-            if (e.NewValue != null) { if (!e.NewValue.IsInited) e.NewValue.Init(inited_: false, parent_: this, name_: "LCKTITLE_label", args_: new object[] { }); }
+            if (e.NewValue != null) { if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "LCKTITLE_label", new object[] { }); }
         }
     
         protected virtual CN.Common.AySelectTextBox DefaultLCKTITLE()
@@ -1172,7 +1172,7 @@ namespace DORLADOR.FA.FAMc.Ac
             {
                 e.OldValue.Dispose();
             }
-            if (e.NewValue != null) { if (!e.NewValue.IsInited) e.NewValue.Init(inited_: false, parent_: this, name_: "LCKTITLE", args_: new object[] { }); }
+            if (e.NewValue != null) { if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "LCKTITLE", new object[] { }); }
         }
     
         protected virtual CN.Common.PanelViewItem DefaultLCKTIME_item()
@@ -1225,7 +1225,7 @@ namespace DORLADOR.FA.FAMc.Ac
             {
                 e.OldValue.Dispose();
             }
-            if (e.NewValue != null) { if (!e.NewValue.IsInited) e.NewValue.Init(inited_: false, parent_: this, name_: "LCKTIME_item", args_: new object[] { }); }
+            if (e.NewValue != null) { if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "LCKTIME_item", new object[] { }); }
         }
     
         protected virtual CN.Common.AyLabel DefaultLCKTIME_label()

@@ -54,7 +54,7 @@ namespace DORLADOR.FA.FAMc.Base
                 HasPanel341 = true;
                 // A column that was already initialised keeps its existing parent and name. Only a
                 // fresh column is bound under Panel341 with the name "S59".
-                if(!e.NewValue.IsInited) e.NewValue.Init(inited:false,parent:Panel341,name:"S59");
+                if(!e.NewValue.IsInited) e.NewValue.Init(false,Panel341,name:"S59");
                 (this.DataGridView).Columns.Add(e.NewValue);
             }
         }
@@ -115,7 +115,7 @@ namespace DORLADOR.FA.FAMc.Base
                 // Enabling this panel first ensures its own parent, Panel3E, exists. A chain of
                 // leaf, panel and outer panel is built bottom-up from a single assignment.
                 HasPanel3E = true;
-                if(!e.NewValue.IsInited) e.NewValue.Init(inited:false,parent:Panel3E,name:"Panel351");
+                if(!e.NewValue.IsInited) e.NewValue.Init(false,Panel3E,name:"Panel351");
             }
         }
 
@@ -164,7 +164,7 @@ namespace DORLADOR.FA.FAMc.Base
             if (e.NewValue != null) {
                 // This must come before Init, which reads Panel351 and would otherwise get null.
                 HasPanel351 = true;
-                if(!e.NewValue.IsInited) e.NewValue.Init(inited:false,parent:Panel351,name:"S60");
+                if(!e.NewValue.IsInited) e.NewValue.Init(false,Panel351,name:"S60");
                 (this.DataGridView).Columns.Add(e.NewValue);
             }
         }
@@ -207,7 +207,7 @@ namespace DORLADOR.FA.FAMc.Base
 
             if (e.NewValue != null) {
                 HasPanel3F = true;
-                if(!e.NewValue.IsInited) e.NewValue.Init(inited:false,parent:Panel3F,name:"Panel361");
+                if(!e.NewValue.IsInited) e.NewValue.Init(false,Panel3F,name:"Panel361");
             }
         }
 
@@ -251,7 +251,7 @@ namespace DORLADOR.FA.FAMc.Base
 
             if (e.NewValue != null) {
                 HasPanel361 = true;
-                if(!e.NewValue.IsInited) e.NewValue.Init(inited:false,parent:Panel361,name:"S61");
+                if(!e.NewValue.IsInited) e.NewValue.Init(false,Panel361,name:"S61");
                 (this.DataGridView).Columns.Add(e.NewValue);
             }
         }
@@ -293,7 +293,7 @@ namespace DORLADOR.FA.FAMc.Base
 
             if (e.NewValue != null) {
                 HasPanel3G = true;
-                if(!e.NewValue.IsInited) e.NewValue.Init(inited:false,parent:Panel3G,name:"Panel371");
+                if(!e.NewValue.IsInited) e.NewValue.Init(false,Panel3G,name:"Panel371");
             }
         }
 
@@ -336,7 +336,7 @@ namespace DORLADOR.FA.FAMc.Base
 
             if (e.NewValue != null) {
                 HasPanel371 = true;
-                if(!e.NewValue.IsInited) e.NewValue.Init(inited:false,parent:Panel371,name:"S30");
+                if(!e.NewValue.IsInited) e.NewValue.Init(false,Panel371,name:"S30");
                 (this.DataGridView).Columns.Add(e.NewValue);
             }
         }
@@ -378,7 +378,7 @@ namespace DORLADOR.FA.FAMc.Base
 
             if (e.NewValue != null) {
                 HasPanel3H = true;
-                if(!e.NewValue.IsInited) e.NewValue.Init(inited:false,parent:Panel3H,name:"Panel381");
+                if(!e.NewValue.IsInited) e.NewValue.Init(false,Panel3H,name:"Panel381");
             }
         }
 
@@ -421,7 +421,7 @@ namespace DORLADOR.FA.FAMc.Base
 
             if (e.NewValue != null) {
                 HasPanel381 = true;
-                if(!e.NewValue.IsInited) e.NewValue.Init(inited:false,parent:Panel381,name:"S31");
+                if(!e.NewValue.IsInited) e.NewValue.Init(false,Panel381,name:"S31");
                 (this.DataGridView).Columns.Add(e.NewValue);
             }
         }
@@ -463,7 +463,7 @@ namespace DORLADOR.FA.FAMc.Base
 
             if (e.NewValue != null) {
                 HasPanel3I = true;
-                if(!e.NewValue.IsInited) e.NewValue.Init(inited:false,parent:Panel3I,name:"Panel391");
+                if(!e.NewValue.IsInited) e.NewValue.Init(false,Panel3I,name:"Panel391");
             }
         }
 
@@ -506,7 +506,7 @@ namespace DORLADOR.FA.FAMc.Base
 
             if (e.NewValue != null) {
                 HasPanel391 = true;
-                if(!e.NewValue.IsInited) e.NewValue.Init(inited:false,parent:Panel391,name:"S62");
+                if(!e.NewValue.IsInited) e.NewValue.Init(false,Panel391,name:"S62");
                 (this.DataGridView).Columns.Add(e.NewValue);
             }
         }
@@ -548,7 +548,7 @@ namespace DORLADOR.FA.FAMc.Base
 
             if (e.NewValue != null) {
                 HasPanel3J = true;
-                if(!e.NewValue.IsInited) e.NewValue.Init(inited:false,parent:Panel3J,name:"Panel3J1");
+                if(!e.NewValue.IsInited) e.NewValue.Init(false,Panel3J,name:"Panel3J1");
             }
         }
 
@@ -591,7 +591,7 @@ namespace DORLADOR.FA.FAMc.Base
 
             if (e.NewValue != null) {
                 HasPanel3J1 = true;
-                if(!e.NewValue.IsInited) e.NewValue.Init(inited:false,parent:Panel3J1,name:"S63");
+                if(!e.NewValue.IsInited) e.NewValue.Init(false,Panel3J1,name:"S63");
                 (this.DataGridView).Columns.Add(e.NewValue);
             }
         }
@@ -637,7 +637,7 @@ namespace DORLADOR.FA.FAMc.Base
                 // Once Panel4 exists, HasPanel4 is already true, so the setter returns and the
                 // existing Panel4 instance is shared.
                 HasPanel4 = true;
-                if(!e.NewValue.IsInited) e.NewValue.Init(inited:false,parent:Panel4,name:"Panel4A");
+                if(!e.NewValue.IsInited) e.NewValue.Init(false,Panel4,name:"Panel4A");
             }
         }
 
@@ -679,7 +679,7 @@ namespace DORLADOR.FA.FAMc.Base
 
             if (e.NewValue != null) {
                 HasPanel4 = true;
-                if(!e.NewValue.IsInited) e.NewValue.Init(inited:false,parent:Panel4,name:"Panel4B");
+                if(!e.NewValue.IsInited) e.NewValue.Init(false,Panel4,name:"Panel4B");
             }
         }
 
@@ -721,7 +721,7 @@ namespace DORLADOR.FA.FAMc.Base
 
             if (e.NewValue != null) {
                 HasPanel4 = true;
-                if(!e.NewValue.IsInited) e.NewValue.Init(inited:false,parent:Panel4,name:"Panel4C");
+                if(!e.NewValue.IsInited) e.NewValue.Init(false,Panel4,name:"Panel4C");
             }
         }
 
@@ -763,7 +763,7 @@ namespace DORLADOR.FA.FAMc.Base
 
             if (e.NewValue != null) {
                 HasPanel4 = true;
-                if(!e.NewValue.IsInited) e.NewValue.Init(inited:false,parent:Panel4,name:"Panel4D");
+                if(!e.NewValue.IsInited) e.NewValue.Init(false,Panel4,name:"Panel4D");
             }
         }
 
@@ -805,7 +805,7 @@ namespace DORLADOR.FA.FAMc.Base
 
             if (e.NewValue != null) {
                 HasPanel4 = true;
-                if(!e.NewValue.IsInited) e.NewValue.Init(inited:false,parent:Panel4,name:"Panel4E");
+                if(!e.NewValue.IsInited) e.NewValue.Init(false,Panel4,name:"Panel4E");
             }
         }
 
@@ -847,7 +847,7 @@ namespace DORLADOR.FA.FAMc.Base
 
             if (e.NewValue != null) {
                 HasPanel4 = true;
-                if(!e.NewValue.IsInited) e.NewValue.Init(inited:false,parent:Panel4,name:"Panel4F");
+                if(!e.NewValue.IsInited) e.NewValue.Init(false,Panel4,name:"Panel4F");
             }
         }
 

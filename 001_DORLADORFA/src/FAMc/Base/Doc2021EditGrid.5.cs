@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
-using LORVORIX.DaoModel;
 using CN.Common;
 namespace DORLADOR.FA.FAMc.Base
 {

@@ -1,8 +1,6 @@
 using System.Windows.Forms;
 
 using Ts = System.ComponentModel;
-using Fp = CN.Common.FormPub;
-using Cm = CN.Common.CN;
 using CN.Common;
 using DORLADOR.Pd;
 namespace DORLADOR.FA.FAMc.Base

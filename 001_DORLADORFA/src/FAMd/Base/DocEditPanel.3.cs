@@ -1,5 +1,4 @@
 using CN.Common;
-using DORLADOR.Daemon;
 
 namespace DORLADOR.FA.FAMd.Base
 {

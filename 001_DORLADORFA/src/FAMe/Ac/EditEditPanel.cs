@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using CN.Common;
 using lac = DORLADOR.FA.FAMe.Ac;
 
-using static CN.Common.GlobalPool;
 
 namespace DORLADOR.FA.FAMe.Ac
 {

@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Comp=CN.Common;
-using AyNr=CN.AyNr;
-using RsCtrl=CN.RsCtrl;
 
 namespace DORLADOR.FA.FAMe.Ac 
 {

@@ -56,7 +56,7 @@ namespace DORLADOR.FA.FAMg.Ac
 			{
 				// The name passed must match this property's name exactly; each property in this
 				// panel passes its own name in the same way.
-				e.NewValue.Init(autoCreate: false, this, "ACOWNER_item");
+				e.NewValue.Init(false, this, "ACOWNER_item");
 			}
 		}
 
@@ -124,7 +124,7 @@ namespace DORLADOR.FA.FAMg.Ac
 			}
 			if (e.NewValue != null && !e.NewValue.IsInited)
 			{
-				e.NewValue.Init(autoCreate: false, this, "ACOWNER_label");
+				e.NewValue.Init(false, this, "ACOWNER_label");
 			}
 		}
 
@@ -189,7 +189,7 @@ namespace DORLADOR.FA.FAMg.Ac
 			}
 			if (e.NewValue != null && !e.NewValue.IsInited)
 			{
-				e.NewValue.Init(autoCreate: false, this, "ACOWNER");
+				e.NewValue.Init(false, this, "ACOWNER");
 			}
 		}
 
@@ -247,7 +247,7 @@ namespace DORLADOR.FA.FAMg.Ac
 			}
 			if (e.NewValue != null && !e.NewValue.IsInited)
 			{
-				e.NewValue.Init(autoCreate: false, this, "OWNERUUID_item");
+				e.NewValue.Init(false, this, "OWNERUUID_item");
 			}
 		}
 
@@ -300,7 +300,7 @@ namespace DORLADOR.FA.FAMg.Ac
 			}
 			if (e.NewValue != null && !e.NewValue.IsInited)
 			{
-				e.NewValue.Init(autoCreate: false, this, "OWNERUUID_label");
+				e.NewValue.Init(false, this, "OWNERUUID_label");
 			}
 		}
 
@@ -362,7 +362,7 @@ namespace DORLADOR.FA.FAMg.Ac
 			// without it being initialised again.
 			if (e.NewValue != null && !e.NewValue.IsInited)
 			{
-				e.NewValue.Init(autoCreate: false, this, "OWNERUUID");
+				e.NewValue.Init(false, this, "OWNERUUID");
 			}
 		}
 
@@ -415,7 +415,7 @@ namespace DORLADOR.FA.FAMg.Ac
 			}
 			if (e.NewValue != null && !e.NewValue.IsInited)
 			{
-				e.NewValue.Init(autoCreate: false, this, "OWNERTITLE_item");
+				e.NewValue.Init(false, this, "OWNERTITLE_item");
 			}
 		}
 
@@ -468,7 +468,7 @@ namespace DORLADOR.FA.FAMg.Ac
 			}
 			if (e.NewValue != null && !e.NewValue.IsInited)
 			{
-				e.NewValue.Init(autoCreate: false, this, "OWNERTITLE_label");
+				e.NewValue.Init(false, this, "OWNERTITLE_label");
 			}
 		}
 
@@ -529,7 +529,7 @@ namespace DORLADOR.FA.FAMg.Ac
 			}
 			if (e.NewValue != null && !e.NewValue.IsInited)
 			{
-				e.NewValue.Init(autoCreate: false, this, "OWNERTITLE");
+				e.NewValue.Init(false, this, "OWNERTITLE");
 			}
 		}
 
@@ -582,7 +582,7 @@ namespace DORLADOR.FA.FAMg.Ac
 			}
 			if (e.NewValue != null && !e.NewValue.IsInited)
 			{
-				e.NewValue.Init(autoCreate: false, this, "OWNERTIME_item");
+				e.NewValue.Init(false, this, "OWNERTIME_item");
 			}
 		}
 
@@ -635,7 +635,7 @@ namespace DORLADOR.FA.FAMg.Ac
 			}
 			if (e.NewValue != null && !e.NewValue.IsInited)
 			{
-				e.NewValue.Init(autoCreate: false, this, "OWNERTIME_label");
+				e.NewValue.Init(false, this, "OWNERTIME_label");
 			}
 		}
 
@@ -697,7 +697,7 @@ namespace DORLADOR.FA.FAMg.Ac
 			}
 			if (e.NewValue != null && !e.NewValue.IsInited)
 			{
-				e.NewValue.Init(autoCreate: false, this, "OWNERTIME");
+				e.NewValue.Init(false, this, "OWNERTIME");
 			}
 		}
 
@@ -750,7 +750,7 @@ namespace DORLADOR.FA.FAMg.Ac
 			}
 			if (e.NewValue != null && !e.NewValue.IsInited)
 			{
-				e.NewValue.Init(autoCreate: false, this, "MODIFYUUID_item");
+				e.NewValue.Init(false, this, "MODIFYUUID_item");
 			}
 		}
 
@@ -803,7 +803,7 @@ namespace DORLADOR.FA.FAMg.Ac
 			}
 			if (e.NewValue != null && !e.NewValue.IsInited)
 			{
-				e.NewValue.Init(autoCreate: false, this, "MODIFYUUID_label");
+				e.NewValue.Init(false, this, "MODIFYUUID_label");
 			}
 		}
 
@@ -864,7 +864,7 @@ namespace DORLADOR.FA.FAMg.Ac
 			}
 			if (e.NewValue != null && !e.NewValue.IsInited)
 			{
-				e.NewValue.Init(autoCreate: false, this, "MODIFYUUID");
+				e.NewValue.Init(false, this, "MODIFYUUID");
 			}
 		}
 
@@ -917,7 +917,7 @@ namespace DORLADOR.FA.FAMg.Ac
 			}
 			if (e.NewValue != null && !e.NewValue.IsInited)
 			{
-				e.NewValue.Init(autoCreate: false, this, "MODIFYTITLE_item");
+				e.NewValue.Init(false, this, "MODIFYTITLE_item");
 			}
 		}
 
@@ -970,7 +970,7 @@ namespace DORLADOR.FA.FAMg.Ac
 			}
 			if (e.NewValue != null && !e.NewValue.IsInited)
 			{
-				e.NewValue.Init(autoCreate: false, this, "MODIFYTITLE_label");
+				e.NewValue.Init(false, this, "MODIFYTITLE_label");
 			}
 		}
 
@@ -1027,7 +1027,7 @@ namespace DORLADOR.FA.FAMg.Ac
 			}
 			if (e.NewValue != null && !e.NewValue.IsInited)
 			{
-				e.NewValue.Init(autoCreate: false, this, "MODIFYTITLE");
+				e.NewValue.Init(false, this, "MODIFYTITLE");
 			}
 		}
 
@@ -1080,7 +1080,7 @@ namespace DORLADOR.FA.FAMg.Ac
 			}
 			if (e.NewValue != null && !e.NewValue.IsInited)
 			{
-				e.NewValue.Init(autoCreate: false, this, "MODIFYTIME_item");
+				e.NewValue.Init(false, this, "MODIFYTIME_item");
 			}
 		}
 
@@ -1133,7 +1133,7 @@ namespace DORLADOR.FA.FAMg.Ac
 			}
 			if (e.NewValue != null && !e.NewValue.IsInited)
 			{
-				e.NewValue.Init(autoCreate: false, this, "MODIFYTIME_label");
+				e.NewValue.Init(false, this, "MODIFYTIME_label");
 			}
 		}
 
@@ -1196,7 +1196,7 @@ namespace DORLADOR.FA.FAMg.Ac
 			}
 			if (e.NewValue != null && !e.NewValue.IsInited)
 			{
-				e.NewValue.Init(autoCreate: false, this, "MODIFYTIME");
+				e.NewValue.Init(false, this, "MODIFYTIME");
 			}
 		}
 	}

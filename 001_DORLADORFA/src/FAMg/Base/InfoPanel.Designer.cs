@@ -3,15 +3,6 @@ namespace DORLADOR.FA.FAMg.Base
 {
 	public partial class InfoPanel : FormEditPanel
 	{
-		protected virtual void OnHEIGHTChanged(PropertyChangeArgs<AySelectTextBox> e)
-		{
-			if (e.OldValue != null) {
-				e.OldValue.Dispose();
-			}
-			if (e.NewValue != null) {
-				if(!e.NewValue.IsInited) e.NewValue.Init(false, this, "HEIGHT");
-			}
-		}
 		protected virtual PanelViewItem DefaultTHICK_item()
 		{
 			return new PanelViewItem();

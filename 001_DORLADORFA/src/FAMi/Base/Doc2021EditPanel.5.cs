@@ -40,7 +40,7 @@ namespace DORLADOR.FA.FAMi.Base{
         // Init runs only for a control not yet initialized, so a control that was set up elsewhere
         // keeps its existing setup. The name passed must match the property name, because it is
         // how the panel identifies this field.
-        if(!e.NewValue.IsInited) e.NewValue.Init(forDsgn:false, client:this, name:"S5");
+        if(!e.NewValue.IsInited) e.NewValue.Init(false, client:this, name:"S5");
       }
     }
 #endregion
@@ -85,7 +85,7 @@ namespace DORLADOR.FA.FAMi.Base{
       if(e.NewValue != null){
         // Only an item not yet initialized gets Init, bound to this panel under the name
         // "S6_item".
-        if(!e.NewValue.IsInited) e.NewValue.Init(forDsgn:false, client:this, name:"S6_item");
+        if(!e.NewValue.IsInited) e.NewValue.Init(false, client:this, name:"S6_item");
       }
     }
 #endregion
@@ -128,7 +128,7 @@ namespace DORLADOR.FA.FAMi.Base{
       if(e.NewValue != null){
         // Already-initialized labels are accepted as they are; only a fresh label is bound to this
         // panel as "S6_label".
-        if(!e.NewValue.IsInited) e.NewValue.Init(forDsgn:false, client:this, name:"S6_label");
+        if(!e.NewValue.IsInited) e.NewValue.Init(false, client:this, name:"S6_label");
       }
     }
 #endregion
@@ -170,7 +170,7 @@ namespace DORLADOR.FA.FAMi.Base{
       if(e.NewValue != null){
         // The name "S6" must stay in step with the property name, because Init records it for this
         // panel.
-        if(!e.NewValue.IsInited) e.NewValue.Init(forDsgn:false, client:this, name:"S6");
+        if(!e.NewValue.IsInited) e.NewValue.Init(false, client:this, name:"S6");
       }
     }
 #endregion
@@ -205,7 +205,7 @@ namespace DORLADOR.FA.FAMi.Base{
         e.OldValue.Dispose();
       }
       if(e.NewValue != null){
-        if(!e.NewValue.IsInited) e.NewValue.Init(forDsgn:false, client:this, name:"S7_item");
+        if(!e.NewValue.IsInited) e.NewValue.Init(false, client:this, name:"S7_item");
       }
     }
 #endregion
@@ -238,7 +238,7 @@ namespace DORLADOR.FA.FAMi.Base{
         e.OldValue.Dispose();
       }
       if(e.NewValue != null){
-        if(!e.NewValue.IsInited) e.NewValue.Init(forDsgn:false, client:this, name:"S7_label");
+        if(!e.NewValue.IsInited) e.NewValue.Init(false, client:this, name:"S7_label");
       }
     }
 #endregion
@@ -273,7 +273,7 @@ namespace DORLADOR.FA.FAMi.Base{
       }
       if(e.NewValue != null){
         // Init is skipped for a box that is already initialized, so it is never set up twice.
-        if(!e.NewValue.IsInited) e.NewValue.Init(forDsgn:false, client:this, name:"S7");
+        if(!e.NewValue.IsInited) e.NewValue.Init(false, client:this, name:"S7");
       }
     }
 #endregion
@@ -306,7 +306,7 @@ namespace DORLADOR.FA.FAMi.Base{
         e.OldValue.Dispose();
       }
       if(e.NewValue != null){
-        if(!e.NewValue.IsInited) e.NewValue.Init(forDsgn:false, client:this, name:"S8_item");
+        if(!e.NewValue.IsInited) e.NewValue.Init(false, client:this, name:"S8_item");
       }
     }
 #endregion
@@ -339,7 +339,7 @@ namespace DORLADOR.FA.FAMi.Base{
         e.OldValue.Dispose();
       }
       if(e.NewValue != null){
-        if(!e.NewValue.IsInited) e.NewValue.Init(forDsgn:false, client:this, name:"S8_label");
+        if(!e.NewValue.IsInited) e.NewValue.Init(false, client:this, name:"S8_label");
       }
     }
 #endregion
@@ -372,7 +372,7 @@ namespace DORLADOR.FA.FAMi.Base{
         e.OldValue.Dispose();
       }
       if(e.NewValue != null){
-        if(!e.NewValue.IsInited) e.NewValue.Init(forDsgn:false, client:this, name:"S8");
+        if(!e.NewValue.IsInited) e.NewValue.Init(false, client:this, name:"S8");
       }
     }
 #endregion
@@ -404,7 +404,7 @@ namespace DORLADOR.FA.FAMi.Base{
         e.OldValue.Dispose();
       }
       if(e.NewValue != null){
-        if(!e.NewValue.IsInited) e.NewValue.Init(forDsgn:false, client:this, name:"S9_item");
+        if(!e.NewValue.IsInited) e.NewValue.Init(false, client:this, name:"S9_item");
       }
     }
 #endregion
@@ -436,7 +436,7 @@ namespace DORLADOR.FA.FAMi.Base{
         e.OldValue.Dispose();
       }
       if(e.NewValue != null){
-        if(!e.NewValue.IsInited) e.NewValue.Init(forDsgn:false, client:this, name:"S9_label");
+        if(!e.NewValue.IsInited) e.NewValue.Init(false, client:this, name:"S9_label");
       }
     }
 #endregion
@@ -469,7 +469,7 @@ namespace DORLADOR.FA.FAMi.Base{
         e.OldValue.Dispose();
       }
       if(e.NewValue != null){
-        if(!e.NewValue.IsInited) e.NewValue.Init(forDsgn:false, client:this, name:"S9");
+        if(!e.NewValue.IsInited) e.NewValue.Init(false, client:this, name:"S9");
       }
     }
 #endregion
@@ -501,7 +501,7 @@ namespace DORLADOR.FA.FAMi.Base{
         e.OldValue.Dispose();
       }
       if(e.NewValue != null){
-        if(!e.NewValue.IsInited) e.NewValue.Init(forDsgn:false, client:this, name:"S10_item");
+        if(!e.NewValue.IsInited) e.NewValue.Init(false, client:this, name:"S10_item");
       }
     }
 #endregion
@@ -533,7 +533,7 @@ namespace DORLADOR.FA.FAMi.Base{
         e.OldValue.Dispose();
       }
       if(e.NewValue != null){
-        if(!e.NewValue.IsInited) e.NewValue.Init(forDsgn:false, client:this, name:"S10_label");
+        if(!e.NewValue.IsInited) e.NewValue.Init(false, client:this, name:"S10_label");
       }
     }
 #endregion
@@ -565,7 +565,7 @@ namespace DORLADOR.FA.FAMi.Base{
         e.OldValue.Dispose();
       }
       if(e.NewValue != null){
-        if(!e.NewValue.IsInited) e.NewValue.Init(forDsgn:false, client:this, name:"S10");
+        if(!e.NewValue.IsInited) e.NewValue.Init(false, client:this, name:"S10");
       }
     }
 #endregion
@@ -597,7 +597,7 @@ namespace DORLADOR.FA.FAMi.Base{
         e.OldValue.Dispose();
       }
       if(e.NewValue != null){
-        if(!e.NewValue.IsInited) e.NewValue.Init(forDsgn:false, client:this, name:"S11_item");
+        if(!e.NewValue.IsInited) e.NewValue.Init(false, client:this, name:"S11_item");
       }
     }
 #endregion
@@ -628,7 +628,7 @@ namespace DORLADOR.FA.FAMi.Base{
         e.OldValue.Dispose();
       }
       if(e.NewValue != null){
-        if(!e.NewValue.IsInited) e.NewValue.Init(forDsgn:false, client:this, name:"S11_label");
+        if(!e.NewValue.IsInited) e.NewValue.Init(false, client:this, name:"S11_label");
       }
     }
 #endregion
@@ -661,7 +661,7 @@ namespace DORLADOR.FA.FAMi.Base{
         e.OldValue.Dispose();
       }
       if(e.NewValue != null){
-        if(!e.NewValue.IsInited) e.NewValue.Init(forDsgn:false, client:this, name:"S11");
+        if(!e.NewValue.IsInited) e.NewValue.Init(false, client:this, name:"S11");
       }
     }
 #endregion
@@ -693,7 +693,7 @@ namespace DORLADOR.FA.FAMi.Base{
         e.OldValue.Dispose();
       }
       if(e.NewValue != null){
-        if(!e.NewValue.IsInited) e.NewValue.Init(forDsgn:false, client:this, name:"S12_item");
+        if(!e.NewValue.IsInited) e.NewValue.Init(false, client:this, name:"S12_item");
       }
     }
 #endregion
@@ -724,7 +724,7 @@ namespace DORLADOR.FA.FAMi.Base{
         e.OldValue.Dispose();
       }
       if(e.NewValue != null){
-        if(!e.NewValue.IsInited) e.NewValue.Init(forDsgn:false, client:this, name:"S12_label");
+        if(!e.NewValue.IsInited) e.NewValue.Init(false, client:this, name:"S12_label");
       }
     }
 #endregion
@@ -756,7 +756,7 @@ namespace DORLADOR.FA.FAMi.Base{
         e.OldValue.Dispose();
       }
       if(e.NewValue != null){
-        if(!e.NewValue.IsInited) e.NewValue.Init(forDsgn:false, client:this, name:"S12");
+        if(!e.NewValue.IsInited) e.NewValue.Init(false, client:this, name:"S12");
       }
     }
 #endregion
@@ -789,7 +789,7 @@ namespace DORLADOR.FA.FAMi.Base{
         e.OldValue.Dispose();
       }
       if(e.NewValue != null){
-        if(!e.NewValue.IsInited) e.NewValue.Init(forDsgn:false, client:this, name:"S13_item");
+        if(!e.NewValue.IsInited) e.NewValue.Init(false, client:this, name:"S13_item");
       }
     }
 #endregion
@@ -821,7 +821,7 @@ namespace DORLADOR.FA.FAMi.Base{
         e.OldValue.Dispose();
       }
       if(e.NewValue != null){
-        if(!e.NewValue.IsInited) e.NewValue.Init(forDsgn:false, client:this, name:"S13_label");
+        if(!e.NewValue.IsInited) e.NewValue.Init(false, client:this, name:"S13_label");
       }
     }
 #endregion

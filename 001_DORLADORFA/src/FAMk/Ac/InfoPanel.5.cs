@@ -6,24 +6,6 @@ using CN.Common;
 namespace DORLADOR.FA.FAMk.Ac {
   ////////////////////////////////////////
   public partial class InfoPanel : FormEditPanel {
-    /// <summary>
-    /// Shared rule for every field slot in this panel: the control being replaced is disposed, and
-    /// the incoming control is set up against this panel under the field's name only if it has not
-    /// been set up already.
-    /// </summary>
-    protected virtual void OnHEIGHTChanged(PropertyChangeArgs<AySelectTextBox> e) {
-      if(e.OldValue != null) {
-        // The old control is disposed as soon as it leaves the slot, so a caller that clears or
-        // replaces a slot must not keep using the control it read from it before.
-        e.OldValue.Dispose();
-      }
-      if(e.NewValue != null) {
-        // The IsInited check keeps a control that was set up elsewhere from being set up a second
-        // time when it is assigned here.
-        if(!e.NewValue.IsInited)
-          e.NewValue.Init(false, this, "HEIGHT");
-      }
-    }
 
     /////////////////
     protected virtual PanelViewItem DefaultTHICK_item() {

@@ -3,8 +3,6 @@
 namespace DORLADOR.FA.FAMm.Ac 
 {
     using System.Windows.Forms;
-    using Lib = CN.Common.Lib;
-    using ObjType = CN.Common.ObjType;
 
     public partial class InfoPanel : CN.Common.FormEditPanel
     {

@@ -49,7 +49,7 @@ namespace DORLADOR.FA.FAMm.Base {
 				e.OldValue.Dispose();
 			}
 			if( e.NewValue != null) {
-				if( ! e.NewValue.IsInited) e.NewValue.Init(isCopyInit: false, hostClient: this, name: "S13");
+				if( ! e.NewValue.IsInited) e.NewValue.Init(false, this, name: "S13");
 			}
 		}
 		protected virtual PanelViewItem DefaultS14_item() => new PanelViewItem();
@@ -87,7 +87,7 @@ namespace DORLADOR.FA.FAMm.Base {
 			if( e.NewValue != null) {
 				// S14_item must be an AyTableLayoutPanel at runtime, or this cast throws
 				// InvalidCastException before the item is initialised.
-				if( ! ((AyTableLayoutPanel)e.NewValue).IsInited) ((AyTableLayoutPanel)e.NewValue).Init(isCopyInit: false, hostClient: this, name: "S14_item");
+				if( ! ((AyTableLayoutPanel)e.NewValue).IsInited) ((AyTableLayoutPanel)e.NewValue).Init(false, this, name: "S14_item");
 			}
 		}
 		protected virtual AyLabel DefaultS14_label() => new AyLabel();
@@ -116,7 +116,7 @@ namespace DORLADOR.FA.FAMm.Base {
 				e.OldValue.Dispose();
 			}
 			if( e.NewValue != null) {
-				if( ! e.NewValue.IsInited) e.NewValue.Init(isCopyInit: false, hostClient: this, name: "S14_label");
+				if( ! e.NewValue.IsInited) e.NewValue.Init(false, this, name: "S14_label");
 			}
 		}
 		protected virtual AySelectTextBox DefaultS14() => new AySelectTextBox();
@@ -145,7 +145,7 @@ namespace DORLADOR.FA.FAMm.Base {
 				e.OldValue.Dispose();
 			}
 			if( e.NewValue != null) {
-				if( ! e.NewValue.IsInited) e.NewValue.Init(isCopyInit: false, hostClient: this, name: "S14");
+				if( ! e.NewValue.IsInited) e.NewValue.Init(false, this, name: "S14");
 			}
 		}
 

@@ -22,7 +22,7 @@ namespace DORLADOR.FA.FAMm.Base {
 			if (e.OldValue != null) {
 				e.OldValue.Dispose(); }
 			if (e.NewValue != null) {
-				if (!e.NewValue.IsInited) e.NewValue.Init(isExternal: false, client: this, fieldName: @"Panel0"); }
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, client: this, @"Panel0"); }
 		}
 
 		protected virtual CN.Common.PanelViewItem DefaultCDIR_item() { return new CN.Common.PanelViewItem(); }
@@ -45,7 +45,7 @@ namespace DORLADOR.FA.FAMm.Base {
 			if (e.OldValue != null) {
 				e.OldValue.Dispose(); }
 			if (e.NewValue != null) {
-				if (!e.NewValue.IsInited) e.NewValue.Init(isExternal: false, client: this, fieldName: @"CDIR_item"); }
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, client: this, @"CDIR_item"); }
 		}
 
 		protected virtual CN.Common.AyLabel DefaultCDIR_label() { return new CN.Common.AyLabel(); }
@@ -68,7 +68,7 @@ namespace DORLADOR.FA.FAMm.Base {
 			if (e.OldValue != null) {
 				e.OldValue.Dispose(); }
 			if (e.NewValue != null) {
-				if (!e.NewValue.IsInited) e.NewValue.Init(isExternal: false, client: this, fieldName: @"CDIR_label"); }
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, client: this, @"CDIR_label"); }
 		}
 
 		protected virtual CN.Common.AySelectTextBox DefaultCDIR() { return new CN.Common.AySelectTextBox(); }
@@ -91,7 +91,7 @@ namespace DORLADOR.FA.FAMm.Base {
 			if (e.OldValue != null) {
 				e.OldValue.Dispose(); }
 			if (e.NewValue != null) {
-				if (!e.NewValue.IsInited) e.NewValue.Init(isExternal: false, client: this, fieldName: @"CDIR"); }
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, client: this, @"CDIR"); }
 		}
 
 		protected virtual CN.Common.PanelViewItem DefaultTITLE_item() { return new CN.Common.PanelViewItem(); }
@@ -114,7 +114,7 @@ namespace DORLADOR.FA.FAMm.Base {
 			if (e.OldValue != null) {
 				e.OldValue.Dispose(); }
 			if (e.NewValue != null) {
-				if (!e.NewValue.IsInited) e.NewValue.Init(isExternal: false, client: this, fieldName: @"TITLE_item"); }
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, client: this, @"TITLE_item"); }
 		}
 
 		protected virtual CN.Common.AyLabel DefaultTITLE_label() { return new CN.Common.AyLabel(); }
@@ -137,7 +137,7 @@ namespace DORLADOR.FA.FAMm.Base {
 			if (e.OldValue != null) {
 				e.OldValue.Dispose(); }
 			if (e.NewValue != null) {
-				if (!e.NewValue.IsInited) e.NewValue.Init(isExternal: false, client: this, fieldName: @"TITLE_label"); }
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, client: this, @"TITLE_label"); }
 		}
 
 		protected virtual CN.Common.AySelectTextBox DefaultTITLE() { return new CN.Common.AySelectTextBox(); }
@@ -160,7 +160,7 @@ namespace DORLADOR.FA.FAMm.Base {
 			if (e.OldValue != null) {
 				e.OldValue.Dispose(); }
 			if (e.NewValue != null) {
-				if (!e.NewValue.IsInited) e.NewValue.Init(isExternal: false, client: this, fieldName: @"TITLE"); }
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, client: this, @"TITLE"); }
 		}
 
 		protected virtual CN.Common.PanelViewItem DefaultSCRIPT_item() { return new CN.Common.PanelViewItem(); }
@@ -183,7 +183,7 @@ namespace DORLADOR.FA.FAMm.Base {
 			if (e.OldValue != null) {
 				e.OldValue.Dispose(); }
 			if (e.NewValue != null) {
-				if (!e.NewValue.IsInited) e.NewValue.Init(isExternal: false, client: this, fieldName: @"SCRIPT_item"); }
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, client: this, @"SCRIPT_item"); }
 		}
 
 		protected virtual CN.Common.AyLabel DefaultSCRIPT_label() { return new CN.Common.AyLabel(); }
@@ -206,7 +206,7 @@ namespace DORLADOR.FA.FAMm.Base {
 			if (e.OldValue != null) {
 				e.OldValue.Dispose(); }
 			if (e.NewValue != null) {
-				if (!e.NewValue.IsInited) e.NewValue.Init(isExternal: false, client: this, fieldName: @"SCRIPT_label"); }
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, client: this, @"SCRIPT_label"); }
 		}
 
 		protected virtual CN.Common.AyMulTextBox DefaultSCRIPT() { return new CN.Common.AyMulTextBox(); }
@@ -229,7 +229,7 @@ namespace DORLADOR.FA.FAMm.Base {
 			if (e.OldValue != null) {
 				e.OldValue.Dispose(); }
 			if (e.NewValue != null) {
-				if (!e.NewValue.IsInited) e.NewValue.Init(isExternal: false, client: this, fieldName: @"SCRIPT"); }
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, client: this, @"SCRIPT"); }
 		}
 
 		protected virtual CN.Common.PanelViewItem DefaultTYPE_item() { return new CN.Common.PanelViewItem(); }
@@ -252,7 +252,7 @@ namespace DORLADOR.FA.FAMm.Base {
 			if (e.OldValue != null) {
 				e.OldValue.Dispose(); }
 			if (e.NewValue != null) {
-				if (!e.NewValue.IsInited) e.NewValue.Init(isExternal: false, client: this, fieldName: @"TYPE_item"); }
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, client: this, @"TYPE_item"); }
 		}
 
 		protected virtual CN.Common.AyLabel DefaultTYPE_label() { return new CN.Common.AyLabel(); }
@@ -275,7 +275,7 @@ namespace DORLADOR.FA.FAMm.Base {
 			if (e.OldValue != null) {
 				e.OldValue.Dispose(); }
 			if (e.NewValue != null) {
-				if (!e.NewValue.IsInited) e.NewValue.Init(isExternal: false, client: this, fieldName: @"TYPE_label"); }
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, client: this, @"TYPE_label"); }
 		}
 
 		protected virtual CN.Common.AySelectTextBox DefaultTYPE() { return new CN.Common.AySelectTextBox(); }
@@ -298,7 +298,7 @@ namespace DORLADOR.FA.FAMm.Base {
 			if (e.OldValue != null) {
 				e.OldValue.Dispose(); }
 			if (e.NewValue != null) {
-				if (!e.NewValue.IsInited) e.NewValue.Init(isExternal: false, client: this, fieldName: @"TYPE"); }
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, client: this, @"TYPE"); }
 		}
 
 		protected virtual CN.Common.AyLabel DefaultTYPE_tailer() { return new CN.Common.AyLabel(); }
@@ -321,7 +321,7 @@ namespace DORLADOR.FA.FAMm.Base {
 			if (e.OldValue != null) {
 				e.OldValue.Dispose(); }
 			if (e.NewValue != null) {
-				if (!e.NewValue.IsInited) e.NewValue.Init(isExternal: false, client: this, fieldName: @"TYPE_tailer"); }
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, client: this, @"TYPE_tailer"); }
 		}
 
 		protected virtual CN.Common.PanelViewItem DefaultBLSJ_item() { return new CN.Common.PanelViewItem(); }
@@ -344,7 +344,7 @@ namespace DORLADOR.FA.FAMm.Base {
 			if (e.OldValue != null) {
 				e.OldValue.Dispose(); }
 			if (e.NewValue != null) {
-				if (!e.NewValue.IsInited) e.NewValue.Init(isExternal: false, client: this, fieldName: @"BLSJ_item"); }
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, client: this, @"BLSJ_item"); }
 		}
 
 		protected virtual CN.Common.AyLabel DefaultBLSJ_label() { return new CN.Common.AyLabel(); }
@@ -367,7 +367,7 @@ namespace DORLADOR.FA.FAMm.Base {
 			if (e.OldValue != null) {
 				e.OldValue.Dispose(); }
 			if (e.NewValue != null) {
-				if (!e.NewValue.IsInited) e.NewValue.Init(isExternal: false, client: this, fieldName: @"BLSJ_label"); }
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, client: this, @"BLSJ_label"); }
 		}
 
 		protected virtual CN.Common.DateBox DefaultBLSJ() { return new CN.Common.DateBox(); }
@@ -390,7 +390,7 @@ namespace DORLADOR.FA.FAMm.Base {
 			if (e.OldValue != null) {
 				e.OldValue.Dispose(); }
 			if (e.NewValue != null) {
-				if (!e.NewValue.IsInited) e.NewValue.Init(isExternal: false, client: this, fieldName: @"BLSJ"); }
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, client: this, @"BLSJ"); }
 		}
 
 		protected virtual CN.Common.PanelViewItem DefaultBILLCODE_item() { return new CN.Common.PanelViewItem(); }
@@ -413,7 +413,7 @@ namespace DORLADOR.FA.FAMm.Base {
 			if (e.OldValue != null) {
 				e.OldValue.Dispose(); }
 			if (e.NewValue != null) {
-				if (!e.NewValue.IsInited) e.NewValue.Init(isExternal: false, client: this, fieldName: @"BILLCODE_item"); }
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, client: this, @"BILLCODE_item"); }
 		}
 
 		protected virtual CN.Common.AyLabel DefaultBILLCODE_label() { return new CN.Common.AyLabel(); }
@@ -436,7 +436,7 @@ namespace DORLADOR.FA.FAMm.Base {
 			if (e.OldValue != null) {
 				e.OldValue.Dispose(); }
 			if (e.NewValue != null) {
-				if (!e.NewValue.IsInited) e.NewValue.Init(isExternal: false, client: this, fieldName: @"BILLCODE_label"); }
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, client: this, @"BILLCODE_label"); }
 		}
 
 		protected virtual CN.Common.AySelectTextBox DefaultBILLCODE() { return new CN.Common.AySelectTextBox(); }
@@ -459,7 +459,7 @@ namespace DORLADOR.FA.FAMm.Base {
 			if (e.OldValue != null) {
 				e.OldValue.Dispose(); }
 			if (e.NewValue != null) {
-				if (!e.NewValue.IsInited) e.NewValue.Init(isExternal: false, client: this, fieldName: @"BILLCODE"); }
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, client: this, @"BILLCODE"); }
 		}
 
 		protected virtual CN.Common.PanelViewItem DefaultJHBH_item() { return new CN.Common.PanelViewItem(); }
@@ -482,7 +482,7 @@ namespace DORLADOR.FA.FAMm.Base {
 			if (e.OldValue != null) {
 				e.OldValue.Dispose(); }
 			if (e.NewValue != null) {
-				if (!e.NewValue.IsInited) e.NewValue.Init(isExternal: false, client: this, fieldName: @"JHBH_item"); }
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, client: this, @"JHBH_item"); }
 		}
 
 		protected virtual CN.Common.AyLabel DefaultJHBH_label() { return new CN.Common.AyLabel(); }
@@ -505,7 +505,7 @@ namespace DORLADOR.FA.FAMm.Base {
 			if (e.OldValue != null) {
 				e.OldValue.Dispose(); }
 			if (e.NewValue != null) {
-				if (!e.NewValue.IsInited) e.NewValue.Init(isExternal: false, client: this, fieldName: @"JHBH_label"); }
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, client: this, @"JHBH_label"); }
 		}
 
 		protected virtual CN.Common.AySelectTextBox DefaultJHBH() { return new CN.Common.AySelectTextBox(); }

@@ -3,12 +3,6 @@ using System.Windows;
 using System.Windows.Forms;
 using CN.Common;
 using WP = DORLADOR.Pd;
-using static CN.Common.Util0;
-using static CN.Common.Batch;
-using static CN.Common.Sql0;
-using static CN.Common.User;
-using static CN.Common.SqlExpression;
-using static CN.Common.Html0;
 
 namespace DORLADOR.FA.FAMm.Base {
   public partial class DocEditGrid : FormGridView {

@@ -5,9 +5,6 @@ namespace DORLADOR.FA.FAMm.Base
   using System.Windows.Forms;
   using System;
   using CN.Common;
-  using RO = CN.Common.RO;
-  using Md = CN.Common.Md;
-  using CrB = CN.Common.Cr.B;
 
   public partial class DocEditGrid : FormGridView
   {

@@ -12,7 +12,7 @@ namespace DORLADOR.FA.FAMm.Base {
 			}
 			if (e.NewValue!=null) { 
 				// isDialog is always false here, because this panel hosts its controls inline.
-				if (!e.NewValue.IsInited) e.NewValue.Init(isDialog: false, client: this, field: "LINKER_item");
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, client: this, "LINKER_item");
 			}
 		} 
 		#region LINKER_label
@@ -71,7 +71,7 @@ namespace DORLADOR.FA.FAMm.Base {
 				// Init runs only for a control that is not yet initialised. A control that was
 				// initialised elsewhere keeps the client and field it got there, and is not
 				// rebound to this panel or to "LINKER_label".
-				if (!e.NewValue.IsInited) e.NewValue.Init(isDialog: false, client: this, field: "LINKER_label");
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, client: this, "LINKER_label");
 			}
 		} 
 		#endregion LINKER_label 
@@ -110,7 +110,7 @@ namespace DORLADOR.FA.FAMm.Base {
 				e.OldValue.Dispose();
 			}
 			if (e.NewValue!=null) { 
-				if (!e.NewValue.IsInited) e.NewValue.Init(isDialog: false, client: this, field: "LINKER");
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, client: this, "LINKER");
 			}
 		} 
 		#endregion LINKER
@@ -149,7 +149,7 @@ namespace DORLADOR.FA.FAMm.Base {
 			if (e.NewValue!=null) { 
 				// The field name passed to Init is "NSP_item", matching this property's name. Each
 				// control is initialised with the name of the property that holds it.
-				if (!e.NewValue.IsInited) e.NewValue.Init(isDialog: false, client: this, field: "NSP_item");
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, client: this, "NSP_item");
 			}
 		} 
 		#region NSP_label
@@ -178,7 +178,7 @@ namespace DORLADOR.FA.FAMm.Base {
 				e.OldValue.Dispose();
 			}
 			if (e.NewValue!=null) { 
-				if (!e.NewValue.IsInited) e.NewValue.Init(isDialog: false, client: this, field: "NSP_label");
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, client: this, "NSP_label");
 			}
 		} 
 		#endregion NSP_label 
@@ -220,7 +220,7 @@ namespace DORLADOR.FA.FAMm.Base {
 			if (e.NewValue!=null) { 
 				// A null NewValue (switching off) skips Init entirely. The field is left empty and
 				// HasNSP reports false.
-				if (!e.NewValue.IsInited) e.NewValue.Init(isDialog: false, client: this, field: "NSP");
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, client: this, "NSP");
 			}
 		} 
 		#endregion NSP
@@ -251,7 +251,7 @@ namespace DORLADOR.FA.FAMm.Base {
 				e.OldValue.Dispose();
 			}
 			if (e.NewValue!=null) { 
-				if (!e.NewValue.IsInited) e.NewValue.Init(isDialog: false, client: this, field: "X_item");
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, client: this, "X_item");
 			}
 		} 
 		#region X_label
@@ -280,7 +280,7 @@ namespace DORLADOR.FA.FAMm.Base {
 				e.OldValue.Dispose();
 			}
 			if (e.NewValue!=null) { 
-				if (!e.NewValue.IsInited) e.NewValue.Init(isDialog: false, client: this, field: "X_label");
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, client: this, "X_label");
 			}
 		} 
 		#endregion X_label 
@@ -318,7 +318,7 @@ namespace DORLADOR.FA.FAMm.Base {
 			if (e.NewValue!=null) { 
 				// A box that is already initialised keeps its earlier binding. Moving one box from
 				// X to Y therefore leaves it initialised with field "X".
-				if (!e.NewValue.IsInited) e.NewValue.Init(isDialog: false, client: this, field: "X");
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, client: this, "X");
 			}
 		} 
 		#endregion X
@@ -349,7 +349,7 @@ namespace DORLADOR.FA.FAMm.Base {
 				e.OldValue.Dispose();
 			}
 			if (e.NewValue!=null) { 
-				if (!e.NewValue.IsInited) e.NewValue.Init(isDialog: false, client: this, field: "Y_item");
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, client: this, "Y_item");
 			}
 		} 
 		#region Y_label
@@ -378,7 +378,7 @@ namespace DORLADOR.FA.FAMm.Base {
 				e.OldValue.Dispose();
 			}
 			if (e.NewValue!=null) { 
-				if (!e.NewValue.IsInited) e.NewValue.Init(isDialog: false, client: this, field: "Y_label");
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, client: this, "Y_label");
 			}
 		} 
 		#endregion Y_label 
@@ -410,7 +410,7 @@ namespace DORLADOR.FA.FAMm.Base {
 				e.OldValue.Dispose();
 			}
 			if (e.NewValue!=null) { 
-				if (!e.NewValue.IsInited) e.NewValue.Init(isDialog: false, client: this, field: "Y");
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, client: this, "Y");
 			}
 		} 
 		#endregion Y
@@ -441,7 +441,7 @@ namespace DORLADOR.FA.FAMm.Base {
 				e.OldValue.Dispose();
 			}
 			if (e.NewValue!=null) { 
-				if (!e.NewValue.IsInited) e.NewValue.Init(isDialog: false, client: this, field: "Z_item");
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, client: this, "Z_item");
 			}
 		} 
 		#region Z_label
@@ -470,7 +470,7 @@ namespace DORLADOR.FA.FAMm.Base {
 				e.OldValue.Dispose();
 			}
 			if (e.NewValue!=null) { 
-				if (!e.NewValue.IsInited) e.NewValue.Init(isDialog: false, client: this, field: "Z_label");
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, client: this, "Z_label");
 			}
 		} 
 		#endregion Z_label 
@@ -502,7 +502,7 @@ namespace DORLADOR.FA.FAMm.Base {
 				e.OldValue.Dispose();
 			}
 			if (e.NewValue!=null) { 
-				if (!e.NewValue.IsInited) e.NewValue.Init(isDialog: false, client: this, field: "Z");
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, client: this, "Z");
 			}
 		} 
 		#endregion Z
@@ -533,7 +533,7 @@ namespace DORLADOR.FA.FAMm.Base {
 				e.OldValue.Dispose();
 			}
 			if (e.NewValue!=null) { 
-				if (!e.NewValue.IsInited) e.NewValue.Init(isDialog: false, client: this, field: "ANGLE_item");
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, client: this, "ANGLE_item");
 			}
 		} 
 		#region ANGLE_label
@@ -562,7 +562,7 @@ namespace DORLADOR.FA.FAMm.Base {
 				e.OldValue.Dispose();
 			}
 			if (e.NewValue!=null) { 
-				if (!e.NewValue.IsInited) e.NewValue.Init(isDialog: false, client: this, field: "ANGLE_label");
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, client: this, "ANGLE_label");
 			}
 		} 
 		#endregion ANGLE_label 
@@ -594,7 +594,7 @@ namespace DORLADOR.FA.FAMm.Base {
 				e.OldValue.Dispose();
 			}
 			if (e.NewValue!=null) { 
-				if (!e.NewValue.IsInited) e.NewValue.Init(isDialog: false, client: this, field: "ANGLE");
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, client: this, "ANGLE");
 			}
 		} 
 		#endregion ANGLE
@@ -625,7 +625,7 @@ namespace DORLADOR.FA.FAMm.Base {
 				e.OldValue.Dispose();
 			}
 			if (e.NewValue!=null) { 
-				if (!e.NewValue.IsInited) e.NewValue.Init(isDialog: false, client: this, field: "WIDTH_item");
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, client: this, "WIDTH_item");
 			}
 		} 
 		#region WIDTH_label
@@ -654,7 +654,7 @@ namespace DORLADOR.FA.FAMm.Base {
 				e.OldValue.Dispose();
 			}
 			if (e.NewValue!=null) { 
-				if (!e.NewValue.IsInited) e.NewValue.Init(isDialog: false, client: this, field: "WIDTH_label");
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, client: this, "WIDTH_label");
 			}
 		} 
 		#endregion WIDTH_label 
@@ -686,7 +686,7 @@ namespace DORLADOR.FA.FAMm.Base {
 				e.OldValue.Dispose();
 			}
 			if (e.NewValue!=null) { 
-				if (!e.NewValue.IsInited) e.NewValue.Init(isDialog: false, client: this, field: "WIDTH");
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, client: this, "WIDTH");
 			}
 		} 
 		#endregion WIDTH
@@ -717,7 +717,7 @@ namespace DORLADOR.FA.FAMm.Base {
 				e.OldValue.Dispose();
 			}
 			if (e.NewValue!=null) { 
-				if (!e.NewValue.IsInited) e.NewValue.Init(isDialog: false, client: this, field: "HEIGHT_item");
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, client: this, "HEIGHT_item");
 			}
 		} 
 		#region HEIGHT_label
@@ -746,7 +746,7 @@ namespace DORLADOR.FA.FAMm.Base {
 				e.OldValue.Dispose();
 			}
 			if (e.NewValue!=null) { 
-				if (!e.NewValue.IsInited) e.NewValue.Init(isDialog: false, client: this, field: "HEIGHT_label");
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, client: this, "HEIGHT_label");
 			}
 		} 
 		#endregion HEIGHT_label 

@@ -71,7 +71,7 @@ namespace DORLADOR.FA.FAMp.Base
 				// A column that is already initialised, for example one assigned from outside
 				// after its own setup, keeps its existing client and name. Only uninitialised
 				// columns are bound here to Panel4 under the fixed name "Panel42".
-				if(!e.NewValue.IsInited) e.NewValue.Init(isFromPrototype: false, client: Panel4, name: "Panel42");
+				if(!e.NewValue.IsInited) e.NewValue.Init(false, client: Panel4, name: "Panel42");
 			}
 		}
 		#endregion
@@ -112,7 +112,7 @@ namespace DORLADOR.FA.FAMp.Base
 			if (e.NewValue != null)
 			{
 				HasPanel4 = true;
-				if(!e.NewValue.IsInited) e.NewValue.Init(isFromPrototype: false, client: Panel4, name: "Panel43");
+				if(!e.NewValue.IsInited) e.NewValue.Init(false, client: Panel4, name: "Panel43");
 			}
 		}
 		#endregion
@@ -153,7 +153,7 @@ namespace DORLADOR.FA.FAMp.Base
 			if (e.NewValue != null)
 			{
 				HasPanel4 = true;
-				if(!e.NewValue.IsInited) e.NewValue.Init(isFromPrototype: false, client: Panel4, name: "Panel44");
+				if(!e.NewValue.IsInited) e.NewValue.Init(false, client: Panel4, name: "Panel44");
 			}
 		}
 		#endregion
@@ -199,7 +199,7 @@ namespace DORLADOR.FA.FAMp.Base
 			{
 				// Enabling Panel401 also enables Panel40 before Init uses it as the client.
 				HasPanel40 = true;
-				if(!e.NewValue.IsInited) e.NewValue.Init(isFromPrototype: false, client: Panel40, name: "Panel401");
+				if(!e.NewValue.IsInited) e.NewValue.Init(false, client: Panel40, name: "Panel401");
 			}
 		}
 		#endregion
@@ -245,7 +245,7 @@ namespace DORLADOR.FA.FAMp.Base
 			{
 				// Parent Panel401 must exist before it is passed as the client below.
 				HasPanel401 = true;
-				if(!e.NewValue.IsInited) e.NewValue.Init(isFromPrototype: false, client: Panel401, name: "Panel4011");
+				if(!e.NewValue.IsInited) e.NewValue.Init(false, client: Panel401, name: "Panel4011");
 			}
 		}
 		#endregion
@@ -297,7 +297,7 @@ namespace DORLADOR.FA.FAMp.Base
 				HasPanel4011 = true;
 				// Init runs before Columns.Add, so the column already has its client group and
 				// name when the grid first sees it.
-				if(!e.NewValue.IsInited) e.NewValue.Init(isFromPrototype: false, client: Panel4011, name: "S37");
+				if(!e.NewValue.IsInited) e.NewValue.Init(false, client: Panel4011, name: "S37");
 				// Add runs only for a non-null new value. Assigning null therefore just removes
 				// the column from the grid.
 				DataGridView.Columns.Add(e.NewValue);
@@ -343,7 +343,7 @@ namespace DORLADOR.FA.FAMp.Base
 				// Panel411 and Panel412 share the parent Panel41, and setting either one on makes
 				// sure Panel41 exists.
 				HasPanel41 = true;
-				if(!e.NewValue.IsInited) e.NewValue.Init(isFromPrototype: false, client: Panel41, name: "Panel411");
+				if(!e.NewValue.IsInited) e.NewValue.Init(false, client: Panel41, name: "Panel411");
 			}
 		}
 		#endregion
@@ -384,7 +384,7 @@ namespace DORLADOR.FA.FAMp.Base
 			if (e.NewValue != null)
 			{
 				HasPanel41 = true;
-				if(!e.NewValue.IsInited) e.NewValue.Init(isFromPrototype: false, client: Panel41, name: "Panel412");
+				if(!e.NewValue.IsInited) e.NewValue.Init(false, client: Panel41, name: "Panel412");
 			}
 		}
 		#endregion
@@ -427,7 +427,7 @@ namespace DORLADOR.FA.FAMp.Base
 				// This is the chain Panel4111, then Panel411, then Panel41, which sits above data
 				// column S38.
 				HasPanel411 = true;
-				if(!e.NewValue.IsInited) e.NewValue.Init(isFromPrototype: false, client: Panel411, name: "Panel4111");
+				if(!e.NewValue.IsInited) e.NewValue.Init(false, client: Panel411, name: "Panel4111");
 			}
 		}
 		#endregion
@@ -475,7 +475,7 @@ namespace DORLADOR.FA.FAMp.Base
 				// Turning on S38 builds Panel4111 and all its ancestors before this column is
 				// bound to Panel4111.
 				HasPanel4111 = true;
-				if(!e.NewValue.IsInited) e.NewValue.Init(isFromPrototype: false, client: Panel4111, name: "S38");
+				if(!e.NewValue.IsInited) e.NewValue.Init(false, client: Panel4111, name: "S38");
 				DataGridView.Columns.Add(e.NewValue);
 			}
 		}
@@ -518,7 +518,7 @@ namespace DORLADOR.FA.FAMp.Base
 			{
 				// Panel4121 sits under Panel412, which shares Panel41 with Panel411.
 				HasPanel412 = true;
-				if(!e.NewValue.IsInited) e.NewValue.Init(isFromPrototype: false, client: Panel412, name: "Panel4121");
+				if(!e.NewValue.IsInited) e.NewValue.Init(false, client: Panel412, name: "Panel4121");
 			}
 		}
 		#endregion
@@ -565,7 +565,7 @@ namespace DORLADOR.FA.FAMp.Base
 			{
 				// This cascades Panel4121, then Panel412, then Panel41 before Init.
 				HasPanel4121 = true;
-				if(!e.NewValue.IsInited) e.NewValue.Init(isFromPrototype: false, client: Panel4121, name: "S39");
+				if(!e.NewValue.IsInited) e.NewValue.Init(false, client: Panel4121, name: "S39");
 				DataGridView.Columns.Add(e.NewValue);
 			}
 		}
@@ -609,7 +609,7 @@ namespace DORLADOR.FA.FAMp.Base
 				// Panel421 and Panel422 both hang under Panel42, which in turn hangs under Panel4.
 				// Enabling either one creates both ancestors if they are absent.
 				HasPanel42 = true;
-				if(!e.NewValue.IsInited) e.NewValue.Init(isFromPrototype: false, client: Panel42, name: "Panel421");
+				if(!e.NewValue.IsInited) e.NewValue.Init(false, client: Panel42, name: "Panel421");
 			}
 		}
 		#endregion
@@ -650,7 +650,7 @@ namespace DORLADOR.FA.FAMp.Base
 			if (e.NewValue != null)
 			{
 				HasPanel42 = true;
-				if(!e.NewValue.IsInited) e.NewValue.Init(isFromPrototype: false, client: Panel42, name: "Panel422");
+				if(!e.NewValue.IsInited) e.NewValue.Init(false, client: Panel42, name: "Panel422");
 			}
 		}
 		#endregion
@@ -693,7 +693,7 @@ namespace DORLADOR.FA.FAMp.Base
 				// This is the chain Panel4211, then Panel421, then Panel42, then Panel4 above data
 				// column S40.
 				HasPanel421 = true;
-				if(!e.NewValue.IsInited) e.NewValue.Init(isFromPrototype: false, client: Panel421, name: "Panel4211");
+				if(!e.NewValue.IsInited) e.NewValue.Init(false, client: Panel421, name: "Panel4211");
 			}
 		}
 		#endregion
@@ -740,7 +740,7 @@ namespace DORLADOR.FA.FAMp.Base
 			{
 				// Enabling S40 creates every missing group on the path up to Panel4 first.
 				HasPanel4211 = true;
-				if(!e.NewValue.IsInited) e.NewValue.Init(isFromPrototype: false, client: Panel4211, name: "S40");
+				if(!e.NewValue.IsInited) e.NewValue.Init(false, client: Panel4211, name: "S40");
 				DataGridView.Columns.Add(e.NewValue);
 			}
 		}
@@ -784,7 +784,7 @@ namespace DORLADOR.FA.FAMp.Base
 				// This is the chain Panel4221, then Panel422, then Panel42, then Panel4 above data
 				// column S41.
 				HasPanel422 = true;
-				if(!e.NewValue.IsInited) e.NewValue.Init(isFromPrototype: false, client: Panel422, name: "Panel4221");
+				if(!e.NewValue.IsInited) e.NewValue.Init(false, client: Panel422, name: "Panel4221");
 			}
 		}
 		#endregion
@@ -832,7 +832,7 @@ namespace DORLADOR.FA.FAMp.Base
 				// Enabling S41 builds Panel4221 and its ancestors before this column is bound and
 				// added.
 				HasPanel4221 = true;
-				if(!e.NewValue.IsInited) e.NewValue.Init(isFromPrototype: false, client: Panel4221, name: "S41");
+				if(!e.NewValue.IsInited) e.NewValue.Init(false, client: Panel4221, name: "S41");
 				DataGridView.Columns.Add(e.NewValue);
 			}
 		}
@@ -876,7 +876,7 @@ namespace DORLADOR.FA.FAMp.Base
 				// Panel431 hangs under Panel43. Enabling it makes Panel43, and through Panel43
 				// also Panel4, exist first.
 				HasPanel43 = true;
-				if(!e.NewValue.IsInited) e.NewValue.Init(isFromPrototype: false, client: Panel43, name: "Panel431");
+				if(!e.NewValue.IsInited) e.NewValue.Init(false, client: Panel43, name: "Panel431");
 			}
 		}
 		#endregion

@@ -66,7 +66,7 @@ public partial class InfoPanel : FormEditPanel {
       // Init runs only for controls not yet initialised. A control that was initialised elsewhere
       // keeps its own parent and key. The key string repeats the property name, and each property
       // passes its own key.
-      if(!e.NewValue.IsInited) e.NewValue.Init(inControl:false,parent:this,key:"LCKTIME_label");
+      if(!e.NewValue.IsInited) e.NewValue.Init(false,this,"LCKTIME_label");
     }
   }
   /// <summary>
@@ -123,7 +123,7 @@ public partial class InfoPanel : FormEditPanel {
     if(e.NewValue!=null) {
       // The key passed here must stay "LCKTIME" to match the property name, as every other key in
       // this class does.
-      if(!e.NewValue.IsInited) e.NewValue.Init(inControl:false,parent:this,key:"LCKTIME");
+      if(!e.NewValue.IsInited) e.NewValue.Init(false,this,"LCKTIME");
     }
   }
   /// <summary>
@@ -176,7 +176,7 @@ public partial class InfoPanel : FormEditPanel {
     if(e.NewValue!=null) {
       // Items created by DefaultCHK_item are never initialised at that point, so they always pass
       // through Init here.
-      if(!e.NewValue.IsInited) e.NewValue.Init(inControl:false,parent:this,key:"CHK_item");
+      if(!e.NewValue.IsInited) e.NewValue.Init(false,this,"CHK_item");
     }
   }
   /// <summary>
@@ -225,7 +225,7 @@ public partial class InfoPanel : FormEditPanel {
     if(e.NewValue!=null) {
       // Init receives this panel as parent with inControl set to false. The same arguments are
       // used for labels, items and editors alike.
-      if(!e.NewValue.IsInited) e.NewValue.Init(inControl:false,parent:this,key:"CHK_label");
+      if(!e.NewValue.IsInited) e.NewValue.Init(false,this,"CHK_label");
     }
   }
   /// <summary>
@@ -274,7 +274,7 @@ public partial class InfoPanel : FormEditPanel {
     // of the change.
     if(e.OldValue!=null) e.OldValue.Dispose();
     if(e.NewValue!=null) {
-      if(!e.NewValue.IsInited) e.NewValue.Init(inControl:false,parent:this,key:"CHK");
+      if(!e.NewValue.IsInited) e.NewValue.Init(false,this,"CHK");
     }
   }
   /// <summary>
@@ -322,7 +322,7 @@ public partial class InfoPanel : FormEditPanel {
     if(e.OldValue!=null) e.OldValue.Dispose();
     if(e.NewValue!=null) {
       // Items that were already initialised are left untouched, so their original key is kept.
-      if(!e.NewValue.IsInited) e.NewValue.Init(inControl:false,parent:this,key:"CHKTITLE_item");
+      if(!e.NewValue.IsInited) e.NewValue.Init(false,this,"CHKTITLE_item");
     }
   }
   /// <summary>
@@ -367,7 +367,7 @@ public partial class InfoPanel : FormEditPanel {
   protected virtual void OnCHKTITLE_labelChanged(PropertyChangeArgs<CN.Common.AyLabel> e) {
     if(e.OldValue!=null) e.OldValue.Dispose();
     if(e.NewValue!=null) {
-      if(!e.NewValue.IsInited) e.NewValue.Init(inControl:false,parent:this,key:"CHKTITLE_label");
+      if(!e.NewValue.IsInited) e.NewValue.Init(false,this,"CHKTITLE_label");
     }
   }
   /// <summary>
@@ -416,7 +416,7 @@ public partial class InfoPanel : FormEditPanel {
     if(e.NewValue!=null) {
       // The key "CHKTITLE" must differ from "CHK". Both editors are registered under the same
       // parent.
-      if(!e.NewValue.IsInited) e.NewValue.Init(inControl:false,parent:this,key:"CHKTITLE");
+      if(!e.NewValue.IsInited) e.NewValue.Init(false,this,"CHKTITLE");
     }
   }
   /// <summary>
@@ -461,7 +461,7 @@ public partial class InfoPanel : FormEditPanel {
   protected virtual void OnCHKTIME_itemChanged(PropertyChangeArgs<CN.Common.PanelViewItem> e) {
     if(e.OldValue!=null) e.OldValue.Dispose();
     if(e.NewValue!=null) {
-      if(!e.NewValue.IsInited) e.NewValue.Init(inControl:false,parent:this,key:"CHKTIME_item");
+      if(!e.NewValue.IsInited) e.NewValue.Init(false,this,"CHKTIME_item");
     }
   }
   /// <summary>
@@ -506,7 +506,7 @@ public partial class InfoPanel : FormEditPanel {
   protected virtual void OnCHKTIME_labelChanged(PropertyChangeArgs<CN.Common.AyLabel> e) {
     if(e.OldValue!=null) e.OldValue.Dispose();
     if(e.NewValue!=null) {
-      if(!e.NewValue.IsInited) e.NewValue.Init(inControl:false,parent:this,key:"CHKTIME_label");
+      if(!e.NewValue.IsInited) e.NewValue.Init(false,this,"CHKTIME_label");
     }
   }
   /// <summary>
@@ -554,7 +554,7 @@ public partial class InfoPanel : FormEditPanel {
     // DefaultCHKTIME.
     if(e.OldValue!=null) e.OldValue.Dispose();
     if(e.NewValue!=null) {
-      if(!e.NewValue.IsInited) e.NewValue.Init(inControl:false,parent:this,key:"CHKTIME");
+      if(!e.NewValue.IsInited) e.NewValue.Init(false,this,"CHKTIME");
     }
   }
   /// <summary>
@@ -598,7 +598,7 @@ public partial class InfoPanel : FormEditPanel {
   protected virtual void OnCHKPATH_itemChanged(PropertyChangeArgs<CN.Common.PanelViewItem> e) {
     if(e.OldValue!=null) e.OldValue.Dispose();
     if(e.NewValue!=null) {
-      if(!e.NewValue.IsInited) e.NewValue.Init(inControl:false,parent:this,key:"CHKPATH_item");
+      if(!e.NewValue.IsInited) e.NewValue.Init(false,this,"CHKPATH_item");
     }
   }
   /// <summary>
@@ -642,7 +642,7 @@ public partial class InfoPanel : FormEditPanel {
   protected virtual void OnCHKPATH_labelChanged(PropertyChangeArgs<CN.Common.AyLabel> e) {
     if(e.OldValue!=null) e.OldValue.Dispose();
     if(e.NewValue!=null) {
-      if(!e.NewValue.IsInited) e.NewValue.Init(inControl:false,parent:this,key:"CHKPATH_label");
+      if(!e.NewValue.IsInited) e.NewValue.Init(false,this,"CHKPATH_label");
     }
   }
   /// <summary>
@@ -691,7 +691,7 @@ public partial class InfoPanel : FormEditPanel {
     if(e.NewValue!=null) {
       // Init runs once per control. Moving an already initialised box in here does not re-key it
       // to "CHKPATH".
-      if(!e.NewValue.IsInited) e.NewValue.Init(inControl:false,parent:this,key:"CHKPATH");
+      if(!e.NewValue.IsInited) e.NewValue.Init(false,this,"CHKPATH");
     }
   }
   /// <summary>
@@ -735,7 +735,7 @@ public partial class InfoPanel : FormEditPanel {
   protected virtual void OnCRC_itemChanged(PropertyChangeArgs<CN.Common.PanelViewItem> e) {
     if(e.OldValue!=null) e.OldValue.Dispose();
     if(e.NewValue!=null) {
-      if(!e.NewValue.IsInited) e.NewValue.Init(inControl:false,parent:this,key:"CRC_item");
+      if(!e.NewValue.IsInited) e.NewValue.Init(false,this,"CRC_item");
     }
   }
   /// <summary>
@@ -779,7 +779,7 @@ public partial class InfoPanel : FormEditPanel {
   protected virtual void OnCRC_labelChanged(PropertyChangeArgs<CN.Common.AyLabel> e) {
     if(e.OldValue!=null) e.OldValue.Dispose();
     if(e.NewValue!=null) {
-      if(!e.NewValue.IsInited) e.NewValue.Init(inControl:false,parent:this,key:"CRC_label");
+      if(!e.NewValue.IsInited) e.NewValue.Init(false,this,"CRC_label");
     }
   }
   /// <summary>
@@ -828,7 +828,7 @@ public partial class InfoPanel : FormEditPanel {
     if(e.NewValue!=null) {
       // The key "CRC" identifies this editor under the panel and must stay unique among the keys
       // in this class.
-      if(!e.NewValue.IsInited) e.NewValue.Init(inControl:false,parent:this,key:"CRC");
+      if(!e.NewValue.IsInited) e.NewValue.Init(false,this,"CRC");
     }
   }
   /// <summary>
@@ -873,7 +873,7 @@ public partial class InfoPanel : FormEditPanel {
   protected virtual void OnNODESCOUNT_itemChanged(PropertyChangeArgs<CN.Common.PanelViewItem> e) {
     if(e.OldValue!=null) e.OldValue.Dispose();
     if(e.NewValue!=null) {
-      if(!e.NewValue.IsInited) e.NewValue.Init(inControl:false,parent:this,key:"NODESCOUNT_item");
+      if(!e.NewValue.IsInited) e.NewValue.Init(false,this,"NODESCOUNT_item");
     }
   }
   /// <summary>
@@ -917,7 +917,7 @@ public partial class InfoPanel : FormEditPanel {
   protected virtual void OnNODESCOUNT_labelChanged(PropertyChangeArgs<CN.Common.AyLabel> e) {
     if(e.OldValue!=null) e.OldValue.Dispose();
     if(e.NewValue!=null) {
-      if(!e.NewValue.IsInited) e.NewValue.Init(inControl:false,parent:this,key:"NODESCOUNT_label");
+      if(!e.NewValue.IsInited) e.NewValue.Init(false,this,"NODESCOUNT_label");
     }
   }
   /// <summary>
@@ -964,7 +964,7 @@ public partial class InfoPanel : FormEditPanel {
     if(e.OldValue!=null) e.OldValue.Dispose();
     if(e.NewValue!=null) {
       // Only editors that are not yet initialised are registered under the key "NODESCOUNT".
-      if(!e.NewValue.IsInited) e.NewValue.Init(inControl:false,parent:this,key:"NODESCOUNT");
+      if(!e.NewValue.IsInited) e.NewValue.Init(false,this,"NODESCOUNT");
     }
   }
   /// <summary>
@@ -1009,7 +1009,7 @@ public partial class InfoPanel : FormEditPanel {
   protected virtual void OnVIE_itemChanged(PropertyChangeArgs<CN.Common.PanelViewItem> e) {
     if(e.OldValue!=null) e.OldValue.Dispose();
     if(e.NewValue!=null) {
-      if(!e.NewValue.IsInited) e.NewValue.Init(inControl:false,parent:this,key:"VIE_item");
+      if(!e.NewValue.IsInited) e.NewValue.Init(false,this,"VIE_item");
     }
   }
   /// <summary>
@@ -1055,7 +1055,7 @@ public partial class InfoPanel : FormEditPanel {
     if(e.NewValue!=null) {
       // The key "VIE_label" follows the naming used by the other labels, which is the property
       // name.
-      if(!e.NewValue.IsInited) e.NewValue.Init(inControl:false,parent:this,key:"VIE_label");
+      if(!e.NewValue.IsInited) e.NewValue.Init(false,this,"VIE_label");
     }
   }
   /// <summary>

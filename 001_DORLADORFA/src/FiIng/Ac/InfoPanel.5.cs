@@ -9,29 +9,6 @@ namespace DORLADOR.FA.FiIng.Ac
     {
 
         #region  # 属性 事件: 
-		/// <summary>
-		/// Runs after a HEIGHT control is replaced. The previous control is disposed and the new
-		/// one is initialised under the key "HEIGHT", so this panel owns every control assigned to
-		/// that slot.
-		/// </summary>
-		protected virtual void OnHEIGHTChanged(PropertyChangeArgs<AySelectTextBox> e)
-		{
-			// Null is allowed on both sides. Adding a control has no old value, and removing one
-			// has no new value.
-			if(e.OldValue!=null)
-			{
-				// After a replacement the old control is disposed here. Anyone holding a reference
-				// to it must not put it back or keep using it.
-				e.OldValue.Dispose();
-			}
-			if(e.NewValue!=null)
-			{
-				// The IsInited check keeps a control that was already initialised from being
-				// initialised a second time. The key string must match the member name, because it
-				// is the only thing that ties the control to this slot.
-				if (!e.NewValue.IsInited) e.NewValue.Init(false,this,"HEIGHT");
-			}
-		}
         /// <summary>
         /// This is virtual so a derived panel can supply a different row object when HasTHICK_item
         /// is switched on. Every Default* method in this class follows the same rule.

@@ -1,5 +1,7 @@
 using CN.Common;
 using System.Collections.Generic;
+using System.ComponentModel;
+using System.Runtime.Serialization;
 
 namespace DORLADOR.FA.FiIng.Base {
 public partial class InfoPanel : FormEditPanel {

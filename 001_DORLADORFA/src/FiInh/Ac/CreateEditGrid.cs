@@ -1,6 +1,5 @@
 using CN.Common;
 using Ct = CN.Common;
-using Cr = CN.Common.Reflection;
 using DORLADOR.Pd;
 using System;
 using System.Collections.Generic;

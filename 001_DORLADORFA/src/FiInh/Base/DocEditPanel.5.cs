@@ -46,7 +46,7 @@ namespace DORLADOR.FA.FiInh.Base
 				{
 					// A box that reports IsInited is passed through untouched, so assigning an
 					// already set-up box does not run Init a second time.
-					e.NewValue.Init(needProcShowWaiting: false, this, "S13");
+					e.NewValue.Init(false, this, "S13");
 				}
 			}
 		}
@@ -111,7 +111,7 @@ namespace DORLADOR.FA.FiInh.Base
 			{
 				if (!e.NewValue.IsInited)
 				{
-					e.NewValue.Init(needProcShowWaiting: false, this, "S14_item");
+					e.NewValue.Init(false, this, "S14_item");
 				}
 			}
 		}
@@ -166,7 +166,7 @@ namespace DORLADOR.FA.FiInh.Base
 			{
 				if (!e.NewValue.IsInited)
 				{
-					e.NewValue.Init(needProcShowWaiting: false, this, "S14_label");
+					e.NewValue.Init(false, this, "S14_label");
 				}
 			}
 		}
@@ -225,7 +225,7 @@ namespace DORLADOR.FA.FiInh.Base
 			{
 				if (!e.NewValue.IsInited)
 				{
-					e.NewValue.Init(needProcShowWaiting: false, this, "S14");
+					e.NewValue.Init(false, this, "S14");
 				}
 			}
 		}

@@ -1,0 +1,52 @@
+// Written for the host window FAMd.Seacher, after the pattern of FAMb/Base/ExpressPanel.cs (the class stood nowhere).
+using System.Windows.Forms;
+
+using CN.Common;
+
+namespace DORLADOR.FA.FAMd.Base
+{
+	public class ExpressPanel : FormExpress
+	{
+		public ExpressPanel()
+		{
+		}
+		protected override string DefaultDesignPath()
+		{
+			// The path is dot-delimited on both ends, matching the ".FAMd.Base." prefix given to
+			// the view rows below.
+			return ".DORLADOR.FA.FAMd.Base.ExpressPanel.";
+		}
+		protected override void InitializePara()
+		{
+			// Base parameters are set first, then ModName and TableName override them for this
+			// module.
+			base.InitializePara();
+			ModName ="FAMd";
+			TableName ="Base";
+		}
+		protected override void DefineComponent()
+		{
+			base.DefineComponent();
+		}
+
+		protected override void InitializeComponent()
+		{
+			base.InitializeComponent();
+				VieTable.NewRow(".FAMd.Base.","MenuStrip","","主菜单","FAMdBase.VIE='MenuStrip'");
+				VieTable.NewRow(".FAMd.Base.","Doc","","表单","FAMdBase.VIE='Doc'");
+				VieTable.NewRow(".FAMd.Base.","Doc2021","","表单2021","FAMdBase.VIE='Doc2021'");
+			Title = "程序设计";
+		}
+
+		/// <summary>
+		/// The base handles the menu strip change; this override adds no behaviour of its own.
+		/// </summary>
+		protected override void OnMenuStripChanged(PropertyChangeArgs<AyMenuStrip> e)
+		{
+			base.OnMenuStripChanged(e);
+			if(e.NewValue != null)  {
+			}
+		}
+
+	}
+}

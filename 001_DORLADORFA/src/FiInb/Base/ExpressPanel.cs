@@ -1,0 +1,51 @@
+// Written for the host window FiInb.Seacher, after the pattern of FAMb/Base/ExpressPanel.cs (the class stood nowhere).
+using System.Windows.Forms;
+
+using CN.Common;
+
+namespace DORLADOR.FA.FiInb.Base
+{
+	public class ExpressPanel : FormExpress
+	{
+		public ExpressPanel()
+		{
+		}
+		protected override string DefaultDesignPath()
+		{
+			// The path is dot-delimited on both ends, matching the ".FiInb.Base." prefix given to
+			// the view rows below.
+			return ".DORLADOR.FA.FiInb.Base.ExpressPanel.";
+		}
+		protected override void InitializePara()
+		{
+			// Base parameters are set first, then ModName and TableName override them for this
+			// module.
+			base.InitializePara();
+			ModName ="FiInb";
+			TableName ="Base";
+		}
+		protected override void DefineComponent()
+		{
+			base.DefineComponent();
+		}
+
+		protected override void InitializeComponent()
+		{
+			base.InitializeComponent();
+				VieTable.NewRow(".FiInb.Base.","MenuStrip","","主菜单","FiInbBase.VIE='MenuStrip'");
+				VieTable.NewRow(".FiInb.Base.","Doc","","表单","FiInbBase.VIE='Doc'");
+			Title = "程序设计";
+		}
+
+		/// <summary>
+		/// The base handles the menu strip change; this override adds no behaviour of its own.
+		/// </summary>
+		protected override void OnMenuStripChanged(PropertyChangeArgs<AyMenuStrip> e)
+		{
+			base.OnMenuStripChanged(e);
+			if(e.NewValue != null)  {
+			}
+		}
+
+	}
+}

@@ -1,0 +1,51 @@
+// Written for the host window FiIne.Seacher, after the pattern of FAMb/Base/ExpressPanel.cs (the class stood nowhere).
+using System.Windows.Forms;
+
+using CN.Common;
+
+namespace DORLADOR.FA.FiIne.Base
+{
+	public class ExpressPanel : FormExpress
+	{
+		public ExpressPanel()
+		{
+		}
+		protected override string DefaultDesignPath()
+		{
+			// The path is dot-delimited on both ends, matching the ".FiIne.Base." prefix given to
+			// the view rows below.
+			return ".DORLADOR.FA.FiIne.Base.ExpressPanel.";
+		}
+		protected override void InitializePara()
+		{
+			// Base parameters are set first, then ModName and TableName override them for this
+			// module.
+			base.InitializePara();
+			ModName ="FiIne";
+			TableName ="Base";
+		}
+		protected override void DefineComponent()
+		{
+			base.DefineComponent();
+		}
+
+		protected override void InitializeComponent()
+		{
+			base.InitializeComponent();
+				VieTable.NewRow(".FiIne.Base.","MenuStrip","","主菜单","FiIneBase.VIE='MenuStrip'");
+				VieTable.NewRow(".FiIne.Base.","Doc","","表单","FiIneBase.VIE='Doc'");
+			Title = "程序设计";
+		}
+
+		/// <summary>
+		/// The base handles the menu strip change; this override adds no behaviour of its own.
+		/// </summary>
+		protected override void OnMenuStripChanged(PropertyChangeArgs<AyMenuStrip> e)
+		{
+			base.OnMenuStripChanged(e);
+			if(e.NewValue != null)  {
+			}
+		}
+
+	}
+}
