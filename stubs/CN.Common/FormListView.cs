@@ -8,9 +8,9 @@ namespace CN.Common
 {
     public partial class FormListView : AyForm
     {
-        ListView list;
+        AyListView list;
 
-        public ListView ListView
+        public AyListView ListView
         {
             get { return list; }
             set
@@ -30,7 +30,7 @@ namespace CN.Common
         public bool HasListView
         {
             get { return list != null; }
-            set { if (value != HasListView) ListView = value ? new ListView() : null; }
+            set { if (value != HasListView) ListView = value ? new AyListView() : null; }
         }
 
         protected override void DefineComponent()
