@@ -1,0 +1,60 @@
+// Replacement of the CN.Common framework: grid and list columns joined to their form by Init.
+using System.Windows.Forms;
+
+namespace CN.Common
+{
+    public partial class AyDataGridViewTextBoxColumn : DataGridViewTextBoxColumn
+    {
+        public bool IsInited { get; set; }
+
+        public object Client { get; private set; }
+
+        public void Init(bool inDesign, object client, string name) { Init(inDesign, client, name, null); }
+
+        public void Init(bool inDesign, object client, string name, object args)
+        {
+            Client = client;
+            if (name != null) Name = name;
+            IsInited = true;
+        }
+    }
+
+    public partial class AyDataGridViewMoneyBoxColumn : AyDataGridViewTextBoxColumn
+    {
+        public AyDataGridViewMoneyBoxColumn() { DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight; }
+    }
+
+    public partial class AyDataGridViewLinkColumn : DataGridViewLinkColumn
+    {
+        public bool IsInited { get; set; }
+
+        public object Client { get; private set; }
+
+        public void Init(bool inDesign, object client, string name) { Init(inDesign, client, name, null); }
+
+        public void Init(bool inDesign, object client, string name, object args)
+        {
+            Client = client;
+            if (name != null) Name = name;
+            IsInited = true;
+        }
+    }
+
+    public partial class AyColumnHeader : ColumnHeader
+    {
+        public bool IsInited { get; set; }
+
+        public object Client { get; private set; }
+
+        public void Init(bool inDesign, object client, string name) { Init(inDesign, client, name, null); }
+
+        public void Init(bool inDesign, object client, string name, object[] args)
+        {
+            Client = client;
+            if (name != null) Name = name;
+            IsInited = true;
+        }
+
+        public bool SameRef(AyColumnHeader other) { return ReferenceEquals(this, other); }
+    }
+}

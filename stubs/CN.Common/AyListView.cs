@@ -1,0 +1,11 @@
+// Replacement of the CN.Common framework: the list of a FormListView, an owner its columns are joined to;
+// StatusColumns are the columns that show a row's status figures.
+using System.Windows.Forms;
+
+namespace CN.Common
+{
+    public partial class AyListView : ListView, IClient
+    {
+        public ColumnHeader[] StatusColumns { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+// Replacement of the CN.Common framework: the owner a control is joined to by Init (a form, a panel, a
+// panel item, a grid, a list or a menu strip).
+namespace CN.Common
+{
+    public interface IClient { }
+
+    public partial class AyForm : IClient { }
+}
