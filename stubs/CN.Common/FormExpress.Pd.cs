@@ -4,14 +4,6 @@ using System.Data;
 
 namespace CN.Common
 {
-    public partial class VieTable
-    {
-        public DataRow NewRow(string path, string vie, string cdir, string title, string where, string script, object args)
-        {
-            return NewRow(path, vie, cdir, title, where, script);
-        }
-    }
-
     public partial class ColumnTable
     {
         public DataRow NewRow(string path, string column, string cdir, string field, string title, string vie, string caption, object script, string format, int width, string type, string extra1, string extra2, string extra3)

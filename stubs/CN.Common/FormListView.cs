@@ -8,9 +8,9 @@ namespace CN.Common
 {
     public partial class FormListView : AyForm
     {
-        ListView list;
+        AyListView list;
 
-        public ListView ListView
+        public AyListView ListView
         {
             get { return list; }
             set
@@ -30,7 +30,7 @@ namespace CN.Common
         public bool HasListView
         {
             get { return list != null; }
-            set { if (value != HasListView) ListView = value ? new ListView() : null; }
+            set { if (value != HasListView) ListView = value ? new AyListView() : null; }
         }
 
         protected override void DefineComponent()
@@ -43,8 +43,6 @@ namespace CN.Common
         public event EventHandler RowActivated;
 
         public ModView ModView { get; set; }
-
-        public MemoryRow MemoryRow { get; set; } = new MemoryRow();
 
         /// <summary>The where clause of the rows shown (set by the directory window from its tree).</summary>
         public string Where { get; set; }
@@ -92,6 +90,5 @@ namespace CN.Common
             return view;
         }
 
-        public void Init(bool inDesign, FormMdi mdi) { Init(inDesign, mdi, null); }
     }
 }
