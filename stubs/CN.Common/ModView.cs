@@ -25,7 +25,12 @@ namespace CN.Common
             if (r == null) return;
             foreach (DataColumn c in r.Table.Columns)
                 if (!Table.Columns.Contains(c.ColumnName)) Table.Columns.Add(c.ColumnName, typeof(string));
-            Table.ImportRow(r);
+            // A row the view already holds (same key, e.g. a saved row coming back) is updated in place.
+            DataRow same = Table.PrimaryKey.Length == 1 && r.Table.Columns.Contains(Table.PrimaryKey[0].ColumnName) ? Table.Rows.Find(r[Table.PrimaryKey[0].ColumnName]) : null;
+            if (same == null) { Table.ImportRow(r); return; }
+            if (same == r) return;
+            foreach (DataColumn c in r.Table.Columns) same[c.ColumnName] = r[c];
+            if (r.RowState == DataRowState.Unchanged) same.AcceptChanges();
         }
 
         public void AddRange(ModView view)
