@@ -4,7 +4,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using CN.Common;
-using DORLADOR.Daemon;
 
 namespace DORLADOR.Pd.ReFile
 {

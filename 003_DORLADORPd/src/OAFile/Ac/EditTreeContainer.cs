@@ -1,12 +1,6 @@
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using CN.Common;
-using DORLADOR.Daemon.Aboard;
-using DORLADOR.Daemon;
-using DORLADOR.OAFile.Build;
-using DORLADOR.OAFile.Ac.Build;
-using DORLADOR.OAFile.Ac.Target;
-using DORLADOR.OAFile.Ac.Resource;
 
 namespace DORLADOR.Pd.OAFile.Ac
 {

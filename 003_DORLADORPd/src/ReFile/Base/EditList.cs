@@ -4,7 +4,6 @@ namespace DORLADOR.Pd.ReFile.Base
     using System.Data;
     using System.Windows.Forms;
     using CN.Common;
-    using DORLADOR.Daemon;
     using DORLADOR.Pd.ReFile;
 
     public class EditList : FormListView
