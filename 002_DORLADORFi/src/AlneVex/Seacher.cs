@@ -3,8 +3,6 @@ using System.Windows.Forms;
 using CN.Common;
 using CN.Common.Finger;
 using CN.Common.Finger.Base;
-using static CN.Common.OutList;
-using static CN.Common.OutList.OutColumns;
 
 namespace DORLADOR.Fi.AlneVex
 {

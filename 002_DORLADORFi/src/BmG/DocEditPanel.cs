@@ -2,7 +2,6 @@ using CN.Common;
 using CN.Common.Finger;
 using CN.Common.Finger.Base;
 using Fi = DORLADOR.Fi;
-using DataSourceInfos = CN.Common.Finger.Base.PropertyInfos.DataSourceInfos;
 
 namespace DORLADOR.Fi.BmG
 {

@@ -3,7 +3,6 @@ using CN.Common.Finger;
 using CN.Common.Finger.Base;
 using EditTree = CN.Common.Finger.Base.EditTree;
 using Fi = DORLADOR.Fi;
-using DataSourceInfos = CN.Common.Finger.Base.PropertyInfos.DataSourceInfos;
 using System.Windows.Forms;
 using DORLADOR.Fi.BmG.Base;
 

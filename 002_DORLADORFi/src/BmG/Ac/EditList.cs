@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using CN.Common.Finger;
 using CN.Common.Finger.Base;
-using CN.Common.Finger.Base.PropertyInfos;
 using Drawing = System.Drawing;
 using CN.Common;
 

@@ -1,7 +1,6 @@
 using CN.Common;
 using CN.Common.Finger;
 using CN.Common.Finger.Base;
-using CN.Common.Finger.Base.PropertyInfos;
 using System.Windows.Forms;
 using System.Runtime.CompilerServices;
 

@@ -1,8 +1,5 @@
 namespace DORLADOR.Fi.BmN.Ac {
     using CN.Common;
-    using static CN.Common.Serializer;
-    using static CN.Common.Literal;
-    using static CN.Common.Linq;
 
     public partial class InfoPanel : FormEditPanel {
         #region LINKER_item

@@ -28,7 +28,7 @@ namespace DORLADOR.Fi.BmP.Base
 				{
 					// The "HEIGHT" string ties the box to this panel by name. Keep it in step with
 					// the property name if that is renamed.
-					newValue.Init(isLazyLoad: false, this, "HEIGHT", System.Array.Empty<object>());
+					newValue.Init(false, this, "HEIGHT", System.Array.Empty<object>());
 				}
 			}
 		}
@@ -109,7 +109,7 @@ namespace DORLADOR.Fi.BmP.Base
 				// a row that is already initialised.
 				if (!((AyTableLayoutPanel)newValue).IsInited)
 				{
-					((AyTableLayoutPanel)newValue).Init(isLazyLoad: false, this, "THICK_item", System.Array.Empty<object>());
+					((AyTableLayoutPanel)newValue).Init(false, this, "THICK_item", System.Array.Empty<object>());
 				}
 				// Name and style are applied on every assignment, even to a row that was
 				// initialised before. The panel's LayPanelStyle therefore always overrides the
@@ -178,7 +178,7 @@ namespace DORLADOR.Fi.BmP.Base
 				AyLabel newValue = e.NewValue;
 				if (!newValue.IsInited)
 				{
-					newValue.Init(isLazyLoad: false, this, "THICK_label", System.Array.Empty<object>());
+					newValue.Init(false, this, "THICK_label", System.Array.Empty<object>());
 				}
 			}
 		}
@@ -242,7 +242,7 @@ namespace DORLADOR.Fi.BmP.Base
 				AySelectTextBox newValue = e.NewValue;
 				if (!newValue.IsInited)
 				{
-					newValue.Init(isLazyLoad: false, this, "THICK", System.Array.Empty<object>());
+					newValue.Init(false, this, "THICK", System.Array.Empty<object>());
 				}
 			}
 		}
@@ -304,7 +304,7 @@ namespace DORLADOR.Fi.BmP.Base
 				PanelViewItem newValue = e.NewValue;
 				if (!((AyTableLayoutPanel)newValue).IsInited)
 				{
-					((AyTableLayoutPanel)newValue).Init(isLazyLoad: false, this, "FONT_item", System.Array.Empty<object>());
+					((AyTableLayoutPanel)newValue).Init(false, this, "FONT_item", System.Array.Empty<object>());
 				}
 				newValue.Name = "FONT_item";
 				newValue.WinFormStyle = this.LayPanelStyle;
@@ -362,7 +362,7 @@ namespace DORLADOR.Fi.BmP.Base
 				AyLabel newValue = e.NewValue;
 				if (!newValue.IsInited)
 				{
-					newValue.Init(isLazyLoad: false, this, "FONT_label", System.Array.Empty<object>());
+					newValue.Init(false, this, "FONT_label", System.Array.Empty<object>());
 				}
 			}
 		}
@@ -426,7 +426,7 @@ namespace DORLADOR.Fi.BmP.Base
 				AyMulTextBox newValue = e.NewValue;
 				if (!newValue.IsInited)
 				{
-					newValue.Init(isLazyLoad: false, this, "FONT", System.Array.Empty<object>());
+					newValue.Init(false, this, "FONT", System.Array.Empty<object>());
 				}
 			}
 		}
@@ -486,7 +486,7 @@ namespace DORLADOR.Fi.BmP.Base
 				PanelViewItem newValue = e.NewValue;
 				if (!((AyTableLayoutPanel)newValue).IsInited)
 				{
-					((AyTableLayoutPanel)newValue).Init(isLazyLoad: false, this, "FORECOLOR_item", System.Array.Empty<object>());
+					((AyTableLayoutPanel)newValue).Init(false, this, "FORECOLOR_item", System.Array.Empty<object>());
 				}
 				newValue.Name = "FORECOLOR_item";
 				newValue.WinFormStyle = this.LayPanelStyle;
@@ -544,7 +544,7 @@ namespace DORLADOR.Fi.BmP.Base
 				AyLabel newValue = e.NewValue;
 				if (!newValue.IsInited)
 				{
-					newValue.Init(isLazyLoad: false, this, "FORECOLOR_label", System.Array.Empty<object>());
+					newValue.Init(false, this, "FORECOLOR_label", System.Array.Empty<object>());
 				}
 			}
 		}
@@ -604,7 +604,7 @@ namespace DORLADOR.Fi.BmP.Base
 				AySelectTextBox newValue = e.NewValue;
 				if (!newValue.IsInited)
 				{
-					newValue.Init(isLazyLoad: false, this, "FORECOLOR", System.Array.Empty<object>());
+					newValue.Init(false, this, "FORECOLOR", System.Array.Empty<object>());
 				}
 			}
 		}
@@ -664,7 +664,7 @@ namespace DORLADOR.Fi.BmP.Base
 				PanelViewItem newValue = e.NewValue;
 				if (!((AyTableLayoutPanel)newValue).IsInited)
 				{
-					((AyTableLayoutPanel)newValue).Init(isLazyLoad: false, this, "BACKCOLOR_item", System.Array.Empty<object>());
+					((AyTableLayoutPanel)newValue).Init(false, this, "BACKCOLOR_item", System.Array.Empty<object>());
 				}
 				newValue.Name = "BACKCOLOR_item";
 				newValue.WinFormStyle = this.LayPanelStyle;
@@ -722,7 +722,7 @@ namespace DORLADOR.Fi.BmP.Base
 				AyLabel newValue = e.NewValue;
 				if (!newValue.IsInited)
 				{
-					newValue.Init(isLazyLoad: false, this, "BACKCOLOR_label", System.Array.Empty<object>());
+					newValue.Init(false, this, "BACKCOLOR_label", System.Array.Empty<object>());
 				}
 			}
 		}
@@ -781,7 +781,7 @@ namespace DORLADOR.Fi.BmP.Base
 				AySelectTextBox newValue = e.NewValue;
 				if (!newValue.IsInited)
 				{
-					newValue.Init(isLazyLoad: false, this, "BACKCOLOR", System.Array.Empty<object>());
+					newValue.Init(false, this, "BACKCOLOR", System.Array.Empty<object>());
 				}
 			}
 		}
@@ -841,7 +841,7 @@ namespace DORLADOR.Fi.BmP.Base
 				PanelViewItem newValue = e.NewValue;
 				if (!((AyTableLayoutPanel)newValue).IsInited)
 				{
-					((AyTableLayoutPanel)newValue).Init(isLazyLoad: false, this, "IMAGE_item", System.Array.Empty<object>());
+					((AyTableLayoutPanel)newValue).Init(false, this, "IMAGE_item", System.Array.Empty<object>());
 				}
 				newValue.Name = "IMAGE_item";
 				newValue.WinFormStyle = this.LayPanelStyle;
@@ -899,7 +899,7 @@ namespace DORLADOR.Fi.BmP.Base
 				AyLabel newValue = e.NewValue;
 				if (!newValue.IsInited)
 				{
-					newValue.Init(isLazyLoad: false, this, "IMAGE_label", System.Array.Empty<object>());
+					newValue.Init(false, this, "IMAGE_label", System.Array.Empty<object>());
 				}
 			}
 		}
@@ -959,7 +959,7 @@ namespace DORLADOR.Fi.BmP.Base
 				AySelectTextBox newValue = e.NewValue;
 				if (!newValue.IsInited)
 				{
-					newValue.Init(isLazyLoad: false, this, "IMAGE", System.Array.Empty<object>());
+					newValue.Init(false, this, "IMAGE", System.Array.Empty<object>());
 				}
 			}
 		}
@@ -1018,7 +1018,7 @@ namespace DORLADOR.Fi.BmP.Base
 				PanelViewItem newValue = e.NewValue;
 				if (!((AyTableLayoutPanel)newValue).IsInited)
 				{
-					((AyTableLayoutPanel)newValue).Init(isLazyLoad: false, this, "BACKIMAGE_item", System.Array.Empty<object>());
+					((AyTableLayoutPanel)newValue).Init(false, this, "BACKIMAGE_item", System.Array.Empty<object>());
 				}
 				newValue.Name = "BACKIMAGE_item";
 				newValue.WinFormStyle = this.LayPanelStyle;
@@ -1076,7 +1076,7 @@ namespace DORLADOR.Fi.BmP.Base
 				AyLabel newValue = e.NewValue;
 				if (!newValue.IsInited)
 				{
-					newValue.Init(isLazyLoad: false, this, "BACKIMAGE_label", System.Array.Empty<object>());
+					newValue.Init(false, this, "BACKIMAGE_label", System.Array.Empty<object>());
 				}
 			}
 		}
@@ -1135,7 +1135,7 @@ namespace DORLADOR.Fi.BmP.Base
 				AySelectTextBox newValue = e.NewValue;
 				if (!newValue.IsInited)
 				{
-					newValue.Init(isLazyLoad: false, this, "BACKIMAGE", System.Array.Empty<object>());
+					newValue.Init(false, this, "BACKIMAGE", System.Array.Empty<object>());
 				}
 			}
 		}
@@ -1194,7 +1194,7 @@ namespace DORLADOR.Fi.BmP.Base
 				PanelViewItem newValue = e.NewValue;
 				if (!((AyTableLayoutPanel)newValue).IsInited)
 				{
-					((AyTableLayoutPanel)newValue).Init(isLazyLoad: false, this, "PROPERTY_item", System.Array.Empty<object>());
+					((AyTableLayoutPanel)newValue).Init(false, this, "PROPERTY_item", System.Array.Empty<object>());
 				}
 				newValue.Name = "PROPERTY_item";
 				newValue.WinFormStyle = this.LayPanelStyle;
@@ -1252,7 +1252,7 @@ namespace DORLADOR.Fi.BmP.Base
 				AyLabel newValue = e.NewValue;
 				if (!newValue.IsInited)
 				{
-					newValue.Init(isLazyLoad: false, this, "PROPERTY_label", System.Array.Empty<object>());
+					newValue.Init(false, this, "PROPERTY_label", System.Array.Empty<object>());
 				}
 			}
 		}
@@ -1316,7 +1316,7 @@ namespace DORLADOR.Fi.BmP.Base
 				// box that is not yet initialised.
 				if (!((FormBase)newValue).IsInited)
 				{
-					((FormBase)newValue).Init(isLazyLoad: false, this, "PROPERTY", System.Array.Empty<object>());
+					((FormBase)newValue).Init(false, this, "PROPERTY", System.Array.Empty<object>());
 				}
 			}
 		}

@@ -63,7 +63,7 @@ public partial class InfoPanel : FormEditPanel {
             // Init runs only for controls that are not yet initialised, so a control restored
             // during deserialization, or prepared by the caller, is not initialised twice. The
             // string passed is the slot's name and must match the property name.
-            if (!e.NewValue.IsInited) e.NewValue.Init(inDeserialization: false, client: this, "LCKTIME_label");
+            if (!e.NewValue.IsInited) e.NewValue.Init(false, client: this, "LCKTIME_label");
         }
     }
 
@@ -113,7 +113,7 @@ public partial class InfoPanel : FormEditPanel {
         if (e.NewValue != null) {
             // The name "LCKTIME" identifies this slot to Init. Renaming the property without
             // changing this string breaks that link.
-            if (!e.NewValue.IsInited) e.NewValue.Init(inDeserialization: false, client: this, "LCKTIME");
+            if (!e.NewValue.IsInited) e.NewValue.Init(false, client: this, "LCKTIME");
         }
     }
 
@@ -162,7 +162,7 @@ public partial class InfoPanel : FormEditPanel {
         if (e.NewValue != null) {
             // "CHK_item" must stay equal to the property name, as with every Init call in this
             // panel.
-            if (!e.NewValue.IsInited) e.NewValue.Init(inDeserialization: false, client: this, "CHK_item");
+            if (!e.NewValue.IsInited) e.NewValue.Init(false, client: this, "CHK_item");
         }
     }
 
@@ -201,7 +201,7 @@ public partial class InfoPanel : FormEditPanel {
             e.OldValue.Dispose();
         }
         if (e.NewValue != null) {
-            if (!e.NewValue.IsInited) e.NewValue.Init(inDeserialization: false, client: this, "CHK_label");
+            if (!e.NewValue.IsInited) e.NewValue.Init(false, client: this, "CHK_label");
         }
     }
 
@@ -248,7 +248,7 @@ public partial class InfoPanel : FormEditPanel {
         if (e.NewValue != null) {
             // A box that is already initialised and assigned here keeps its prior Init, including
             // the client and name it was given then.
-            if (!e.NewValue.IsInited) e.NewValue.Init(inDeserialization: false, client: this, "CHK");
+            if (!e.NewValue.IsInited) e.NewValue.Init(false, client: this, "CHK");
         }
     }
 
@@ -289,7 +289,7 @@ public partial class InfoPanel : FormEditPanel {
             e.OldValue.Dispose();
         }
         if (e.NewValue != null) {
-            if (!e.NewValue.IsInited) e.NewValue.Init(inDeserialization: false, client: this, "CHKTITLE_item");
+            if (!e.NewValue.IsInited) e.NewValue.Init(false, client: this, "CHKTITLE_item");
         }
     }
 
@@ -328,7 +328,7 @@ public partial class InfoPanel : FormEditPanel {
             e.OldValue.Dispose();
         }
         if (e.NewValue != null) {
-            if (!e.NewValue.IsInited) e.NewValue.Init(inDeserialization: false, client: this, "CHKTITLE_label");
+            if (!e.NewValue.IsInited) e.NewValue.Init(false, client: this, "CHKTITLE_label");
         }
     }
 
@@ -369,7 +369,7 @@ public partial class InfoPanel : FormEditPanel {
             e.OldValue.Dispose();
         }
         if (e.NewValue != null) {
-            if (!e.NewValue.IsInited) e.NewValue.Init(inDeserialization: false, client: this, "CHKTITLE");
+            if (!e.NewValue.IsInited) e.NewValue.Init(false, client: this, "CHKTITLE");
         }
     }
 
@@ -408,7 +408,7 @@ public partial class InfoPanel : FormEditPanel {
             e.OldValue.Dispose();
         }
         if (e.NewValue != null) {
-            if (!e.NewValue.IsInited) e.NewValue.Init(inDeserialization: false, client: this, "CHKTIME_item");
+            if (!e.NewValue.IsInited) e.NewValue.Init(false, client: this, "CHKTIME_item");
         }
     }
 
@@ -447,7 +447,7 @@ public partial class InfoPanel : FormEditPanel {
             e.OldValue.Dispose();
         }
         if (e.NewValue != null) {
-            if (!e.NewValue.IsInited) e.NewValue.Init(inDeserialization: false, client: this, "CHKTIME_label");
+            if (!e.NewValue.IsInited) e.NewValue.Init(false, client: this, "CHKTIME_label");
         }
     }
 
@@ -491,7 +491,7 @@ public partial class InfoPanel : FormEditPanel {
             e.OldValue.Dispose();
         }
         if (e.NewValue != null) {
-            if (!e.NewValue.IsInited) e.NewValue.Init(inDeserialization: false, client: this, "CHKTIME");
+            if (!e.NewValue.IsInited) e.NewValue.Init(false, client: this, "CHKTIME");
         }
     }
 
@@ -530,7 +530,7 @@ public partial class InfoPanel : FormEditPanel {
             e.OldValue.Dispose();
         }
         if (e.NewValue != null) {
-            if (!e.NewValue.IsInited) e.NewValue.Init(inDeserialization: false, client: this, "CHKPATH_item");
+            if (!e.NewValue.IsInited) e.NewValue.Init(false, client: this, "CHKPATH_item");
         }
     }
 
@@ -569,7 +569,7 @@ public partial class InfoPanel : FormEditPanel {
             e.OldValue.Dispose();
         }
         if (e.NewValue != null) {
-            if (!e.NewValue.IsInited) e.NewValue.Init(inDeserialization: false, client: this, "CHKPATH_label");
+            if (!e.NewValue.IsInited) e.NewValue.Init(false, client: this, "CHKPATH_label");
         }
     }
 
@@ -614,7 +614,7 @@ public partial class InfoPanel : FormEditPanel {
         }
         if (e.NewValue != null) {
             // "CHKPATH" is the slot name given to Init and must track the property name.
-            if (!e.NewValue.IsInited) e.NewValue.Init(inDeserialization: false, client: this, "CHKPATH");
+            if (!e.NewValue.IsInited) e.NewValue.Init(false, client: this, "CHKPATH");
         }
     }
 
@@ -653,7 +653,7 @@ public partial class InfoPanel : FormEditPanel {
             e.OldValue.Dispose();
         }
         if (e.NewValue != null) {
-            if (!e.NewValue.IsInited) e.NewValue.Init(inDeserialization: false, client: this, "CRC_item");
+            if (!e.NewValue.IsInited) e.NewValue.Init(false, client: this, "CRC_item");
         }
     }
 
@@ -692,7 +692,7 @@ public partial class InfoPanel : FormEditPanel {
             e.OldValue.Dispose();
         }
         if (e.NewValue != null) {
-            if (!e.NewValue.IsInited) e.NewValue.Init(inDeserialization: false, client: this, "CRC_label");
+            if (!e.NewValue.IsInited) e.NewValue.Init(false, client: this, "CRC_label");
         }
     }
 
@@ -736,7 +736,7 @@ public partial class InfoPanel : FormEditPanel {
             e.OldValue.Dispose();
         }
         if (e.NewValue != null) {
-            if (!e.NewValue.IsInited) e.NewValue.Init(inDeserialization: false, client: this, "CRC");
+            if (!e.NewValue.IsInited) e.NewValue.Init(false, client: this, "CRC");
         }
     }
 
@@ -775,7 +775,7 @@ public partial class InfoPanel : FormEditPanel {
             e.OldValue.Dispose();
         }
         if (e.NewValue != null) {
-            if (!e.NewValue.IsInited) e.NewValue.Init(inDeserialization: false, client: this, "NODESCOUNT_item");
+            if (!e.NewValue.IsInited) e.NewValue.Init(false, client: this, "NODESCOUNT_item");
         }
     }
 
@@ -814,7 +814,7 @@ public partial class InfoPanel : FormEditPanel {
             e.OldValue.Dispose();
         }
         if (e.NewValue != null) {
-            if (!e.NewValue.IsInited) e.NewValue.Init(inDeserialization: false, client: this, "NODESCOUNT_label");
+            if (!e.NewValue.IsInited) e.NewValue.Init(false, client: this, "NODESCOUNT_label");
         }
     }
 
@@ -858,7 +858,7 @@ public partial class InfoPanel : FormEditPanel {
             e.OldValue.Dispose();
         }
         if (e.NewValue != null) {
-            if (!e.NewValue.IsInited) e.NewValue.Init(inDeserialization: false, client: this, "NODESCOUNT");
+            if (!e.NewValue.IsInited) e.NewValue.Init(false, client: this, "NODESCOUNT");
         }
     }
 
@@ -901,7 +901,7 @@ public partial class InfoPanel : FormEditPanel {
             e.OldValue.Dispose();
         }
         if (e.NewValue != null) {
-            if (!e.NewValue.IsInited) e.NewValue.Init(inDeserialization: false, client: this, "VIE_item");
+            if (!e.NewValue.IsInited) e.NewValue.Init(false, client: this, "VIE_item");
         }
     }
 
@@ -941,7 +941,7 @@ public partial class InfoPanel : FormEditPanel {
         }
         if (e.NewValue != null) {
             // "VIE_label" is the slot name given to Init and must match the property.
-            if (!e.NewValue.IsInited) e.NewValue.Init(inDeserialization: false, client: this, "VIE_label");
+            if (!e.NewValue.IsInited) e.NewValue.Init(false, client: this, "VIE_label");
         }
     }
 

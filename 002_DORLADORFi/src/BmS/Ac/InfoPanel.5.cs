@@ -1,8 +1,6 @@
 using System.Windows.Forms;
 using CN.Common;
 using DORLADOR.Pd;
-using CC = CN.Common.Common;
-using RR = CN.Common.Resources;
 
 namespace DORLADOR.Fi.BmS.Ac {
     public partial class InfoPanel : FormEditPanel {

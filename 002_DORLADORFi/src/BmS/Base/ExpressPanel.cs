@@ -2,7 +2,6 @@ namespace DORLADOR.Fi.BmS.Base {
 	using CN.Common;
 	using System;
 	using System.Windows.Forms;
-	using static CN.Common.PropertyChangeExtentions;
 
 	[Serializable]
 	[SerializationInfo(ClassVersion = "14396")]

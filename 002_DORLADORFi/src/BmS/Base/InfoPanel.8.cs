@@ -3,7 +3,6 @@ namespace DORLADOR.Fi.BmS.Base {
 	using System;
 	using System.ComponentModel;
 	using System.Windows.Forms;
-	using static CN.Common.PropertyChangeExtentions;
 
 	[Serializable]
 	[SerializationInfo(ClassVersion = "14396")]

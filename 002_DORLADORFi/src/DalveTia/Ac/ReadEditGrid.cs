@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Data;
 using CN.Common;
-using static CN.Common.GeneralCommon;
 
 namespace DORLADOR.Fi.DalveTia.Ac
 {

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using CN.Common;
-using static CN.Common.GeneralCommon;
 
 namespace DORLADOR.Fi.DalveTia.Base
 {

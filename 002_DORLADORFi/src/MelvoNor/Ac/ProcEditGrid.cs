@@ -6,7 +6,6 @@ using System.Drawing.Printing;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-using static CN.Common.Global;
 using CN.Common;
 
 

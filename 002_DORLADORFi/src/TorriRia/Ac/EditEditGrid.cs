@@ -5,9 +5,6 @@ using System.Data;
 using System.Windows.Forms;
 using CN.Common;
 using DORLADOR.Pd;
-using static CN.Common.GlobalCommon;
-using static DORLADOR.Pd.dorladorData;
-using static DORLADOR.Pd.dorladorGlobal;
 namespace DORLADOR.Fi.TorriRia.Ac {
   /// <summary>编辑列表</summary>
   [Name("编辑", "EditEditGrid")]

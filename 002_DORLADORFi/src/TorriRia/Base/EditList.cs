@@ -138,7 +138,7 @@ namespace DORLADOR.Fi.TorriRia.Base
                 // A header that was already initialised keeps its existing binding and is not
                 // rebound to "YEAR".
                 if(!e.NewValue.IsInited)
-                    e.NewValue.Init(designMode: false, 
+                    e.NewValue.Init(false, 
                         client: ListView, 
                         fieldName: "YEAR");
 
@@ -226,7 +226,7 @@ namespace DORLADOR.Fi.TorriRia.Base
 
                 // A pre-initialised header keeps its own field binding.
                 if(!e.NewValue.IsInited)
-                    e.NewValue.Init(designMode: false, 
+                    e.NewValue.Init(false, 
                         client: ListView, 
                         fieldName: "ORGTITLE");
 
@@ -306,7 +306,7 @@ namespace DORLADOR.Fi.TorriRia.Base
                 HasListView = true;
 
                 if(!e.NewValue.IsInited)
-                    e.NewValue.Init(designMode: false, 
+                    e.NewValue.Init(false, 
                         client: ListView, 
                         fieldName: "DEPTITLE");
 
@@ -384,7 +384,7 @@ namespace DORLADOR.Fi.TorriRia.Base
                 HasListView = true;
 
                 if(!e.NewValue.IsInited)
-                    e.NewValue.Init(designMode: false, 
+                    e.NewValue.Init(false, 
                         client: ListView, 
                         fieldName: "BH");
 
@@ -469,7 +469,7 @@ namespace DORLADOR.Fi.TorriRia.Base
                 // The field name must match the property; a copy-paste mismatch would bind the
                 // column to another field.
                 if(!e.NewValue.IsInited)
-                    e.NewValue.Init(designMode: false, 
+                    e.NewValue.Init(false, 
                         client: ListView, 
                         fieldName: "S1");
 
@@ -540,7 +540,7 @@ namespace DORLADOR.Fi.TorriRia.Base
                 HasListView = true;
 
                 if(!e.NewValue.IsInited)
-                    e.NewValue.Init(designMode: false, 
+                    e.NewValue.Init(false, 
                         client: ListView, 
                         fieldName: "S2");
 
@@ -610,7 +610,7 @@ namespace DORLADOR.Fi.TorriRia.Base
                 HasListView = true;
 
                 if(!e.NewValue.IsInited)
-                    e.NewValue.Init(designMode: false, 
+                    e.NewValue.Init(false, 
                         client: ListView, 
                         fieldName: "S3");
 
@@ -680,7 +680,7 @@ namespace DORLADOR.Fi.TorriRia.Base
                 HasListView = true;
 
                 if(!e.NewValue.IsInited)
-                    e.NewValue.Init(designMode: false, 
+                    e.NewValue.Init(false, 
                         client: ListView, 
                         fieldName: "S4");
 
@@ -750,7 +750,7 @@ namespace DORLADOR.Fi.TorriRia.Base
                 HasListView = true;
 
                 if(!e.NewValue.IsInited)
-                    e.NewValue.Init(designMode: false, 
+                    e.NewValue.Init(false, 
                         client: ListView, 
                         fieldName: "S5");
 
@@ -820,7 +820,7 @@ namespace DORLADOR.Fi.TorriRia.Base
                 HasListView = true;
 
                 if(!e.NewValue.IsInited)
-                    e.NewValue.Init(designMode: false, 
+                    e.NewValue.Init(false, 
                         client: ListView, 
                         fieldName: "S6");
 
@@ -890,7 +890,7 @@ namespace DORLADOR.Fi.TorriRia.Base
                 HasListView = true;
 
                 if(!e.NewValue.IsInited)
-                    e.NewValue.Init(designMode: false, 
+                    e.NewValue.Init(false, 
                         client: ListView, 
                         fieldName: "S7");
 
@@ -960,7 +960,7 @@ namespace DORLADOR.Fi.TorriRia.Base
                 HasListView = true;
 
                 if(!e.NewValue.IsInited)
-                    e.NewValue.Init(designMode: false, 
+                    e.NewValue.Init(false, 
                         client: ListView, 
                         fieldName: "S8");
 
@@ -1030,7 +1030,7 @@ namespace DORLADOR.Fi.TorriRia.Base
                 HasListView = true;
 
                 if(!e.NewValue.IsInited)
-                    e.NewValue.Init(designMode: false, 
+                    e.NewValue.Init(false, 
                         client: ListView, 
                         fieldName: "S9");
 
@@ -1100,7 +1100,7 @@ namespace DORLADOR.Fi.TorriRia.Base
                 HasListView = true;
 
                 if(!e.NewValue.IsInited)
-                    e.NewValue.Init(designMode: false, 
+                    e.NewValue.Init(false, 
                         client: ListView, 
                         fieldName: "S10");
 
@@ -1170,7 +1170,7 @@ namespace DORLADOR.Fi.TorriRia.Base
                 HasListView = true;
 
                 if(!e.NewValue.IsInited)
-                    e.NewValue.Init(designMode: false, 
+                    e.NewValue.Init(false, 
                         client: ListView, 
                         fieldName: "S11");
 
@@ -1240,7 +1240,7 @@ namespace DORLADOR.Fi.TorriRia.Base
                 HasListView = true;
 
                 if(!e.NewValue.IsInited)
-                    e.NewValue.Init(designMode: false, 
+                    e.NewValue.Init(false, 
                         client: ListView, 
                         fieldName: "S12");
 
@@ -1310,7 +1310,7 @@ namespace DORLADOR.Fi.TorriRia.Base
                 HasListView = true;
 
                 if(!e.NewValue.IsInited)
-                    e.NewValue.Init(designMode: false, 
+                    e.NewValue.Init(false, 
                         client: ListView, 
                         fieldName: "S13");
 
@@ -1380,7 +1380,7 @@ namespace DORLADOR.Fi.TorriRia.Base
                 HasListView = true;
 
                 if(!e.NewValue.IsInited)
-                    e.NewValue.Init(designMode: false, 
+                    e.NewValue.Init(false, 
                         client: ListView, 
                         fieldName: "S14");
 
@@ -1450,7 +1450,7 @@ namespace DORLADOR.Fi.TorriRia.Base
                 HasListView = true;
 
                 if(!e.NewValue.IsInited)
-                    e.NewValue.Init(designMode: false, 
+                    e.NewValue.Init(false, 
                         client: ListView, 
                         fieldName: "S15");
 
@@ -1520,7 +1520,7 @@ namespace DORLADOR.Fi.TorriRia.Base
                 HasListView = true;
 
                 if(!e.NewValue.IsInited)
-                    e.NewValue.Init(designMode: false, 
+                    e.NewValue.Init(false, 
                         client: ListView, 
                         fieldName: "S16");
 
@@ -1590,7 +1590,7 @@ namespace DORLADOR.Fi.TorriRia.Base
                 HasListView = true;
 
                 if(!e.NewValue.IsInited)
-                    e.NewValue.Init(designMode: false, 
+                    e.NewValue.Init(false, 
                         client: ListView, 
                         fieldName: "S17");
 
@@ -1660,7 +1660,7 @@ namespace DORLADOR.Fi.TorriRia.Base
                 HasListView = true;
 
                 if(!e.NewValue.IsInited)
-                    e.NewValue.Init(designMode: false, 
+                    e.NewValue.Init(false, 
                         client: ListView, 
                         fieldName: "S18");
 
@@ -1730,7 +1730,7 @@ namespace DORLADOR.Fi.TorriRia.Base
                 HasListView = true;
 
                 if(!e.NewValue.IsInited)
-                    e.NewValue.Init(designMode: false, 
+                    e.NewValue.Init(false, 
                         client: ListView, 
                         fieldName: "S19");
 
@@ -1800,7 +1800,7 @@ namespace DORLADOR.Fi.TorriRia.Base
                 HasListView = true;
 
                 if(!e.NewValue.IsInited)
-                    e.NewValue.Init(designMode: false, 
+                    e.NewValue.Init(false, 
                         client: ListView, 
                         fieldName: "S20");
 
@@ -1870,7 +1870,7 @@ namespace DORLADOR.Fi.TorriRia.Base
                 HasListView = true;
 
                 if(!e.NewValue.IsInited)
-                    e.NewValue.Init(designMode: false, 
+                    e.NewValue.Init(false, 
                         client: ListView, 
                         fieldName: "S21");
 
@@ -1940,7 +1940,7 @@ namespace DORLADOR.Fi.TorriRia.Base
                 HasListView = true;
 
                 if(!e.NewValue.IsInited)
-                    e.NewValue.Init(designMode: false, 
+                    e.NewValue.Init(false, 
                         client: ListView, 
                         fieldName: "S22");
 
@@ -2010,7 +2010,7 @@ namespace DORLADOR.Fi.TorriRia.Base
                 HasListView = true;
 
                 if(!e.NewValue.IsInited)
-                    e.NewValue.Init(designMode: false, 
+                    e.NewValue.Init(false, 
                         client: ListView, 
                         fieldName: "S23");
 
@@ -2080,7 +2080,7 @@ namespace DORLADOR.Fi.TorriRia.Base
                 HasListView = true;
 
                 if(!e.NewValue.IsInited)
-                    e.NewValue.Init(designMode: false, 
+                    e.NewValue.Init(false, 
                         client: ListView, 
                         fieldName: "S24");
 
@@ -2150,7 +2150,7 @@ namespace DORLADOR.Fi.TorriRia.Base
                 HasListView = true;
 
                 if(!e.NewValue.IsInited)
-                    e.NewValue.Init(designMode: false, 
+                    e.NewValue.Init(false, 
                         client: ListView, 
                         fieldName: "S25");
 
@@ -2220,7 +2220,7 @@ namespace DORLADOR.Fi.TorriRia.Base
                 HasListView = true;
 
                 if(!e.NewValue.IsInited)
-                    e.NewValue.Init(designMode: false, 
+                    e.NewValue.Init(false, 
                         client: ListView, 
                         fieldName: "S26");
 
@@ -2290,7 +2290,7 @@ namespace DORLADOR.Fi.TorriRia.Base
                 HasListView = true;
 
                 if(!e.NewValue.IsInited)
-                    e.NewValue.Init(designMode: false, 
+                    e.NewValue.Init(false, 
                         client: ListView, 
                         fieldName: "S27");
 
@@ -2360,7 +2360,7 @@ namespace DORLADOR.Fi.TorriRia.Base
                 HasListView = true;
 
                 if(!e.NewValue.IsInited)
-                    e.NewValue.Init(designMode: false, 
+                    e.NewValue.Init(false, 
                         client: ListView, 
                         fieldName: "S28");
 
@@ -2430,7 +2430,7 @@ namespace DORLADOR.Fi.TorriRia.Base
                 HasListView = true;
 
                 if(!e.NewValue.IsInited)
-                    e.NewValue.Init(designMode: false, 
+                    e.NewValue.Init(false, 
                         client: ListView, 
                         fieldName: "S29");
 
@@ -2500,7 +2500,7 @@ namespace DORLADOR.Fi.TorriRia.Base
                 HasListView = true;
 
                 if(!e.NewValue.IsInited)
-                    e.NewValue.Init(designMode: false, 
+                    e.NewValue.Init(false, 
                         client: ListView, 
                         fieldName: "S30");
 
@@ -2570,7 +2570,7 @@ namespace DORLADOR.Fi.TorriRia.Base
                 HasListView = true;
 
                 if(!e.NewValue.IsInited)
-                    e.NewValue.Init(designMode: false, 
+                    e.NewValue.Init(false, 
                         client: ListView, 
                         fieldName: "S31");
 
@@ -2640,7 +2640,7 @@ namespace DORLADOR.Fi.TorriRia.Base
                 HasListView = true;
 
                 if(!e.NewValue.IsInited)
-                    e.NewValue.Init(designMode: false, 
+                    e.NewValue.Init(false, 
                         client: ListView, 
                         fieldName: "S32");
 
@@ -2710,7 +2710,7 @@ namespace DORLADOR.Fi.TorriRia.Base
                 HasListView = true;
 
                 if(!e.NewValue.IsInited)
-                    e.NewValue.Init(designMode: false, 
+                    e.NewValue.Init(false, 
                         client: ListView, 
                         fieldName: "S33");
 
@@ -2780,7 +2780,7 @@ namespace DORLADOR.Fi.TorriRia.Base
                 HasListView = true;
 
                 if(!e.NewValue.IsInited)
-                    e.NewValue.Init(designMode: false, 
+                    e.NewValue.Init(false, 
                         client: ListView, 
                         fieldName: "S34");
 
@@ -2850,7 +2850,7 @@ namespace DORLADOR.Fi.TorriRia.Base
                 HasListView = true;
 
                 if(!e.NewValue.IsInited)
-                    e.NewValue.Init(designMode: false, 
+                    e.NewValue.Init(false, 
                         client: ListView, 
                         fieldName: "S35");
 
@@ -2920,7 +2920,7 @@ namespace DORLADOR.Fi.TorriRia.Base
                 HasListView = true;
 
                 if(!e.NewValue.IsInited)
-                    e.NewValue.Init(designMode: false, 
+                    e.NewValue.Init(false, 
                         client: ListView, 
                         fieldName: "S36");
 
@@ -2990,7 +2990,7 @@ namespace DORLADOR.Fi.TorriRia.Base
                 HasListView = true;
 
                 if(!e.NewValue.IsInited)
-                    e.NewValue.Init(designMode: false, 
+                    e.NewValue.Init(false, 
                         client: ListView, 
                         fieldName: "S37");
 
@@ -3060,7 +3060,7 @@ namespace DORLADOR.Fi.TorriRia.Base
                 HasListView = true;
 
                 if(!e.NewValue.IsInited)
-                    e.NewValue.Init(designMode: false, 
+                    e.NewValue.Init(false, 
                         client: ListView, 
                         fieldName: "S38");
 
@@ -3137,7 +3137,7 @@ namespace DORLADOR.Fi.TorriRia.Base
                 HasListView = true;
 
                 if(!e.NewValue.IsInited)
-                    e.NewValue.Init(designMode: false, 
+                    e.NewValue.Init(false, 
                         client: ListView, 
                         fieldName: "QCSJ");
 

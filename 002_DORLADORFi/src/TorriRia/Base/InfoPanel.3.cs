@@ -68,7 +68,7 @@ namespace DORLADOR.Fi.TorriRia.Base
 			{
 				// The name string must match the property name exactly; each slot below passes its
 				// own name in the same way.
-				e.NewValue.Init(designMode: false, this, "LCKTIME_label");
+				e.NewValue.Init(false, this, "LCKTIME_label");
 			}
 		}
 
@@ -134,7 +134,7 @@ namespace DORLADOR.Fi.TorriRia.Base
 			}
 			if (e.NewValue != null && !e.NewValue.IsInited)
 			{
-				e.NewValue.Init(designMode: false, this, "LCKTIME");
+				e.NewValue.Init(false, this, "LCKTIME");
 			}
 		}
 
@@ -197,7 +197,7 @@ namespace DORLADOR.Fi.TorriRia.Base
 			}
 			if (e.NewValue != null && !e.NewValue.IsInited)
 			{
-				e.NewValue.Init(designMode: false, this, "CHK_item");
+				e.NewValue.Init(false, this, "CHK_item");
 			}
 		}
 
@@ -253,7 +253,7 @@ namespace DORLADOR.Fi.TorriRia.Base
 			}
 			if (e.NewValue != null && !e.NewValue.IsInited)
 			{
-				e.NewValue.Init(designMode: false, this, "CHK_label");
+				e.NewValue.Init(false, this, "CHK_label");
 			}
 		}
 
@@ -315,7 +315,7 @@ namespace DORLADOR.Fi.TorriRia.Base
 			// Skipping already-initialized inputs keeps their first registration.
 			if (e.NewValue != null && !e.NewValue.IsInited)
 			{
-				e.NewValue.Init(designMode: false, this, "CHK");
+				e.NewValue.Init(false, this, "CHK");
 			}
 		}
 
@@ -372,7 +372,7 @@ namespace DORLADOR.Fi.TorriRia.Base
 			}
 			if (e.NewValue != null && !e.NewValue.IsInited)
 			{
-				e.NewValue.Init(designMode: false, this, "CHKTITLE_item");
+				e.NewValue.Init(false, this, "CHKTITLE_item");
 			}
 		}
 
@@ -425,7 +425,7 @@ namespace DORLADOR.Fi.TorriRia.Base
 			}
 			if (e.NewValue != null && !e.NewValue.IsInited)
 			{
-				e.NewValue.Init(designMode: false, this, "CHKTITLE_label");
+				e.NewValue.Init(false, this, "CHKTITLE_label");
 			}
 		}
 
@@ -483,7 +483,7 @@ namespace DORLADOR.Fi.TorriRia.Base
 			}
 			if (e.NewValue != null && !e.NewValue.IsInited)
 			{
-				e.NewValue.Init(designMode: false, this, "CHKTITLE");
+				e.NewValue.Init(false, this, "CHKTITLE");
 			}
 		}
 
@@ -536,7 +536,7 @@ namespace DORLADOR.Fi.TorriRia.Base
 			}
 			if (e.NewValue != null && !e.NewValue.IsInited)
 			{
-				e.NewValue.Init(designMode: false, this, "CHKTIME_item");
+				e.NewValue.Init(false, this, "CHKTIME_item");
 			}
 		}
 
@@ -589,7 +589,7 @@ namespace DORLADOR.Fi.TorriRia.Base
 			}
 			if (e.NewValue != null && !e.NewValue.IsInited)
 			{
-				e.NewValue.Init(designMode: false, this, "CHKTIME_label");
+				e.NewValue.Init(false, this, "CHKTIME_label");
 			}
 		}
 
@@ -650,7 +650,7 @@ namespace DORLADOR.Fi.TorriRia.Base
 			}
 			if (e.NewValue != null && !e.NewValue.IsInited)
 			{
-				e.NewValue.Init(designMode: false, this, "CHKTIME");
+				e.NewValue.Init(false, this, "CHKTIME");
 			}
 		}
 
@@ -703,7 +703,7 @@ namespace DORLADOR.Fi.TorriRia.Base
 			}
 			if (e.NewValue != null && !e.NewValue.IsInited)
 			{
-				e.NewValue.Init(designMode: false, this, "CHKPATH_item");
+				e.NewValue.Init(false, this, "CHKPATH_item");
 			}
 		}
 
@@ -756,7 +756,7 @@ namespace DORLADOR.Fi.TorriRia.Base
 			}
 			if (e.NewValue != null && !e.NewValue.IsInited)
 			{
-				e.NewValue.Init(designMode: false, this, "CHKPATH_label");
+				e.NewValue.Init(false, this, "CHKPATH_label");
 			}
 		}
 
@@ -817,7 +817,7 @@ namespace DORLADOR.Fi.TorriRia.Base
 			}
 			if (e.NewValue != null && !e.NewValue.IsInited)
 			{
-				e.NewValue.Init(designMode: false, this, "CHKPATH");
+				e.NewValue.Init(false, this, "CHKPATH");
 			}
 		}
 
@@ -870,7 +870,7 @@ namespace DORLADOR.Fi.TorriRia.Base
 			}
 			if (e.NewValue != null && !e.NewValue.IsInited)
 			{
-				e.NewValue.Init(designMode: false, this, "CRC_item");
+				e.NewValue.Init(false, this, "CRC_item");
 			}
 		}
 
@@ -923,7 +923,7 @@ namespace DORLADOR.Fi.TorriRia.Base
 			}
 			if (e.NewValue != null && !e.NewValue.IsInited)
 			{
-				e.NewValue.Init(designMode: false, this, "CRC_label");
+				e.NewValue.Init(false, this, "CRC_label");
 			}
 		}
 
@@ -979,7 +979,7 @@ namespace DORLADOR.Fi.TorriRia.Base
 			}
 			if (e.NewValue != null && !e.NewValue.IsInited)
 			{
-				e.NewValue.Init(designMode: false, this, "CRC");
+				e.NewValue.Init(false, this, "CRC");
 			}
 		}
 
@@ -1032,7 +1032,7 @@ namespace DORLADOR.Fi.TorriRia.Base
 			}
 			if (e.NewValue != null && !e.NewValue.IsInited)
 			{
-				e.NewValue.Init(designMode: false, this, "NODESCOUNT_item");
+				e.NewValue.Init(false, this, "NODESCOUNT_item");
 			}
 		}
 
@@ -1085,7 +1085,7 @@ namespace DORLADOR.Fi.TorriRia.Base
 			}
 			if (e.NewValue != null && !e.NewValue.IsInited)
 			{
-				e.NewValue.Init(designMode: false, this, "NODESCOUNT_label");
+				e.NewValue.Init(false, this, "NODESCOUNT_label");
 			}
 		}
 
@@ -1142,7 +1142,7 @@ namespace DORLADOR.Fi.TorriRia.Base
 			}
 			if (e.NewValue != null && !e.NewValue.IsInited)
 			{
-				e.NewValue.Init(designMode: false, this, "NODESCOUNT");
+				e.NewValue.Init(false, this, "NODESCOUNT");
 			}
 		}
 
@@ -1195,7 +1195,7 @@ namespace DORLADOR.Fi.TorriRia.Base
 			}
 			if (e.NewValue != null && !e.NewValue.IsInited)
 			{
-				e.NewValue.Init(designMode: false, this, "VIE_item");
+				e.NewValue.Init(false, this, "VIE_item");
 			}
 		}
 
@@ -1248,7 +1248,7 @@ namespace DORLADOR.Fi.TorriRia.Base
 			}
 			if (e.NewValue != null && !e.NewValue.IsInited)
 			{
-				e.NewValue.Init(designMode: false, this, "VIE_label");
+				e.NewValue.Init(false, this, "VIE_label");
 			}
 		}
 

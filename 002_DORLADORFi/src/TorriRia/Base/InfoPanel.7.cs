@@ -102,7 +102,7 @@ namespace DORLADOR.Fi.TorriRia.Base
                 // Init runs only once per instance. A part that is already initialized keeps its
                 // existing setup and name. The string passed must match the property name;
                 // renaming the property without changing it desynchronizes the two.
-                if (!e.NewValue.IsInited) e.NewValue.Init(_is4Painting: false, (IClient)(object)this, "CREATEUUID_item", Array.Empty<object>());
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, (IClient)(object)this, "CREATEUUID_item", Array.Empty<object>());
             }
         }
 
@@ -174,7 +174,7 @@ namespace DORLADOR.Fi.TorriRia.Base
             if (e.NewValue != null)
             {
                 // An already-initialized label is not initialized again.
-                if (!e.NewValue.IsInited) e.NewValue.Init(_is4Painting: false, (IClient)(object)this, "CREATEUUID_label", Array.Empty<object>());
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, (IClient)(object)this, "CREATEUUID_label", Array.Empty<object>());
             }
         }
 
@@ -241,7 +241,7 @@ namespace DORLADOR.Fi.TorriRia.Base
 
             if (e.NewValue != null)
             {
-                if (!e.NewValue.IsInited) e.NewValue.Init(_is4Painting: false, (IClient)(object)this, "CREATEUUID", Array.Empty<object>());
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, (IClient)(object)this, "CREATEUUID", Array.Empty<object>());
             }
         }
 
@@ -307,7 +307,7 @@ namespace DORLADOR.Fi.TorriRia.Base
 
             if (e.NewValue != null)
             {
-                if (!e.NewValue.IsInited) e.NewValue.Init(_is4Painting: false, (IClient)(object)this, "CREATETITLE_item", Array.Empty<object>());
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, (IClient)(object)this, "CREATETITLE_item", Array.Empty<object>());
             }
         }
 
@@ -369,7 +369,7 @@ namespace DORLADOR.Fi.TorriRia.Base
 
             if (e.NewValue != null)
             {
-                if (!e.NewValue.IsInited) e.NewValue.Init(_is4Painting: false, (IClient)(object)this, "CREATETITLE_label", Array.Empty<object>());
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, (IClient)(object)this, "CREATETITLE_label", Array.Empty<object>());
             }
         }
 
@@ -431,7 +431,7 @@ namespace DORLADOR.Fi.TorriRia.Base
 
             if (e.NewValue != null)
             {
-                if (!e.NewValue.IsInited) e.NewValue.Init(_is4Painting: false, (IClient)(object)this, "CREATETITLE", Array.Empty<object>());
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, (IClient)(object)this, "CREATETITLE", Array.Empty<object>());
             }
         }
 
@@ -495,7 +495,7 @@ namespace DORLADOR.Fi.TorriRia.Base
 
             if (e.NewValue != null)
             {
-                if (!e.NewValue.IsInited) e.NewValue.Init(_is4Painting: false, (IClient)(object)this, "CREATETIME_item", Array.Empty<object>());
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, (IClient)(object)this, "CREATETIME_item", Array.Empty<object>());
             }
         }
 
@@ -556,7 +556,7 @@ namespace DORLADOR.Fi.TorriRia.Base
 
             if (e.NewValue != null)
             {
-                if (!e.NewValue.IsInited) e.NewValue.Init(_is4Painting: false, (IClient)(object)this, "CREATETIME_label", Array.Empty<object>());
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, (IClient)(object)this, "CREATETIME_label", Array.Empty<object>());
             }
         }
 
@@ -622,7 +622,7 @@ namespace DORLADOR.Fi.TorriRia.Base
 
             if (e.NewValue != null)
             {
-                if (!e.NewValue.IsInited) e.NewValue.Init(_is4Painting: false, (IClient)(object)this, "CREATETIME", Array.Empty<object>());
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, (IClient)(object)this, "CREATETIME", Array.Empty<object>());
             }
         }
 
@@ -686,7 +686,7 @@ namespace DORLADOR.Fi.TorriRia.Base
 
             if (e.NewValue != null)
             {
-                if (!e.NewValue.IsInited) e.NewValue.Init(_is4Painting: false, (IClient)(object)this, "KIND_item", Array.Empty<object>());
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, (IClient)(object)this, "KIND_item", Array.Empty<object>());
             }
         }
 
@@ -747,7 +747,7 @@ namespace DORLADOR.Fi.TorriRia.Base
 
             if (e.NewValue != null)
             {
-                if (!e.NewValue.IsInited) e.NewValue.Init(_is4Painting: false, (IClient)(object)this, "KIND_label", Array.Empty<object>());
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, (IClient)(object)this, "KIND_label", Array.Empty<object>());
             }
         }
 
@@ -809,7 +809,7 @@ namespace DORLADOR.Fi.TorriRia.Base
 
             if (e.NewValue != null)
             {
-                if (!e.NewValue.IsInited) e.NewValue.Init(_is4Painting: false, (IClient)(object)this, "KIND", Array.Empty<object>());
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, (IClient)(object)this, "KIND", Array.Empty<object>());
             }
         }
 
@@ -873,7 +873,7 @@ namespace DORLADOR.Fi.TorriRia.Base
 
             if (e.NewValue != null)
             {
-                if (!e.NewValue.IsInited) e.NewValue.Init(_is4Painting: false, (IClient)(object)this, "STATUS_item", Array.Empty<object>());
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, (IClient)(object)this, "STATUS_item", Array.Empty<object>());
             }
         }
 
@@ -934,7 +934,7 @@ namespace DORLADOR.Fi.TorriRia.Base
 
             if (e.NewValue != null)
             {
-                if (!e.NewValue.IsInited) e.NewValue.Init(_is4Painting: false, (IClient)(object)this, "STATUS_label", Array.Empty<object>());
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, (IClient)(object)this, "STATUS_label", Array.Empty<object>());
             }
         }
 
@@ -996,7 +996,7 @@ namespace DORLADOR.Fi.TorriRia.Base
 
             if (e.NewValue != null)
             {
-                if (!e.NewValue.IsInited) e.NewValue.Init(_is4Painting: false, (IClient)(object)this, "STATUS", Array.Empty<object>());
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, (IClient)(object)this, "STATUS", Array.Empty<object>());
             }
         }
 
@@ -1060,7 +1060,7 @@ namespace DORLADOR.Fi.TorriRia.Base
 
             if (e.NewValue != null)
             {
-                if (!e.NewValue.IsInited) e.NewValue.Init(_is4Painting: false, (IClient)(object)this, "MARK_item", Array.Empty<object>());
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, (IClient)(object)this, "MARK_item", Array.Empty<object>());
             }
         }
 
@@ -1121,7 +1121,7 @@ namespace DORLADOR.Fi.TorriRia.Base
 
             if (e.NewValue != null)
             {
-                if (!e.NewValue.IsInited) e.NewValue.Init(_is4Painting: false, (IClient)(object)this, "MARK_label", Array.Empty<object>());
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, (IClient)(object)this, "MARK_label", Array.Empty<object>());
             }
         }
 
@@ -1183,7 +1183,7 @@ namespace DORLADOR.Fi.TorriRia.Base
 
             if (e.NewValue != null)
             {
-                if (!e.NewValue.IsInited) e.NewValue.Init(_is4Painting: false, (IClient)(object)this, "MARK", Array.Empty<object>());
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, (IClient)(object)this, "MARK", Array.Empty<object>());
             }
         }
 
@@ -1247,7 +1247,7 @@ namespace DORLADOR.Fi.TorriRia.Base
 
             if (e.NewValue != null)
             {
-                if (!e.NewValue.IsInited) e.NewValue.Init(_is4Painting: false, (IClient)(object)this, "PRI_item", Array.Empty<object>());
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, (IClient)(object)this, "PRI_item", Array.Empty<object>());
             }
         }
 
@@ -1308,7 +1308,7 @@ namespace DORLADOR.Fi.TorriRia.Base
 
             if (e.NewValue != null)
             {
-                if (!e.NewValue.IsInited) e.NewValue.Init(_is4Painting: false, (IClient)(object)this, "PRI_label", Array.Empty<object>());
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, (IClient)(object)this, "PRI_label", Array.Empty<object>());
             }
         }
 
@@ -1370,7 +1370,7 @@ namespace DORLADOR.Fi.TorriRia.Base
 
             if (e.NewValue != null)
             {
-                if (!e.NewValue.IsInited) e.NewValue.Init(_is4Painting: false, (IClient)(object)this, "PRI", Array.Empty<object>());
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, (IClient)(object)this, "PRI", Array.Empty<object>());
             }
         }
         #endregion

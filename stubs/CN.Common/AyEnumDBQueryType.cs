@@ -1,0 +1,5 @@
+// Replacement of the CN.Common framework: how a bound field queries the database.
+namespace CN.Common
+{
+    public enum AyEnumDBQueryType { No }
+}

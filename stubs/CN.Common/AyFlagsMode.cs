@@ -1,0 +1,5 @@
+// Replacement of the CN.Common framework: who may set a flagged member.
+namespace CN.Common
+{
+    public enum AyFlagsMode { None, Client }
+}

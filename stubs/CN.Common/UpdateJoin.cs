@@ -1,0 +1,5 @@
+// Replacement of the CN.Common framework: when a notified member joins an update.
+namespace CN.Common
+{
+    public enum UpdateJoin { Initial }
+}
