@@ -9,15 +9,6 @@ namespace CN.Common
             return NewRow(path, vie, cdir, title, where, script);
         }
     }
-
-    public partial class ColumnTable
-    {
-        /// <summary>A column row with three trailing strings after the type (empty in the code).</summary>
-        public System.Data.DataRow NewRow(string path, string column, string cdir, string field, string title, string vie, string caption, string script, string format, int width, string type, string a, string b, string c)
-        {
-            return NewRow(path, column, cdir, field, title, vie, caption, script, format, width, type);
-        }
-    }
 }
 
 namespace CN.Common
