@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Windows.Forms;
 using CN.Common;
 
 namespace DORLADOR.Fi.BmG.Base

@@ -35,7 +35,7 @@ namespace DORLADOR.Fi.BmN.Base
 			}
 			if (e.NewValue!=null)
 			{
-				if (!e.NewValue.IsInited)e.NewValue.Init(false, _client:  this, _name:  "VIE");
+				if (!e.NewValue.IsInited)e.NewValue.Init(false, this, "VIE");
 			}
 		}
 
@@ -76,7 +76,7 @@ namespace DORLADOR.Fi.BmN.Base
 			}
 			if (e.NewValue!=null)
 			{
-				if (!e.NewValue.IsInited)e.NewValue.Init(false, _client:  this, _name:  "DIR_item");
+				if (!e.NewValue.IsInited)e.NewValue.Init(false, this, "DIR_item");
 			}
 		}
 
@@ -117,7 +117,7 @@ namespace DORLADOR.Fi.BmN.Base
 			}
 			if (e.NewValue!=null)
 			{
-				if (!e.NewValue.IsInited)e.NewValue.Init(false, _client:  this, _name:  "DIR_label");
+				if (!e.NewValue.IsInited)e.NewValue.Init(false, this, "DIR_label");
 			}
 		}
 
@@ -158,7 +158,7 @@ namespace DORLADOR.Fi.BmN.Base
 			}
 			if (e.NewValue!=null)
 			{
-				if (!e.NewValue.IsInited)e.NewValue.Init(false, _client:  this, _name:  "DIR");
+				if (!e.NewValue.IsInited)e.NewValue.Init(false, this, "DIR");
 			}
 		}
 
@@ -199,7 +199,7 @@ namespace DORLADOR.Fi.BmN.Base
 			}
 			if (e.NewValue!=null)
 			{
-				if (!e.NewValue.IsInited)e.NewValue.Init(false, _client:  this, _name:  "PATH_item");
+				if (!e.NewValue.IsInited)e.NewValue.Init(false, this, "PATH_item");
 			}
 		}
 
@@ -240,7 +240,7 @@ namespace DORLADOR.Fi.BmN.Base
 			}
 			if (e.NewValue!=null)
 			{
-				if (!e.NewValue.IsInited)e.NewValue.Init(false, _client:  this, _name:  "PATH_label");
+				if (!e.NewValue.IsInited)e.NewValue.Init(false, this, "PATH_label");
 			}
 		}
 
@@ -281,7 +281,7 @@ namespace DORLADOR.Fi.BmN.Base
 			}
 			if (e.NewValue!=null)
 			{
-				if (!e.NewValue.IsInited)e.NewValue.Init(false, _client:  this, _name:  "PATH");
+				if (!e.NewValue.IsInited)e.NewValue.Init(false, this, "PATH");
 			}
 		}
 
@@ -322,7 +322,7 @@ namespace DORLADOR.Fi.BmN.Base
 			}
 			if (e.NewValue!=null)
 			{
-				if (!e.NewValue.IsInited)e.NewValue.Init(false, _client:  this, _name:  "SN_item");
+				if (!e.NewValue.IsInited)e.NewValue.Init(false, this, "SN_item");
 			}
 		}
 
@@ -363,7 +363,7 @@ namespace DORLADOR.Fi.BmN.Base
 			}
 			if (e.NewValue!=null)
 			{
-				if (!e.NewValue.IsInited)e.NewValue.Init(false, _client:  this, _name:  "SN_label");
+				if (!e.NewValue.IsInited)e.NewValue.Init(false, this, "SN_label");
 			}
 		}
 
@@ -404,7 +404,7 @@ namespace DORLADOR.Fi.BmN.Base
 			}
 			if (e.NewValue!=null)
 			{
-				if (!e.NewValue.IsInited)e.NewValue.Init(false, _client:  this, _name:  "SN");
+				if (!e.NewValue.IsInited)e.NewValue.Init(false, this, "SN");
 			}
 		}
 
@@ -445,7 +445,7 @@ namespace DORLADOR.Fi.BmN.Base
 			}
 			if (e.NewValue!=null)
 			{
-				if (!e.NewValue.IsInited)e.NewValue.Init(false, _client:  this, _name:  "STA_item");
+				if (!e.NewValue.IsInited)e.NewValue.Init(false, this, "STA_item");
 			}
 		}
 
@@ -486,7 +486,7 @@ namespace DORLADOR.Fi.BmN.Base
 			}
 			if (e.NewValue!=null)
 			{
-				if (!e.NewValue.IsInited)e.NewValue.Init(false, _client:  this, _name:  "STA_label");
+				if (!e.NewValue.IsInited)e.NewValue.Init(false, this, "STA_label");
 			}
 		}
 
@@ -527,7 +527,7 @@ namespace DORLADOR.Fi.BmN.Base
 			}
 			if (e.NewValue!=null)
 			{
-				if (!e.NewValue.IsInited)e.NewValue.Init(false, _client:  this, _name:  "STA");
+				if (!e.NewValue.IsInited)e.NewValue.Init(false, this, "STA");
 			}
 		}
 
@@ -568,7 +568,7 @@ namespace DORLADOR.Fi.BmN.Base
 			}
 			if (e.NewValue!=null)
 			{
-				if (!e.NewValue.IsInited)e.NewValue.Init(false, _client:  this, _name:  "PERIODUUID_item");
+				if (!e.NewValue.IsInited)e.NewValue.Init(false, this, "PERIODUUID_item");
 			}
 		}
 
@@ -609,7 +609,7 @@ namespace DORLADOR.Fi.BmN.Base
 			}
 			if (e.NewValue!=null)
 			{
-				if (!e.NewValue.IsInited)e.NewValue.Init(false, _client:  this, _name:  "PERIODUUID_label");
+				if (!e.NewValue.IsInited)e.NewValue.Init(false, this, "PERIODUUID_label");
 			}
 		}
 
@@ -650,7 +650,7 @@ namespace DORLADOR.Fi.BmN.Base
 			}
 			if (e.NewValue!=null)
 			{
-				if (!e.NewValue.IsInited)e.NewValue.Init(false, _client:  this, _name:  "PERIODUUID");
+				if (!e.NewValue.IsInited)e.NewValue.Init(false, this, "PERIODUUID");
 			}
 		}
 
@@ -691,7 +691,7 @@ namespace DORLADOR.Fi.BmN.Base
 			}
 			if (e.NewValue!=null)
 			{
-				if (!e.NewValue.IsInited)e.NewValue.Init(false, _client:  this, _name:  "POSITIONUUID_item");
+				if (!e.NewValue.IsInited)e.NewValue.Init(false, this, "POSITIONUUID_item");
 			}
 		}
 
@@ -732,7 +732,7 @@ namespace DORLADOR.Fi.BmN.Base
 			}
 			if (e.NewValue!=null)
 			{
-				if (!e.NewValue.IsInited)e.NewValue.Init(false, _client:  this, _name:  "POSITIONUUID_label");
+				if (!e.NewValue.IsInited)e.NewValue.Init(false, this, "POSITIONUUID_label");
 			}
 		}
 
@@ -773,7 +773,7 @@ namespace DORLADOR.Fi.BmN.Base
 			}
 			if (e.NewValue!=null)
 			{
-				if (!e.NewValue.IsInited)e.NewValue.Init(false, _client:  this, _name:  "POSITIONUUID");
+				if (!e.NewValue.IsInited)e.NewValue.Init(false, this, "POSITIONUUID");
 			}
 		}
 
@@ -814,7 +814,7 @@ namespace DORLADOR.Fi.BmN.Base
 			}
 			if (e.NewValue!=null)
 			{
-				if (!e.NewValue.IsInited)e.NewValue.Init(false, _client:  this, _name:  "HOST_item");
+				if (!e.NewValue.IsInited)e.NewValue.Init(false, this, "HOST_item");
 			}
 		}
 
@@ -855,7 +855,7 @@ namespace DORLADOR.Fi.BmN.Base
 			}
 			if (e.NewValue!=null)
 			{
-				if (!e.NewValue.IsInited)e.NewValue.Init(false, _client:  this, _name:  "HOST_label");
+				if (!e.NewValue.IsInited)e.NewValue.Init(false, this, "HOST_label");
 			}
 		}
 
@@ -896,7 +896,7 @@ namespace DORLADOR.Fi.BmN.Base
 			}
 			if (e.NewValue!=null)
 			{
-				if (!e.NewValue.IsInited)e.NewValue.Init(false, _client:  this, _name:  "HOST");
+				if (!e.NewValue.IsInited)e.NewValue.Init(false, this, "HOST");
 			}
 		}
 

@@ -109,7 +109,7 @@ namespace DORLADOR.Fi.BmP.Ac
                 // Init runs only once per column. A column that was already initialised keeps its
                 // binding, even if it was bound to a different property.
                 if (!e.NewValue.IsInited)
-                    e.NewValue.Init(false, client: DataGridView, dataPropertyName: "CDIR");
+                    e.NewValue.Init(false, client: DataGridView, "CDIR");
                 // Columns.Add appends, so a column that is switched off and back on moves to the
                 // end of the grid.
                 DataGridView.Columns.Add(e.NewValue);
@@ -177,7 +177,7 @@ namespace DORLADOR.Fi.BmP.Ac
                 // The same step as for CDIR, but the column is bound to TITLE.
                 HasDataGridView = true;
                 if (!e.NewValue.IsInited)
-                    e.NewValue.Init(false, client: DataGridView, dataPropertyName: "TITLE");
+                    e.NewValue.Init(false, client: DataGridView, "TITLE");
                 DataGridView.Columns.Add(e.NewValue);
             }
         }
@@ -244,7 +244,7 @@ namespace DORLADOR.Fi.BmP.Ac
                 // shown as a string.
                 HasDataGridView = true;
                 if (!e.NewValue.IsInited)
-                    e.NewValue.Init(false, client: DataGridView, dataPropertyName: "READABLE");
+                    e.NewValue.Init(false, client: DataGridView, "READABLE");
                 DataGridView.Columns.Add(e.NewValue);
             }
         }
@@ -311,7 +311,7 @@ namespace DORLADOR.Fi.BmP.Ac
                 // shown as a string.
                 HasDataGridView = true;
                 if (!e.NewValue.IsInited)
-                    e.NewValue.Init(false, client: DataGridView, dataPropertyName: "WRITEABLE");
+                    e.NewValue.Init(false, client: DataGridView, "WRITEABLE");
                 DataGridView.Columns.Add(e.NewValue);
             }
         }
@@ -378,7 +378,7 @@ namespace DORLADOR.Fi.BmP.Ac
                 // int.
                 HasDataGridView = true;
                 if (!e.NewValue.IsInited)
-                    e.NewValue.Init(false, client: DataGridView, dataPropertyName: "HOSTVER");
+                    e.NewValue.Init(false, client: DataGridView, "HOSTVER");
                 DataGridView.Columns.Add(e.NewValue);
             }
         }
@@ -444,7 +444,7 @@ namespace DORLADOR.Fi.BmP.Ac
                 // The same step as for CDIR, but the column is bound to HOSTTITLE.
                 HasDataGridView = true;
                 if (!e.NewValue.IsInited)
-                    e.NewValue.Init(false, client: DataGridView, dataPropertyName: "HOSTTITLE");
+                    e.NewValue.Init(false, client: DataGridView, "HOSTTITLE");
                 DataGridView.Columns.Add(e.NewValue);
             }
         }
@@ -510,7 +510,7 @@ namespace DORLADOR.Fi.BmP.Ac
                 // The same step as for CDIR, but the column is bound to MESSAGE.
                 HasDataGridView = true;
                 if (!e.NewValue.IsInited)
-                    e.NewValue.Init(false, client: DataGridView, dataPropertyName: "MESSAGE");
+                    e.NewValue.Init(false, client: DataGridView, "MESSAGE");
                 DataGridView.Columns.Add(e.NewValue);
             }
         }
@@ -576,7 +576,7 @@ namespace DORLADOR.Fi.BmP.Ac
                 // The same step as for CDIR, but the column is bound to SCRIPT.
                 HasDataGridView = true;
                 if (!e.NewValue.IsInited)
-                    e.NewValue.Init(false, client: DataGridView, dataPropertyName: "SCRIPT");
+                    e.NewValue.Init(false, client: DataGridView, "SCRIPT");
                 DataGridView.Columns.Add(e.NewValue);
             }
         }

@@ -140,7 +140,7 @@ namespace DORLADOR.Fi.TorriRia.Base
                 if(!e.NewValue.IsInited)
                     e.NewValue.Init(false, 
                         client: ListView, 
-                        fieldName: "YEAR");
+                        "YEAR");
 
                 // Add appends, so a header set later lands to the right of those already present;
                 // resetting one column moves it to the end.
@@ -228,7 +228,7 @@ namespace DORLADOR.Fi.TorriRia.Base
                 if(!e.NewValue.IsInited)
                     e.NewValue.Init(false, 
                         client: ListView, 
-                        fieldName: "ORGTITLE");
+                        "ORGTITLE");
 
                 // Appended at the end, so re-adding it changes the column order.
                 ListView.Columns.Add(e.NewValue);
@@ -308,7 +308,7 @@ namespace DORLADOR.Fi.TorriRia.Base
                 if(!e.NewValue.IsInited)
                     e.NewValue.Init(false, 
                         client: ListView, 
-                        fieldName: "DEPTITLE");
+                        "DEPTITLE");
 
                 // Appended at the end of the current columns.
                 ListView.Columns.Add(e.NewValue);
@@ -386,7 +386,7 @@ namespace DORLADOR.Fi.TorriRia.Base
                 if(!e.NewValue.IsInited)
                     e.NewValue.Init(false, 
                         client: ListView, 
-                        fieldName: "BH");
+                        "BH");
 
                 // Appended at the end of the current columns.
                 ListView.Columns.Add(e.NewValue);
@@ -471,7 +471,7 @@ namespace DORLADOR.Fi.TorriRia.Base
                 if(!e.NewValue.IsInited)
                     e.NewValue.Init(false, 
                         client: ListView, 
-                        fieldName: "S1");
+                        "S1");
 
                 // Appended at the end; the order of the Has assignments decides where S1 appears.
                 ListView.Columns.Add(e.NewValue);
@@ -542,7 +542,7 @@ namespace DORLADOR.Fi.TorriRia.Base
                 if(!e.NewValue.IsInited)
                     e.NewValue.Init(false, 
                         client: ListView, 
-                        fieldName: "S2");
+                        "S2");
 
                 ListView.Columns.Add(e.NewValue);
             }
@@ -612,7 +612,7 @@ namespace DORLADOR.Fi.TorriRia.Base
                 if(!e.NewValue.IsInited)
                     e.NewValue.Init(false, 
                         client: ListView, 
-                        fieldName: "S3");
+                        "S3");
 
                 ListView.Columns.Add(e.NewValue);
             }
@@ -682,7 +682,7 @@ namespace DORLADOR.Fi.TorriRia.Base
                 if(!e.NewValue.IsInited)
                     e.NewValue.Init(false, 
                         client: ListView, 
-                        fieldName: "S4");
+                        "S4");
 
                 ListView.Columns.Add(e.NewValue);
             }
@@ -752,7 +752,7 @@ namespace DORLADOR.Fi.TorriRia.Base
                 if(!e.NewValue.IsInited)
                     e.NewValue.Init(false, 
                         client: ListView, 
-                        fieldName: "S5");
+                        "S5");
 
                 ListView.Columns.Add(e.NewValue);
             }
@@ -822,7 +822,7 @@ namespace DORLADOR.Fi.TorriRia.Base
                 if(!e.NewValue.IsInited)
                     e.NewValue.Init(false, 
                         client: ListView, 
-                        fieldName: "S6");
+                        "S6");
 
                 ListView.Columns.Add(e.NewValue);
             }
@@ -892,7 +892,7 @@ namespace DORLADOR.Fi.TorriRia.Base
                 if(!e.NewValue.IsInited)
                     e.NewValue.Init(false, 
                         client: ListView, 
-                        fieldName: "S7");
+                        "S7");
 
                 ListView.Columns.Add(e.NewValue);
             }
@@ -962,7 +962,7 @@ namespace DORLADOR.Fi.TorriRia.Base
                 if(!e.NewValue.IsInited)
                     e.NewValue.Init(false, 
                         client: ListView, 
-                        fieldName: "S8");
+                        "S8");
 
                 ListView.Columns.Add(e.NewValue);
             }
@@ -1032,7 +1032,7 @@ namespace DORLADOR.Fi.TorriRia.Base
                 if(!e.NewValue.IsInited)
                     e.NewValue.Init(false, 
                         client: ListView, 
-                        fieldName: "S9");
+                        "S9");
 
                 ListView.Columns.Add(e.NewValue);
             }
@@ -1102,7 +1102,7 @@ namespace DORLADOR.Fi.TorriRia.Base
                 if(!e.NewValue.IsInited)
                     e.NewValue.Init(false, 
                         client: ListView, 
-                        fieldName: "S10");
+                        "S10");
 
                 ListView.Columns.Add(e.NewValue);
             }
@@ -1172,7 +1172,7 @@ namespace DORLADOR.Fi.TorriRia.Base
                 if(!e.NewValue.IsInited)
                     e.NewValue.Init(false, 
                         client: ListView, 
-                        fieldName: "S11");
+                        "S11");
 
                 ListView.Columns.Add(e.NewValue);
             }
@@ -1242,7 +1242,7 @@ namespace DORLADOR.Fi.TorriRia.Base
                 if(!e.NewValue.IsInited)
                     e.NewValue.Init(false, 
                         client: ListView, 
-                        fieldName: "S12");
+                        "S12");
 
                 ListView.Columns.Add(e.NewValue);
             }
@@ -1312,7 +1312,7 @@ namespace DORLADOR.Fi.TorriRia.Base
                 if(!e.NewValue.IsInited)
                     e.NewValue.Init(false, 
                         client: ListView, 
-                        fieldName: "S13");
+                        "S13");
 
                 ListView.Columns.Add(e.NewValue);
             }
@@ -1382,7 +1382,7 @@ namespace DORLADOR.Fi.TorriRia.Base
                 if(!e.NewValue.IsInited)
                     e.NewValue.Init(false, 
                         client: ListView, 
-                        fieldName: "S14");
+                        "S14");
 
                 ListView.Columns.Add(e.NewValue);
             }
@@ -1452,7 +1452,7 @@ namespace DORLADOR.Fi.TorriRia.Base
                 if(!e.NewValue.IsInited)
                     e.NewValue.Init(false, 
                         client: ListView, 
-                        fieldName: "S15");
+                        "S15");
 
                 ListView.Columns.Add(e.NewValue);
             }
@@ -1522,7 +1522,7 @@ namespace DORLADOR.Fi.TorriRia.Base
                 if(!e.NewValue.IsInited)
                     e.NewValue.Init(false, 
                         client: ListView, 
-                        fieldName: "S16");
+                        "S16");
 
                 ListView.Columns.Add(e.NewValue);
             }
@@ -1592,7 +1592,7 @@ namespace DORLADOR.Fi.TorriRia.Base
                 if(!e.NewValue.IsInited)
                     e.NewValue.Init(false, 
                         client: ListView, 
-                        fieldName: "S17");
+                        "S17");
 
                 ListView.Columns.Add(e.NewValue);
             }
@@ -1662,7 +1662,7 @@ namespace DORLADOR.Fi.TorriRia.Base
                 if(!e.NewValue.IsInited)
                     e.NewValue.Init(false, 
                         client: ListView, 
-                        fieldName: "S18");
+                        "S18");
 
                 ListView.Columns.Add(e.NewValue);
             }
@@ -1732,7 +1732,7 @@ namespace DORLADOR.Fi.TorriRia.Base
                 if(!e.NewValue.IsInited)
                     e.NewValue.Init(false, 
                         client: ListView, 
-                        fieldName: "S19");
+                        "S19");
 
                 ListView.Columns.Add(e.NewValue);
             }
@@ -1802,7 +1802,7 @@ namespace DORLADOR.Fi.TorriRia.Base
                 if(!e.NewValue.IsInited)
                     e.NewValue.Init(false, 
                         client: ListView, 
-                        fieldName: "S20");
+                        "S20");
 
                 ListView.Columns.Add(e.NewValue);
             }
@@ -1872,7 +1872,7 @@ namespace DORLADOR.Fi.TorriRia.Base
                 if(!e.NewValue.IsInited)
                     e.NewValue.Init(false, 
                         client: ListView, 
-                        fieldName: "S21");
+                        "S21");
 
                 ListView.Columns.Add(e.NewValue);
             }
@@ -1942,7 +1942,7 @@ namespace DORLADOR.Fi.TorriRia.Base
                 if(!e.NewValue.IsInited)
                     e.NewValue.Init(false, 
                         client: ListView, 
-                        fieldName: "S22");
+                        "S22");
 
                 ListView.Columns.Add(e.NewValue);
             }
@@ -2012,7 +2012,7 @@ namespace DORLADOR.Fi.TorriRia.Base
                 if(!e.NewValue.IsInited)
                     e.NewValue.Init(false, 
                         client: ListView, 
-                        fieldName: "S23");
+                        "S23");
 
                 ListView.Columns.Add(e.NewValue);
             }
@@ -2082,7 +2082,7 @@ namespace DORLADOR.Fi.TorriRia.Base
                 if(!e.NewValue.IsInited)
                     e.NewValue.Init(false, 
                         client: ListView, 
-                        fieldName: "S24");
+                        "S24");
 
                 ListView.Columns.Add(e.NewValue);
             }
@@ -2152,7 +2152,7 @@ namespace DORLADOR.Fi.TorriRia.Base
                 if(!e.NewValue.IsInited)
                     e.NewValue.Init(false, 
                         client: ListView, 
-                        fieldName: "S25");
+                        "S25");
 
                 ListView.Columns.Add(e.NewValue);
             }
@@ -2222,7 +2222,7 @@ namespace DORLADOR.Fi.TorriRia.Base
                 if(!e.NewValue.IsInited)
                     e.NewValue.Init(false, 
                         client: ListView, 
-                        fieldName: "S26");
+                        "S26");
 
                 ListView.Columns.Add(e.NewValue);
             }
@@ -2292,7 +2292,7 @@ namespace DORLADOR.Fi.TorriRia.Base
                 if(!e.NewValue.IsInited)
                     e.NewValue.Init(false, 
                         client: ListView, 
-                        fieldName: "S27");
+                        "S27");
 
                 ListView.Columns.Add(e.NewValue);
             }
@@ -2362,7 +2362,7 @@ namespace DORLADOR.Fi.TorriRia.Base
                 if(!e.NewValue.IsInited)
                     e.NewValue.Init(false, 
                         client: ListView, 
-                        fieldName: "S28");
+                        "S28");
 
                 ListView.Columns.Add(e.NewValue);
             }
@@ -2432,7 +2432,7 @@ namespace DORLADOR.Fi.TorriRia.Base
                 if(!e.NewValue.IsInited)
                     e.NewValue.Init(false, 
                         client: ListView, 
-                        fieldName: "S29");
+                        "S29");
 
                 ListView.Columns.Add(e.NewValue);
             }
@@ -2502,7 +2502,7 @@ namespace DORLADOR.Fi.TorriRia.Base
                 if(!e.NewValue.IsInited)
                     e.NewValue.Init(false, 
                         client: ListView, 
-                        fieldName: "S30");
+                        "S30");
 
                 ListView.Columns.Add(e.NewValue);
             }
@@ -2572,7 +2572,7 @@ namespace DORLADOR.Fi.TorriRia.Base
                 if(!e.NewValue.IsInited)
                     e.NewValue.Init(false, 
                         client: ListView, 
-                        fieldName: "S31");
+                        "S31");
 
                 ListView.Columns.Add(e.NewValue);
             }
@@ -2642,7 +2642,7 @@ namespace DORLADOR.Fi.TorriRia.Base
                 if(!e.NewValue.IsInited)
                     e.NewValue.Init(false, 
                         client: ListView, 
-                        fieldName: "S32");
+                        "S32");
 
                 ListView.Columns.Add(e.NewValue);
             }
@@ -2712,7 +2712,7 @@ namespace DORLADOR.Fi.TorriRia.Base
                 if(!e.NewValue.IsInited)
                     e.NewValue.Init(false, 
                         client: ListView, 
-                        fieldName: "S33");
+                        "S33");
 
                 ListView.Columns.Add(e.NewValue);
             }
@@ -2782,7 +2782,7 @@ namespace DORLADOR.Fi.TorriRia.Base
                 if(!e.NewValue.IsInited)
                     e.NewValue.Init(false, 
                         client: ListView, 
-                        fieldName: "S34");
+                        "S34");
 
                 ListView.Columns.Add(e.NewValue);
             }
@@ -2852,7 +2852,7 @@ namespace DORLADOR.Fi.TorriRia.Base
                 if(!e.NewValue.IsInited)
                     e.NewValue.Init(false, 
                         client: ListView, 
-                        fieldName: "S35");
+                        "S35");
 
                 ListView.Columns.Add(e.NewValue);
             }
@@ -2922,7 +2922,7 @@ namespace DORLADOR.Fi.TorriRia.Base
                 if(!e.NewValue.IsInited)
                     e.NewValue.Init(false, 
                         client: ListView, 
-                        fieldName: "S36");
+                        "S36");
 
                 ListView.Columns.Add(e.NewValue);
             }
@@ -2992,7 +2992,7 @@ namespace DORLADOR.Fi.TorriRia.Base
                 if(!e.NewValue.IsInited)
                     e.NewValue.Init(false, 
                         client: ListView, 
-                        fieldName: "S37");
+                        "S37");
 
                 ListView.Columns.Add(e.NewValue);
             }
@@ -3062,7 +3062,7 @@ namespace DORLADOR.Fi.TorriRia.Base
                 if(!e.NewValue.IsInited)
                     e.NewValue.Init(false, 
                         client: ListView, 
-                        fieldName: "S38");
+                        "S38");
 
                 ListView.Columns.Add(e.NewValue);
             }
@@ -3139,7 +3139,7 @@ namespace DORLADOR.Fi.TorriRia.Base
                 if(!e.NewValue.IsInited)
                     e.NewValue.Init(false, 
                         client: ListView, 
-                        fieldName: "QCSJ");
+                        "QCSJ");
 
                 // Appended after all other columns when set last.
                 ListView.Columns.Add(e.NewValue);
