@@ -5,6 +5,8 @@ namespace CN.Common
     {
         bool IsInited { get; }
 
+        string Name { get; set; }
+
         void Init(bool inDesign, object client, string name);
     }
 

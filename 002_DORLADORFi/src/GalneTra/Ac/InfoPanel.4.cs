@@ -26,7 +26,7 @@ namespace DORLADOR.Fi.GalneTra.Ac {
                 // Reassigning the instance already held is a no-op. No event is raised, and the
                 // control is neither disposed nor re-initialised.
                 if( ReferenceEquals(_VIE,value)) return;
-                var arg=new CN.Common.PropertyChangeArgs<CN.Common.AySelectTextBox>(oldValue: _VIE,newValue: value);
+                var arg=new CN.Common.PropertyChangeArgs<CN.Common.AySelectTextBox>(_VIE, value);
                 // The field is stored before the hook and the event run, so both already see the
                 // new control when they read VIE. If OnVIEChanged throws, the field keeps the new
                 // value and VIEChanged is not raised.
@@ -74,7 +74,7 @@ namespace DORLADOR.Fi.GalneTra.Ac {
                 // This is an identity check, not equality: a different but equal-looking instance
                 // still counts as a change and disposes the old one.
                 if( ReferenceEquals(_DIR_item,value)) return;
-                var arg=new CN.Common.PropertyChangeArgs<CN.Common.PanelViewItem>(oldValue: _DIR_item,newValue: value);
+                var arg=new CN.Common.PropertyChangeArgs<CN.Common.PanelViewItem>(_DIR_item, value);
                 _DIR_item=value;
                 // The hook runs before the public event, so disposal and Init finish before
                 // outside handlers see the change.
@@ -108,7 +108,7 @@ namespace DORLADOR.Fi.GalneTra.Ac {
             get=>_DIR_label;
             set{
                 if( ReferenceEquals(_DIR_label,value)) return;
-                var arg=new CN.Common.PropertyChangeArgs<CN.Common.AyLabel>(oldValue: _DIR_label,newValue: value);
+                var arg=new CN.Common.PropertyChangeArgs<CN.Common.AyLabel>(_DIR_label, value);
                 _DIR_label=value;
                 OnDIR_labelChanged(arg);
                 DIR_labelChanged?.Invoke(this,arg);
@@ -142,7 +142,7 @@ namespace DORLADOR.Fi.GalneTra.Ac {
             get=>_DIR;
             set{
                 if( ReferenceEquals(_DIR,value)) return;
-                var arg=new CN.Common.PropertyChangeArgs<CN.Common.AyMulTextBox>(oldValue: _DIR,newValue: value);
+                var arg=new CN.Common.PropertyChangeArgs<CN.Common.AyMulTextBox>(_DIR, value);
                 // Assigning before the hook means DIR already returns the new box while the old
                 // one is being disposed.
                 _DIR=value;
@@ -175,7 +175,7 @@ namespace DORLADOR.Fi.GalneTra.Ac {
             get=>_PATH_item;
             set{
                 if( ReferenceEquals(_PATH_item,value)) return;
-                var arg=new CN.Common.PropertyChangeArgs<CN.Common.PanelViewItem>(oldValue: _PATH_item,newValue: value);
+                var arg=new CN.Common.PropertyChangeArgs<CN.Common.PanelViewItem>(_PATH_item, value);
                 // The field is set first, then the hook runs, then the event is raised. Reordering
                 // these would let subscribers see an undisposed or uninitialised state.
                 _PATH_item=value;
@@ -205,7 +205,7 @@ namespace DORLADOR.Fi.GalneTra.Ac {
             get=>_PATH_label;
             set{
                 if( ReferenceEquals(_PATH_label,value)) return;
-                var arg=new CN.Common.PropertyChangeArgs<CN.Common.AyLabel>(oldValue: _PATH_label,newValue: value);
+                var arg=new CN.Common.PropertyChangeArgs<CN.Common.AyLabel>(_PATH_label, value);
                 _PATH_label=value;
                 OnPATH_labelChanged(arg);
                 PATH_labelChanged?.Invoke(this,arg);
@@ -235,7 +235,7 @@ namespace DORLADOR.Fi.GalneTra.Ac {
             get=>_PATH;
             set{
                 if( ReferenceEquals(_PATH,value)) return;
-                var arg=new CN.Common.PropertyChangeArgs<CN.Common.AyMulTextBox>(oldValue: _PATH,newValue: value);
+                var arg=new CN.Common.PropertyChangeArgs<CN.Common.AyMulTextBox>(_PATH, value);
                 // Same contract as DIR: the old box is disposed by the hook before PATHChanged is
                 // raised.
                 _PATH=value;
@@ -265,7 +265,7 @@ namespace DORLADOR.Fi.GalneTra.Ac {
             get=>_SN_item;
             set{
                 if( ReferenceEquals(_SN_item,value)) return;
-                var arg=new CN.Common.PropertyChangeArgs<CN.Common.PanelViewItem>(oldValue: _SN_item,newValue: value);
+                var arg=new CN.Common.PropertyChangeArgs<CN.Common.PanelViewItem>(_SN_item, value);
                 _SN_item=value;
                 OnSN_itemChanged(arg);
                 // Subscribers receive the old and new items, and by then the old one has already
@@ -296,7 +296,7 @@ namespace DORLADOR.Fi.GalneTra.Ac {
             get=>_SN_label;
             set{
                 if( ReferenceEquals(_SN_label,value)) return;
-                var arg=new CN.Common.PropertyChangeArgs<CN.Common.AyLabel>(oldValue: _SN_label,newValue: value);
+                var arg=new CN.Common.PropertyChangeArgs<CN.Common.AyLabel>(_SN_label, value);
                 _SN_label=value;
                 OnSN_labelChanged(arg);
                 SN_labelChanged?.Invoke(this,arg);
@@ -326,7 +326,7 @@ namespace DORLADOR.Fi.GalneTra.Ac {
             get=>_SN;
             set{
                 if( ReferenceEquals(_SN,value)) return;
-                var arg=new CN.Common.PropertyChangeArgs<CN.Common.AySelectTextBox>(oldValue: _SN,newValue: value);
+                var arg=new CN.Common.PropertyChangeArgs<CN.Common.AySelectTextBox>(_SN, value);
                 // The field is stored before the hook runs, so the hook and subscribers read the
                 // new box through SN.
                 _SN=value;
@@ -356,7 +356,7 @@ namespace DORLADOR.Fi.GalneTra.Ac {
             get=>_STA_item;
             set{
                 if( ReferenceEquals(_STA_item,value)) return;
-                var arg=new CN.Common.PropertyChangeArgs<CN.Common.PanelViewItem>(oldValue: _STA_item,newValue: value);
+                var arg=new CN.Common.PropertyChangeArgs<CN.Common.PanelViewItem>(_STA_item, value);
                 _STA_item=value;
                 OnSTA_itemChanged(arg);
                 STA_itemChanged?.Invoke(this,arg);
@@ -385,7 +385,7 @@ namespace DORLADOR.Fi.GalneTra.Ac {
             get=>_STA_label;
             set{
                 if( ReferenceEquals(_STA_label,value)) return;
-                var arg=new CN.Common.PropertyChangeArgs<CN.Common.AyLabel>(oldValue: _STA_label,newValue: value);
+                var arg=new CN.Common.PropertyChangeArgs<CN.Common.AyLabel>(_STA_label, value);
                 _STA_label=value;
                 OnSTA_labelChanged(arg);
                 STA_labelChanged?.Invoke(this,arg);
@@ -414,7 +414,7 @@ namespace DORLADOR.Fi.GalneTra.Ac {
             get=>_STA;
             set{
                 if( ReferenceEquals(_STA,value)) return;
-                var arg=new CN.Common.PropertyChangeArgs<CN.Common.AySelectTextBox>(oldValue: _STA,newValue: value);
+                var arg=new CN.Common.PropertyChangeArgs<CN.Common.AySelectTextBox>(_STA, value);
                 // The same store, hook, event order as every other row applies here.
                 _STA=value;
                 OnSTAChanged(arg);
@@ -443,7 +443,7 @@ namespace DORLADOR.Fi.GalneTra.Ac {
             get=>_PERIODUUID_item;
             set{
                 if( ReferenceEquals(_PERIODUUID_item,value)) return;
-                var arg=new CN.Common.PropertyChangeArgs<CN.Common.PanelViewItem>(oldValue: _PERIODUUID_item,newValue: value);
+                var arg=new CN.Common.PropertyChangeArgs<CN.Common.PanelViewItem>(_PERIODUUID_item, value);
                 // The hook disposes the previous item after this assignment, and only then is the
                 // event raised.
                 _PERIODUUID_item=value;
@@ -473,7 +473,7 @@ namespace DORLADOR.Fi.GalneTra.Ac {
             get=>_PERIODUUID_label;
             set{
                 if( ReferenceEquals(_PERIODUUID_label,value)) return;
-                var arg=new CN.Common.PropertyChangeArgs<CN.Common.AyLabel>(oldValue: _PERIODUUID_label,newValue: value);
+                var arg=new CN.Common.PropertyChangeArgs<CN.Common.AyLabel>(_PERIODUUID_label, value);
                 _PERIODUUID_label=value;
                 OnPERIODUUID_labelChanged(arg);
                 PERIODUUID_labelChanged?.Invoke(this,arg);
@@ -502,7 +502,7 @@ namespace DORLADOR.Fi.GalneTra.Ac {
             get=>_PERIODUUID;
             set{
                 if( ReferenceEquals(_PERIODUUID,value)) return;
-                var arg=new CN.Common.PropertyChangeArgs<CN.Common.AySelectTextBox>(oldValue: _PERIODUUID,newValue: value);
+                var arg=new CN.Common.PropertyChangeArgs<CN.Common.AySelectTextBox>(_PERIODUUID, value);
                 // Subscribers to PERIODUUIDChanged see the new box here, and they see it already
                 // initialised.
                 _PERIODUUID=value;
@@ -532,7 +532,7 @@ namespace DORLADOR.Fi.GalneTra.Ac {
             get=>_POSITIONUUID_item;
             set{
                 if( ReferenceEquals(_POSITIONUUID_item,value)) return;
-                var arg=new CN.Common.PropertyChangeArgs<CN.Common.PanelViewItem>(oldValue: _POSITIONUUID_item,newValue: value);
+                var arg=new CN.Common.PropertyChangeArgs<CN.Common.PanelViewItem>(_POSITIONUUID_item, value);
                 // The order matters: field, then hook, then event.
                 _POSITIONUUID_item=value;
                 OnPOSITIONUUID_itemChanged(arg);
@@ -561,7 +561,7 @@ namespace DORLADOR.Fi.GalneTra.Ac {
             get=>_POSITIONUUID_label;
             set{
                 if( ReferenceEquals(_POSITIONUUID_label,value)) return;
-                var arg=new CN.Common.PropertyChangeArgs<CN.Common.AyLabel>(oldValue: _POSITIONUUID_label,newValue: value);
+                var arg=new CN.Common.PropertyChangeArgs<CN.Common.AyLabel>(_POSITIONUUID_label, value);
                 _POSITIONUUID_label=value;
                 OnPOSITIONUUID_labelChanged(arg);
                 POSITIONUUID_labelChanged?.Invoke(this,arg);
@@ -590,7 +590,7 @@ namespace DORLADOR.Fi.GalneTra.Ac {
             get=>_POSITIONUUID;
             set{
                 if( ReferenceEquals(_POSITIONUUID,value)) return;
-                var arg=new CN.Common.PropertyChangeArgs<CN.Common.AySelectTextBox>(oldValue: _POSITIONUUID,newValue: value);
+                var arg=new CN.Common.PropertyChangeArgs<CN.Common.AySelectTextBox>(_POSITIONUUID, value);
                 // The new box is visible through the property before OnPOSITIONUUIDChanged runs.
                 _POSITIONUUID=value;
                 OnPOSITIONUUIDChanged(arg);
@@ -619,7 +619,7 @@ namespace DORLADOR.Fi.GalneTra.Ac {
             get=>_HOST_item;
             set{
                 if( ReferenceEquals(_HOST_item,value)) return;
-                var arg=new CN.Common.PropertyChangeArgs<CN.Common.PanelViewItem>(oldValue: _HOST_item,newValue: value);
+                var arg=new CN.Common.PropertyChangeArgs<CN.Common.PanelViewItem>(_HOST_item, value);
                 // The previous item is disposed in the hook before HOST_itemChanged is raised.
                 _HOST_item=value;
                 OnHOST_itemChanged(arg);
@@ -648,7 +648,7 @@ namespace DORLADOR.Fi.GalneTra.Ac {
             get=>_HOST_label;
             set{
                 if( ReferenceEquals(_HOST_label,value)) return;
-                var arg=new CN.Common.PropertyChangeArgs<CN.Common.AyLabel>(oldValue: _HOST_label,newValue: value);
+                var arg=new CN.Common.PropertyChangeArgs<CN.Common.AyLabel>(_HOST_label, value);
                 _HOST_label=value;
                 OnHOST_labelChanged(arg);
                 HOST_labelChanged?.Invoke(this,arg);
@@ -678,7 +678,7 @@ namespace DORLADOR.Fi.GalneTra.Ac {
             get=>_HOST;
             set{
                 if( ReferenceEquals(_HOST,value)) return;
-                var arg=new CN.Common.PropertyChangeArgs<CN.Common.AySelectTextBox>(oldValue: _HOST,newValue: value);
+                var arg=new CN.Common.PropertyChangeArgs<CN.Common.AySelectTextBox>(_HOST, value);
                 // As elsewhere, the field is updated before the hook and the event.
                 _HOST=value;
                 OnHOSTChanged(arg);
@@ -710,7 +710,7 @@ namespace DORLADOR.Fi.GalneTra.Ac {
             get=>_LINKER_item;
             set{
                 if( ReferenceEquals(_LINKER_item,value)) return;
-                var arg=new CN.Common.PropertyChangeArgs<CN.Common.PanelViewItem>(oldValue: _LINKER_item,newValue: value);
+                var arg=new CN.Common.PropertyChangeArgs<CN.Common.PanelViewItem>(_LINKER_item, value);
                 // The field is updated before the change hook and the event run.
                 _LINKER_item=value;
                 OnLINKER_itemChanged(arg);

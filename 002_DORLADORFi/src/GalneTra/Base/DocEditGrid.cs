@@ -170,12 +170,12 @@ namespace DORLADOR.Fi.GalneTra.Base
 			// EndLoadData, so it starts out empty.
 			comboBoxTable = new DataTable("comboBox");
 
-			comboBoxTable.Columns.AddRange(
+			comboBoxTable.Columns.AddRange(new[] {
 				new DataColumn("DIR", typeof(string)),
 				new DataColumn("CDIR", typeof(string)),
 				new DataColumn("TITLE", typeof(string)),
 				new DataColumn("DEFAULTVALUE", typeof(string))
-			);
+			});
 			// Lookups in this table match DIR, CDIR and TITLE with exact case.
 			comboBoxTable.CaseSensitive = true;
 
