@@ -21,7 +21,7 @@ namespace CN.Common
 
     public partial class AyDataGridViewMoneyBoxColumn : AyDataGridViewTextBoxColumn
     {
-        public AyDataGridViewMoneyBoxColumn() { DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight; }
+        public AyDataGridViewMoneyBoxColumn() { CellTemplate = new AyDataGridViewMoneyBoxCell(); DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight; }
     }
 
     public partial class AyDataGridViewLinkColumn : DataGridViewLinkColumn
