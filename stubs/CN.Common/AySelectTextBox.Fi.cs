@@ -1,7 +1,8 @@
-// Replacement of the CN.Common framework: AyInit, the Init the generated panels call on their boxes.
+// Replacement of the CN.Common framework: AyInit, the Init the generated panels call on their boxes; the boxes are
+// clients too (the panels read IsInited through IClient).
 namespace CN.Common
 {
-    public partial class AySelectTextBox
+    public partial class AySelectTextBox : IClient
     {
         public void AyInit(bool inDesign, object client, string name) { Init(inDesign, client, name); }
     }

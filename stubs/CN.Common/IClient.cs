@@ -2,7 +2,11 @@
 // panel item, a grid, a list or a menu strip).
 namespace CN.Common
 {
-    public interface IClient { }
+    public interface IClient
+    {
+        /// <summary>Whether Init has joined it to its own owner.</summary>
+        bool IsInited { get; }
+    }
 
     public partial class AyForm : IClient { }
 }
