@@ -1,5 +1,6 @@
 // Replacement of the CN.Common framework: the style a panel gives the rows (PanelViewItem.WinFormStyle) it
-// lays out, and the designer's reference table (dataTable) with the pump that hands it to the panel.
+// lays out, the designer's reference table (dataTable) with the pump that hands it to the panel, and designer
+// sizes scaled to the screen.
 using System.Data;
 
 namespace CN.Common
@@ -11,5 +12,11 @@ namespace CN.Common
         public DataTable dataTable { get; set; }
 
         public DataPump dataPump1 { get; } = new DataPump();
+
+        /// <summary>A designer size (pixels at the designer's 96 dpi) for the screen the panel shows on.</summary>
+        protected int datasize(int size)
+        {
+            using (var g = CreateGraphics()) return (int)System.Math.Round(size * g.DpiX / 96f);
+        }
     }
 }
