@@ -138,9 +138,9 @@ namespace DORLADOR.Fi.TorriRia.Base
                 // A header that was already initialised keeps its existing binding and is not
                 // rebound to "YEAR".
                 if(!e.NewValue.IsInited)
-                    e.NewValue.Init(designMode: false, 
+                    e.NewValue.Init(false, 
                         client: ListView, 
-                        fieldName: "YEAR");
+                        "YEAR");
 
                 // Add appends, so a header set later lands to the right of those already present;
                 // resetting one column moves it to the end.
@@ -226,9 +226,9 @@ namespace DORLADOR.Fi.TorriRia.Base
 
                 // A pre-initialised header keeps its own field binding.
                 if(!e.NewValue.IsInited)
-                    e.NewValue.Init(designMode: false, 
+                    e.NewValue.Init(false, 
                         client: ListView, 
-                        fieldName: "ORGTITLE");
+                        "ORGTITLE");
 
                 // Appended at the end, so re-adding it changes the column order.
                 ListView.Columns.Add(e.NewValue);
@@ -306,9 +306,9 @@ namespace DORLADOR.Fi.TorriRia.Base
                 HasListView = true;
 
                 if(!e.NewValue.IsInited)
-                    e.NewValue.Init(designMode: false, 
+                    e.NewValue.Init(false, 
                         client: ListView, 
-                        fieldName: "DEPTITLE");
+                        "DEPTITLE");
 
                 // Appended at the end of the current columns.
                 ListView.Columns.Add(e.NewValue);
@@ -384,9 +384,9 @@ namespace DORLADOR.Fi.TorriRia.Base
                 HasListView = true;
 
                 if(!e.NewValue.IsInited)
-                    e.NewValue.Init(designMode: false, 
+                    e.NewValue.Init(false, 
                         client: ListView, 
-                        fieldName: "BH");
+                        "BH");
 
                 // Appended at the end of the current columns.
                 ListView.Columns.Add(e.NewValue);
@@ -469,9 +469,9 @@ namespace DORLADOR.Fi.TorriRia.Base
                 // The field name must match the property; a copy-paste mismatch would bind the
                 // column to another field.
                 if(!e.NewValue.IsInited)
-                    e.NewValue.Init(designMode: false, 
+                    e.NewValue.Init(false, 
                         client: ListView, 
-                        fieldName: "S1");
+                        "S1");
 
                 // Appended at the end; the order of the Has assignments decides where S1 appears.
                 ListView.Columns.Add(e.NewValue);
@@ -540,9 +540,9 @@ namespace DORLADOR.Fi.TorriRia.Base
                 HasListView = true;
 
                 if(!e.NewValue.IsInited)
-                    e.NewValue.Init(designMode: false, 
+                    e.NewValue.Init(false, 
                         client: ListView, 
-                        fieldName: "S2");
+                        "S2");
 
                 ListView.Columns.Add(e.NewValue);
             }
@@ -610,9 +610,9 @@ namespace DORLADOR.Fi.TorriRia.Base
                 HasListView = true;
 
                 if(!e.NewValue.IsInited)
-                    e.NewValue.Init(designMode: false, 
+                    e.NewValue.Init(false, 
                         client: ListView, 
-                        fieldName: "S3");
+                        "S3");
 
                 ListView.Columns.Add(e.NewValue);
             }
@@ -680,9 +680,9 @@ namespace DORLADOR.Fi.TorriRia.Base
                 HasListView = true;
 
                 if(!e.NewValue.IsInited)
-                    e.NewValue.Init(designMode: false, 
+                    e.NewValue.Init(false, 
                         client: ListView, 
-                        fieldName: "S4");
+                        "S4");
 
                 ListView.Columns.Add(e.NewValue);
             }
@@ -750,9 +750,9 @@ namespace DORLADOR.Fi.TorriRia.Base
                 HasListView = true;
 
                 if(!e.NewValue.IsInited)
-                    e.NewValue.Init(designMode: false, 
+                    e.NewValue.Init(false, 
                         client: ListView, 
-                        fieldName: "S5");
+                        "S5");
 
                 ListView.Columns.Add(e.NewValue);
             }
@@ -820,9 +820,9 @@ namespace DORLADOR.Fi.TorriRia.Base
                 HasListView = true;
 
                 if(!e.NewValue.IsInited)
-                    e.NewValue.Init(designMode: false, 
+                    e.NewValue.Init(false, 
                         client: ListView, 
-                        fieldName: "S6");
+                        "S6");
 
                 ListView.Columns.Add(e.NewValue);
             }
@@ -890,9 +890,9 @@ namespace DORLADOR.Fi.TorriRia.Base
                 HasListView = true;
 
                 if(!e.NewValue.IsInited)
-                    e.NewValue.Init(designMode: false, 
+                    e.NewValue.Init(false, 
                         client: ListView, 
-                        fieldName: "S7");
+                        "S7");
 
                 ListView.Columns.Add(e.NewValue);
             }
@@ -960,9 +960,9 @@ namespace DORLADOR.Fi.TorriRia.Base
                 HasListView = true;
 
                 if(!e.NewValue.IsInited)
-                    e.NewValue.Init(designMode: false, 
+                    e.NewValue.Init(false, 
                         client: ListView, 
-                        fieldName: "S8");
+                        "S8");
 
                 ListView.Columns.Add(e.NewValue);
             }
@@ -1030,9 +1030,9 @@ namespace DORLADOR.Fi.TorriRia.Base
                 HasListView = true;
 
                 if(!e.NewValue.IsInited)
-                    e.NewValue.Init(designMode: false, 
+                    e.NewValue.Init(false, 
                         client: ListView, 
-                        fieldName: "S9");
+                        "S9");
 
                 ListView.Columns.Add(e.NewValue);
             }
@@ -1100,9 +1100,9 @@ namespace DORLADOR.Fi.TorriRia.Base
                 HasListView = true;
 
                 if(!e.NewValue.IsInited)
-                    e.NewValue.Init(designMode: false, 
+                    e.NewValue.Init(false, 
                         client: ListView, 
-                        fieldName: "S10");
+                        "S10");
 
                 ListView.Columns.Add(e.NewValue);
             }
@@ -1170,9 +1170,9 @@ namespace DORLADOR.Fi.TorriRia.Base
                 HasListView = true;
 
                 if(!e.NewValue.IsInited)
-                    e.NewValue.Init(designMode: false, 
+                    e.NewValue.Init(false, 
                         client: ListView, 
-                        fieldName: "S11");
+                        "S11");
 
                 ListView.Columns.Add(e.NewValue);
             }
@@ -1240,9 +1240,9 @@ namespace DORLADOR.Fi.TorriRia.Base
                 HasListView = true;
 
                 if(!e.NewValue.IsInited)
-                    e.NewValue.Init(designMode: false, 
+                    e.NewValue.Init(false, 
                         client: ListView, 
-                        fieldName: "S12");
+                        "S12");
 
                 ListView.Columns.Add(e.NewValue);
             }
@@ -1310,9 +1310,9 @@ namespace DORLADOR.Fi.TorriRia.Base
                 HasListView = true;
 
                 if(!e.NewValue.IsInited)
-                    e.NewValue.Init(designMode: false, 
+                    e.NewValue.Init(false, 
                         client: ListView, 
-                        fieldName: "S13");
+                        "S13");
 
                 ListView.Columns.Add(e.NewValue);
             }
@@ -1380,9 +1380,9 @@ namespace DORLADOR.Fi.TorriRia.Base
                 HasListView = true;
 
                 if(!e.NewValue.IsInited)
-                    e.NewValue.Init(designMode: false, 
+                    e.NewValue.Init(false, 
                         client: ListView, 
-                        fieldName: "S14");
+                        "S14");
 
                 ListView.Columns.Add(e.NewValue);
             }
@@ -1450,9 +1450,9 @@ namespace DORLADOR.Fi.TorriRia.Base
                 HasListView = true;
 
                 if(!e.NewValue.IsInited)
-                    e.NewValue.Init(designMode: false, 
+                    e.NewValue.Init(false, 
                         client: ListView, 
-                        fieldName: "S15");
+                        "S15");
 
                 ListView.Columns.Add(e.NewValue);
             }
@@ -1520,9 +1520,9 @@ namespace DORLADOR.Fi.TorriRia.Base
                 HasListView = true;
 
                 if(!e.NewValue.IsInited)
-                    e.NewValue.Init(designMode: false, 
+                    e.NewValue.Init(false, 
                         client: ListView, 
-                        fieldName: "S16");
+                        "S16");
 
                 ListView.Columns.Add(e.NewValue);
             }
@@ -1590,9 +1590,9 @@ namespace DORLADOR.Fi.TorriRia.Base
                 HasListView = true;
 
                 if(!e.NewValue.IsInited)
-                    e.NewValue.Init(designMode: false, 
+                    e.NewValue.Init(false, 
                         client: ListView, 
-                        fieldName: "S17");
+                        "S17");
 
                 ListView.Columns.Add(e.NewValue);
             }
@@ -1660,9 +1660,9 @@ namespace DORLADOR.Fi.TorriRia.Base
                 HasListView = true;
 
                 if(!e.NewValue.IsInited)
-                    e.NewValue.Init(designMode: false, 
+                    e.NewValue.Init(false, 
                         client: ListView, 
-                        fieldName: "S18");
+                        "S18");
 
                 ListView.Columns.Add(e.NewValue);
             }
@@ -1730,9 +1730,9 @@ namespace DORLADOR.Fi.TorriRia.Base
                 HasListView = true;
 
                 if(!e.NewValue.IsInited)
-                    e.NewValue.Init(designMode: false, 
+                    e.NewValue.Init(false, 
                         client: ListView, 
-                        fieldName: "S19");
+                        "S19");
 
                 ListView.Columns.Add(e.NewValue);
             }
@@ -1800,9 +1800,9 @@ namespace DORLADOR.Fi.TorriRia.Base
                 HasListView = true;
 
                 if(!e.NewValue.IsInited)
-                    e.NewValue.Init(designMode: false, 
+                    e.NewValue.Init(false, 
                         client: ListView, 
-                        fieldName: "S20");
+                        "S20");
 
                 ListView.Columns.Add(e.NewValue);
             }
@@ -1870,9 +1870,9 @@ namespace DORLADOR.Fi.TorriRia.Base
                 HasListView = true;
 
                 if(!e.NewValue.IsInited)
-                    e.NewValue.Init(designMode: false, 
+                    e.NewValue.Init(false, 
                         client: ListView, 
-                        fieldName: "S21");
+                        "S21");
 
                 ListView.Columns.Add(e.NewValue);
             }
@@ -1940,9 +1940,9 @@ namespace DORLADOR.Fi.TorriRia.Base
                 HasListView = true;
 
                 if(!e.NewValue.IsInited)
-                    e.NewValue.Init(designMode: false, 
+                    e.NewValue.Init(false, 
                         client: ListView, 
-                        fieldName: "S22");
+                        "S22");
 
                 ListView.Columns.Add(e.NewValue);
             }
@@ -2010,9 +2010,9 @@ namespace DORLADOR.Fi.TorriRia.Base
                 HasListView = true;
 
                 if(!e.NewValue.IsInited)
-                    e.NewValue.Init(designMode: false, 
+                    e.NewValue.Init(false, 
                         client: ListView, 
-                        fieldName: "S23");
+                        "S23");
 
                 ListView.Columns.Add(e.NewValue);
             }
@@ -2080,9 +2080,9 @@ namespace DORLADOR.Fi.TorriRia.Base
                 HasListView = true;
 
                 if(!e.NewValue.IsInited)
-                    e.NewValue.Init(designMode: false, 
+                    e.NewValue.Init(false, 
                         client: ListView, 
-                        fieldName: "S24");
+                        "S24");
 
                 ListView.Columns.Add(e.NewValue);
             }
@@ -2150,9 +2150,9 @@ namespace DORLADOR.Fi.TorriRia.Base
                 HasListView = true;
 
                 if(!e.NewValue.IsInited)
-                    e.NewValue.Init(designMode: false, 
+                    e.NewValue.Init(false, 
                         client: ListView, 
-                        fieldName: "S25");
+                        "S25");
 
                 ListView.Columns.Add(e.NewValue);
             }
@@ -2220,9 +2220,9 @@ namespace DORLADOR.Fi.TorriRia.Base
                 HasListView = true;
 
                 if(!e.NewValue.IsInited)
-                    e.NewValue.Init(designMode: false, 
+                    e.NewValue.Init(false, 
                         client: ListView, 
-                        fieldName: "S26");
+                        "S26");
 
                 ListView.Columns.Add(e.NewValue);
             }
@@ -2290,9 +2290,9 @@ namespace DORLADOR.Fi.TorriRia.Base
                 HasListView = true;
 
                 if(!e.NewValue.IsInited)
-                    e.NewValue.Init(designMode: false, 
+                    e.NewValue.Init(false, 
                         client: ListView, 
-                        fieldName: "S27");
+                        "S27");
 
                 ListView.Columns.Add(e.NewValue);
             }
@@ -2360,9 +2360,9 @@ namespace DORLADOR.Fi.TorriRia.Base
                 HasListView = true;
 
                 if(!e.NewValue.IsInited)
-                    e.NewValue.Init(designMode: false, 
+                    e.NewValue.Init(false, 
                         client: ListView, 
-                        fieldName: "S28");
+                        "S28");
 
                 ListView.Columns.Add(e.NewValue);
             }
@@ -2430,9 +2430,9 @@ namespace DORLADOR.Fi.TorriRia.Base
                 HasListView = true;
 
                 if(!e.NewValue.IsInited)
-                    e.NewValue.Init(designMode: false, 
+                    e.NewValue.Init(false, 
                         client: ListView, 
-                        fieldName: "S29");
+                        "S29");
 
                 ListView.Columns.Add(e.NewValue);
             }
@@ -2500,9 +2500,9 @@ namespace DORLADOR.Fi.TorriRia.Base
                 HasListView = true;
 
                 if(!e.NewValue.IsInited)
-                    e.NewValue.Init(designMode: false, 
+                    e.NewValue.Init(false, 
                         client: ListView, 
-                        fieldName: "S30");
+                        "S30");
 
                 ListView.Columns.Add(e.NewValue);
             }
@@ -2570,9 +2570,9 @@ namespace DORLADOR.Fi.TorriRia.Base
                 HasListView = true;
 
                 if(!e.NewValue.IsInited)
-                    e.NewValue.Init(designMode: false, 
+                    e.NewValue.Init(false, 
                         client: ListView, 
-                        fieldName: "S31");
+                        "S31");
 
                 ListView.Columns.Add(e.NewValue);
             }
@@ -2640,9 +2640,9 @@ namespace DORLADOR.Fi.TorriRia.Base
                 HasListView = true;
 
                 if(!e.NewValue.IsInited)
-                    e.NewValue.Init(designMode: false, 
+                    e.NewValue.Init(false, 
                         client: ListView, 
-                        fieldName: "S32");
+                        "S32");
 
                 ListView.Columns.Add(e.NewValue);
             }
@@ -2710,9 +2710,9 @@ namespace DORLADOR.Fi.TorriRia.Base
                 HasListView = true;
 
                 if(!e.NewValue.IsInited)
-                    e.NewValue.Init(designMode: false, 
+                    e.NewValue.Init(false, 
                         client: ListView, 
-                        fieldName: "S33");
+                        "S33");
 
                 ListView.Columns.Add(e.NewValue);
             }
@@ -2780,9 +2780,9 @@ namespace DORLADOR.Fi.TorriRia.Base
                 HasListView = true;
 
                 if(!e.NewValue.IsInited)
-                    e.NewValue.Init(designMode: false, 
+                    e.NewValue.Init(false, 
                         client: ListView, 
-                        fieldName: "S34");
+                        "S34");
 
                 ListView.Columns.Add(e.NewValue);
             }
@@ -2850,9 +2850,9 @@ namespace DORLADOR.Fi.TorriRia.Base
                 HasListView = true;
 
                 if(!e.NewValue.IsInited)
-                    e.NewValue.Init(designMode: false, 
+                    e.NewValue.Init(false, 
                         client: ListView, 
-                        fieldName: "S35");
+                        "S35");
 
                 ListView.Columns.Add(e.NewValue);
             }
@@ -2920,9 +2920,9 @@ namespace DORLADOR.Fi.TorriRia.Base
                 HasListView = true;
 
                 if(!e.NewValue.IsInited)
-                    e.NewValue.Init(designMode: false, 
+                    e.NewValue.Init(false, 
                         client: ListView, 
-                        fieldName: "S36");
+                        "S36");
 
                 ListView.Columns.Add(e.NewValue);
             }
@@ -2990,9 +2990,9 @@ namespace DORLADOR.Fi.TorriRia.Base
                 HasListView = true;
 
                 if(!e.NewValue.IsInited)
-                    e.NewValue.Init(designMode: false, 
+                    e.NewValue.Init(false, 
                         client: ListView, 
-                        fieldName: "S37");
+                        "S37");
 
                 ListView.Columns.Add(e.NewValue);
             }
@@ -3060,9 +3060,9 @@ namespace DORLADOR.Fi.TorriRia.Base
                 HasListView = true;
 
                 if(!e.NewValue.IsInited)
-                    e.NewValue.Init(designMode: false, 
+                    e.NewValue.Init(false, 
                         client: ListView, 
-                        fieldName: "S38");
+                        "S38");
 
                 ListView.Columns.Add(e.NewValue);
             }
@@ -3137,9 +3137,9 @@ namespace DORLADOR.Fi.TorriRia.Base
                 HasListView = true;
 
                 if(!e.NewValue.IsInited)
-                    e.NewValue.Init(designMode: false, 
+                    e.NewValue.Init(false, 
                         client: ListView, 
-                        fieldName: "QCSJ");
+                        "QCSJ");
 
                 // Appended after all other columns when set last.
                 ListView.Columns.Add(e.NewValue);
