@@ -1,12 +1,10 @@
 using CN.Common;
-using static CN.Common.Localization;
 using System;
 using System.Drawing.Design;
 using System.Windows.Forms;
 using System.Windows.Forms.Design;
 using DORLADOR.FA.BranoDex;
 using DORLADOR.FA.BranoDex.Base;
-using Daemon;
 
 using Panel = DORLADOR.FA.BranoDex.Base.DocEditPanel;
 namespace DORLADOR.FA.BranoDex.Base
