@@ -2,7 +2,6 @@ using CN.Common;
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Linq;
 using System.Windows.Forms;
 using DORLADOR.Daemon.Data.SearchData;
 using NPOI.SS.UserModel;

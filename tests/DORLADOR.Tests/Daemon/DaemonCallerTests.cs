@@ -6,7 +6,6 @@ using static DORLADOR.Tests.Daemon.DaemonTestKit;
 namespace DORLADOR.Tests.Daemon
 {
     /// <summary>The checks of the first commit's ImportNcData (J27 / J28) on the data ImportExcel supplies.</summary>
-    [Collection("WinForms")]
     public class DaemonCallerTests
     {
         [Fact] // J27 / J28: a period line without four numbers and a sheet with too few rows are refused before any server call

@@ -11,7 +11,6 @@ using static DORLADOR.Tests.Daemon.DaemonTestKit;
 
 namespace DORLADOR.Tests.Daemon
 {
-    [Collection("WinForms")] // message boxes are answered on the test thread; two at once hang Mono's WinForms
     public class DaemonExcelTests
     {
         const string Columns = "UUID TEXT PRIMARY KEY, HOST TEXT, VIE TEXT, DIR TEXT, PATH TEXT, TID TEXT, VER TEXT, SN TEXT, YEAR TEXT, TITLE TEXT, S1 TEXT, "
