@@ -3,11 +3,11 @@ using System.Data;
 using System.Windows.Forms;
 using CN.Common;
 
-namespace DORLADOR.Pd
+namespace CN.Common
 {
     /// <summary>
-    /// Workflow hand-offs of the returns (written here: the class stood nowhere, and Pd is the part every
-    /// caller can see). A row's stage is its OWNERUUID: the workflow-template entity of
+    /// Workflow hand-offs of the returns (written here: the class stood nowhere; Pd is the part every
+    /// caller can see, and the callers find it through `using CN.Common`). A row's stage is its OWNERUUID: the workflow-template entity of
     /// TypeTable.Path + VIE + ".Edit.", ".Read.Proc.Edit.", ".Read.Proc." or ".Read." (in that order).
     /// </summary>
     public static class UtilTool
