@@ -8,6 +8,17 @@ namespace CN.Common
     {
         public AyDataGridView() { RowTemplate = new AyDataGridViewRow(); }
 
+        public bool IsInited { get; set; }
+
+        public object Client { get; private set; }
+
+        public void Init(bool inDesign, object client, string name)
+        {
+            Client = client;
+            if (name != null) Name = name;
+            IsInited = true;
+        }
+
         protected override void OnCellValueChanged(DataGridViewCellEventArgs e)
         {
             base.OnCellValueChanged(e);

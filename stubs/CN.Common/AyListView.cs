@@ -7,5 +7,16 @@ namespace CN.Common
     public partial class AyListView : ListView, IClient
     {
         public ColumnHeader[] StatusColumns { get; set; }
+
+        public bool IsInited { get; set; }
+
+        public object Client { get; private set; }
+
+        public void Init(bool inDesign, object client, string name)
+        {
+            Client = client;
+            if (name != null) Name = name;
+            IsInited = true;
+        }
     }
 }

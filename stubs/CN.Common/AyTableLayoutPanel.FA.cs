@@ -1,5 +1,9 @@
-// Replacement of the CN.Common framework: a AyTableLayoutPanel is an owner (IClient) that controls are joined to.
+// Replacement of the CN.Common framework: a AyTableLayoutPanel is an owner (IClient) that controls are joined to, set up
+// by Init (IAyInitable) and laid out by a panel (IAyLayoutable).
 namespace CN.Common
 {
-    public partial class AyTableLayoutPanel : IClient { }
+    public partial class AyTableLayoutPanel : IClient, IAyInitable, IAyLayoutable
+    {
+        public void Init(bool inDesign, object client) { Init(inDesign, client, null); }
+    }
 }

@@ -1,5 +1,6 @@
-// Replacement of the CN.Common framework: a AyUserControl is an owner (IClient) that controls are joined to.
+// Replacement of the CN.Common framework: a AyUserControl is an owner (IClient) that controls are joined to, set up
+// by Init (IAyInitable) and laid out by a panel (IAyLayoutable).
 namespace CN.Common
 {
-    public partial class AyUserControl : IClient { }
+    public partial class AyUserControl : IClient, IAyInitable, IAyLayoutable { }
 }

@@ -21,6 +21,7 @@ namespace CN.Common
         /// <summary>Adds a row (a row view or row of another table) to this view.</summary>
         public void Add(object row)
         {
+            if (row is ModView) { AddRange((ModView)row); return; }
             DataRow r = row is DataRowView ? ((DataRowView)row).Row : row as DataRow;
             if (r == null) return;
             foreach (DataColumn c in r.Table.Columns)

@@ -27,7 +27,7 @@ namespace DORLADOR.FA.FAMi.Base {
                     // The hook runs before outside subscribers, so by the time they are told, the
                     // old control is disposed and the new one is initialised.
                     this.OnACOWNER_itemChanged(e);
-                    this.ACOWNER_itemChanged?.Invoke(this, data:e);
+                    this.ACOWNER_itemChanged?.Invoke(this, e);
                 }
             }
         }
@@ -94,7 +94,7 @@ namespace DORLADOR.FA.FAMi.Base {
                     // through the property.
                     this._ACOWNER_label = value;
                     this.OnACOWNER_labelChanged(e);
-                    this.ACOWNER_labelChanged?.Invoke(this, data:e);
+                    this.ACOWNER_labelChanged?.Invoke(this, e);
                 }
             }
         }
@@ -156,7 +156,7 @@ namespace DORLADOR.FA.FAMi.Base {
                     // read ACOWNER see the new box.
                     this._ACOWNER = value;
                     this.OnACOWNERChanged(e);
-                    this.ACOWNERChanged?.Invoke(this, data:e);
+                    this.ACOWNERChanged?.Invoke(this, e);
                 }
             }
         }
@@ -197,7 +197,7 @@ namespace DORLADOR.FA.FAMi.Base {
                     // item.
                     this._OWNERUUID_item = value;
                     this.OnOWNERUUID_itemChanged(e);
-                    this.OWNERUUID_itemChanged?.Invoke(this, data:e);
+                    this.OWNERUUID_itemChanged?.Invoke(this, e);
                 }
             }
         }
@@ -258,7 +258,7 @@ namespace DORLADOR.FA.FAMi.Base {
                     // be disposed.
                     this._OWNERUUID_label = value;
                     this.OnOWNERUUID_labelChanged(e);
-                    this.OWNERUUID_labelChanged?.Invoke(this, data:e);
+                    this.OWNERUUID_labelChanged?.Invoke(this, e);
                 }
             }
         }
@@ -312,7 +312,7 @@ namespace DORLADOR.FA.FAMi.Base {
                     // The new select box is stored before the hook disposes the old one.
                     this._OWNERUUID = value;
                     this.OnOWNERUUIDChanged(e);
-                    this.OWNERUUIDChanged?.Invoke(this, data:e);
+                    this.OWNERUUIDChanged?.Invoke(this, e);
                 }
             }
         }
@@ -367,7 +367,7 @@ namespace DORLADOR.FA.FAMi.Base {
                     PropertyChangeArgs<PanelViewItem> e = new PropertyChangeArgs<PanelViewItem>(this._OWNERTITLE_item, value);
                     this._OWNERTITLE_item = value;
                     this.OnOWNERTITLE_itemChanged(e);
-                    this.OWNERTITLE_itemChanged?.Invoke(this, data:e);
+                    this.OWNERTITLE_itemChanged?.Invoke(this, e);
                 }
             }
         }
@@ -419,7 +419,7 @@ namespace DORLADOR.FA.FAMi.Base {
                     PropertyChangeArgs<AyLabel> e = new PropertyChangeArgs<AyLabel>(this._OWNERTITLE_label, value);
                     this._OWNERTITLE_label = value;
                     this.OnOWNERTITLE_labelChanged(e);
-                    this.OWNERTITLE_labelChanged?.Invoke(this, data:e);
+                    this.OWNERTITLE_labelChanged?.Invoke(this, e);
                 }
             }
         }
@@ -472,7 +472,7 @@ namespace DORLADOR.FA.FAMi.Base {
                     PropertyChangeArgs<AySelectTextBox> e = new PropertyChangeArgs<AySelectTextBox>(this._OWNERTITLE, value);
                     this._OWNERTITLE = value;
                     this.OnOWNERTITLEChanged(e);
-                    this.OWNERTITLEChanged?.Invoke(this, data:e);
+                    this.OWNERTITLEChanged?.Invoke(this, e);
                 }
             }
         }
@@ -525,7 +525,7 @@ namespace DORLADOR.FA.FAMi.Base {
                     // The hook runs before the event, so listeners see an item that is already
                     // initialised.
                     this.OnOWNERTIME_itemChanged(e);
-                    this.OWNERTIME_itemChanged?.Invoke(this, data:e);
+                    this.OWNERTIME_itemChanged?.Invoke(this, e);
                 }
             }
         }
@@ -576,7 +576,7 @@ namespace DORLADOR.FA.FAMi.Base {
                     PropertyChangeArgs<AyLabel> e = new PropertyChangeArgs<AyLabel>(this._OWNERTIME_label, value);
                     this._OWNERTIME_label = value;
                     this.OnOWNERTIME_labelChanged(e);
-                    this.OWNERTIME_labelChanged?.Invoke(this, data:e);
+                    this.OWNERTIME_labelChanged?.Invoke(this, e);
                 }
             }
         }
@@ -629,7 +629,7 @@ namespace DORLADOR.FA.FAMi.Base {
                     // hook return the new box.
                     this._OWNERTIME = value;
                     this.OnOWNERTIMEChanged(e);
-                    this.OWNERTIMEChanged?.Invoke(this, data:e);
+                    this.OWNERTIMEChanged?.Invoke(this, e);
                 }
             }
         }
@@ -684,7 +684,7 @@ namespace DORLADOR.FA.FAMi.Base {
                     PropertyChangeArgs<PanelViewItem> e = new PropertyChangeArgs<PanelViewItem>(this._MODIFYUUID_item, value);
                     this._MODIFYUUID_item = value;
                     this.OnMODIFYUUID_itemChanged(e);
-                    this.MODIFYUUID_itemChanged?.Invoke(this, data:e);
+                    this.MODIFYUUID_itemChanged?.Invoke(this, e);
                 }
             }
         }
@@ -736,7 +736,7 @@ namespace DORLADOR.FA.FAMi.Base {
                     PropertyChangeArgs<AyLabel> e = new PropertyChangeArgs<AyLabel>(this._MODIFYUUID_label, value);
                     this._MODIFYUUID_label = value;
                     this.OnMODIFYUUID_labelChanged(e);
-                    this.MODIFYUUID_labelChanged?.Invoke(this, data:e);
+                    this.MODIFYUUID_labelChanged?.Invoke(this, e);
                 }
             }
         }
@@ -788,7 +788,7 @@ namespace DORLADOR.FA.FAMi.Base {
                     PropertyChangeArgs<AySelectTextBox> e = new PropertyChangeArgs<AySelectTextBox>(this._MODIFYUUID, value);
                     this._MODIFYUUID = value;
                     this.OnMODIFYUUIDChanged(e);
-                    this.MODIFYUUIDChanged?.Invoke(this, data:e);
+                    this.MODIFYUUIDChanged?.Invoke(this, e);
                 }
             }
         }
@@ -841,7 +841,7 @@ namespace DORLADOR.FA.FAMi.Base {
                     PropertyChangeArgs<PanelViewItem> e = new PropertyChangeArgs<PanelViewItem>(this._MODIFYTITLE_item, value);
                     this._MODIFYTITLE_item = value;
                     this.OnMODIFYTITLE_itemChanged(e);
-                    this.MODIFYTITLE_itemChanged?.Invoke(this, data:e);
+                    this.MODIFYTITLE_itemChanged?.Invoke(this, e);
                 }
             }
         }
@@ -892,7 +892,7 @@ namespace DORLADOR.FA.FAMi.Base {
                     PropertyChangeArgs<AyLabel> e = new PropertyChangeArgs<AyLabel>(this._MODIFYTITLE_label, value);
                     this._MODIFYTITLE_label = value;
                     this.OnMODIFYTITLE_labelChanged(e);
-                    this.MODIFYTITLE_labelChanged?.Invoke(this, data:e);
+                    this.MODIFYTITLE_labelChanged?.Invoke(this, e);
                 }
             }
         }
@@ -944,7 +944,7 @@ namespace DORLADOR.FA.FAMi.Base {
                     PropertyChangeArgs<AySelectTextBox> e = new PropertyChangeArgs<AySelectTextBox>(this._MODIFYTITLE, value);
                     this._MODIFYTITLE = value;
                     this.OnMODIFYTITLEChanged(e);
-                    this.MODIFYTITLEChanged?.Invoke(this, data:e);
+                    this.MODIFYTITLEChanged?.Invoke(this, e);
                 }
             }
         }
@@ -995,7 +995,7 @@ namespace DORLADOR.FA.FAMi.Base {
                     PropertyChangeArgs<PanelViewItem> e = new PropertyChangeArgs<PanelViewItem>(this._MODIFYTIME_item, value);
                     this._MODIFYTIME_item = value;
                     this.OnMODIFYTIME_itemChanged(e);
-                    this.MODIFYTIME_itemChanged?.Invoke(this, data:e);
+                    this.MODIFYTIME_itemChanged?.Invoke(this, e);
                 }
             }
         }
@@ -1045,7 +1045,7 @@ namespace DORLADOR.FA.FAMi.Base {
                     PropertyChangeArgs<AyLabel> e = new PropertyChangeArgs<AyLabel>(this._MODIFYTIME_label, value);
                     this._MODIFYTIME_label = value;
                     this.OnMODIFYTIME_labelChanged(e);
-                    this.MODIFYTIME_labelChanged?.Invoke(this, data:e);
+                    this.MODIFYTIME_labelChanged?.Invoke(this, e);
                 }
             }
         }
@@ -1097,7 +1097,7 @@ namespace DORLADOR.FA.FAMi.Base {
                     PropertyChangeArgs<DateTimeBox> e = new PropertyChangeArgs<DateTimeBox>(this._MODIFYTIME, value);
                     this._MODIFYTIME = value;
                     this.OnMODIFYTIMEChanged(e);
-                    this.MODIFYTIMEChanged?.Invoke(this, data:e);
+                    this.MODIFYTIMEChanged?.Invoke(this, e);
                 }
             }
         }
