@@ -1194,5 +1194,17 @@ namespace DORLADOR.FA.FAMc.Base
             }
         }
         public event PropertyChangeHandler<AyDataGridViewTextBoxColumn> Panel4I1Changed;
+        protected virtual void OnPanel4I1Changed(PropertyChangeArgs<AyDataGridViewTextBoxColumn> e)
+        {
+            if (e.OldValue != null)
+            {
+                e.OldValue.Dispose();
+            }
+            if (e.NewValue != null)
+            {
+                HasPanel4I = true;
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, Panel4I, "Panel4I1");
+            }
+        }
     }
 }

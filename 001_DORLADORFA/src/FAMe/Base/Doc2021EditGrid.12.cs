@@ -942,5 +942,19 @@ namespace DORLADOR.FA.FAMe.Base
             }
         }
         public event PropertyChangeHandler<AyDataGridViewTextBoxColumn> S75Changed;
+        protected virtual void OnS75Changed(PropertyChangeArgs<AyDataGridViewTextBoxColumn> e)
+        {
+            if (e.OldValue != null)
+            {
+                DataGridView.Columns.Remove(e.OldValue);
+                e.OldValue.Dispose();
+            }
+            if (e.NewValue != null)
+            {
+                HasPanel711 = true;
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, Panel711, "S75");
+                DataGridView.Columns.Add(e.NewValue);
+            }
+        }
     }
 }

@@ -11,12 +11,12 @@ namespace DORLADOR.FA.FAMe.Base {
 		protected override void InitializeComponent() {
 			base.InitializeComponent();
 			comboBoxTable = new DataTable("comboBox");
-			comboBoxTable.Columns.AddRange( //
+			comboBoxTable.Columns.AddRange(new DataColumn[] { //
 				new DataColumn("DIR",typeof(string)),
 				new DataColumn("CDIR",typeof(string)),
 				new DataColumn("TITLE",typeof(string)),
 				new DataColumn("DEFAULTVALUE",typeof(string))
-			);
+			});
 			comboBoxTable.CaseSensitive = true;
 			
 			comboBoxTable.BeginLoadData();

@@ -1114,6 +1114,31 @@ namespace DORLADOR.FA.FAMi.Base
                 Panel61 = value ? DefaultPanel61() : null;
             }
         }
+        public AyDataGridViewTextBoxColumn Panel61
+        {
+            get { return _Panel61; }
+            set
+            {
+                if (_Panel61 == value) return;
+                var e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_Panel61, value);
+                _Panel61 = value;
+                OnPanel61Changed(e);
+                Panel61Changed?.Invoke(this, e);
+            }
+        }
+        public event PropertyChangeHandler<AyDataGridViewTextBoxColumn> Panel61Changed;
+        protected virtual void OnPanel61Changed(PropertyChangeArgs<AyDataGridViewTextBoxColumn> e)
+        {
+            if (e.OldValue != null)
+            {
+                e.OldValue.Dispose();
+            }
+            if (e.NewValue != null)
+            {
+                HasPanel6 = true;
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, Panel6, "Panel61");
+            }
+        }
         #endregion
     }
 }

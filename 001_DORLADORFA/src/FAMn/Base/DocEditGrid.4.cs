@@ -625,6 +625,20 @@ namespace DORLADOR.FA.FAMn.Base {
     /// Raised after the S30 field has been updated, with the old and new columns in the arguments.
     /// </summary>
     public event PropertyChangeHandler<AyDataGridViewTextBoxColumn> S30Changed;
+    protected virtual void OnS30Changed(PropertyChangeArgs<AyDataGridViewTextBoxColumn> e)
+    {
+        if (e.OldValue != null)
+        {
+            DataGridView.Columns.Remove(e.OldValue);
+            e.OldValue.Dispose();
+        }
+        if (e.NewValue != null)
+        {
+            HasPanel3511 = true;
+            if (!e.NewValue.IsInited) e.NewValue.Init(false, Panel3511, "S30");
+            DataGridView.Columns.Add(e.NewValue);
+        }
+    }
 
 	}
 }

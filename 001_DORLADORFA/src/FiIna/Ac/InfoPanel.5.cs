@@ -1,6 +1,7 @@
 namespace DORLADOR.FA.FiIna.Ac
 {
     using System;
+    using CN.Common;
 
     public partial class InfoPanel : CN.Common.FormEditPanel
     {
