@@ -177,16 +177,16 @@ namespace DORLADOR.FA.FAMi
             base.InitializeComponent();
             ((Control)TreeMdi).Name = "TreeMdi";
             TreeMdi.Title = "新建面板";
-            ((FormBase)FingerBaseEditTree).Name = "FingerBaseEditTree";
-            ((FormBase)FingerBaseEditTree).Title = "方案";
-            ((FormBase)FingerBaseEditTree).CloseBox = false;
-            TreeMdi.Forms.Add((FormBase)FingerBaseEditTree);
+            ((AyForm)FingerBaseEditTree).Name = "FingerBaseEditTree";
+            ((AyForm)FingerBaseEditTree).Title = "方案";
+            ((AyForm)FingerBaseEditTree).CloseBox = false;
+            TreeMdi.Forms.Add((AyForm)FingerBaseEditTree);
             ((Control)ViewMdi).Name = "ViewMdi";
             ViewMdi.Title = "新建面板";
-            ((FormBase)FAMiBaseExpressPanel).Name = "FAMiBaseExpressPanel";
-            ((FormBase)FAMiBaseExpressPanel).Title = "基表";
-            ((FormBase)FAMiBaseExpressPanel).CloseBox = false;
-            ViewMdi.Forms.Add((FormBase)FAMiBaseExpressPanel);
+            ((AyForm)FAMiBaseExpressPanel).Name = "FAMiBaseExpressPanel";
+            ((AyForm)FAMiBaseExpressPanel).Title = "基表";
+            ((AyForm)FAMiBaseExpressPanel).CloseBox = false;
+            ViewMdi.Forms.Add((AyForm)FAMiBaseExpressPanel);
             Title = "查询";
         }
 
