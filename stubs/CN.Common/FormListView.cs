@@ -44,8 +44,6 @@ namespace CN.Common
 
         public ModView ModView { get; set; }
 
-        public MemoryRow MemoryRow { get; set; } = new MemoryRow();
-
         /// <summary>The where clause of the rows shown (set by the directory window from its tree).</summary>
         public string Where { get; set; }
 
@@ -92,6 +90,5 @@ namespace CN.Common
             return view;
         }
 
-        public void Init(bool inDesign, FormMdi mdi) { Init(inDesign, mdi, null); }
     }
 }

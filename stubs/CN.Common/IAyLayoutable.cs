@@ -1,5 +1,8 @@
-// Replacement of the CN.Common framework: a control a panel lays out (the panel items and panels).
+// Replacement of the CN.Common framework: an item a PanelView lays out by its AyLayout bounds.
 namespace CN.Common
 {
-    public interface IAyLayoutable { }
+    public interface IAyLayoutable
+    {
+        AyLayout AyLayout { get; }
+    }
 }

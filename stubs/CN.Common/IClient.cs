@@ -3,4 +3,6 @@
 namespace CN.Common
 {
     public interface IClient : FormBase { }
+
+    public partial class AyForm : IClient { }
 }
