@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using Ns = DORLADOR.FA.FAMn.Ac;
 using Ctrl = DORLADOR.Pd;
 using Std = CN.Common;
+using CN.Common;
 using Excp = System.Exception;
 
 namespace DORLADOR.FA.FAMn.Ac
