@@ -1105,6 +1105,18 @@ namespace DORLADOR.FA.FAMd.Base
 		/// Raised after every actual change of Panel7E1, including clearing to null.
 		/// </summary>
 		public event PropertyChangeHandler<AyDataGridViewTextBoxColumn> Panel7E1Changed;
+		protected virtual void OnPanel7E1Changed(PropertyChangeArgs<AyDataGridViewTextBoxColumn> e)
+		{
+		    if (e.OldValue != null)
+		    {
+		        e.OldValue.Dispose();
+		    }
+		    if (e.NewValue != null)
+		    {
+		        HasPanel7E = true;
+		        if (!e.NewValue.IsInited) e.NewValue.Init(false, Panel7E, "Panel7E1");
+		    }
+		}
         #endregion //Panel7E1
 
         #endregion //Panel7
