@@ -1,7 +1,10 @@
-// Replacement of the CN.Common framework: a framework control joined to its owner by Init (labels, boxes).
+// Replacement of the CN.Common framework: a framework control (a panel item, a label, a box) that is joined to
+// its panel by Init.
 namespace CN.Common
 {
-    public interface AyControl : FormBase { }
+    public interface AyControl : FormBase
+    {
+    }
 
     public partial class AyLabel : AyControl { }
 

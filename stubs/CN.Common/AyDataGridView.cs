@@ -11,8 +11,6 @@ namespace CN.Common
 
         public AyDataGridView() { RowTemplate = new AyDataGridViewRow(); }
 
-        public bool IsInited { get; set; }
-
         public object Client { get; private set; }
 
         public void Init(bool inDesign, object client, string name)

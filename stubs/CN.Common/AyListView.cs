@@ -8,8 +8,6 @@ namespace CN.Common
     {
         public ColumnHeader[] StatusColumns { get; set; }
 
-        public bool IsInited { get; set; }
-
         public object Client { get; private set; }
 
         public void Init(bool inDesign, object client, string name)

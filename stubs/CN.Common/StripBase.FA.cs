@@ -3,9 +3,9 @@ namespace CN.Common
 {
     public partial class StripBase : IClient
     {
-        public bool IsInited { get; set; }
-
         public object Client { get; private set; }
+
+        public string Name { get { return Body.Name; } set { Body.Name = value; } }
 
         public void Init(bool inDesign, object client, string name)
         {
