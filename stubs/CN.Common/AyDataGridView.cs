@@ -11,6 +11,15 @@ namespace CN.Common
 
         public AyDataGridView() { RowTemplate = new AyDataGridViewRow(); }
 
+        public object Client { get; private set; }
+
+        public void Init(bool inDesign, object client, string name)
+        {
+            Client = client;
+            if (name != null) Name = name;
+            IsInited = true;
+        }
+
         public DataGridViewColumn[] StatusColumns
         {
             get { return statusColumns; }
