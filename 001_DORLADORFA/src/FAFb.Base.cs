@@ -1,3 +1,4 @@
+using CN.Common; using DORLADOR.FA.FAFb.Base; using System;using System.Data;using System.Diagnostics;using System.Drawing;using System.Windows.Forms;namespace DORLADOR.FA.FAFb.Base
 {
 public partial class DocEditPanel : FormEditPanel
 { 

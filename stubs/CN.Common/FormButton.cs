@@ -18,8 +18,10 @@ namespace CN.Common
         /// <summary>Sets up the form made by FormNew.</summary>
         public FormCreator FormCreator { get; set; }
 
-        /// <summary>The form, once made.</summary>
-        public object Form { get; private set; }
+        object form;
+
+        /// <summary>The form: made by FormNew/FormCreator when first asked for (a link may show a tab never opened).</summary>
+        public object Form { get { return CreateForm(); } }
 
         public bool IsInited { get; set; }
 
@@ -37,13 +39,13 @@ namespace CN.Common
         /// <summary>Makes the form by FormNew then FormCreator, once.</summary>
         public Control CreateForm()
         {
-            if (Form == null)
+            if (form == null)
             {
                 Control c = FormNew != null ? FormNew() : null;
                 if (FormCreator != null) c = FormCreator() ?? c;
-                Form = c;
+                form = c;
             }
-            return Form as Control;
+            return form as Control;
         }
     }
 }

@@ -42,6 +42,7 @@ namespace CN.Common
                 base.Add(form);
                 form.Dock = DockStyle.Fill;
                 page.Controls.Add(form);
+                owner.OnFormAdded(form);
             }
         }
     }

@@ -59,11 +59,11 @@ namespace CN.Common
         protected override void AfterInitializeComponent()
         {
             base.AfterInitializeComponent();
-            if (FormEditPanel == null && !HasMxMdi)
+            if (FormEditPanel == null)
             {
                 string name = GetType().Name;
                 FormEditPanel = CreateModuleForm(name) as FormEditPanel;
-                FormGridView = CreateModuleForm(name.EndsWith("Panel") ? name.Substring(0, name.Length - 5) + "Grid" : name + "Grid") as FormGridView;
+                if (!HasMxMdi) FormGridView = CreateModuleForm(name.EndsWith("Panel") ? name.Substring(0, name.Length - 5) + "Grid" : name + "Grid") as FormGridView;
             }
             if (FormEditPanel != null)
             {
@@ -99,6 +99,7 @@ namespace CN.Common
                 FormGridView.MemoryRow = new MemoryRow { { "HOST", Convert.ToString(row["UUID"]) } };
                 FormGridView.DBReload();
             }
+            BindHost(row);
             RaiseShown();
         }
 

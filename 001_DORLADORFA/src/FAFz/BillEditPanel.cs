@@ -179,7 +179,7 @@ namespace DORLADOR.FA.FAFz
            // Pending edits on the selected rows are committed before the role check reads them.
            v.EndEdit();
            // When the check fails nothing is reloaded and no message is shown.
-           if (!DORLADOR.FA.FAFz.Base.UtilTool.CustomSendNextRole(v))
+           if (!CN.Common.UtilTool.CustomSendNextRole(v))
            {
            }
            else

@@ -2,7 +2,7 @@ using System;
 using CN.Common;
 using CN.Common.Finger.Base;
 using EditTree = CN.Common.Finger.Base.EditTree;
-using DORLADOR.FA.FiFile.Base;
+using DORLADOR.FA.FAFz.Base;
 
 namespace DORLADOR.FA.FAFz
 {
@@ -160,13 +160,13 @@ namespace DORLADOR.FA.FAFz
             }
         }
 
-        private DORLADOR.FA.FiFile.At.ExpressPanel _FAFzAtExpressPanel;
+        private DORLADOR.FA.FAFz.At.ExpressPanel _FAFzAtExpressPanel;
         /// <summary>创建新的『附件』实例</summary>
-        protected virtual DORLADOR.FA.FiFile.At.ExpressPanel DefaultFAFzAtExpressPanel()
+        protected virtual DORLADOR.FA.FAFz.At.ExpressPanel DefaultFAFzAtExpressPanel()
         {
             // This panel comes from the FiFile At namespace, not the base ExpressPanel, so the
             // attachments view uses a different panel class.
-            return new DORLADOR.FA.FiFile.At.ExpressPanel();
+            return new DORLADOR.FA.FAFz.At.ExpressPanel();
         }
         /// <summary>附件</summary>
         public Boolean HasFAFzAtExpressPanel
@@ -175,20 +175,20 @@ namespace DORLADOR.FA.FAFz
             set { if (this.HasFAFzAtExpressPanel == value) return; this.FAFzAtExpressPanel = value ? this.DefaultFAFzAtExpressPanel() : null; }
         }
         /// <summary>附件</summary>
-        public DORLADOR.FA.FiFile.At.ExpressPanel FAFzAtExpressPanel
+        public DORLADOR.FA.FAFz.At.ExpressPanel FAFzAtExpressPanel
         {
             get { return this._FAFzAtExpressPanel; }
             set
             {
                 if (this._FAFzAtExpressPanel == value) return;
-                PropertyChangeArgs<DORLADOR.FA.FiFile.At.ExpressPanel> e = new PropertyChangeArgs<DORLADOR.FA.FiFile.At.ExpressPanel>(this._FAFzAtExpressPanel, value);
+                PropertyChangeArgs<DORLADOR.FA.FAFz.At.ExpressPanel> e = new PropertyChangeArgs<DORLADOR.FA.FAFz.At.ExpressPanel>(this._FAFzAtExpressPanel, value);
                 this._FAFzAtExpressPanel = value;
                 this.OnFAFzAtExpressPanelChanged(e);
                 this.FAFzAtExpressPanelChanged?.Invoke(this, e);
             }
         }
-        public event PropertyChangeHandler<DORLADOR.FA.FiFile.At.ExpressPanel> FAFzAtExpressPanelChanged;
-        protected virtual void OnFAFzAtExpressPanelChanged(PropertyChangeArgs<DORLADOR.FA.FiFile.At.ExpressPanel> e)
+        public event PropertyChangeHandler<DORLADOR.FA.FAFz.At.ExpressPanel> FAFzAtExpressPanelChanged;
+        protected virtual void OnFAFzAtExpressPanelChanged(PropertyChangeArgs<DORLADOR.FA.FAFz.At.ExpressPanel> e)
         {
             if (e.OldValue != null)
             {

@@ -10,9 +10,7 @@ using System.Text;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using CN.Common;
-using static CN.Common.CollectTool;
 using static CN.Common.MemTool;
-using DORLADOR.Pd.EduPer.Base;
 using Microsoft.Reporting.WinForms;
 
 

@@ -2,7 +2,6 @@ using System.Security.Permissions;
 using System.Windows.Forms;
 using DORLADOR;
 using CN.Common;
-using static CN.Common.ClientInterface;
 
 namespace DORLADOR.FA.FiFile.Base {
 	public partial class InfoPanel : FormEditPanel {

@@ -1,0 +1,38 @@
+using System.Windows.Forms;
+using CN.Common;
+
+namespace DORLADOR.FA.FAFile.Base
+{
+    /// <summary>
+    /// The cover form of the B2020 return (inner form of the host DORLADOR.FA.FAFile.B2020EditPanel), written after its sibling
+    /// OB2020EditPanel: the same fields on the B2020 view.
+    /// </summary>
+    public class B2020EditPanel : OB2020EditPanel
+    {
+        protected override string DefaultDesignPath()
+        {
+            return ".DORLADOR.FA.FAFile.Base.B2020EditPanel.";
+        }
+
+        protected override void InitializePara()
+        {
+            base.InitializePara();
+            this.VieName = "B2020";
+        }
+
+        protected override void InitializeComponent()
+        {
+            base.InitializeComponent();
+            DORLADOR.FA.FAFile.Base.HostLinks.Wire(this, Table_LinkClicked);
+        }
+
+        /// <summary>The host window; table links open its tabs.</summary>
+        public new ModEdit ParentEditPanel { get; set; }
+
+        void Table_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            if (this.ParentEditPanel != null)
+                ((DORLADOR.FA.FAFile.B2020EditPanel)this.ParentEditPanel).ClickShowCurrentMxMdi(DORLADOR.FA.FAFile.Base.HostLinks.TableNum(sender));
+        }
+    }
+}
