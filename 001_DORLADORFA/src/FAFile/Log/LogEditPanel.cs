@@ -549,7 +549,7 @@ namespace DORLADOR.FA.FAFile.Log
             o = e.NewValue;
             if (o != null)
             {
-                if (!((CN.Common.LogLinkLabel)o).IsInited) ((CN.Common.LogLinkLabel)o).Init(false, this, "MESSAGE");
+                if (!((CN.Common.BLOBTextBox)o).IsInited) ((CN.Common.BLOBTextBox)o).Init(false, this, "MESSAGE");
             }
         }
 
