@@ -6,6 +6,114 @@ namespace DORLADOR.FA.FAMm.Base
 {
     public partial class DocEditPanel
     {
+        protected override void InitializePara()
+        {
+            base.InitializePara();
+            ModName = "FAMm";
+            TableName = "Base";
+            VieName = "Doc";
+        }
+
+        protected override void DefineComponent()
+        {
+            base.DefineComponent();
+            HasPanel0 = true;
+            HasCDIR_item = true;
+            HasCDIR_label = true;
+            HasCDIR = true;
+            HasTITLE_item = true;
+            HasTITLE_label = true;
+            HasTITLE = true;
+            HasSCRIPT_item = true;
+            HasSCRIPT_label = true;
+            HasSCRIPT = true;
+            HasTYPE_item = true;
+            HasTYPE_label = true;
+            HasTYPE = true;
+            HasTYPE_tailer = true;
+            HasBLSJ_item = true;
+            HasBLSJ_label = true;
+            HasBLSJ = true;
+            HasBILLCODE_item = true;
+            HasBILLCODE_label = true;
+            HasBILLCODE = true;
+            HasJHBH_item = true;
+            HasJHBH_label = true;
+            HasJHBH = true;
+            HasJHBH_tailer = true;
+            HasYEAR_item = true;
+            HasYEAR_label = true;
+            HasYEAR = true;
+            HasYEAR_tailer = true;
+            HasDEPCDIR_item = true;
+            HasDEPCDIR_label = true;
+            HasDEPCDIR = true;
+            HasDEPCDIR_tailer = true;
+            HasDEPTITLE_item = true;
+            HasDEPTITLE_label = true;
+            HasDEPTITLE = true;
+            HasDEPTITLE_tailer = true;
+            HasORGCDIR_item = true;
+            HasORGCDIR_label = true;
+            HasORGCDIR = true;
+            HasORGCDIR_tailer = true;
+            HasORGTITLE_item = true;
+            HasORGTITLE_label = true;
+            HasORGTITLE = true;
+            HasORGTITLE_tailer = true;
+            HasGRPCDIR_item = true;
+            HasGRPCDIR_label = true;
+            HasGRPCDIR = true;
+            HasGRPCDIR_tailer = true;
+            HasGRPTITLE_item = true;
+            HasGRPTITLE_label = true;
+            HasGRPTITLE = true;
+            HasGRPTITLE_tailer = true;
+            HasS1_item = true;
+            HasS1_label = true;
+            HasS1 = true;
+            HasS2_item = true;
+            HasS2_label = true;
+            HasS2 = true;
+            HasS3_item = true;
+            HasS3_label = true;
+            HasS3 = true;
+            HasS4_item = true;
+            HasS4_label = true;
+            HasS4 = true;
+            HasS5_item = true;
+            HasS5_label = true;
+            HasS5 = true;
+            HasS6_item = true;
+            HasS6_label = true;
+            HasS6 = true;
+            HasS7_item = true;
+            HasS7_label = true;
+            HasS7 = true;
+            HasS8_item = true;
+            HasS8_label = true;
+            HasS8 = true;
+            HasS9_item = true;
+            HasS9_label = true;
+            HasS9 = true;
+            HasS10_item = true;
+            HasS10_label = true;
+            HasS10 = true;
+            HasS11_item = true;
+            HasS11_label = true;
+            HasS11 = true;
+            HasS12_item = true;
+            HasS12_label = true;
+            HasS12 = true;
+            HasS13_item = true;
+            HasS13_label = true;
+            HasS13 = true;
+            HasS14_item = true;
+            HasS14_label = true;
+            HasS14 = true;
+        }
+
+
         #region fields
         CN.Common.AySelectTextBox _BILLCODE;
         CN.Common.PanelViewItem _BILLCODE_item;
