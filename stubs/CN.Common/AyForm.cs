@@ -79,6 +79,7 @@ namespace CN.Common
         {
             Client = client;
             if (name != null) Name = name;
+            if (name != null && client is Control) new Engineer((Control)client).Members.Add(name, this);
             IsInited = true;
         }
 

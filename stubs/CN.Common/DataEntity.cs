@@ -8,7 +8,7 @@ namespace CN.Common
     {
         public DataEntity(DataRowView row)
         {
-            Row = row;
+            Row = row?.Row;
             if (row != null)
             {
                 Uuid = Convert.ToString(row["UUID"]);
@@ -16,7 +16,8 @@ namespace CN.Common
             }
         }
 
-        public DataRowView Row { get; private set; }
+        /// <summary>The entity's row (the callers return it as their DataRow HostRow).</summary>
+        public DataRow Row { get; private set; }
 
         public string Uuid { get; set; }
 
@@ -24,7 +25,7 @@ namespace CN.Common
 
         public string Status
         {
-            get { return Row != null && Row.Row.Table.Columns.Contains("STATUS") ? Convert.ToString(Row["STATUS"]) : null; }
+            get { return Row != null && Row.Table.Columns.Contains("STATUS") ? Convert.ToString(Row["STATUS"]) : null; }
         }
     }
 

@@ -23,5 +23,41 @@ namespace CN.Common
             combo.EndUpdate();
             combo.Text = text;
         }
+            Panel okCancel;
+
+        /// <summary>Gives the form 确定 / 取消 buttons for when it is shown as a dialog.</summary>
+        public void AddButton_OK_Cancel()
+        {
+            if (okCancel != null) return;
+            okCancel = new Panel { Dock = DockStyle.Bottom, Height = 30 };
+            okCancel.Controls.Add(new Button { Name = "cmd_accept", Text = "确定", DialogResult = DialogResult.OK, Dock = DockStyle.Right });
+            okCancel.Controls.Add(new Button { Name = "cmd_cancel", Text = "取消", DialogResult = DialogResult.Cancel, Dock = DockStyle.Right });
+        }
+
+        /// <summary>Shows the form modal in the frame (a new one when null) over the owner; the form stays
+        /// usable afterwards (it can be shown again with the values it holds).</summary>
+        public DialogResult ShowDialog(IWin32Window owner, Frame frame)
+        {
+            var form = frame ?? new Frame();
+            form.Text = Title;
+            form.Width = Math.Max(Width, 560);
+            form.Height = Math.Max(PanelViewRow.PreferredSize.Height + 100, 360);
+            Dock = DockStyle.Fill;
+            AutoScroll = true;
+            form.Controls.Add(this);
+            if (okCancel != null)
+            {
+                form.Controls.Add(okCancel);
+                form.AcceptButton = (IButtonControl)okCancel.Controls["cmd_accept"];
+                form.CancelButton = (IButtonControl)okCancel.Controls["cmd_cancel"];
+            }
+            try { return owner == null ? form.ShowDialog() : form.ShowDialog(owner); }
+            finally
+            {
+                form.Controls.Remove(this);
+                if (okCancel != null) form.Controls.Remove(okCancel);
+                if (frame == null) form.Dispose();
+            }
+        }
     }
 }

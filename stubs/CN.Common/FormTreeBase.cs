@@ -41,7 +41,7 @@ namespace CN.Common
         public override void DBReload()
         {
             if (ModTable == null) return;
-            ModView = ModTable.DBSeach("*", ModTable.Name, "(HOST IS NULL OR HOST='')");
+            ModView = ModTable.DBSeach("*", ModTable.Name, "(HOST IS NULL OR HOST='')" + (string.IsNullOrEmpty(Where) ? "" : " AND (" + Where + ")"));
             Reput();
         }
 

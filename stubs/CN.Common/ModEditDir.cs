@@ -82,6 +82,7 @@ namespace CN.Common
 
         void ShowList()
         {
+            List.MemoryRow["DIR"] = Tree.SelectedPath;
             List.Where = "DIR='" + Tree.SelectedPath.Replace("'", "''") + "' AND (HOST IS NULL OR HOST='')";
             List.DBReload();
         }

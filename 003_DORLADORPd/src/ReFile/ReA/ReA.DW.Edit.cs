@@ -3245,7 +3245,7 @@ namespace DORLADOR.Pd.ReFile.ReA
                 if (!e.NewValue.IsInited)
                     e.NewValue.Init(false, this.MenuStrip_Tool, "Tool_ExpExcel");
                 ((IControl)e.NewValue).Name = "Tool_ExpExcel";
-                ((StripBase)e.NewValue).Body.Text = "导出Excel";
+                e.NewValue.Body.Text = "导出Excel";
                 ((IControl)e.NewValue).Click +=new EventHandler(MenuStrip_Tool_ExpExcel_Click);
                 // Adding the item to the drop-down is the only step that makes it visible. Each
                 // fresh item gets its own Click subscription.

@@ -3475,10 +3475,10 @@ namespace DORLADOR.Pd.ReFile.ReD
         {
             if (e.NewValue != null)
             {
-                if (!((AyTableLayoutPanel)e.NewValue).IsInited) ((AyTableLayoutPanel)e.NewValue).Init(false, this.MenuStrip_Tool, @"Tool_ExpExcel");
-                ((Control)e.NewValue).Name = @"Tool_ExpExcel";
-                ((StripBase)e.NewValue).Body.Text = @"导出Excel";
-                ((Control)e.NewValue).Click += MenuStrip_Tool_ExpExcel_Click;
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, this.MenuStrip_Tool, @"Tool_ExpExcel");
+                e.NewValue.Name = @"Tool_ExpExcel";
+                e.NewValue.Body.Text = @"导出Excel";
+                e.NewValue.Click += MenuStrip_Tool_ExpExcel_Click;
                 ((StripBase)this.MenuStrip_Tool).DropDownItems.Add((IControl)e.NewValue);
             }
         }
