@@ -70,7 +70,7 @@ namespace CN.Common
             List.RowActivated += (s, e) => Run(File_Open);
             Tree.MenuStrip = menu;
             List.MenuStrip = menu;
-            OnMenuStripChanged(new PropertyChangeArgs<AyMenuStrip>(null, menu));
+            MenuStrip = menu;
             if (Runings.DefaultDB != null) DBReload();
         }
 

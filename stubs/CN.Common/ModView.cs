@@ -16,8 +16,6 @@ namespace CN.Common
             get { return this.Cast<DataRowView>().Select(r => System.Convert.ToString(r["UUID"])).ToArray(); }
         }
 
-        public bool IsEmpty() { return Count == 0; }
-
         /// <summary>Adds a row (a row view or row of another table) to this view.</summary>
         public void Add(object row)
         {

@@ -32,6 +32,7 @@ namespace DORLADOR.Pd.ReFile
         protected override void DefineComponent()
         {
             base.DefineComponent();
+            this.HasMxMdi = true;
         }
         protected override void InitializeComponent()
         {
