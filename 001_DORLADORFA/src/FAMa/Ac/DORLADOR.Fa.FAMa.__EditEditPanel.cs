@@ -85,67 +85,67 @@ namespace DORLADOR.FA.FAMa.Ac
 
 			Panel0.Engineer.ReputBeginAll();
 
-			base.Panel0.Name = "Panel0";
-            base.Panel0.Text = "基本信息";
-            base.Panel0.AyLayout.DefaultBounds = new Rectangle(-1,-1,1,1);
-            base.Panel0.Raio = 1f;
-            base.Panel0.ColumnsCount = 3;
+			this.Panel0.Name = "Panel0";
+            this.Panel0.Text = "基本信息";
+            this.Panel0.AyLayout.DefaultBounds = new Rectangle(-1,-1,1,1);
+            this.Panel0.Raio = 1f;
+            this.Panel0.ColumnsCount = 3;
 
-            base.CDIR_label.Name = "CDIR_label";
-            base.CDIR_label.Size = new Size(120, 21);
-            base.CDIR_label.Text = "编号";
-            base.CDIR_label.TextAlign = ContentAlignment.MiddleRight;
-            base.CDIR_label.Dock = DockStyle.Left;
+            this.CDIR_label.Name = "CDIR_label";
+            this.CDIR_label.Size = new Size(120, 21);
+            this.CDIR_label.Text = "编号";
+            this.CDIR_label.TextAlign = ContentAlignment.MiddleRight;
+            this.CDIR_label.Dock = DockStyle.Left;
             
-            base.CDIR.Dock = DockStyle.Fill;
-            base.CDIR.Name = "CDIR";
-            base.CDIR.ForeColor = Color.Blue;
+            this.CDIR.Dock = DockStyle.Fill;
+            this.CDIR.Name = "CDIR";
+            this.CDIR.ForeColor = Color.Blue;
             
-			base.CDIR_item.Title = "编号";
-			base.CDIR_item.Name = "CDIR";
-			base.CDIR_item.Label = CDIR_label;
-            base.CDIR_item.Control = CDIR;
-            base.CDIR_item.ValueChanged += this.OnValueChanged;
-            base.CDIR_item.AyLayout.DefaultBounds = new Rectangle(-1,-1,1,1);
-            base.Panel0.Add(CDIR_item);
+			this.CDIR_item.Title = "编号";
+			this.CDIR_item.Name = "CDIR";
+			this.CDIR_item.Label = CDIR_label;
+            this.CDIR_item.Control = CDIR;
+            this.CDIR_item.ValueChanged += this.OnValueChanged;
+            this.CDIR_item.AyLayout.DefaultBounds = new Rectangle(-1,-1,1,1);
+            this.Panel0.Add(CDIR_item);
             base.Items.Add(CDIR_item);
             
-            base.TITLE_label.Name = "TITLE_label";
-            base.TITLE_label.Size = new Size(120, 21);
-            base.TITLE_label.Text = "标题";
-            base.TITLE_label.TextAlign = ContentAlignment.MiddleRight;
-            base.TITLE_label.Dock = DockStyle.Left;
+            this.TITLE_label.Name = "TITLE_label";
+            this.TITLE_label.Size = new Size(120, 21);
+            this.TITLE_label.Text = "标题";
+            this.TITLE_label.TextAlign = ContentAlignment.MiddleRight;
+            this.TITLE_label.Dock = DockStyle.Left;
             
-            base.TITLE.Dock = DockStyle.Fill;
-            base.TITLE.Name = "TITLE";
-            base.TITLE.ForeColor = Color.Blue;
+            this.TITLE.Dock = DockStyle.Fill;
+            this.TITLE.Name = "TITLE";
+            this.TITLE.ForeColor = Color.Blue;
             
-			base.TITLE_item.Title = "标题";
-			base.TITLE_item.Name = "TITLE";
-			base.TITLE_item.Label = TITLE_label;
-            base.TITLE_item.Control = TITLE;
-            base.TITLE_item.ValueChanged += this.OnValueChanged;
-            base.TITLE_item.AyLayout.DefaultBounds = new Rectangle(-1,-1,2,1);
-            base.Panel0.Add(TITLE_item);
+			this.TITLE_item.Title = "标题";
+			this.TITLE_item.Name = "TITLE";
+			this.TITLE_item.Label = TITLE_label;
+            this.TITLE_item.Control = TITLE;
+            this.TITLE_item.ValueChanged += this.OnValueChanged;
+            this.TITLE_item.AyLayout.DefaultBounds = new Rectangle(-1,-1,2,1);
+            this.Panel0.Add(TITLE_item);
             base.Items.Add(TITLE_item);
             
-            base.MESSAGE_label.Name = "MESSAGE_label";
-            base.MESSAGE_label.Size = new Size(120, 168);
-            base.MESSAGE_label.Text = "消息";
-            base.MESSAGE_label.TextAlign = ContentAlignment.MiddleRight;
-            base.MESSAGE_label.Dock = DockStyle.Left;
+            this.MESSAGE_label.Name = "MESSAGE_label";
+            this.MESSAGE_label.Size = new Size(120, 168);
+            this.MESSAGE_label.Text = "消息";
+            this.MESSAGE_label.TextAlign = ContentAlignment.MiddleRight;
+            this.MESSAGE_label.Dock = DockStyle.Left;
             
-            base.MESSAGE.Dock = DockStyle.Fill;
-            base.MESSAGE.Name = "MESSAGE";
-            base.MESSAGE.ForeColor = Color.Blue;
+            this.MESSAGE.Dock = DockStyle.Fill;
+            this.MESSAGE.Name = "MESSAGE";
+            this.MESSAGE.ForeColor = Color.Blue;
             
-			base.MESSAGE_item.Title = "消息";
-			base.MESSAGE_item.Name = "MESSAGE";
-			base.MESSAGE_item.Label = MESSAGE_label;
-            base.MESSAGE_item.Control = MESSAGE;
-            base.MESSAGE_item.ValueChanged += this.OnValueChanged;
-            base.MESSAGE_item.AyLayout.DefaultBounds = new Rectangle(-1,-1,3,6);
-            base.Panel0.Add(MESSAGE_item);
+			this.MESSAGE_item.Title = "消息";
+			this.MESSAGE_item.Name = "MESSAGE";
+			this.MESSAGE_item.Label = MESSAGE_label;
+            this.MESSAGE_item.Control = MESSAGE;
+            this.MESSAGE_item.ValueChanged += this.OnValueChanged;
+            this.MESSAGE_item.AyLayout.DefaultBounds = new Rectangle(-1,-1,3,6);
+            this.Panel0.Add(MESSAGE_item);
             base.Items.Add(MESSAGE_item);
 
 		    Panel0.Engineer.ReputEndAll();
