@@ -15,6 +15,8 @@ namespace CN.Common
         {
             Client = client;
             if (name != null) Name = name;
+            // A column is bound by its name to the column of the rows (its design sets no other).
+            if (name != null && string.IsNullOrEmpty(DataPropertyName)) DataPropertyName = name;
             IsInited = true;
         }
     }
@@ -36,6 +38,7 @@ namespace CN.Common
         {
             Client = client;
             if (name != null) Name = name;
+            if (name != null && string.IsNullOrEmpty(DataPropertyName)) DataPropertyName = name;
             IsInited = true;
         }
     }

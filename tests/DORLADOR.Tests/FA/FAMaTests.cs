@@ -17,8 +17,8 @@ namespace DORLADOR.Tests.FA
             window.Open(uuid);
             ((Control)window.FormEditPanel.Items.First(i => i.Name == "TITLE").Control).Text = "二〇二〇年报";
             ((DORLADOR.FA.FAMa.Base.DocEditGrid)window.FormGridView).Tool_CustomNew();
-            window.FormGridView.ModView[0]["S1"] = "12.5";
-            window.FormGridView.ModView[0]["S2"] = "3";
+            window.FormGridView.DataGridView.Rows[0].Cells["S1"].Value = "12.5";
+            window.FormGridView.DataGridView.Rows[0].Cells["S2"].Value = "3";
             window.File_Save();
             window.Dispose();
 
