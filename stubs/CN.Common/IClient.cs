@@ -1,12 +1,8 @@
 // Replacement of the CN.Common framework: the owner a control is joined to by Init (a form, a panel, a
-// panel item, a grid, a list or a menu strip).
+// panel item, a grid, a list or a menu strip); an owner is itself set up by Init (IsInited, Init).
 namespace CN.Common
 {
-    public interface IClient
-    {
-        /// <summary>Whether Init has joined it to its own owner.</summary>
-        bool IsInited { get; }
-    }
+    public interface IClient : FormBase { }
 
     public partial class AyForm : IClient { }
 }
