@@ -21,7 +21,7 @@ namespace CN.Common
 
         public ToolStripMenuItem Body { get; private set; }
 
-        public ToolStripItemCollection DropDownItems { get { return Body.DropDownItems; } }
+        public ToolStripItemCollection DropDownItems { get { return (dropDown ?? Body).DropDownItems; } }
     }
 
     public interface IToolStripItem

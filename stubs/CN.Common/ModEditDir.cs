@@ -70,7 +70,7 @@ namespace CN.Common
             List.RowActivated += (s, e) => Run(File_Open);
             Tree.MenuStrip = menu;
             List.MenuStrip = menu;
-            OnMenuStripChanged(new PropertyChangeArgs<AyMenuStrip>(null, menu));
+            MenuStrip = menu;
             if (Runings.DefaultDB != null) DBReload();
         }
 
@@ -82,6 +82,7 @@ namespace CN.Common
 
         void ShowList()
         {
+            List.MemoryRow["DIR"] = Tree.SelectedPath;
             List.Where = "DIR='" + Tree.SelectedPath.Replace("'", "''") + "' AND (HOST IS NULL OR HOST='')";
             List.DBReload();
         }

@@ -969,7 +969,7 @@ namespace DORLADOR.FA.FAFile
 			mv.EndEdit();
 			// When CustomSendNextRole returns false it is expected to have told the user; nothing
 			// is reloaded or saved.
-			if(!UtilTool.CustomSendNextRole(mv))
+			if(!CN.Common.UtilTool.CustomSendNextRole(mv))
 			{
 				return;
 			}
@@ -1797,7 +1797,7 @@ namespace DORLADOR.FA.FAFile
 		{
 			CN.Common.ModView mv = this.FormTab.GetActivatedRows();
 			if(mv.Count == 0) return;
-			UtilTool.SendToCreater(mv);
+			CN.Common.UtilTool.SendToCreater(mv);
 			this.Engineer.Tree.DBReloadAll();
 			this.Engineer.Tree.ReputAll();
 			System.Windows.Forms.MessageBox.Show("办理成功");

@@ -8,6 +8,7 @@ using System.IO;
 using System.Diagnostics.CodeAnalysis;
 using System.Data.SqlClient;
 using System.Data;
+using DisplayMode = Microsoft.Reporting.WinForms.DisplayMode;
 using CN.Common;
 using Microsoft.Reporting.WinForms;
 

@@ -31,7 +31,7 @@ namespace DORLADOR.FA.FiFile
             mr["STATUS"] = "草稿";
             mr["HOST"] = host.Uuid;
             foreach (string c in new[] { "YEAR", "ORGCDIR", "ORGTITLE", "DRAFTIDCARD", "DWQC", "DEPTITLE", "DEPCDIR", "TYPE", "LXMC", "LM8", "LOCA" })
-                if (mr.Table.Columns.Contains(c) && host.Row.Row.Table.Columns.Contains(c)) mr[c] = host.Row[c];
+                if (mr.Table.Columns.Contains(c) && host.Row.Table.Columns.Contains(c)) mr[c] = host.Row[c];
             if (mr.Table.Columns.Contains("LM1")) mr["LM1"] = "合计";
             for (int i = 1; i <= n; i++)
                 if (mr.Table.Columns.Contains(prefix + i)) mr[prefix + i] = 0.00;
@@ -41,8 +41,13 @@ namespace DORLADOR.FA.FiFile
         }
 
         /// <summary>Sums the figures of the lower returns into the return's row: a 社区 return sums the 单位 rows of its
-        /// YEAR and LOCA, a 农办 return the 社区 合计 rows of its YEAR.</summary>
+        /// YEAR and LOCA (the 2021 tables: those marked LM6='是'), a 农办 return the 社区 合计 rows of its YEAR.</summary>
         public static void HJ(ModTable table, string hostUuid, string vie, string prefix, int n)
+        {
+            HJ(table, hostUuid, vie, prefix, n, false);
+        }
+
+        public static void HJ(ModTable table, string hostUuid, string vie, string prefix, int n, bool markedOnly)
         {
             DataEntity host = Host(table, hostUuid);
             if (!"草稿".Equals(host.Status))
@@ -55,7 +60,7 @@ namespace DORLADOR.FA.FiFile
             string year = System.Convert.ToString(host.Row["YEAR"]).Replace("'", "''");
             string where = null;
             if ("社区".Equals(host.Row["LM8"]))
-                where = "VIE='" + vie + "' and LM8='单位' and YEAR='" + year + "' AND LOCA='" + System.Convert.ToString(host.Row["LOCA"]).Replace("'", "''") + "'";
+                where = "VIE='" + vie + "' and LM8='单位'" + (markedOnly ? " and LM6='是'" : "") + " and YEAR='" + year + "' AND LOCA='" + System.Convert.ToString(host.Row["LOCA"]).Replace("'", "''") + "'";
             if ("农办".Equals(host.Row["LM8"]))
                 where = "VIE='" + vie + "' and LM8='社区' and LM1='合计' and YEAR='" + year + "'";
             if (where == null) return;
