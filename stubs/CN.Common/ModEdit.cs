@@ -117,6 +117,7 @@ namespace CN.Common
             if (FormEditPanel != null) FormEditPanel.File_Save(true);
             else if (ModView != null) { ModView.EndEdit(); ModTable.DBSave(ModView); }
             if (FormGridView != null && FormGridView.ModView != null) FormGridView.File_Save(FormGridView.ModView, true);
+            Runings.DefaultDB.SavePending();
         }
 
         public void File_Save(ModView view, bool quiet)

@@ -171,14 +171,15 @@ namespace CN.Common
             return r.Table.Columns.Contains(col) ? r[col] : null;
         }
 
-        /// <summary>Copies the user values of source (a row or row view) into the target row; identity (UUID, PATH) stays.</summary>
+        /// <summary>Copies the user values of source (a row or row view) into the target row; identity (UUID, PATH, TID, SN, VER, CRC)
+        /// and bookkeeping (creator, modifier, owner, lock, check) stay the new row's.</summary>
         public void SyncUserValue(DataRow target, object source)
         {
             DataRow src = source is DataRowView ? ((DataRowView)source).Row : source as DataRow;
             if (src == null) return;
             foreach (DataColumn c in src.Table.Columns)
             {
-                if (c.ColumnName == "UUID" || c.ColumnName == "PATH") continue;
+                if (c.ColumnName == "UUID" || c.ColumnName == "PATH" || System.Text.RegularExpressions.Regex.IsMatch(c.ColumnName, "^(TID|SN|VER|CRC|(CREATE|MODIFY|OWNER)(UUID|TITLE|TIME)|LCK.*|CHK.*)$")) continue;
                 if (target.Table.Columns.Contains(c.ColumnName)) target[c.ColumnName] = src[c];
             }
             if (target.Table.Columns.Contains("PATH") && target.Table.Columns.Contains("DIR"))

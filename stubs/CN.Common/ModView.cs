@@ -58,6 +58,7 @@ namespace CN.Common
         public void SetDeleted()
         {
             foreach (DataRowView r in this.Cast<DataRowView>().ToList()) r.Row.Delete();
+            if (ModTable != null) ModTable.DataDB.Pending.Add(this);
         }
     }
 }

@@ -29,7 +29,7 @@ namespace DORLADOR.Tests.Host
 
         // A return's one-row tab (FiFile.HostTab): 新建数据 makes one 合计 row copied from the return, 同步 reads the
         // unit's AccBlan closing balance of the return's YEAR into the column whose caption names the subject,
-        // 汇总 on a 社区 return sums the 单位 rows of its YEAR and LOCA.
+        // 汇总 on a 社区 return sums the 单位 rows (marked LM6='是') of its YEAR and LOCA.
         [Fact]
         public void TabNewDataBalanceAndSum()
         {
@@ -53,6 +53,8 @@ namespace DORLADOR.Tests.Host
             Assert.Equal("合计", rows[0]["LM1"]);
             Assert.Equal("单位", rows[0]["LM8"]);
             Assert.Equal("12", rows[0]["S2"]);
+            rows[0]["LM6"] = "是";
+            fiInd.DBSave(rows);
 
             var commTab = new DORLADOR.FA.FiInd.Base.DocEditGrid { MemoryRow = new MemoryRow { { "HOST", comm } } };
             commTab.Tool_CustomNew();

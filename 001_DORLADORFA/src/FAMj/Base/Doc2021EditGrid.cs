@@ -18,7 +18,7 @@ namespace DORLADOR.FA.FAMj.Base
 
         public virtual void Tool_HJ()
         {
-            HostTab.HJ(ModTable, HostUuid, "Doc2021", "S", 14);
+            HostTab.HJ(ModTable, HostUuid, "Doc2021", "S", 14, true);
             DBReload();
         }
     }

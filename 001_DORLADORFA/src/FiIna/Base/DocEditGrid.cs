@@ -18,7 +18,7 @@ namespace DORLADOR.FA.FiIna.Base
 
         public virtual void Tool_HJ()
         {
-            HostTab.HJ(ModTable, HostUuid, "Doc", "B", 17);
+            HostTab.HJ(ModTable, HostUuid, "Doc", "B", 17, true);
             DBReload();
         }
     }

@@ -18,7 +18,7 @@ namespace DORLADOR.FA.FiInb.Base
 
         public virtual void Tool_HJ()
         {
-            HostTab.HJ(ModTable, HostUuid, "Doc", "B", 37);
+            HostTab.HJ(ModTable, HostUuid, "Doc", "B", 37, true);
             DBReload();
         }
 

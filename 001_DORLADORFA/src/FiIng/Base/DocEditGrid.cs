@@ -18,7 +18,7 @@ namespace DORLADOR.FA.FiIng.Base
 
         public virtual void Tool_HJ()
         {
-            HostTab.HJ(ModTable, HostUuid, "Doc", "S", 14);
+            HostTab.HJ(ModTable, HostUuid, "Doc", "S", 14, true);
             DBReload();
         }
     }

@@ -32,7 +32,7 @@ namespace DORLADOR.FA.FiIni.Base
 
         public virtual void Tool_HJ()
         {
-            HostTab.HJ(ModTable, MemoryRow.GetString("HOST"), "Doc", "S", 0);
+            HostTab.HJ(ModTable, MemoryRow.GetString("HOST"), "Doc", "S", 0, true);
             DBReload();
         }
     }
