@@ -6,6 +6,58 @@ namespace DORLADOR.FA.FAMm.Base
 {
     public partial class DocEditGrid
     {
+        protected override void DefineComponent()
+        {
+            base.DefineComponent();
+            // The STATUS cell opens the audit-rule list (the grid's designer wiring stands in no file).
+            DataGridView.CellClick += DataGridView_CellClick;
+            HasSTATUS = true;
+            HasLXMC = true;
+            HasDRAFTIDCARD = true;
+            HasDEPCDIR = true;
+            HasDEPTITLE = true;
+            HasS1 = true;
+            HasS2 = true;
+            HasS3 = true;
+            HasS4 = true;
+            HasS5 = true;
+            HasS6 = true;
+            HasS7 = true;
+            HasS8 = true;
+            HasS9 = true;
+            HasS10 = true;
+            HasS11 = true;
+            HasS12 = true;
+            HasS13 = true;
+            HasS14 = true;
+            HasS15 = true;
+            HasS16 = true;
+            HasS17 = true;
+            HasS18 = true;
+            HasS19 = true;
+            HasS20 = true;
+            HasS21 = true;
+            HasS22 = true;
+            HasS23 = true;
+            HasS24 = true;
+            HasS25 = true;
+            HasS26 = true;
+            HasS27 = true;
+            HasS28 = true;
+            HasS29 = true;
+            HasS30 = true;
+            HasS31 = true;
+        }
+
+
+        protected override void InitializePara()
+        {
+            base.InitializePara();
+            ModName = "FAMm";
+            TableName = "Base";
+            VieName = "Doc";
+        }
+
         #region Panel2g11
         public CN.Common.AyDataGridViewTextBoxColumn Panel2g11
         {

@@ -6,6 +6,32 @@ namespace DORLADOR.FA.FAMp.Base
 {
     public partial class Doc2021EditGrid
     {
+        protected override void DefineComponent()
+        {
+            base.DefineComponent();
+            // The STATUS cell opens the audit-rule list (the grid's designer wiring stands in no file).
+            DataGridView.CellClick += DataGridView_CellClick;
+            HasS24 = true;
+            HasS25 = true;
+            HasS26 = true;
+            HasS27 = true;
+            HasS28 = true;
+            HasS29 = true;
+            HasS30 = true;
+            HasS31 = true;
+            HasS32 = true;
+            HasS33 = true;
+            HasS34 = true;
+            HasS35 = true;
+            HasS36 = true;
+            HasS37 = true;
+            HasS38 = true;
+            HasS39 = true;
+            HasS40 = true;
+            HasS41 = true;
+        }
+
+
         protected override void InitializePara()
         {
             base.InitializePara();
