@@ -1,5 +1,7 @@
 // Members of Doc2021EditGrid that its other pieces use and that stand in no file of the first commit, written after
 // the pattern of the class's own field members (Default, Has, field, property, event, change handler).
+// InitializePara names the class's table (named nowhere else); DefineComponent switches on the grid's own
+// columns and wires the STATUS cell click (the designer code stands in no file).
 using CN.Common;
 
 namespace DORLADOR.FA.FAMm.Base
@@ -48,7 +50,6 @@ namespace DORLADOR.FA.FAMm.Base
             HasS30 = true;
             HasS31 = true;
         }
-
 
         protected override void InitializePara()
         {

@@ -1,5 +1,7 @@
 // Members of Doc2021EditPanel that its other pieces use and that stand in no file of the first commit, written after
 // the pattern of the class's own field members (Default, Has, field, property, event, change handler).
+// InitializePara names the class's table; DefineComponent switches on, in the order of InitializeComponent,
+// every member InitializeComponent sets up (both stood in no file).
 using CN.Common;
 
 namespace DORLADOR.FA.FAMm.Base
@@ -112,7 +114,6 @@ namespace DORLADOR.FA.FAMm.Base
             HasS14_label = true;
             HasS14 = true;
         }
-
 
         #region fields
         CN.Common.AySelectTextBox _BILLCODE;

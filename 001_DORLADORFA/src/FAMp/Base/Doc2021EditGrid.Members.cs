@@ -1,5 +1,7 @@
 // Members of Doc2021EditGrid that its other pieces use and that stand in no file of the first commit, written after
 // the pattern of the class's own field members (Default, Has, field, property, event, change handler).
+// InitializePara names the class's table (named nowhere else); DefineComponent switches on the grid's own
+// columns and wires the STATUS cell click (the designer code stands in no file).
 using CN.Common;
 
 namespace DORLADOR.FA.FAMp.Base
@@ -31,7 +33,6 @@ namespace DORLADOR.FA.FAMp.Base
             HasS41 = true;
         }
 
-
         protected override void InitializePara()
         {
             base.InitializePara();
@@ -39,7 +40,6 @@ namespace DORLADOR.FA.FAMp.Base
             TableName = "Base";
             VieName = "Doc2021";
         }
-
 
         #region fields
         CN.Common.AyToolStripMenuItem _MenuStrip_Tool_CustomNew;

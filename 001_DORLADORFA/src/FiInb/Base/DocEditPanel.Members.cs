@@ -1,5 +1,7 @@
 // Members of DocEditPanel that its other pieces use and that stand in no file of the first commit, written after
 // the pattern of the class's own field members (Default, Has, field, property, event, change handler).
+// InitializePara names the class's table; DefineComponent switches on, in the order of InitializeComponent,
+// every member InitializeComponent sets up (both stood in no file).
 using CN.Common;
 
 namespace DORLADOR.FA.FiInb.Base
@@ -136,7 +138,6 @@ namespace DORLADOR.FA.FiInb.Base
             HasB37_label = true;
             HasB37 = true;
         }
-
 
         #region fields
         CN.Common.AyTextBox _B14;
