@@ -12,6 +12,7 @@ namespace DORLADOR.FA.FAMa.Base
         protected override void AfterInitializeComponent()
         {
             base.AfterInitializeComponent();
+            DataGridView.CellClick += DataGridView_CellClick;
            
         }
 

@@ -18,6 +18,7 @@ namespace DORLADOR.FA.FAMa.Base {
 
 		protected override void AfterInitializeComponent() {
 			base.AfterInitializeComponent();
+			DataGridView.CellClick += DataGridView_CellClick;
 		}
 		#endregion Event
 		#region Override

@@ -17,6 +17,7 @@ namespace DORLADOR.FA.FAMd.Base
         protected override void AfterInitializeComponent()
         {
             base.AfterInitializeComponent();
+            DataGridView.CellClick += DataGridView_CellClick;
         }
         /// <summary>
         /// The grid shows no total row of its own, since the "合计" row is stored as ordinary data.

@@ -15,6 +15,7 @@ namespace DORLADOR.FA.FAMd.Base
 		protected override void AfterInitializeComponent()
 		{
 			base.AfterInitializeComponent();
+			DataGridView.CellClick += DataGridView_CellClick;
 		}
 		
 		/// <summary>

@@ -15,6 +15,7 @@ public partial class Doc2021EditGrid : FormGridView
 	protected override void AfterInitializeComponent()
 	{
 		base.AfterInitializeComponent();
+		DataGridView.CellClick += DataGridView_CellClick;
 	}
 
 

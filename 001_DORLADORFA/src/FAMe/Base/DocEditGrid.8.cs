@@ -42,6 +42,7 @@ namespace DORLADOR.FA.FAMe.Base
         protected override void AfterInitializeComponent()
         {
             base.AfterInitializeComponent();
+            DataGridView.CellClick += DataGridView_CellClick;
         }
         #endregion
         #region　工具栏添加

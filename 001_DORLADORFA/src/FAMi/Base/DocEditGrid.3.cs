@@ -421,6 +421,7 @@ namespace DORLADOR.FA.FAMi.Base
         protected override void AfterInitializeComponent()
         {
             base.AfterInitializeComponent();
+            DataGridView.CellClick += DataGridView_CellClick;
 
         }
 

@@ -14,6 +14,7 @@ namespace DORLADOR.FA.FAMk.Base
 		protected override void AfterInitializeComponent()
 		{
 			base.AfterInitializeComponent();
+			DataGridView.CellClick += DataGridView_CellClick;
 		}
 		/// <summary>
 		/// Grid totals are turned off for all rows and for selected rows.

@@ -10,6 +10,7 @@ namespace DORLADOR.FA.FAMn.Base
         protected override void AfterInitializeComponent()
         {
             base.AfterInitializeComponent();
+            DataGridView.CellClick += DataGridView_CellClick;
         }
 
         /// <summary>

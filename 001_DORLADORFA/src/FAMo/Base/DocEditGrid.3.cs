@@ -18,6 +18,7 @@ namespace DORLADOR.FA.FAMo.Base
         protected override void AfterInitializeComponent()
         {
             base.AfterInitializeComponent();
+            DataGridView.CellClick += DataGridView_CellClick;
         }
 
         protected override bool DefaultAllowTotal()
