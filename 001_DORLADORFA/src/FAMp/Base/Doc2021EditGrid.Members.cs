@@ -1,11 +1,38 @@
 // Members of Doc2021EditGrid that its other pieces use and that stand in no file of the first commit, written after
 // the pattern of the class's own field members (Default, Has, field, property, event, change handler).
+// InitializePara names the class's table (named nowhere else); DefineComponent switches on the grid's own
+// columns and wires the STATUS cell click (the designer code stands in no file).
 using CN.Common;
 
 namespace DORLADOR.FA.FAMp.Base
 {
     public partial class Doc2021EditGrid
     {
+        protected override void DefineComponent()
+        {
+            base.DefineComponent();
+            // The STATUS cell opens the audit-rule list (the grid's designer wiring stands in no file).
+            DataGridView.CellClick += DataGridView_CellClick;
+            HasS24 = true;
+            HasS25 = true;
+            HasS26 = true;
+            HasS27 = true;
+            HasS28 = true;
+            HasS29 = true;
+            HasS30 = true;
+            HasS31 = true;
+            HasS32 = true;
+            HasS33 = true;
+            HasS34 = true;
+            HasS35 = true;
+            HasS36 = true;
+            HasS37 = true;
+            HasS38 = true;
+            HasS39 = true;
+            HasS40 = true;
+            HasS41 = true;
+        }
+
         protected override void InitializePara()
         {
             base.InitializePara();
@@ -13,7 +40,6 @@ namespace DORLADOR.FA.FAMp.Base
             TableName = "Base";
             VieName = "Doc2021";
         }
-
 
         #region fields
         CN.Common.AyToolStripMenuItem _MenuStrip_Tool_CustomNew;
