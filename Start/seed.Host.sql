@@ -1,5 +1,5 @@
 -- Hosts (fahost): the workflow stages of the returns (J31: 提交初审 / 领导审批 / 农办复核 set OWNERUUID to the template
--- entity at <table path><VIE>.Read.Proc.Edit. / .Read.Proc. / .Read.).
+-- entity at <table path><VIE>.Read.Proc.Edit. / .Read.Proc. / .Read.; 下一步 (J30) goes from <VIE>.Edit. (填报) along them).
 INSERT OR IGNORE INTO TemplateBase (UUID, DIR, PATH, VIE, TITLE, CDIR) VALUES ('tplFAFileP2020Read', '.FAFile.Base.P2020.', '.FAFile.Base.P2020.Read.', 'Dep', '农办复核', 'Read');
 INSERT OR IGNORE INTO TemplateBase (UUID, DIR, PATH, VIE, TITLE, CDIR) VALUES ('tplFAFileP2020Proc', '.FAFile.Base.P2020.Read.', '.FAFile.Base.P2020.Read.Proc.', 'Dep', '领导审批', 'Proc');
 INSERT OR IGNORE INTO TemplateBase (UUID, DIR, PATH, VIE, TITLE, CDIR) VALUES ('tplFAFileP2020Edit', '.FAFile.Base.P2020.Read.Proc.', '.FAFile.Base.P2020.Read.Proc.Edit.', 'Dep', '提交初审', 'Edit');
@@ -15,3 +15,8 @@ INSERT OR IGNORE INTO TemplateBase (UUID, DIR, PATH, VIE, TITLE, CDIR) VALUES ('
 INSERT OR IGNORE INTO TemplateBase (UUID, DIR, PATH, VIE, TITLE, CDIR) VALUES ('tplFiFilePlanRead', '.FiFile.Base.Plan.', '.FiFile.Base.Plan.Read.', 'Dep', '农办复核', 'Read');
 INSERT OR IGNORE INTO TemplateBase (UUID, DIR, PATH, VIE, TITLE, CDIR) VALUES ('tplFiFilePlanProc', '.FiFile.Base.Plan.Read.', '.FiFile.Base.Plan.Read.Proc.', 'Dep', '领导审批', 'Proc');
 INSERT OR IGNORE INTO TemplateBase (UUID, DIR, PATH, VIE, TITLE, CDIR) VALUES ('tplFiFilePlanEdit', '.FiFile.Base.Plan.Read.Proc.', '.FiFile.Base.Plan.Read.Proc.Edit.', 'Dep', '提交初审', 'Edit');
+INSERT OR IGNORE INTO TemplateBase (UUID, DIR, PATH, VIE, TITLE, CDIR) VALUES ('tplFAFileP2020Draft', '.FAFile.Base.P2020.', '.FAFile.Base.P2020.Edit.', 'Dep', '填报', 'Edit');
+INSERT OR IGNORE INTO TemplateBase (UUID, DIR, PATH, VIE, TITLE, CDIR) VALUES ('tplFAFileP2021Draft', '.FAFile.Base.P2021.', '.FAFile.Base.P2021.Edit.', 'Dep', '填报', 'Edit');
+INSERT OR IGNORE INTO TemplateBase (UUID, DIR, PATH, VIE, TITLE, CDIR) VALUES ('tplFAFileB2020Draft', '.FAFile.Base.B2020.', '.FAFile.Base.B2020.Edit.', 'Dep', '填报', 'Edit');
+INSERT OR IGNORE INTO TemplateBase (UUID, DIR, PATH, VIE, TITLE, CDIR) VALUES ('tplFAFileB2021Draft', '.FAFile.Base.B2021.', '.FAFile.Base.B2021.Edit.', 'Dep', '填报', 'Edit');
+INSERT OR IGNORE INTO TemplateBase (UUID, DIR, PATH, VIE, TITLE, CDIR) VALUES ('tplFiFilePlanDraft', '.FiFile.Base.Plan.', '.FiFile.Base.Plan.Edit.', 'Dep', '填报', 'Edit');

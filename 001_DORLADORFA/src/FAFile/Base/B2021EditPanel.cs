@@ -5,7 +5,7 @@ namespace DORLADOR.FA.FAFile.Base
 {
     /// <summary>
     /// The cover form of the B2021 return (inner form of the host DORLADOR.FA.FAFile.B2021EditPanel), written after its sibling
-    /// DB2021EditPanel: the same fields on the B2021 view.
+    /// DB2021EditPanel: the same fields (its 填报单位 pick: a unit of its 社区) on the B2021 view.
     /// </summary>
     public class B2021EditPanel : DB2021EditPanel
     {
@@ -24,6 +24,8 @@ namespace DORLADOR.FA.FAFile.Base
         {
             base.InitializeComponent();
             DORLADOR.FA.FAFile.Base.HostLinks.Wire(this, Table_LinkClicked);
+            DORLADOR.FA.FAFile.Base.HostLinks.Unwire(this.DEPTITLE_label, this, typeof(DB2021EditPanel));
+            this.DEPTITLE_label.MouseClick += (s, e) => DORLADOR.FA.FAFile.Base.HostLinks.Pick(this, true);
         }
 
         /// <summary>The host window; table links open its tabs.</summary>

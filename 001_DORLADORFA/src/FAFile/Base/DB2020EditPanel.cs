@@ -5,7 +5,7 @@ namespace DORLADOR.FA.FAFile.Base
 {
     /// <summary>
     /// The cover form of the DB2020 return (inner form of the host DORLADOR.FA.FAFile.DB2020EditPanel), written after its sibling
-    /// OB2020EditPanel: the same fields on the DB2020 view.
+    /// OB2020EditPanel: the same fields (its 填报单位 pick: an AccBlan 社区) on the DB2020 view.
     /// </summary>
     public class DB2020EditPanel : OB2020EditPanel
     {
@@ -24,6 +24,7 @@ namespace DORLADOR.FA.FAFile.Base
         {
             base.InitializeComponent();
             DORLADOR.FA.FAFile.Base.HostLinks.Wire(this, Table_LinkClicked);
+            this.DEPTITLE_label.MouseClick += (s, e) => DORLADOR.FA.FAFile.Base.HostLinks.Pick(this, false);
         }
 
         /// <summary>The host window; table links open its tabs.</summary>

@@ -5,7 +5,7 @@ namespace DORLADOR.FA.FAFile.Base
 {
     /// <summary>
     /// The cover form of the P2020 return (inner form of the host DORLADOR.FA.FAFile.P2020EditPanel), written after its sibling
-    /// DP2020EditPanel: the same fields on the P2020 view.
+    /// DP2020EditPanel: the same fields (its 填报单位 pick: a unit of its 社区) on the P2020 view.
     /// </summary>
     public class P2020EditPanel : DP2020EditPanel
     {
@@ -24,6 +24,8 @@ namespace DORLADOR.FA.FAFile.Base
         {
             base.InitializeComponent();
             DORLADOR.FA.FAFile.Base.HostLinks.Wire(this, Table_LinkClicked);
+            DORLADOR.FA.FAFile.Base.HostLinks.Unwire(this.DEPTITLE_label, this, typeof(DP2020EditPanel));
+            this.DEPTITLE_label.MouseClick += (s, e) => DORLADOR.FA.FAFile.Base.HostLinks.Pick(this, true);
         }
 
         /// <summary>The host window; table links open its tabs.</summary>

@@ -5,7 +5,7 @@ namespace DORLADOR.FA.FAFile.Base
 {
     /// <summary>
     /// The cover form of the P2021 return (inner form of the host DORLADOR.FA.FAFile.P2021EditPanel), written after its sibling
-    /// DP2021EditPanel: the same fields on the P2021 view.
+    /// DP2021EditPanel: the same fields (its 填报单位 pick: a unit of its 社区) on the P2021 view.
     /// </summary>
     public class P2021EditPanel : DP2021EditPanel
     {
@@ -24,6 +24,8 @@ namespace DORLADOR.FA.FAFile.Base
         {
             base.InitializeComponent();
             DORLADOR.FA.FAFile.Base.HostLinks.Wire(this, Table_LinkClicked);
+            DORLADOR.FA.FAFile.Base.HostLinks.Unwire(this.DEPTITLE_label, this, typeof(DP2021EditPanel));
+            this.DEPTITLE_label.MouseClick += (s, e) => DORLADOR.FA.FAFile.Base.HostLinks.Pick(this, true);
         }
 
         /// <summary>The host window; table links open its tabs.</summary>

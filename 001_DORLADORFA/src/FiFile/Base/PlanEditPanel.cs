@@ -5,7 +5,7 @@ namespace DORLADOR.FA.FiFile.Base
 {
     /// <summary>
     /// The cover form of the Plan return (inner form of the host DORLADOR.FA.FiFile.PlanEditPanel), written after its sibling
-    /// DepEditPanel: the same fields on the Plan view.
+    /// DepEditPanel: the same fields (its 填报单位 pick: a unit of its 社区) on the Plan view.
     /// </summary>
     public class PlanEditPanel : DepEditPanel
     {
@@ -24,6 +24,8 @@ namespace DORLADOR.FA.FiFile.Base
         {
             base.InitializeComponent();
             DORLADOR.FA.FAFile.Base.HostLinks.Wire(this, Table_LinkClicked);
+            DORLADOR.FA.FAFile.Base.HostLinks.Unwire(this.DEPTITLE_label, this, typeof(DepEditPanel));
+            this.DEPTITLE_label.MouseClick += (s, e) => DORLADOR.FA.FAFile.Base.HostLinks.Pick(this, true);
         }
 
         /// <summary>The host window; table links open its tabs.</summary>
