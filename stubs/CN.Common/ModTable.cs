@@ -123,7 +123,7 @@ namespace CN.Common
         {
             DataTable dt = NewTable();
             DataRow r = dt.NewRow();
-            string uuid = Guid.NewGuid().ToString("N").ToUpperInvariant();
+            string uuid = NewUuid();
             Set(r, "UUID", uuid);
             var mv = memoryView as MemoryView ?? (memoryView as MemoryRow)?.ToMemoryView();
             if (mv != null)
