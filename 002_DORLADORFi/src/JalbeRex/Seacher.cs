@@ -54,16 +54,16 @@ namespace DORLADOR.Fi.JalbeRex {
             base.InitializeComponent();
                  ((System.Windows.Forms.Control)TreeMdi).Name = "TreeMdi";
             TreeMdi.Title = "新建面板";
-                ((cc.FormBase)FingerBaseEditTree).Name = "FingerBaseEditTree";
-            ((cc.FormBase)FingerBaseEditTree).Title = "方案";
-            ((cc.FormBase)FingerBaseEditTree).CloseBox = false;
-            (TreeMdi.Forms).Add((cc.FormBase)this.FingerBaseEditTree);
+                ((cc.AyForm)FingerBaseEditTree).Name = "FingerBaseEditTree";
+            ((cc.AyForm)FingerBaseEditTree).Title = "方案";
+            ((cc.AyForm)FingerBaseEditTree).CloseBox = false;
+            (TreeMdi.Forms).Add((cc.AyForm)this.FingerBaseEditTree);
      ((System.Windows.Forms.Control)ViewMdi).Name = "ViewMdi";
             ViewMdi.Title = "新建面板";
-                ((cc.FormBase)JalbeRexBaseExpressPanel).Name = "JalbeRexBaseExpressPanel";
-            ((cc.FormBase)JalbeRexBaseExpressPanel).Title = "基表";
-            ((cc.FormBase)JalbeRexBaseExpressPanel).CloseBox = false;
-            (ViewMdi.Forms).Add((cc.FormBase)this.JalbeRexBaseExpressPanel);
+                ((cc.AyForm)JalbeRexBaseExpressPanel).Name = "JalbeRexBaseExpressPanel";
+            ((cc.AyForm)JalbeRexBaseExpressPanel).Title = "基表";
+            ((cc.AyForm)JalbeRexBaseExpressPanel).CloseBox = false;
+            (ViewMdi.Forms).Add((cc.AyForm)this.JalbeRexBaseExpressPanel);
      Title = "查询"; 
         }
         

@@ -166,8 +166,6 @@ namespace DORLADOR.Fi.WelsaLix
                 // The expression panel is hosted in ViewMdi, so that panel is turned on first.
                 this.HasViewMdi = true;
                 if(!e.NewValue.IsInited)e.NewValue.Init(false,this.ViewMdi,"WelsaLixBaseExpressPanel");
-// Unlike the tree, the panel is also registered in this module's Forms collection.
-this.Forms.Add(e.NewValue);
             }
         }
 

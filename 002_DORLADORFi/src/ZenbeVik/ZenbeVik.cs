@@ -104,7 +104,7 @@ namespace DORLADOR.Fi.ZenbeVik
                 HasTreeMdi = true;
                 // Init runs only once per instance, so a tree that was already initialised
                 // elsewhere is attached without being initialised again.
-                if (!e.NewValue.IsInited) e.NewValue.Init(false, TreeMdi, scriptName: "FingerBaseEditTree");
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, TreeMdi, "FingerBaseEditTree");
             }
         }
         #endregion
@@ -150,7 +150,7 @@ namespace DORLADOR.Fi.ZenbeVik
             {
                 // The panel lives in ViewMdi, so that host is enabled before it is passed to Init.
                 HasViewMdi = true;
-                if (!e.NewValue.IsInited) e.NewValue.Init(false, ViewMdi, scriptName: "ZenbeVikBaseExpressPanel");
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, ViewMdi, "ZenbeVikBaseExpressPanel");
             }
         }
         #endregion

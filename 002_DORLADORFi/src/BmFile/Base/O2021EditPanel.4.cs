@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 using CN.Common;
-using Common = CN.Common.Common;
 
 namespace DORLADOR.Fi.BmFile.Base
 {

@@ -226,7 +226,7 @@ namespace DORLADOR.Fi.BmS.Base
             #region 属性名 LCKTIME
             //---------------控件实例声明 锁定时间
             this.LCKTIME_label = new CN.Common.LabelPlus();
-            this.LCKTIME = new CN.Common.TextBoxPlus();
+            this.LCKTIME = new CN.Common.DateTimeBox();
             this.LCKTIME_item = new CN.Common.PanelViewItem();
             //---------------控件实例声明
             //---------------y value
@@ -310,7 +310,7 @@ namespace DORLADOR.Fi.BmS.Base
             #region 属性名 CHKTIME
             //---------------控件实例声明 签出时间
             this.CHKTIME_label = new CN.Common.LabelPlus();
-            this.CHKTIME = new CN.Common.TextBoxPlus();
+            this.CHKTIME = new CN.Common.DateTimeBox();
             this.CHKTIME_item = new CN.Common.PanelViewItem();
             //---------------控件实例声明
             //---------------y value
@@ -1149,7 +1149,7 @@ namespace DORLADOR.Fi.BmS.Base
             #region 属性名 OWNERTIME
             //---------------控件实例声明 起始时间
             this.OWNERTIME_label = new CN.Common.LabelPlus();
-            this.OWNERTIME = new CN.Common.TextBoxPlus();
+            this.OWNERTIME = new CN.Common.DateTimeBox();
             this.OWNERTIME_item = new CN.Common.PanelViewItem();
             //---------------控件实例声明
             //---------------y value
@@ -1233,7 +1233,7 @@ namespace DORLADOR.Fi.BmS.Base
             #region 属性名 MODIFYTIME
             //---------------控件实例声明 修改时间
             this.MODIFYTIME_label = new CN.Common.LabelPlus();
-            this.MODIFYTIME = new CN.Common.TextBoxPlus();
+            this.MODIFYTIME = new CN.Common.DateTimeBox();
             this.MODIFYTIME_item = new CN.Common.PanelViewItem();
             //---------------控件实例声明
             //---------------y value
@@ -1317,7 +1317,7 @@ namespace DORLADOR.Fi.BmS.Base
             #region 属性名 CREATETIME
             //---------------控件实例声明 创建时间
             this.CREATETIME_label = new CN.Common.LabelPlus();
-            this.CREATETIME = new CN.Common.TextBoxPlus();
+            this.CREATETIME = new CN.Common.DateTimeBox();
             this.CREATETIME_item = new CN.Common.PanelViewItem();
             //---------------控件实例声明
             //---------------y value

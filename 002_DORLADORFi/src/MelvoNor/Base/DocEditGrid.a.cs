@@ -3015,7 +3015,7 @@ namespace DORLADOR.Fi.MelvoNor.Base
                 e.NewValue.Click += MenuStrip_Tool_ImpExcel_Click;
 
                 //将模块的 HAUIDecoType 加入到 菜单条[CN]的 Base.DocEdit菜单项 菜单项中
-                ((IControl)MenuStrip_Tool).DropDownItems.Add(e.NewValue);
+                MenuStrip_Tool.DropDownItems.Add(e.NewValue);
             }
         }
 
@@ -3149,7 +3149,7 @@ namespace DORLADOR.Fi.MelvoNor.Base
                 e.NewValue.Click += MenuStrip_Tool_CustomNew_Click;
 
                 //将模块的 HAUIDecoType 加入到 菜单条[CN]的 Base.DocEdit菜单项 菜单项中
-                ((IControl)MenuStrip_Tool).DropDownItems.Add(e.NewValue);
+                MenuStrip_Tool.DropDownItems.Add(e.NewValue);
             }
         }
 

@@ -141,7 +141,7 @@ namespace DORLADOR.Fi.ZenbeVik.Ac
                 // The column needs a ListView to sit in, so the list is switched on before Init
                 // and Columns.Add use it.
                 HasListView = true;
-                if (!e.NewValue.IsInited) e.NewValue.Init(false, ListView, scriptName: "CDIR");
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, ListView, "CDIR");
                 // Adding appends at the end, so setting CDIR again moves it behind TITLE and
                 // MESSAGE rather than back to the first slot.
                 ListView.Columns.Add(e.NewValue);
@@ -188,7 +188,7 @@ namespace DORLADOR.Fi.ZenbeVik.Ac
             if (e.NewValue is not null)
             {
                 HasListView = true;
-                if (!e.NewValue.IsInited) e.NewValue.Init(false, ListView, scriptName: "TITLE");
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, ListView, "TITLE");
                 ListView.Columns.Add(e.NewValue);
             }
         }
@@ -233,7 +233,7 @@ namespace DORLADOR.Fi.ZenbeVik.Ac
             if (e.NewValue is not null)
             {
                 HasListView = true;
-                if (!e.NewValue.IsInited) e.NewValue.Init(false, ListView, scriptName: "MESSAGE");
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, ListView, "MESSAGE");
                 ListView.Columns.Add(e.NewValue);
             }
         }

@@ -84,7 +84,7 @@ namespace DORLADOR.Fi.ZenbeVik.Base
 				// The string passed here must stay equal to the property name. Each member of this
 				// class uses the same pattern with its own name, so a rename has to update the
 				// literal too.
-				e.NewValue.Init(isLate: false, this, "Panel0");
+				e.NewValue.Init(false, this, "Panel0");
 			}
 		}
 
@@ -147,7 +147,7 @@ namespace DORLADOR.Fi.ZenbeVik.Base
 			{
 				// The name literal keeps this item identifiable to Init. It has to match the
 				// property name.
-				e.NewValue.Init(isLate: false, this, "UUID_item");
+				e.NewValue.Init(false, this, "UUID_item");
 			}
 		}
 
@@ -200,7 +200,7 @@ namespace DORLADOR.Fi.ZenbeVik.Base
 			}
 			if (e.NewValue != null && !e.NewValue.IsInited)
 			{
-				e.NewValue.Init(isLate: false, this, "UUID_label");
+				e.NewValue.Init(false, this, "UUID_label");
 			}
 		}
 
@@ -255,7 +255,7 @@ namespace DORLADOR.Fi.ZenbeVik.Base
 			if (e.NewValue != null && !e.NewValue.IsInited)
 			{
 				// The literal "UUID" must match the property name, as with every other field here.
-				e.NewValue.Init(isLate: false, this, "UUID");
+				e.NewValue.Init(false, this, "UUID");
 			}
 		}
 
@@ -309,7 +309,7 @@ namespace DORLADOR.Fi.ZenbeVik.Base
 			}
 			if (e.NewValue != null && !e.NewValue.IsInited)
 			{
-				e.NewValue.Init(isLate: false, this, "TID_item");
+				e.NewValue.Init(false, this, "TID_item");
 			}
 		}
 
@@ -360,7 +360,7 @@ namespace DORLADOR.Fi.ZenbeVik.Base
 			}
 			if (e.NewValue != null && !e.NewValue.IsInited)
 			{
-				e.NewValue.Init(isLate: false, this, "TID_label");
+				e.NewValue.Init(false, this, "TID_label");
 			}
 		}
 
@@ -411,7 +411,7 @@ namespace DORLADOR.Fi.ZenbeVik.Base
 			}
 			if (e.NewValue != null && !e.NewValue.IsInited)
 			{
-				e.NewValue.Init(isLate: false, this, "TID");
+				e.NewValue.Init(false, this, "TID");
 			}
 		}
 
@@ -464,7 +464,7 @@ namespace DORLADOR.Fi.ZenbeVik.Base
 			}
 			if (e.NewValue != null && !e.NewValue.IsInited)
 			{
-				e.NewValue.Init(isLate: false, this, "BZ_item");
+				e.NewValue.Init(false, this, "BZ_item");
 			}
 		}
 
@@ -515,7 +515,7 @@ namespace DORLADOR.Fi.ZenbeVik.Base
 			}
 			if (e.NewValue != null && !e.NewValue.IsInited)
 			{
-				e.NewValue.Init(isLate: false, this, "BZ_label");
+				e.NewValue.Init(false, this, "BZ_label");
 			}
 		}
 
@@ -566,7 +566,7 @@ namespace DORLADOR.Fi.ZenbeVik.Base
 			}
 			if (e.NewValue != null && !e.NewValue.IsInited)
 			{
-				e.NewValue.Init(isLate: false, this, "BZ");
+				e.NewValue.Init(false, this, "BZ");
 			}
 		}
 
@@ -617,7 +617,7 @@ namespace DORLADOR.Fi.ZenbeVik.Base
 			}
 			if (e.NewValue != null && !e.NewValue.IsInited)
 			{
-				e.NewValue.Init(isLate: false, this, "NODES_item");
+				e.NewValue.Init(false, this, "NODES_item");
 			}
 		}
 
@@ -668,7 +668,7 @@ namespace DORLADOR.Fi.ZenbeVik.Base
 			}
 			if (e.NewValue != null && !e.NewValue.IsInited)
 			{
-				e.NewValue.Init(isLate: false, this, "NODES_label");
+				e.NewValue.Init(false, this, "NODES_label");
 			}
 		}
 
@@ -719,7 +719,7 @@ namespace DORLADOR.Fi.ZenbeVik.Base
 			}
 			if (e.NewValue != null && !e.NewValue.IsInited)
 			{
-				e.NewValue.Init(isLate: false, this, "NODES");
+				e.NewValue.Init(false, this, "NODES");
 			}
 		}
 
@@ -772,7 +772,7 @@ namespace DORLADOR.Fi.ZenbeVik.Base
 			}
 			if (e.NewValue != null && !e.NewValue.IsInited)
 			{
-				e.NewValue.Init(isLate: false, this, "VER_item");
+				e.NewValue.Init(false, this, "VER_item");
 			}
 		}
 
@@ -823,7 +823,7 @@ namespace DORLADOR.Fi.ZenbeVik.Base
 			}
 			if (e.NewValue != null && !e.NewValue.IsInited)
 			{
-				e.NewValue.Init(isLate: false, this, "VER_label");
+				e.NewValue.Init(false, this, "VER_label");
 			}
 		}
 
@@ -874,7 +874,7 @@ namespace DORLADOR.Fi.ZenbeVik.Base
 			}
 			if (e.NewValue != null && !e.NewValue.IsInited)
 			{
-				e.NewValue.Init(isLate: false, this, "VER");
+				e.NewValue.Init(false, this, "VER");
 			}
 		}
 
@@ -925,7 +925,7 @@ namespace DORLADOR.Fi.ZenbeVik.Base
 			}
 			if (e.NewValue != null && !e.NewValue.IsInited)
 			{
-				e.NewValue.Init(isLate: false, this, "LCK_item");
+				e.NewValue.Init(false, this, "LCK_item");
 			}
 		}
 
@@ -976,7 +976,7 @@ namespace DORLADOR.Fi.ZenbeVik.Base
 			}
 			if (e.NewValue != null && !e.NewValue.IsInited)
 			{
-				e.NewValue.Init(isLate: false, this, "LCK_label");
+				e.NewValue.Init(false, this, "LCK_label");
 			}
 		}
 
@@ -1029,7 +1029,7 @@ namespace DORLADOR.Fi.ZenbeVik.Base
 			}
 			if (e.NewValue != null && !e.NewValue.IsInited)
 			{
-				e.NewValue.Init(isLate: false, this, "LCK");
+				e.NewValue.Init(false, this, "LCK");
 			}
 		}
 
@@ -1080,7 +1080,7 @@ namespace DORLADOR.Fi.ZenbeVik.Base
 			}
 			if (e.NewValue != null && !e.NewValue.IsInited)
 			{
-				e.NewValue.Init(isLate: false, this, "LCKTITLE_item");
+				e.NewValue.Init(false, this, "LCKTITLE_item");
 			}
 		}
 
@@ -1131,7 +1131,7 @@ namespace DORLADOR.Fi.ZenbeVik.Base
 			}
 			if (e.NewValue != null && !e.NewValue.IsInited)
 			{
-				e.NewValue.Init(isLate: false, this, "LCKTITLE_label");
+				e.NewValue.Init(false, this, "LCKTITLE_label");
 			}
 		}
 
@@ -1182,7 +1182,7 @@ namespace DORLADOR.Fi.ZenbeVik.Base
 			}
 			if (e.NewValue != null && !e.NewValue.IsInited)
 			{
-				e.NewValue.Init(isLate: false, this, "LCKTITLE");
+				e.NewValue.Init(false, this, "LCKTITLE");
 			}
 		}
 
@@ -1235,7 +1235,7 @@ namespace DORLADOR.Fi.ZenbeVik.Base
 			}
 			if (e.NewValue != null && !e.NewValue.IsInited)
 			{
-				e.NewValue.Init(isLate: false, this, "LCKTIME_item");
+				e.NewValue.Init(false, this, "LCKTIME_item");
 			}
 		}
 

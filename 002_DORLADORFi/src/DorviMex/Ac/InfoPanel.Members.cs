@@ -1,0 +1,378 @@
+using CN.Common;
+
+// Members of the info panel that stand in none of its pieces, written after the pattern of their siblings
+// (BmA.Base.InfoPanel.3.cs): field, DefaultX, HasX, X, XChanged, OnXChanged.
+namespace DORLADOR.Fi.DorviMex.Ac
+{
+    public partial class InfoPanel : FormEditPanel
+    {
+        // ACOWNER_item
+        protected virtual PanelViewItem DefaultACOWNER_item() { return new PanelViewItem(); }
+        public bool HasACOWNER_item { get { return _ACOWNER_item != null; }
+            set { if (HasACOWNER_item == value) return; ACOWNER_item = value ? DefaultACOWNER_item() : null; } }
+
+        // BACKCOLOR
+        protected virtual AySelectTextBox DefaultBACKCOLOR() { return new AySelectTextBox(); }
+        public bool HasBACKCOLOR { get { return _BACKCOLOR != null; }
+            set { if (HasBACKCOLOR == value) return; BACKCOLOR = value ? DefaultBACKCOLOR() : null; } }
+        public AySelectTextBox BACKCOLOR { get { return _BACKCOLOR; } set
+        { if (_BACKCOLOR == value) return;
+          PropertyChangeArgs<AySelectTextBox> arg = new PropertyChangeArgs<AySelectTextBox>(_BACKCOLOR, value);
+          _BACKCOLOR = value;
+          OnBACKCOLORChanged(arg);
+          BACKCOLORChanged?.Invoke(this, arg); }}
+        public event PropertyChangeHandler<AySelectTextBox> BACKCOLORChanged;
+        protected virtual void OnBACKCOLORChanged(PropertyChangeArgs<AySelectTextBox> e)
+        {
+            if (e.OldValue != null) { e.OldValue.Dispose(); }
+            if (e.NewValue != null) { if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "BACKCOLOR"); }
+        }
+
+        // BACKCOLOR_item
+        protected virtual PanelViewItem DefaultBACKCOLOR_item() { return new PanelViewItem(); }
+        public bool HasBACKCOLOR_item { get { return _BACKCOLOR_item != null; }
+            set { if (HasBACKCOLOR_item == value) return; BACKCOLOR_item = value ? DefaultBACKCOLOR_item() : null; } }
+        public PanelViewItem BACKCOLOR_item { get { return _BACKCOLOR_item; } set
+        { if (_BACKCOLOR_item == value) return;
+          PropertyChangeArgs<PanelViewItem> arg = new PropertyChangeArgs<PanelViewItem>(_BACKCOLOR_item, value);
+          _BACKCOLOR_item = value;
+          OnBACKCOLOR_itemChanged(arg);
+          BACKCOLOR_itemChanged?.Invoke(this, arg); }}
+        public event PropertyChangeHandler<PanelViewItem> BACKCOLOR_itemChanged;
+        protected virtual void OnBACKCOLOR_itemChanged(PropertyChangeArgs<PanelViewItem> e)
+        {
+            if (e.OldValue != null) { e.OldValue.Dispose(); }
+            if (e.NewValue != null) { if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "BACKCOLOR_item"); }
+        }
+
+        // BACKCOLOR_label
+        protected virtual AyLabel DefaultBACKCOLOR_label() { return new AyLabel(); }
+        public bool HasBACKCOLOR_label { get { return _BACKCOLOR_label != null; }
+            set { if (HasBACKCOLOR_label == value) return; BACKCOLOR_label = value ? DefaultBACKCOLOR_label() : null; } }
+        public AyLabel BACKCOLOR_label { get { return _BACKCOLOR_label; } set
+        { if (_BACKCOLOR_label == value) return;
+          PropertyChangeArgs<AyLabel> arg = new PropertyChangeArgs<AyLabel>(_BACKCOLOR_label, value);
+          _BACKCOLOR_label = value;
+          OnBACKCOLOR_labelChanged(arg);
+          BACKCOLOR_labelChanged?.Invoke(this, arg); }}
+        public event PropertyChangeHandler<AyLabel> BACKCOLOR_labelChanged;
+        protected virtual void OnBACKCOLOR_labelChanged(PropertyChangeArgs<AyLabel> e)
+        {
+            if (e.OldValue != null) { e.OldValue.Dispose(); }
+            if (e.NewValue != null) { if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "BACKCOLOR_label"); }
+        }
+
+        // BACKIMAGE
+        protected virtual AySelectTextBox DefaultBACKIMAGE() { return new AySelectTextBox(); }
+        public bool HasBACKIMAGE { get { return _BACKIMAGE != null; }
+            set { if (HasBACKIMAGE == value) return; BACKIMAGE = value ? DefaultBACKIMAGE() : null; } }
+        public AySelectTextBox BACKIMAGE { get { return _BACKIMAGE; } set
+        { if (_BACKIMAGE == value) return;
+          PropertyChangeArgs<AySelectTextBox> arg = new PropertyChangeArgs<AySelectTextBox>(_BACKIMAGE, value);
+          _BACKIMAGE = value;
+          OnBACKIMAGEChanged(arg);
+          BACKIMAGEChanged?.Invoke(this, arg); }}
+        public event PropertyChangeHandler<AySelectTextBox> BACKIMAGEChanged;
+        protected virtual void OnBACKIMAGEChanged(PropertyChangeArgs<AySelectTextBox> e)
+        {
+            if (e.OldValue != null) { e.OldValue.Dispose(); }
+            if (e.NewValue != null) { if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "BACKIMAGE"); }
+        }
+
+        // BACKIMAGE_item
+        protected virtual PanelViewItem DefaultBACKIMAGE_item() { return new PanelViewItem(); }
+        public bool HasBACKIMAGE_item { get { return _BACKIMAGE_item != null; }
+            set { if (HasBACKIMAGE_item == value) return; BACKIMAGE_item = value ? DefaultBACKIMAGE_item() : null; } }
+        public PanelViewItem BACKIMAGE_item { get { return _BACKIMAGE_item; } set
+        { if (_BACKIMAGE_item == value) return;
+          PropertyChangeArgs<PanelViewItem> arg = new PropertyChangeArgs<PanelViewItem>(_BACKIMAGE_item, value);
+          _BACKIMAGE_item = value;
+          OnBACKIMAGE_itemChanged(arg);
+          BACKIMAGE_itemChanged?.Invoke(this, arg); }}
+        public event PropertyChangeHandler<PanelViewItem> BACKIMAGE_itemChanged;
+        protected virtual void OnBACKIMAGE_itemChanged(PropertyChangeArgs<PanelViewItem> e)
+        {
+            if (e.OldValue != null) { e.OldValue.Dispose(); }
+            if (e.NewValue != null) { if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "BACKIMAGE_item"); }
+        }
+
+        // BACKIMAGE_label
+        protected virtual AyLabel DefaultBACKIMAGE_label() { return new AyLabel(); }
+        public bool HasBACKIMAGE_label { get { return _BACKIMAGE_label != null; }
+            set { if (HasBACKIMAGE_label == value) return; BACKIMAGE_label = value ? DefaultBACKIMAGE_label() : null; } }
+        public AyLabel BACKIMAGE_label { get { return _BACKIMAGE_label; } set
+        { if (_BACKIMAGE_label == value) return;
+          PropertyChangeArgs<AyLabel> arg = new PropertyChangeArgs<AyLabel>(_BACKIMAGE_label, value);
+          _BACKIMAGE_label = value;
+          OnBACKIMAGE_labelChanged(arg);
+          BACKIMAGE_labelChanged?.Invoke(this, arg); }}
+        public event PropertyChangeHandler<AyLabel> BACKIMAGE_labelChanged;
+        protected virtual void OnBACKIMAGE_labelChanged(PropertyChangeArgs<AyLabel> e)
+        {
+            if (e.OldValue != null) { e.OldValue.Dispose(); }
+            if (e.NewValue != null) { if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "BACKIMAGE_label"); }
+        }
+
+        // FONT
+        protected virtual AyMulTextBox DefaultFONT() { return new AyMulTextBox(); }
+        public bool HasFONT { get { return _FONT != null; }
+            set { if (HasFONT == value) return; FONT = value ? DefaultFONT() : null; } }
+        public AyMulTextBox FONT { get { return _FONT; } set
+        { if (_FONT == value) return;
+          PropertyChangeArgs<AyMulTextBox> arg = new PropertyChangeArgs<AyMulTextBox>(_FONT, value);
+          _FONT = value;
+          OnFONTChanged(arg);
+          FONTChanged?.Invoke(this, arg); }}
+        public event PropertyChangeHandler<AyMulTextBox> FONTChanged;
+        protected virtual void OnFONTChanged(PropertyChangeArgs<AyMulTextBox> e)
+        {
+            if (e.OldValue != null) { e.OldValue.Dispose(); }
+            if (e.NewValue != null) { if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "FONT"); }
+        }
+
+        // FONT_item
+        protected virtual PanelViewItem DefaultFONT_item() { return new PanelViewItem(); }
+        public bool HasFONT_item { get { return _FONT_item != null; }
+            set { if (HasFONT_item == value) return; FONT_item = value ? DefaultFONT_item() : null; } }
+        public PanelViewItem FONT_item { get { return _FONT_item; } set
+        { if (_FONT_item == value) return;
+          PropertyChangeArgs<PanelViewItem> arg = new PropertyChangeArgs<PanelViewItem>(_FONT_item, value);
+          _FONT_item = value;
+          OnFONT_itemChanged(arg);
+          FONT_itemChanged?.Invoke(this, arg); }}
+        public event PropertyChangeHandler<PanelViewItem> FONT_itemChanged;
+        protected virtual void OnFONT_itemChanged(PropertyChangeArgs<PanelViewItem> e)
+        {
+            if (e.OldValue != null) { e.OldValue.Dispose(); }
+            if (e.NewValue != null) { if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "FONT_item"); }
+        }
+
+        // FONT_label
+        protected virtual AyLabel DefaultFONT_label() { return new AyLabel(); }
+        public bool HasFONT_label { get { return _FONT_label != null; }
+            set { if (HasFONT_label == value) return; FONT_label = value ? DefaultFONT_label() : null; } }
+        public AyLabel FONT_label { get { return _FONT_label; } set
+        { if (_FONT_label == value) return;
+          PropertyChangeArgs<AyLabel> arg = new PropertyChangeArgs<AyLabel>(_FONT_label, value);
+          _FONT_label = value;
+          OnFONT_labelChanged(arg);
+          FONT_labelChanged?.Invoke(this, arg); }}
+        public event PropertyChangeHandler<AyLabel> FONT_labelChanged;
+        protected virtual void OnFONT_labelChanged(PropertyChangeArgs<AyLabel> e)
+        {
+            if (e.OldValue != null) { e.OldValue.Dispose(); }
+            if (e.NewValue != null) { if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "FONT_label"); }
+        }
+
+        // FORECOLOR
+        protected virtual AySelectTextBox DefaultFORECOLOR() { return new AySelectTextBox(); }
+        public bool HasFORECOLOR { get { return _FORECOLOR != null; }
+            set { if (HasFORECOLOR == value) return; FORECOLOR = value ? DefaultFORECOLOR() : null; } }
+        public AySelectTextBox FORECOLOR { get { return _FORECOLOR; } set
+        { if (_FORECOLOR == value) return;
+          PropertyChangeArgs<AySelectTextBox> arg = new PropertyChangeArgs<AySelectTextBox>(_FORECOLOR, value);
+          _FORECOLOR = value;
+          OnFORECOLORChanged(arg);
+          FORECOLORChanged?.Invoke(this, arg); }}
+        public event PropertyChangeHandler<AySelectTextBox> FORECOLORChanged;
+        protected virtual void OnFORECOLORChanged(PropertyChangeArgs<AySelectTextBox> e)
+        {
+            if (e.OldValue != null) { e.OldValue.Dispose(); }
+            if (e.NewValue != null) { if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "FORECOLOR"); }
+        }
+
+        // FORECOLOR_item
+        protected virtual PanelViewItem DefaultFORECOLOR_item() { return new PanelViewItem(); }
+        public bool HasFORECOLOR_item { get { return _FORECOLOR_item != null; }
+            set { if (HasFORECOLOR_item == value) return; FORECOLOR_item = value ? DefaultFORECOLOR_item() : null; } }
+        public PanelViewItem FORECOLOR_item { get { return _FORECOLOR_item; } set
+        { if (_FORECOLOR_item == value) return;
+          PropertyChangeArgs<PanelViewItem> arg = new PropertyChangeArgs<PanelViewItem>(_FORECOLOR_item, value);
+          _FORECOLOR_item = value;
+          OnFORECOLOR_itemChanged(arg);
+          FORECOLOR_itemChanged?.Invoke(this, arg); }}
+        public event PropertyChangeHandler<PanelViewItem> FORECOLOR_itemChanged;
+        protected virtual void OnFORECOLOR_itemChanged(PropertyChangeArgs<PanelViewItem> e)
+        {
+            if (e.OldValue != null) { e.OldValue.Dispose(); }
+            if (e.NewValue != null) { if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "FORECOLOR_item"); }
+        }
+
+        // FORECOLOR_label
+        protected virtual AyLabel DefaultFORECOLOR_label() { return new AyLabel(); }
+        public bool HasFORECOLOR_label { get { return _FORECOLOR_label != null; }
+            set { if (HasFORECOLOR_label == value) return; FORECOLOR_label = value ? DefaultFORECOLOR_label() : null; } }
+        public AyLabel FORECOLOR_label { get { return _FORECOLOR_label; } set
+        { if (_FORECOLOR_label == value) return;
+          PropertyChangeArgs<AyLabel> arg = new PropertyChangeArgs<AyLabel>(_FORECOLOR_label, value);
+          _FORECOLOR_label = value;
+          OnFORECOLOR_labelChanged(arg);
+          FORECOLOR_labelChanged?.Invoke(this, arg); }}
+        public event PropertyChangeHandler<AyLabel> FORECOLOR_labelChanged;
+        protected virtual void OnFORECOLOR_labelChanged(PropertyChangeArgs<AyLabel> e)
+        {
+            if (e.OldValue != null) { e.OldValue.Dispose(); }
+            if (e.NewValue != null) { if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "FORECOLOR_label"); }
+        }
+
+        // HEIGHT
+        protected virtual void OnHEIGHTChanged(PropertyChangeArgs<AySelectTextBox> e)
+        {
+            if (e.OldValue != null) { e.OldValue.Dispose(); }
+            if (e.NewValue != null) { if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "HEIGHT"); }
+        }
+
+        // IMAGE
+        protected virtual AySelectTextBox DefaultIMAGE() { return new AySelectTextBox(); }
+        public bool HasIMAGE { get { return _IMAGE != null; }
+            set { if (HasIMAGE == value) return; IMAGE = value ? DefaultIMAGE() : null; } }
+        public AySelectTextBox IMAGE { get { return _IMAGE; } set
+        { if (_IMAGE == value) return;
+          PropertyChangeArgs<AySelectTextBox> arg = new PropertyChangeArgs<AySelectTextBox>(_IMAGE, value);
+          _IMAGE = value;
+          OnIMAGEChanged(arg);
+          IMAGEChanged?.Invoke(this, arg); }}
+        public event PropertyChangeHandler<AySelectTextBox> IMAGEChanged;
+        protected virtual void OnIMAGEChanged(PropertyChangeArgs<AySelectTextBox> e)
+        {
+            if (e.OldValue != null) { e.OldValue.Dispose(); }
+            if (e.NewValue != null) { if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "IMAGE"); }
+        }
+
+        // IMAGE_item
+        protected virtual PanelViewItem DefaultIMAGE_item() { return new PanelViewItem(); }
+        public bool HasIMAGE_item { get { return _IMAGE_item != null; }
+            set { if (HasIMAGE_item == value) return; IMAGE_item = value ? DefaultIMAGE_item() : null; } }
+        public PanelViewItem IMAGE_item { get { return _IMAGE_item; } set
+        { if (_IMAGE_item == value) return;
+          PropertyChangeArgs<PanelViewItem> arg = new PropertyChangeArgs<PanelViewItem>(_IMAGE_item, value);
+          _IMAGE_item = value;
+          OnIMAGE_itemChanged(arg);
+          IMAGE_itemChanged?.Invoke(this, arg); }}
+        public event PropertyChangeHandler<PanelViewItem> IMAGE_itemChanged;
+        protected virtual void OnIMAGE_itemChanged(PropertyChangeArgs<PanelViewItem> e)
+        {
+            if (e.OldValue != null) { e.OldValue.Dispose(); }
+            if (e.NewValue != null) { if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "IMAGE_item"); }
+        }
+
+        // IMAGE_label
+        protected virtual AyLabel DefaultIMAGE_label() { return new AyLabel(); }
+        public bool HasIMAGE_label { get { return _IMAGE_label != null; }
+            set { if (HasIMAGE_label == value) return; IMAGE_label = value ? DefaultIMAGE_label() : null; } }
+        public AyLabel IMAGE_label { get { return _IMAGE_label; } set
+        { if (_IMAGE_label == value) return;
+          PropertyChangeArgs<AyLabel> arg = new PropertyChangeArgs<AyLabel>(_IMAGE_label, value);
+          _IMAGE_label = value;
+          OnIMAGE_labelChanged(arg);
+          IMAGE_labelChanged?.Invoke(this, arg); }}
+        public event PropertyChangeHandler<AyLabel> IMAGE_labelChanged;
+        protected virtual void OnIMAGE_labelChanged(PropertyChangeArgs<AyLabel> e)
+        {
+            if (e.OldValue != null) { e.OldValue.Dispose(); }
+            if (e.NewValue != null) { if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "IMAGE_label"); }
+        }
+
+        // PROPERTY
+        protected virtual FormRichTextBox DefaultPROPERTY() { return new FormRichTextBox(); }
+        public bool HasPROPERTY { get { return _PROPERTY != null; }
+            set { if (HasPROPERTY == value) return; PROPERTY = value ? DefaultPROPERTY() : null; } }
+        public FormRichTextBox PROPERTY { get { return _PROPERTY; } set
+        { if (_PROPERTY == value) return;
+          PropertyChangeArgs<FormRichTextBox> arg = new PropertyChangeArgs<FormRichTextBox>(_PROPERTY, value);
+          _PROPERTY = value;
+          OnPROPERTYChanged(arg);
+          PROPERTYChanged?.Invoke(this, arg); }}
+        public event PropertyChangeHandler<FormRichTextBox> PROPERTYChanged;
+        protected virtual void OnPROPERTYChanged(PropertyChangeArgs<FormRichTextBox> e)
+        {
+            if (e.OldValue != null) { e.OldValue.Dispose(); }
+            if (e.NewValue != null) { if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "PROPERTY"); }
+        }
+
+        // PROPERTY_item
+        protected virtual PanelViewItem DefaultPROPERTY_item() { return new PanelViewItem(); }
+        public bool HasPROPERTY_item { get { return _PROPERTY_item != null; }
+            set { if (HasPROPERTY_item == value) return; PROPERTY_item = value ? DefaultPROPERTY_item() : null; } }
+        public PanelViewItem PROPERTY_item { get { return _PROPERTY_item; } set
+        { if (_PROPERTY_item == value) return;
+          PropertyChangeArgs<PanelViewItem> arg = new PropertyChangeArgs<PanelViewItem>(_PROPERTY_item, value);
+          _PROPERTY_item = value;
+          OnPROPERTY_itemChanged(arg);
+          PROPERTY_itemChanged?.Invoke(this, arg); }}
+        public event PropertyChangeHandler<PanelViewItem> PROPERTY_itemChanged;
+        protected virtual void OnPROPERTY_itemChanged(PropertyChangeArgs<PanelViewItem> e)
+        {
+            if (e.OldValue != null) { e.OldValue.Dispose(); }
+            if (e.NewValue != null) { if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "PROPERTY_item"); }
+        }
+
+        // PROPERTY_label
+        protected virtual AyLabel DefaultPROPERTY_label() { return new AyLabel(); }
+        public bool HasPROPERTY_label { get { return _PROPERTY_label != null; }
+            set { if (HasPROPERTY_label == value) return; PROPERTY_label = value ? DefaultPROPERTY_label() : null; } }
+        public AyLabel PROPERTY_label { get { return _PROPERTY_label; } set
+        { if (_PROPERTY_label == value) return;
+          PropertyChangeArgs<AyLabel> arg = new PropertyChangeArgs<AyLabel>(_PROPERTY_label, value);
+          _PROPERTY_label = value;
+          OnPROPERTY_labelChanged(arg);
+          PROPERTY_labelChanged?.Invoke(this, arg); }}
+        public event PropertyChangeHandler<AyLabel> PROPERTY_labelChanged;
+        protected virtual void OnPROPERTY_labelChanged(PropertyChangeArgs<AyLabel> e)
+        {
+            if (e.OldValue != null) { e.OldValue.Dispose(); }
+            if (e.NewValue != null) { if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "PROPERTY_label"); }
+        }
+
+        // THICK
+        protected virtual AySelectTextBox DefaultTHICK() { return new AySelectTextBox(); }
+        public bool HasTHICK { get { return _THICK != null; }
+            set { if (HasTHICK == value) return; THICK = value ? DefaultTHICK() : null; } }
+        public AySelectTextBox THICK { get { return _THICK; } set
+        { if (_THICK == value) return;
+          PropertyChangeArgs<AySelectTextBox> arg = new PropertyChangeArgs<AySelectTextBox>(_THICK, value);
+          _THICK = value;
+          OnTHICKChanged(arg);
+          THICKChanged?.Invoke(this, arg); }}
+        public event PropertyChangeHandler<AySelectTextBox> THICKChanged;
+        protected virtual void OnTHICKChanged(PropertyChangeArgs<AySelectTextBox> e)
+        {
+            if (e.OldValue != null) { e.OldValue.Dispose(); }
+            if (e.NewValue != null) { if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "THICK"); }
+        }
+
+        // THICK_item
+        protected virtual PanelViewItem DefaultTHICK_item() { return new PanelViewItem(); }
+        public bool HasTHICK_item { get { return _THICK_item != null; }
+            set { if (HasTHICK_item == value) return; THICK_item = value ? DefaultTHICK_item() : null; } }
+        public PanelViewItem THICK_item { get { return _THICK_item; } set
+        { if (_THICK_item == value) return;
+          PropertyChangeArgs<PanelViewItem> arg = new PropertyChangeArgs<PanelViewItem>(_THICK_item, value);
+          _THICK_item = value;
+          OnTHICK_itemChanged(arg);
+          THICK_itemChanged?.Invoke(this, arg); }}
+        public event PropertyChangeHandler<PanelViewItem> THICK_itemChanged;
+        protected virtual void OnTHICK_itemChanged(PropertyChangeArgs<PanelViewItem> e)
+        {
+            if (e.OldValue != null) { e.OldValue.Dispose(); }
+            if (e.NewValue != null) { if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "THICK_item"); }
+        }
+
+        // THICK_label
+        protected virtual AyLabel DefaultTHICK_label() { return new AyLabel(); }
+        public bool HasTHICK_label { get { return _THICK_label != null; }
+            set { if (HasTHICK_label == value) return; THICK_label = value ? DefaultTHICK_label() : null; } }
+        public AyLabel THICK_label { get { return _THICK_label; } set
+        { if (_THICK_label == value) return;
+          PropertyChangeArgs<AyLabel> arg = new PropertyChangeArgs<AyLabel>(_THICK_label, value);
+          _THICK_label = value;
+          OnTHICK_labelChanged(arg);
+          THICK_labelChanged?.Invoke(this, arg); }}
+        public event PropertyChangeHandler<AyLabel> THICK_labelChanged;
+        protected virtual void OnTHICK_labelChanged(PropertyChangeArgs<AyLabel> e)
+        {
+            if (e.OldValue != null) { e.OldValue.Dispose(); }
+            if (e.NewValue != null) { if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "THICK_label"); }
+        }
+    }
+}
