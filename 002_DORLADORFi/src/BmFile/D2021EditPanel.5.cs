@@ -46,7 +46,7 @@ namespace DORLADOR.Fi.BmFile
         {
             if (e.OldValue != null)
             {
-                ((AyToolStripMenuItem)e.OldValue).Dispose();
+                e.OldValue.Dispose();
             }
         }
         /// <summary>
@@ -60,11 +60,11 @@ namespace DORLADOR.Fi.BmFile
             {
                 // The item is cast to AyTableLayoutPanel, WFC, StripBase and IControl in turn. Any
                 // new item type must implement all of them, or this method throws.
-                if (!((AyTableLayoutPanel)e.NewValue).IsInited) ((AyTableLayoutPanel)e.NewValue).Init(false, MenuStrip_Tool_Print, "Tool_Print_ReporterA");
-                ((WFC)e.NewValue).Name = "Tool_Print_ReporterA";
-                ((StripBase)e.NewValue).Body.Text = "货币资金清查登记表1";
-                ((WFC)e.NewValue).Click += new System.EventHandler(MenuStrip_Tool_Print_ReporterA_Click);
-                ((StripBase)MenuStrip_Tool_Print).DropDownItems.Add((IControl)e.NewValue);
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, MenuStrip_Tool_Print, "Tool_Print_ReporterA");
+                e.NewValue.Name = "Tool_Print_ReporterA";
+                e.NewValue.Body.Text = "货币资金清查登记表1";
+                e.NewValue.Click += new System.EventHandler(MenuStrip_Tool_Print_ReporterA_Click);
+                MenuStrip_Tool_Print.DropDownItems.Add(e.NewValue);
             }
         }
         /// <summary>
@@ -209,18 +209,18 @@ namespace DORLADOR.Fi.BmFile
         {
             if (e.OldValue != null)
             {
-                ((AyToolStripMenuItem)e.OldValue).Dispose();
+                e.OldValue.Dispose();
             }
         }
         protected virtual void OnMenuStrip_Tool_Print_ReporterBChanged(PropertyChangeArgs<AyToolStripMenuItem> e)
         {
             if (e.NewValue != null)
             {
-                if (!((AyTableLayoutPanel)e.NewValue).IsInited) ((AyTableLayoutPanel)e.NewValue).Init(false, MenuStrip_Tool_Print, "Tool_Print_ReporterB");
-                ((WFC)e.NewValue).Name = "Tool_Print_ReporterB";
-                ((StripBase)e.NewValue).Body.Text = "短期投资清查登记表2";
-                ((WFC)e.NewValue).Click += new System.EventHandler(MenuStrip_Tool_Print_ReporterB_Click);
-                ((StripBase)MenuStrip_Tool_Print).DropDownItems.Add((IControl)e.NewValue);
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, MenuStrip_Tool_Print, "Tool_Print_ReporterB");
+                e.NewValue.Name = "Tool_Print_ReporterB";
+                e.NewValue.Body.Text = "短期投资清查登记表2";
+                e.NewValue.Click += new System.EventHandler(MenuStrip_Tool_Print_ReporterB_Click);
+                MenuStrip_Tool_Print.DropDownItems.Add(e.NewValue);
             }
         }
         /* Click */
@@ -322,18 +322,18 @@ namespace DORLADOR.Fi.BmFile
         {
             if (e.OldValue != null)
             {
-                ((AyToolStripMenuItem)e.OldValue).Dispose();
+                e.OldValue.Dispose();
             }
         }
         protected virtual void OnMenuStrip_Tool_Print_ReporterCChanged(PropertyChangeArgs<AyToolStripMenuItem> e)
         {
             if (e.NewValue != null)
             {
-                if (!((AyTableLayoutPanel)e.NewValue).IsInited) ((AyTableLayoutPanel)e.NewValue).Init(false, MenuStrip_Tool_Print, "Tool_Print_ReporterC");
-                ((WFC)e.NewValue).Name = "Tool_Print_ReporterC";
-                ((StripBase)e.NewValue).Body.Text = "应收款项清查登记表3";
-                ((WFC)e.NewValue).Click += new System.EventHandler(MenuStrip_Tool_Print_ReporterC_Click);
-                ((StripBase)MenuStrip_Tool_Print).DropDownItems.Add((IControl)e.NewValue);
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, MenuStrip_Tool_Print, "Tool_Print_ReporterC");
+                e.NewValue.Name = "Tool_Print_ReporterC";
+                e.NewValue.Body.Text = "应收款项清查登记表3";
+                e.NewValue.Click += new System.EventHandler(MenuStrip_Tool_Print_ReporterC_Click);
+                MenuStrip_Tool_Print.DropDownItems.Add(e.NewValue);
             }
         }
         /* Click */
@@ -434,18 +434,18 @@ namespace DORLADOR.Fi.BmFile
         {
             if (e.OldValue != null)
             {
-                ((AyToolStripMenuItem)e.OldValue).Dispose();
+                e.OldValue.Dispose();
             }
         }
         protected virtual void OnMenuStrip_Tool_Print_ReporterDChanged(PropertyChangeArgs<AyToolStripMenuItem> e)
         {
             if (e.NewValue != null)
             {
-                if (!((AyTableLayoutPanel)e.NewValue).IsInited) ((AyTableLayoutPanel)e.NewValue).Init(false, MenuStrip_Tool_Print, "Tool_Print_ReporterD");
-                ((WFC)e.NewValue).Name = "Tool_Print_ReporterD";
-                ((StripBase)e.NewValue).Body.Text = "库存物资清查登记表4";
-                ((WFC)e.NewValue).Click += new System.EventHandler(MenuStrip_Tool_Print_ReporterD_Click);
-                ((StripBase)MenuStrip_Tool_Print).DropDownItems.Add((IControl)e.NewValue);
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, MenuStrip_Tool_Print, "Tool_Print_ReporterD");
+                e.NewValue.Name = "Tool_Print_ReporterD";
+                e.NewValue.Body.Text = "库存物资清查登记表4";
+                e.NewValue.Click += new System.EventHandler(MenuStrip_Tool_Print_ReporterD_Click);
+                MenuStrip_Tool_Print.DropDownItems.Add(e.NewValue);
             }
         }
         /* Click */
@@ -546,18 +546,18 @@ namespace DORLADOR.Fi.BmFile
         {
             if (e.OldValue != null)
             {
-                ((AyToolStripMenuItem)e.OldValue).Dispose();
+                e.OldValue.Dispose();
             }
         }
         protected virtual void OnMenuStrip_Tool_Print_ReporterEChanged(PropertyChangeArgs<AyToolStripMenuItem> e)
         {
             if (e.NewValue != null)
             {
-                if (!((AyTableLayoutPanel)e.NewValue).IsInited) ((AyTableLayoutPanel)e.NewValue).Init(false, MenuStrip_Tool_Print, "Tool_Print_ReporterE");
-                ((WFC)e.NewValue).Name = "Tool_Print_ReporterE";
-                ((StripBase)e.NewValue).Body.Text = "牲畜(禽)资产清查登记表5";
-                ((WFC)e.NewValue).Click += new System.EventHandler(MenuStrip_Tool_Print_ReporterE_Click);
-                ((StripBase)MenuStrip_Tool_Print).DropDownItems.Add((IControl)e.NewValue);
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, MenuStrip_Tool_Print, "Tool_Print_ReporterE");
+                e.NewValue.Name = "Tool_Print_ReporterE";
+                e.NewValue.Body.Text = "牲畜(禽)资产清查登记表5";
+                e.NewValue.Click += new System.EventHandler(MenuStrip_Tool_Print_ReporterE_Click);
+                MenuStrip_Tool_Print.DropDownItems.Add(e.NewValue);
             }
         }
         /* Click */
@@ -670,18 +670,18 @@ namespace DORLADOR.Fi.BmFile
         {
             if (e.OldValue != null)
             {
-                ((AyToolStripMenuItem)e.OldValue).Dispose();
+                e.OldValue.Dispose();
             }
         }
         protected virtual void OnMenuStrip_Tool_Print_ReporterFChanged(PropertyChangeArgs<AyToolStripMenuItem> e)
         {
             if (e.NewValue != null)
             {
-                if (!((AyTableLayoutPanel)e.NewValue).IsInited) ((AyTableLayoutPanel)e.NewValue).Init(false, MenuStrip_Tool_Print, "Tool_Print_ReporterF");
-                ((WFC)e.NewValue).Name = "Tool_Print_ReporterF";
-                ((StripBase)e.NewValue).Body.Text = "林木资产清查登记表6";
-                ((WFC)e.NewValue).Click += new System.EventHandler(MenuStrip_Tool_Print_ReporterF_Click);
-                ((StripBase)MenuStrip_Tool_Print).DropDownItems.Add((IControl)e.NewValue);
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, MenuStrip_Tool_Print, "Tool_Print_ReporterF");
+                e.NewValue.Name = "Tool_Print_ReporterF";
+                e.NewValue.Body.Text = "林木资产清查登记表6";
+                e.NewValue.Click += new System.EventHandler(MenuStrip_Tool_Print_ReporterF_Click);
+                MenuStrip_Tool_Print.DropDownItems.Add(e.NewValue);
             }
         }
         /* Click */

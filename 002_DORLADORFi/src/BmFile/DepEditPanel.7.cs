@@ -135,11 +135,11 @@ namespace DORLADOR.Fi.BmFile
                 // elsewhere keeps its own parent and key.
                 if (!e.NewValue.IsInited) e.NewValue.Init(false, (CN.Common.IClient)this.MenuStrip_Tool_Print, "Tool_Print_ReporterR");
                 e.NewValue.Name = "Tool_Print_ReporterR";
-                ((CN.Common.StripBase)e.NewValue).Body.Text = "所有者权益清查登记表19";
+                e.NewValue.Body.Text = "所有者权益清查登记表19";
                 // Each assignment of a new instance adds a new handler and a new drop-down entry.
                 // Reassigning the same instance is blocked earlier, so no item is wired twice.
                 e.NewValue.Click += new System.EventHandler(this.MenuStrip_Tool_Print_ReporterR_Click);
-                ((CN.Common.StripBase)this.MenuStrip_Tool_Print).DropDownItems.Add(e.NewValue);
+                this.MenuStrip_Tool_Print.DropDownItems.Add(e.NewValue);
             }
         }
         /// <summary>
@@ -256,9 +256,9 @@ namespace DORLADOR.Fi.BmFile
                 // The item is registered under the key "Tool_Print_ReporterS" in the print menu.
                 if (!e.NewValue.IsInited) e.NewValue.Init(false, (CN.Common.IClient)this.MenuStrip_Tool_Print, "Tool_Print_ReporterS");
                 e.NewValue.Name = "Tool_Print_ReporterS";
-                ((CN.Common.StripBase)e.NewValue).Body.Text = "待界定资产清查登记表(账外)20";
+                e.NewValue.Body.Text = "待界定资产清查登记表(账外)20";
                 e.NewValue.Click += new System.EventHandler(this.MenuStrip_Tool_Print_ReporterS_Click);
-                ((CN.Common.StripBase)this.MenuStrip_Tool_Print).DropDownItems.Add(e.NewValue);
+                this.MenuStrip_Tool_Print.DropDownItems.Add(e.NewValue);
             }
         }
         /// <summary>
@@ -377,7 +377,7 @@ namespace DORLADOR.Fi.BmFile
                 // Body is reached directly because the split-button type exposes it without a cast
                 // to StripBase.
                 e.NewValue.Body.Text = "资源性资产清查登记23";
-                ((CN.Common.StripBase)this.MenuStrip_Tool_Print).DropDownItems.Add(e.NewValue);
+                this.MenuStrip_Tool_Print.DropDownItems.Add(e.NewValue);
             }
         }
 
@@ -414,9 +414,9 @@ namespace DORLADOR.Fi.BmFile
             {
                 if (!e.NewValue.IsInited) e.NewValue.Init(false, (CN.Common.IClient)this.MenuStrip_Tool_Print, "Tool_Print_ReporterU");
                 e.NewValue.Name = "Tool_Print_ReporterU";
-                ((CN.Common.StripBase)e.NewValue).Body.Text = "资产负债表22";
+                e.NewValue.Body.Text = "资产负债表22";
                 e.NewValue.Click += new System.EventHandler(this.MenuStrip_Tool_Print_ReporterU_Click);
-                ((CN.Common.StripBase)this.MenuStrip_Tool_Print).DropDownItems.Add(e.NewValue);
+                this.MenuStrip_Tool_Print.DropDownItems.Add(e.NewValue);
             }
         }
         /// <summary>
@@ -524,9 +524,9 @@ namespace DORLADOR.Fi.BmFile
             {
                 if (!e.NewValue.IsInited) e.NewValue.Init(false, (CN.Common.IClient)this.MenuStrip_Tool_Print, "Tool_Print_ReporterV");
                 e.NewValue.Name = "Tool_Print_ReporterV";
-                ((CN.Common.StripBase)e.NewValue).Body.Text = "收益分配统计表24";
+                e.NewValue.Body.Text = "收益分配统计表24";
                 e.NewValue.Click += new System.EventHandler(this.MenuStrip_Tool_Print_ReporterV_Click);
-                ((CN.Common.StripBase)this.MenuStrip_Tool_Print).DropDownItems.Add(e.NewValue);
+                this.MenuStrip_Tool_Print.DropDownItems.Add(e.NewValue);
             }
         }
         /// <summary>
@@ -634,9 +634,9 @@ namespace DORLADOR.Fi.BmFile
             {
                 if (!e.NewValue.IsInited) e.NewValue.Init(false, (CN.Common.IClient)this.MenuStrip_Tool_Print, "Tool_Print_ReporterW");
                 e.NewValue.Name = "Tool_Print_ReporterW";
-                ((CN.Common.StripBase)e.NewValue).Body.Text = "合同总表25";
+                e.NewValue.Body.Text = "合同总表25";
                 e.NewValue.Click += new System.EventHandler(this.MenuStrip_Tool_Print_ReporterW_Click);
-                ((CN.Common.StripBase)this.MenuStrip_Tool_Print).DropDownItems.Add(e.NewValue);
+                this.MenuStrip_Tool_Print.DropDownItems.Add(e.NewValue);
             }
         }
         public virtual void MenuStrip_Tool_Print_ReporterW_Click(object sender, System.EventArgs e)

@@ -8,11 +8,11 @@ namespace DORLADOR.Fi.BmFile
 		{
 			if (e.NewValue != null)
 			{
-				if (!e.NewValue.IsInited) e.NewValue.Init(bDataBound: false, (IClient)MenuStrip_Tool_Print, "Tool_Print_ReporterL");
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, (IClient)MenuStrip_Tool_Print, "Tool_Print_ReporterL");
 				e.NewValue.Name = "Tool_Print_ReporterL";
 				e.NewValue.Body.Text = "应付款项清查登记表13";
 				e.NewValue.Click += MenuStrip_Tool_Print_ReporterL_Click;
-				MenuStrip_Tool_Print.DropDownItems.Add((CN.Common.IControl)(object)e.NewValue);
+				MenuStrip_Tool_Print.DropDownItems.Add(e.NewValue);
 			}
 		}
 
@@ -72,7 +72,7 @@ namespace DORLADOR.Fi.BmFile
 			// Must match the dataset name in the stored layout.
 			dataTable2.TableName = "TABLE0";
 			CN.Common.DialogPreview dialogPreview = new CN.Common.DialogPreview();
-			dialogPreview.Init(bDataBound: false, (IClient)MenuStrip_Tool_Print_ReporterL, "DialogPreview");
+			dialogPreview.Init(false, (IClient)MenuStrip_Tool_Print_ReporterL, "DialogPreview");
 			dialogPreview.Report.LoadReportDefinition(new System.IO.StringReader(text));
 			Microsoft.Reporting.WinForms.ReportDataSource item = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", dataTable2);
 			dialogPreview.Report.DataSources.Add(item);
@@ -140,7 +140,7 @@ namespace DORLADOR.Fi.BmFile
 			{
 				// Init runs only for an item that has not been set up yet. Its parent is the print
 				// menu, so that menu must exist before this setter is used.
-				if (!e.NewValue.IsInited) e.NewValue.Init(bDataBound: false, (IClient)MenuStrip_Tool_Print, "Tool_Print_ReporterM");
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, (IClient)MenuStrip_Tool_Print, "Tool_Print_ReporterM");
 				e.NewValue.Name = "Tool_Print_ReporterM";
 				e.NewValue.Body.Text = "长期借款及应付款清查登记表14";
 				// Click is subscribed each time a new item arrives. Because a repeated assignment
@@ -148,7 +148,7 @@ namespace DORLADOR.Fi.BmFile
 				e.NewValue.Click += MenuStrip_Tool_Print_ReporterM_Click;
 				// The item is appended, so its place in the print menu follows the order in which
 				// the report items are assigned.
-				MenuStrip_Tool_Print.DropDownItems.Add((CN.Common.IControl)(object)e.NewValue);
+				MenuStrip_Tool_Print.DropDownItems.Add(e.NewValue);
 			}
 		}
 
@@ -229,7 +229,7 @@ namespace DORLADOR.Fi.BmFile
 			CN.Common.DialogPreview dialogPreview = new CN.Common.DialogPreview();
 			// The dialog is initialised against this report's menu item before the layout and data
 			// are attached.
-			dialogPreview.Init(bDataBound: false, (IClient)MenuStrip_Tool_Print_ReporterM, "DialogPreview");
+			dialogPreview.Init(false, (IClient)MenuStrip_Tool_Print_ReporterM, "DialogPreview");
 			// The layout is loaded from the stored text rather than a file, so any change to the
 			// report design lives in the stored record.
 			dialogPreview.Report.LoadReportDefinition(new System.IO.StringReader(text));
@@ -290,11 +290,11 @@ namespace DORLADOR.Fi.BmFile
 		{
 			if (e.NewValue != null)
 			{
-				if (!e.NewValue.IsInited) e.NewValue.Init(bDataBound: false, (IClient)MenuStrip_Tool_Print, "Tool_Print_ReporterN");
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, (IClient)MenuStrip_Tool_Print, "Tool_Print_ReporterN");
 				e.NewValue.Name = "Tool_Print_ReporterN";
 				e.NewValue.Body.Text = "应付工资清查登记表15";
 				e.NewValue.Click += MenuStrip_Tool_Print_ReporterN_Click;
-				MenuStrip_Tool_Print.DropDownItems.Add((CN.Common.IControl)(object)e.NewValue);
+				MenuStrip_Tool_Print.DropDownItems.Add(e.NewValue);
 			}
 		}
 
@@ -350,7 +350,7 @@ namespace DORLADOR.Fi.BmFile
 			// Must match the dataset name in the stored layout.
 			dataTable2.TableName = "TABLE0";
 			CN.Common.DialogPreview dialogPreview = new CN.Common.DialogPreview();
-			dialogPreview.Init(bDataBound: false, (IClient)MenuStrip_Tool_Print_ReporterN, "DialogPreview");
+			dialogPreview.Init(false, (IClient)MenuStrip_Tool_Print_ReporterN, "DialogPreview");
 			dialogPreview.Report.LoadReportDefinition(new System.IO.StringReader(text));
 			Microsoft.Reporting.WinForms.ReportDataSource item = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", dataTable2);
 			dialogPreview.Report.DataSources.Add(item);
@@ -407,11 +407,11 @@ namespace DORLADOR.Fi.BmFile
 		{
 			if (e.NewValue != null)
 			{
-				if (!e.NewValue.IsInited) e.NewValue.Init(bDataBound: false, (IClient)MenuStrip_Tool_Print, "Tool_Print_ReporterO");
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, (IClient)MenuStrip_Tool_Print, "Tool_Print_ReporterO");
 				e.NewValue.Name = "Tool_Print_ReporterO";
 				e.NewValue.Body.Text = "应付福利费清查登记表16";
 				e.NewValue.Click += MenuStrip_Tool_Print_ReporterO_Click;
-				MenuStrip_Tool_Print.DropDownItems.Add((CN.Common.IControl)(object)e.NewValue);
+				MenuStrip_Tool_Print.DropDownItems.Add(e.NewValue);
 			}
 		}
 
@@ -467,7 +467,7 @@ namespace DORLADOR.Fi.BmFile
 			// Must match the dataset name in the stored layout.
 			dataTable2.TableName = "TABLE0";
 			CN.Common.DialogPreview dialogPreview = new CN.Common.DialogPreview();
-			dialogPreview.Init(bDataBound: false, (IClient)MenuStrip_Tool_Print_ReporterO, "DialogPreview");
+			dialogPreview.Init(false, (IClient)MenuStrip_Tool_Print_ReporterO, "DialogPreview");
 			dialogPreview.Report.LoadReportDefinition(new System.IO.StringReader(text));
 			Microsoft.Reporting.WinForms.ReportDataSource item = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", dataTable2);
 			dialogPreview.Report.DataSources.Add(item);
@@ -524,11 +524,11 @@ namespace DORLADOR.Fi.BmFile
 		{
 			if (e.NewValue != null)
 			{
-				if (!e.NewValue.IsInited) e.NewValue.Init(bDataBound: false, (IClient)MenuStrip_Tool_Print, "Tool_Print_ReporterP");
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, (IClient)MenuStrip_Tool_Print, "Tool_Print_ReporterP");
 				e.NewValue.Name = "Tool_Print_ReporterP";
 				e.NewValue.Body.Text = "一事一议资金清查登记表17";
 				e.NewValue.Click += MenuStrip_Tool_Print_ReporterP_Click;
-				MenuStrip_Tool_Print.DropDownItems.Add((CN.Common.IControl)(object)e.NewValue);
+				MenuStrip_Tool_Print.DropDownItems.Add(e.NewValue);
 			}
 		}
 
@@ -584,7 +584,7 @@ namespace DORLADOR.Fi.BmFile
 			// Must match the dataset name in the stored layout.
 			dataTable2.TableName = "TABLE0";
 			CN.Common.DialogPreview dialogPreview = new CN.Common.DialogPreview();
-			dialogPreview.Init(bDataBound: false, (IClient)MenuStrip_Tool_Print_ReporterP, "DialogPreview");
+			dialogPreview.Init(false, (IClient)MenuStrip_Tool_Print_ReporterP, "DialogPreview");
 			dialogPreview.Report.LoadReportDefinition(new System.IO.StringReader(text));
 			Microsoft.Reporting.WinForms.ReportDataSource item = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", dataTable2);
 			dialogPreview.Report.DataSources.Add(item);
@@ -641,11 +641,11 @@ namespace DORLADOR.Fi.BmFile
 		{
 			if (e.NewValue != null)
 			{
-				if (!e.NewValue.IsInited) e.NewValue.Init(bDataBound: false, (IClient)MenuStrip_Tool_Print, "Tool_Print_ReporterQ");
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, (IClient)MenuStrip_Tool_Print, "Tool_Print_ReporterQ");
 				e.NewValue.Name = "Tool_Print_ReporterQ";
 				e.NewValue.Body.Text = "专项应付款清查登记表18";
 				e.NewValue.Click += MenuStrip_Tool_Print_ReporterQ_Click;
-				MenuStrip_Tool_Print.DropDownItems.Add((CN.Common.IControl)(object)e.NewValue);
+				MenuStrip_Tool_Print.DropDownItems.Add(e.NewValue);
 			}
 		}
 

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Data;
 using System.IO;
-using System.ComponentModel.Design;
 using CN.Common;
 using Microsoft.Reporting.WinForms;
 using DORLADOR.Fi.BmL.Base;

@@ -25,7 +25,7 @@ namespace DORLADOR.Fi.BmFile
 				{
 					// Init runs only on an item that has not been initialised yet, which lets an
 					// item initialised elsewhere be assigned here without a second Init.
-					e.NewValue.Init(set: false, MenuStrip_Tool_Print, "Tool_Print_ReporterC");
+					e.NewValue.Init(false, MenuStrip_Tool_Print, "Tool_Print_ReporterC");
 				}
 				e.NewValue.Name = "Tool_Print_ReporterC";
 				e.NewValue.Body.Text = "应收款项清查登记表3";
@@ -127,7 +127,7 @@ namespace DORLADOR.Fi.BmFile
             //加载RDLC报表数据
             DataSource.TableName = "TABLE0";
             DialogPreview DialogPreview = new DialogPreview();//写死报表显示窗体直接打开，不走MDI窗体了
-            DialogPreview.Init(set: false, MenuStrip_Tool_Print_ReporterC, "DialogPreview");
+            DialogPreview.Init(false, MenuStrip_Tool_Print_ReporterC, "DialogPreview");
             // The definition has to be loaded before the data source is added. The name TABLE0
             // given here must match both the table name set above and the dataset name used in the
             // stored RDLC, or the report will find no data.
@@ -197,7 +197,7 @@ namespace DORLADOR.Fi.BmFile
 			{
 				if (!e.NewValue.IsInited)
 				{
-					e.NewValue.Init(set: false, MenuStrip_Tool_Print, "Tool_Print_ReporterD");
+					e.NewValue.Init(false, MenuStrip_Tool_Print, "Tool_Print_ReporterD");
 				}
 				e.NewValue.Name = "Tool_Print_ReporterD";
 				e.NewValue.Body.Text = "库存物资清查登记表4";
@@ -272,7 +272,7 @@ namespace DORLADOR.Fi.BmFile
             //加载RDLC报表数据
             DataSource.TableName = "TABLE0";
             DialogPreview DialogPreview = new DialogPreview();//写死报表显示窗体直接打开，不走MDI窗体了
-            DialogPreview.Init(set: false, MenuStrip_Tool_Print_ReporterD, "DialogPreview");
+            DialogPreview.Init(false, MenuStrip_Tool_Print_ReporterD, "DialogPreview");
             DialogPreview.Report.LoadReportDefinition(new StringReader(rdlc));
             ReportDataSource item = new ReportDataSource("TABLE0", DataSource);
             DialogPreview.Report.DataSources.Add(item);
@@ -329,7 +329,7 @@ namespace DORLADOR.Fi.BmFile
 			{
 				if (!e.NewValue.IsInited)
 				{
-					e.NewValue.Init(set: false, MenuStrip_Tool_Print, "Tool_Print_ReporterE");
+					e.NewValue.Init(false, MenuStrip_Tool_Print, "Tool_Print_ReporterE");
 				}
 				e.NewValue.Name = "Tool_Print_ReporterE";
 				e.NewValue.Body.Text = "牲畜(禽)资产清查登记表5";
@@ -404,7 +404,7 @@ namespace DORLADOR.Fi.BmFile
             //加载RDLC报表数据
             DataSource.TableName = "TABLE0";
             DialogPreview DialogPreview = new DialogPreview();//写死报表显示窗体直接打开，不走MDI窗体了
-            DialogPreview.Init(set: false, MenuStrip_Tool_Print_ReporterE, "DialogPreview");
+            DialogPreview.Init(false, MenuStrip_Tool_Print_ReporterE, "DialogPreview");
             DialogPreview.Report.LoadReportDefinition(new StringReader(rdlc));
             ReportDataSource item = new ReportDataSource("TABLE0", DataSource);
             DialogPreview.Report.DataSources.Add(item);
@@ -461,7 +461,7 @@ namespace DORLADOR.Fi.BmFile
 			{
 				if (!e.NewValue.IsInited)
 				{
-					e.NewValue.Init(set: false, MenuStrip_Tool_Print, "Tool_Print_ReporterF");
+					e.NewValue.Init(false, MenuStrip_Tool_Print, "Tool_Print_ReporterF");
 				}
 				e.NewValue.Name = "Tool_Print_ReporterF";
 				e.NewValue.Body.Text = "林木资产清查登记表6";
@@ -536,7 +536,7 @@ namespace DORLADOR.Fi.BmFile
             //加载RDLC报表数据
             DataSource.TableName = "TABLE0";
             DialogPreview DialogPreview = new DialogPreview();//写死报表显示窗体直接打开，不走MDI窗体了
-            DialogPreview.Init(set: false, MenuStrip_Tool_Print_ReporterF, "DialogPreview");
+            DialogPreview.Init(false, MenuStrip_Tool_Print_ReporterF, "DialogPreview");
             DialogPreview.Report.LoadReportDefinition(new StringReader(rdlc));
             ReportDataSource item = new ReportDataSource("TABLE0", DataSource);
             DialogPreview.Report.DataSources.Add(item);
@@ -593,7 +593,7 @@ namespace DORLADOR.Fi.BmFile
 			{
 				if (!e.NewValue.IsInited)
 				{
-					e.NewValue.Init(set: false, MenuStrip_Tool_Print, "Tool_Print_ReporterG");
+					e.NewValue.Init(false, MenuStrip_Tool_Print, "Tool_Print_ReporterG");
 				}
 				e.NewValue.Name = "Tool_Print_ReporterG";
 				e.NewValue.Body.Text = "长期投资清查登记表7";
@@ -668,7 +668,7 @@ namespace DORLADOR.Fi.BmFile
             //加载RDLC报表数据
             DataSource.TableName = "TABLE0";
             DialogPreview DialogPreview = new DialogPreview();//写死报表显示窗体直接打开，不走MDI窗体了
-            DialogPreview.Init(set: false, MenuStrip_Tool_Print_ReporterG, "DialogPreview");
+            DialogPreview.Init(false, MenuStrip_Tool_Print_ReporterG, "DialogPreview");
             DialogPreview.Report.LoadReportDefinition(new StringReader(rdlc));
             ReportDataSource item = new ReportDataSource("TABLE0", DataSource);
             DialogPreview.Report.DataSources.Add(item);
@@ -731,7 +731,7 @@ namespace DORLADOR.Fi.BmFile
 			{
 				if (!e.NewValue.IsInited)
 				{
-					e.NewValue.Init(set: false, MenuStrip_Tool_Print, "Tool_Print_ReporterH");
+					e.NewValue.Init(false, MenuStrip_Tool_Print, "Tool_Print_ReporterH");
 				}
 				e.NewValue.Name = "Tool_Print_ReporterH";
 				e.NewValue.Body.Text = "固定资产8";
@@ -792,7 +792,7 @@ namespace DORLADOR.Fi.BmFile
 			{
 				if (!e.NewValue.IsInited)
 				{
-					e.NewValue.Init(set: false, MenuStrip_Tool_Print, "Tool_Print_ReporterI");
+					e.NewValue.Init(false, MenuStrip_Tool_Print, "Tool_Print_ReporterI");
 				}
 				e.NewValue.Name = "Tool_Print_ReporterI";
 				e.NewValue.Body.Text = "在建工程9";

@@ -24,7 +24,7 @@ namespace DORLADOR.Fi.BmFile.Base
                     // Init gets this panel as owner and the property name as key, with
                     // subscribeEvents set to false. The key must match the property name, or the
                     // item is registered under the wrong slot.
-                    e.NewValue.Init(subscribeEvents: false, this, "B92_item");
+                    e.NewValue.Init(false, this, "B92_item");
 				}
 			}
 		}
@@ -89,7 +89,7 @@ namespace DORLADOR.Fi.BmFile.Base
             {
                 if (!e.NewValue.IsInited)
                 {
-                    e.NewValue.Init(subscribeEvents: false, this, "B92");
+                    e.NewValue.Init(false, this, "B92");
                 }
             }
         }
@@ -137,7 +137,7 @@ namespace DORLADOR.Fi.BmFile.Base
                 {
                     // The key "B10_item" has to match this property's name, as in the other
                     // handlers.
-                    e.NewValue.Init(subscribeEvents: false, this, "B10_item");
+                    e.NewValue.Init(false, this, "B10_item");
                 }
             }
         }
@@ -179,7 +179,7 @@ namespace DORLADOR.Fi.BmFile.Base
                 {
                     // The key "B10" ties the label to this property; any copied handler must have
                     // its key changed as well.
-                    e.NewValue.Init(subscribeEvents: false, this, "B10");
+                    e.NewValue.Init(false, this, "B10");
                 }
             }
         }
@@ -217,7 +217,7 @@ namespace DORLADOR.Fi.BmFile.Base
                 {
                     // Init runs only when the item is not yet initialised, and always under the
                     // key "B11_item".
-                    e.NewValue.Init(subscribeEvents: false, this, "B11_item");
+                    e.NewValue.Init(false, this, "B11_item");
                 }
             }
         }
@@ -253,7 +253,7 @@ namespace DORLADOR.Fi.BmFile.Base
                 if (!e.NewValue.IsInited)
                 {
                     // The key is "B11", which distinguishes it from the view item key "B11_item".
-                    e.NewValue.Init(subscribeEvents: false, this, "B11");
+                    e.NewValue.Init(false, this, "B11");
                 }
             }
         }
@@ -288,7 +288,7 @@ namespace DORLADOR.Fi.BmFile.Base
                 if (!e.NewValue.IsInited)
                 {
                     // The key "B12_item" has to match the property that owns this item.
-                    e.NewValue.Init(subscribeEvents: false, this, "B12_item");
+                    e.NewValue.Init(false, this, "B12_item");
                 }
             }
         }
@@ -324,7 +324,7 @@ namespace DORLADOR.Fi.BmFile.Base
                 if (!e.NewValue.IsInited)
                 {
                     // The key "B12" identifies this label during initialisation.
-                    e.NewValue.Init(subscribeEvents: false, this, "B12");
+                    e.NewValue.Init(false, this, "B12");
                 }
             }
         }
@@ -360,7 +360,7 @@ namespace DORLADOR.Fi.BmFile.Base
                 {
                     // The view item is initialised under "B13_item" and has its events left
                     // unsubscribed.
-                    e.NewValue.Init(subscribeEvents: false, this, "B13_item");
+                    e.NewValue.Init(false, this, "B13_item");
                 }
             }
         }
@@ -396,7 +396,7 @@ namespace DORLADOR.Fi.BmFile.Base
                 if (!e.NewValue.IsInited)
                 {
                     // The label is initialised under "B13".
-                    e.NewValue.Init(subscribeEvents: false, this, "B13");
+                    e.NewValue.Init(false, this, "B13");
                 }
             }
         }
@@ -431,7 +431,7 @@ namespace DORLADOR.Fi.BmFile.Base
                 if (!e.NewValue.IsInited)
                 {
                     // The key "B14_item" has to stay the same as the property name.
-                    e.NewValue.Init(subscribeEvents: false, this, "B14_item");
+                    e.NewValue.Init(false, this, "B14_item");
                 }
             }
         }
@@ -467,7 +467,7 @@ namespace DORLADOR.Fi.BmFile.Base
                 if (!e.NewValue.IsInited)
                 {
                     // The label is initialised under "B14".
-                    e.NewValue.Init(subscribeEvents: false, this, "B14");
+                    e.NewValue.Init(false, this, "B14");
                 }
             }
         }
@@ -502,7 +502,7 @@ namespace DORLADOR.Fi.BmFile.Base
                 if (!e.NewValue.IsInited)
                 {
                     // The key "B15_item" has to match this property.
-                    e.NewValue.Init(subscribeEvents: false, this, "B15_item");
+                    e.NewValue.Init(false, this, "B15_item");
                 }
             }
         }
@@ -538,7 +538,7 @@ namespace DORLADOR.Fi.BmFile.Base
                 if (!e.NewValue.IsInited)
                 {
                     // The label is initialised under "B15".
-                    e.NewValue.Init(subscribeEvents: false, this, "B15");
+                    e.NewValue.Init(false, this, "B15");
                 }
             }
         }
@@ -573,7 +573,7 @@ namespace DORLADOR.Fi.BmFile.Base
                 if (!e.NewValue.IsInited)
                 {
                     // The key "B16_item" has to match this property.
-                    e.NewValue.Init(subscribeEvents: false, this, "B16_item");
+                    e.NewValue.Init(false, this, "B16_item");
                 }
             }
         }
@@ -609,7 +609,7 @@ namespace DORLADOR.Fi.BmFile.Base
                 if (!e.NewValue.IsInited)
                 {
                     // The label is initialised under "B16".
-                    e.NewValue.Init(subscribeEvents: false, this, "B16");
+                    e.NewValue.Init(false, this, "B16");
                 }
             }
         }
@@ -644,7 +644,7 @@ namespace DORLADOR.Fi.BmFile.Base
                 if (!e.NewValue.IsInited)
                 {
                     // The key "B17_item" has to match this property.
-                    e.NewValue.Init(subscribeEvents: false, this, "B17_item");
+                    e.NewValue.Init(false, this, "B17_item");
                 }
             }
         }
@@ -680,7 +680,7 @@ namespace DORLADOR.Fi.BmFile.Base
                 if (!e.NewValue.IsInited)
                 {
                     // The label is initialised under "B17".
-                    e.NewValue.Init(subscribeEvents: false, this, "B17");
+                    e.NewValue.Init(false, this, "B17");
                 }
             }
         }
@@ -715,7 +715,7 @@ namespace DORLADOR.Fi.BmFile.Base
                 if (!e.NewValue.IsInited)
                 {
                     // The key "B18_item" has to match this property.
-                    e.NewValue.Init(subscribeEvents: false, this, "B18_item");
+                    e.NewValue.Init(false, this, "B18_item");
                 }
             }
         }
@@ -751,7 +751,7 @@ namespace DORLADOR.Fi.BmFile.Base
                 if (!e.NewValue.IsInited)
                 {
                     // The label is initialised under "B18".
-                    e.NewValue.Init(subscribeEvents: false, this, "B18");
+                    e.NewValue.Init(false, this, "B18");
                 }
             }
         }
@@ -786,7 +786,7 @@ namespace DORLADOR.Fi.BmFile.Base
                 if (!e.NewValue.IsInited)
                 {
                     // The key "B19_item" has to match this property.
-                    e.NewValue.Init(subscribeEvents: false, this, "B19_item");
+                    e.NewValue.Init(false, this, "B19_item");
                 }
             }
         }
@@ -822,7 +822,7 @@ namespace DORLADOR.Fi.BmFile.Base
                 if (!e.NewValue.IsInited)
                 {
                     // The label is initialised under "B19".
-                    e.NewValue.Init(subscribeEvents: false, this, "B19");
+                    e.NewValue.Init(false, this, "B19");
                 }
             }
         }
@@ -857,7 +857,7 @@ namespace DORLADOR.Fi.BmFile.Base
                 if (!e.NewValue.IsInited)
                 {
                     // The key "B20_item" has to match this property.
-                    e.NewValue.Init(subscribeEvents: false, this, "B20_item");
+                    e.NewValue.Init(false, this, "B20_item");
                 }
             }
         }
@@ -893,7 +893,7 @@ namespace DORLADOR.Fi.BmFile.Base
                 if (!e.NewValue.IsInited)
                 {
                     // The label is initialised under "B20".
-                    e.NewValue.Init(subscribeEvents: false, this, "B20");
+                    e.NewValue.Init(false, this, "B20");
                 }
             }
         }

@@ -79,7 +79,7 @@ namespace DORLADOR.Fi.BmFile.Base
         AyTextBox _TBR;
         DateTimeBox _BLSJ;
         AyMulTextBox _SCRIPT;
-        EditTree _AtEditTree;
+        DORLADOR.Fi.BmFile.At.EditTree _AtEditTree;
 
         /// <summary>
         /// The link buttons have an item slot and a control but no caption label. Their order here

@@ -70,7 +70,7 @@ namespace DORLADOR.Fi.BmFile.Log
                 // A control that was already initialised, for example one moved in from elsewhere,
                 // keeps its existing binding instead of being initialised twice.
                 if (!e.NewValue.IsInited)
-                    e.NewValue.Init(delayInit: false, client: this, propertyName: "VIE");
+                    e.NewValue.Init(false, client: this, "VIE");
             }
         }
     #endregion VIE
@@ -125,7 +125,7 @@ namespace DORLADOR.Fi.BmFile.Log
                 // The property name passed here must match the property exactly. Renaming the
                 // property without changing this string would bind the control under the old name.
                 if (!e.NewValue.IsInited)
-                    e.NewValue.Init(delayInit: false, client: this, propertyName: "DIR_item");
+                    e.NewValue.Init(false, client: this, "DIR_item");
             }
         }
     #endregion DIR_item
@@ -175,7 +175,7 @@ namespace DORLADOR.Fi.BmFile.Log
             if (e.NewValue != null)
             {
                 if (!e.NewValue.IsInited)
-                    e.NewValue.Init(delayInit: false, client: this, propertyName: "DIR_label");
+                    e.NewValue.Init(false, client: this, "DIR_label");
             }
         }
     #endregion DIR_label
@@ -226,7 +226,7 @@ namespace DORLADOR.Fi.BmFile.Log
             if (e.NewValue != null)
             {
                 if (!e.NewValue.IsInited)
-                    e.NewValue.Init(delayInit: false, client: this, propertyName: "DIR");
+                    e.NewValue.Init(false, client: this, "DIR");
             }
         }
     #endregion DIR
@@ -276,7 +276,7 @@ namespace DORLADOR.Fi.BmFile.Log
             if (e.NewValue != null)
             {
                 if (!e.NewValue.IsInited)
-                    e.NewValue.Init(delayInit: false, client: this, propertyName: "PATH_item");
+                    e.NewValue.Init(false, client: this, "PATH_item");
             }
         }
     #endregion PATH_item
@@ -323,7 +323,7 @@ namespace DORLADOR.Fi.BmFile.Log
             if (e.NewValue != null)
             {
                 if (!e.NewValue.IsInited)
-                    e.NewValue.Init(delayInit: false, client: this, propertyName: "PATH_label");
+                    e.NewValue.Init(false, client: this, "PATH_label");
             }
         }
     #endregion PATH_label
@@ -374,7 +374,7 @@ namespace DORLADOR.Fi.BmFile.Log
             if (e.NewValue != null)
             {
                 if (!e.NewValue.IsInited)
-                    e.NewValue.Init(delayInit: false, client: this, propertyName: "PATH");
+                    e.NewValue.Init(false, client: this, "PATH");
             }
         }
     #endregion PATH
@@ -423,7 +423,7 @@ namespace DORLADOR.Fi.BmFile.Log
             if (e.NewValue != null)
             {
                 if (!e.NewValue.IsInited)
-                    e.NewValue.Init(delayInit: false, client: this, propertyName: "SN_item");
+                    e.NewValue.Init(false, client: this, "SN_item");
             }
         }
     #endregion SN_item
@@ -469,7 +469,7 @@ namespace DORLADOR.Fi.BmFile.Log
             if (e.NewValue != null)
             {
                 if (!e.NewValue.IsInited)
-                    e.NewValue.Init(delayInit: false, client: this, propertyName: "SN_label");
+                    e.NewValue.Init(false, client: this, "SN_label");
             }
         }
     #endregion SN_label
@@ -517,7 +517,7 @@ namespace DORLADOR.Fi.BmFile.Log
             if (e.NewValue != null)
             {
                 if (!e.NewValue.IsInited)
-                    e.NewValue.Init(delayInit: false, client: this, propertyName: "SN");
+                    e.NewValue.Init(false, client: this, "SN");
             }
         }
     #endregion SN
@@ -565,7 +565,7 @@ namespace DORLADOR.Fi.BmFile.Log
             if (e.NewValue != null)
             {
                 if (!e.NewValue.IsInited)
-                    e.NewValue.Init(delayInit: false, client: this, propertyName: "STA_item");
+                    e.NewValue.Init(false, client: this, "STA_item");
             }
         }
     #endregion STA_item
@@ -612,7 +612,7 @@ namespace DORLADOR.Fi.BmFile.Log
             if (e.NewValue != null)
             {
                 if (!e.NewValue.IsInited)
-                    e.NewValue.Init(delayInit: false, client: this, propertyName: "STA_label");
+                    e.NewValue.Init(false, client: this, "STA_label");
             }
         }
     #endregion STA_label
@@ -661,7 +661,7 @@ namespace DORLADOR.Fi.BmFile.Log
             if (e.NewValue != null)
             {
                 if (!e.NewValue.IsInited)
-                    e.NewValue.Init(delayInit: false, client: this, propertyName: "STA");
+                    e.NewValue.Init(false, client: this, "STA");
             }
         }
     #endregion STA
@@ -708,7 +708,7 @@ namespace DORLADOR.Fi.BmFile.Log
             if (e.NewValue != null)
             {
                 if (!e.NewValue.IsInited)
-                    e.NewValue.Init(delayInit: false, client: this, propertyName: "PERIODUUID_item");
+                    e.NewValue.Init(false, client: this, "PERIODUUID_item");
             }
         }
     #endregion PERIODUUID_item
@@ -754,7 +754,7 @@ namespace DORLADOR.Fi.BmFile.Log
             if (e.NewValue != null)
             {
                 if (!e.NewValue.IsInited)
-                    e.NewValue.Init(delayInit: false, client: this, propertyName: "PERIODUUID_label");
+                    e.NewValue.Init(false, client: this, "PERIODUUID_label");
             }
         }
     #endregion PERIODUUID_label
@@ -802,7 +802,7 @@ namespace DORLADOR.Fi.BmFile.Log
             if (e.NewValue != null)
             {
                 if (!e.NewValue.IsInited)
-                    e.NewValue.Init(delayInit: false, client: this, propertyName: "PERIODUUID");
+                    e.NewValue.Init(false, client: this, "PERIODUUID");
             }
         }
     #endregion PERIODUUID
@@ -848,7 +848,7 @@ namespace DORLADOR.Fi.BmFile.Log
             if (e.NewValue != null)
             {
                 if (!e.NewValue.IsInited)
-                    e.NewValue.Init(delayInit: false, client: this, propertyName: "POSITIONUUID_item");
+                    e.NewValue.Init(false, client: this, "POSITIONUUID_item");
             }
         }
     #endregion POSITIONUUID_item
@@ -894,7 +894,7 @@ namespace DORLADOR.Fi.BmFile.Log
             if (e.NewValue != null)
             {
                 if (!e.NewValue.IsInited)
-                    e.NewValue.Init(delayInit: false, client: this, propertyName: "POSITIONUUID_label");
+                    e.NewValue.Init(false, client: this, "POSITIONUUID_label");
             }
         }
     #endregion POSITIONUUID_label
@@ -942,7 +942,7 @@ namespace DORLADOR.Fi.BmFile.Log
             if (e.NewValue != null)
             {
                 if (!e.NewValue.IsInited)
-                    e.NewValue.Init(delayInit: false, client: this, propertyName: "POSITIONUUID");
+                    e.NewValue.Init(false, client: this, "POSITIONUUID");
             }
         }
     #endregion POSITIONUUID
@@ -988,7 +988,7 @@ namespace DORLADOR.Fi.BmFile.Log
             if (e.NewValue != null)
             {
                 if (!e.NewValue.IsInited)
-                    e.NewValue.Init(delayInit: false, client: this, propertyName: "HOST_item");
+                    e.NewValue.Init(false, client: this, "HOST_item");
             }
         }
     #endregion HOST_item
@@ -1034,7 +1034,7 @@ namespace DORLADOR.Fi.BmFile.Log
             if (e.NewValue != null)
             {
                 if (!e.NewValue.IsInited)
-                    e.NewValue.Init(delayInit: false, client: this, propertyName: "HOST_label");
+                    e.NewValue.Init(false, client: this, "HOST_label");
             }
         }
     #endregion HOST_label
@@ -1082,7 +1082,7 @@ namespace DORLADOR.Fi.BmFile.Log
             if (e.NewValue != null)
             {
                 if (!e.NewValue.IsInited)
-                    e.NewValue.Init(delayInit: false, client: this, propertyName: "HOST");
+                    e.NewValue.Init(false, client: this, "HOST");
             }
         }
     #endregion HOST
