@@ -55,6 +55,5 @@ namespace CN.Common
             IsInited = true;
         }
 
-        public bool SameRef(AyColumnHeader other) { return ReferenceEquals(this, other); }
     }
 }

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace CN.Common
 {
-    public partial class FormMdi
+    public partial class FormMdi : IClient
     {
         public object CurrentMdi
         {

@@ -79,7 +79,7 @@ namespace CN.Common
                 FormGridView.MenuStrip = menu;
             }
             else if (!HasMxMdi) split.Panel2Collapsed = true;
-            OnMenuStripChanged(new PropertyChangeArgs<AyMenuStrip>(null, menu));
+            MenuStrip = menu;
         }
 
         /// <summary>Opens the window on rows of its table given by UUID: the form shows the first, the grid its detail rows.</summary>
