@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using CN.Common;
 using Xunit;
 
@@ -80,6 +81,24 @@ namespace DORLADOR.Tests.Fi
             Assert.Equal("2021", Convert.ToString(rows.Rows[0]["YEAR"]));
             Assert.Equal(0m, ToolObject.ParseDecimal(rows.Rows[0]["S38"], -1m));
             Assert.Equal(0, Runings.DefaultDB.Query("SELECT UUID FROM TorriRiaBase WHERE HOST=@p0", town).Rows.Count);
+        }
+
+        // J19: 复制上年 copies last year's rows of the same unit (DEPCDIR) into this return, with this YEAR.
+        [Fact]
+        public void CopyOldYearTakesLastYearsRowsOfTheUnit()
+        {
+            TestDb.Create();
+            string host = TestDb.AddRow("BmI2", "Base", "VIE", "Plan", "YEAR", "2022", "DEPCDIR", "D01", "LM8", "单位", "STATUS", "草稿");
+            TestDb.AddRow("BmI2", "Base", "VIE", "Doc2021", "LM8", "单位", "YEAR", "2021", "DEPCDIR", "D01", "S1", "a");
+            TestDb.AddRow("BmI2", "Base", "VIE", "Doc2021", "LM8", "单位", "YEAR", "2021", "DEPCDIR", "D01", "S1", "b");
+            TestDb.AddRow("BmI2", "Base", "VIE", "Doc2021", "LM8", "单位", "YEAR", "2021", "DEPCDIR", "D02", "S1", "c");
+            TestDb.AddRow("BmI2", "Base", "VIE", "Doc2021", "LM8", "单位", "YEAR", "2020", "DEPCDIR", "D01", "S1", "d");
+            var grid = new DORLADOR.Fi.BmI2.Base.Doc2021EditGrid { MemoryRow = new MemoryRow { { "HOST", host } } };
+            grid.DBReload();
+            grid.Tool_Copyoldyear();
+
+            var rows = Runings.DefaultDB.Query("SELECT S1, YEAR FROM BmI2Base WHERE HOST=@p0 ORDER BY S1", host);
+            Assert.Equal(new[] { "a2022", "b2022" }, rows.Rows.Cast<System.Data.DataRow>().Select(r => r["S1"] + "" + r["YEAR"]).ToArray());
         }
     }
 }
