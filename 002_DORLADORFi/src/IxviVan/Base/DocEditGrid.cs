@@ -3419,7 +3419,7 @@ namespace DORLADOR.Fi.IxviVan.Base
             // the click handler's error log.
             int year = int.Parse((string)entity1.Row["YEAR"]) - 1;
             //拿到mx数据1
-            ModView view1 = ModTable.DBSeach("*","GalneTraBase", " YEAR='"+year, null, null, 0, 0);
+            ModView view1 = ModTable.DBSeach("*","GalneTraBase", " YEAR='"+year+"'", null, null, 0, 0);
               
                 // Comparison runs only when both the current and the previous-year views have
                 // rows. Otherwise the code goes straight to saving.
