@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
 using System.IO;
+using System.Linq;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using NPOI.HSSF.UserModel;
@@ -181,12 +182,13 @@ namespace DORLADOR.Daemon
             return null;
         }
 
-        /// <summary>Numbers go in as numbers (codes with a leading zero stay text), everything else as text.</summary>
+        /// <summary>Numbers go in as numbers (codes with a leading zero and numbers of more than 15 digits, such as
+        /// the 18-digit UUIDs, stay text: a double would round them), everything else as text.</summary>
         private void SetValue(ICell cell, object value)
         {
             string text = value == null || value is DBNull ? "" : Convert.ToString(value, CultureInfo.InvariantCulture);
             double number;
-            bool leadingZero = text.Length > 1 && text[0] == '0' && text[1] != '.';
+            bool leadingZero = text.Length > 1 && text[0] == '0' && text[1] != '.' || text.Count(char.IsDigit) > 15;
             if (!leadingZero && double.TryParse(text, NumberStyles.Float, CultureInfo.InvariantCulture, out number))
                 cell.SetCellValue(number);
             else

@@ -24,28 +24,28 @@ namespace DORLADOR.Tests.Daemon
             return host.DefaultView[0];
         }
 
-        [Fact] // J40: cover row and the return's rows of each listed sub-table, other returns left out
-        public void J40_WholeReturnToPlainWorkbook()
+        [Fact] // J40: 导出合并表 of a FAFile P2021 return (its Save dialog answered): the two sub-tables' rows of the return, 18-digit UUIDs as text
+        public void J40_ReturnExportedFromHostPanel()
         {
-            Database("CREATE TABLE FAMcBase(" + Columns + ")", "CREATE TABLE FAMdBase(" + Columns + ")",
-                "INSERT INTO FAMcBase(UUID,HOST,SN,TITLE,S1) VALUES ('c2','H1','2','合计','12.5'),('c1','H1','1','明细','001'),('x','H2','1','别的','9')");
-            ExpReportToExcel exp = new ExpReportToExcel
-            {
-                ExcelTemplatePath = ".Export.FAFile.P2021.", HostUuid = "H1", CoverRow = Host("草稿"),
-                SourceDataFromModTableList = new List<string> { "FAMc", "FAMd" }, FileName = TempFile(".xlsx"),
-            };
-            Assert.Contains("导出完成", Answer(exp.WriteToNewExcelFile).Single());
+            TestDb.Create();
+            string ret = TestDb.AddRow("FAFile", "Base", "VIE", "P2021", "STATUS", "草稿", "YEAR", "2021");
+            TestDb.AddRow("FAMc", "Base", "HOST", ret, "SN", "1", "TITLE", "经营收入", "S1", "1200.5");
+            TestDb.AddRow("FAMd", "Base", "HOST", ret, "SN", "1", "TITLE", "固定资产", "S1", "88000", "S3", "012");
+            TestDb.AddRow("FAMd", "Base", "HOST", "other", "TITLE", "别的");
+            var window = new DORLADOR.FA.FAFile.P2021EditPanel();
+            window.Open(ret);
+            string file = TempFile(".xlsx");
 
-            IWorkbook book = Read(exp.FileName);
-            Assert.Equal(new[] { "封面", "FAMc", "FAMd" }, Enumerable.Range(0, book.NumberOfSheets).Select(i => book.GetSheetAt(i).SheetName));
-            Assert.Equal("示例村2021", book.GetSheet("封面").GetRow(1).GetCell(1).StringCellValue);
-            ISheet famc = book.GetSheet("FAMc");
-            Assert.Equal(2, famc.LastRowNum);
-            int title = Enumerable.Range(0, 15).First(c => famc.GetRow(0).GetCell(c).StringCellValue == "TITLE");
-            Assert.Equal("明细", famc.GetRow(1).GetCell(title).StringCellValue);
-            Assert.Equal("001", famc.GetRow(1).GetCell(title + 1).StringCellValue);
-            Assert.Equal(12.5, famc.GetRow(2).GetCell(title + 1).NumericCellValue);
-            Assert.Equal(0, book.GetSheet("FAMd").LastRowNum);
+            Assert.Contains("导出完成！\r\n" + file, Answer(() => SaveAs(file, window.Tool_ExpoetAllReport)));
+            IWorkbook book = Read(file);
+            Func<string, int, string, string> cell = (sheet, row, column) =>
+            {
+                IRow head = book.GetSheet(sheet).GetRow(0);
+                return book.GetSheet(sheet).GetRow(row).GetCell(Enumerable.Range(0, head.LastCellNum).First(c => head.GetCell(c).StringCellValue == column)).ToString();
+            };
+            Assert.Equal(new[] { "经营收入", "1200.5", ret }, new[] { cell("FAMc", 1, "TITLE"), cell("FAMc", 1, "S1"), cell("FAMc", 1, "HOST") });
+            Assert.Equal(new[] { "固定资产", "88000", "012" }, new[] { cell("FAMd", 1, "TITLE"), cell("FAMd", 1, "S1"), cell("FAMd", 1, "S3") });
+            Assert.Equal(1, book.GetSheet("FAMd").LastRowNum);
         }
 
         [Fact] // J41: one report grid ("ReFile-ReA") into its template from PrefsBase; rows below the template row move down

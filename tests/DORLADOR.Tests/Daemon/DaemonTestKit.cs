@@ -87,5 +87,32 @@ namespace DORLADOR.Tests.Daemon
             }
             return texts;
         }
+
+        /// <summary>Runs the action and answers the Save dialog it shows with the file (types it into the name box, presses Save).</summary>
+        public static void SaveAs(string file, Action action)
+        {
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += delegate
+                {
+                    foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                    {
+                        List<Control> all = Controls(form).ToList();
+                        Button save = all.OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "Save");
+                        ComboBox name = all.OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
+                        if (save == null || name == null || !form.Visible) continue;
+                        name.Text = file;
+                        save.PerformClick();
+                    }
+                };
+                timer.Start();
+                action();
+            }
+        }
+
+        static IEnumerable<Control> Controls(Control parent)
+        {
+            return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Controls(c)));
+        }
     }
 }
