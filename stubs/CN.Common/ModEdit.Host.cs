@@ -30,6 +30,23 @@ namespace CN.Common
             if (row != null) BindHostForm(e.Control, row);
         }
 
+        /// <summary>Saves the rows of the forms made in the MxMdi / PanelMdi tabs (a tab never shown has no form).</summary>
+        void SaveTabs()
+        {
+            foreach (var mdi in new[] { mxMdi, panelMdi })
+            {
+                if (mdi == null) continue;
+                foreach (Control form in mdi.Forms)
+                {
+                    if (form == FormEditPanel || form == FormGridView) continue;
+                    var grid = form as FormGridView;
+                    if (grid != null && grid.ModView != null) grid.File_Save(grid.ModView, true);
+                    var panel = form as FormEditPanel;
+                    if (panel != null) panel.File_Save(true);
+                }
+            }
+        }
+
         /// <summary>Gives a tab's form the return as its host and loads the return's rows of the tab's table.</summary>
         public void BindHostForm(Control form, DataRowView row)
         {

@@ -110,13 +110,14 @@ namespace CN.Common
 
         public void File_Save() { File_Save((object)null); }
 
-        /// <summary>Saves the opened row and the grid's rows.</summary>
+        /// <summary>Saves the opened row, the grid's rows and the rows of the forms in the window's tabs.</summary>
         public void File_Save(object quiet)
         {
             Validate();
             if (FormEditPanel != null) FormEditPanel.File_Save(true);
             else if (ModView != null) { ModView.EndEdit(); ModTable.DBSave(ModView); }
             if (FormGridView != null && FormGridView.ModView != null) FormGridView.File_Save(FormGridView.ModView, true);
+            SaveTabs();
             Runings.DefaultDB.SavePending();
         }
 
