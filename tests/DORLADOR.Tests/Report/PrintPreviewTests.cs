@@ -1,54 +1,43 @@
-using System;
 using System.Data;
 using System.Drawing;
-using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using CN.Common;
-using Microsoft.Reporting.WinForms;
+using DORLADOR.Tests.Daemon;
 using Xunit;
 
 namespace DORLADOR.Tests.Report
 {
     public class PrintPreviewTests
     {
-        // J39: a table report as the print tools hand it over: the seeded RDLC of its key, the rows
-        // as TABLE0 and the ZEWM column filled with the QR image; the preview shows them.
+        // J39: FAFile's 表四 print tool on a return with two rows hands the preview the return's rows
+        // (TABLE0, by SN) with the ZEWM column filled with the QR image; with the report's key gone it
+        // shows the code's message instead.
         [Fact]
-        public void PrintShowsTable0RowsWithQrImages()
+        public void TablePrintToolShowsTheReturnsRowsWithQr()
         {
             TestDb.Create();
-            var def = Runings.ReporterSet.TableBase.DBRead(".FA.FAFile.P2020.FAMd.");
-            string rdlc = Runings.ReporterSet.TableBase.DBBlobLoadString(def["DATA"].ToString());
+            string ret = TestDb.AddRow("FAFile", "Base", "VIE", "P2021", "STATUS", "草稿", "YEAR", "2021");
+            TestDb.AddRow("FAMd", "Base", "HOST", ret, "SN", "2", "LM1", "乙");
+            TestDb.AddRow("FAMd", "Base", "HOST", ret, "SN", "1", "LM1", "甲");
+            TestDb.AddRow("FAMd", "Base", "HOST", "another", "SN", "3", "LM1", "丙");
+            var window = new DORLADOR.FA.FAFile.P2021EditPanel();
+            window.Open(ret);
 
-            var dt = new DataTable();
-            dt.Columns.Add("SN");
-            dt.Columns.Add("NAME");
-            dt.Rows.Add("1", "甲");
-            dt.Rows.Add("2", "乙");
-            dt.Columns.Add("ZEWM", typeof(string));
-            string code = AyCodeTool.createAyCode("DORLADOR", "R1", "");
-            foreach (DataRow r in dt.Rows) r["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, code));
-            dt.TableName = "TABLE0";
-
-            var dlg = new DialogPreview();
-            dlg.Init(false, new ToolStripMenuItem("年综表四"), "DialogPreview");
-            dlg.Report.LoadReportDefinition(new StringReader(rdlc));
-            dlg.Report.DataSources.Add(new ReportDataSource("TABLE0", dt));
-            dlg.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
-            dlg.ShowDesktop();
+            window.Tool_Print_ReporterA();
+            var dlg = Application.OpenForms.OfType<DialogPreview>().Last();
             try
             {
                 var grid = (DataGridView)dlg.Controls.Find("TABLE0", true)[0];
-                Assert.Equal(2, grid.Rows.Count);
-                Assert.Equal("乙", grid.Rows[1].Cells["NAME"].Value);
+                Assert.Equal(new[] { "甲", "乙" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["LM1"].Value));
                 var qr = Assert.IsAssignableFrom<Image>(grid.Rows[1].Cells["ZEWM"].Value);
                 Assert.Equal(qr.Width, qr.Height);
-                Assert.Equal("DORLADOR:R1", code);
             }
-            finally
-            {
-                dlg.Close();
-            }
+            finally { dlg.Close(); }
+
+            Runings.DefaultDB.Query("DELETE FROM ReporterSetBase WHERE PATH='.FA.FAFile.P2020.FAMd.'");
+            var shown = DaemonTestKit.Answer(() => window.Tool_Print_ReporterA());
+            Assert.Equal(new[] { "读取（.FA.FAFile.P2020.FAMd.）的报表不存在！" }, shown);
         }
     }
 }
