@@ -48,8 +48,8 @@ namespace DORLADOR.Fi.BmFile.Base
     /// </summary>
     protected override void Sync(DataRowView row, TreeNode treeNode) {
       base.Sync(row, treeNode);
-      // The direct cast throws if TID is null or not a boxed int.
-      int tid = (int)row[@"TID"];
+      // TID (the level) is stored as text, so it is converted, not cast.
+      int tid = Convert.ToInt32(row[@"TID"]);
       // The checks match VIE exactly and case-sensitively; a row of any other kind keeps the text
       // set by the base Sync.
       if("Type".Equals(row["VIE"].ToString()))
