@@ -98,7 +98,7 @@ namespace DORLADOR.Tests.Fi
 
         // On a P2021 unit return: J23 合并数据 adds the BmU2 amounts to the BmU rows (refused without BmU rows);
         // J25 差异检查 marks the return's IxviVan row 平衡通过 when no figure grew 10 % over last year's
-        // GalneTra row (figures it lacks are not compared); J18 删除数据 deletes the return's Doc rows.
+        // GalneTra row (every figure compared with last year's); J18 删除数据 deletes the return's Doc rows.
         [Fact]
         public void UnitReturnCombineCheckAndDelete()
         {
@@ -113,8 +113,9 @@ namespace DORLADOR.Tests.Fi
             Assert.Equal(new object[] { "zc01", "资产", "7" }, new[] { sum["BH1"], sum["S1"], sum["S6"] });
             Assert.Equal(200m, D(sum["S4"]));
 
-            TestDb.AddRow("GalneTra", "Base", "YEAR", "2020", "S1", "耕地", "S3", "100", "S5", "100");
-            string check = TestDb.AddRow("IxviVan", "Base", "VIE", "Doc", "HOST", ret, "S3", "105", "S5", "90", "S20", "3");
+            var figures = Enumerable.Range(1, 38).SelectMany(i => new[] { "S" + i, "100" });
+            TestDb.AddRow("GalneTra", "Base", new[] { "YEAR", "2020" }.Concat(figures).ToArray());
+            string check = TestDb.AddRow("IxviVan", "Base", new[] { "VIE", "Doc", "HOST", ret }.Concat(Enumerable.Range(1, 38).SelectMany(i => new[] { "S" + i, i == 3 ? "105" : i == 5 ? "90" : "100" })).ToArray());
             Assert.Empty(Run(window.IxviVanBase.Tool_Check));
             Assert.Equal("平衡通过", Rows("IxviVanBase", "UUID='" + check + "'")[0]["STATUS"]);
 

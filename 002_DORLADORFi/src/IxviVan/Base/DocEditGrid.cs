@@ -3451,8 +3451,6 @@ namespace DORLADOR.Fi.IxviVan.Base
                             // The change is relative to last year's figure. For example, 105
                             // against 100 gives 0.05, which counts as balanced, and 110 against
                             // 100 gives 0.1, which does not.
-                            // A figure with no last-year value (0) has nothing to compare with (it divided by zero).
-                            if (x1 == 0) continue;
                             x = (l - x1) / x1;
                             
                             // Only a change below 0.1 is treated as balanced. A drop of any size
