@@ -22,28 +22,8 @@ namespace CN.Common
 
         static ModView ShowListPicker(Control owner, string modName, string tableName, string[] uuids, bool several)
         {
-            var list = new FormListView { ModName = modName, TableName = tableName, Title = "选择" };
-            list.Where = "UUID IN (" + string.Join(",", uuids.Select(u => "'" + u.Replace("'", "''") + "'")) + ")";
-            if (uuids.Length == 0) list.Where = "1=0";
-            list.ListView.MultiSelect = several;
-            list.DBReload();
-            using (var dialog = new DialogInput())
-            {
-                dialog.Init(false, owner);
-                dialog.Title = "选择";
-                dialog.Size = new System.Drawing.Size(700, 500);
-                var buttons = new Panel { Dock = DockStyle.Bottom, Height = 30 };
-                dialog.Controls.Remove(dialog.cmd_accept);
-                dialog.Controls.Remove(dialog.cmd_cancel);
-                buttons.Controls.Add(dialog.cmd_accept);
-                buttons.Controls.Add(dialog.cmd_cancel);
-                dialog.Controls.Add(list);
-                dialog.Controls.Add(buttons);
-                list.RowActivated += (s, e) => dialog.DialogResult = DialogResult.OK;
-                if (dialog.ShowDialog(owner == null ? null : owner.FindForm(), null) != DialogResult.OK) return null;
-                var rows = list.GetActivatedRows();
-                return rows.Count > 0 ? rows : null;
-            }
+            string where = uuids.Length == 0 ? "1=0" : "UUID IN (" + string.Join(",", uuids.Select(u => "'" + u.Replace("'", "''") + "'")) + ")";
+            return Pick(owner, modName, tableName, where, several);
         }
     }
 }

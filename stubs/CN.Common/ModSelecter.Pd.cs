@@ -41,7 +41,13 @@ namespace CN.Common
 
         static ModView ShowPicker(Control owner, string modName, string tableName, bool several)
         {
-            var list = new FormListView { ModName = modName, TableName = tableName, Title = "选择" };
+            return Pick(owner, modName, tableName, null, several);
+        }
+
+        /// <summary>The modal list of the table's rows (those of the where clause, when given).</summary>
+        static ModView Pick(Control owner, string modName, string tableName, string where, bool several)
+        {
+            var list = new FormListView { ModName = modName, TableName = tableName, Title = "选择", Where = where };
             list.ListView.MultiSelect = several;
             list.DBReload();
             using (var dialog = new DialogInput())
