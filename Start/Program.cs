@@ -16,6 +16,8 @@ namespace DORLADOR.Start
         public static int Main(string[] args)
         {
             Application.EnableVisualStyles();
+            // As the .NET default: an error in a window's handler is shown and the program goes on.
+            Application.ThreadException += (s, e) => { new Engineer(null).LogError(e.Exception); MessageBox.Show(e.Exception.Message); };
             Setup(ConfigurationManager.AppSettings["Database"], ConfigurationManager.AppSettings["User"], ConfigurationManager.AppSettings["IsAdmin"]);
             var desktop = new Desktop();
             if (args.Length > 0) desktop.Load += (s, e) => desktop.Show(args[0]);

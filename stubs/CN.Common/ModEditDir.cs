@@ -10,7 +10,7 @@ namespace CN.Common
     public partial class ModEditDir : AyForm
     {
         readonly AyMenuStrip menu = new AyMenuStrip();
-        readonly SplitContainer split = new SplitContainer { Dock = DockStyle.Fill, SplitterDistance = 220 };
+        readonly SplitContainer split = new SplitContainer { Size = new System.Drawing.Size(1000, 600), SplitterDistance = 220, FixedPanel = FixedPanel.Panel1, Dock = DockStyle.Fill };
         FormMdi treeMdi, viewMdi;
 
         public ModEditDir()
@@ -122,7 +122,7 @@ namespace CN.Common
 
     public partial class ModSeacher : AyForm
     {
-        readonly SplitContainer split = new SplitContainer { Dock = DockStyle.Fill, SplitterDistance = 220 };
+        readonly SplitContainer split = new SplitContainer { Size = new System.Drawing.Size(1000, 600), SplitterDistance = 220, FixedPanel = FixedPanel.Panel1, Dock = DockStyle.Fill };
         FormMdi treeMdi, viewMdi;
 
         public ModSeacher() { Controls.Add(split); }
