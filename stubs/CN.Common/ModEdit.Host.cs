@@ -20,6 +20,7 @@ namespace CN.Common
             }
             mxMdi.FormAdded -= HostForm_Added;
             mxMdi.FormAdded += HostForm_Added;
+            FollowTabMenu();
             if (row == null) return;
             foreach (Control form in mxMdi.Forms) BindHostForm(form, row);
         }
