@@ -63,6 +63,7 @@ namespace CN.Common
             if (current == null) return;
             current.EndEdit();
             ModTable.DBSave(current);
+            Current = current;
         }
 
         public void AddControl(object control) { if (control is Control) Controls.Add((Control)control); }
