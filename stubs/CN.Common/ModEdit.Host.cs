@@ -43,6 +43,7 @@ namespace CN.Common
                     if (grid != null && grid.ModView != null) grid.File_Save(grid.ModView, true);
                     var panel = form as FormEditPanel;
                     if (panel != null) panel.File_Save(true);
+                    (form as FormTreeContainer)?.StagePanel?.File_Save(true);
                 }
             }
         }

@@ -255,6 +255,7 @@ namespace CN.Common
                     }
                     else
                     {
+                        if (dt.Columns.Contains("PATH") && Convert.ToString(Get(r, "DIR")) != "") r["PATH"] = Convert.ToString(r["DIR"]) + r["UUID"] + ".";
                         string sql = "INSERT OR REPLACE INTO " + Name + " (" + string.Join(",", cols.Select(c => "\"" + c.ColumnName + "\"")) + ") VALUES (" + string.Join(",", cols.Select((c, i) => "@p" + i)) + ")";
                         DataDB.Execute(cn, sql, cols.Select(c => ToText(r[c])).ToArray());
                     }
