@@ -37,14 +37,13 @@ namespace DORLADOR.Tests.Fi
         public void NextStepOnUnitReturn()
         {
             var db = TestDb.Create();
-            db.Query("INSERT INTO TemplateBase (UUID, PATH) VALUES ('tplDraft', '.BmFile.Base.P2021.Edit.'), ('tplEdit', '.BmFile.Base.P2021.Read.Proc.Edit.')");
             string ret = TestDb.AddRow("BmFile", "Base", "VIE", "P2021", "STATUS", "草稿", "YEAR", "2021");
             var window = new DORLADOR.Fi.BmFile.P2021EditPanel();
             window.Open(ret);
             Assert.Contains("办理成功", Run(window.Tool_CustomSendNext));
-            Assert.Equal("tplDraft", Read(ret, "OWNERUUID"));
+            Assert.Equal("tplBmFileP2021Draft", Read(ret, "OWNERUUID"));
             Run(window.Tool_CustomSendNext);
-            Assert.Equal("tplEdit", Read(ret, "OWNERUUID"));
+            Assert.Equal("tplBmFileP2021Edit", Read(ret, "OWNERUUID"));
         }
 
         // J32: 退回 on the 年中 return hands the shown return back to its creator.

@@ -42,7 +42,6 @@ namespace DORLADOR.Tests.Host
             db.Query("UPDATE FAFileBase SET OWNERUUID = @p0 WHERE UUID = @p1", "tplFAFileP2021Edit", ret);
             TestDb.AddRow("FAMd", "Base", "HOST", ret, "VIE", "Doc2021", "LM1", "合计");
             TestDb.AddRow("FAMd", "Base", "HOST", ret, "VIE", "Doc2021", "LM1", "明细");
-            db.Query("INSERT INTO TemplateBase (UUID, PATH) VALUES (@p0, @p1)", "tplFAMdDoc2021", ".FAMd.Base.Doc2021.Edit.");
             var window = new P2021EditPanel();
             window.Open(ret);
 
@@ -53,7 +52,7 @@ namespace DORLADOR.Tests.Host
             Assert.Contains("办理成功", Run(((DORLADOR.FA.FAMd.Base.Doc2021EditGrid)window.FAMdBaseButton.Form).Tool_CustomSendNext));
             var rows = db.GetOrAdd("FAMd", "Base").DBSeachMx(null, ret, null).Cast<DataRowView>().ToList();
             Assert.Equal(2, rows.Count);
-            Assert.All(rows, r => Assert.Equal("tplFAMdDoc2021", r["OWNERUUID"]));
+            Assert.All(rows, r => Assert.Equal("tplFAMdDoc2021Draft", r["OWNERUUID"]));
         }
 
         // J34: a 社区 return's 填报单位 is picked among the AccBlan communities (VIE Org) only while it is 草稿 / 退回修改;
