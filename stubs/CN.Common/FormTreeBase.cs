@@ -30,11 +30,11 @@ namespace CN.Common
 
         public DataRowView SelectedRow { get { return TreeView.SelectedNode?.Tag as DataRowView; } }
 
-        /// <summary>Labels a node: the title, else the number.</summary>
+        /// <summary>Labels a node: the title, else the unit of a return (DEPTITLE) or its level (LM1), else the number.</summary>
         protected virtual void Sync(DataRowView row, TreeNode treeNode)
         {
-            string title = Convert.ToString(row["TITLE"]);
-            treeNode.Text = title != "" ? title : Convert.ToString(row["CDIR"]);
+            treeNode.Text = new[] { "TITLE", "DEPTITLE", "LM1", "CDIR" }.Where(c => row.Row.Table.Columns.Contains(c))
+                .Select(c => Convert.ToString(row[c])).FirstOrDefault(t => t != "") ?? "";
         }
 
         /// <summary>Reads the directory rows (those that are no detail rows of a host) and builds the tree.</summary>

@@ -39,6 +39,13 @@ namespace CN.Common
             root.Expand();
         }
 
+        /// <summary>Reads the rows again: those of the return once the container shows one.</summary>
+        public override void DBReload()
+        {
+            if (HostUuid == null) base.DBReload();
+            else ShowHost(HostUuid);
+        }
+
         void ShowStage()
         {
             if (StagePanel != null) { stage.Controls.Remove(StagePanel); StagePanel.Dispose(); StagePanel = null; }

@@ -23,6 +23,7 @@ namespace CN.Common
             FollowTabMenu();
             if (row == null) return;
             foreach (Control form in mxMdi.Forms) BindHostForm(form, row);
+            if (panelMdi != null) foreach (Control form in panelMdi.Forms) (form as FormTreeContainer)?.ShowHost(Convert.ToString(row["UUID"]));
         }
 
         void HostForm_Added(object sender, ControlEventArgs e)
