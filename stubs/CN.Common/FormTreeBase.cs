@@ -30,10 +30,10 @@ namespace CN.Common
 
         public DataRowView SelectedRow { get { return TreeView.SelectedNode?.Tag as DataRowView; } }
 
-        /// <summary>Labels a node: the title, else the unit of a return (DEPTITLE) or its level (LM1), else the number.</summary>
+        /// <summary>Labels a node: the title, else the unit of a return (DEPTITLE) or of a register (GRPTITLE) or its level (LM1), else the number.</summary>
         protected virtual void Sync(DataRowView row, TreeNode treeNode)
         {
-            treeNode.Text = new[] { "TITLE", "DEPTITLE", "LM1", "CDIR" }.Where(c => row.Row.Table.Columns.Contains(c))
+            treeNode.Text = new[] { "TITLE", "DEPTITLE", "GRPTITLE", "LM1", "CDIR" }.Where(c => row.Row.Table.Columns.Contains(c))
                 .Select(c => Convert.ToString(row[c])).FirstOrDefault(t => t != "") ?? "";
         }
 
