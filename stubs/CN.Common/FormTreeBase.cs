@@ -18,7 +18,7 @@ namespace CN.Common
 
         public TreeView TreeView { get; private set; }
 
-        public ModView ModView { get; private set; }
+        public ModView ModView { get; protected set; }
 
         public event EventHandler SelectedChanged;
 
