@@ -32,6 +32,7 @@ namespace CN.Common
                 foreach (var item in Items)
                     item.Value = current != null && current.Row.Table.Columns.Contains(item.Name) ? Convert.ToString(current[item.Name]) : "";
                 OnCurrentChanged(EventArgs.Empty);
+                CurrentChanged?.Invoke(this, EventArgs.Empty);
             }
         }
 

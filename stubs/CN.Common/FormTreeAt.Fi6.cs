@@ -17,15 +17,24 @@ namespace CN.Common
             TreeView.ContextMenuStrip.Items.Add("另存为", null, (s, e) => Run(SaveFile));
         }
 
-        /// <summary>The UUID of the row of the form the tree sits in.</summary>
-        string HostUuid
+        FormEditPanel hostForm;
+
+        /// <summary>The form the tree sits in; the tree follows its row.</summary>
+        FormEditPanel HostForm
         {
             get
             {
-                for (Control c = Parent; c != null; c = c.Parent)
-                    if (c is FormEditPanel) return ((FormEditPanel)c).Current == null ? null : Convert.ToString(((FormEditPanel)c).Current["UUID"]);
-                return null;
+                Control c = Parent;
+                while (c != null && !(c is FormEditPanel)) c = c.Parent;
+                if (c != null && c != hostForm) { hostForm = (FormEditPanel)c; hostForm.CurrentChanged += (s, e) => DBReload(); }
+                return hostForm;
             }
+        }
+
+        /// <summary>The UUID of the row of the form the tree sits in.</summary>
+        string HostUuid
+        {
+            get { return HostForm?.Current == null ? null : Convert.ToString(HostForm.Current["UUID"]); }
         }
 
         public override void DBReload()
@@ -40,6 +49,12 @@ namespace CN.Common
         {
             base.OnVisibleChanged(e);
             if (Visible && Runings.DefaultDB != null) DBReload();
+        }
+
+        protected override void OnParentChanged(EventArgs e)
+        {
+            base.OnParentChanged(e);
+            _ = HostForm; // follows the row of the form it is put in
         }
 
         public void AddFile(string file)
