@@ -66,7 +66,7 @@ namespace CN.Common
         public Control Show(string typeName)
         {
             var t = WindowTypes().FirstOrDefault(x => x.FullName == typeName);
-            if (t == null) return ShowForm(typeName);
+            if (t == null) throw new ArgumentException("找不到窗口 " + typeName);
             return AddTab((Control)Activator.CreateInstance(t));
         }
 

@@ -68,7 +68,6 @@ namespace CN.Common
             menu.Items.Insert(0, file);
             Tree.SelectedChanged += (s, e) => ShowList();
             List.RowActivated += (s, e) => Run(File_Open);
-            AddViewForms();
             Tree.MenuStrip = menu;
             List.MenuStrip = menu;
             MenuStrip = menu;
@@ -148,7 +147,6 @@ namespace CN.Common
         {
             base.AfterInitializeComponent();
             if (Runings.DefaultDB != null) Engineer.DBReloadAll();
-            AddFind();
         }
     }
 
