@@ -38,6 +38,9 @@ namespace CN.Common
 
         protected virtual void OnCurrentChanged(EventArgs e) { }
 
+        /// <summary>The form shows another row (the forms inside it, such as the 附件 tree, follow it).</summary>
+        public event EventHandler CurrentChanged;
+
         /// <summary>An item's value changed: it goes into the column of the item's name in the current row.</summary>
         public void OnValueChanged(object sender, ConvertEventArgs e)
         {

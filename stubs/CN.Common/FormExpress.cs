@@ -9,12 +9,15 @@ namespace CN.Common
         public FormExpress()
         {
             var split = new SplitContainer { Dock = DockStyle.Fill, Orientation = Orientation.Horizontal };
-            split.Panel1.Controls.Add(new DataGridView { Dock = DockStyle.Fill, DataSource = VieTable, ReadOnly = true });
+            split.Panel1.Controls.Add(VieGrid = new DataGridView { Dock = DockStyle.Fill, DataSource = VieTable, ReadOnly = true });
             split.Panel2.Controls.Add(new DataGridView { Dock = DockStyle.Fill, DataSource = ColumnTable, ReadOnly = true });
             Controls.Add(split);
         }
 
         public VieTable VieTable { get; } = new VieTable();
+
+        /// <summary>The grid of the registered views.</summary>
+        public DataGridView VieGrid { get; private set; }
 
         public ColumnTable ColumnTable { get; } = new ColumnTable();
 

@@ -13,8 +13,8 @@ namespace CN.Common
         public FormTreeAt()
         {
             TreeView.ContextMenuStrip = new ContextMenuStrip();
-            TreeView.ContextMenuStrip.Items.Add("添加附件", null, (s, e) => Run(() => { using (var d = new OpenFileDialog()) if (d.ShowDialog() == DialogResult.OK) AddFile(d.FileName); }));
-            TreeView.ContextMenuStrip.Items.Add("另存为", null, (s, e) => Run(SaveFile));
+            TreeView.ContextMenuStrip.Items.Add("添加附件", null, (s, e) => { using (var d = new OpenFileDialog()) if (d.ShowDialog() == DialogResult.OK) AddFile(d.FileName); });
+            TreeView.ContextMenuStrip.Items.Add("另存为", null, (s, e) => SaveFile());
         }
 
         FormEditPanel hostForm;
@@ -77,12 +77,6 @@ namespace CN.Common
             if (row == null) return;
             using (var d = new SaveFileDialog { FileName = Convert.ToString(row["TITLE"]) })
                 if (d.ShowDialog() == DialogResult.OK) File.WriteAllBytes(d.FileName, Convert.FromBase64String(Convert.ToString(row["DATA"])));
-        }
-
-        void Run(Action action)
-        {
-            try { action(); }
-            catch (Exception error) { Engineer.LogError(error); MessageBox.Show(error.Message); }
         }
     }
 }

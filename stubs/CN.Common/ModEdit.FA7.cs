@@ -14,11 +14,7 @@ namespace CN.Common
             base.OnLoad(e);
             var file = menu.Items.Count > 0 ? menu.Items[0] as ToolStripMenuItem : null;
             if (file != null && GetType().Assembly.GetType(GetType().Namespace + "." + TableName + ".InfoPanel") != null && !file.DropDownItems.ContainsKey("File_Info"))
-                file.DropDownItems.Add(new ToolStripMenuItem("属性", null, (s, a) =>
-                {
-                    try { File_Info(); }
-                    catch (Exception error) { Engineer.LogError(error); MessageBox.Show(error.Message); }
-                }) { Name = "File_Info" });
+                file.DropDownItems.Add(new ToolStripMenuItem("属性", null, (s, a) => File_Info()) { Name = "File_Info" });
         }
 
         /// <summary>Shows the opened row in the table's InfoPanel, read-only; returns the panel (null: no row).</summary>

@@ -18,13 +18,10 @@ namespace CN.Common
             if (ViewMdi == null) return;
             foreach (var panel in ViewMdi.Forms.OfType<FormExpress>().ToList())
             {
-                var grid = panel.Controls.OfType<SplitContainer>().First().Panel1.Controls.OfType<DataGridView>().First();
-                grid.CellDoubleClick += (s, a) =>
+                panel.VieGrid.CellDoubleClick += (s, a) =>
                 {
-                    var vie = a.RowIndex >= 0 ? grid.Rows[a.RowIndex].DataBoundItem as DataRowView : null;
-                    if (vie == null) return;
-                    try { Seach(panel, Convert.ToString(vie["WHERE"])); }
-                    catch (Exception error) { Engineer.LogError(error); MessageBox.Show(error.Message); }
+                    var vie = a.RowIndex >= 0 ? panel.VieGrid.Rows[a.RowIndex].DataBoundItem as DataRowView : null;
+                    if (vie != null) Seach(panel, Convert.ToString(vie["WHERE"]));
                 };
             }
         }

@@ -1,16 +1,21 @@
-// Replacement of the CN.Common framework: a single row view taken as a view of that row.
+// Replacement of the CN.Common framework: a single row view taken as a view of that row (new ModView(row), or
+// the row view given where a view is asked for).
 using System.Data;
 
 namespace CN.Common
 {
     public partial class ModView
     {
+        public ModView(DataRowView row) : this(row == null ? null : row.Row.Table.Clone())
+        {
+            if (row == null) return;
+            ModTable = (row.DataView as ModView)?.ModTable;
+            Add(row);
+        }
+
         public static implicit operator ModView(DataRowView row)
         {
-            if (row == null) return null;
-            var view = new ModView(row.Row.Table.Clone()) { ModTable = (row.DataView as ModView)?.ModTable };
-            view.Add(row);
-            return view;
+            return row == null ? null : new ModView(row);
         }
     }
 }
