@@ -1,9 +1,43 @@
 // Members of DocEditGrid that its other pieces use and that stand in no file of the first commit, written after
-// the pattern of the class's own column members (Default, Has, property, event, change handler).
+// the pattern of the class's own column members (Default, Has, property, event, change handler). DefineComponent
+// switches on the grid's own columns (after FAMd Doc2021EditGrid).
 namespace DORLADOR.FA.FAMn.Base
 {
     public partial class DocEditGrid
     {
+        protected override void DefineComponent()
+        {
+            base.DefineComponent();
+            HasSTATUS = true;
+            HasLXMC = true;
+            HasDRAFTIDCARD = true;
+            HasDEPCDIR = true;
+            HasDEPTITLE = true;
+            HasS1 = true;
+            HasS2 = true;
+            HasS3 = true;
+            HasS4 = true;
+            HasS5 = true;
+            HasS6 = true;
+            HasS7 = true;
+            HasS8 = true;
+            HasS9 = true;
+            HasS10 = true;
+            HasS11 = true;
+            HasS19 = true;
+            HasS20 = true;
+            HasS21 = true;
+            HasS22 = true;
+            HasS23 = true;
+            HasS24 = true;
+            HasS25 = true;
+            HasS26 = true;
+            HasS27 = true;
+            HasS28 = true;
+            HasS29 = true;
+            HasS30 = true;
+        }
+
         #region S19
         protected virtual CN.Common.AyDataGridViewTextBoxColumn DefaultS19()
         {
