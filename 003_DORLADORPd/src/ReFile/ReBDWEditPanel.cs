@@ -768,9 +768,9 @@ namespace DORLADOR.Pd.ReFile
                 return;
             }
             //2. 查询报表数据
-            System.Data.DataTable _ReportDataTable = Runings.DefaultDB.DBSqlQuery("*", "ReFileReA", "HOST='" + this.FormTab.Current["UUID"]?.ToString()?.Replace("'", "''") + "'", null, null, "SN");
+            System.Data.DataTable _ReportDataTable = Runings.DefaultDB.DBSqlQuery("*", "ReFileReB", "HOST='" + this.FormTab.Current["UUID"]?.ToString()?.Replace("'", "''") + "'", null, null, "SN");
             // The code column is added to a copy, so the table returned by the query keeps its
-            // original columns. Rows come from ReFileReA filtered on HOST equal to the current
+            // original columns. Rows come from ReFileReB filtered on HOST equal to the current
             // UUID, with single quotes doubled, and are ordered by SN.
             System.Data.DataTable _ReportDataTable2 = _ReportDataTable.Copy();
             #region 添加报告二维码
@@ -971,9 +971,9 @@ namespace DORLADOR.Pd.ReFile
                 return;
             }
             //2. 查询报表数据
-            System.Data.DataTable _ReportDataTable = Runings.DefaultDB.DBSqlQuery("*", "ReFileReA", "HOST='" + this.FormTab.Current["UUID"]?.ToString()?.Replace("'", "''") + "'", null, null, "SN");
+            System.Data.DataTable _ReportDataTable = Runings.DefaultDB.DBSqlQuery("*", "ReFileReB", "HOST='" + this.FormTab.Current["UUID"]?.ToString()?.Replace("'", "''") + "'", null, null, "SN");
             // The code column is added to a copy, so the table returned by the query keeps its
-            // original columns. Rows come from ReFileReA filtered on HOST equal to the current
+            // original columns. Rows come from ReFileReB filtered on HOST equal to the current
             // UUID, with single quotes doubled, and are ordered by SN.
             System.Data.DataTable _ReportDataTable2 = _ReportDataTable.Copy();
             #region 添加报告二维码
