@@ -51,7 +51,7 @@ namespace DORLADOR.FA.FAFile.Base
 		private GroupLinkLabel _B7;
 		private PanelViewItem _AtEditTree_item;
 		private AyLabel _AtEditTree_label;
-		private EditTree _AtEditTree;
+		private DORLADOR.FA.FAFile.At.EditTree _AtEditTree;
 		private PanelView _Panel2;
         #endregion
         public DB2021EditPanel()
@@ -2463,9 +2463,9 @@ namespace DORLADOR.FA.FAFile.Base
 			}
 		}
 
-		protected virtual EditTree DefaultAtEditTree()
+		protected virtual DORLADOR.FA.FAFile.At.EditTree DefaultAtEditTree()
 		{
-			return new EditTree();
+			return new DORLADOR.FA.FAFile.At.EditTree();
 		}
 
 		public bool HasAtEditTree
@@ -2482,7 +2482,7 @@ namespace DORLADOR.FA.FAFile.Base
 			}
 		}
 
-		public EditTree AtEditTree
+		public DORLADOR.FA.FAFile.At.EditTree AtEditTree
 		{
 			get
 			{
@@ -2492,16 +2492,16 @@ namespace DORLADOR.FA.FAFile.Base
 			{
 				if (_AtEditTree == value)
 					return;
-				var e = new PropertyChangeArgs<EditTree>(_AtEditTree, value);
+				var e = new PropertyChangeArgs<DORLADOR.FA.FAFile.At.EditTree>(_AtEditTree, value);
 				_AtEditTree = value;
 				OnAtEditTreeChanged(e);
 				AtEditTreeChanged?.Invoke(this, e);
 			}
 		}
 
-		public event PropertyChangeHandler<EditTree> AtEditTreeChanged;
+		public event PropertyChangeHandler<DORLADOR.FA.FAFile.At.EditTree> AtEditTreeChanged;
 
-		protected virtual void OnAtEditTreeChanged(PropertyChangeArgs<EditTree> e)
+		protected virtual void OnAtEditTreeChanged(PropertyChangeArgs<DORLADOR.FA.FAFile.At.EditTree> e)
 		{
 			if (e.OldValue != null)
 			{

@@ -42,7 +42,7 @@ namespace DORLADOR.FA.FAFz.Base
 		private AyMulTextBox _SCRIPT;
 		private PanelViewItem _AtEditTree_item;
 		private AyLabel _AtEditTree_label;
-		private EditTree _AtEditTree;
+		private DORLADOR.FA.FAFz.At.EditTree _AtEditTree;
 		
 		
 		protected override string DefaultDesignPath()
@@ -1842,12 +1842,12 @@ namespace DORLADOR.FA.FAFz.Base
 			}
 		}
 		
-		protected virtual EditTree DefaultAtEditTree()
+		protected virtual DORLADOR.FA.FAFz.At.EditTree DefaultAtEditTree()
 		{
-			return new EditTree();
+			return new DORLADOR.FA.FAFz.At.EditTree();
 		}
 		
-		public EditTree AtEditTree
+		public DORLADOR.FA.FAFz.At.EditTree AtEditTree
 		{
 			get
 			{
@@ -1858,7 +1858,7 @@ namespace DORLADOR.FA.FAFz.Base
 				if(this._AtEditTree == value) return;
 				var oldValue = _AtEditTree;
 				_AtEditTree = value;
-				var e = new PropertyChangeArgs<EditTree>(oldValue, value);
+				var e = new PropertyChangeArgs<DORLADOR.FA.FAFz.At.EditTree>(oldValue, value);
 				this.OnAtEditTreeChanged(e);
 				if(this.AtEditTreeChanged != null) this.AtEditTreeChanged(this, e);
 			}
@@ -1877,9 +1877,9 @@ namespace DORLADOR.FA.FAFz.Base
 			}
 		}
 		
-		public event PropertyChangeHandler<EditTree> AtEditTreeChanged;
+		public event PropertyChangeHandler<DORLADOR.FA.FAFz.At.EditTree> AtEditTreeChanged;
 		
-		protected virtual void OnAtEditTreeChanged(PropertyChangeArgs<EditTree> e)
+		protected virtual void OnAtEditTreeChanged(PropertyChangeArgs<DORLADOR.FA.FAFz.At.EditTree> e)
 		{
 			if(e.OldValue != null)
 			{
