@@ -1,5 +1,5 @@
 // Replacement of the CN.Common framework: the tab button of a host area (MxMdi): its title, and the
-// delegates that make its form when the tab is first shown.
+// delegates that make its form when the tab is added.
 using System.Windows.Forms;
 
 namespace CN.Common
@@ -20,7 +20,7 @@ namespace CN.Common
 
         object form;
 
-        /// <summary>The form: made by FormNew/FormCreator when first asked for (a link may show a tab never opened).</summary>
+        /// <summary>The form: made by FormNew/FormCreator when first asked for.</summary>
         public object Form { get { return CreateForm(); } }
 
         public bool IsInited { get; set; }

@@ -55,13 +55,19 @@ namespace CN.Common
             string host = MemoryRow.GetString("HOST");
             if (host != null) ModView = ModTable.DBSeachMx(null, host, null);
             else ModView = ModTable.DBSeach("*", ModTable.Name, string.IsNullOrEmpty(VieName) ? null : "VIE='" + VieName.Replace("'", "''") + "'");
-            Reput();
+            Bind(false);
         }
 
-        public override void Reput()
+        /// <summary>Shows the rows again; a host's rows with no unsaved edit first take what the database holds (a
+        /// tool may have saved them through a view of its own).</summary>
+        public override void Reput() { Bind(true); }
+
+        void Bind(bool read)
         {
             if (grid == null) return;
             grid.DataSource = null;
+            string host = MemoryRow.GetString("HOST");
+            if (read && host != null && ModTable != null && ModView != null && ModView.Table.GetChanges() == null) ModView.Add(ModTable.DBSeachMx(null, host, null));
             grid.DataSource = ModView;
         }
 

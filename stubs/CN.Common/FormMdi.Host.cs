@@ -7,7 +7,7 @@ namespace CN.Common
 {
     public partial class FormMdi
     {
-        /// <summary>Raised when a form is put into a tab (at once, or when a button's tab is first shown).</summary>
+        /// <summary>Raised when a form is put into a tab (a button's form when its tab is added).</summary>
         public event ControlEventHandler FormAdded;
 
         internal void OnFormAdded(Control form)

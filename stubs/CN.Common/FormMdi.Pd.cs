@@ -1,5 +1,5 @@
 // Replacement of the CN.Common framework: tabs of a host area made from FormButtons; a tab's form is made
-// when the tab is first shown.
+// with its tab (the host's tools use the forms of tabs never shown).
 using System.Windows.Forms;
 
 namespace CN.Common
@@ -12,20 +12,13 @@ namespace CN.Common
             {
                 var page = new TabPage(button.TitleItem.Body.Text) { Tag = button };
                 owner.TabPages.Add(page);
-                owner.Selected -= ShowButtonForm;
-                owner.Selected += ShowButtonForm;
-                if (owner.TabPages.Count == 1) Fill(page);
+                Fill(page);
             }
 
             public void RemoveButton(FormButton button)
             {
                 foreach (TabPage page in owner.TabPages)
                     if (page.Tag == button) { owner.TabPages.Remove(page); break; }
-            }
-
-            void ShowButtonForm(object sender, TabControlEventArgs e)
-            {
-                if (e.TabPage != null) Fill(e.TabPage);
             }
 
             void Fill(TabPage page)

@@ -32,7 +32,7 @@ namespace CN.Common
             if (row != null) BindHostForm(e.Control, row);
         }
 
-        /// <summary>Saves the rows of the forms made in the MxMdi / PanelMdi tabs (a tab never shown has no form).</summary>
+        /// <summary>Saves the rows of the forms made in the MxMdi / PanelMdi tabs.</summary>
         void SaveTabs()
         {
             foreach (var mdi in new[] { mxMdi, panelMdi })

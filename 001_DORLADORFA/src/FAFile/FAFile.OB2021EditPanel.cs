@@ -1102,9 +1102,6 @@ namespace DORLADOR.FA.FAFile
 
             //加载各表的Base表
             FAMaBase.Tool_CustomNew();
-            // Every grid property is read directly here, so each grid must already exist.
-            // NewFAMxBase creates them when their form is first opened. If a sheet was never
-            // opened, its grid property is still null at this point.
             FAMbBase.Tool_CustomNew();
             FAMgBase.Tool_CustomNew();
             BellaBexBase.Tool_CustomNew();

@@ -138,8 +138,6 @@ namespace DORLADOR.FA.FAFile
             }
             //建立新行
             this.FAMdBase.Tool_CustomNew();
-            // Every grid must already exist here. A table whose grid was never opened throws at
-            // this point, and the click handler logs the exception.
             this.FAMeBase.Tool_CustomNew();
             this.FAMkBase.Tool_CustomNew();
             this.FAMmBase.Tool_CustomNew();

@@ -1109,8 +1109,6 @@ namespace DORLADOR.FA.FAFile {
 		        MessageBox.Show("此表不是“草稿”或退回状态，不能办理！");
 		        return;
 		    }
-		    // Each sub-grid adds its own rows. All six grids must have been created, because a
-		    // grid that was never opened is null here.
 		    FAMdBase.Tool_CustomNew();
 		    FAMeBase.Tool_CustomNew();
 		    FAMkBase.Tool_CustomNew();

@@ -1058,8 +1058,6 @@ namespace DORLADOR.FA.FAFile
 				return;
 			}
 
-			// Each grid must already have been created by opening its tab. A grid that is still
-			// null throws here, and the click handler logs it.
 			FAMcBase.Tool_CustomNew();
 			FAMdBase.Tool_CustomNew();
 			FAMeBase.Tool_CustomNew();
