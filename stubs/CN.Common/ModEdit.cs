@@ -100,6 +100,7 @@ namespace CN.Common
                 FormGridView.DBReload();
             }
             BindHost(row);
+            FormEditPanel?.RaiseShown();
             RaiseShown();
         }
 

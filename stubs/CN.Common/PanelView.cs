@@ -59,12 +59,16 @@ namespace CN.Common
             Arrange();
         }
 
-        /// <summary>Each control takes its span of the columns of the panel's width.</summary>
+        /// <summary>Each control takes its span of the columns of the panel's width; an item with a label is never
+        /// narrower than twice its label (panels of 300 columns give their fields spans of 1 to 3).</summary>
         void Arrange()
         {
             int width = Math.Max(300, grid.ClientSize.Width - 8);
             foreach (Control c in grid.Controls)
-                c.Width = width * (c.Tag is int ? (int)c.Tag : 1) / columnsCount - c.Margin.Horizontal;
+            {
+                var label = (c as PanelViewItemBase)?.Label as Control;
+                c.Width = Math.Max(width * (c.Tag is int ? (int)c.Tag : 1) / columnsCount, label == null ? 0 : 2 * label.Width) - c.Margin.Horizontal;
+            }
         }
 
         public void DeleteItem(object item)

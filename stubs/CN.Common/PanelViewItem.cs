@@ -16,6 +16,7 @@ namespace CN.Common
             ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 120));
             ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100));
             ColumnStyles.Add(new ColumnStyle(SizeType.AutoSize));
+            RowStyles.Add(new RowStyle(SizeType.Percent, 100));
             Dock = DockStyle.Fill;
             Margin = new Padding(1);
         }
@@ -81,12 +82,18 @@ namespace CN.Common
             }
         }
 
+        bool locked, ownReadOnly;
+
+        /// <summary>Locks the item, or gives it back the read-only state its form set on its box (a cover form's
+        /// OnShown keeps STATUS read-only for a non-administrator).</summary>
         public bool ReadOnly
         {
             set
             {
                 var t = control as TextBoxBase;
-                if (t != null) t.ReadOnly = value;
+                if (t != null && !locked) ownReadOnly = t.ReadOnly;
+                locked = value;
+                if (t != null) t.ReadOnly = value || ownReadOnly;
                 else if (control is Control) ((Control)control).Enabled = !value;
                 if (tailer is Control) ((Control)tailer).Enabled = !value;
             }
