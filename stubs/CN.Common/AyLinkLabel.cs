@@ -5,6 +5,11 @@ namespace CN.Common
     {
         public bool IsInited { get; set; }
 
+        /// <summary>Mono's LinkLabel draws and hit-tests its text only where TopLeft puts it (with MiddleRight it shows
+        /// nothing or one character and takes no click): the label keeps TopLeft, and an item sizes it to its text and
+        /// anchors it to the side this alignment names.</summary>
+        public new System.Drawing.ContentAlignment TextAlign { get; set; } = System.Drawing.ContentAlignment.TopLeft;
+
         public object Client { get; private set; }
 
         public Engineer Engineer { get { return new Engineer(this); } }

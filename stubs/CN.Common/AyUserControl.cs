@@ -53,7 +53,7 @@ namespace CN.Common
 
     public partial class ObjectCollection<T> : System.Collections.Generic.List<T>
     {
-        public void Add(object item) { base.Add((T)item); }
+        public virtual void Add(object item) { base.Add((T)item); }
     }
 
     /// <summary>Where an item or panel sits in its panel: DefaultBounds.Width columns, DefaultBounds.Height rows.</summary>

@@ -125,7 +125,7 @@ namespace CN.Common
 
             public PanelListItems(PanelList owner) { this.owner = owner; }
 
-            public new void Add(object item)
+            public override void Add(object item)
             {
                 base.Add((IControl)item);
                 var c = item as Control;

@@ -1,6 +1,7 @@
 // Replacement of the CN.Common framework: an item of a panel: a label, an editor bound to the column of
 // the item's name, and a tailer (the "≡" pick button).
 using System;
+using System.Drawing;
 using System.Windows.Forms;
 
 namespace CN.Common
@@ -56,7 +57,13 @@ namespace CN.Common
             var c = value as Control;
             if (c != null)
             {
-                c.Dock = DockStyle.Fill;
+                var link = c as AyLinkLabel;
+                if (link != null && (link.TextAlign & (ContentAlignment.TopRight | ContentAlignment.MiddleRight | ContentAlignment.BottomRight)) != 0)
+                {
+                    link.AutoSize = true;
+                    link.Anchor = AnchorStyles.Right;
+                }
+                else c.Dock = DockStyle.Fill;
                 Controls.Add(c, column, 0);
             }
         }
