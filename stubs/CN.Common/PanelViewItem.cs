@@ -1,6 +1,7 @@
 // Replacement of the CN.Common framework: an item of a panel: a label, an editor bound to the column of
 // the item's name, and a tailer (the "≡" pick button).
 using System;
+using System.Drawing;
 using System.Windows.Forms;
 
 namespace CN.Common
@@ -16,6 +17,7 @@ namespace CN.Common
             ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 120));
             ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100));
             ColumnStyles.Add(new ColumnStyle(SizeType.AutoSize));
+            RowStyles.Add(new RowStyle(SizeType.Percent, 100));
             Dock = DockStyle.Fill;
             Margin = new Padding(1);
         }
@@ -55,7 +57,13 @@ namespace CN.Common
             var c = value as Control;
             if (c != null)
             {
-                c.Dock = DockStyle.Fill;
+                var link = c as AyLinkLabel;
+                if (link != null && (link.TextAlign & (ContentAlignment.TopRight | ContentAlignment.MiddleRight | ContentAlignment.BottomRight)) != 0)
+                {
+                    link.AutoSize = true;
+                    link.Anchor = AnchorStyles.Right;
+                }
+                else c.Dock = DockStyle.Fill;
                 Controls.Add(c, column, 0);
             }
         }
@@ -81,12 +89,18 @@ namespace CN.Common
             }
         }
 
+        bool locked, ownReadOnly;
+
+        /// <summary>Locks the item, or gives it back the read-only state its form set on its box (a cover form's
+        /// OnShown keeps STATUS read-only for a non-administrator).</summary>
         public bool ReadOnly
         {
             set
             {
                 var t = control as TextBoxBase;
-                if (t != null) t.ReadOnly = value;
+                if (t != null && !locked) ownReadOnly = t.ReadOnly;
+                locked = value;
+                if (t != null) t.ReadOnly = value || ownReadOnly;
                 else if (control is Control) ((Control)control).Enabled = !value;
                 if (tailer is Control) ((Control)tailer).Enabled = !value;
             }
