@@ -598,7 +598,7 @@ namespace DORLADOR.Pd.ReFile
 
             // Single quotes in the UUID are doubled so the value stays inside the quoted filter
             // literal; rows are sorted by SN.
-            DataTable dataTable = Runings.DefaultDB.DBSqlQuery("*", "ReFileReA", "HOST='" + this.FormTab.Current["UUID"]?.ToString()?.Replace("'", "''") + "'", null, null, "SN", 0, 0);
+            DataTable dataTable = Runings.DefaultDB.DBSqlQuery("*", "ReFileReB", "HOST='" + this.FormTab.Current["UUID"]?.ToString()?.Replace("'", "''") + "'", null, null, "SN", 0, 0);
             // The copy gets the extra column, so the table the query returned is left unchanged.
             DataTable TempDateTable = dataTable.Copy();
             TempDateTable.Columns.Add("ZEWM", typeof(string));
@@ -653,7 +653,7 @@ namespace DORLADOR.Pd.ReFile
             }
 
             // Quotes are doubled as in the by-unit report, and rows are sorted by SN.
-            DataTable dataTable = Runings.DefaultDB.DBSqlQuery("*", "ReFileReA", "HOST='" + this.FormTab.Current["UUID"]?.ToString()?.Replace("'", "''") + "'", null, null, "SN", 0, 0);
+            DataTable dataTable = Runings.DefaultDB.DBSqlQuery("*", "ReFileReB", "HOST='" + this.FormTab.Current["UUID"]?.ToString()?.Replace("'", "''") + "'", null, null, "SN", 0, 0);
             DataTable TempDateTable = dataTable.Copy();
             TempDateTable.Columns.Add("ZEWM", typeof(string));
             string S = "";
