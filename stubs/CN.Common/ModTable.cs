@@ -113,7 +113,8 @@ namespace CN.Common
             return Load("*", Name, where, orderBy as string, 0, 0);
         }
 
-        /// <summary>A new row of this table: a new UUID, the values of the memory view, DIR/PATH and the creator.</summary>
+        /// <summary>A new row of this table: a new UUID, the values of the memory view, STATUS 草稿 (the first stage) unless
+        /// they give one, DIR/PATH and the creator.</summary>
         public DataRow NewRow(object memoryView)
         {
             return NewRow(memoryView, null);
@@ -133,6 +134,7 @@ namespace CN.Common
                         if (!dt.Columns.Contains(kv.Key)) dt.Columns.Add(kv.Key, typeof(string));
                         r[kv.Key] = (object)kv.Value ?? DBNull.Value;
                     }
+            if (Convert.ToString(Get(r, "STATUS")) == "") Set(r, "STATUS", "草稿");
             if (parents != null && parents.Length > 0 && parents[0] != null && parents[0].Table.Columns.Contains("PATH"))
                 Set(r, "DIR", parents[0]["PATH"]);
             string dir = Convert.ToString(Get(r, "DIR"));
@@ -193,9 +195,11 @@ namespace CN.Common
             return view[0];
         }
 
+        /// <summary>Inserts the new rows; a row made under a host (HOST set) takes the host's fields it leaves empty.</summary>
         public ModView DBNewRows(bool save, List<DataRow> rows)
         {
             DataTable dt = NewTable();
+            var hosts = new Dictionary<string, DataRowView>();
             foreach (var r in rows)
             {
                 foreach (DataColumn c in r.Table.Columns)
@@ -203,10 +207,27 @@ namespace CN.Common
                 DataRow n = dt.NewRow();
                 foreach (DataColumn c in r.Table.Columns) n[c.ColumnName] = ToText(r[c]);
                 dt.Rows.Add(n);
+                TakeHostFields(n, hosts);
             }
             var view = new ModView(dt) { ModTable = this };
             if (save) DBSave(view);
             return view;
+        }
+
+        /// <summary>The return's fields a row made under it carries: year, row label, level, community (LOCA) and unit (the
+        /// jobs that sum units select detail rows by them; the FAM tools copy them by hand).</summary>
+        static readonly string[] HostFields = { "YEAR", "LM1", "LM8", "LOCA", "DWUUID", "DWQC", "DEPTITLE", "DEPCDIR", "ORGTITLE", "ORGCDIR", "LXMC", "DRAFTIDCARD" };
+
+        /// <summary>Gives the row, where both tables have them and the row leaves them empty, the host's HostFields.</summary>
+        void TakeHostFields(DataRow row, Dictionary<string, DataRowView> hosts)
+        {
+            string uuid = Convert.ToString(Get(row, "HOST"));
+            if (uuid == "") return;
+            DataRowView host;
+            if (!hosts.TryGetValue(uuid, out host)) hosts[uuid] = host = ModMappingHOST.SourceModTable.DBReadRowByUuid(uuid);
+            if (host == null) return;
+            foreach (var c in HostFields)
+                if (row.Table.Columns.Contains(c) && row.IsNull(c) && host.Row.Table.Columns.Contains(c)) row[c] = host[c];
         }
 
         static object ToText(object v)
