@@ -95,13 +95,31 @@ namespace CN.Common
         /// <summary>Runs SELECT columns FROM table WHERE where [GROUP BY][HAVING][ORDER BY] [LIMIT]; the where clause runs as given.</summary>
         public DataTable DBSqlQuery(string columns, string table, string where, object groupBy, object having, string orderBy, int start, int length)
         {
-            string sql = "SELECT " + (string.IsNullOrEmpty(columns) ? "*" : columns) + " FROM " + table;
+            string sql = "SELECT " + (string.IsNullOrEmpty(columns) ? "*" : columns) + " FROM " + From(table, where);
             if (!string.IsNullOrWhiteSpace(where)) sql += " WHERE " + where;
             if (groupBy != null && groupBy.ToString() != "") sql += " GROUP BY " + groupBy;
             if (having != null && having.ToString() != "") sql += " HAVING " + having;
             if (!string.IsNullOrEmpty(orderBy)) sql += " ORDER BY " + orderBy;
             if (length > 0) sql += " LIMIT " + length + " OFFSET " + start;
             return Query(sql);
+        }
+
+        /// <summary>Other names the code gives module tables (their modules' earlier names): ValleRel's are written BmH2Base /
+        /// BmH2Ac, DalveTia's BmU3Base / BmU3Ac, ReFile's ReA table ReABase.</summary>
+        static readonly Dictionary<string, string> OtherNames = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase)
+        {
+            { "BmH2Base", "ValleRelBase" }, { "BmH2Ac", "ValleRelAc" }, { "BmU3Base", "DalveTiaBase" }, { "BmU3Ac", "DalveTiaAc" }, { "ReABase", "ReFileReA" }
+        };
+
+        /// <summary>The table of a query: one named by its other name, or whose where clause names it so (a view's filter
+        /// BmH2Base.VIE='Doc' over ValleRelBase), is read under that name, e.g. ValleRelBase AS BmH2Base.</summary>
+        static string From(string table, string where)
+        {
+            string real;
+            if (OtherNames.TryGetValue(table, out real)) return real + " AS " + table;
+            foreach (var name in OtherNames)
+                if (name.Value.Equals(table, StringComparison.OrdinalIgnoreCase) && where != null && where.Contains(name.Key + ".")) return table + " AS " + name.Key;
+            return table;
         }
 
         public DataTable Query(string sql, params object[] args)
