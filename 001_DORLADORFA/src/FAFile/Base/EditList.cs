@@ -1026,6 +1026,7 @@ namespace DORLADOR.FA.FAFile.Base
                     var dr_temp = my_db.NewRow(row_temp.ToMemoryView());
                     dr_temp["DIR"] = ".";
                     dr_temp["LM1"] = "农办合计";
+                    dr_temp["LM8"] = "农办";
                     dr_temp["YEAR"] = year.Text;
                     // The PATH of the saved summary row becomes the DIR of every organisation
                     // record. When the save returns null, nothing further is created.
@@ -1140,6 +1141,7 @@ namespace DORLADOR.FA.FAFile.Base
                     var dr_temp = my_db.NewRow(row_temp.ToMemoryView());
                     dr_temp["DIR"] = ".";
                     dr_temp["LM1"] = "农办合计";
+                    dr_temp["LM8"] = "农办";
                     dr_temp["YEAR"] = year.Text;
                     var drv_temp = my_db.DBNewRow(true, dr_temp);
                     if (drv_temp == null)
@@ -1375,6 +1377,7 @@ namespace DORLADOR.FA.FAFile.Base
                     var dr_temp = my_db.NewRow(row_temp.ToMemoryView());
                     dr_temp["DIR"] = ".";
                     dr_temp["LM1"] = "农办合计";
+                    dr_temp["LM8"] = "农办";
                     dr_temp["YEAR"] = year.Text;
                     // The PATH returned here parents every 2021 organisation record of this
                     // department.
@@ -1476,6 +1479,7 @@ namespace DORLADOR.FA.FAFile.Base
                     var dr_temp = my_db.NewRow(row_temp.ToMemoryView());
                     dr_temp["DIR"] = ".";
                     dr_temp["LM1"] = "农办合计";
+                    dr_temp["LM8"] = "农办";
                     dr_temp["YEAR"] = year.Text;
                     // A null return stops the command before any organisation records are built.
                     var drv_temp = my_db.DBNewRow(true, dr_temp);

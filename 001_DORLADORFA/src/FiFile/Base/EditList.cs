@@ -1465,6 +1465,7 @@ namespace DORLADOR.FA.FiFile.Base
                 System.Data.DataRow dr = fidb.NewRow(fcon.ToMemoryView());
                 dr["DIR"] = ".";
                 dr["LM1"] = "农办合计";
+                dr["LM8"] = "农办";
                 dr["YEAR"] = tb_year.Text;
                 // Inserts the top record and returns it as stored. PATH is read from this returned
                 // row, because dr itself never sets PATH, and every community entry uses it as its
