@@ -96,7 +96,7 @@ namespace CN.Common
         /// <summary>Adds a draft row of the view under the selected node and opens it.</summary>
         public string File_New(string vie)
         {
-            var r = ModTable.NewRow(new MemoryRow { { "VIE", vie }, { "DIR", Tree.SelectedPath }, { "STATUS", "草稿" } }.ToMemoryView());
+            var r = ModTable.NewRow(new MemoryRow { { "VIE", vie }, { "DIR", Tree.SelectedPath } }.ToMemoryView());
             ModTable.DBNewRow(true, r);
             DBReload();
             string uuid = Convert.ToString(r["UUID"]);
