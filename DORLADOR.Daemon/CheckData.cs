@@ -5,59 +5,30 @@ using System.Windows.Forms;
 namespace DORLADOR.Daemon
 {
     /// <summary>
-    /// Data checks that run on the script server before a return is exported or sent on. A check
-    /// is the name of a method of the module's server-side schema; it gets the caller's variables
-    /// and answers with an error message, empty when the data pass.
+    /// Data checks that run before a return is exported or sent on. A check is named by one of the
+    /// constants below; it reads the return's rows from the database and, when the data fail it,
+    /// shows why.
     /// </summary>
     public class CheckData
     {
-        /// <summary>The 清产 return's balance sheets (BmU) must be filled in and balance.</summary>
+        /// <summary>The 清产 return's balance sheet (组织类, BmU) must have rows.</summary>
         public static readonly string BMFILECHECK_BMUDATA = "checkBmUData";
 
         /// <summary>
-        /// Runs the check on the script server for module modName with the variables given
-        /// (e.g. hostUUID). Shows the error and returns false when the data fail the check or
-        /// when no server answers; true when the data pass.
+        /// Runs the check for module modName on the variables given (hostUUID: the return's UUID).
+        /// Shows the error and returns false when the data fail the check or the check is unknown;
+        /// true when the data pass.
         /// </summary>
         public static bool DoCheck(string modName, SortedDictionary<string, string> javaRuningParameters, string checkName)
         {
-            JavaRuning javaParameter = new JavaRuning(null, Runings.DBName, AppRunner.Runner.Liense.Token);
-            foreach (string key in javaRuningParameters.Keys)
+            if (checkName != BMFILECHECK_BMUDATA)
             {
-                javaParameter.Var(key, javaRuningParameters[key]);
-            }
-            javaParameter.Var("modName", modName);
-            javaParameter.Var("checkName", checkName);
-            javaParameter.ReturnString("errorMessage");
-            javaParameter.Source = @"
-              	protected void onRun() 
-	            {
-                    super.onRun();
-                    try
-                    {
-                        errorMessage = this.getModSet(modName).doCheck(checkName, this);
-                    }
-                    catch (Exception ex)
-                    {
-                        errorMessage = ex.getMessage();
-                        ex.printStackTrace();
-                    }
-                }  
-            ";
-            Http javaHttp = new Http(Runings.DefaultDB.GlobalUrl) { TIMEOUT = 300000 };
-            JavaRuning javaRun = javaHttp.Post(javaParameter) as JavaRuning;
-            if (javaRun == null)
-            {
-                MessageBox.Show("数据检查无法进行：服务器没有应答！");
+                MessageBox.Show("数据检查无法进行：没有检查" + checkName + "！");
                 return false;
             }
-            string errorMessage = javaRun.GetString("errorMessage");
-            if (!string.IsNullOrEmpty(errorMessage))
-            {
-                MessageBox.Show(errorMessage);
-                return false;
-            }
-            return true;
+            if (Runings.DefaultDB.GetOrAdd("BmU", "Base").DBSeachMx(null, javaRuningParameters["hostUUID"], null).Count > 0) return true;
+            MessageBox.Show("资产负债表（组织类）找不到数据记录！");
+            return false;
         }
     }
 }
