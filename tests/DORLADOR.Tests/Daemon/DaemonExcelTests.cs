@@ -104,28 +104,27 @@ namespace DORLADOR.Tests.Daemon
             Assert.Equal(new[] { "辅助余额表", "x" }, readers[1].ToList().Single());
         }
 
-        [Fact] // J29: the vendor sheet named in the settings replaces the return's rows of BmX; a return that is no draft is refused
+        [Fact] // J29: with the start's settings, sheet 表11 replaces the return's rows of BmX, its columns in the order of the BmX grid; a return that is no draft is refused
         public void J29_VendorWorkbookIntoRegister()
         {
-            DataDB db = Database("CREATE TABLE BmXBase(" + Columns + ")",
-                "CREATE TABLE OAFileBase(UUID TEXT PRIMARY KEY, PATH TEXT, DIR TEXT, TITLE TEXT, DALB TEXT, FL1 TEXT, FL3 TEXT, KMBH TEXT, SN TEXT, CREATETIME TEXT)",
-                "INSERT INTO OAFileBase(UUID,PATH,DIR,TITLE,DALB,FL1,SN) VALUES ('s','.Import.BmFile.BmX.Excel.','.Import.BmFile.BmX.','租赁发包合同','BmX','3','1')",
-                "INSERT INTO OAFileBase(UUID,DIR,FL3,KMBH,SN) VALUES ('m1','.Import.BmFile.BmX.Excel.','TITLE','b','1'),('m2','.Import.BmFile.BmX.Excel.','S1','C','2')",
-                "INSERT INTO BmXBase(UUID,HOST,TITLE) VALUES ('old','H1','旧'),('other','H2','别的')");
+            DataDB db = TestDb.Create();
+            string ret = TestDb.AddRow("BmFile", "Base", "VIE", "P2021", "YEAR", "2021");
+            TestDb.AddRow("BmX", "Base", "HOST", ret, "S1", "旧");
+            TestDb.AddRow("BmX", "Base", "HOST", "H2", "S1", "别的");
             ImportExcel import = new ImportExcel
             {
-                FileName = Workbook("租赁发包合同", new object[] { "租赁发包合同" }, new object[] { "序号", "合同名称", "金额" },
-                    new object[] { 1, "合同A", 1000 }, new object[0], new object[] { 2, "合同B", 2000.5 }),
+                FileName = Workbook("表11", new object[] { "表11：租赁发包合同" }, new object[] { "单位编号", "单位名称", "编号", "合同号", "名称" },
+                    new object[] { "D01", "一村", "1", "HT-001", "张三" }, new object[0], new object[] { "D01", "一村", "2", "HT-002", "李四", "", "", "", "", "", "", 2000.5 }),
             };
             import.DORLADORExcelTool.ScanMaxColumnCout = 36;
 
             Assert.Equal(new[] { "此表 不是“草稿”状态，不能办理!!" }, Answer(() => import.ImportByCustomSettion("BmFile", Host("已审").Row)));
-            List<string> shown = Answer(() => import.ImportByCustomSettion("BmFile", Host("草稿").Row));
+            List<string> shown = Answer(() => import.ImportByCustomSettion("BmFile", db.GetOrAdd("BmFile", "Base").DBReadRowByUuid(ret).Row));
 
-            Assert.Equal(new[] { "已有1条数据记录，系统将删除现有数据重新导入，是否继续执行？", "导入完成！\r\nBmX：2条" }, shown);
-            DataTable rows = db.Query("SELECT TITLE,S1,VIE,YEAR FROM BmXBase WHERE HOST=@p0 ORDER BY SN", "H1");
-            Assert.Equal(new object[] { "合同A", "1000", "Doc", "2021" }, rows.Rows[0].ItemArray);
-            Assert.Equal(new object[] { "合同B", "2000.5", "Doc", "2021" }, rows.Rows[1].ItemArray);
+            Assert.Equal(new[] { "已有1条数据记录，系统将删除现有数据重新导入，是否继续执行？", "导入完成！\r\nBmX：2条\r\n找不到表【表21-1】【表21-2】【表21-3】【表23】【表25】" }, shown);
+            DataTable rows = db.Query("SELECT GRPCDIR,GRPTITLE,BH,S1,S2,IFNULL(S9,''),VIE,YEAR FROM BmXBase WHERE HOST=@p0 ORDER BY SN", ret);
+            Assert.Equal(new object[] { "D01", "一村", "1", "HT-001", "张三", "", "Doc", "2021" }, rows.Rows[0].ItemArray);
+            Assert.Equal(new object[] { "D01", "一村", "2", "HT-002", "李四", "2000.5", "Doc", "2021" }, rows.Rows[1].ItemArray);
             Assert.Equal(2, rows.Rows.Count);
             Assert.Single(db.Query("SELECT * FROM BmXBase WHERE HOST='H2'").Rows);
         }
