@@ -78,8 +78,8 @@ namespace DORLADOR.FA.FiFile
         /// <summary>
         /// 同步 (Tool_ReadBalance): reads the unit's account balances into the return's row: the unit is the
         /// AccBlan row of the return's DWUUID, its balances the AccBlan subject rows (VIE Sub) of the return's
-        /// YEAR under it; each figure column whose caption ends with a subject's name gets that subject's
-        /// closing balance (ENDBLAN).
+        /// YEAR under it; each figure column whose caption ends with a subject's name, or is its code (KMBH), gets
+        /// that subject's closing balance (ENDBLAN).
         /// </summary>
         public static int ReadBalance(ModTable table, string hostUuid, System.Func<string, string> caption)
         {
@@ -96,7 +96,7 @@ namespace DORLADOR.FA.FiFile
                 MessageBox.Show("请选择机构单位后再办理！");
                 return 0;
             }
-            DataTable subs = Runings.DefaultDB.Query("SELECT SUBWNAME, TITLE, ENDBLAN FROM AccBlanBase WHERE VIE='Sub' AND YEAR=@p0 AND PATH LIKE @p1",
+            DataTable subs = Runings.DefaultDB.Query("SELECT KMBH, SUBWNAME, TITLE, ENDBLAN FROM AccBlanBase WHERE VIE='Sub' AND YEAR=@p0 AND PATH LIKE @p1",
                 System.Convert.ToString(host.Row["YEAR"]), System.Convert.ToString(unit["PATH"]) + "%");
             int n = 0;
             foreach (DataColumn col in mx.Table.Columns)
@@ -108,7 +108,7 @@ namespace DORLADOR.FA.FiFile
                 {
                     string name = System.Convert.ToString(sub["SUBWNAME"]);
                     if (name.Length == 0) name = System.Convert.ToString(sub["TITLE"]);
-                    if (name.Length == 0 || !text.EndsWith(name)) continue;
+                    if (!text.Equals(System.Convert.ToString(sub["KMBH"])) && (name.Length == 0 || !text.EndsWith(name))) continue;
                     mx[0][col.ColumnName] = sub["ENDBLAN"];
                     n++;
                     break;
@@ -116,6 +116,16 @@ namespace DORLADOR.FA.FiFile
             }
             table.DBSave(mx);
             return n;
+        }
+
+        /// <summary>同步 by the OAFile 与清查表关系 rows (VIE Mo) of the module (DALB): each column FL3 takes the closing
+        /// balance of subject KMBH.</summary>
+        public static int ReadBalance(ModTable table, string hostUuid, string module)
+        {
+            var kmbh = new System.Collections.Generic.Dictionary<string, string>();
+            foreach (DataRow r in Runings.DefaultDB.Query("SELECT FL3, KMBH FROM OAFileBase WHERE VIE='Mo' AND DALB=@p0", module).Rows)
+                kmbh[System.Convert.ToString(r["FL3"]).Trim()] = System.Convert.ToString(r["KMBH"]).Trim();
+            return ReadBalance(table, hostUuid, col => kmbh.ContainsKey(col) ? kmbh[col] : null);
         }
     }
 }
