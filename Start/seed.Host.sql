@@ -55,3 +55,29 @@ INSERT OR IGNORE INTO TemplateBase (UUID, DIR, PATH, VIE, TITLE, CDIR) VALUES ('
 INSERT OR IGNORE INTO TemplateBase (UUID, DIR, PATH, VIE, TITLE, CDIR) VALUES ('tplFAMnDocDraft', '.FAMn.Base.Doc.', '.FAMn.Base.Doc.Edit.', 'Dep', '填报', 'Edit');
 INSERT OR IGNORE INTO TemplateBase (UUID, DIR, PATH, VIE, TITLE, CDIR) VALUES ('tplFAMoDocDraft', '.FAMo.Base.Doc.', '.FAMo.Base.Doc.Edit.', 'Dep', '填报', 'Edit');
 INSERT OR IGNORE INTO TemplateBase (UUID, DIR, PATH, VIE, TITLE, CDIR) VALUES ('tplFAMpDoc2021Draft', '.FAMp.Base.Doc2021.', '.FAMp.Base.Doc2021.Edit.', 'Dep', '填报', 'Edit');
+-- 下一步 of the FAFz forecast return (Plan, the BillEditPanel's tool) along the same stages; 差异检查 of the BmX grid
+-- (J25, VIE Doc), 检查平衡 of FAMi's 2021 tab (Doc2021) and 审核 of the AccBlan, FADir, OAFile and ReNc lists (J30,
+-- the VIEs of their windows) hand the rows to <table path><VIE>.Edit..
+INSERT OR IGNORE INTO TemplateBase (UUID, DIR, PATH, VIE, TITLE, CDIR) VALUES ('tplFAFzPlanDraft', '.FAFz.Base.Plan.', '.FAFz.Base.Plan.Edit.', 'Dep', '填报', 'Edit');
+INSERT OR IGNORE INTO TemplateBase (UUID, DIR, PATH, VIE, TITLE, CDIR) VALUES ('tplFAFzPlanRead', '.FAFz.Base.Plan.', '.FAFz.Base.Plan.Read.', 'Dep', '农办复核', 'Read');
+INSERT OR IGNORE INTO TemplateBase (UUID, DIR, PATH, VIE, TITLE, CDIR) VALUES ('tplFAFzPlanProc', '.FAFz.Base.Plan.Read.', '.FAFz.Base.Plan.Read.Proc.', 'Dep', '领导审批', 'Proc');
+INSERT OR IGNORE INTO TemplateBase (UUID, DIR, PATH, VIE, TITLE, CDIR) VALUES ('tplFAFzPlanEdit', '.FAFz.Base.Plan.Read.Proc.', '.FAFz.Base.Plan.Read.Proc.Edit.', 'Dep', '提交初审', 'Edit');
+INSERT OR IGNORE INTO TemplateBase (UUID, DIR, PATH, VIE, TITLE, CDIR) VALUES ('tplBmXDocDraft', '.BmX.Base.Doc.', '.BmX.Base.Doc.Edit.', 'Dep', '填报', 'Edit');
+INSERT OR IGNORE INTO TemplateBase (UUID, DIR, PATH, VIE, TITLE, CDIR) VALUES ('tplFAMiDoc2021Draft', '.FAMi.Base.Doc2021.', '.FAMi.Base.Doc2021.Edit.', 'Dep', '填报', 'Edit');
+INSERT OR IGNORE INTO TemplateBase (UUID, DIR, PATH, VIE, TITLE, CDIR) VALUES ('tplAccBlanDepDraft', '.AccBlan.Base.Dep.', '.AccBlan.Base.Dep.Edit.', 'Dep', '填报', 'Edit');
+INSERT OR IGNORE INTO TemplateBase (UUID, DIR, PATH, VIE, TITLE, CDIR) VALUES ('tplAccBlanOrgDraft', '.AccBlan.Base.Org.', '.AccBlan.Base.Org.Edit.', 'Dep', '填报', 'Edit');
+INSERT OR IGNORE INTO TemplateBase (UUID, DIR, PATH, VIE, TITLE, CDIR) VALUES ('tplAccBlanSubDraft', '.AccBlan.Base.Sub.', '.AccBlan.Base.Sub.Edit.', 'Dep', '填报', 'Edit');
+INSERT OR IGNORE INTO TemplateBase (UUID, DIR, PATH, VIE, TITLE, CDIR) VALUES ('tplAccBlanYearDraft', '.AccBlan.Base.Year.', '.AccBlan.Base.Year.Edit.', 'Dep', '填报', 'Edit');
+INSERT OR IGNORE INTO TemplateBase (UUID, DIR, PATH, VIE, TITLE, CDIR) VALUES ('tplFADirDepDraft', '.FADir.Base.Dep.', '.FADir.Base.Dep.Edit.', 'Dep', '填报', 'Edit');
+INSERT OR IGNORE INTO TemplateBase (UUID, DIR, PATH, VIE, TITLE, CDIR) VALUES ('tplFADirOrgDraft', '.FADir.Base.Org.', '.FADir.Base.Org.Edit.', 'Dep', '填报', 'Edit');
+INSERT OR IGNORE INTO TemplateBase (UUID, DIR, PATH, VIE, TITLE, CDIR) VALUES ('tplFADirZtDraft', '.FADir.Base.Zt.', '.FADir.Base.Zt.Edit.', 'Dep', '填报', 'Edit');
+INSERT OR IGNORE INTO TemplateBase (UUID, DIR, PATH, VIE, TITLE, CDIR) VALUES ('tplOAFileDepDraft', '.OAFile.Base.Dep.', '.OAFile.Base.Dep.Edit.', 'Dep', '填报', 'Edit');
+INSERT OR IGNORE INTO TemplateBase (UUID, DIR, PATH, VIE, TITLE, CDIR) VALUES ('tplOAFileDocDraft', '.OAFile.Base.Doc.', '.OAFile.Base.Doc.Edit.', 'Dep', '填报', 'Edit');
+INSERT OR IGNORE INTO TemplateBase (UUID, DIR, PATH, VIE, TITLE, CDIR) VALUES ('tplOAFileMoDraft', '.OAFile.Base.Mo.', '.OAFile.Base.Mo.Edit.', 'Dep', '填报', 'Edit');
+INSERT OR IGNORE INTO TemplateBase (UUID, DIR, PATH, VIE, TITLE, CDIR) VALUES ('tplOAFileMtDraft', '.OAFile.Base.Mt.', '.OAFile.Base.Mt.Edit.', 'Dep', '填报', 'Edit');
+INSERT OR IGNORE INTO TemplateBase (UUID, DIR, PATH, VIE, TITLE, CDIR) VALUES ('tplOAFileMxDraft', '.OAFile.Base.Mx.', '.OAFile.Base.Mx.Edit.', 'Dep', '填报', 'Edit');
+INSERT OR IGNORE INTO TemplateBase (UUID, DIR, PATH, VIE, TITLE, CDIR) VALUES ('tplReNcDepDraft', '.ReNc.Base.Dep.', '.ReNc.Base.Dep.Edit.', 'Dep', '填报', 'Edit');
+INSERT OR IGNORE INTO TemplateBase (UUID, DIR, PATH, VIE, TITLE, CDIR) VALUES ('tplReNcMonthDraft', '.ReNc.Base.Month.', '.ReNc.Base.Month.Edit.', 'Dep', '填报', 'Edit');
+INSERT OR IGNORE INTO TemplateBase (UUID, DIR, PATH, VIE, TITLE, CDIR) VALUES ('tplReNcOrgDraft', '.ReNc.Base.Org.', '.ReNc.Base.Org.Edit.', 'Dep', '填报', 'Edit');
+INSERT OR IGNORE INTO TemplateBase (UUID, DIR, PATH, VIE, TITLE, CDIR) VALUES ('tplReNcSubDraft', '.ReNc.Base.Sub.', '.ReNc.Base.Sub.Edit.', 'Dep', '填报', 'Edit');
+INSERT OR IGNORE INTO TemplateBase (UUID, DIR, PATH, VIE, TITLE, CDIR) VALUES ('tplReNcYearDraft', '.ReNc.Base.Year.', '.ReNc.Base.Year.Edit.', 'Dep', '填报', 'Edit');
