@@ -72,7 +72,19 @@ namespace CN.Common
 
         public void AddControl(object control) { if (control is Control) Controls.Add((Control)control); }
 
-        public override void Reput() { Current = current; }
+        /// <summary>Shows the row again; a row with no unsaved edit first takes what the database holds (a tool may
+        /// have saved it through a view of its own).</summary>
+        public override void Reput()
+        {
+            var row = current != null && ModTable != null && current.Row.RowState == DataRowState.Unchanged && !current.IsEdit ? ModTable.DBReadRowByUuid(current["UUID"]) : null;
+            if (row != null)
+            {
+                foreach (DataColumn c in row.Row.Table.Columns)
+                    if (current.Row.Table.Columns.Contains(c.ColumnName)) current.Row[c.ColumnName] = row[c.ColumnName];
+                current.Row.AcceptChanges();
+            }
+            Current = current;
+        }
 
         public override void DBReload()
         {

@@ -93,5 +93,18 @@ namespace DORLADOR.Tests.FA3
             Assert.True(locked(other));
             Assert.False(locked(own));
         }
+
+        // J30: 审核 of a Bill return hands it on one stage a press (填报, then 提交初审), in the same window.
+        [Fact]
+        public void BillMovesOnAStageEachPress()
+        {
+            var db = TestDb.Create();
+            string bill = TestDb.AddRow("FAFz", "Base", "VIE", "Bill", "YEAR", "2021", "TITLE", "决算");
+            var window = new DORLADOR.FA.FAFz.BillEditPanel();
+            window.Open(bill);
+            Assert.Equal(new[] { "办理成功！" }, Run(window.Tool_CustomSendNext));
+            Assert.Equal(new[] { "办理成功！" }, Run(window.Tool_CustomSendNext));
+            Assert.Equal("tplFAFzBillEdit", db.GetOrAdd("FAFz", "Base").DBReadRowByUuid(bill)["OWNERUUID"]);
+        }
     }
 }
