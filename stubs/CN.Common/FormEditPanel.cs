@@ -76,13 +76,8 @@ namespace CN.Common
         /// have saved it through a view of its own).</summary>
         public override void Reput()
         {
-            var row = current != null && ModTable != null && current.Row.RowState == DataRowState.Unchanged && !current.IsEdit ? ModTable.DBReadRowByUuid(current["UUID"]) : null;
-            if (row != null)
-            {
-                foreach (DataColumn c in row.Row.Table.Columns)
-                    if (current.Row.Table.Columns.Contains(c.ColumnName)) current.Row[c.ColumnName] = row[c.ColumnName];
-                current.Row.AcceptChanges();
-            }
+            if (current != null && ModTable != null && current.Row.RowState == DataRowState.Unchanged && !current.IsEdit)
+                new ModView(current.Row.Table).Add(ModTable.DBReadRowByUuid(current["UUID"]));
             Current = current;
         }
 
