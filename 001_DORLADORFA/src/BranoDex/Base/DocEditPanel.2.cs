@@ -1086,6 +1086,150 @@ namespace DORLADOR.FA.BranoDex.Base
                 e.NewValue.Init(false, this, "BILLCODE", new object[] {});
             }
         }
+        public bool HasLM6_item
+        {
+            set
+            {
+                if (HasLM6_item == value) return;
+                LM6_item = value ? DefaultLM6_item() : null;
+            }
+            get
+            {
+                return LM6_item != null;
+            }
+        }
+        protected virtual PanelViewItem DefaultLM6_item()
+        {
+            return new PanelViewItem
+            {
+            };
+        }
+        public PanelViewItem LM6_item
+        {
+            set
+            {
+                if (_LM6_item == value) return;
+                var ___OldValue = _LM6_item;
+                var ___NewValue = value;
+                var e = new PropertyChangeArgs<CN.Common.PanelViewItem>(___OldValue,___NewValue);
+                _LM6_item = ___NewValue;
+                OnLM6_itemChanged(e);
+                LM6_itemChanged?.Invoke(this,e);
+            }
+            get
+            {
+                return _LM6_item;
+            }
+        }
+        public event PropertyChangeHandler<CN.Common.PanelViewItem> LM6_itemChanged;
+        protected virtual void OnLM6_itemChanged(PropertyChangeArgs<CN.Common.PanelViewItem> e)
+        {
+            if(e.OldValue!=null)
+            {
+                e.OldValue.Dispose();
+            }
+            if(e.NewValue != null)
+            {
+                if (e.NewValue.IsInited) return;
+                e.NewValue.Init(false, this, "LM6_item", new object[] {});
+            }
+        }
+        public bool HasLM6_label
+        {
+            set
+            {
+                if (HasLM6_label == value) return;
+                LM6_label = value ? DefaultLM6_label() : null;
+            }
+            get
+            {
+                return LM6_label != null;
+            }
+        }
+        protected virtual AyLabel DefaultLM6_label()
+        {
+            return new AyLabel
+            {
+            };
+        }
+        public AyLabel LM6_label
+        {
+            set
+            {
+                if (_LM6_label == value) return;
+                var ___OldValue = _LM6_label;
+                var ___NewValue = value;
+                var e = new PropertyChangeArgs<CN.Common.AyLabel>(___OldValue,___NewValue);
+                _LM6_label = ___NewValue;
+                OnLM6_labelChanged(e);
+                LM6_labelChanged?.Invoke(this,e);
+            }
+            get
+            {
+                return _LM6_label;
+            }
+        }
+        public event PropertyChangeHandler<CN.Common.AyLabel> LM6_labelChanged;
+        protected virtual void OnLM6_labelChanged(PropertyChangeArgs<CN.Common.AyLabel> e)
+        {
+            if(e.OldValue!=null)
+            {
+                e.OldValue.Dispose();
+            }
+            if(e.NewValue != null)
+            {
+                if (e.NewValue.IsInited) return;
+                e.NewValue.Init(false, this, "LM6_label", new object[] {});
+            }
+        }
+        public bool HasLM6
+        {
+            set
+            {
+                if (HasLM6 == value) return;
+                LM6 = value ? DefaultLM6() : null;
+            }
+            get
+            {
+                return LM6 != null;
+            }
+        }
+        protected virtual AySelectTextBox DefaultLM6()
+        {
+            return new AySelectTextBox
+            {
+            };
+        }
+        public AySelectTextBox LM6
+        {
+            set
+            {
+                if (_LM6 == value) return;
+                var ___OldValue = _LM6;
+                var ___NewValue = value;
+                var e = new PropertyChangeArgs<CN.Common.AySelectTextBox>(___OldValue,___NewValue);
+                _LM6 = ___NewValue;
+                OnLM6Changed(e);
+                LM6Changed?.Invoke(this,e);
+            }
+            get
+            {
+                return _LM6;
+            }
+        }
+        public event PropertyChangeHandler<CN.Common.AySelectTextBox> LM6Changed;
+        protected virtual void OnLM6Changed(PropertyChangeArgs<CN.Common.AySelectTextBox> e)
+        {
+            if(e.OldValue!=null)
+            {
+                e.OldValue.Dispose();
+            }
+            if(e.NewValue != null)
+            {
+                if (e.NewValue.IsInited) return;
+                e.NewValue.Init(false, this, "LM6", new object[] {});
+            }
+        }
         public bool HasJHBH_item
         {
             set

@@ -80,6 +80,14 @@ comboBoxTable = new DataTable("comboBox");
 			this.BILLCODE_item.Title = "年综表编号"; this.BILLCODE_item.Name = "BILLCODE"; this.BILLCODE_item.Label = this.BILLCODE_label; this.BILLCODE_item.Control = this.BILLCODE; this.BILLCODE_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged); 
 			this.BILLCODE_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1, -1, 1, 1); 
 		    this.Panel0.Add(this.BILLCODE_item); this.Items.Add(this.BILLCODE_item);
+			//布局项目LM6
+			this.LM6_label.Name = "LM6_label"; this.LM6_label.Size = new System.Drawing.Size(120, 21); this.LM6_label.Text = "LM6"; 
+	        this.LM6_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight; this.LM6_label.Dock = System.Windows.Forms.DockStyle.Left; 
+			this.LM6.Dock = System.Windows.Forms.DockStyle.Fill; this.LM6.Name = "LM6"; 
+			this.LM6.ForeColor = System.Drawing.Color.Blue; 
+			this.LM6_item.Title = "LM6"; this.LM6_item.Name = "LM6"; this.LM6_item.Label = this.LM6_label; this.LM6_item.Control = this.LM6; this.LM6_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged); 
+			this.LM6_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1, -1, 1, 1); 
+		    this.Panel0.Add(this.LM6_item); this.Items.Add(this.LM6_item);
 			//布局项目表号
 			this.JHBH_label.Name = "JHBH_label"; this.JHBH_label.Size = new System.Drawing.Size(120, 21); this.JHBH_label.Text = "表号"; 
 	        this.JHBH_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight; this.JHBH_label.Dock = System.Windows.Forms.DockStyle.Left; 

@@ -33,6 +33,9 @@ namespace DORLADOR.FA.BranoDex.Base
         private CN.Common.PanelViewItem _BILLCODE_item;
         private CN.Common.AyLabel _BILLCODE_label;
         private CN.Common.AySelectTextBox _BILLCODE;
+        private CN.Common.PanelViewItem _LM6_item;
+        private CN.Common.AyLabel _LM6_label;
+        private CN.Common.AySelectTextBox _LM6;
         private CN.Common.PanelViewItem _JHBH_item;
         private CN.Common.AyLabel _JHBH_label;
         private CN.Common.AySelectTextBox _JHBH;
@@ -179,6 +182,9 @@ namespace DORLADOR.FA.BranoDex.Base
             this.HasBILLCODE_item = true;
             this.HasBILLCODE_label = true;
             this.HasBILLCODE = true;
+            this.HasLM6_item = true;
+            this.HasLM6_label = true;
+            this.HasLM6 = true;
             this.HasJHBH_item = true;
             this.HasJHBH_label = true;
             this.HasJHBH = true;
@@ -271,6 +277,7 @@ namespace DORLADOR.FA.BranoDex.Base
             this.HasTYPE_item = false;
             this.HasBLSJ_item = false;
             this.HasBILLCODE_item = false;
+            this.HasLM6_item = false;
             this.HasJHBH_item = false;
             this.HasYEAR_item = false;
             this.HasDEPCDIR_item = false;

@@ -62,6 +62,9 @@ public class DocEditPanel : FormEditPanel
         	HasGRPTITLE_item = true;
         		HasGRPTITLE_label = true;
         		HasGRPTITLE = true;
+        	HasLM6_item = true;
+        		HasLM6_label = true;
+        		HasLM6 = true;
         	HasB1_item = true;
         		HasB1_label = true;
         		HasB1 = true;
@@ -135,6 +138,7 @@ public class DocEditPanel : FormEditPanel
 		HasBLSJ_item = false;
 		HasYEAR_item = false;
 		HasGRPTITLE_item = false;
+		HasLM6_item = false;
 		HasB1_item = false;
 		HasB2_item = false;
 		HasB3_item = false;
@@ -261,6 +265,22 @@ public class DocEditPanel : FormEditPanel
 				GRPTITLE_item.AyLayout.DefaultBounds = new Rectangle(-1, -1, 1, 1);
 			Panel0.Add(GRPTITLE_item);
 			Items.Add(GRPTITLE_item);
+			LM6_label.Name = "LM6_label";
+			LM6_label.Size = new Size(120, 21);
+			LM6_label.Text = "LM6";
+			LM6_label.TextAlign = ContentAlignment.MiddleRight;
+			LM6_label.Dock = DockStyle.Left;
+			LM6.Dock = DockStyle.Fill;
+			LM6.Name = "LM6";
+			LM6.ForeColor = System.Drawing.Color.Blue;
+			LM6_item.Title = "LM6";
+			LM6_item.Name = "LM6";
+			LM6_item.Label = LM6_label;
+			LM6_item.Control = LM6;
+			LM6_item.ValueChanged+= OnValueChanged;
+				LM6_item.AyLayout.DefaultBounds = new Rectangle(-1, -1, 1, 1);
+			Panel0.Add(LM6_item);
+			Items.Add(LM6_item);
 			B1_label.Name = "B1_label";
 			B1_label.Size = new Size(120, 21);
 			B1_label.Text = "镇(街道)数";
@@ -1289,6 +1309,141 @@ public class DocEditPanel : FormEditPanel
 		}
 		if(e.NewValue != null){
 			if(!e.NewValue.IsInited) e.NewValue.Init(false,this,"GRPTITLE");
+		}
+	}
+	#endregion
+	#region LM6_item
+	protected virtual PanelViewItem DefaultLM6_item()
+	{
+		return new PanelViewItem();
+	}
+	public bool HasLM6_item
+	{
+		get
+		{
+			return _LM6_item != null;
+		}
+		set
+		{
+			if(HasLM6_item == value)return;
+			LM6_item = value ? DefaultLM6_item() : null;
+		}
+	}
+	PanelViewItem _LM6_item;
+	public PanelViewItem LM6_item
+	{
+		get
+		{
+			return _LM6_item;
+		}
+		set
+		{
+			if(_LM6_item == value)return;
+			var oldValue = _LM6_item;
+			var e = new PropertyChangeArgs<PanelViewItem>(oldValue,value);
+			_LM6_item = value;
+			OnLM6_itemChanged(e);
+			LM6_itemChanged?.Invoke(this,e);
+		}
+	}
+	public event PropertyChangeHandler<PanelViewItem> LM6_itemChanged;
+	protected virtual void OnLM6_itemChanged(PropertyChangeArgs<PanelViewItem> e)
+	{
+		if(e.OldValue != null){
+			e.OldValue.Dispose();
+		}
+		if(e.NewValue != null){
+			if(!e.NewValue.IsInited) e.NewValue.Init(false,this,"LM6_item");
+		}
+	}
+	#endregion
+	#region LM6_label
+	protected virtual AyLabel DefaultLM6_label()
+	{
+		return new AyLabel();
+	}
+	public bool HasLM6_label
+	{
+		get
+		{
+			return _LM6_label != null;
+		}
+		set
+		{
+			if(HasLM6_label == value)return;
+			LM6_label = value ? DefaultLM6_label() : null;
+		}
+	}
+	AyLabel _LM6_label;
+	public AyLabel LM6_label
+	{
+		get
+		{
+			return _LM6_label;
+		}
+		set
+		{
+			if(_LM6_label == value)return;
+			var oldValue = _LM6_label;
+			var e = new PropertyChangeArgs<AyLabel>(oldValue,value);
+			_LM6_label = value;
+			OnLM6_labelChanged(e);
+			LM6_labelChanged?.Invoke(this,e);
+		}
+	}
+	public event PropertyChangeHandler<AyLabel> LM6_labelChanged;
+	protected virtual void OnLM6_labelChanged(PropertyChangeArgs<AyLabel> e)
+	{
+		if(e.OldValue != null){
+			e.OldValue.Dispose();
+		}
+		if(e.NewValue != null){
+			if(!e.NewValue.IsInited) e.NewValue.Init(false,this,"LM6_label");
+		}
+	}
+	#endregion
+	#region LM6
+	protected virtual AySelectTextBox DefaultLM6()
+	{
+		return new AySelectTextBox();
+	}
+	public bool HasLM6
+	{
+		get
+		{
+			return _LM6 != null;
+		}
+		set
+		{
+			if(HasLM6 == value)return;
+			LM6 = value ? DefaultLM6() : null;
+		}
+	}
+	AySelectTextBox _LM6;
+	public AySelectTextBox LM6
+	{
+		get
+		{
+			return _LM6;
+		}
+		set
+		{
+			if(_LM6 == value)return;
+			var oldValue = _LM6;
+			var e = new PropertyChangeArgs<AySelectTextBox>(oldValue,value);
+			_LM6 = value;
+			OnLM6Changed(e);
+			LM6Changed?.Invoke(this,e);
+		}
+	}
+	public event PropertyChangeHandler<AySelectTextBox> LM6Changed;
+	protected virtual void OnLM6Changed(PropertyChangeArgs<AySelectTextBox> e)
+	{
+		if(e.OldValue != null){
+			e.OldValue.Dispose();
+		}
+		if(e.NewValue != null){
+			if(!e.NewValue.IsInited) e.NewValue.Init(false,this,"LM6");
 		}
 	}
 	#endregion

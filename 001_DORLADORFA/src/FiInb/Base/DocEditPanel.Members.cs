@@ -26,6 +26,9 @@ namespace DORLADOR.FA.FiInb.Base
             HasGRPTITLE_item = true;
             HasGRPTITLE_label = true;
             HasGRPTITLE = true;
+            HasLM6_item = true;
+            HasLM6_label = true;
+            HasLM6 = true;
             HasB1_item = true;
             HasB1_label = true;
             HasB1 = true;
@@ -2327,6 +2330,144 @@ namespace DORLADOR.FA.FiInb.Base
             }
         }
         #endregion GRPTITLE_label
+
+        #region LM6
+        protected virtual CN.Common.AySelectTextBox DefaultLM6()
+        {
+            return new CN.Common.AySelectTextBox();
+        }
+
+        public bool HasLM6
+        {
+            get { return _LM6 != null; }
+            set
+            {
+                if (HasLM6 == value) return;
+                LM6 = value ? DefaultLM6() : null;
+            }
+        }
+
+        CN.Common.AySelectTextBox _LM6;
+
+        public CN.Common.AySelectTextBox LM6
+        {
+            get { return _LM6; }
+            set
+            {
+                if (_LM6 == value) return;
+                var e = new CN.Common.PropertyChangeArgs<CN.Common.AySelectTextBox>(_LM6, value);
+                _LM6 = value;
+                OnLM6Changed(e);
+                LM6Changed?.Invoke(this, e);
+            }
+        }
+
+        public event CN.Common.PropertyChangeHandler<CN.Common.AySelectTextBox> LM6Changed;
+
+        protected virtual void OnLM6Changed(CN.Common.PropertyChangeArgs<CN.Common.AySelectTextBox> e)
+        {
+            if (e.OldValue != null)
+            {
+                e.OldValue.Dispose();
+            }
+            if (e.NewValue != null)
+            {
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "LM6");
+            }
+        }
+        #endregion LM6
+
+        #region LM6_item
+        protected virtual CN.Common.PanelViewItem DefaultLM6_item()
+        {
+            return new CN.Common.PanelViewItem();
+        }
+
+        public bool HasLM6_item
+        {
+            get { return _LM6_item != null; }
+            set
+            {
+                if (HasLM6_item == value) return;
+                LM6_item = value ? DefaultLM6_item() : null;
+            }
+        }
+
+        CN.Common.PanelViewItem _LM6_item;
+
+        public CN.Common.PanelViewItem LM6_item
+        {
+            get { return _LM6_item; }
+            set
+            {
+                if (_LM6_item == value) return;
+                var e = new CN.Common.PropertyChangeArgs<CN.Common.PanelViewItem>(_LM6_item, value);
+                _LM6_item = value;
+                OnLM6_itemChanged(e);
+                LM6_itemChanged?.Invoke(this, e);
+            }
+        }
+
+        public event CN.Common.PropertyChangeHandler<CN.Common.PanelViewItem> LM6_itemChanged;
+
+        protected virtual void OnLM6_itemChanged(CN.Common.PropertyChangeArgs<CN.Common.PanelViewItem> e)
+        {
+            if (e.OldValue != null)
+            {
+                e.OldValue.Dispose();
+            }
+            if (e.NewValue != null)
+            {
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "LM6_item");
+            }
+        }
+        #endregion LM6_item
+
+        #region LM6_label
+        protected virtual CN.Common.AyLabel DefaultLM6_label()
+        {
+            return new CN.Common.AyLabel();
+        }
+
+        public bool HasLM6_label
+        {
+            get { return _LM6_label != null; }
+            set
+            {
+                if (HasLM6_label == value) return;
+                LM6_label = value ? DefaultLM6_label() : null;
+            }
+        }
+
+        CN.Common.AyLabel _LM6_label;
+
+        public CN.Common.AyLabel LM6_label
+        {
+            get { return _LM6_label; }
+            set
+            {
+                if (_LM6_label == value) return;
+                var e = new CN.Common.PropertyChangeArgs<CN.Common.AyLabel>(_LM6_label, value);
+                _LM6_label = value;
+                OnLM6_labelChanged(e);
+                LM6_labelChanged?.Invoke(this, e);
+            }
+        }
+
+        public event CN.Common.PropertyChangeHandler<CN.Common.AyLabel> LM6_labelChanged;
+
+        protected virtual void OnLM6_labelChanged(CN.Common.PropertyChangeArgs<CN.Common.AyLabel> e)
+        {
+            if (e.OldValue != null)
+            {
+                e.OldValue.Dispose();
+            }
+            if (e.NewValue != null)
+            {
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "LM6_label");
+            }
+        }
+        #endregion LM6_label
 
         #region Panel0
         protected virtual CN.Common.PanelView DefaultPanel0()

@@ -21,6 +21,9 @@ namespace DORLADOR.FA.FiInd.Base {
         private PanelViewItem _BILLCODE_item;
         private AyLabel _BILLCODE_label;
         private AySelectTextBox _BILLCODE;
+        private PanelViewItem _LM6_item;
+        private AyLabel _LM6_label;
+        private AySelectTextBox _LM6;
         private PanelViewItem _JHBH_item;
         private AyLabel _JHBH_label;
         private AySelectTextBox _JHBH;
@@ -129,6 +132,9 @@ namespace DORLADOR.FA.FiInd.Base {
             HasBILLCODE_item = true;
             HasBILLCODE_label = true;
             HasBILLCODE = true;
+            HasLM6_item = true;
+            HasLM6_label = true;
+            HasLM6 = true;
             HasJHBH_item = true;
             HasJHBH_label = true;
             HasJHBH = true;
@@ -211,6 +217,7 @@ namespace DORLADOR.FA.FiInd.Base {
             HasTYPE_item = false;
             HasBLSJ_item = false;
             HasBILLCODE_item = false;
+            HasLM6_item = false;
             HasJHBH_item = false;
             HasYEAR_item = false;
             HasDEPCDIR_item = false;

@@ -203,6 +203,32 @@ namespace DORLADOR.FA.FiInd.Base
 			Panel0.Add(BILLCODE_item);
 			Items.Add(BILLCODE_item);
 			// 
+			// LM6_label
+			// 
+			this.LM6_label.Name = "LM6_label";
+			this.LM6_label.Size = new System.Drawing.Size(120, 21);
+			this.LM6_label.Text = "LM6";
+			this.LM6_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+						this.LM6_label.Dock = System.Windows.Forms.DockStyle.Left;
+			// 
+			// LM6
+			// 
+
+			this.LM6.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.LM6.Name = "LM6";
+			this.LM6.ForeColor = System.Drawing.Color.Blue;
+			// 
+			// LM6_item
+			// 
+			this.LM6_item.Title = "LM6";
+			this.LM6_item.Name = "LM6";
+			this.LM6_item.Label = this.LM6_label as IControl;
+			this.LM6_item.Control = this.LM6 as IControl;
+			LM6_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(OnValueChanged);
+			this.LM6_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1,-1,1,1);
+			Panel0.Add(LM6_item);
+			Items.Add(LM6_item);
+			// 
 			// JHBH_label
 			// 
 			this.JHBH_label.Name = "JHBH_label";

@@ -29,6 +29,9 @@ namespace DORLADOR.FA.FiIne.Base {
         private PanelViewItem _BILLCODE_item;
         private AyLabel _BILLCODE_label;
         private AySelectTextBox _BILLCODE;
+        private PanelViewItem _LM6_item;
+        private AyLabel _LM6_label;
+        private AySelectTextBox _LM6;
         private PanelViewItem _JHBH_item;
         private AyLabel _JHBH_label;
         private AySelectTextBox _JHBH;
@@ -162,6 +165,9 @@ namespace DORLADOR.FA.FiIne.Base {
             HasBILLCODE_item = true;
             HasBILLCODE_label = true;
             HasBILLCODE = true;
+            HasLM6_item = true;
+            HasLM6_label = true;
+            HasLM6 = true;
             HasJHBH_item = true;
             HasJHBH_label = true;
             HasJHBH = true;
@@ -254,6 +260,7 @@ namespace DORLADOR.FA.FiIne.Base {
             HasTYPE_item = false;
             HasBLSJ_item = false;
             HasBILLCODE_item = false;
+            HasLM6_item = false;
             HasJHBH_item = false;
             HasYEAR_item = false;
             HasDEPCDIR_item = false;

@@ -882,6 +882,135 @@ namespace DORLADOR.FA.FiInf.Base
       }
     }
 
+    protected virtual CN.Common.PanelViewItem DefaultLM6_item()
+    {
+      return new CN.Common.PanelViewItem();
+    }
+
+    public bool HasLM6_item
+    {
+      get { return _LM6_item != null; }
+      set
+      {
+        if (HasLM6_item == value) return;
+        LM6_item = value ? this.DefaultLM6_item() : null;
+      }
+    }
+
+    public CN.Common.PanelViewItem LM6_item
+    {
+      get { return _LM6_item; }
+      set
+      {
+        if (_LM6_item == value) return;
+        CN.Common.PropertyChangeArgs<CN.Common.PanelViewItem> e =
+          new CN.Common.PropertyChangeArgs<CN.Common.PanelViewItem>(_LM6_item, value);
+        _LM6_item = value;
+        OnLM6_itemChanged(e);
+        if (LM6_itemChanged != null) LM6_itemChanged(this, e);
+      }
+    }
+
+    public event CN.Common.PropertyChangeHandler<CN.Common.PanelViewItem> LM6_itemChanged;
+
+    protected virtual void OnLM6_itemChanged(CN.Common.PropertyChangeArgs<CN.Common.PanelViewItem> e)
+    {
+      if (e.OldValue != null)
+      {
+        e.OldValue.Dispose();
+      }
+      if (e.NewValue != null)
+      {
+        if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "LM6_item");
+      }
+    }
+
+    protected virtual CN.Common.AyLabel DefaultLM6_label()
+    {
+      return new CN.Common.AyLabel();
+    }
+
+    public bool HasLM6_label
+    {
+      get { return _LM6_label != null; }
+      set
+      {
+        if (HasLM6_label == value) return;
+        LM6_label = value ? this.DefaultLM6_label() : null;
+      }
+    }
+
+    public CN.Common.AyLabel LM6_label
+    {
+      get { return _LM6_label; }
+      set
+      {
+        if (_LM6_label == value) return;
+        CN.Common.PropertyChangeArgs<CN.Common.AyLabel> e =
+          new CN.Common.PropertyChangeArgs<CN.Common.AyLabel>(_LM6_label, value);
+        _LM6_label = value;
+        OnLM6_labelChanged(e);
+        if (LM6_labelChanged != null) LM6_labelChanged(this, e);
+      }
+    }
+
+    public event CN.Common.PropertyChangeHandler<CN.Common.AyLabel> LM6_labelChanged;
+
+    protected virtual void OnLM6_labelChanged(CN.Common.PropertyChangeArgs<CN.Common.AyLabel> e)
+    {
+      if (e.OldValue != null)
+      {
+        e.OldValue.Dispose();
+      }
+      if (e.NewValue != null)
+      {
+        if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "LM6_label");
+      }
+    }
+
+    protected virtual CN.Common.AySelectTextBox DefaultLM6()
+    {
+      return new CN.Common.AySelectTextBox();
+    }
+
+    public bool HasLM6
+    {
+      get { return _LM6 != null; }
+      set
+      {
+        if (HasLM6 == value) return;
+        LM6 = value ? this.DefaultLM6() : null;
+      }
+    }
+
+    public CN.Common.AySelectTextBox LM6
+    {
+      get { return _LM6; }
+      set
+      {
+        if (_LM6 == value) return;
+        CN.Common.PropertyChangeArgs<CN.Common.AySelectTextBox> e =
+          new CN.Common.PropertyChangeArgs<CN.Common.AySelectTextBox>(_LM6, value);
+        _LM6 = value;
+        OnLM6Changed(e);
+        if (LM6Changed != null) LM6Changed(this, e);
+      }
+    }
+
+    public event CN.Common.PropertyChangeHandler<CN.Common.AySelectTextBox> LM6Changed;
+
+    protected virtual void OnLM6Changed(CN.Common.PropertyChangeArgs<CN.Common.AySelectTextBox> e)
+    {
+      if (e.OldValue != null)
+      {
+        e.OldValue.Dispose();
+      }
+      if (e.NewValue != null)
+      {
+        if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "LM6");
+      }
+    }
+
     protected virtual CN.Common.PanelViewItem DefaultJHBH_item()
     {
       return new CN.Common.PanelViewItem();

@@ -30,6 +30,9 @@ namespace DORLADOR.FA.FiInf.Base
 		private PanelViewItem _BILLCODE_item;
 		private AyLabel _BILLCODE_label;
 		private AySelectTextBox _BILLCODE;
+		private PanelViewItem _LM6_item;
+		private AyLabel _LM6_label;
+		private AySelectTextBox _LM6;
 		private PanelViewItem _JHBH_item;
 		private AyLabel _JHBH_label;
 		private AySelectTextBox _JHBH;
@@ -165,6 +168,9 @@ namespace DORLADOR.FA.FiInf.Base
 			this.HasBILLCODE_item = true;
 			this.HasBILLCODE_label = true;
 			this.HasBILLCODE = true;
+			this.HasLM6_item = true;
+			this.HasLM6_label = true;
+			this.HasLM6 = true;
 			this.HasJHBH_item = true;
 			this.HasJHBH_label = true;
 			this.HasJHBH = true;
@@ -254,6 +260,7 @@ namespace DORLADOR.FA.FiInf.Base
 			this.HasTYPE_item = false;
 			this.HasBLSJ_item = false;
 			this.HasBILLCODE_item = false;
+			this.HasLM6_item = false;
 			this.HasJHBH_item = false;
 			this.HasYEAR_item = false;
 			this.HasDEPCDIR_item = false;

@@ -39,6 +39,9 @@ namespace DORLADOR.FA.FiIng.Base
             HasBILLCODE_item = true;
             HasBILLCODE_label = true;
             HasBILLCODE = true;
+            HasLM6_item = true;
+            HasLM6_label = true;
+            HasLM6 = true;
             HasJHBH_item = true;
             HasJHBH_label = true;
             HasJHBH = true;
@@ -145,6 +148,9 @@ namespace DORLADOR.FA.FiIng.Base
         CN.Common.PanelViewItem _JHBH_item;
         CN.Common.AyLabel _JHBH_label;
         CN.Common.AyLabel _JHBH_tailer;
+        CN.Common.AySelectTextBox _LM6;
+        CN.Common.PanelViewItem _LM6_item;
+        CN.Common.AyLabel _LM6_label;
         CN.Common.AySelectTextBox _ORGCDIR;
         CN.Common.PanelViewItem _ORGCDIR_item;
         CN.Common.AyLabel _ORGCDIR_label;

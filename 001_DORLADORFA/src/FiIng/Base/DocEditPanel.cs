@@ -205,6 +205,31 @@ namespace DORLADOR.FA.FiIng.Base
             this.Panel0.Add(this.BILLCODE_item);
             base.Items.Add(this.BILLCODE_item);
             //
+            // LM6_label
+            //
+            this.LM6_label.Name = "LM6_label";
+            this.LM6_label.Size = new System.Drawing.Size(120, 21);
+            this.LM6_label.Text = "LM6";
+            this.LM6_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.LM6_label.Dock = DockStyle.Left;
+            //
+            // LM6
+            //
+            this.LM6.Dock = DockStyle.Fill;
+            this.LM6.Name = "LM6";
+            this.LM6.ForeColor = System.Drawing.Color.Blue;
+            //
+            // LM6_item
+            //
+            this.LM6_item.Title = "LM6";
+            this.LM6_item.Name = "LM6";
+            this.LM6_item.Label = this.LM6_label;
+            this.LM6_item.Control = this.LM6;
+            this.LM6_item.ValueChanged += new System.Windows.Forms.ConvertEventHandler(this.OnValueChanged);
+            this.LM6_item.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1, -1, 1, 1);
+            this.Panel0.Add(this.LM6_item);
+            base.Items.Add(this.LM6_item);
+            //
             // JHBH_label
             //
             this.JHBH_label.Name = "JHBH_label";

@@ -225,6 +225,35 @@ namespace DORLADOR.FA.FiInh.Base
 
 
             // 
+            // LM6_label
+            // 
+            ((Control)this.LM6_label).Name = "LM6_label";
+            ((Control)this.LM6_label).Size = new Size(120, 21);
+            ((Control)this.LM6_label).Text = "LM6";
+            ((Label)this.LM6_label).TextAlign = ContentAlignment.MiddleRight;
+            ((Control)this.LM6_label).Dock = DockStyle.Left;
+
+            // 
+            // LM6
+            // 
+            ((Control)this.LM6).Dock = DockStyle.Fill;
+            ((Control)this.LM6).Name = "LM6";
+            ((Control)this.LM6).ForeColor = Color.Blue;
+            ((PanelViewItemBase)this.LM6_item).Title = "LM6";
+
+            // 
+            // LM6_item
+            // 
+            ((Control)this.LM6_item).Name = "LM6";
+            ((PanelViewItemBase)this.LM6_item).Label = this.LM6_label;
+            ((PanelViewItemBase)this.LM6_item).Control = this.LM6;
+            this.LM6_item.ValueChanged += new ConvertEventHandler(this.OnValueChanged);
+            ((PanelViewItemBase)this.LM6_item).AyLayout.DefaultBounds = new Rectangle(-1, -1, 1, 1);
+            this.Panel0.Add(this.LM6_item);
+            base.Items.Add(this.LM6_item);
+
+
+            // 
             // JHBH_label
             // 
             ((Control)this.JHBH_label).Name = "JHBH_label";

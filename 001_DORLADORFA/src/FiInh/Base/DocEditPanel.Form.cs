@@ -601,6 +601,75 @@ namespace DORLADOR.FA.FiInh.Base {
       }
     }
 
+    public bool HasLM6_item { get { return this._LM6_item != null; } set { if (this.HasLM6_item == value) return; this.LM6_item = value ? this.DefaultLM6_item() : null; } }
+    protected virtual CN.Common.PanelViewItem DefaultLM6_item() { return new CN.Common.PanelViewItem(); }
+    public CN.Common.PanelViewItem LM6_item {
+      get { return this._LM6_item; }
+      set {
+        if (object.ReferenceEquals(this._LM6_item, value)) return;
+        CN.Common.PropertyChangeArgs<CN.Common.PanelViewItem> e = new CN.Common.PropertyChangeArgs<CN.Common.PanelViewItem>(this._LM6_item, value);
+        this._LM6_item = value;
+        this.OnLM6_itemChanged(e);
+        this.LM6_itemChanged?.Invoke(this, e);
+      }
+    }
+    public event CN.Common.PropertyChangeHandler<CN.Common.PanelViewItem> LM6_itemChanged;
+
+    protected virtual void OnLM6_itemChanged(CN.Common.PropertyChangeArgs<CN.Common.PanelViewItem> e) {
+      if (e.OldValue != null) {
+        e.OldValue.Dispose();
+      }
+      if (e.NewValue != null) {
+        if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "LM6_item");
+      }
+    }
+
+    public bool HasLM6_label { get { return this._LM6_label != null; } set { if (this.HasLM6_label == value) return; this.LM6_label = value ? this.DefaultLM6_label() : null; } }
+    protected virtual CN.Common.AyLabel DefaultLM6_label() { return new CN.Common.AyLabel(); }
+    public CN.Common.AyLabel LM6_label {
+      get { return this._LM6_label; }
+      set {
+        if (object.ReferenceEquals(this._LM6_label, value)) return;
+        CN.Common.PropertyChangeArgs<CN.Common.AyLabel> e = new CN.Common.PropertyChangeArgs<CN.Common.AyLabel>(this._LM6_label, value);
+        this._LM6_label = value;
+        this.OnLM6_labelChanged(e);
+        this.LM6_labelChanged?.Invoke(this, e);
+      }
+    }
+    public event CN.Common.PropertyChangeHandler<CN.Common.AyLabel> LM6_labelChanged;
+
+    protected virtual void OnLM6_labelChanged(CN.Common.PropertyChangeArgs<CN.Common.AyLabel> e) {
+      if (e.OldValue != null) {
+        e.OldValue.Dispose();
+      }
+      if (e.NewValue != null) {
+        if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "LM6_label");
+      }
+    }
+
+    public bool HasLM6 { get { return this._LM6 != null; } set { if (this.HasLM6 == value) return; this.LM6 = value ? this.DefaultLM6() : null; } }
+    protected virtual CN.Common.AySelectTextBox DefaultLM6() { return new CN.Common.AySelectTextBox(); }
+    public CN.Common.AySelectTextBox LM6 {
+      get { return this._LM6; }
+      set {
+        if (object.ReferenceEquals(this._LM6, value)) return;
+        CN.Common.PropertyChangeArgs<CN.Common.AySelectTextBox> e = new CN.Common.PropertyChangeArgs<CN.Common.AySelectTextBox>(this._LM6, value);
+        this._LM6 = value;
+        this.OnLM6Changed(e);
+        this.LM6Changed?.Invoke(this, e);
+      }
+    }
+    public event CN.Common.PropertyChangeHandler<CN.Common.AySelectTextBox> LM6Changed;
+
+    protected virtual void OnLM6Changed(CN.Common.PropertyChangeArgs<CN.Common.AySelectTextBox> e) {
+      if (e.OldValue != null) {
+        e.OldValue.Dispose();
+      }
+      if (e.NewValue != null) {
+        if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "LM6");
+      }
+    }
+
     /// <summary>
     /// Row toggle for the plan number field.
     /// </summary>
