@@ -3034,7 +3034,7 @@ namespace DORLADOR.Fi.BmI1.Base
                 MessageBox.Show(" 找不到上一期经营性固资信息");
                 return;
             }
-            if (mvOld.Count > 1)
+            if (mvOld.Count > 0)
             {
                 // The template row fixes VIE to this form, so every new row is created for
                 // Doc2021.

@@ -2509,7 +2509,7 @@ namespace DORLADOR.Fi.BmI2.Base
                         MessageBox.Show(" 找不到上一年度经营性固资信息");
                         return;
                 }
-                else if(odt.Count>1)
+                else if(odt.Count>0)
                 {
                         MemoryRow row = new MemoryRow { { "VIE", "Doc2021" } };
                         List<DataRow> newRows = ModTable.NewRows(odt.Count, new MemoryView(row));

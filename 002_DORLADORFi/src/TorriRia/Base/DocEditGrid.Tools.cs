@@ -5,7 +5,8 @@ using CN.Common;
 
 // Tool_CustomNew and Tool_ReadBalance of table 24: called by the BmFile host panels (同步数据) and
 // written nowhere; written after the 清产 grids (JalbeRex.Base.Doc2021EditGrid.Tool_CustomNew) and
-// the Tool_ReadBalance of the other balance tables (BmA.Base.DocEditGrid).
+// the Tool_ReadBalance of the other balance tables (BmA.Base.DocEditGrid); their 工具 items after
+// BmB.Base.DocEditGrid.
 namespace DORLADOR.Fi.TorriRia.Base
 {
 	public partial class DocEditGrid
@@ -64,6 +65,120 @@ namespace DORLADOR.Fi.TorriRia.Base
 			}
 			ModTable.DBSave(rows);
 			Engineer.ReputAll();
+		}
+
+		protected virtual AyToolStripMenuItem DefaultMenuStrip_Tool_CustomNew() { return new AyToolStripMenuItem(); }
+		public bool HasMenuStrip_Tool_CustomNew
+		{
+			get { return _MenuStrip_Tool_CustomNew != null; }
+			set { MenuStrip_Tool_CustomNew = value ? DefaultMenuStrip_Tool_CustomNew() : null; }
+		}
+		public AyToolStripMenuItem MenuStrip_Tool_CustomNew
+		{
+			get { return _MenuStrip_Tool_CustomNew; }
+			set
+			{
+				if (_MenuStrip_Tool_CustomNew == value) return;
+				PropertyChangeArgs<AyToolStripMenuItem> e = new PropertyChangeArgs<AyToolStripMenuItem>(_MenuStrip_Tool_CustomNew, value);
+				OnMenuStrip_Tool_CustomNewChanging(e);
+				_MenuStrip_Tool_CustomNew = value;
+				OnMenuStrip_Tool_CustomNewChanged(e);
+			}
+		}
+		protected virtual void OnMenuStrip_Tool_CustomNewChanging(PropertyChangeArgs<AyToolStripMenuItem> e)
+		{
+			if (e.OldValue != null) e.OldValue.Dispose();
+		}
+		protected virtual void OnMenuStrip_Tool_CustomNewChanged(PropertyChangeArgs<AyToolStripMenuItem> e)
+		{
+			if (e.NewValue != null)
+			{
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, MenuStrip_Tool, "Tool_CustomNew");
+				e.NewValue.Name = "Tool_CustomNew";
+				e.NewValue.Body.Text = "新建数据";
+				e.NewValue.Click += MenuStrip_Tool_CustomNew_Click;
+				MenuStrip_Tool.DropDownItems.Add(e.NewValue);
+			}
+		}
+		public virtual void MenuStrip_Tool_CustomNew_Click(object sender, EventArgs e)
+		{
+			IToolStripItem toolStripItem = sender as IToolStripItem;
+			if (toolStripItem == null) toolStripItem = MenuStrip_Tool_CustomNew;
+			try
+			{
+				toolStripItem.Engineer.ExecuteBegin();
+				Tool_CustomNew();
+			}
+			catch (Exception ex)
+			{
+				toolStripItem.Engineer.LogError(ex);
+			}
+			finally
+			{
+				toolStripItem.Engineer.ExecuteEnd();
+			}
+		}
+
+		protected virtual AyToolStripMenuItem DefaultMenuStrip_Tool_ReadBalance() { return new AyToolStripMenuItem(); }
+		public bool HasMenuStrip_Tool_ReadBalance
+		{
+			get { return _MenuStrip_Tool_ReadBalance != null; }
+			set { MenuStrip_Tool_ReadBalance = value ? DefaultMenuStrip_Tool_ReadBalance() : null; }
+		}
+		public AyToolStripMenuItem MenuStrip_Tool_ReadBalance
+		{
+			get { return _MenuStrip_Tool_ReadBalance; }
+			set
+			{
+				if (_MenuStrip_Tool_ReadBalance == value) return;
+				PropertyChangeArgs<AyToolStripMenuItem> e = new PropertyChangeArgs<AyToolStripMenuItem>(_MenuStrip_Tool_ReadBalance, value);
+				OnMenuStrip_Tool_ReadBalanceChanging(e);
+				_MenuStrip_Tool_ReadBalance = value;
+				OnMenuStrip_Tool_ReadBalanceChanged(e);
+			}
+		}
+		protected virtual void OnMenuStrip_Tool_ReadBalanceChanging(PropertyChangeArgs<AyToolStripMenuItem> e)
+		{
+			if (e.OldValue != null) e.OldValue.Dispose();
+		}
+		protected virtual void OnMenuStrip_Tool_ReadBalanceChanged(PropertyChangeArgs<AyToolStripMenuItem> e)
+		{
+			if (e.NewValue != null)
+			{
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, MenuStrip_Tool, "Tool_ReadBalance");
+				e.NewValue.Name = "Tool_ReadBalance";
+				e.NewValue.Body.Text = "同步";
+				e.NewValue.Click += MenuStrip_Tool_ReadBalance_Click;
+				MenuStrip_Tool.DropDownItems.Add(e.NewValue);
+			}
+		}
+		public virtual void MenuStrip_Tool_ReadBalance_Click(object sender, EventArgs e)
+		{
+			IToolStripItem toolStripItem = sender as IToolStripItem;
+			if (toolStripItem == null) toolStripItem = MenuStrip_Tool_ReadBalance;
+			try
+			{
+				toolStripItem.Engineer.ExecuteBegin();
+				Tool_ReadBalance();
+			}
+			catch (Exception ex)
+			{
+				toolStripItem.Engineer.LogError(ex);
+			}
+			finally
+			{
+				toolStripItem.Engineer.ExecuteEnd();
+			}
+		}
+
+		protected override void OnMenuStripChanged(PropertyChangeArgs<AyMenuStrip> e)
+		{
+			base.OnMenuStripChanged(e);
+			if (e.NewValue != null)
+			{
+				HasMenuStrip_Tool_CustomNew = true;
+				HasMenuStrip_Tool_ReadBalance = true;
+			}
 		}
 	}
 }

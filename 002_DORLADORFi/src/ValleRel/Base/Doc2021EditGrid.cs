@@ -4233,7 +4233,7 @@ namespace DORLADOR.Fi.ValleRel.Base
                 return;
 
             }
-            else if (modView_2019.Count > 1)
+            else if (modView_2019.Count > 0)
             {
                 // Creates one new row per row of last year. Each new row is filled with that
                 // year's user values and then moved to this report by overwriting HOST and YEAR.
