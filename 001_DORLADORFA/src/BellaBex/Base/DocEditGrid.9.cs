@@ -653,6 +653,7 @@ namespace DORLADOR.FA.BellaBex.Base
             // These flags are set before the panels, so these columns are built and added ahead of
             // the text columns further down.
             HasSTATUS = true;
+            HasLM6 = true;
             HasLXMC = true;
             HasDRAFTIDCARD = true;
             HasDEPCDIR = true;

@@ -157,6 +157,7 @@ namespace DORLADOR.FA.FAMa.Base {
       // Parents are listed before their children. Each child setter would switch its parent on
       // anyway, so the order mainly fixes the sequence in which columns reach the grid.
       HasSTATUS = true;
+      HasLM6 = true;
       HasDRAFTIDCARD = true;
       HasDEPTITLE = true;
       HasPanel1 = true;

@@ -8,6 +8,7 @@ namespace DORLADOR.FA.FAMb.Base
         {
             base.DefineComponent();
             HasSTATUS = true;
+            HasLM6 = true;
             HasDRAFTIDCARD = true;
             HasDEPCDIR = true;
             HasDEPTITLE = true;

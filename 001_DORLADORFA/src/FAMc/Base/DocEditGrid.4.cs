@@ -293,6 +293,7 @@ namespace DORLADOR.FA.FAMc.Base
             // sets its parent, this order only matters when a Default factory is overridden; a
             // parent that already exists is not replaced.
             HasSTATUS = true;
+            HasLM6 = true;
             HasDRAFTIDCARD = true;
             HasDEPCDIR = true;
             HasDEPTITLE = true;

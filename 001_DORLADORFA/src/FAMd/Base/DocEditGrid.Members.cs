@@ -8,6 +8,7 @@ namespace DORLADOR.FA.FAMd.Base
         {
             base.DefineComponent();
             HasSTATUS = true;
+            HasLM6 = true;
             HasLXMC = true;
             HasDRAFTIDCARD = true;
             HasDEPCDIR = true;

@@ -761,6 +761,7 @@ namespace DORLADOR.FA.FAMg.Base
             base.DefineComponent();
 
             HasSTATUS = true;
+            HasLM6 = true;
             HasLXMC = true;
             HasDRAFTIDCARD = true;
             HasDEPCDIR = true;

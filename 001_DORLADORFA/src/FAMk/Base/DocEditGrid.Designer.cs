@@ -64,6 +64,7 @@ namespace DORLADOR.FA.FAMk.Base
 		{
 			base.DefineComponent ();
 			this.HasSTATUS = true;
+			this.HasLM6 = true;
 			this.HasLXMC = true;
 			this.HasDRAFTIDCARD = true;
 			this.HasDEPCDIR = true;

@@ -376,6 +376,63 @@ namespace DORLADOR.FA.FAMk.Base
 		}
 
 
+		#region LM6
+		private AyDataGridViewTextBoxColumn _LM6;
+
+		protected virtual AyDataGridViewTextBoxColumn DefaultLM6()
+		{
+			return new AyDataGridViewTextBoxColumn();
+		}
+
+		public bool HasLM6
+		{
+			get
+			{
+				return _LM6 != null;
+			}
+			set
+			{
+				if (HasLM6 == value) return;
+				LM6 = value ? DefaultLM6() : null;
+			}
+		}
+
+		public AyDataGridViewTextBoxColumn LM6
+		{
+			get
+			{
+				return _LM6;
+			}
+			set
+			{
+				if (_LM6 == value) return;
+				PropertyChangeArgs<AyDataGridViewTextBoxColumn> eventToRaise = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_LM6, value);
+				_LM6 = value;
+				this.OnLM6Changed(eventToRaise);
+				if (this.LM6Changed != null) this.LM6Changed(this, eventToRaise);
+			}
+		}
+
+		public event PropertyChangeHandler<AyDataGridViewTextBoxColumn> LM6Changed;
+
+		protected virtual void OnLM6Changed(PropertyChangeArgs<AyDataGridViewTextBoxColumn> e)
+		{
+			var oldValue = e.OldValue;
+			var newValue = e.NewValue;
+			if (oldValue != null)
+			{
+				DataGridView.Columns.Remove(oldValue);
+				oldValue.Dispose();
+			}
+			if (newValue != null)
+			{
+				HasDataGridView = true;
+				if (!newValue.IsInited) newValue.Init(false, DataGridView, "LM6");
+				DataGridView.Columns.Add(newValue);
+			}
+		}
+		#endregion
+
 		protected virtual AyDataGridViewTextBoxColumn DefaultDRAFTIDCARD()
 		{
 			var c = new AyDataGridViewTextBoxColumn();

@@ -252,6 +252,63 @@ namespace DORLADOR.FA.FAMm.Base {
       }
     }
 
+    #region LM6
+    private CN.Common.AyDataGridViewTextBoxColumn _LM6;
+
+    protected virtual CN.Common.AyDataGridViewTextBoxColumn DefaultLM6()
+    {
+      return new CN.Common.AyDataGridViewTextBoxColumn();
+    }
+
+    public bool HasLM6
+    {
+      get
+      {
+        return _LM6 != null;
+      }
+      set
+      {
+        if (HasLM6 == value) return;
+        LM6 = value ? DefaultLM6() : null;
+      }
+    }
+
+    public CN.Common.AyDataGridViewTextBoxColumn LM6
+    {
+      get
+      {
+        return _LM6;
+      }
+      set
+      {
+        if (_LM6 == value) return;
+        CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> eventToRaise = new CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn>(_LM6, value);
+        _LM6 = value;
+        this.OnLM6Changed(eventToRaise);
+        if (this.LM6Changed != null) this.LM6Changed(this, eventToRaise);
+      }
+    }
+
+    public event CN.Common.PropertyChangeHandler<CN.Common.AyDataGridViewTextBoxColumn> LM6Changed;
+
+    protected virtual void OnLM6Changed(CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e)
+    {
+      var oldValue = e.OldValue;
+      var newValue = e.NewValue;
+      if (oldValue != null)
+      {
+        DataGridView.Columns.Remove(oldValue);
+        oldValue.Dispose();
+      }
+      if (newValue != null)
+      {
+        HasDataGridView = true;
+        if (!newValue.IsInited) newValue.Init(false, DataGridView, "LM6");
+        DataGridView.Columns.Add(newValue);
+      }
+    }
+    #endregion
+
     protected virtual CN.Common.AyDataGridViewTextBoxColumn DefaultDRAFTIDCARD() {return new CN.Common.AyDataGridViewTextBoxColumn(); }
 
     public bool HasDRAFTIDCARD {

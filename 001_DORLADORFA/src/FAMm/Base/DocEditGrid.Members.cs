@@ -14,6 +14,7 @@ namespace DORLADOR.FA.FAMm.Base
             // The STATUS cell opens the audit-rule list (the grid's designer wiring stands in no file).
             DataGridView.CellClick += DataGridView_CellClick;
             HasSTATUS = true;
+            HasLM6 = true;
             HasLXMC = true;
             HasDRAFTIDCARD = true;
             HasDEPCDIR = true;

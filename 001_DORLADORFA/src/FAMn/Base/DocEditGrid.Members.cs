@@ -9,6 +9,7 @@ namespace DORLADOR.FA.FAMn.Base
         {
             base.DefineComponent();
             HasSTATUS = true;
+            HasLM6 = true;
             HasLXMC = true;
             HasDRAFTIDCARD = true;
             HasDEPCDIR = true;

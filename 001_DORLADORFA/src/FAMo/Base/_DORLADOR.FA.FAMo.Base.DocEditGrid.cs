@@ -454,6 +454,7 @@ namespace DORLADOR.FA.FAMo.Base {
         protected override void DefineComponent() {
             base.DefineComponent();
             this.HasSTATUS = true;
+            this.HasLM6 = true;
             this.HasLXMC = true;
             this.HasDRAFTIDCARD = true;
             this.HasDEPCDIR = true;
