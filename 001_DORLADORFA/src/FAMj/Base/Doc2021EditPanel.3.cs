@@ -498,6 +498,162 @@ namespace DORLADOR.FA.FAMj.Base
                 if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "GRPTITLE_tailer");
             }
         }
+        protected virtual PanelViewItem DefaultLM6_item()
+        {
+            return new PanelViewItem();
+        }
+
+        [DefaultValue(false)]
+        public bool HasLM6_item
+        {
+            get
+            {
+                return _LM6_item != null;
+            }
+            set
+            {
+                if (HasLM6_item ==
+                    value) return;
+                LM6_item = value ? DefaultLM6_item() : null;
+            }
+        }
+
+        public PanelViewItem LM6_item
+        {
+            get
+            {
+                return _LM6_item;
+            }
+            set
+            {
+                if (_LM6_item == value) return;
+
+                var e = new PropertyChangeArgs<PanelViewItem>(_LM6_item, value);
+
+                _LM6_item = value;
+
+                OnLM6_itemChanged(e);
+                if (LM6_itemChanged != null) LM6_itemChanged(this, e);
+            }
+        }
+
+        public event PropertyChangeHandler<PanelViewItem> LM6_itemChanged;
+
+        protected virtual void OnLM6_itemChanged(PropertyChangeArgs<PanelViewItem> e)
+        {
+            if (e.OldValue != null)
+            {
+                e.OldValue.Dispose();
+            }
+            if (e.NewValue != null)
+            {
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "LM6_item");
+            }
+        }
+        protected virtual AyLabel DefaultLM6_label()
+        {
+            return new AyLabel();
+        }
+
+        [DefaultValue(false)]
+        public bool HasLM6_label
+        {
+            get
+            {
+                return _LM6_label != null;
+            }
+            set
+            {
+                if (HasLM6_label ==
+                    value) return;
+                LM6_label = value ? DefaultLM6_label() : null;
+            }
+        }
+
+        public AyLabel LM6_label
+        {
+            get
+            {
+                return _LM6_label;
+            }
+            set
+            {
+                if (_LM6_label == value) return;
+
+                var e = new PropertyChangeArgs<AyLabel>(_LM6_label, value);
+
+                _LM6_label = value;
+
+                OnLM6_labelChanged(e);
+                if (LM6_labelChanged != null) LM6_labelChanged(this, e);
+            }
+        }
+
+        public event PropertyChangeHandler<AyLabel> LM6_labelChanged;
+
+        protected virtual void OnLM6_labelChanged(PropertyChangeArgs<AyLabel> e)
+        {
+            if (e.OldValue != null)
+            {
+                e.OldValue.Dispose();
+            }
+            if (e.NewValue != null)
+            {
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "LM6_label");
+            }
+        }
+        protected virtual AySelectTextBox DefaultLM6()
+        {
+            return new AySelectTextBox();
+        }
+
+        [DefaultValue(false)]
+        public bool HasLM6
+        {
+            get
+            {
+                return _LM6 != null;
+            }
+            set
+            {
+                if (HasLM6 ==
+                    value) return;
+                LM6 = value ? DefaultLM6() : null;
+            }
+        }
+
+        public AySelectTextBox LM6
+        {
+            get
+            {
+                return _LM6;
+            }
+            set
+            {
+                if (_LM6 == value) return;
+
+                var e = new PropertyChangeArgs<AySelectTextBox>(_LM6, value);
+
+                _LM6 = value;
+
+                OnLM6Changed(e);
+                if (LM6Changed != null) LM6Changed(this, e);
+            }
+        }
+
+        public event PropertyChangeHandler<AySelectTextBox> LM6Changed;
+
+        protected virtual void OnLM6Changed(PropertyChangeArgs<AySelectTextBox> e)
+        {
+            if (e.OldValue != null)
+            {
+                e.OldValue.Dispose();
+            }
+            if (e.NewValue != null)
+            {
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "LM6");
+            }
+        }
         protected virtual PanelViewItem DefaultS1_item()
         {
             return new PanelViewItem();

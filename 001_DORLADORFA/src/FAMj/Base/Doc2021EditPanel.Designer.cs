@@ -341,6 +341,22 @@ namespace DORLADOR.FA.FAMj.Base
 			GRPTITLE_tailer.Click += delegate { GRPTITLE.ShowPopupMenu(); };
 			Panel0.Add(GRPTITLE_item);
 			Items.Add(GRPTITLE_item);
+			LM6_label.Name = "LM6_label";
+			LM6_label.Size = new Size(120,21);
+			LM6_label.Text = "LM6";
+			LM6_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			LM6_label.Dock = System.Windows.Forms.DockStyle.Left;
+			LM6.Dock = System.Windows.Forms.DockStyle.Fill;
+			LM6.Name = "LM6";
+			LM6.ForeColor = System.Drawing.Color.Blue;
+			LM6_item.Title = "LM6";
+			LM6_item.Name = "LM6";
+			LM6_item.Label = LM6_label;
+			LM6_item.Control = LM6;
+			LM6_item.ValueChanged += new ConvertEventHandler(OnValueChanged);
+			LM6_item.AyLayout.DefaultBounds = new Rectangle(-1,-1,1,1);
+			Panel0.Add(LM6_item);
+			Items.Add(LM6_item);
 
 			S1_label.Name = "S1_label";
 			S1_label.Size = new Size(435,21);

@@ -61,6 +61,9 @@ namespace DORLADOR.FA.FAMj.Base
       private CN.Common.AyLabel _GRPTITLE_label;
       private CN.Common.AySelectTextBox _GRPTITLE;
       private CN.Common.AyLabel _GRPTITLE_tailer;
+      private CN.Common.PanelViewItem _LM6_item;
+      private CN.Common.AyLabel _LM6_label;
+      private CN.Common.AySelectTextBox _LM6;
       private CN.Common.PanelViewItem _S1_item;
       private CN.Common.AyLabel _S1_label;
       private CN.Common.AySelectTextBox _S1;
@@ -197,6 +200,9 @@ namespace DORLADOR.FA.FAMj.Base
         this.HasGRPTITLE_label = true;
         this.HasGRPTITLE = true;
         this.HasGRPTITLE_tailer = true;
+        this.HasLM6_item = true;
+        this.HasLM6_label = true;
+        this.HasLM6 = true;
         // The fourteen extra fields S1 to S14 each set the same three flags: item, label, then
         // editor. A new extra field needs its own three lines here and its item line in Dispose.
         this.HasS1_item = true;
@@ -265,6 +271,7 @@ namespace DORLADOR.FA.FAMj.Base
         this.HasORGTITLE_item = false;
         this.HasGRPCDIR_item = false;
         this.HasGRPTITLE_item = false;
+        this.HasLM6_item = false;
         this.HasS1_item = false;
         this.HasS2_item = false;
         this.HasS3_item = false;

@@ -61,6 +61,9 @@ namespace DORLADOR.FA.FAMj.Base
         private AyLabel _GRPTITLE_label;
         private AySelectTextBox _GRPTITLE;
         private AyLabel _GRPTITLE_tailer;
+        private PanelViewItem _LM6_item;
+        private AyLabel _LM6_label;
+        private AySelectTextBox _LM6;
         private PanelViewItem _S1_item;
         private AyLabel _S1_label;
         private AySelectTextBox _S1;
@@ -191,6 +194,9 @@ namespace DORLADOR.FA.FAMj.Base
             HasGRPTITLE_label = true;
             HasGRPTITLE = true;
             HasGRPTITLE_tailer = true;
+            HasLM6_item = true;
+            HasLM6_label = true;
+            HasLM6 = true;
             // The fourteen spare fields follow the same three-switch pattern: row, then label,
             // then editor.
             HasS1_item = true;
@@ -261,6 +267,7 @@ namespace DORLADOR.FA.FAMj.Base
             HasORGTITLE_item = false;
             HasGRPCDIR_item = false;
             HasGRPTITLE_item = false;
+            HasLM6_item = false;
             HasS1_item = false;
             HasS2_item = false;
             HasS3_item = false;
