@@ -55,6 +55,11 @@ INSERT OR IGNORE INTO TemplateBase (UUID, DIR, PATH, VIE, TITLE, CDIR) VALUES ('
 INSERT OR IGNORE INTO TemplateBase (UUID, DIR, PATH, VIE, TITLE, CDIR) VALUES ('tplFAMnDocDraft', '.FAMn.Base.Doc.', '.FAMn.Base.Doc.Edit.', 'Dep', '填报', 'Edit');
 INSERT OR IGNORE INTO TemplateBase (UUID, DIR, PATH, VIE, TITLE, CDIR) VALUES ('tplFAMoDocDraft', '.FAMo.Base.Doc.', '.FAMo.Base.Doc.Edit.', 'Dep', '填报', 'Edit');
 INSERT OR IGNORE INTO TemplateBase (UUID, DIR, PATH, VIE, TITLE, CDIR) VALUES ('tplFAMpDoc2021Draft', '.FAMp.Base.Doc2021.', '.FAMp.Base.Doc2021.Edit.', 'Dep', '填报', 'Edit');
+-- 检查平衡 of 表七 (FAMg) and 表八 (BellaBex), 2020 (Doc) and 2021 (Doc2021).
+INSERT OR IGNORE INTO TemplateBase (UUID, DIR, PATH, VIE, TITLE, CDIR) VALUES ('tplFAMgDocDraft', '.FAMg.Base.Doc.', '.FAMg.Base.Doc.Edit.', 'Dep', '填报', 'Edit');
+INSERT OR IGNORE INTO TemplateBase (UUID, DIR, PATH, VIE, TITLE, CDIR) VALUES ('tplFAMgDoc2021Draft', '.FAMg.Base.Doc2021.', '.FAMg.Base.Doc2021.Edit.', 'Dep', '填报', 'Edit');
+INSERT OR IGNORE INTO TemplateBase (UUID, DIR, PATH, VIE, TITLE, CDIR) VALUES ('tplBellaBexDocDraft', '.BellaBex.Base.Doc.', '.BellaBex.Base.Doc.Edit.', 'Dep', '填报', 'Edit');
+INSERT OR IGNORE INTO TemplateBase (UUID, DIR, PATH, VIE, TITLE, CDIR) VALUES ('tplBellaBexDoc2021Draft', '.BellaBex.Base.Doc2021.', '.BellaBex.Base.Doc2021.Edit.', 'Dep', '填报', 'Edit');
 -- 下一步 of the FAFz forecast return (Plan, the BillEditPanel's tool) along the same stages; 差异检查 of the BmX grid
 -- (J25, VIE Doc), 检查平衡 of FAMi's 2021 tab (Doc2021) and 审核 of the AccBlan, FADir, OAFile and ReNc lists (J30,
 -- the VIEs of their windows) hand the rows to <table path><VIE>.Edit..

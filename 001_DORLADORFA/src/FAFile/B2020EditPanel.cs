@@ -1080,6 +1080,7 @@ namespace DORLADOR.FA.FAFile
             if("办结".Equals(FormTab.Current["STATUS"]))  { MessageBox.Show("此表“已办结”，不能办理！"); return; }
             // Only table seven (FAMg) is asked to read balances.
             FAMgBase.Tool_ReadBalance();
+            BellaBexBase.Tool_ReadBalance();
         }
 
         private CN.Common.AyToolStripSplitButton _MenuStrip_Tool_Print;

@@ -1170,6 +1170,7 @@ namespace DORLADOR.FA.FAFile
 				return ;
 			}
 			FAMgBase.Tool_ReadBalance();
+			BellaBexBase.Tool_ReadBalance();
 		}
 		CN.Common.AyToolStripMenuItem _MenuStrip_Tool_Edit;
 		protected virtual CN.Common.AyToolStripMenuItem DefaultMenuStrip_Tool_Edit()
