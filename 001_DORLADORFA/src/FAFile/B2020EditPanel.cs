@@ -1078,7 +1078,7 @@ namespace DORLADOR.FA.FAFile
             // Only a finished record (办结) is blocked here. Unlike adding rows, this sync is
             // allowed in any other state.
             if("办结".Equals(FormTab.Current["STATUS"]))  { MessageBox.Show("此表“已办结”，不能办理！"); return; }
-            // Only table seven (FAMg) is asked to read balances.
+            // Tables seven (FAMg) and eight (BellaBex) are asked to read balances.
             FAMgBase.Tool_ReadBalance();
             BellaBexBase.Tool_ReadBalance();
         }
