@@ -18,12 +18,15 @@ namespace DORLADOR.Tests.FA
             TestDb.AddRow("BellaBex", "Base", "VIE", "Doc2021", "HOST", ret, "LM1", "合计");
             var window = new DORLADOR.FA.FAFile.B2021EditPanel();
             window.Open(ret);
-            new Form { Controls = { window } }.Show();
-            window.MxMdi.CurrentMdi = window.BellaBexBaseButton.Form;
+            using (var form = new Form { Controls = { window } })
+            {
+                form.Show();
+                window.MxMdi.CurrentMdi = window.BellaBexBaseButton.Form;
 
-            var item = window.MenuStrip.Tool.DropDownItems.Cast<ToolStripItem>().FirstOrDefault(i => i.Text == "检查平衡");
-            Assert.NotNull(item);
-            Assert.Contains("办理成功", DaemonTestKit.Answer(item.PerformClick));
+                var item = window.MenuStrip.Tool.DropDownItems.Cast<ToolStripItem>().FirstOrDefault(i => i.Text == "检查平衡");
+                Assert.NotNull(item);
+                Assert.Contains("办理成功", DaemonTestKit.Answer(item.PerformClick));
+            }
             var rows = db.GetOrAdd("BellaBex", "Base").DBSeachMx(null, ret, null);
             Assert.Equal("tplBellaBexDoc2021Draft", Assert.Single(rows.Cast<DataRowView>())["OWNERUUID"]);
         }

@@ -19,6 +19,7 @@ namespace DORLADOR.Tests.FA
             TestDb.AddRow("OAFile", "Base", "VIE", "Mo", "DIR", ".", "DALB", "FAMg", "FL3", "S3", "KMBH", "101");
             string ret = TestDb.AddRow("FAFile", "Base", "VIE", "B2021", "STATUS", "草稿", "YEAR", "2021", "DWUUID", unit, "LM8", "单位");
             TestDb.AddRow("FAMg", "Base", "VIE", "Doc2021", "HOST", ret, "LM1", "合计");
+            TestDb.AddRow("BellaBex", "Base", "VIE", "Doc2021", "HOST", ret, "LM1", "合计");
             var window = new DORLADOR.FA.FAFile.B2021EditPanel();
             window.Open(ret);
             window.MxMdi.CurrentMdi = window.FAMgBaseButton.Form;
