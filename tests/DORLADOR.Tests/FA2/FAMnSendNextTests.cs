@@ -1,9 +1,8 @@
-using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DORLADOR.FA.FAFile;
+using DORLADOR.Tests.Daemon;
 using Xunit;
 
 namespace DORLADOR.Tests.FA2
@@ -19,29 +18,16 @@ namespace DORLADOR.Tests.FA2
             string ret = TestDb.AddRow("FAFile", "Base", "VIE", "P2021", "STATUS", "草稿", "YEAR", "2021");
             TestDb.AddRow("FAMn", "Base", "HOST", ret, "VIE", "Doc2021", "LM1", "合计");
             TestDb.AddRow("FAMn", "Base", "HOST", ret, "VIE", "Doc2021", "LM1", "明细");
-            var texts = new List<string>();
-            using (var form = new Form())
-            using (var timer = new Timer { Interval = 50 })
+            var window = new P2021EditPanel();
+            using (var form = new Form { Controls = { window } })
             {
-                var window = new P2021EditPanel();
-                form.Controls.Add(window);
                 form.Show();
                 window.Open(ret);
                 window.MxMdi.CurrentMdi = window.FAMnBaseButton.Form;
                 var item = window.MenuStrip.Tool.DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == "检查平衡");
-                timer.Tick += delegate
-                {
-                    foreach (Form box in Application.OpenForms.Cast<Form>().ToList())
-                    {
-                        var text = box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                        if (text != null) { texts.Add((string)text.GetValue(box)); box.DialogResult = DialogResult.Yes; }
-                    }
-                };
-                timer.Start();
-                item.PerformClick();
+                Assert.Contains("办理成功", DaemonTestKit.Answer(item.PerformClick));
             }
 
-            Assert.Contains("办理成功", texts);
             var rows = db.GetOrAdd("FAMn", "Base").DBSeachMx(null, ret, null).Cast<DataRowView>().ToList();
             Assert.Equal(2, rows.Count);
             Assert.All(rows, r => Assert.Equal("tplFAMnDoc2021Draft", r["OWNERUUID"]));

@@ -1,44 +1,14 @@
-using System;
-using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using CN.Common;
+using DORLADOR.Tests.Daemon;
 using Xunit;
 
 namespace DORLADOR.Tests.Host
 {
     public class FiFileMarkedUnitTests
     {
-        /// <summary>Runs the action, answers message boxes; returns the message texts.</summary>
-        static List<string> Run(Action action)
-        {
-            var texts = new List<string>();
-            using (var timer = new Timer { Interval = 50 })
-            {
-                timer.Tick += delegate
-                {
-                    foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
-                    {
-                        var text = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                        if (text != null) { texts.Add((string)text.GetValue(form)); form.DialogResult = DialogResult.OK; }
-                    }
-                };
-                timer.Start();
-                action();
-            }
-            return texts;
-        }
-
-        /// <summary>Opens the host window on the return, with every tab made.</summary>
-        static T Open<T>(T window, string uuid) where T : ModEdit
-        {
-            window.Open(uuid);
-            foreach (TabPage page in window.MxMdi.TabPages) window.MxMdi.CurrentMdi = ((FormButton)page.Tag).Form;
-            return window;
-        }
-
         /// <summary>Types the text into the form's box of the column.</summary>
         static void Type(Control form, string column, string text)
         {
@@ -55,15 +25,15 @@ namespace DORLADOR.Tests.Host
             foreach (var figure in new[] { "3", "5" })
             {
                 string unit = TestDb.AddRow("FiFile", "Base", "VIE", "Plan", "STATUS", "草稿", "YEAR", "2021", "LM8", "单位", "LOCA", ".L1.");
-                var window = Open(new DORLADOR.FA.FiFile.PlanEditPanel(), unit);
-                Run(window.Tool_CustomNew);
+                var window = ReturnDataTests.Open(new DORLADOR.FA.FiFile.PlanEditPanel(), unit);
+                DaemonTestKit.Answer(window.Tool_CustomNew, DialogResult.OK);
                 Type(window.FiInaBase, "B1", figure);
                 Type(window.FiInaBase, "LM6", "是");
                 window.File_Save();
             }
 
-            var community = Open(new DORLADOR.FA.FiFile.DepEditPanel(), comm);
-            Assert.Contains("办理成功！", Run(community.Tool_CopyHJ));
+            var community = ReturnDataTests.Open(new DORLADOR.FA.FiFile.DepEditPanel(), comm);
+            Assert.Contains("办理成功！", DaemonTestKit.Answer(community.Tool_CopyHJ, DialogResult.OK));
             var rows = Runings.DefaultDB.DBSqlQuery("*", "FiInaBase", "HOST='" + comm + "'").DefaultView.Cast<DataRowView>().ToList();
             Assert.Equal(2, rows.Count(r => "明细".Equals(r["LM1"])));
             Assert.Equal(8m, ToolObject.ParseDecimal(rows.Single(r => "合计".Equals(r["LM1"]))["B1"], -1m));

@@ -44,7 +44,7 @@ namespace DORLADOR.Tests.Host
         }
 
         /// <summary>Opens the host window on the return, with every tab made.</summary>
-        static T Open<T>(T window, string uuid) where T : ModEdit
+        internal static T Open<T>(T window, string uuid) where T : ModEdit
         {
             window.Open(uuid);
             foreach (TabPage page in window.MxMdi.TabPages) window.MxMdi.CurrentMdi = ((FormButton)page.Tag).Form;
