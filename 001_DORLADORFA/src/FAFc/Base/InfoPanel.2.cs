@@ -368,7 +368,7 @@ namespace DORLADOR.FA.FAFc.Base {
       set {
         if (this.HasBZ_item == value)
           return;
-        // A fresh item created here gets the 2 by 2 span again in its hook, because the span is
+        // A fresh item created here gets the 1 by 2 span again in its hook, because the span is
         // applied per instance.
         this.BZ_item = value ? this.DefaultBZ_item() : null;
       }
@@ -398,10 +398,10 @@ namespace DORLADOR.FA.FAFc.Base {
         if (!e.NewValue.IsInited)
           e.NewValue.Init(false, this, "BZ_item");
         e.NewValue.Dock = DockStyle.Fill;
-        // The spans are set before the item is added to the cell, so it takes its 2-column by
-        // 2-row area from the start. With the start cell { 0, 3 }, it covers up to one past each
-        // index in both directions.
-        this.Panel0.SetColSpan(e.NewValue, 2);
+        // The spans are set before the item is added to the cell, so it takes its 1-column by
+        // 2-row area from the start. With the start cell { 0, 3 }, it covers up to one past the
+        // second index.
+        this.Panel0.SetColSpan(e.NewValue, 1);
         this.Panel0.SetRowSpan(e.NewValue, 2);
         // This cell overlaps the areas that other items may use only if their indices fall inside
         // the span, so moving this item or changing its span needs the NODES, VER, LCK and
