@@ -457,12 +457,17 @@ namespace DORLADOR.FA.FAFile.Ac
         protected override void OnShown(CN.Common.FormEventArgs e)
         {
             // Looks up the parent record whose UUID equals this row's HOST and takes the first
-            // hit; an empty result throws here before the form is shown. The HOST value is
-            // concatenated unquoted into the filter text.
-            DataRowView row = this.DataDB.GetOrAdd(this.ModName, "Base").DBSeach("*", (this.ModName + "Base"), ("UUID = " + this.Current["HOST"]), null, null, 0, 0)[0];
+            // hit; with no hit the parent rule below is skipped. The HOST value is quoted as a
+            // literal in the filter text.
+            DataRowView row = null;
+            foreach (DataRowView found in this.DataDB.GetOrAdd(this.ModName, "Base").DBSeach("*", (this.ModName + "Base"), ("UUID = '" + Convert.ToString(this.Current["HOST"]).Replace("'", "''") + "'"), null, null, 0, 0))
+            {
+                row = found;
+                break;
+            }
             // Locks the text only when the parent is not a draft and its owner differs from this
             // row's owner; either condition alone leaves the current ReadOnly state unchanged.
-            if ((("草稿".Equals(row["STATUS"].ToString()) == false) 
+            if ((row != null) && (("草稿".Equals(row["STATUS"].ToString()) == false) 
                         && (row["OWNERUUID"].ToString().Equals(this.Current["OWNERUUID"]) == false)))
             {
                 this.MESSAGE.ReadOnly = true;
