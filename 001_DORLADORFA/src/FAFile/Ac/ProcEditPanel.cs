@@ -244,7 +244,7 @@ namespace DORLADOR.FA.FAFile.Ac
         protected override void OnShown(FormEventArgs e)
         {
 				var LOADED = DataDB.GetOrAdd(ModName, "Base");
-				var testView = LOADED.DBSeach("*", ModName + "Base", "UUID = " + Current["HOST"]?.ToString(), null, null, 0, 0);
+				var testView = LOADED.DBSeach("*", ModName + "Base", "UUID = '" + Convert.ToString(Current["HOST"]).Replace("'", "''") + "'", null, null, 0, 0);
 				var grid = (DataRowView)testView[0];
 				if (!"草稿".Equals(grid["STATUS"].ToString()) && !grid["OWNERUUID"].ToString().Equals(Current["OWNERUUID"]))
 				{
