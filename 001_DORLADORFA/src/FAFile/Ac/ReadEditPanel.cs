@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using CN.Common;
 namespace DORLADOR.FA.FAFile.Ac
@@ -291,10 +292,10 @@ namespace DORLADOR.FA.FAFile.Ac
         protected override void OnShown(FormEventArgs e)
         {
             //如果宿主记录不是草稿状态，而且宿主记录的创建者不是本记录的创建者。
-            DataRowView hostInfo = base.DataDB.GetOrAdd(ModName, "Base").DBSeach("*", ModName + "Base", "UUID = " + Current["HOST"]?.ToString(), null, null, 0, 0)[0];            
+            DataRowView hostInfo = base.DataDB.GetOrAdd(ModName, "Base").DBSeach("*", ModName + "Base", "UUID = '" + Current["HOST"]?.ToString()?.Replace("'", "''") + "'", null, null, 0, 0).Cast<DataRowView>().FirstOrDefault();
             // Only the string "草稿" counts as draft. Any other status value, including an empty
             // one, counts as having left draft.
-            if ("草稿".Equals(hostInfo["STATUS"].ToString()) ==false && hostInfo["OWNERUUID"].ToString().Equals(Current["OWNERUUID"]) == false )
+            if (hostInfo != null && "草稿".Equals(hostInfo["STATUS"].ToString()) ==false && hostInfo["OWNERUUID"].ToString().Equals(Current["OWNERUUID"]) == false )
             {
                 MESSAGE.ReadOnly = true;
             }
