@@ -1003,13 +1003,13 @@ namespace DORLADOR.FA.FAFile
             if (!"草稿".Equals(FormTab.Current["STATUS"]) && !"退回修改".Equals(FormTab.Current["STATUS"])) { MessageBox.Show("此表不是“草稿”或退回状态，不能办理！"); return; }
             // Each of the seven tables adds its own rows. The order differs from the tab order but
             // matches no dependency shown here.
-            FAMaBase.Tool_CustomNew();
-            FAMbBase.Tool_CustomNew();
-            FAMcBase.Tool_CustomNew();
-            FAMgBase.Tool_CustomNew();
-            FAMiBase.Tool_CustomNew();
-            FAMjBase.Tool_CustomNew();
-            BellaBexBase.Tool_CustomNew();
+            NewFAMaBase().Tool_CustomNew();
+            NewFAMbBase().Tool_CustomNew();
+            NewFAMcBase().Tool_CustomNew();
+            NewFAMgBase().Tool_CustomNew();
+            NewFAMiBase().Tool_CustomNew();
+            NewFAMjBase().Tool_CustomNew();
+            NewBellaBexBase().Tool_CustomNew();
         }
 
         private CN.Common.AyToolStripMenuItem _MenuStrip_Tool_TBHJ;
