@@ -2602,6 +2602,8 @@ namespace DORLADOR.FA.FAFile.Base
             ModView slMV = DB.DBSeach("*", "AccBlanBase", " VIE = 'Org'", null, null, 0, 0);
             // Shows a list picker over the found records for the user to choose a unit.
             ModView MV = ModSelecter.SelectLists(this, "AccBlan", "Base", slMV.Uuids, null, true);
+            if (MV == null || MV.Count == 0)
+                return;
             // Only the first row of the selection is used. If more than one unit is picked, the
             // others are ignored.
             DataRowView DR = MV[0];
