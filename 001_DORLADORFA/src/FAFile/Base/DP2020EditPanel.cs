@@ -2593,6 +2593,8 @@ namespace DORLADOR.FA.FAFile.Base
             ModTable mod = DataDB.GetOrAdd("AccBlan", "Base");
             ModView mv1 = mod.DBSeach("*", @"AccBlanBase", " VIE = 'Org'", null, null, 0, 0);
             ModView mv = ModSelecter.SelectLists(this, "AccBlan", "Base", mv1.Uuids, null, true);
+            if (mv == null || mv.Count == 0)
+                return;
             // Only the first row of the selection is used. Every field below is copied from that
             // one row.
             DataRowView drv = mv[0];
