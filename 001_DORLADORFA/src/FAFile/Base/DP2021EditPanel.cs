@@ -2252,6 +2252,7 @@ namespace DORLADOR.FA.FAFile.Base
             // rows come back as a view.
             ModView vieOck = ModSelecter.SelectLists(
             this, "AccBlan", "Base", vie.Uuids, null, true);              // 要选择其中的一项列表
+            if (vieOck == null || vieOck.Count == 0) return;
             // Only the first selected row is used, even if more than one comes back.
             DataRowView m = vieOck[0];
             // Copies the chosen organisation's fields into the report record. DEPTITLE takes the
