@@ -971,13 +971,13 @@ namespace DORLADOR.FA.FAFile
 				// Each grid gets a new record before the merge. This runs before the status
 				// check's branch does any database work, and only when the filing is a draft or
 				// has been returned for changes.
-				this.FAMaBase.Tool_CustomNew();
-				this.FAMbBase.Tool_CustomNew();
-				this.FAMcBase.Tool_CustomNew();
-				this.FAMgBase.Tool_CustomNew();
-				this.BellaBexBase.Tool_CustomNew();
-				this.FAMiBase.Tool_CustomNew();
-				this.FAMjBase.Tool_CustomNew();
+				this.NewFAMaBase().Tool_CustomNew();
+				this.NewFAMbBase().Tool_CustomNew();
+				this.NewFAMcBase().Tool_CustomNew();
+				this.NewFAMgBase().Tool_CustomNew();
+				this.NewBellaBexBase().Tool_CustomNew();
+				this.NewFAMiBase().Tool_CustomNew();
+				this.NewFAMjBase().Tool_CustomNew();
 				// The order of this list does not matter, because each entry is handled on its
 				// own. FAMc is included here even though the grid properties map the aliases to
 				// differently lettered namespaces.
