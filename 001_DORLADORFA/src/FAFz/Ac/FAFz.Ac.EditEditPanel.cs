@@ -395,11 +395,16 @@ public partial class EditEditPanel: FormEditPanel {
     /// </summary>
     protected override void OnShown(FormEventArgs e) {
         //操作关系，查看是否选中了别人弹出的审核中的消息		
-        DataRowView hostRow = this.DataDB.GetOrAdd(this.ModName, "Base").DBSeach("*", this.ModName + "Base", "UUID = " + this.Current["HOST"]?.ToString(), null, null, 0, 0)[0];
+        var hostRows = this.DataDB.GetOrAdd(this.ModName, "Base").DBSeach("*", this.ModName + "Base", "UUID = '" + this.Current["HOST"]?.ToString() + "'", null, null, 0, 0);
+        DataRowView hostRow = null;
+        foreach (DataRowView row in hostRows) {
+            hostRow = row;
+            break;
+        }
         // The text is locked when the host record is no longer in draft and its owner differs from
-        // this comment's owner. The check uses indexer [0], so it throws if no host row matches
-        // the HOST value, and it also throws if HOST is null.
-        if (!"草稿".Equals(hostRow["STATUS"].ToString()) && !hostRow["OWNERUUID"].ToString().Equals(this.Current["OWNERUUID"])) {
+        // this comment's owner. The check is skipped if no host row matches the HOST value, or if
+        // HOST is null.
+        if (hostRow != null && !"草稿".Equals(hostRow["STATUS"].ToString()) && !hostRow["OWNERUUID"].ToString().Equals(this.Current["OWNERUUID"])) {
             this.MESSAGE.ReadOnly = true;
         }
 
