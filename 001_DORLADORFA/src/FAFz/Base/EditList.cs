@@ -1056,9 +1056,9 @@ namespace DORLADOR.FA.FAFz.Base
                     // overwrite any copied DIR, HOST, YEAR, OYEAR, OYEARUUID and MXUUID. Moving
                     // this line below them would let the source values win.
                     t2.SyncUserValue(cur2, cur.Row);
-                    // A detail row keeps its own source DIR, while the header row takes the newly
-                    // chosen directory's PATH.
-                    cur2["DIR"] = cur["DIR"    ];
+                    // A detail row takes the newly chosen directory's PATH, the same as the
+                    // header row.
+                    cur2["DIR"] = dir[0]["PATH"    ];
 
                     // Each copied detail row is re-hosted onto the new header's UUID. This is why
                     // the header must be inserted first and must not be null.
