@@ -249,9 +249,8 @@ namespace DORLADOR.FA.FAMa.Base
             //【上级档案UUID】
             String suuid = this.MemoryRow.GetString(mp.TargetColumn.ColumnName);
             DataEntity host = mp.SourceModTable.GetEntityByUuid(suuid, true);
-            // This checks host.Status for 草稿 only, so a returned record cannot be totalled
-            // although Tool_CustomNew accepts it.
-            if (!"草稿".Equals(host.Status))
+            // This accepts host.Status of 草稿 or 退回修改, the same states Tool_CustomNew accepts.
+            if (!"草稿".Equals(host.Status) && !"退回修改".Equals(host.Status))
             {
                 System.Windows.Forms.MessageBox.Show("此表 状态已“办结”，不能办理合计!!");
                 return;
