@@ -24,7 +24,7 @@ namespace DORLADOR.FA.FAMc
             base.InitializePara();
             ModName = "FAMc";
             TableName = "Base";
-            VieName = "Doc202`";
+            VieName = "Doc2021";
 		}
         protected override void DefineComponent()
         {
