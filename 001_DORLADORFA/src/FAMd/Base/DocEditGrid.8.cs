@@ -263,9 +263,9 @@ namespace DORLADOR.FA.FAMd.Base
 			String uuid =MemoryRow.GetString(map.TargetColumn.ColumnName);
 			var doc=map.SourceModTable.GetEntityByUuid(uuid,true);
 
-			// This check reads doc.Status, while Tool_CustomNew reads doc.Row["STATUS"] and also
-			// accepts "退回修改".
-			if(!"草稿".Equals(doc.Status)){
+			// This check reads doc.Status, while Tool_CustomNew reads doc.Row["STATUS"]. Both
+			// accept "草稿" and "退回修改".
+			if(!"草稿".Equals(doc.Status)&&!"退回修改".Equals(doc.Status)){
 				MessageBox.Show("此表 状态已“办结”，不能办理合计!!");
 				return;
 			}
