@@ -339,9 +339,9 @@ namespace DORLADOR.FA.FAMe.Base
             DataEntity HOSTEntity = ModMappingHOST.SourceModTable.GetEntityByUuid(HOST, true);
 
 
-            // Summing is allowed only while the report Status is "草稿". Tool_CustomNew also accepts
-            // "退回修改" and reads Row["STATUS"] instead of the Status property.
-            if (!("草稿".Equals(HOSTEntity.Status)))
+            // Summing is allowed only while the report Status is "草稿" or "退回修改", as in
+            // Tool_CustomNew, which reads Row["STATUS"] instead of the Status property.
+            if (!("草稿".Equals(HOSTEntity.Status)) && !("退回修改".Equals(HOSTEntity.Status)))
             {
                 MessageBox.Show("此表 状态已“办结”，不能办理合计!!");
                 return;
