@@ -226,10 +226,9 @@ namespace DORLADOR.FA.FAMi.Base
             ModMapping map = this.ModTable.ModMappingHOST;
             string owneruuid = this.MemoryRow.GetString(map.TargetColumn.ColumnName);
             DataEntity host = map.SourceModTable.GetEntityByUuid(owneruuid, true);
-            // This check reads host.Status, while Tool_CustomNew reads host.Row["STATUS"], and
-            // here only 草稿 passes. A host in 退回修改 can have a total row created but cannot have it
-            // summed.
-            if (!"草稿".Equals(host.Status))
+            // This check reads host.Row["STATUS"] like Tool_CustomNew, so a host in 草稿 or 退回修改
+            // can have its total row both created and summed.
+            if (!"草稿".Equals(host.Row["STATUS"]) && !"退回修改".Equals(host.Row["STATUS"]))
             {
                 System.Windows.Forms.MessageBox.Show("此表 状态已“办结”，不能办理合计!!");
                 return;
