@@ -282,10 +282,9 @@ namespace DORLADOR.FA.FAMn.Base
             string yw_uuid = this.MemoryRow.GetString(((System.Data.DataColumn)map.TargetColumn).ColumnName);
             CN.Common.DataEntity yw_entity = map.SourceModTable.GetEntityByUuid(yw_uuid, true);
 
-            // This check reads the entity's Status property, while the create step reads
-            // Row["STATUS"] and also accepts 退回修改. A returned filing can therefore be given a
-            // draft row but not summed.
-            if (!"草稿".Equals(yw_entity.Status))
+            // This check reads Row["STATUS"] and accepts 草稿 or 退回修改, the same as the create
+            // step, so a returned filing can be given a draft row and summed.
+            if (!"草稿".Equals(yw_entity.Row["STATUS"]) && !"退回修改".Equals(yw_entity.Row["STATUS"]))
             {
                 System.Windows.Forms.MessageBox.Show("此表 状态已“办结”，不能办理合计!!");
             }
