@@ -153,8 +153,8 @@ namespace DORLADOR.FA.FAMp.Base
                     gridRow.Cells["S34"].ReadOnly = flag;
                     gridRow.Cells["S35"].ReadOnly = flag;
                     gridRow.Cells["S36"].ReadOnly = flag;
-                    // S37 is not in this list, so it keeps whatever ReadOnly state it already had
-                    // whatever the status.
+                    // S37 follows the same status rule as the other figure columns.
+                    gridRow.Cells["S37"].ReadOnly = flag;
                     gridRow.Cells["S38"].ReadOnly = flag;
                     gridRow.Cells["S39"].ReadOnly = flag;
                     gridRow.Cells["S40"].ReadOnly = flag;
