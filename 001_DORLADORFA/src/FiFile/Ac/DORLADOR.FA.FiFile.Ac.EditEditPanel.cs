@@ -367,12 +367,13 @@ namespace DORLADOR.FA.FiFile.Ac
         protected override void OnShown(FormEventArgs e)
         {
             // Loads the parent record whose UUID equals this row's HOST value from the module's
-            // Base table and takes the first row; an empty result throws on the index.
-            DataRowView host = ((DataView)this.DataDB.GetOrAdd(ModName, "Base").DBSeach("*", ModName + "Base", "UUID = " + Current["HOST"]
-    , null, null, 0, 0))[0];
+            // Base table and takes the first row; an empty result leaves no parent to check.
+            DataView hosts = (DataView)this.DataDB.GetOrAdd(ModName, "Base").DBSeach("*", ModName + "Base", "UUID = '" + Convert.ToString(Current["HOST"]).Replace("'", "''") + "'"
+    , null, null, 0, 0);
+            DataRowView host = hosts.Count > 0 ? hosts[0] : null;
             // Only a parent that is not a draft can lock the comment; a draft parent leaves
             // ReadOnly as it was.
-            if (!"草稿".Equals(host["STATUS"].ToString()))
+            if (host != null && !"草稿".Equals(host["STATUS"].ToString()))
             {
                 // The text box becomes read-only when the parent's owner differs from this row's
                 // owner.
