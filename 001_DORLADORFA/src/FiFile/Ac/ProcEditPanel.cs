@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -357,14 +358,14 @@ namespace DORLADOR.FA.FiFile.Ac
         
         /// <summary>
         /// Decides the lock before the panel is shown. The lookup takes the first base record whose
-        /// UUID equals this record's HOST, so an unmatched HOST makes the [0] index fail.
+        /// UUID equals this record's HOST; when no base record matches, the document lock is skipped.
         /// </summary>
         protected override void OnShown(FormEventArgs e)
         {
-            DataRowView rea = DataDB.GetOrAdd(ModName, "Base").DBSeach("*", ModName + "Base", "UUID = " + Current["HOST"]?.ToString())[0];
+            DataRowView rea = DataDB.GetOrAdd(ModName, "Base").DBSeach("*", ModName + "Base", "UUID = " + Current["HOST"]?.ToString()).Cast<DataRowView>().FirstOrDefault();
             // The opinion is locked when the document is no longer a draft ("草稿") and its owner
             // differs from this record's owner.
-            if (!"草稿".Equals(rea["STATUS"].ToString()) && !rea["OWNERUUID"].ToString().Equals(Current["OWNERUUID"]))
+            if (rea != null && !"草稿".Equals(rea["STATUS"].ToString()) && !rea["OWNERUUID"].ToString().Equals(Current["OWNERUUID"]))
             {
                 this.MESSAGE.ReadOnly = true;
             }
