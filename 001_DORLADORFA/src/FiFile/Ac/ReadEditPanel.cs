@@ -325,7 +325,7 @@ namespace DORLADOR.FA.FiFile.Ac
             // Looks up the host document's Base record by the HOST value; indexing [0] assumes the
             // search returns at least one row, so a missing host record fails here before the
             // panel is shown.
-            DataRowView statu = DataDB.GetOrAdd(ModName,"Base").DBSeach("*", ModName+"Base", "UUID = " + Current["HOST"]?.ToString())[0];
+            DataRowView statu = DataDB.GetOrAdd(ModName,"Base").DBSeach("*", ModName+"Base", "UUID = '" + Current["HOST"]?.ToString() + "'")[0];
             
 
             // Read-only applies only when the host document is not a draft and its OWNERUUID
