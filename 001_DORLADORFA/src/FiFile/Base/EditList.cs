@@ -1516,10 +1516,13 @@ namespace DORLADOR.FA.FiFile.Base
                         // whose DIR equals the community PATH and whose type is one of the three
                         // listed. The PATH is quote-escaped the same way as the year.
                         ModView accview = accb.DBSeach("*", "AccBlanBase", "VIE='Dep' AND   DIR='" + _vrow["PATH"]?.ToString().Replace("'", "''") + "'  AND  (LXMC='经联社'  OR  LXMC='经济社' OR  LXMC='居（村）委会')");
-                        // When a community has no matching units, the method returns at once. Any
-                        // later communities are not processed, and ReputAll is not reached.
+                        // When a community has no matching units, it is skipped and the loop moves
+                        // on to the next community.
                         if (accview.Count <= 0)
-                            return;
+                        {
+                            j0++;
+                            continue;
+                        }
                         MemoryRow fcon3 = new MemoryRow { { "VIE", "Plan" } };
                         // Creates one blank 'Plan' row per unit. Full3[i] is filled from
                         // accview[i], so both share index i.
