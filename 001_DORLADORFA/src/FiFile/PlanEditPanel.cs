@@ -2538,15 +2538,15 @@ namespace DORLADOR.FA.FiFile
             }
             else
             {
-                FiInaBase.Tool_CustomNew();
-                FiInbBase.Tool_CustomNew();
-                BranoDexBase.Tool_CustomNew();
-                FiIndBase.Tool_CustomNew();
-                FiIneBase.Tool_CustomNew();
-                FiInfBase.Tool_CustomNew();
-                FiIngBase.Tool_CustomNew();
-                FiInhBase.Tool_CustomNew();
-                FiIniBase.Tool_CustomNew();
+                NewFiInaBase().Tool_CustomNew();
+                NewFiInbBase().Tool_CustomNew();
+                NewBranoDexBase().Tool_CustomNew();
+                NewFiIndBase().Tool_CustomNew();
+                NewFiIneBase().Tool_CustomNew();
+                NewFiInfBase().Tool_CustomNew();
+                NewFiIngBase().Tool_CustomNew();
+                NewFiInhBase().Tool_CustomNew();
+                NewFiIniBase().Tool_CustomNew();
             }
  
         }
