@@ -660,9 +660,9 @@ namespace DORLADOR.Fi.BmB.Base
             }
             if (modView_Oldyear.Count > 0)
             {
-                var memory = new MemoryRow { { "VIE", "Doc2021" } };
+                var memory = new MemoryRow { { "VIE", "Doc" } };
                 var memoryView = new MemoryView(memory);
-                // One new row is created per old row in the Doc2021 view, and they are paired by
+                // One new row is created per old row in the Doc view, and they are paired by
                 // index.
                 var newDatas = modTable.NewRows(modView_Oldyear.Count, memoryView);
                 for (int i = 0; i < newDatas.Count; i++)
