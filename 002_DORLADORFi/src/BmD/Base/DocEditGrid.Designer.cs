@@ -884,7 +884,7 @@ namespace DORLADOR.Fi.BmD.Base
                 MessageBox.Show(" 找不到上一年度经营性固资信息");
                 return;
             }
-            CN.Common.MemoryRow mrNewDef = new CN.Common.MemoryRow() { { "VIE", "Doc2021" } };
+            CN.Common.MemoryRow mrNewDef = new CN.Common.MemoryRow() { { "VIE", this.VieName } };
             List<DataRow> newDatas = fileModTable.NewRows(currentView.Count, new MemoryView() { mrNewDef });
             for (int iCount = 0; iCount < newDatas.Count; iCount++)
             {
