@@ -374,8 +374,9 @@ namespace DORLADOR.Fi.BmFile.Ac
         protected override void OnShown(FormEventArgs e)
         {
             // Only the first matching document row is used.
-            var row = ((System.Data.DataView)this.DataDB.GetOrAdd(this.ModName, "Base").DBSeach("*", this.ModName + "Base", "UUID = " + this.Current["HOST"], (string)null, (string)null, 0, 0))[0];
-            if(!row["STATUS"].ToString().Equals("草稿") && !row["OWNERUUID"].ToString().Equals(this.Current["OWNERUUID"])) {
+            var view = (System.Data.DataView)this.DataDB.GetOrAdd(this.ModName, "Base").DBSeach("*", this.ModName + "Base", "UUID = '" + Convert.ToString(this.Current["HOST"]).Replace("'", "''") + "'", (string)null, (string)null, 0, 0);
+            var row = view.Count > 0 ? view[0] : null;
+            if(row != null && !row["STATUS"].ToString().Equals("草稿") && !row["OWNERUUID"].ToString().Equals(this.Current["OWNERUUID"])) {
                 this.MESSAGE.ReadOnly = true;
             }
             // This runs after the lock, so ownership of the entry always wins over document
