@@ -189,7 +189,7 @@ namespace DORLADOR.Fi.BmFile.Ac
 
             var ayDir = DataDB.GetOrAdd(ModName, "Base");
             string host = new string((Current["HOST"]?.ToString() ?? "").Where(c => char.IsLetterOrDigit(c) || c == '-' || c == '_').ToArray());
-            System.Data.DataRowView dv = ((System.Data.DataView)ayDir.DBSeach("*", ModName + "Base", "UUID = " + host, null, null, 0, 0))[0];
+            System.Data.DataRowView dv = ((System.Data.DataView)ayDir.DBSeach("*", ModName + "Base", "UUID = '" + host + "'", null, null, 0, 0))[0];
             if (!"草稿".Equals(dv["STATUS"].ToString()) && !dv["OWNERUUID"].ToString().Equals(Current["OWNERUUID"]))
             {
                 MESSAGE.ReadOnly = true;
