@@ -1311,7 +1311,7 @@ namespace DORLADOR.Fi.BmFile.Base
                     // its PATH), and only of the three listed LXMC kinds. Other kinds get no
                     // record. The PATH is quote-doubled like the year.
                     ModView jtView2020 = ModTable2020.DBSeach("*", "AccBlanBase", "VIE='Dep' AND   DIR='" + Convert.ToString(drv2020["PATH"]).Replace("'", "''") + "'  AND  (LXMC='经联社'  OR  LXMC='经济社' OR  LXMC='居（村）委会')");
-                    if (jtView2020.Count <= 0) return;
+                    if (jtView2020.Count <= 0) { i += 1; continue; }
                     MemoryRow = new MemoryRow() { { "VIE", "Plan" } };
                     // The unit rows are made together, one per matching register row, and rs[K] is
                     // filled from jtView2020[K].
@@ -1520,7 +1520,7 @@ namespace DORLADOR.Fi.BmFile.Base
                     // The unit filter matches the other tools: direct children of the community's
                     // register PATH, limited to the three LXMC kinds.
                     ModView jtView2021 = ModTable2021.DBSeach("*", "AccBlanBase", "VIE='Dep' AND   DIR='" + Convert.ToString(drv2021["PATH"]).Replace("'", "''") + "'  AND  (LXMC='经联社'  OR  LXMC='经济社' OR  LXMC='居（村）委会')");
-                    if (jtView2021.Count <= 0) return;
+                    if (jtView2021.Count <= 0) { i += 1; continue; }
                     MemoryRow = new MemoryRow() { { "VIE", "P2021" } };
                     List<DataRow> rs = modtable.NewRows(jtView2021.Count, new MemoryView { MemoryRow });
                     for (int K = 0; K < jtView2021.Count; K++)
@@ -1724,7 +1724,7 @@ namespace DORLADOR.Fi.BmFile.Base
                     row["LM6"] = "年中";
                     DataRowView sityDrv = modtable.DBNewRow(true, row);
                     ModView jtView2020 = ModTable2020.DBSeach("*", "AccBlanBase", "VIE='Dep' AND   DIR='" + Convert.ToString(drv2020["PATH"]).Replace("'", "''") + "'  AND  (LXMC='经联社'  OR  LXMC='经济社' OR  LXMC='居（村）委会')");
-                    if (jtView2020.Count <= 0) return;
+                    if (jtView2020.Count <= 0) { i += 1; continue; }
                     // Mid-year unit rows use VIE 'Nz'.
                     MemoryRow = new MemoryRow() { { "VIE", "Nz" } };
                     List<DataRow> rs = modtable.NewRows(jtView2020.Count, new MemoryView { MemoryRow });
