@@ -744,7 +744,7 @@ namespace DORLADOR.Fi.BmFile
                 // UUID. Only rows that belong to this filing are marked deleted.
                 List<string> l = new List<string>
                 {
-                    "BmA", "BmB", "DorviMex", "BmG", "BmH1", "ValleRel", "BmI1", "BmI2", "JalbeRex", "ZenbeVik", "BmL", "MelvoNor", "BmN", "WelsaLix", "BmP", "BmQ", "BmR", "BmS", "GalneTra1", "GalneTra2", "GalneTra3", "BmU", "TorriRia", "IxviVan","BmX"
+                    "BmA", "BmB", "DorviMex", "BmD", "TelleZo", "AlneVex", "BmG", "BmH1", "ValleRel", "BmI1", "BmI2", "JalbeRex", "ZenbeVik", "BmL", "MelvoNor", "BmN", "WelsaLix", "BmP", "BmQ", "BmR", "BmS", "GalneTra1", "GalneTra2", "GalneTra3", "BmU", "GalneTra", "TorriRia", "IxviVan","BmX"
                 };
                 foreach (var tabName in l)
                 {
