@@ -1391,8 +1391,8 @@ namespace DORLADOR.Fi.BmFile
 
 
         /// <summary>
-        /// Records whose STATUS is "办结" cannot be changed. Both BmABase and BmUBase must already be
-        /// created, or this throws.
+        /// Records whose STATUS is "办结" cannot be changed. BmABase and BmUBase are created by opening
+        /// their tabs first if they were never opened.
         /// </summary>
         public virtual void Tool_AddStand()
         {
@@ -1401,6 +1401,8 @@ namespace DORLADOR.Fi.BmFile
                 MessageBox.Show("此表“已办结”，不能办理！");
                 return;
             }
+            if (BmUBase == null) ClickShowCurrentMxMdi("221");
+            if (BmABase == null) ClickShowCurrentMxMdi("1");
             // The steps run in a fixed order. Both tables get their records added first, then both
             // read balances, and only after that are the totals on table 1 computed, so the totals
             // include the balances just read.
