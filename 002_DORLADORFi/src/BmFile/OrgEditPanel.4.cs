@@ -654,10 +654,10 @@ namespace DORLADOR.Fi.BmFile
                 MessageBox.Show("此表不是“草稿”或退回状态，不能办理！");
                 return;
             }
-            // This list is not the one used for collecting: BmD, TelleZo, AlneVex and GalneTra are absent here,
-            // while BmA, BmR and BmU are included.
-            List<string> nameList = new List<string>() {"BmA", "BmB", "DorviMex",  "BmG", "BmH1", "ValleRel","BmI1","BmI2","JalbeRex","ZenbeVik","BmL","MelvoNor","BmN","WelsaLix","BmP","BmQ","BmR",
-                "BmS","GalneTra1","GalneTra2","GalneTra3","BmU","TorriRia","IxviVan","BmX"};
+            // This list is not the one used for collecting: it also includes BmA, BmR, BmU and GalneTra,
+            // which the collect step fills through their own Tool_HQJLAdd calls.
+            List<string> nameList = new List<string>() {"BmA", "BmB", "DorviMex", "BmD", "TelleZo", "AlneVex", "BmG", "BmH1", "ValleRel","BmI1","BmI2","JalbeRex","ZenbeVik","BmL","MelvoNor","BmN","WelsaLix","BmP","BmQ","BmR",
+                "BmS","GalneTra1","GalneTra2","GalneTra3","BmU","GalneTra","TorriRia","IxviVan","BmX"};
             foreach (var item in nameList)
             {
                 ModTable hostTable = DataDB.GetOrAdd(item, "Base");
@@ -771,8 +771,7 @@ namespace DORLADOR.Fi.BmFile
 
         public virtual void Tool_ExpoetAllReport()
         {
-            // The export covers every table of the document, including BmD, TelleZo, AlneVex and GalneTra,
-            // which the delete step leaves alone.
+            // The export covers every table of the document, including BmD, TelleZo, AlneVex and GalneTra.
             Daemon.ExpReportToExcel expreport = new DORLADOR.Daemon.ExpReportToExcel();
             expreport.ExcelTemplatePath = string.Format(@".Export.BmFile.2020.");
             // Current["UUID"] is converted with ToString without a null check, so a missing UUID
