@@ -42,14 +42,15 @@ namespace DORLADOR.Fi.BmI1.Ac
         }
 
         /// <summary>
-        /// Only the item and the panel are switched off here. The label and the text box are not
-        /// released by this override.
+        /// The item, the label, the text box and the panel are all switched off here.
         /// </summary>
         protected override void Dispose(bool disposing)
         {
             // The item goes before the panel, so it is disposed while the panel that holds it
             // still exists.
             HasMESSAGE_item = false;
+            HasMESSAGE_label = false;
+            HasMESSAGE = false;
             HasPanel0 = false;
             base.Dispose(disposing);
         }
@@ -262,8 +263,7 @@ namespace DORLADOR.Fi.BmI1.Ac
         public event CN.Common.PropertyChangeHandler<CN.Common.AyLabel> MESSAGE_labelChanged;
 
         /// <summary>
-        /// The label is disposed only when it is replaced or switched off, because Dispose does not
-        /// clear it.
+        /// The label is disposed only when it is replaced or switched off.
         /// </summary>
         protected virtual void OnMESSAGE_labelChanged(CN.Common.PropertyChangeArgs<CN.Common.AyLabel> e)
         {
