@@ -159,6 +159,7 @@ namespace DORLADOR.Fi.WelsaLix
         {
             if (e.OldValue != null)
             {
+                this.ViewMdi.Forms.Remove(e.OldValue);
                 e.OldValue.Dispose();
             }
             if (e.NewValue != null)
