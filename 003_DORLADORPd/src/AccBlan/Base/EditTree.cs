@@ -183,9 +183,10 @@ namespace DORLADOR.Pd.AccBlan.Base
                 count++;
                 tableAccBlanBase.DBNewRow(true, dr);
             }
-            // NODESCOUNT is set to the number added in this run, e.g. picking 3 units gives 3,
-            // whatever was there before.
-            rows[0]["NODESCOUNT"] = count;
+            // NODESCOUNT is raised by the number added in this run, e.g. picking 3 units under a
+            // node with 2 gives 5.
+            object oldCount = rows[0]["NODESCOUNT"];
+            rows[0]["NODESCOUNT"] = (oldCount == null || oldCount is DBNull ? 0 : Convert.ToInt32(oldCount)) + count;
             // The node is saved after the children; then the picked FADir rows are saved.
             tableAccBlanBase.DBSave(rows[0]);
             tableFADir.DBSave(dwView);
