@@ -239,9 +239,13 @@ namespace DORLADOR.Pd.ReFile.Base
 
         private void DEPTITLE_label_Click(object sender, MouseEventArgs e)
         {
-            // No null or cancel check is made on the picked row, so its columns are read as
+            // When no row is picked, nothing is changed; otherwise its columns are read as
             // returned.
             DataRowView row = ModSelecter.SelectDirList(this, "ReNc", "Base");
+            if (row == null)
+            {
+                return;
+            }
 
             this.Current["DWQC"] = row["DWQC"];//单位全称               
             this.Current["LXMC"] = row["LXMC"];//联系名称                
