@@ -1544,9 +1544,10 @@ namespace DORLADOR.Pd.ReFile.Base
         /// </summary>
         private void DEPTITLE_label_Click(System.Object sender, System.Windows.Forms.MouseEventArgs e)
         {
-            // The returned row is used at once with no check, so every column read below must
+            // Nothing is changed when no row is returned; otherwise every column read below must
             // exist in the ReNc/Base list.
             DataRowView r = ModSelecter.SelectDirList(this, "ReNc", "Base", null, null, null, null, true);
+            if (r == null) return;
             // DWQC and LXMC keep the same column name on both sides; the rest below are renamed.
             this.Current["DWQC"] = r["DWQC"];
             this.Current["LXMC"] = r["LXMC"];
