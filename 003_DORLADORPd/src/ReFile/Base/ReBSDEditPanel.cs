@@ -1112,6 +1112,7 @@ namespace DORLADOR.Pd.ReFile.Base {
     // The last argument is true. Every line below indexes drView directly, so each of the listed
     // columns must exist in the row that comes back.
     DataRowView drView=CN.Common.ModSelecter.SelectDirList(this,"ReNc","Base",null,null,null,null,true);
+    if(drView==null) return;
     Current["DWQC"]=drView["DWQC"];
     Current["LXMC"]=drView["LXMC"];
     // Column names differ between the two records: the picked row's SJBH goes into ORGCDIR and its
