@@ -1204,6 +1204,7 @@ namespace DORLADOR.Pd.ReFile.Base {
         /// </summary>
         private void DEPTITLE_label_Click(object sender, MouseEventArgs e) {
             DataRowView drv = ModSelecter.SelectDirList(this, "ReNc", "Base", null, null, null, null, true);
+            if (drv == null) return;
 
             // The column names differ between the list row and the record. SJBH goes to ORGCDIR,
             // SJDW to ORGTITLE, TITLE to DEPTITLE, CDIR to DEPCDIR, UUID to DWUUID and PATH to
