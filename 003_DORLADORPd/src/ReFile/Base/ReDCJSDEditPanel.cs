@@ -1221,9 +1221,10 @@ namespace DORLADOR.Pd.ReFile.Base{
         
         //单位名称-Click
         private void DEPTITLE_label_Click(object sender,MouseEventArgs e){
-            // Opens the picker over the "ReNc"/"Base" list and returns the chosen row. Every line
-            // below reads from r with no guard, so the copy only works when a row comes back.
+            // Opens the picker over the "ReNc"/"Base" list and returns the chosen row. If no row
+            // comes back, the handler returns without copying anything.
             DataRowView r=CN.Common.ModSelecter.SelectDirList(this,"ReNc","Base",null,null,null,null,true);        
+                if(r==null)return;
                 // Copies the picked organisation's columns into the current record, renaming some
                 // as it goes. SJBH goes to ORGCDIR, SJDW to ORGTITLE, TITLE to DEPTITLE, CDIR to
                 // DEPCDIR, UUID to DWUUID and PATH to DEPPATH. If a column name changes on either
