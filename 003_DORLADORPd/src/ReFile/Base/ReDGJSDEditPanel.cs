@@ -1700,6 +1700,7 @@ namespace DORLADOR.Pd.ReFile.Base
 			// field below is read from that row by column name, so the picker's columns must keep
 			// these names.
 			var row = CN.Common.ModSelecter.SelectDirList(this, "ReNc", "Base", null, null, null, null, true);
+			if (row == null) return;
 			// The picker's columns do not all match the record's field names. SJBH goes to
 			// ORGCDIR, SJDW to ORGTITLE, TITLE to DEPTITLE, CDIR to DEPCDIR, UUID to DWUUID and
 			// PATH to DEPPATH; only DWQC, LXMC and DRAFTIDCARD keep their names.
