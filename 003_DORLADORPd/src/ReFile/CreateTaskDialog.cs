@@ -178,9 +178,9 @@ namespace DORLADOR.Pd.ReFile
                 {
                     filterCombo.Add(new ComboBoxItem { TITLE = dataRow["TITLE"].ToString(), CDIR = dataRow["CDIR"].ToString() });
                 }
-                RPTNAME.DataSource = filterCombo;
                 RPTNAME.DisplayMember = "TITLE";
                 this.RPTNAME.ValueMember = "CDIR";
+                RPTNAME.DataSource = filterCombo;
             }
 
             this.Panel_Base.Add(this.RPTNAME_item);
@@ -1596,8 +1596,8 @@ namespace DORLADOR.Pd.ReFile
                 }
                 // This removes the trailing comma added after the last entry. For example, "a,b,"
                 // becomes "a,b".
-                DEPNAME.Text = depName.Substring(0, depName.Length - 1);
-                DepUuids = depUuids.Substring(0, depUuids.Length - 1);
+                DEPNAME.Text = depName.Length > 0 ? depName.Substring(0, depName.Length - 1) : "";
+                DepUuids = depUuids.Length > 0 ? depUuids.Substring(0, depUuids.Length - 1) : "";
             }
         }
 
