@@ -407,6 +407,8 @@ namespace DORLADOR.Pd.ReFile
             // The built-in cancel button is added back after Controls.Clear removed it, and it is
             // moved next to confirm.
             input.Controls.Add(input.cmd_cancel);
+            groupBox.ResumeLayout();
+            this.ResumeLayout();
             // The dialog is modal, so this method returns only after the dialog closes.
             input.ShowDialog(null, null);
             if (input.DialogResult == DialogResult.OK) {}
@@ -616,6 +618,8 @@ namespace DORLADOR.Pd.ReFile
             input.cmd_cancel.Size = new Size(98, 36);
             input.cmd_cancel.Location = new Point(440, 300);
             input.Controls.Add(input.cmd_cancel);
+            groupBox.ResumeLayout();
+            this.ResumeLayout();
             // The dialog is modal. Confirm_button_Click sets OK only when units have been chosen.
             input.ShowDialog(null, null);
             if (input.DialogResult == DialogResult.OK) {}
@@ -790,6 +794,8 @@ namespace DORLADOR.Pd.ReFile
             input.cmd_cancel.Size = new Size(98, 36);
             input.cmd_cancel.Location = new Point(440, 300);
             input.Controls.Add(input.cmd_cancel);
+            groupBox.ResumeLayout();
+            this.ResumeLayout();
             // The dialog is modal, so this method returns only after the dialog closes.
             input.ShowDialog(null, null);
             if (input.DialogResult == DialogResult.OK) {}
@@ -964,6 +970,8 @@ namespace DORLADOR.Pd.ReFile
             input.cmd_cancel.Size = new Size(98, 36);
             input.cmd_cancel.Location = new Point(440, 300);
             input.Controls.Add(input.cmd_cancel);
+            groupBox.ResumeLayout();
+            this.ResumeLayout();
             // The dialog is modal, so this method returns only after the dialog closes.
             input.ShowDialog(null, null);
             if (input.DialogResult == DialogResult.OK) {}
