@@ -494,6 +494,8 @@ namespace DORLADOR.Pd.ReFile
             // cmd_cancel is re-added because Controls.Clear above removed it. Its text, size and
             // location are set before it goes back in.
             input.Controls.Add(input.cmd_cancel);
+            this.groupBox.ResumeLayout(false);
+            this.ResumeLayout(false);
 
             // 展示对话框
             input.ShowDialog(null, null);
@@ -748,6 +750,8 @@ namespace DORLADOR.Pd.ReFile
             input.cmd_cancel.Size = new System.Drawing.Size(98, 36);
             input.cmd_cancel.Location = new System.Drawing.Point(440, 300);
             input.Controls.Add(input.cmd_cancel);
+            this.groupBox.ResumeLayout(false);
+            this.ResumeLayout(false);
 
             // 展示对话框
             input.ShowDialog(null, null);
@@ -968,6 +972,8 @@ namespace DORLADOR.Pd.ReFile
             input.cmd_cancel.Size = new System.Drawing.Size(98, 36);
             input.cmd_cancel.Location = new System.Drawing.Point(440, 300);
             input.Controls.Add(input.cmd_cancel);
+            this.groupBox.ResumeLayout(false);
+            this.ResumeLayout(false);
 
             // 展示对话框
             input.ShowDialog(null, null);
@@ -1188,6 +1194,8 @@ namespace DORLADOR.Pd.ReFile
             input.cmd_cancel.Size = new System.Drawing.Size(98, 36);
             input.cmd_cancel.Location = new System.Drawing.Point(440, 300);
             input.Controls.Add(input.cmd_cancel);
+            this.groupBox.ResumeLayout(false);
+            this.ResumeLayout(false);
 
             // 展示对话框
             input.ShowDialog(null, null);
