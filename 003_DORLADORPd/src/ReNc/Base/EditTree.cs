@@ -171,9 +171,10 @@ namespace DORLADOR.Pd.ReNc.Base
 
 				RIEBaseTable.DBNewRow(true,NewRow);
 			}
-			// NODESCOUNT is replaced by the number added in this call, not increased; picking 3
-			// units makes it 3.
-			ActivatedRowView[0]["NODESCOUNT"] = nodesCount;
+			// NODESCOUNT is increased by the number added in this call; picking 3
+			// units adds 3 to it.
+			object oldNodesCount = ActivatedRowView[0]["NODESCOUNT"];
+			ActivatedRowView[0]["NODESCOUNT"] = (Convert.IsDBNull(oldNodesCount) ? 0 : Convert.ToInt32(oldNodesCount)) + nodesCount;
 			RIEBaseTable.DBSave(ActivatedRowView[0]);
 			FADempTable.DBSave(T);
 		}
