@@ -286,7 +286,7 @@ namespace DORLADOR.FA.FAFz.Ac
 
 		protected override void OnShown(FormEventArgs e)
 		{
-			var t = this.DataDB.GetOrAdd(ModName,"Base").DBSeach("*", ModName+"Base", "UUID = " + Current["HOST"], null, null, 0, 0)[0];
+			var t = this.DataDB.GetOrAdd(ModName,"Base").DBSeach("*", ModName+"Base", "UUID = '" + Convert.ToString(Current["HOST"]).Replace("'", "''") + "'", null, null, 0, 0)[0];
 
 			if (!"草稿".Equals(t["STATUS"].ToString()) && !t["OWNERUUID"].ToString().Equals(Current["OWNERUUID"]))
 			{
