@@ -1181,7 +1181,7 @@ namespace DORLADOR.FA.FAFile.Base
 
                         //农办单位_新增_每个社区_业务表_新增账套
                         var dv_village = my_db2.DBSeach("*", "AccBlanBase", "VIE='Dep' AND   DIR='" + dv_temp["PATH"] + "'  AND  (LXMC='经联社'  OR  LXMC='经济社' OR  LXMC='居（村）委会')");
-                        if (dv_village.Count <= 0) return;
+                        if (dv_village.Count <= 0) { i++; continue; }
                         var planvillage_Row_new = new CN.Common.MemoryRow()
                         {
                             { "VIE", "P2020" }
@@ -1521,7 +1521,7 @@ namespace DORLADOR.FA.FAFile.Base
 
                         //农办单位_新增_每个社区_业务表_新增账套
                         var dv_village = my_db2.DBSeach("*", "AccBlanBase", "VIE='Dep' AND   DIR='" + dv_temp["PATH"] + "'  AND  (LXMC='经联社'  OR  LXMC='经济社' OR  LXMC='居（村）委会')");
-                        if (dv_village.Count <= 0) return;
+                        if (dv_village.Count <= 0) { i++; continue; }
                         var planvillage_Row_new = new CN.Common.MemoryRow()
                         {
                             { "VIE", "P2021" }
