@@ -1109,12 +1109,12 @@ namespace DORLADOR.FA.FAFile {
 		        MessageBox.Show("此表不是“草稿”或退回状态，不能办理！");
 		        return;
 		    }
-		    FAMdBase.Tool_CustomNew();
-		    FAMeBase.Tool_CustomNew();
-		    FAMkBase.Tool_CustomNew();
-		    FAMmBase.Tool_CustomNew();
-		    FAMnBase.Tool_CustomNew();
-		    FAMoBase.Tool_CustomNew();
+		    NewFAMdBase().Tool_CustomNew();
+		    NewFAMeBase().Tool_CustomNew();
+		    NewFAMkBase().Tool_CustomNew();
+		    NewFAMmBase().Tool_CustomNew();
+		    NewFAMnBase().Tool_CustomNew();
+		    NewFAMoBase().Tool_CustomNew();
 		}
 		#region HasMenuStrip_Tool_Print
 
