@@ -137,12 +137,12 @@ namespace DORLADOR.FA.FAFile
                 return;
             }
             //建立新行
-            this.FAMdBase.Tool_CustomNew();
-            this.FAMeBase.Tool_CustomNew();
-            this.FAMkBase.Tool_CustomNew();
-            this.FAMmBase.Tool_CustomNew();
-            this.FAMnBase.Tool_CustomNew();
-            this.FAMoBase.Tool_CustomNew();
+            this.NewFAMdBase().Tool_CustomNew();
+            this.NewFAMeBase().Tool_CustomNew();
+            this.NewFAMkBase().Tool_CustomNew();
+            this.NewFAMmBase().Tool_CustomNew();
+            this.NewFAMnBase().Tool_CustomNew();
+            this.NewFAMoBase().Tool_CustomNew();
             //复制农合办
             List<string> AmazonModTableList = new List<string> {"FAMd","FAMe","FAMk","FAMm","FAMn","FAMo"};
             foreach (string modtablename in AmazonModTableList)
