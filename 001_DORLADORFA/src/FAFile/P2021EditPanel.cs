@@ -1058,13 +1058,13 @@ namespace DORLADOR.FA.FAFile
 				return;
 			}
 
-			FAMcBase.Tool_CustomNew();
-			FAMdBase.Tool_CustomNew();
-			FAMeBase.Tool_CustomNew();
-			FAMkBase.Tool_CustomNew();
-			FAMmBase.Tool_CustomNew();
-			FAMnBase.Tool_CustomNew();
-			FAMoBase.Tool_CustomNew();
+			NewFAMcBase().Tool_CustomNew();
+			NewFAMdBase().Tool_CustomNew();
+			NewFAMeBase().Tool_CustomNew();
+			NewFAMkBase().Tool_CustomNew();
+			NewFAMmBase().Tool_CustomNew();
+			NewFAMnBase().Tool_CustomNew();
+			NewFAMoBase().Tool_CustomNew();
 		}
 
 		protected virtual CN.Common.AyToolStripMenuItem DefaultMenuStrip_Tool_Edit()
