@@ -730,15 +730,15 @@ namespace DORLADOR.FA.FAFile
             }
 
             //删除原有合计。
-            FAMcBase.Tool_CustomNew();
+            NewFAMcBase().Tool_CustomNew();
             // All seven grids are reset before the database work below, so the later totals start
             // from a clean grid state.
-            FAMdBase.Tool_CustomNew();
-            FAMeBase.Tool_CustomNew();
-            FAMkBase.Tool_CustomNew();
-            FAMmBase.Tool_CustomNew();
-            FAMnBase.Tool_CustomNew();
-            FAMoBase.Tool_CustomNew();
+            NewFAMdBase().Tool_CustomNew();
+            NewFAMeBase().Tool_CustomNew();
+            NewFAMkBase().Tool_CustomNew();
+            NewFAMmBase().Tool_CustomNew();
+            NewFAMnBase().Tool_CustomNew();
+            NewFAMoBase().Tool_CustomNew();
             // This list fixes the tables processed. It must match the grids reset above and
             // recalculated below.
             List<string> vies = new List<string> { "FAMc", "FAMd", "FAMe", "FAMk", "FAMm", "FAMn", "FAMo" };
