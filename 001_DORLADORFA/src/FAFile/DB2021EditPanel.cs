@@ -1039,13 +1039,13 @@ namespace DORLADOR.FA.FAFile {
 				return;
 			}
 			//第一步 初始化汇总数据；
-			FAMaBase.Tool_CustomNew();
-			FAMbBase.Tool_CustomNew();
-			FAMgBase.Tool_CustomNew();
-			BellaBexBase.Tool_CustomNew();
-			FAMiBase.Tool_CustomNew();
-			FAMjBase.Tool_CustomNew();
-			FAMpBase.Tool_CustomNew();
+			NewFAMaBase().Tool_CustomNew();
+			NewFAMbBase().Tool_CustomNew();
+			NewFAMgBase().Tool_CustomNew();
+			NewBellaBexBase().Tool_CustomNew();
+			NewFAMiBase().Tool_CustomNew();
+			NewFAMjBase().Tool_CustomNew();
+			NewFAMpBase().Tool_CustomNew();
 			//第三步 复制明细数据 ；
 			List<string > cn = new List<string>{"FAMa" ,"FAMb" ,"FAMg" ,"BellaBex" ,"FAMi" ,"FAMj" ,"FAMp"};
 
