@@ -1086,13 +1086,13 @@ namespace DORLADOR.FA.FAFile
 				MessageBox.Show( "此表不是“草稿”或退回状态，不能办理！" );
 				return ;
 			}
-			FAMaBase.Tool_CustomNew();
-			FAMbBase.Tool_CustomNew();
-			FAMgBase.Tool_CustomNew();
-			BellaBexBase.Tool_CustomNew();
-			FAMiBase.Tool_CustomNew();
-			FAMjBase.Tool_CustomNew();
-			FAMpBase.Tool_CustomNew();
+			NewFAMaBase().Tool_CustomNew();
+			NewFAMbBase().Tool_CustomNew();
+			NewFAMgBase().Tool_CustomNew();
+			NewBellaBexBase().Tool_CustomNew();
+			NewFAMiBase().Tool_CustomNew();
+			NewFAMjBase().Tool_CustomNew();
+			NewFAMpBase().Tool_CustomNew();
 		}
 		CN.Common.AyToolStripMenuItem _MenuStrip_Tool_TBHJ;
 		protected virtual CN.Common.AyToolStripMenuItem DefaultMenuStrip_Tool_TBHJ()
