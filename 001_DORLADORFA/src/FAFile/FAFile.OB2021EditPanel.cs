@@ -1101,13 +1101,13 @@ namespace DORLADOR.FA.FAFile
             }
 
             //加载各表的Base表
-            FAMaBase.Tool_CustomNew();
-            FAMbBase.Tool_CustomNew();
-            FAMgBase.Tool_CustomNew();
-            BellaBexBase.Tool_CustomNew();
-            FAMiBase.Tool_CustomNew();
-            FAMjBase.Tool_CustomNew();
-            FAMpBase.Tool_CustomNew();
+            NewFAMaBase().Tool_CustomNew();
+            NewFAMbBase().Tool_CustomNew();
+            NewFAMgBase().Tool_CustomNew();
+            NewBellaBexBase().Tool_CustomNew();
+            NewFAMiBase().Tool_CustomNew();
+            NewFAMjBase().Tool_CustomNew();
+            NewFAMpBase().Tool_CustomNew();
 
             //明细数据是要删除
             List<string> tableList = new List<string>() { "FAMa", "FAMb", "FAMg", "BellaBex", "FAMi", "FAMj", "FAMp" };
