@@ -1025,12 +1025,12 @@ namespace DORLADOR.FA.FAFile
 
             // Each table editor is prepared through Tool_CustomNew before its rows are rebuilt.
             // All six FAM*Base properties must be non-null at this point.
-            this.FAMdBase.Tool_CustomNew();
-            this.FAMeBase.Tool_CustomNew();
-            this.FAMkBase.Tool_CustomNew();
-            this.FAMmBase.Tool_CustomNew();
-            this.FAMnBase.Tool_CustomNew();
-            this.FAMoBase.Tool_CustomNew();
+            this.NewFAMdBase().Tool_CustomNew();
+            this.NewFAMeBase().Tool_CustomNew();
+            this.NewFAMkBase().Tool_CustomNew();
+            this.NewFAMmBase().Tool_CustomNew();
+            this.NewFAMnBase().Tool_CustomNew();
+            this.NewFAMoBase().Tool_CustomNew();
 
             // The module names must stay in step with the six FAM*Base editors, and their order
             // must match across the rebuild, delete and export lists. The physical table name is
