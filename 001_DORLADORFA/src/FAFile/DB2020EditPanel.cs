@@ -1078,13 +1078,13 @@ namespace DORLADOR.FA.FAFile {
 
             // Each of the seven sub-forms is dereferenced here, so all of them must already have
             // been created through their buttons before this runs.
-            this.FAMaBase.Tool_CustomNew();
-            this.FAMbBase.Tool_CustomNew();
-            this.FAMcBase.Tool_CustomNew();
-            this.FAMgBase.Tool_CustomNew();
-            this.BellaBexBase.Tool_CustomNew();
-            this.FAMiBase.Tool_CustomNew();
-            this.FAMjBase.Tool_CustomNew();
+            this.NewFAMaBase().Tool_CustomNew();
+            this.NewFAMbBase().Tool_CustomNew();
+            this.NewFAMcBase().Tool_CustomNew();
+            this.NewFAMgBase().Tool_CustomNew();
+            this.NewBellaBexBase().Tool_CustomNew();
+            this.NewFAMiBase().Tool_CustomNew();
+            this.NewFAMjBase().Tool_CustomNew();
 
             // These are the module prefixes; the physical table name is the prefix plus "Base".
             // For example, "FAMc" becomes "FAMcBase". The same seven prefixes drive the delete
