@@ -1411,15 +1411,15 @@ namespace DORLADOR.FA.FAFile
 			}
 
 			//1新建
-			FAMcBase.Tool_CustomNew();
+			NewFAMcBase().Tool_CustomNew();
 			// Every sub-table grid runs its own custom "new" step before any rows are deleted or
 			// copied. The seven calls follow the same order as the table list below.
-			FAMdBase.Tool_CustomNew();
-			FAMeBase.Tool_CustomNew();
-			FAMkBase.Tool_CustomNew();
-			FAMmBase.Tool_CustomNew();
-			FAMnBase.Tool_CustomNew();
-			FAMoBase.Tool_CustomNew();
+			NewFAMdBase().Tool_CustomNew();
+			NewFAMeBase().Tool_CustomNew();
+			NewFAMkBase().Tool_CustomNew();
+			NewFAMmBase().Tool_CustomNew();
+			NewFAMnBase().Tool_CustomNew();
+			NewFAMoBase().Tool_CustomNew();
 			//2删除已有数据
 			List<string> ftableList = new List<string> { "FAMc", "FAMd", "FAMe", "FAMk", "FAMm", "FAMn", "FAMo" };
 			foreach (var modTable in ftableList)
