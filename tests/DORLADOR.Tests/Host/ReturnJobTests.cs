@@ -72,6 +72,23 @@ namespace DORLADOR.Tests.Host
             Assert.Equal(3, Rows(db, "FAFileBase", "YEAR='2021'").Count);
         }
 
+        // J10: an Org with no unit of those types still gets its 社区 return, and the Orgs after it get theirs and their units.
+        [Fact]
+        public void NewYearSetGoesPastOrgWithoutUnits()
+        {
+            var db = TestDb.Create();
+            TestDb.AddRow("AccBlan", "Base", "VIE", "Org", "TITLE", "西社区", "CDIR", "D0");
+            string org = TestDb.AddRow("AccBlan", "Base", "VIE", "Org", "TITLE", "东社区", "CDIR", "D1");
+            string orgPath = Convert.ToString(db.GetOrAdd("AccBlan", "Base").DBReadRowByUuid(org)["PATH"]);
+            TestDb.AddRow("AccBlan", "Base", "VIE", "Dep", "DIR", orgPath, "TITLE", "一村", "LXMC", "经济社");
+            var list = new DORLADOR.FA.FAFile.Base.EditList();
+            list.DBReload();
+
+            Run(list.Tool_Add2021, "2021", "政改处");
+            Assert.Equal(2, Rows(db, "FAFileBase", "VIE='DB2021' AND LM8='社区'").Count);
+            Assert.Equal("一村", Rows(db, "FAFileBase", "VIE='B2021' AND LM8='单位'").Cast<DataRowView>().Single()["DEPTITLE"]);
+        }
+
         // J17 社区汇总 copies the marked 单位 rows of the same YEAR and LOCA as 明细 rows and sums them into the 合计 row;
         // J18 删除数据 then deletes the return's rows of every tab table.
         [Fact]
