@@ -94,6 +94,18 @@ namespace DORLADOR.Tests.FA3
             Assert.False(locked(own));
         }
 
+        // J35: a review row whose return is gone is shown in its stage form too, its MESSAGE not locked.
+        [Fact]
+        public void ReviewOfMissingReturnShown()
+        {
+            TestDb.Create();
+            string row = TestDb.AddRow("FAFile", "Ac", "VIE", "Edit", "HOST", "404", "TITLE", "审核意见");
+            var tree = new DORLADOR.FA.FAFile.Ac.EditTreeContainer();
+            tree.ShowHost("404");
+            tree.TreeView.SelectedNode = tree.TreeView.Nodes[0].Nodes.Cast<TreeNode>().Single(n => (string)((DataRowView)n.Tag)["UUID"] == row);
+            Assert.False(((DORLADOR.FA.FAFile.Ac.EditEditPanel)tree.StagePanel).MESSAGE.ReadOnly);
+        }
+
         // J30: 审核 of a Bill return hands it on one stage a press (填报, then 提交初审), in the same window.
         [Fact]
         public void BillMovesOnAStageEachPress()
