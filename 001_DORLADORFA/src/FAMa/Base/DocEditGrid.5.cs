@@ -258,8 +258,8 @@ namespace DORLADOR.FA.FAMa.Base {
 			CN.Common.DataEntity host = mapping.SourceModTable.GetEntityByUuid(hostUuid, true);
 
 			// The check reads host.Status here, while the status link and the new-row tool read
-			// host.Row["STATUS"]. "退回修改" is accepted by the new-row tool but is refused here.
-			if( ! ( "草稿".Equals(host.Status) ) ) {
+			// host.Row["STATUS"]. "退回修改" is accepted here as by the new-row tool.
+			if( ! ( "草稿".Equals(host.Status) || "退回修改".Equals(host.Status) ) ) {
 				MessageBox.Show("此表 状态已“办结”，不能办理合计!!");
 			} else {
 				CN.Common.ModView view = this.ModTable.DBSeachMx(null, hostUuid, null);
