@@ -338,8 +338,8 @@ namespace DORLADOR.FA.FAMb.Base
             DataEntity entity = modMapping.SourceModTable.GetEntityByUuid(uuid, true);
 
 
-            // Unlike Tool_CustomNew, a 退回修改 host is refused here.
-            if (! "草稿".Equals(entity.Status)  )
+            // As in Tool_CustomNew, a 退回修改 host is accepted here.
+            if (! "草稿".Equals(entity.Status) && ! "退回修改".Equals(entity.Status)  )
             {
                 MessageBox.Show("此表 状态已“办结”，不能办理合计!!");
                 return;
