@@ -225,9 +225,9 @@ namespace DORLADOR.FA.FAMc.Base
             ModMapping map = this.ModTable.ModMappingHOST;
             string hostID = this.MemoryRow.GetString(map.TargetColumn.ColumnName);
             DataEntity host = map.SourceModTable.GetEntityByUuid(hostID, true);
-            // Unlike Tool_CustomNew, this accepts only "草稿" and reads host.Status rather than the
-            // STATUS cell, so a returned table cannot be summed here.
-            if (!"草稿".Equals(host.Status))
+            // Like Tool_CustomNew, this accepts "草稿" and "退回修改"; it reads host.Status rather than
+            // the STATUS cell.
+            if (!"草稿".Equals(host.Status) && !"退回修改".Equals(host.Status))
             {
                 System.Windows.Forms.MessageBox.Show("此表 状态已“办结”，不能办理合计!!");
                 return;
