@@ -214,7 +214,7 @@ namespace DORLADOR.FA.FAMc.Base
             ModMapping asModMapping = ModTable.ModMappingHOST;
             string SHost = MemoryRow.GetString(asModMapping.TargetColumn.ColumnName);
             DataEntity SHostEntity = asModMapping.SourceModTable.GetEntityByUuid(SHost, true);
-            if (!"草稿".Equals(SHostEntity.Status))
+            if (!"草稿".Equals(SHostEntity.Status) && !"退回修改".Equals(SHostEntity.Status))
             {
                 MessageBox.Show("此表 状态已“办结”，不能办理合计!!");
                 return;
