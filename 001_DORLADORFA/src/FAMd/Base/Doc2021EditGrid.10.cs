@@ -307,9 +307,9 @@ namespace DORLADOR.FA.FAMd.Base
             String pk = MemoryRow.GetString(mm.TargetColumn.ColumnName);
            
             DataEntity rows_single = mm.SourceModTable.GetEntityByUuid(pk, true);
-            // Unlike CustomNew, this checks the entity Status and accepts only "草稿"; "退回修改" is
-            // refused.
-            if (!"草稿".Equals(rows_single.Status))
+            // Unlike CustomNew, this checks the entity Status; like it, it accepts "草稿" and
+            // "退回修改".
+            if (!"草稿".Equals(rows_single.Status) && !"退回修改".Equals(rows_single.Status))
             {
                 MessageBox.Show("此表 状态已“办结”，不能办理合计!!");
                 return;
