@@ -297,8 +297,8 @@ public partial class Doc2021EditGrid : FormGridView
 		ModMapping mp = ModTable.ModMappingHOST;
 		String mapmemoryrowvalue = MemoryRow.GetString(mp.TargetColumn.ColumnName);
 		DataEntity tentity = mp.SourceModTable.GetEntityByUuid(mapmemoryrowvalue);
-		// Unlike Tool_CustomNew, this check reads tentity.Status and accepts only 草稿.
-		if (!"草稿".Equals(tentity.Status))
+		// Unlike Tool_CustomNew, this check reads tentity.Status; like it, it accepts 草稿 and 退回修改.
+		if (!"草稿".Equals(tentity.Status) && !"退回修改".Equals(tentity.Status))
 		{
 			MessageBox.Show("此表 状态已“办结”，不能办理合计!!");
 			return;
