@@ -313,7 +313,7 @@ namespace DORLADOR.FA.FAMk.Base
             var temp = this.ModTable.ModMappingHOST;
             String testuuid = this.MemoryRow.GetString(temp.TargetColumn.ColumnName);
             DataEntity tempDataEntity = temp.SourceModTable.GetEntityByUuid(testuuid);
-            if (!"草稿".Equals(tempDataEntity.Status))
+            if (!"草稿".Equals(tempDataEntity.Status) && !"退回修改".Equals(tempDataEntity.Status))
             {
                 MessageBox.Show("此表 状态已“办结”，不能办理合计!!");
                 return;
