@@ -238,9 +238,9 @@ namespace DORLADOR.FA.FAMk.Base
 			var uuid = MemoryRow.GetString(mapping.TargetColumn.ColumnName);
 			var entityHost = mapping.SourceModTable.GetEntityByUuid(uuid);
 
-			// Totalling reads entityHost.Status and allows only "草稿", while creating a row also
-			// accepts "退回修改" from Row["STATUS"].
-			if (!"草稿".Equals(entityHost.Status))
+			// Totalling reads entityHost.Status and, like creating a row, allows "草稿" and
+			// "退回修改".
+			if (!"草稿".Equals(entityHost.Status) && !"退回修改".Equals(entityHost.Status))
 			{
 				MessageBox.Show("此表 状态已“办结”，不能办理合计!!");
 			}
