@@ -288,7 +288,7 @@ namespace DORLADOR.FA.FAMm.Base
             ModMapping modMapping = ModTable.ModMappingHOST;
             String name = MemoryRow.GetString(modMapping.TargetColumn.ColumnName);
             DataEntity host = modMapping.SourceModTable.GetEntityByUuid(name, true);
-            if (!"草稿".Equals(host.Row["STATUS"])) { MessageBox.Show("此表 状态已“办结”，不能办理合计!!"); return; }
+            if (!"草稿".Equals(host.Row["STATUS"]) && !"退回修改".Equals(host.Row["STATUS"])) { MessageBox.Show("此表 状态已“办结”，不能办理合计!!"); return; }
 
             ModView mx = ModTable.DBSeachMx(null, name, null);
             // With no detail row there is nothing to write the sums into.
