@@ -380,9 +380,9 @@ namespace DORLADOR.FA.FAMm.Base
             string pd_uuid = this.MemoryRow.GetString(mm.TargetColumn.ColumnName);
             DataEntity ownerEntity = mm.SourceModTable.GetEntityByUuid(pd_uuid, true);
 
-            // Summing is allowed only while the owner is in draft. The check reads
+            // Summing is allowed only while the owner is in draft or returned. The check reads
             // ownerEntity.Status, not the STATUS cell that Tool_CustomNew reads.
-            if (!"草稿".Equals(ownerEntity.Status))
+            if (!"草稿".Equals(ownerEntity.Status) && !"退回修改".Equals(ownerEntity.Status))
             {
                 MessageBox.Show("此表 状态已“办结”，不能办理合计!!");
                 return;
