@@ -356,9 +356,9 @@ namespace DORLADOR.FA.FAMo.Base
             string hostUuid = MemoryRow.GetString(mapping.TargetColumn.ColumnName);
             DataEntity bill = mapping.SourceModTable.GetEntityByUuid(hostUuid, true);
 
-            // Summing is allowed only while the host sheet is a draft. Unlike Tool_CustomNew, a
-            // 退回修改 sheet is refused here.
-            if (!"草稿".Equals(bill.Status))
+            // Summing is allowed only while the host sheet is a draft. As in Tool_CustomNew, a
+            // 退回修改 sheet is accepted here.
+            if (!"草稿".Equals(bill.Status) && !"退回修改".Equals(bill.Status))
             {
                 System.Windows.Forms.MessageBox.Show("此表 状态已“办结”，不能办理合计!!");
                 return;
