@@ -482,7 +482,7 @@ namespace DORLADOR.FA.FAMp.Base
             DataEntity masterEntity = mapping.SourceModTable.GetEntityByUuid(uuid, true);
 
             //检查是否为草稿
-            if (!("草稿".Equals(masterEntity.Status)))
+            if (!("草稿".Equals(masterEntity.Status)) && !("退回修改".Equals(masterEntity.Status)))
             {
                 MessageBox.Show("此表 状态已“办结”，不能办理合计!!");
                 return;
