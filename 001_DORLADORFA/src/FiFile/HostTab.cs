@@ -50,7 +50,7 @@ namespace DORLADOR.FA.FiFile
         public static void HJ(ModTable table, string hostUuid, string vie, string prefix, int n, bool markedOnly)
         {
             DataEntity host = Host(table, hostUuid);
-            if (!"草稿".Equals(host.Status))
+            if (!"草稿".Equals(host.Status) && !"退回修改".Equals(host.Status))
             {
                 MessageBox.Show("此表 状态已“办结”，不能办理合计!!");
                 return;
