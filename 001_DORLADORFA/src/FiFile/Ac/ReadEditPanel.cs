@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Data;
+using System.Linq;
 using System.Drawing;
 using System.Windows.Forms;
 using CN.Common;
@@ -322,15 +323,14 @@ namespace DORLADOR.FA.FiFile.Ac
         protected override void OnShown(FormEventArgs e)
         {
 
-            // Looks up the host document's Base record by the HOST value; indexing [0] assumes the
-            // search returns at least one row, so a missing host record fails here before the
-            // panel is shown.
-            DataRowView statu = DataDB.GetOrAdd(ModName,"Base").DBSeach("*", ModName+"Base", "UUID = '" + Current["HOST"]?.ToString() + "'")[0];
+            // Looks up the host document's Base record by the HOST value; when no host record
+            // matches, the document lock is skipped.
+            DataRowView statu = DataDB.GetOrAdd(ModName,"Base").DBSeach("*", ModName+"Base", "UUID = '" + Current["HOST"]?.ToString() + "'").Cast<DataRowView>().FirstOrDefault();
             
 
             // Read-only applies only when the host document is not a draft and its OWNERUUID
             // differs from this comment's OWNERUUID.
-            if (!"草稿".Equals(statu["STATUS"].ToString()) && !statu["OWNERUUID"].ToString().Equals(Current["OWNERUUID"]))
+            if (statu != null && !"草稿".Equals(statu["STATUS"].ToString()) && !statu["OWNERUUID"].ToString().Equals(Current["OWNERUUID"]))
             {
                 MESSAGE.ReadOnly = true;
             }
