@@ -1840,17 +1840,17 @@ namespace DORLADOR.FA.FiFile
             }
 
             //创建明细表
-            FiInaBase.Tool_CustomNew();
+            NewFiInaBase().Tool_CustomNew();
             // Tool_CustomNew runs on all nine grids before any rows are copied. The grids are read
             // directly afterwards, so each must already exist at this point.
-            FiInbBase.Tool_CustomNew();
-            BranoDexBase.Tool_CustomNew();
-            FiIndBase.Tool_CustomNew();
-            FiIneBase.Tool_CustomNew();
-            FiInfBase.Tool_CustomNew();
-            FiIngBase.Tool_CustomNew();
-            FiInhBase.Tool_CustomNew();
-            FiIniBase.Tool_CustomNew();
+            NewFiInbBase().Tool_CustomNew();
+            NewBranoDexBase().Tool_CustomNew();
+            NewFiIndBase().Tool_CustomNew();
+            NewFiIneBase().Tool_CustomNew();
+            NewFiInfBase().Tool_CustomNew();
+            NewFiIngBase().Tool_CustomNew();
+            NewFiInhBase().Tool_CustomNew();
+            NewFiIniBase().Tool_CustomNew();
             {
                 //填报明细
                 List<string> modNames = new List<string>() { "FiIna","FiInb","BranoDex","FiInd","FiIne","FiInf","FiIng","FiInh","FiIni"};
