@@ -2657,9 +2657,9 @@ namespace DORLADOR.FA.FiFile
             }
             else
             {
-                FiInbBase.Tool_ReadBalance();
-                BranoDexBase.Tool_ReadBalance();
-                FiIndBase.Tool_ReadBalance();
+                NewFiInbBase().Tool_ReadBalance();
+                NewBranoDexBase().Tool_ReadBalance();
+                NewFiIndBase().Tool_ReadBalance();
             }
         }
 
