@@ -65,5 +65,20 @@ namespace DORLADOR.Tests.FA
             Assert.Equal(20m, ToolObject.ParseDecimal(total["S1"], -1m));
             Assert.Equal(1m, ToolObject.ParseDecimal(total["S35"], -1m));
         }
+
+        // J16: a 社区 host sent back (退回修改) is summed like a draft one, not refused as finished.
+        [Fact]
+        public void HJSumsReturnedHost()
+        {
+            var db = TestDb.Create();
+            string host = TestDb.AddRow("FAMa", "Base", "VIE", "Doc2021", "STATUS", "退回修改", "YEAR", "2021", "LM8", "社区", "LOCA", ".A.");
+            TestDb.AddRow("FAMa", "Base", "VIE", "Doc2021", "LM8", "单位", "LM6", "是", "YEAR", "2021", "LOCA", ".A.", "S1", "4");
+            var grid = new DORLADOR.FA.FAMa.Base.Doc2021EditGrid { MemoryRow = new MemoryRow { { "HOST", host } } };
+            grid.DBReload();
+            grid.Tool_CustomNew();
+
+            Assert.Empty(DORLADOR.Tests.Daemon.DaemonTestKit.Answer(grid.Tool_HJ, DialogResult.OK));
+            Assert.Equal(4m, ToolObject.ParseDecimal(db.GetOrAdd("FAMa", "Base").DBSeachMx(null, host, null)[0]["S1"], -1m));
+        }
     }
 }
