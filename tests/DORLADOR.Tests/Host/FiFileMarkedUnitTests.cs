@@ -38,5 +38,34 @@ namespace DORLADOR.Tests.Host
             Assert.Equal(2, rows.Count(r => "明细".Equals(r["LM1"])));
             Assert.Equal(8m, ToolObject.ParseDecimal(rows.Single(r => "合计".Equals(r["LM1"]))["B1"], -1m));
         }
+
+        // 新建账套 for a year: a community with no 经联社 / 经济社 / 居（村）委会 unit does not stop the communities after it.
+        [Fact]
+        public void NewYearGoesOnPastCommunityWithoutUnits()
+        {
+            TestDb.Create();
+            TestDb.AddRow("AccBlan", "Base", "VIE", "Org", "TITLE", "西社区", "CDIR", "D0");
+            string org = TestDb.AddRow("AccBlan", "Base", "VIE", "Org", "TITLE", "东社区", "CDIR", "D1");
+            string orgPath = System.Convert.ToString(Runings.DefaultDB.GetOrAdd("AccBlan", "Base").DBReadRowByUuid(org)["PATH"]);
+            TestDb.AddRow("AccBlan", "Base", "VIE", "Dep", "DIR", orgPath, "TITLE", "一村", "LXMC", "经济社");
+            var list = new DORLADOR.FA.FiFile.Base.EditList();
+            list.DBReload();
+            using (var timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += delegate
+                {
+                    foreach (var dialog in Application.OpenForms.OfType<DialogInput>().Where(f => f.Visible).ToList())
+                    {
+                        dialog.Controls.OfType<TextBox>().First().Text = "2021";
+                        dialog.DialogResult = DialogResult.OK;
+                    }
+                };
+                timer.Start();
+                list.Tool_AddZT();
+            }
+            var rows = Runings.DefaultDB.DBSqlQuery("*", "FiFileBase", "YEAR='2021'").DefaultView.Cast<DataRowView>().ToList();
+            Assert.Equal(2, rows.Count(r => "Dep".Equals(r["VIE"])));
+            Assert.Equal("一村", rows.Single(r => "Plan".Equals(r["VIE"]))["DEPTITLE"]);
+        }
     }
 }
