@@ -39,6 +39,22 @@ namespace DORLADOR.Tests.Host
             Assert.Equal(8m, ToolObject.ParseDecimal(rows.Single(r => "合计".Equals(r["LM1"]))["B1"], -1m));
         }
 
+        // 评阅: the review rows of a return whose record is gone still show in their stage forms, unlocked.
+        [Fact]
+        public void ReviewRowsOfMissingReturnShow()
+        {
+            TestDb.Create();
+            string gone = "639000000000000001";
+            var rows = new[] { "Edit", "Proc", "Read" }.Select(vie => TestDb.AddRow("FiFile", "Ac", "VIE", vie, "HOST", gone, "TITLE", vie)).ToList();
+            var tree = new DORLADOR.FA.FiFile.Ac.EditTreeContainer();
+            tree.ShowHost(gone);
+            foreach (string uuid in rows)
+            {
+                Assert.Empty(DaemonTestKit.Answer(() => tree.TreeView.SelectedNode = tree.TreeView.Nodes[0].Nodes.Cast<TreeNode>().Single(n => (string)((DataRowView)n.Tag)["UUID"] == uuid), DialogResult.OK));
+                Assert.False(((Control)tree.StagePanel).Controls.Find("MESSAGE", true).OfType<TextBoxBase>().Single().ReadOnly);
+            }
+        }
+
         // 新建账套 for a year: a community with no 经联社 / 经济社 / 居（村）委会 unit does not stop the communities after it.
         [Fact]
         public void NewYearGoesOnPastCommunityWithoutUnits()
