@@ -3439,14 +3439,14 @@ public class DocEditGrid : FormGridView
 			}
 			if (ModDocOldyear.Count>=1)
 			{
-				// One new row is created per old row, all under view Doc2021. newRows[i] is paired
+				// One new row is created per old row, all under view Doc. newRows[i] is paired
 				// with ModDocOldyear[i] by index, so both lists must have the same length and
 				// order.
 				var newRows = DefaultModFiYE.NewRows(ModDocOldyear.Count, new MemoryView(
 
 										new MemoryRow
 					{
-							{"VIE","Doc2021"},
+							{"VIE","Doc"},
 							
 					}
 
