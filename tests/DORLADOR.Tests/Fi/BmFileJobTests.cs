@@ -69,6 +69,23 @@ namespace DORLADOR.Tests.Fi
             Assert.Equal(3, Rows("BmFileBase", "YEAR='2021'").Count);
         }
 
+        // A community without units of the three types gets its return, and the communities after it get theirs.
+        [Fact]
+        public void NewYearSetGoesOnAfterACommunityWithoutUnits()
+        {
+            var db = TestDb.Create();
+            TestDb.AddRow("AccBlan", "Base", "VIE", "Org", "TITLE", "空社区", "CDIR", "D0");
+            string org = TestDb.AddRow("AccBlan", "Base", "VIE", "Org", "TITLE", "东社区", "CDIR", "D1");
+            string orgPath = Convert.ToString(db.GetOrAdd("AccBlan", "Base").DBReadRowByUuid(org)["PATH"]);
+            TestDb.AddRow("AccBlan", "Base", "VIE", "Dep", "DIR", orgPath, "TITLE", "一村", "LXMC", "经联社");
+            var list = new DORLADOR.Fi.BmFile.Base.EditList();
+            list.DBReload();
+
+            Run(list.Tool_AddZT2021, "2021");
+            Assert.Equal(2, Rows("BmFileBase", "VIE='D2021' AND LM8='社区'").Count);
+            Assert.Equal("一村", Rows("BmFileBase", "VIE='P2021' AND LM8='单位'").Cast<DataRowView>().Single()["DEPTITLE"]);
+        }
+
         // J17 社区汇总 on a D2021 return: standard items into BmA/BmR/GalneTra, the units' rows of its YEAR and LOCA
         // copied as 社区明细 (old ones replaced); J21 then sums the GalneTra items over the units' 单位明细 rows.
         [Fact]
@@ -94,6 +111,22 @@ namespace DORLADOR.Tests.Fi
             window.GalneTraBase.Tool_Sum();
             item = Rows("GalneTraBase", "HOST='" + comm + "'").Cast<DataRowView>().Single();
             Assert.Equal(new[] { 10m, 3m }, new[] { D(item["S3"]), D(item["S5"]) });
+        }
+
+        // 社区汇总 then 删除数据 on a 社区 return (Dep) deletes the rows of every table the collect fills, BmD and GalneTra too.
+        [Fact]
+        public void CommunityDeleteRemovesWhatTheCollectCopied()
+        {
+            TestDb.Create();
+            string comm = TestDb.AddRow("BmFile", "Base", "VIE", "Dep", "STATUS", "草稿", "YEAR", "2020", "LM8", "社区", "LOCA", ".L1.");
+            TestDb.AddRow("BmD", "Base", "VIE", "Doc", "LM8", "单位", "YEAR", "2020", "LOCA", ".L1.", "S1", "甲");
+            TestDb.AddRow("OAFile", "Base", "DALB", "GalneTra", "VIE", "Mx", "BH1", "G1", "TITLE", "耕地", "CDIR", "1");
+            var window = Open(new DepEditPanel(), comm);
+            Run(window.Tool_CopyHJ);
+            Assert.Equal(new[] { 1, 1 }, new[] { Rows("BmDBase", "HOST='" + comm + "'").Count, Rows("GalneTraBase", "HOST='" + comm + "'").Count });
+
+            Run(window.Tool_DeleteMx);
+            Assert.Equal(new[] { 0, 0 }, new[] { Rows("BmDBase", "HOST='" + comm + "'").Count, Rows("GalneTraBase", "HOST='" + comm + "'").Count });
         }
 
         // On a P2021 unit return: J23 合并数据 adds the BmU2 amounts to the BmU rows (refused without BmU rows);
