@@ -1300,8 +1300,8 @@ namespace DORLADOR.Pd.ReFile.Base
 
 		/// <summary>
 		/// Opens the directory picker on the unit-name label's click and copies the picked unit's
-		/// fields into the current record. drv is indexed without a null check, so this relies on
-		/// SelectDirList returning a row. Each source column name differs from the target for the
+		/// fields into the current record. When the picker is closed without a row, nothing is changed;
+		/// otherwise each source column name differs from the target for the
 		/// parent unit (SJBH goes to ORGCDIR, SJDW to ORGTITLE) and for the unit key (UUID goes to
 		/// DWUUID, PATH to DEPPATH); keep these pairs aligned with the directory's columns.
 		/// </summary>
@@ -1312,6 +1312,7 @@ namespace DORLADOR.Pd.ReFile.Base
 			DataRowView drv = ModSelecter.SelectDirList(
 				this,
 				"ReNc","Base",null,null,null,null,true);
+			if (drv == null) return;
 
 			// DWQC and LXMC are copied under the same names. They have no control on this form, so
 			// they reach the record only through this picker.
