@@ -1667,6 +1667,7 @@ namespace DORLADOR.Pd.ReFile.Base
         private void DEPTITLE_label_Click(object sender, MouseEventArgs e)
         {
             DataRowView dr = ModSelecter.SelectDirList(this, "ReNc", "Base", null, null, null, null, true);
+            if (dr == null) return;
             Current["DWQC"] = dr["DWQC"];
             Current["LXMC"] = dr["LXMC"];
             // The selected entry's SJBH and SJDW columns become this record's ORGCDIR and
