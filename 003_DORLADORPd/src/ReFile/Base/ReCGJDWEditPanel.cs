@@ -1410,6 +1410,7 @@ namespace DORLADOR.Pd.ReFile.Base {
             // The picker lists the "ReNc" module's "Base" table. The fields below are read from
             // the row it returns.
             var dir = ModSelecter.SelectDirList(this, "ReNc", "Base", null, null, null, null ,true);
+            if (dir == null) return;
             Current["DWQC"] = dir["DWQC"];
             Current["LXMC"] = dir["LXMC"];
             // Several record columns take their value from a source column with a different name.
