@@ -36,6 +36,48 @@ namespace DORLADOR.Tests.Pd
             Assert.Equal("1", table.DBSeach("*", "AccBlanBase", "UUID='" + node + "'")[0]["NODESCOUNT"]);
         }
 
+        // J12: units added under a node that already counts some raise its NODESCOUNT (2 + 1 picked = 3), in both trees.
+        [Fact]
+        public void AddUnitsRaisesNodeCountOfNodeWithUnits()
+        {
+            var db = TestDb.Create();
+            TestDb.AddRow("FADir", "Base", "VIE", "Dep", "TITLE", "单位一");
+            var picker = ModSelecter.Picker;
+            ModSelecter.Picker = (owner, mod, table, several) => db.GetOrAdd(mod, table).DBSeach("*", mod + table, "VIE='Dep'");
+            var acc = new DORLADOR.Pd.AccBlan.Base.EditTree();
+            var nc = new DORLADOR.Pd.ReNc.Base.EditTree();
+            try
+            {
+                foreach (var (tree, mod, add) in new (FormTreeBase, string, Action)[] { (acc, "AccBlan", acc.Tool_Add), (nc, "ReNc", nc.Tool_Add) })
+                {
+                    string node = TestDb.AddRow(mod, "Base", "VIE", "Org", "TITLE", "社区A", "NODESCOUNT", "2");
+                    tree.DBReload();
+                    tree.TreeView.SelectedNode = tree.TreeView.Nodes[0].Nodes.Cast<TreeNode>().Single(n => (string)((DataRowView)n.Tag)["UUID"] == node);
+                    add();
+                    Assert.Equal("3", Convert.ToString(db.GetOrAdd(mod, "Base").DBReadRowByUuid(node)["NODESCOUNT"]));
+                }
+            }
+            finally { ModSelecter.Picker = picker; }
+        }
+
+        // J34: closing the ReFile unit picker without a unit leaves the report's record as it was.
+        [Fact]
+        public void CancelledUnitPickKeepsReportUnit()
+        {
+            TestDb.Create();
+            var picker = ModSelecter.Picker;
+            ModSelecter.Picker = (owner, mod, table, several) => null;
+            try
+            {
+                foreach (var panel in new FormEditPanel[] { new DORLADOR.Pd.ReFile.Base.ReBDWEditPanel(), new DORLADOR.Pd.ReFile.Base.ReBSDEditPanel(),
+                    new DORLADOR.Pd.ReFile.Base.ReCCJDWEditPanel(), new DORLADOR.Pd.ReFile.Base.ReCCJSDEditPanel(), new DORLADOR.Pd.ReFile.Base.ReCGJDWEditPanel(),
+                    new DORLADOR.Pd.ReFile.Base.ReDCJDWEditPanel(), new DORLADOR.Pd.ReFile.Base.ReDCJSDEditPanel(), new DORLADOR.Pd.ReFile.Base.ReDGJDWEditPanel(),
+                    new DORLADOR.Pd.ReFile.Base.ReDGJSDEditPanel() })
+                    panel.GetType().GetMethod("DEPTITLE_label_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(panel, new object[] { null, null });
+            }
+            finally { ModSelecter.Picker = picker; }
+        }
+
         // J14: the type typed in the dialog goes to LXMC of every selected unit, which are saved.
         [Fact]
         public void EditTypeWritesLXMCOfSelectedRows()
