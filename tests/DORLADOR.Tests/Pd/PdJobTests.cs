@@ -78,6 +78,33 @@ namespace DORLADOR.Tests.Pd
             finally { ModSelecter.Picker = picker; }
         }
 
+        // J43: after a balance-sheet summary dialog is closed, its window lays out its controls again.
+        [Fact]
+        public void ReportDialogLeavesWindowLayoutOn()
+        {
+            TestDb.Create();
+            var dw = new DORLADOR.Pd.ReFile.ReDCJDWEditPanel();
+            var sd = new DORLADOR.Pd.ReFile.ReDCJSDEditPanel();
+            foreach (var (window, report) in new (Control, Action)[] { (dw, dw.Tool_ReportD1), (sd, sd.Tool_ReportD1) })
+            {
+                using (var timer = new Timer { Interval = 50 })
+                {
+                    timer.Tick += delegate
+                    {
+                        var dialog = Application.OpenForms.OfType<DialogInput>().FirstOrDefault(f => f.Visible);
+                        if (dialog == null) return;
+                        timer.Stop();
+                        dialog.DialogResult = DialogResult.Cancel;
+                    };
+                    timer.Start();
+                    report();
+                }
+                var filler = new Panel { Dock = DockStyle.Top, Height = 7 };
+                window.Controls.Add(filler);
+                Assert.Equal(window.ClientSize.Width, filler.Width);
+            }
+        }
+
         // J14: the type typed in the dialog goes to LXMC of every selected unit, which are saved.
         [Fact]
         public void EditTypeWritesLXMCOfSelectedRows()
