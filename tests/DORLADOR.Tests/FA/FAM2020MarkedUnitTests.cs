@@ -10,7 +10,7 @@ namespace DORLADOR.Tests.FA
 {
     public class FAM2020MarkedUnitTests
     {
-        // Issue 17.1: a unit marks its 2020 表一 row 是 in the grid's LM6 column, so the DB2020 社区汇总 gathers it.
+        // A unit marks its 2020 表一 row 是 in the grid's LM6 column, so the DB2020 社区汇总 gathers it.
         [Fact]
         public void CommunitySummaryGathersRowMarkedInGrid()
         {
@@ -31,7 +31,7 @@ namespace DORLADOR.Tests.FA
             Assert.Equal(5m, ToolObject.ParseDecimal(famA.Single(r => "合计".Equals(r["LM1"]))["S1"], -1m));
         }
 
-        // Issue 17.1: a unit marks its 2020 表十 row 是 in the tab's LM6 box, so the DB2020 社区汇总 gathers it.
+        // A unit marks its 2020 表十 row 是 in the tab's LM6 box, so the DB2020 社区汇总 gathers it.
         [Fact]
         public void CommunitySummaryGathersRowMarkedInBox()
         {

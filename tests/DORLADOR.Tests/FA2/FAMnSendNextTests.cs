@@ -9,7 +9,7 @@ namespace DORLADOR.Tests.FA2
 {
     public class FAMnSendNextTests
     {
-        // Issue 18: 工具 ▸ 检查平衡 on the 表十三 tab (FAMn) of a P2021 return hands every row of the return to the
+        // 工具 ▸ 检查平衡 on the 表十三 tab (FAMn) of a P2021 return hands every row of the return to the
         // table's 填报 template (<table path>Doc2021.Edit.).
         [Fact]
         public void CheckBalanceOnFAMnTabMovesRowsToNextStage()

@@ -7,7 +7,7 @@ namespace DORLADOR.Tests.FA2
 {
     public class GridColumnTests
     {
-        // Issue 12.5: the 表三 tab (FAMc) of a P2021 return shows its rows in the grid's own S columns.
+        // The 表三 tab (FAMc) of a P2021 return shows its rows in the grid's own S columns.
         [Fact]
         public void FAMcGridOfP2021ReturnHasItsSColumns()
         {
