@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using CN.Common;
 using Xunit;
 
-namespace DORLADOR.Tests.FA2
+namespace DORLADOR.Tests.FA
 {
     public class FAMmTests
     {

@@ -5,7 +5,7 @@ using DORLADOR.FA.FAFile;
 using DORLADOR.Tests.Daemon;
 using Xunit;
 
-namespace DORLADOR.Tests.FA2
+namespace DORLADOR.Tests.FA
 {
     public class FAMnSendNextTests
     {

@@ -1,7 +1,7 @@
 using CN.Common;
 using Xunit;
 
-namespace DORLADOR.Tests.FA2
+namespace DORLADOR.Tests.FA
 {
     public class FAMpTests
     {

@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using CN.Common;
 using Xunit;
 
-namespace DORLADOR.Tests.FA3
+namespace DORLADOR.Tests.FA
 {
     public class ForecastJobTests
     {

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using DORLADOR.FA.FAFile;
 using Xunit;
 
-namespace DORLADOR.Tests.FA2
+namespace DORLADOR.Tests.FA
 {
     public class GridColumnTests
     {

@@ -3,9 +3,9 @@ using System.Windows.Forms;
 using CN.Common;
 using Xunit;
 
-namespace DORLADOR.Tests.FA3
+namespace DORLADOR.Tests.FA
 {
-    public class FA3Tests
+    public class TabWindowTests
     {
         // J45: the settings window OAFile Mo opened on a Dep row shows its grid as a tab; a row added there
         // (新建) and a column typed into the grid are stored by the window's 保存 and read back by a new window.
