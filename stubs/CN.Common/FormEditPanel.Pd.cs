@@ -19,7 +19,7 @@ namespace CN.Common
             string text = combo.Text;
             combo.BeginUpdate();
             combo.Items.Clear();
-            combo.Items.AddRange(dt.Rows.Cast<DataRow>().Select(r => (object)Convert.ToString(r[0])).ToArray());
+            combo.Items.AddRange(dt.Rows.Cast<DataRow>().Select(r => Convert.ToString(r[0])).ToArray());
             combo.EndUpdate();
             combo.Text = text;
         }

@@ -109,7 +109,7 @@ namespace CN.Common
             if (ModView != null && ModView.Count > 0) Open(ModView.Uuids);
         }
 
-        public void File_Save() { File_Save((object)null); }
+        public void File_Save() { File_Save(null); }
 
         /// <summary>Saves the opened row, the grid's rows and the rows of the forms in the window's tabs.</summary>
         public void File_Save(object quiet)
@@ -124,7 +124,7 @@ namespace CN.Common
 
         public void File_Save(ModView view, bool quiet)
         {
-            if (view == null) { File_Save((object)quiet); return; }
+            if (view == null) { File_Save(quiet); return; }
             view.EndEdit();
             (view.ModTable ?? ModTable).DBSave(view);
         }

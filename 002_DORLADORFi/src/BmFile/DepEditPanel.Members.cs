@@ -6,8 +6,7 @@ namespace DORLADOR.Fi.BmFile
     {
         protected virtual CN.Common.FormButton DefaultBmGBaseButton()
         {
-            CN.Common.FormButton value = new CN.Common.FormButton();
-            return value;
+            return new CN.Common.FormButton();
         }
     }
 }

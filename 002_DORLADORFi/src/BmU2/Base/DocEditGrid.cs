@@ -733,7 +733,7 @@ namespace DORLADOR.Fi.BmU2.Base
 		protected virtual object EndBalance(string kmbh, string year, string dwbh)
 		{
 			var t = Runings.DefaultDB.Query("SELECT ENDBLAN FROM AccBlanBase WHERE KMBH=@p0 AND YEAR=@p1 AND DWBH=@p2", kmbh, year, dwbh);
-			return t.Rows.Count == 0 ? (object)0m : ToolObject.ParseDecimal(t.Rows[0]["ENDBLAN"]);
+			return t.Rows.Count == 0 ? 0m : ToolObject.ParseDecimal(t.Rows[0]["ENDBLAN"]);
 		}
 
 		/// <summary>合计: the rows whose item title holds "合计" take the totals of the other rows.</summary>
