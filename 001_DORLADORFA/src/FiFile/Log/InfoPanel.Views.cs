@@ -3,7 +3,7 @@ using System.Windows.Forms;
 namespace DORLADOR.FA.FiFile.Log
 {
     /// <summary>
-    /// The areas InfoPanel.5.cs lays out in OnCreated, written after its use: the window (the panel's body,
+    /// The areas the panel lays out in OnCreated, written after their use: the window (the panel's body,
     /// holding the items), its top and bottom areas, and the left and right views of the bottom area.
     /// </summary>
     public partial class InfoPanel

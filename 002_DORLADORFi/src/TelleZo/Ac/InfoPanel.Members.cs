@@ -1,7 +1,7 @@
 using CN.Common;
 
 // Members of the info panel that stand in none of its pieces, written after the pattern of their siblings
-// (BmA.Base.InfoPanel.3.cs): field, DefaultX, HasX, X, XChanged, OnXChanged.
+// (those of BmA.Base.InfoPanel): field, DefaultX, HasX, X, XChanged, OnXChanged.
 namespace DORLADOR.Fi.TelleZo.Ac
 {
     public partial class InfoPanel : FormEditPanel
