@@ -1750,14 +1750,14 @@ namespace DORLADOR.FA.FAFile
             // The query result is copied, and the QR column is added only to the copy.
             System.Data.DataTable dblMain0 = dblMain.Copy();
             dblMain0.Columns.Add("ZEWM", typeof(string));
-            string filePath = "";
+            string text = "";
             // One QR image is made for the record's UUID, and the same image goes into every row.
-            string picSourcePath = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], filePath);
+            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
             foreach (System.Data.DataRow row in dblMain0.Rows)
             {
                 // The image is stored as Base64 text, because the column is typed string, for the
                 // report to show.
-                row["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(1,0, picSourcePath));
+                row["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(1,0, ayCode));
             }
             //二维码结束
             dblMain0.TableName = "TABLE0";
@@ -1843,11 +1843,11 @@ namespace DORLADOR.FA.FAFile
             System.Data.DataTable dblMain = Runings.DefaultDB.DBSqlQuery("*", "FAMbBase", "HOST='" + FormTab.Current["UUID"]?.ToString().Replace("'", "''") + "'", null, null, "SN");
             System.Data.DataTable dblMain0 = dblMain.Copy();
             dblMain0.Columns.Add("ZEWM", typeof(string));
-            string filePath = "";
-            string picSourcePath = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], filePath);
+            string text = "";
+            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
             foreach (System.Data.DataRow row in dblMain0.Rows)
             {
-                row["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(1, 0, picSourcePath));
+                row["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
             }
             //二维码结束
             dblMain0.TableName = "TABLE0";
@@ -1933,11 +1933,11 @@ namespace DORLADOR.FA.FAFile
             System.Data.DataTable dblMain = Runings.DefaultDB.DBSqlQuery("*", "FAMgBase", "HOST='" + FormTab.Current["UUID"]?.ToString().Replace("'", "''") + "'", null, null, "SN");
             System.Data.DataTable dblMain0 = dblMain.Copy();
             dblMain0.Columns.Add("ZEWM", typeof(string));
-            string filePath = "";
-            string picSourcePath = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], filePath);
+            string text = "";
+            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
             foreach (System.Data.DataRow row in dblMain0.Rows)
             {
-                row["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(1, 0, picSourcePath));
+                row["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
             }
             //二维码结束
             dblMain0.TableName = "TABLE0";
@@ -2023,11 +2023,11 @@ namespace DORLADOR.FA.FAFile
             System.Data.DataTable dblMain = Runings.DefaultDB.DBSqlQuery("*", "BellaBexBase", "HOST='" + FormTab.Current["UUID"]?.ToString().Replace("'", "''") + "'", null, null, "SN");
             System.Data.DataTable dblMain0 = dblMain.Copy();
             dblMain0.Columns.Add("ZEWM", typeof(string));
-            string filePath = "";
-            string picSourcePath = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], filePath);
+            string text = "";
+            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
             foreach (System.Data.DataRow row in dblMain0.Rows)
             {
-                row["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(1, 0, picSourcePath));
+                row["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
             }
             //二维码结束
             dblMain0.TableName = "TABLE0";
@@ -2113,11 +2113,11 @@ namespace DORLADOR.FA.FAFile
             System.Data.DataTable dblMain = Runings.DefaultDB.DBSqlQuery("*", "FAMiBase", "HOST='" + FormTab.Current["UUID"]?.ToString().Replace("'", "''") + "'", null, null, "SN");
             System.Data.DataTable dblMain0 = dblMain.Copy();
             dblMain0.Columns.Add("ZEWM", typeof(string));
-            string filePath = "";
-            string picSourcePath = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], filePath);
+            string text = "";
+            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
             foreach (System.Data.DataRow row in dblMain0.Rows)
             {
-                row["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(1, 0, picSourcePath));
+                row["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
             }
             //二维码结束
             dblMain0.TableName = "TABLE0";
@@ -2203,11 +2203,11 @@ namespace DORLADOR.FA.FAFile
             System.Data.DataTable dblMain = Runings.DefaultDB.DBSqlQuery("*", "FAMcBase", "HOST='" + FormTab.Current["UUID"]?.ToString().Replace("'", "''") + "'", null, null, "SN");
             System.Data.DataTable dblMain0 = dblMain.Copy();
             dblMain0.Columns.Add("ZEWM", typeof(string));
-            string filePath = "";
-            string picSourcePath = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], filePath);
+            string text = "";
+            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
             foreach (System.Data.DataRow row in dblMain0.Rows)
             {
-                row["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(1, 0, picSourcePath));
+                row["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
             }
             //二维码结束
             dblMain0.TableName = "TABLE0";
@@ -2293,11 +2293,11 @@ namespace DORLADOR.FA.FAFile
             System.Data.DataTable dblMain = Runings.DefaultDB.DBSqlQuery("*", "FAMjBase", "HOST='" + FormTab.Current["UUID"]?.ToString().Replace("'", "''") + "'", null, null, "SN");
             System.Data.DataTable dblMain0 = dblMain.Copy();
             dblMain0.Columns.Add("ZEWM", typeof(string));
-            string filePath = "";
-            string picSourcePath = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], filePath);
+            string text = "";
+            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
             foreach (System.Data.DataRow row in dblMain0.Rows)
             {
-                row["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(1, 0, picSourcePath));
+                row["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
             }
             //二维码结束
             dblMain0.TableName = "TABLE0";

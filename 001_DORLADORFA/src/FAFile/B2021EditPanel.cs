@@ -2149,11 +2149,11 @@ abm.setStarDate(DateTool.yyMMParse(startDate));
 			System.Data.DataTable dt=Runings.DefaultDB.DBSqlQuery("*","FAMaBase","HOST='"+this.FormTab.Current["UUID"]?.ToString().Replace("'","''")+"'",null,null,"SN",0,0,null);
 			DataTable dtNew = dt.Copy();
 			dtNew.Columns.Add("ZEWM",typeof(string));
-			string zewmCode="";
-			string st=CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"],zewmCode);
+			string text="";
+			string ayCode=CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"],text);
 			foreach(DataRow dr in dtNew.Rows)
 			{
-				dr["ZEWM"]=Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1,0,st));
+				dr["ZEWM"]=Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1,0,ayCode));
 			}
 			dtNew.TableName = "TABLE0";
 			CN.Common.DialogPreview f=new CN.Common.DialogPreview();
@@ -2255,11 +2255,11 @@ abm.setStarDate(DateTool.yyMMParse(startDate));
 			System.Data.DataTable dt=Runings.DefaultDB.DBSqlQuery("*","FAMbBase","HOST='"+this.FormTab.Current["UUID"]?.ToString().Replace("'","''")+"'",null,null,"SN",0,0,null);
 			DataTable dtNew = dt.Copy();
 			dtNew.Columns.Add("ZEWM",typeof(string));
-			string zewmCode="";
-			string st=CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"],zewmCode);
+			string text="";
+			string ayCode=CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"],text);
 			foreach(DataRow dr in dtNew.Rows)
 			{
-				dr["ZEWM"]=Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1,0,st));
+				dr["ZEWM"]=Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1,0,ayCode));
 			}
 			dtNew.TableName = "TABLE0";
 			CN.Common.DialogPreview f=new CN.Common.DialogPreview();
@@ -2361,11 +2361,11 @@ abm.setStarDate(DateTool.yyMMParse(startDate));
 			System.Data.DataTable dt=Runings.DefaultDB.DBSqlQuery("*","FAMgBase","HOST='"+this.FormTab.Current["UUID"]?.ToString().Replace("'","''")+"'",null,null,"SN",0,0,null);
 			DataTable dtNew = dt.Copy();
 			dtNew.Columns.Add("ZEWM",typeof(string));
-			string zewmCode="";
-			string st=CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"],zewmCode);
+			string text="";
+			string ayCode=CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"],text);
 			foreach(DataRow dr in dtNew.Rows)
 			{
-				dr["ZEWM"]=Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1,0,st));
+				dr["ZEWM"]=Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1,0,ayCode));
 			}
 			dtNew.TableName = "TABLE0";
 			CN.Common.DialogPreview f=new CN.Common.DialogPreview();
@@ -2467,11 +2467,11 @@ abm.setStarDate(DateTool.yyMMParse(startDate));
 			System.Data.DataTable dt=Runings.DefaultDB.DBSqlQuery("*","BellaBexBase","HOST='"+this.FormTab.Current["UUID"]?.ToString().Replace("'","''")+"'",null,null,"SN",0,0,null);
 			DataTable dtNew = dt.Copy();
 			dtNew.Columns.Add("ZEWM",typeof(string));
-			string zewmCode="";
-			string st=CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"],zewmCode);
+			string text="";
+			string ayCode=CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"],text);
 			foreach(DataRow dr in dtNew.Rows)
 			{
-				dr["ZEWM"]=Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1,0,st));
+				dr["ZEWM"]=Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1,0,ayCode));
 			}
 			dtNew.TableName = "TABLE0";
 			CN.Common.DialogPreview f=new CN.Common.DialogPreview();
@@ -2573,11 +2573,11 @@ abm.setStarDate(DateTool.yyMMParse(startDate));
 			System.Data.DataTable dt=Runings.DefaultDB.DBSqlQuery("*","FAMiBase","HOST='"+this.FormTab.Current["UUID"]?.ToString().Replace("'","''")+"'",null,null,"SN",0,0,null);
 			DataTable dtNew = dt.Copy();
 			dtNew.Columns.Add("ZEWM",typeof(string));
-			string zewmCode="";
-			string st=CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"],zewmCode);
+			string text="";
+			string ayCode=CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"],text);
 			foreach(DataRow dr in dtNew.Rows)
 			{
-				dr["ZEWM"]=Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1,0,st));
+				dr["ZEWM"]=Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1,0,ayCode));
 			}
 			dtNew.TableName = "TABLE0";
 			CN.Common.DialogPreview f=new CN.Common.DialogPreview();
@@ -2679,11 +2679,11 @@ abm.setStarDate(DateTool.yyMMParse(startDate));
 			System.Data.DataTable dt=Runings.DefaultDB.DBSqlQuery("*","FAMjBase","HOST='"+this.FormTab.Current["UUID"]?.ToString().Replace("'","''")+"'",null,null,"SN",0,0,null);
 			DataTable dtNew = dt.Copy();
 			dtNew.Columns.Add("ZEWM",typeof(string));
-			string zewmCode="";
-			string st=CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"],zewmCode);
+			string text="";
+			string ayCode=CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"],text);
 			foreach(DataRow dr in dtNew.Rows)
 			{
-				dr["ZEWM"]=Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1,0,st));
+				dr["ZEWM"]=Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1,0,ayCode));
 			}
 			dtNew.TableName = "TABLE0";
 			CN.Common.DialogPreview f=new CN.Common.DialogPreview();
@@ -2785,11 +2785,11 @@ abm.setStarDate(DateTool.yyMMParse(startDate));
 			System.Data.DataTable dt=Runings.DefaultDB.DBSqlQuery("*","FAMpBase","HOST='"+this.FormTab.Current["UUID"]?.ToString().Replace("'","''")+"'",null,null,"SN",0,0,null);
 			DataTable dtNew = dt.Copy();
 			dtNew.Columns.Add("ZEWM",typeof(string));
-			string zewmCode="";
-			string st=CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"],zewmCode);
+			string text="";
+			string ayCode=CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"],text);
 			foreach(DataRow dr in dtNew.Rows)
 			{
-				dr["ZEWM"]=Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1,0,st));
+				dr["ZEWM"]=Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1,0,ayCode));
 			}
 			dtNew.TableName = "TABLE0";
 			CN.Common.DialogPreview f=new CN.Common.DialogPreview();

@@ -1613,15 +1613,15 @@ namespace DORLADOR.FA.FAFile {
             DataTable newtab = baseTab.Copy();
             newtab.Columns.Add("ZEWM", typeof(string));
             #region 生成村镇级居民二维码字符穿
-            string Cip = "";
+            string text = "";
             //这里生成二维码参数有改变一定需要告知扫码端人员，仅适用于当前项目，不可用于演示系统
-            string INFOda = CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], Cip);
+            string ayCode = CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
 #endregion
             // An empty result gives a report with no rows and no scan code.
             foreach (DataRow newrow in newtab.Rows)
             {
                 //Base64编码 生成二维码字符串
-                newrow["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, INFOda));
+                newrow["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, ayCode));
             }
             // The table name matches the data source name used below and in the RDLC.
             newtab.TableName = "TABLE0";
@@ -1733,14 +1733,14 @@ namespace DORLADOR.FA.FAFile {
             DataTable newtab = baseTab.Copy();
             newtab.Columns.Add("ZEWM", typeof(string));
             #region 生成村镇级居民二维码字符穿
-            string Cip = "";
+            string text = "";
             //这里生成二维码参数有改变一定需要告知扫码端人员，仅适用于当前项目，不可用于演示系统
-            string INFOda = CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], Cip);
+            string ayCode = CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
 #endregion
             foreach (DataRow newrow in newtab.Rows)
             {
                 //Base64编码 生成二维码字符串
-                newrow["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, INFOda));
+                newrow["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, ayCode));
             }
             newtab.TableName = "TABLE0";
             DialogPreview Preview = new DialogPreview();
@@ -1851,14 +1851,14 @@ namespace DORLADOR.FA.FAFile {
             DataTable newtab = baseTab.Copy();
             newtab.Columns.Add("ZEWM", typeof(string));
             #region 生成村镇级居民二维码字符穿
-            string Cip = "";
+            string text = "";
             //这里生成二维码参数有改变一定需要告知扫码端人员，仅适用于当前项目，不可用于演示系统
-            string INFOda = CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], Cip);
+            string ayCode = CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
 #endregion
             foreach (DataRow newrow in newtab.Rows)
             {
                 //Base64编码 生成二维码字符串
-                newrow["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, INFOda));
+                newrow["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, ayCode));
             }
             newtab.TableName = "TABLE0";
             DialogPreview Preview = new DialogPreview();
@@ -1969,14 +1969,14 @@ namespace DORLADOR.FA.FAFile {
             DataTable newtab = baseTab.Copy();
             newtab.Columns.Add("ZEWM", typeof(string));
             #region 生成村镇级居民二维码字符穿
-            string Cip = "";
+            string text = "";
             //这里生成二维码参数有改变一定需要告知扫码端人员，仅适用于当前项目，不可用于演示系统
-            string INFOda = CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], Cip);
+            string ayCode = CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
 #endregion
             foreach (DataRow newrow in newtab.Rows)
             {
                 //Base64编码 生成二维码字符串
-                newrow["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, INFOda));
+                newrow["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, ayCode));
             }
             newtab.TableName = "TABLE0";
             DialogPreview Preview = new DialogPreview();
@@ -2087,14 +2087,14 @@ namespace DORLADOR.FA.FAFile {
             DataTable newtab = baseTab.Copy();
             newtab.Columns.Add("ZEWM", typeof(string));
             #region 生成村镇级居民二维码字符穿
-            string Cip = "";
+            string text = "";
             //这里生成二维码参数有改变一定需要告知扫码端人员，仅适用于当前项目，不可用于演示系统
-            string INFOda = CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], Cip);
+            string ayCode = CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
 #endregion
             foreach (DataRow newrow in newtab.Rows)
             {
                 //Base64编码 生成二维码字符串
-                newrow["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, INFOda));
+                newrow["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, ayCode));
             }
             newtab.TableName = "TABLE0";
             DialogPreview Preview = new DialogPreview();
@@ -2205,14 +2205,14 @@ namespace DORLADOR.FA.FAFile {
             DataTable newtab = baseTab.Copy();
             newtab.Columns.Add("ZEWM", typeof(string));
             #region 生成村镇级居民二维码字符穿
-            string Cip = "";
+            string text = "";
             //这里生成二维码参数有改变一定需要告知扫码端人员，仅适用于当前项目，不可用于演示系统
-            string INFOda = CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], Cip);
+            string ayCode = CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
 #endregion
             foreach (DataRow newrow in newtab.Rows)
             {
                 //Base64编码 生成二维码字符串
-                newrow["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, INFOda));
+                newrow["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, ayCode));
             }
             newtab.TableName = "TABLE0";
             DialogPreview Preview = new DialogPreview();
@@ -2323,14 +2323,14 @@ namespace DORLADOR.FA.FAFile {
             DataTable newtab = baseTab.Copy();
             newtab.Columns.Add("ZEWM", typeof(string));
             #region 生成村镇级居民二维码字符穿
-            string Cip = "";
+            string text = "";
             //这里生成二维码参数有改变一定需要告知扫码端人员，仅适用于当前项目，不可用于演示系统
-            string INFOda = CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], Cip);
+            string ayCode = CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
 #endregion
             foreach (DataRow newrow in newtab.Rows)
             {
                 //Base64编码 生成二维码字符串
-                newrow["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, INFOda));
+                newrow["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, ayCode));
             }
             newtab.TableName = "TABLE0";
             DialogPreview Preview = new DialogPreview();

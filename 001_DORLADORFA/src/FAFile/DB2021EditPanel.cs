@@ -1519,15 +1519,15 @@ namespace DORLADOR.FA.FAFile {
 			// stays on the copy only.
 			System.Data.DataTable dt_add_URL = dt.Copy();
 			dt_add_URL.Columns.Add("ZEWM", typeof(string));
-			string makecode = "";
+			string text = "";
 			// The verification code is built once from the summary UUID. Every printed row of this
 			// report carries the same value.
-			string ewmString = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], makecode);
+			string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
 			foreach (System.Data.DataRow row in dt_add_URL.Rows)
 			{
 				// Code2Tool.ToBytes turns the code string into bytes, which are stored as Base64
 				// text because ZEWM is a string column.
-				row["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ewmString));
+				row["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
 			}
 			//更改数据集的名字
 			dt_add_URL.TableName = "TABLE0";
@@ -1624,11 +1624,11 @@ namespace DORLADOR.FA.FAFile {
 		    System.Data.DataTable dt = Runings.DefaultDB.DBSqlQuery("*", "FAMbBase", "HOST='" + SqlValue(FormTab.Current["UUID"]) + "'", null, null, "SN", 0, 0);
 		    System.Data.DataTable dt_add_URL = dt.Copy();
 		    dt_add_URL.Columns.Add("ZEWM", typeof(string));
-		    string makecode = "";
-		    string ewmString=AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], makecode);
+		    string text = "";
+		    string ayCode=AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
 		    foreach (System.Data.DataRow row in dt_add_URL.Rows)
 		    {
-		        row["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(1,0, ewmString));
+		        row["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(1,0, ayCode));
 		    }
             //更改数据集的名字
             dt_add_URL.TableName = "TABLE0";
@@ -1725,11 +1725,11 @@ namespace DORLADOR.FA.FAFile {
 		    System.Data.DataTable dt = Runings.DefaultDB.DBSqlQuery("*", "FAMgBase", "HOST='" + SqlValue(FormTab.Current["UUID"]) + "'", null, null, "SN", 0, 0);
 		    System.Data.DataTable dt_add_URL = dt.Copy();
 		    dt_add_URL.Columns.Add("ZEWM", typeof(string));
-		    string makecode = "";
-		    string ewmString=AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], makecode);
+		    string text = "";
+		    string ayCode=AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
 		    foreach (System.Data.DataRow row in dt_add_URL.Rows)
 		    {
-		        row["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(1,0, ewmString));
+		        row["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(1,0, ayCode));
 		    }
             //更改数据集的名字
             dt_add_URL.TableName = "TABLE0";
@@ -1826,11 +1826,11 @@ namespace DORLADOR.FA.FAFile {
 		    System.Data.DataTable dt = Runings.DefaultDB.DBSqlQuery("*", "BellaBexBase", "HOST='" + SqlValue(FormTab.Current["UUID"]) + "'", null, null, "SN", 0, 0);
 		    System.Data.DataTable dt_add_URL = dt.Copy();
 		    dt_add_URL.Columns.Add("ZEWM", typeof(string));
-		    string makecode = "";
-		    string ewmString=AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], makecode);
+		    string text = "";
+		    string ayCode=AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
 		    foreach (System.Data.DataRow row in dt_add_URL.Rows)
 		    {
-		        row["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(1,0, ewmString));
+		        row["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(1,0, ayCode));
 		    }
             //更改数据集的名字
             dt_add_URL.TableName = "TABLE0";
@@ -1927,11 +1927,11 @@ namespace DORLADOR.FA.FAFile {
 		    System.Data.DataTable dt = Runings.DefaultDB.DBSqlQuery("*", "FAMiBase", "HOST='" + SqlValue(FormTab.Current["UUID"]) + "'", null, null, "SN", 0, 0);
 		    System.Data.DataTable dt_add_URL = dt.Copy();
 		    dt_add_URL.Columns.Add("ZEWM", typeof(string));
-		    string makecode = "";
-		    string ewmString=AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], makecode);
+		    string text = "";
+		    string ayCode=AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
 		    foreach (System.Data.DataRow row in dt_add_URL.Rows)
 		    {
-		        row["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(1,0, ewmString));
+		        row["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(1,0, ayCode));
 		    }
             //更改数据集的名字
             dt_add_URL.TableName = "TABLE0";
@@ -2028,11 +2028,11 @@ namespace DORLADOR.FA.FAFile {
 		    System.Data.DataTable dt = Runings.DefaultDB.DBSqlQuery("*", "FAMjBase", "HOST='" + SqlValue(FormTab.Current["UUID"]) + "'", null, null, "SN", 0, 0);
 		    System.Data.DataTable dt_add_URL = dt.Copy();
 		    dt_add_URL.Columns.Add("ZEWM", typeof(string));
-		    string makecode = "";
-		    string ewmString=AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], makecode);
+		    string text = "";
+		    string ayCode=AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
 		    foreach (System.Data.DataRow row in dt_add_URL.Rows)
 		    {
-		        row["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(1,0, ewmString));
+		        row["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(1,0, ayCode));
 		    }
             //更改数据集的名字
             dt_add_URL.TableName = "TABLE0";
@@ -2129,11 +2129,11 @@ namespace DORLADOR.FA.FAFile {
 		    System.Data.DataTable dt = Runings.DefaultDB.DBSqlQuery("*", "FAMpBase", "HOST='" + SqlValue(FormTab.Current["UUID"]) + "'", null, null, "SN", 0, 0);
 		    System.Data.DataTable dt_add_URL = dt.Copy();
 		    dt_add_URL.Columns.Add("ZEWM", typeof(string));
-		    string makecode = "";
-		    string ewmString=AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], makecode);
+		    string text = "";
+		    string ayCode=AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
 		    foreach (System.Data.DataRow row in dt_add_URL.Rows)
 		    {
-		        row["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(1,0, ewmString));
+		        row["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(1,0, ayCode));
 		    }
             //更改数据集的名字
             dt_add_URL.TableName = "TABLE0";

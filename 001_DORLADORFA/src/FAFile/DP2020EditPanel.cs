@@ -1569,18 +1569,18 @@ namespace DORLADOR.FA.FAFile
 
 
             #region 添加二维码
-            string NO = "";
+            string text = "";
             // One code string is built from this form's UUID and used for every row. The cast
-            // requires UUID to be a string, and a null UUID gives a null argument. NO is passed as
+            // requires UUID to be a string, and a null UUID gives a null argument. text is passed as
             // an empty suffix.
-            string strCode = AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], NO);
+            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], text);
 
             foreach (DataRow dr in dt2.Rows)
             {
                 // The image bytes are stored as Base64 text because the column is a string column.
                 // The report is expected to decode ZEWM back into an image. The same value is
                 // computed again for each row.
-                dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, strCode));
+                dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
             }
             #endregion
 
@@ -1699,12 +1699,12 @@ namespace DORLADOR.FA.FAFile
 
 
             #region 添加二维码
-            string NO = "";
-            string strCode = AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], NO);
+            string text = "";
+            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], text);
 
             foreach (DataRow dr in dt2.Rows)
             {
-                dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, strCode));
+                dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
             }
             #endregion
 
@@ -1820,12 +1820,12 @@ namespace DORLADOR.FA.FAFile
 
 
             #region 添加二维码
-            string NO = "";
-            string strCode = AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], NO);
+            string text = "";
+            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], text);
 
             foreach (DataRow dr in dt2.Rows)
             {
-                dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, strCode));
+                dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
             }
             #endregion
 
@@ -1941,12 +1941,12 @@ namespace DORLADOR.FA.FAFile
 
 
             #region 添加二维码
-            string NO = "";
-            string strCode = AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], NO);
+            string text = "";
+            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], text);
 
             foreach (DataRow dr in dt2.Rows)
             {
-                dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, strCode));
+                dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
             }
             #endregion
 
@@ -2062,12 +2062,12 @@ namespace DORLADOR.FA.FAFile
 
 
             #region 添加二维码
-            string NO = "";
-            string strCode = AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], NO);
+            string text = "";
+            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], text);
 
             foreach (DataRow dr in dt2.Rows)
             {
-                dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, strCode));
+                dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
             }
             #endregion
 
@@ -2183,12 +2183,12 @@ namespace DORLADOR.FA.FAFile
 
 
             #region 添加二维码
-            string NO = "";
-            string strCode = AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], NO);
+            string text = "";
+            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], text);
 
             foreach (DataRow dr in dt2.Rows)
             {
-                dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, strCode));
+                dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
             }
             #endregion
 

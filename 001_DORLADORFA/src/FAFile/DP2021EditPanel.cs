@@ -2074,9 +2074,9 @@ namespace DORLADOR.FA.FAFile
 
 			// The XML content passed to the code generator is empty, so the code is built only
 			// from the fixed tag and the UUID.
-			string xmlString = "";
+			string text = "";
 			//生成二维码内容
-			string data = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], xmlString);
+			string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
 
 
 			// Every row gets the same code, built from the dossier UUID. If the query returns no
@@ -2085,7 +2085,7 @@ namespace DORLADOR.FA.FAFile
 			{
 				// The same data is encoded again for each row. The result is identical every time
 				// because the inputs do not change inside the loop.
-				drCopy["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, data));
+				drCopy["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
 			}
 
 			// The table is named "TABLE0" to match the ReportDataSource name below and the dataset
@@ -2224,15 +2224,15 @@ namespace DORLADOR.FA.FAFile
 
 			dtDataCopy.Columns.Add("ZEWM", typeof(string));
 
-			string xmlString = "";
+			string text = "";
 			//生成二维码内容
-			string data = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], xmlString);
+			string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
 
 
 			// Every FAMe row carries the same QR value, built from the dossier UUID.
 			foreach (DataRow drCopy in dtDataCopy.Rows)
 			{
-				drCopy["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, data));
+				drCopy["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
 			}
 
 			dtDataCopy.TableName = "TABLE0";
@@ -2368,15 +2368,15 @@ namespace DORLADOR.FA.FAFile
 
 			dtDataCopy.Columns.Add("ZEWM", typeof(string));
 
-			string xmlString = "";
+			string text = "";
 			//生成二维码内容
-			string data = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], xmlString);
+			string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
 
 
 			// Every FAMk row carries the same QR value, built from the dossier UUID.
 			foreach (DataRow drCopy in dtDataCopy.Rows)
 			{
-				drCopy["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, data));
+				drCopy["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
 			}
 
 			dtDataCopy.TableName = "TABLE0";
@@ -2512,15 +2512,15 @@ namespace DORLADOR.FA.FAFile
 
 			dtDataCopy.Columns.Add("ZEWM", typeof(string));
 
-			string xmlString = "";
+			string text = "";
 			//生成二维码内容
-			string data = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], xmlString);
+			string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
 
 
 			// Every FAMm row carries the same QR value, built from the dossier UUID.
 			foreach (DataRow drCopy in dtDataCopy.Rows)
 			{
-				drCopy["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, data));
+				drCopy["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
 			}
 
 			dtDataCopy.TableName = "TABLE0";
@@ -2660,15 +2660,15 @@ namespace DORLADOR.FA.FAFile
 
 					dtDataCopy.Columns.Add("ZEWM", typeof(string));
 
-					string xmlString = "";
+					string text = "";
 					//生成二维码内容
-					string data = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], xmlString);
+					string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
 
 
 					// Every FAMn row carries the same QR value, built from the dossier UUID.
 					foreach (DataRow drCopy in dtDataCopy.Rows)
 					{
-						drCopy["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, data));
+						drCopy["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
 					}
 
 					dtDataCopy.TableName = "TABLE0";
@@ -2805,15 +2805,15 @@ namespace DORLADOR.FA.FAFile
 
 			dtDataCopy.Columns.Add("ZEWM", typeof(string));
 
-			string xmlString = "";
+			string text = "";
 			//生成二维码内容
-			string data = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], xmlString);
+			string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
 
 
 			// Every FAMo row carries the same QR value, built from the dossier UUID.
 			foreach (DataRow drCopy in dtDataCopy.Rows)
 			{
-				drCopy["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, data));
+				drCopy["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
 			}
 
 			dtDataCopy.TableName = "TABLE0";

@@ -1649,16 +1649,16 @@ namespace DORLADOR.FA.FAFile
             DataTable dataTable = PrintBody.Copy();
             //创建一个新的列col
             dataTable.Columns.Add("ZEWM", typeof(string));
-            string rulecode = "";
+            string text = "";
             // The cast to string throws if UUID is stored as another type. The code is built once
             // from the UUID, so every printed row carries the same value.
-            string ZEWM = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], rulecode);
+            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
             foreach (DataRow dataRow in dataTable.Rows)
             {
 
                 // The report gets the image bytes as a base64 string in ZEWM, because the column
                 // was declared as string.
-                dataRow["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ZEWM));
+                dataRow["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
             }
             //加载报表中的子报表数据源
             dataTable.TableName = "TABLE0";
@@ -1765,12 +1765,12 @@ namespace DORLADOR.FA.FAFile
             DataTable dataTable = PrintBody.Copy();
             //创建一个新的列col
             dataTable.Columns.Add("ZEWM", typeof(string));
-            string rulecode = "";
-            string ZEWM = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], rulecode);
+            string text = "";
+            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
             foreach (DataRow dataRow in dataTable.Rows)
             {
 
-                dataRow["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ZEWM));
+                dataRow["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
             }
             //加载报表中的子报表数据源
             dataTable.TableName = "TABLE0";
@@ -1875,12 +1875,12 @@ namespace DORLADOR.FA.FAFile
             DataTable dataTable = PrintBody.Copy();
             //创建一个新的列col
             dataTable.Columns.Add("ZEWM", typeof(string));
-            string rulecode = "";
-            string ZEWM = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], rulecode);
+            string text = "";
+            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
             foreach (DataRow dataRow in dataTable.Rows)
             {
 
-                dataRow["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ZEWM));
+                dataRow["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
             }
             //加载报表中的子报表数据源
             dataTable.TableName = "TABLE0";
@@ -1985,12 +1985,12 @@ namespace DORLADOR.FA.FAFile
             DataTable dataTable = PrintBody.Copy();
             //创建一个新的列col
             dataTable.Columns.Add("ZEWM", typeof(string));
-            string rulecode = "";
-            string ZEWM = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], rulecode);
+            string text = "";
+            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
             foreach (DataRow dataRow in dataTable.Rows)
             {
 
-                dataRow["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ZEWM));
+                dataRow["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
             }
             //加载报表中的子报表数据源
             dataTable.TableName = "TABLE0";
@@ -2095,12 +2095,12 @@ namespace DORLADOR.FA.FAFile
             DataTable dataTable = PrintBody.Copy();
             //创建一个新的列col
             dataTable.Columns.Add("ZEWM", typeof(string));
-            string rulecode = "";
-            string ZEWM = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], rulecode);
+            string text = "";
+            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
             foreach (DataRow dataRow in dataTable.Rows)
             {
 
-                dataRow["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ZEWM));
+                dataRow["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
             }
             //加载报表中的子报表数据源
             dataTable.TableName = "TABLE0";
@@ -2205,12 +2205,12 @@ namespace DORLADOR.FA.FAFile
             DataTable dataTable = PrintBody.Copy();
             //创建一个新的列col
             dataTable.Columns.Add("ZEWM", typeof(string));
-            string rulecode = "";
-            string ZEWM = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], rulecode);
+            string text = "";
+            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
             foreach (DataRow dataRow in dataTable.Rows)
             {
 
-                dataRow["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ZEWM));
+                dataRow["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
             }
             //加载报表中的子报表数据源
             dataTable.TableName = "TABLE0";
@@ -2316,12 +2316,12 @@ namespace DORLADOR.FA.FAFile
             DataTable dataTable = PrintBody.Copy();
             //创建一个新的列col
             dataTable.Columns.Add("ZEWM", typeof(string));
-            string rulecode = "";
-            string ZEWM = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], rulecode);
+            string text = "";
+            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
             foreach (DataRow dataRow in dataTable.Rows)
             {
 
-                dataRow["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ZEWM));
+                dataRow["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
             }
             //加载报表中的子报表数据源
             dataTable.TableName = "TABLE0";

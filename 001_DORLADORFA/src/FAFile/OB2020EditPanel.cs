@@ -1455,16 +1455,16 @@ namespace DORLADOR.FA.FAFile
 				// lives only in the report's own table.
 				DataTable dt1 = dt.Copy();
 				dt1.Columns.Add("ZEWM", typeof(string));
-				String qrcode1 = "";
+				String text = "";
 				// The code text depends only on the filing UUID, so it is computed once and reused
 				// for every row. The cast requires UUID to be a string; any other type throws
 				// before the preview opens.
-				String shortcode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], qrcode1);
+				String ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
 				foreach (DataRow rw1 in dt1.Rows)
 				{
 					// Every row carries the same Base64 image text in ZEWM, so that the report can
 					// draw the code from whichever row it binds.
-					rw1["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, shortcode));
+					rw1["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
 				}
 				// The table is named TABLE0 to match the data source name the report definition
 				// expects; a different name would leave the report without data.
@@ -1562,11 +1562,11 @@ namespace DORLADOR.FA.FAFile
 				DataTable dt = Runings.DefaultDB.DBSqlQuery("*", "FAMbBase", "HOST='" + SqlText(FormTab.Current["UUID"]) + "'", null, null, "SN");
 				DataTable dt1 = dt.Copy();
 				dt1.Columns.Add("ZEWM", typeof(string));
-				String qrcode1 = "";
-				String shortcode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], qrcode1);
+				String text = "";
+				String ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
 				foreach (DataRow rw1 in dt1.Rows)
 				{
-					rw1["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, shortcode));
+					rw1["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
 				}
 				dt1.TableName = "TABLE0";
 				DialogPreview diaPre = new DialogPreview();
@@ -1662,11 +1662,11 @@ namespace DORLADOR.FA.FAFile
 				DataTable dt = Runings.DefaultDB.DBSqlQuery("*", "FAMgBase", "HOST='" + SqlText(FormTab.Current["UUID"]) + "'", null, null, "SN");
 				DataTable dt1 = dt.Copy();
 				dt1.Columns.Add("ZEWM", typeof(string));
-				String qrcode1 = "";
-				String shortcode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], qrcode1);
+				String text = "";
+				String ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
 				foreach (DataRow rw1 in dt1.Rows)
 				{
-					rw1["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, shortcode));
+					rw1["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
 				}
 				dt1.TableName = "TABLE0";
 				DialogPreview diaPre = new DialogPreview();
@@ -1762,11 +1762,11 @@ namespace DORLADOR.FA.FAFile
 				DataTable dt = Runings.DefaultDB.DBSqlQuery("*", "BellaBexBase", "HOST='" + SqlText(FormTab.Current["UUID"]) + "'", null, null, "SN");
 				DataTable dt1 = dt.Copy();
 				dt1.Columns.Add("ZEWM", typeof(string));
-				String qrcode1 = "";
-				String shortcode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], qrcode1);
+				String text = "";
+				String ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
 				foreach (DataRow rw1 in dt1.Rows)
 				{
-					rw1["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, shortcode));
+					rw1["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
 				}
 				dt1.TableName = "TABLE0";
 				DialogPreview diaPre = new DialogPreview();
@@ -1862,11 +1862,11 @@ namespace DORLADOR.FA.FAFile
 				DataTable dt = Runings.DefaultDB.DBSqlQuery("*", "FAMiBase", "HOST='" + SqlText(FormTab.Current["UUID"]) + "'", null, null, "SN");
 				DataTable dt1 = dt.Copy();
 				dt1.Columns.Add("ZEWM", typeof(string));
-				String qrcode1 = "";
-				String shortcode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], qrcode1);
+				String text = "";
+				String ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
 				foreach (DataRow rw1 in dt1.Rows)
 				{
-					rw1["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, shortcode));
+					rw1["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
 				}
 				dt1.TableName = "TABLE0";
 				DialogPreview diaPre = new DialogPreview();
@@ -1962,11 +1962,11 @@ namespace DORLADOR.FA.FAFile
 				DataTable dt = Runings.DefaultDB.DBSqlQuery("*", "FAMcBase", "HOST='" + SqlText(FormTab.Current["UUID"]) + "'", null, null, "SN");
 				DataTable dt1 = dt.Copy();
 				dt1.Columns.Add("ZEWM", typeof(string));
-				String qrcode1 = "";
-				String shortcode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], qrcode1);
+				String text = "";
+				String ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
 				foreach (DataRow rw1 in dt1.Rows)
 				{
-					rw1["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, shortcode));
+					rw1["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
 				}
 				dt1.TableName = "TABLE0";
 				DialogPreview diaPre = new DialogPreview();
@@ -2062,11 +2062,11 @@ namespace DORLADOR.FA.FAFile
 				DataTable dt = Runings.DefaultDB.DBSqlQuery("*", "FAMjBase", "HOST='" + SqlText(FormTab.Current["UUID"]) + "'", null, null, "SN");
 				DataTable dt1 = dt.Copy();
 				dt1.Columns.Add("ZEWM", typeof(string));
-				String qrcode1 = "";
-				String shortcode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], qrcode1);
+				String text = "";
+				String ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
 				foreach (DataRow rw1 in dt1.Rows)
 				{
-					rw1["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, shortcode));
+					rw1["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
 				}
 				dt1.TableName = "TABLE0";
 				DialogPreview diaPre = new DialogPreview();

@@ -739,15 +739,15 @@ namespace DORLADOR.FA.FAFile
             //添加打印二维码
             DataTable dt1 = dt.Copy();
             dt1.Columns.Add("ZEWM", typeof(string));
-            string errmsg = "";
-            // The cast requires UUID to be a string, and any other type throws. errmsg is passed
+            string text = "";
+            // The cast requires UUID to be a string, and any other type throws. text is passed
             // by value, so no message set inside the call reaches this method.
-            string srcStr = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], errmsg);
+            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
             foreach (DataRow dr1 in dt1.Rows)
             {
                 // Every row gets the same QR value, stored as Base64 because the column is a
                 // string. An empty result gets no QR at all.
-                dr1["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(0x01, 0x00, srcStr)); ;
+                dr1["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(0x01, 0x00, ayCode)); ;
             }
             // The table name matches the data source name TABLE0.
             dt1.TableName = "TABLE0";
@@ -876,13 +876,13 @@ namespace DORLADOR.FA.FAFile
             //添加打印二维码
             DataTable dt1 = dt.Copy();
             dt1.Columns.Add("ZEWM", typeof(string));
-            string errmsg = "";
+            string text = "";
             // UUID must be a string for this cast to succeed.
-            string srcStr = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], errmsg);
+            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
             foreach (DataRow dr1 in dt1.Rows)
             {
                 // Every row carries the same Base64 QR value.
-                dr1["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(0x01, 0x00, srcStr)); ;
+                dr1["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(0x01, 0x00, ayCode)); ;
             }
             dt1.TableName = "TABLE0";
 
@@ -1010,12 +1010,12 @@ namespace DORLADOR.FA.FAFile
             //添加打印二维码
             DataTable dt1 = dt.Copy();
             dt1.Columns.Add("ZEWM", typeof(string));
-            string errmsg = "";
-            string srcStr = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], errmsg);
+            string text = "";
+            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
             foreach (DataRow dr1 in dt1.Rows)
             {
                 // Every row carries the same Base64 QR value.
-                dr1["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(0x01, 0x00, srcStr)); ;
+                dr1["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(0x01, 0x00, ayCode)); ;
             }
             dt1.TableName = "TABLE0";
 
@@ -1143,12 +1143,12 @@ namespace DORLADOR.FA.FAFile
             //添加打印二维码
             DataTable dt1 = dt.Copy();
             dt1.Columns.Add("ZEWM", typeof(string));
-            string errmsg = "";
-            string srcStr = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], errmsg);
+            string text = "";
+            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
             foreach (DataRow dr1 in dt1.Rows)
             {
                 // Every row carries the same Base64 QR value.
-                dr1["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(0x01, 0x00, srcStr)); ;
+                dr1["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(0x01, 0x00, ayCode)); ;
             }
             dt1.TableName = "TABLE0";
 
@@ -1276,12 +1276,12 @@ namespace DORLADOR.FA.FAFile
             //添加打印二维码
             DataTable dt1 = dt.Copy();
             dt1.Columns.Add("ZEWM", typeof(string));
-            string errmsg = "";
-            string srcStr = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], errmsg);
+            string text = "";
+            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
             foreach (DataRow dr1 in dt1.Rows)
             {
                 // Every row carries the same Base64 QR value.
-                dr1["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(0x01, 0x00, srcStr)); ;
+                dr1["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(0x01, 0x00, ayCode)); ;
             }
             dt1.TableName = "TABLE0";
 
@@ -1409,12 +1409,12 @@ namespace DORLADOR.FA.FAFile
             //添加打印二维码
             DataTable dt1 = dt.Copy();
             dt1.Columns.Add("ZEWM", typeof(string));
-            string errmsg = "";
-            string srcStr = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], errmsg);
+            string text = "";
+            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
             foreach (DataRow dr1 in dt1.Rows)
             {
                 // Every row carries the same Base64 QR value.
-                dr1["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(0x01, 0x00, srcStr)); ;
+                dr1["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(0x01, 0x00, ayCode)); ;
             }
             dt1.TableName = "TABLE0";
 

@@ -1103,12 +1103,12 @@ namespace DORLADOR.FA.FAFile
             string text = "";
             // The code depends only on the return's UUID, so it is computed once, not per row. The
             // (string) cast throws if UUID is not a string.
-            string _opCode = AyCodeTool.createAyCode("DORLADOR", (string)base.FormTab.Current["UUID"], text);
+            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)base.FormTab.Current["UUID"], text);
             foreach (DataRow dr in dt.Rows)
             {
                 // Every row gets the same Base64 text of the code bytes. The RDLC can decode that
                 // text into an image.
-                dr["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, _opCode));
+                dr["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, ayCode));
             }
 
             // The table name is set to match the data source name used below.
@@ -1188,10 +1188,10 @@ namespace DORLADOR.FA.FAFile
             dt.Columns.Add("ZEWM", typeof(string));
             string text = "";
             // One code per return, shared by every row.
-            string _opCode = AyCodeTool.createAyCode("DORLADOR", (string)base.FormTab.Current["UUID"], text);
+            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)base.FormTab.Current["UUID"], text);
             foreach (DataRow dr in dt.Rows)
             {
-                dr["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, _opCode));
+                dr["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, ayCode));
             }
 
             dt.TableName = "TABLE0";
@@ -1269,10 +1269,10 @@ namespace DORLADOR.FA.FAFile
             dt.Columns.Add("ZEWM", typeof(string));
             string text = "";
             // One code per return, shared by every row.
-            string _opCode = AyCodeTool.createAyCode("DORLADOR", (string)base.FormTab.Current["UUID"], text);
+            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)base.FormTab.Current["UUID"], text);
             foreach (DataRow dr in dt.Rows)
             {
-                dr["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, _opCode));
+                dr["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, ayCode));
             }
 
             dt.TableName = "TABLE0";
@@ -1350,10 +1350,10 @@ namespace DORLADOR.FA.FAFile
             dt.Columns.Add("ZEWM", typeof(string));
             string text = "";
             // One code per return, shared by every row.
-            string _opCode = AyCodeTool.createAyCode("DORLADOR", (string)base.FormTab.Current["UUID"], text);
+            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)base.FormTab.Current["UUID"], text);
             foreach (DataRow dr in dt.Rows)
             {
-                dr["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, _opCode));
+                dr["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, ayCode));
             }
 
             dt.TableName = "TABLE0";
@@ -1431,10 +1431,10 @@ namespace DORLADOR.FA.FAFile
             dt.Columns.Add("ZEWM", typeof(string));
             string text = "";
             // One code per return, shared by every row.
-            string _opCode = AyCodeTool.createAyCode("DORLADOR", (string)base.FormTab.Current["UUID"], text);
+            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)base.FormTab.Current["UUID"], text);
             foreach (DataRow dr in dt.Rows)
             {
-                dr["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, _opCode));
+                dr["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, ayCode));
             }
 
             dt.TableName = "TABLE0";
@@ -1512,10 +1512,10 @@ namespace DORLADOR.FA.FAFile
             dt.Columns.Add("ZEWM", typeof(string));
             string text = "";
             // One code per return, shared by every row.
-            string _opCode = AyCodeTool.createAyCode("DORLADOR", (string)base.FormTab.Current["UUID"], text);
+            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)base.FormTab.Current["UUID"], text);
             foreach (DataRow dr in dt.Rows)
             {
-                dr["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, _opCode));
+                dr["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, ayCode));
             }
 
             dt.TableName = "TABLE0";

@@ -1843,14 +1843,14 @@ namespace DORLADOR.FA.FAFile {
 		    DataTable _PrintTable = PrintTable.Copy();
 		    _PrintTable.Columns.Add("ZEWM", typeof(string));
 
-		    String manifestLocation = "";
+		    String text = "";
 
 		    // One code is built per return from its UUID and then written into every row, because
 		    // the report reads it from the row it is printing.
-		    string ayCode_Text = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], manifestLocation);
+		    string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
 		    foreach (DataRow _row in _PrintTable.Rows)
 		    {
-		        _row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode_Text));
+		        _row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
 		    }
 		    // The table name must equal the RDLC data set name "TABLE0".
 		    _PrintTable.TableName = "TABLE0";
@@ -1961,12 +1961,12 @@ namespace DORLADOR.FA.FAFile {
 		    DataTable _PrintTable = PrintTable.Copy();
 		    _PrintTable.Columns.Add("ZEWM", typeof(string));
 
-		    String manifestLocation = "";
+		    String text = "";
 
-		    string ayCode_Text = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], manifestLocation);
+		    string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
 		    foreach (DataRow _row in _PrintTable.Rows)
 		    {
-		        _row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode_Text));
+		        _row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
 		    }
 		    _PrintTable.TableName = "TABLE0";
 
@@ -2076,12 +2076,12 @@ namespace DORLADOR.FA.FAFile {
 		    DataTable _PrintTable = PrintTable.Copy();
 		    _PrintTable.Columns.Add("ZEWM", typeof(string));
 
-		    String manifestLocation = "";
+		    String text = "";
 
-		    string ayCode_Text = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], manifestLocation);
+		    string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
 		    foreach (DataRow _row in _PrintTable.Rows)
 		    {
-		        _row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode_Text));
+		        _row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
 		    }
 		    _PrintTable.TableName = "TABLE0";
 
@@ -2191,12 +2191,12 @@ namespace DORLADOR.FA.FAFile {
 		    DataTable _PrintTable = PrintTable.Copy();
 		    _PrintTable.Columns.Add("ZEWM", typeof(string));
 
-		    String manifestLocation = "";
+		    String text = "";
 
-		    string ayCode_Text = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], manifestLocation);
+		    string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
 		    foreach (DataRow _row in _PrintTable.Rows)
 		    {
-		        _row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode_Text));
+		        _row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
 		    }
 		    _PrintTable.TableName = "TABLE0";
 
@@ -2306,12 +2306,12 @@ namespace DORLADOR.FA.FAFile {
 		    DataTable _PrintTable = PrintTable.Copy();
 		    _PrintTable.Columns.Add("ZEWM", typeof(string));
 
-		    String manifestLocation = "";
+		    String text = "";
 
-		    string ayCode_Text = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], manifestLocation);
+		    string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
 		    foreach (DataRow _row in _PrintTable.Rows)
 		    {
-		        _row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode_Text));
+		        _row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
 		    }
 		    _PrintTable.TableName = "TABLE0";
 
@@ -2421,12 +2421,12 @@ namespace DORLADOR.FA.FAFile {
 		    DataTable _PrintTable = PrintTable.Copy();
 		    _PrintTable.Columns.Add("ZEWM", typeof(string));
 
-		    String manifestLocation = "";
+		    String text = "";
 
-		    string ayCode_Text = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], manifestLocation);
+		    string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
 		    foreach (DataRow _row in _PrintTable.Rows)
 		    {
-		        _row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode_Text));
+		        _row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
 		    }
 		    _PrintTable.TableName = "TABLE0";
 

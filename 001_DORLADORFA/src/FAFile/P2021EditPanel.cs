@@ -1990,9 +1990,9 @@ namespace DORLADOR.FA.FAFile
 			// the table the query returned.
 			System.Data.DataTable mydt = dt1.Copy();
 			mydt.Columns.Add("ZEWM", typeof(string));
-			var tbuf = "";
+			var text = "";
 			// One code is computed per report and the same encoded value goes into every row.
-			var ayCode = CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], tbuf);
+			var ayCode = CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], text);
 			foreach(System.Data.DataRow dr in mydt.Rows)
 			{
 				dr["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, ayCode));
@@ -2093,8 +2093,8 @@ namespace DORLADOR.FA.FAFile
 			System.Data.DataTable dt1 = (CN.Common.Runings.DefaultDB).DBSqlQuery("*","FAMeBase","HOST='"+this.FormTab.Current["UUID"]?.ToString().Replace("'", "''")+"'",null,null,"SN",0,0,null);
 			System.Data.DataTable mydt = dt1.Copy();
 			mydt.Columns.Add("ZEWM", typeof(string));
-			var tbuf = "";
-			var ayCode = CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], tbuf);
+			var text = "";
+			var ayCode = CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], text);
 			foreach(System.Data.DataRow dr in mydt.Rows)
 			{
 				dr["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, ayCode));
@@ -2192,8 +2192,8 @@ namespace DORLADOR.FA.FAFile
 			System.Data.DataTable dt1 = (CN.Common.Runings.DefaultDB).DBSqlQuery("*","FAMkBase","HOST='"+this.FormTab.Current["UUID"]?.ToString().Replace("'", "''")+"'",null,null,"SN",0,0,null);
 			System.Data.DataTable mydt = dt1.Copy();
 			mydt.Columns.Add("ZEWM", typeof(string));
-			var tbuf = "";
-			var ayCode = CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], tbuf);
+			var text = "";
+			var ayCode = CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], text);
 			foreach(System.Data.DataRow dr in mydt.Rows)
 			{
 				dr["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, ayCode));
@@ -2291,8 +2291,8 @@ namespace DORLADOR.FA.FAFile
 			System.Data.DataTable dt1 = (CN.Common.Runings.DefaultDB).DBSqlQuery("*","FAMmBase","HOST='"+this.FormTab.Current["UUID"]?.ToString().Replace("'", "''")+"'",null,null,"SN",0,0,null);
 			System.Data.DataTable mydt = dt1.Copy();
 			mydt.Columns.Add("ZEWM", typeof(string));
-			var tbuf = "";
-			var ayCode = CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], tbuf);
+			var text = "";
+			var ayCode = CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], text);
 			foreach(System.Data.DataRow dr in mydt.Rows)
 			{
 				dr["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, ayCode));
@@ -2390,8 +2390,8 @@ namespace DORLADOR.FA.FAFile
 			System.Data.DataTable dt1 = (CN.Common.Runings.DefaultDB).DBSqlQuery("*","FAMnBase","HOST='"+this.FormTab.Current["UUID"]?.ToString().Replace("'", "''")+"'",null,null,"SN",0,0,null);
 			System.Data.DataTable mydt = dt1.Copy();
 			mydt.Columns.Add("ZEWM", typeof(string));
-			var tbuf = "";
-			var ayCode = CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], tbuf);
+			var text = "";
+			var ayCode = CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], text);
 			foreach(System.Data.DataRow dr in mydt.Rows)
 			{
 				dr["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, ayCode));
@@ -2489,8 +2489,8 @@ namespace DORLADOR.FA.FAFile
 			System.Data.DataTable dt1 = (CN.Common.Runings.DefaultDB).DBSqlQuery("*","FAMoBase","HOST='"+this.FormTab.Current["UUID"]?.ToString().Replace("'", "''")+"'",null,null,"SN",0,0,null);
 			System.Data.DataTable mydt = dt1.Copy();
 			mydt.Columns.Add("ZEWM", typeof(string));
-			var tbuf = "";
-			var ayCode = CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], tbuf);
+			var text = "";
+			var ayCode = CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], text);
 			foreach(System.Data.DataRow dr in mydt.Rows)
 			{
 				dr["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, ayCode));

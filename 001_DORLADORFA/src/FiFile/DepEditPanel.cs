@@ -1778,16 +1778,16 @@ namespace DORLADOR.FA.FiFile
 
 			dtz.Columns.Add("ZEWM", typeof(string));
 			//下属单位的行政区代码
-			String xzqhdm = "";
+			String text = "";
 
 			//生成年份+行政区代码+FormTab.Current["UUID"]的
-			String _m_ = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], xzqhdm);
+			String ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
 
 			foreach (DataRow dr in dtz.Rows)
 			{
 				// Every row gets the same Base64 text, so the report can take the code from any
 				// row. An empty result set produces no rows and so no code.
-				dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, _m_));
+				dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
 			}
 			// The table name must match the data source name "TABLE0" that the report definition
 			// reads from.
@@ -1893,14 +1893,14 @@ namespace DORLADOR.FA.FiFile
 
 			dtz.Columns.Add("ZEWM", typeof(string));
 			//下属单位的行政区代码
-			String xzqhdm = "";
+			String text = "";
 
 			//生成年份+行政区代码+FormTab.Current["UUID"]的
-			String _m_ = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], xzqhdm);
+			String ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
 
 			foreach (DataRow dr in dtz.Rows)
 			{
-				dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, _m_));
+				dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
 			}
 			dtz.TableName = "TABLE0";
 
@@ -2002,14 +2002,14 @@ namespace DORLADOR.FA.FiFile
 
 			dtz.Columns.Add("ZEWM", typeof(string));
 			//下属单位的行政区代码
-			String xzqhdm = "";
+			String text = "";
 
 			//生成年份+行政区代码+FormTab.Current["UUID"]的
-			String _m_ = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], xzqhdm);
+			String ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
 
 			foreach (DataRow dr in dtz.Rows)
 			{
-				dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, _m_));
+				dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
 			}
 			dtz.TableName = "TABLE0";
 
@@ -2112,14 +2112,14 @@ namespace DORLADOR.FA.FiFile
 
 			dtz.Columns.Add("ZEWM", typeof(string));
 			//下属单位的行政区代码
-			String xzqhdm = "";
+			String text = "";
 
 			//生成年份+行政区代码+FormTab.Current["UUID"]的
-			String _m_ = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], xzqhdm);
+			String ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
 
 			foreach (DataRow dr in dtz.Rows)
 			{
-				dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, _m_));
+				dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
 			}
 			dtz.TableName = "TABLE0";
 
@@ -2221,14 +2221,14 @@ namespace DORLADOR.FA.FiFile
 
 			dtz.Columns.Add("ZEWM", typeof(string));
 			//下属单位的行政区代码
-			String xzqhdm = "";
+			String text = "";
 
 			//生成年份+行政区代码+FormTab.Current["UUID"]的
-			String _m_ = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], xzqhdm);
+			String ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
 
 			foreach (DataRow dr in dtz.Rows)
 			{
-				dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, _m_));
+				dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
 			}
 			dtz.TableName = "TABLE0";
 
@@ -2330,14 +2330,14 @@ namespace DORLADOR.FA.FiFile
 
 			dtz.Columns.Add("ZEWM", typeof(string));
 			//下属单位的行政区代码
-			String xzqhdm = "";
+			String text = "";
 
 			//生成年份+行政区代码+FormTab.Current["UUID"]的
-			String _m_ = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], xzqhdm);
+			String ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
 
 			foreach (DataRow dr in dtz.Rows)
 			{
-				dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, _m_));
+				dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
 			}
 			dtz.TableName = "TABLE0";
 
@@ -2439,14 +2439,14 @@ namespace DORLADOR.FA.FiFile
 
 			dtz.Columns.Add("ZEWM", typeof(string));
 			//下属单位的行政区代码
-			String xzqhdm = "";
+			String text = "";
 
 			//生成年份+行政区代码+FormTab.Current["UUID"]的
-			String _m_ = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], xzqhdm);
+			String ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
 
 			foreach (DataRow dr in dtz.Rows)
 			{
-				dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, _m_));
+				dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
 			}
 			dtz.TableName = "TABLE0";
 
@@ -2548,14 +2548,14 @@ namespace DORLADOR.FA.FiFile
 
 			dtz.Columns.Add("ZEWM", typeof(string));
 			//下属单位的行政区代码
-			String xzqhdm = "";
+			String text = "";
 
 			//生成年份+行政区代码+FormTab.Current["UUID"]的
-			String _m_ = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], xzqhdm);
+			String ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
 
 			foreach (DataRow dr in dtz.Rows)
 			{
-				dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, _m_));
+				dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
 			}
 			dtz.TableName = "TABLE0";
 
@@ -2657,14 +2657,14 @@ namespace DORLADOR.FA.FiFile
 
 			dtz.Columns.Add("ZEWM", typeof(string));
 			//下属单位的行政区代码
-			String xzqhdm = "";
+			String text = "";
 
 			//生成年份+行政区代码+FormTab.Current["UUID"]的
-			String _m_ = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], xzqhdm);
+			String ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
 
 			foreach (DataRow dr in dtz.Rows)
 			{
-				dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, _m_));
+				dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
 			}
 			dtz.TableName = "TABLE0";
 

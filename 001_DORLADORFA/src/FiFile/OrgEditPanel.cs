@@ -2520,16 +2520,16 @@ namespace DORLADOR.FA.FiFile
 			var dataTable = dataTableSrc.Copy();
 
             dataTable.Columns.Add("ZEWM", typeof(string));
-            string er = "";
+            string text = "";
             // The code text depends only on this file's UUID. Every row in the report therefore
             // gets the same ZEWM value. The cast to string throws if UUID holds a non-string
             // value.
-            string yhString = CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], er);
+            string ayCode = CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], text);
             foreach (DataRow row in dataTable.Rows)
             {
 	            // The bytes are stored as a Base64 string because the column is typed string. The
 	            // report has to decode it back into image bytes.
-	            row["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, yhString));
+	            row["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, ayCode));
             }
 			// The table name is set to match the ReportDataSource name used below.
 			dataTable.TableName = "TABLE0";
@@ -2672,11 +2672,11 @@ namespace DORLADOR.FA.FiFile
 			var dataTable = dataTableSrc.Copy();
 
             dataTable.Columns.Add("ZEWM", typeof(string));
-            string er = "";
-            string yhString = CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], er);
+            string text = "";
+            string ayCode = CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], text);
             foreach (DataRow row in dataTable.Rows)
             {
-	            row["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, yhString));
+	            row["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, ayCode));
             }
 			dataTable.TableName = "TABLE0";
             //打开预览窗口
@@ -2815,11 +2815,11 @@ namespace DORLADOR.FA.FiFile
 			var dataTable = dataTableSrc.Copy();
 
             dataTable.Columns.Add("ZEWM", typeof(string));
-            string er = "";
-            string yhString = CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], er);
+            string text = "";
+            string ayCode = CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], text);
             foreach (DataRow row in dataTable.Rows)
             {
-	            row["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, yhString));
+	            row["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, ayCode));
             }
 			dataTable.TableName = "TABLE0";
             //打开预览窗口
@@ -2958,11 +2958,11 @@ namespace DORLADOR.FA.FiFile
 			var dataTable = dataTableSrc.Copy();
 
             dataTable.Columns.Add("ZEWM", typeof(string));
-            string er = "";
-            string yhString = CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], er);
+            string text = "";
+            string ayCode = CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], text);
             foreach (DataRow row in dataTable.Rows)
             {
-	            row["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, yhString));
+	            row["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, ayCode));
             }
 			dataTable.TableName = "TABLE0";
             //打开预览窗口
@@ -3101,11 +3101,11 @@ namespace DORLADOR.FA.FiFile
 			var dataTable = dataTableSrc.Copy();
 
             dataTable.Columns.Add("ZEWM", typeof(string));
-            string er = "";
-            string yhString = CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], er);
+            string text = "";
+            string ayCode = CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], text);
             foreach (DataRow row in dataTable.Rows)
             {
-	            row["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, yhString));
+	            row["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, ayCode));
             }
 			dataTable.TableName = "TABLE0";
             //打开预览窗口
@@ -3244,11 +3244,11 @@ namespace DORLADOR.FA.FiFile
 			var dataTable = dataTableSrc.Copy();
 
             dataTable.Columns.Add("ZEWM", typeof(string));
-            string er = "";
-            string yhString = CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], er);
+            string text = "";
+            string ayCode = CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], text);
             foreach (DataRow row in dataTable.Rows)
             {
-	            row["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, yhString));
+	            row["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, ayCode));
             }
 			dataTable.TableName = "TABLE0";
             //打开预览窗口
@@ -3387,11 +3387,11 @@ namespace DORLADOR.FA.FiFile
 			var dataTable = dataTableSrc.Copy();
 
             dataTable.Columns.Add("ZEWM", typeof(string));
-            string er = "";
-            string yhString = CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], er);
+            string text = "";
+            string ayCode = CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], text);
             foreach (DataRow row in dataTable.Rows)
             {
-	            row["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, yhString));
+	            row["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, ayCode));
             }
 			dataTable.TableName = "TABLE0";
             //打开预览窗口
@@ -3530,11 +3530,11 @@ namespace DORLADOR.FA.FiFile
 			var dataTable = dataTableSrc.Copy();
 
             dataTable.Columns.Add("ZEWM", typeof(string));
-            string er = "";
-            string yhString = CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], er);
+            string text = "";
+            string ayCode = CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], text);
             foreach (DataRow row in dataTable.Rows)
             {
-	            row["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, yhString));
+	            row["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, ayCode));
             }
 			dataTable.TableName = "TABLE0";
             //打开预览窗口
@@ -3673,11 +3673,11 @@ namespace DORLADOR.FA.FiFile
 			var dataTable = dataTableSrc.Copy();
 
             dataTable.Columns.Add("ZEWM", typeof(string));
-            string er = "";
-            string yhString = CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], er);
+            string text = "";
+            string ayCode = CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], text);
             foreach (DataRow row in dataTable.Rows)
             {
-	            row["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, yhString));
+	            row["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, ayCode));
             }
 			dataTable.TableName = "TABLE0";
             //打开预览窗口

@@ -3534,16 +3534,16 @@ namespace DORLADOR.FA.FiFile
 
                     newDt.Columns.Add("ZEWM", typeof(string));
 
-                    string b = "";
+                    string text = "";
                     // The same code text is built for every row of this record, so all rows carry
                     // the same image.
-                    string outname = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], b);
+                    string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
 
                     foreach (DataRow dr in newDt.Rows)
                     {
                         // ZEWM holds the QR image bytes as Base64 text, the form the RDLC image
                         // expects from a string field.
-                        dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, outname)); ;
+                        dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode)); ;
                     }
                     // The table name must be TABLE0 to match the data source name used below and
                     // inside the report definition.
@@ -3688,12 +3688,12 @@ namespace DORLADOR.FA.FiFile
 
                     newDt.Columns.Add("ZEWM", typeof(string));
 
-                    string b = "";
-                    string outname = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], b);
+                    string text = "";
+                    string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
 
                     foreach (DataRow dr in newDt.Rows)
                     {
-                        dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, outname)); ;
+                        dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode)); ;
                     }
                     newDt.TableName = "TABLE0";
 
@@ -3835,12 +3835,12 @@ namespace DORLADOR.FA.FiFile
 
                     newDt.Columns.Add("ZEWM", typeof(string));
 
-                    string b = "";
-                    string outname = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], b);
+                    string text = "";
+                    string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
 
                     foreach (DataRow dr in newDt.Rows)
                     {
-                        dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, outname)); ;
+                        dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode)); ;
                     }
                     newDt.TableName = "TABLE0";
 
@@ -3981,12 +3981,12 @@ namespace DORLADOR.FA.FiFile
 
                     newDt.Columns.Add("ZEWM", typeof(string));
 
-                    string b = "";
-                    string outname = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], b);
+                    string text = "";
+                    string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
 
                     foreach (DataRow dr in newDt.Rows)
                     {
-                        dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, outname));
+                        dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
                     }
                     newDt.TableName = "TABLE0";
 
@@ -4127,12 +4127,12 @@ namespace DORLADOR.FA.FiFile
 
                     newDt.Columns.Add("ZEWM", typeof(string));
 
-                    string b = "";
-                    string outname = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], b);
+                    string text = "";
+                    string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
 
                     foreach (DataRow dr in newDt.Rows)
                     {
-                        dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, outname)); ;
+                        dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode)); ;
                     }
                     newDt.TableName = "TABLE0";
 
@@ -4274,12 +4274,12 @@ namespace DORLADOR.FA.FiFile
 
                     newDt.Columns.Add("ZEWM", typeof(string));
 
-                    string b = "";
-                    string outname = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], b);
+                    string text = "";
+                    string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
 
                     foreach (DataRow dr in newDt.Rows)
                     {
-                        dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, outname)); ;
+                        dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode)); ;
                     }
                     newDt.TableName = "TABLE0";
 
@@ -4421,12 +4421,12 @@ namespace DORLADOR.FA.FiFile
 
                     newDt.Columns.Add("ZEWM", typeof(string));
 
-                    string b = "";
-                    string outname = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], b);
+                    string text = "";
+                    string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
 
                     foreach (DataRow dr in newDt.Rows)
                     {
-                        dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, outname));
+                        dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
                     }
                     newDt.TableName = "TABLE0";
 
@@ -4567,12 +4567,12 @@ namespace DORLADOR.FA.FiFile
 
                     newDt.Columns.Add("ZEWM", typeof(string));
 
-                    string b = "";
-                    string outname = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], b);
+                    string text = "";
+                    string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
 
                     foreach (DataRow dr in newDt.Rows)
                     {
-                        dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, outname)); 
+                        dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode)); 
                     }
                     newDt.TableName = "TABLE0";
 
@@ -4714,12 +4714,12 @@ namespace DORLADOR.FA.FiFile
 
                     newDt.Columns.Add("ZEWM", typeof(string));
 
-                    string b = "";
-                    string outname = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], b);
+                    string text = "";
+                    string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
 
                     foreach (DataRow dr in newDt.Rows)
                     {
-                        dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, outname)); 
+                        dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode)); 
                     }
                     newDt.TableName = "TABLE0";
 
