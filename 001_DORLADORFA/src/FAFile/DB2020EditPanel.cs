@@ -1089,8 +1089,8 @@ namespace DORLADOR.FA.FAFile {
             // These are the module prefixes; the physical table name is the prefix plus "Base".
             // For example, "FAMc" becomes "FAMcBase". The same seven prefixes drive the delete
             // tool.
-            List<string> lm4list = new List<string>() { "FAMa", "FAMb", "FAMc", "FAMg", "BellaBex", "FAMi", "FAMj" };
-            foreach (string lm4s in lm4list)
+            List<string> modTableNames = new List<string>() { "FAMa", "FAMb", "FAMc", "FAMg", "BellaBex", "FAMi", "FAMj" };
+            foreach (string lm4s in modTableNames)
             {
                 var dbque2 = DataDB.GetOrAdd(lm4s, "Base");
                 // Matches only rows marked as details (LM1 = 明细) whose HOST is this form's UUID.
@@ -1244,8 +1244,8 @@ namespace DORLADOR.FA.FAFile {
                 return;
             }
 
-            List<string> lm4list = new List<string>() { "FAMa", "FAMb", "FAMc", "FAMg", "BellaBex", "FAMi", "FAMj" };
-            foreach (string lm4s in lm4list)
+            List<string> modTableNames = new List<string>() { "FAMa", "FAMb", "FAMc", "FAMg", "BellaBex", "FAMi", "FAMj" };
+            foreach (string lm4s in modTableNames)
             {
                 var dbque = DataDB.GetOrAdd(lm4s, "Base");
                 // Unlike the gather, this filter does not check LM1, so everything under this HOST

@@ -1421,20 +1421,20 @@ namespace DORLADOR.FA.FAFile
 			NewFAMnBase().Tool_CustomNew();
 			NewFAMoBase().Tool_CustomNew();
 			//2删除已有数据
-			List<string> ftableList = new List<string> { "FAMc", "FAMd", "FAMe", "FAMk", "FAMm", "FAMn", "FAMo" };
-			foreach (var modTable in ftableList)
+			List<string> modTableNames = new List<string> { "FAMc", "FAMd", "FAMe", "FAMk", "FAMm", "FAMn", "FAMo" };
+			foreach (var modTable in modTableNames)
 			{
 				ModTable m = DataDB.GetOrAdd(modTable, "Base");
 				// Only detail rows (LM1 = '明细') that belong to this dossier, matched by HOST =
 				// UUID, are removed. Deleting them before the copy below means running this again
 				// replaces the earlier copies rather than adding a second set.
-				var a = m.DBSeach("*", modTable + "Base", $" LM1='明细'   and HOST='{SqlValue(FormTab.Current["UUID"])}'", null, null);
+				var mxDataView = m.DBSeach("*", modTable + "Base", $" LM1='明细'   and HOST='{SqlValue(FormTab.Current["UUID"])}'", null, null);
 				// If there are no existing detail rows, the save is skipped. The copy step still
 				// runs for this table.
-				if (a.Count > 0)
+				if (mxDataView.Count > 0)
 				{
-					a.SetDeleted();
-					m.DBSave(a);
+					mxDataView.SetDeleted();
+					m.DBSave(mxDataView);
 				}
 
 				//3从基础数据模块取数
@@ -1612,16 +1612,16 @@ namespace DORLADOR.FA.FAFile
             }
 
             //2删除已有数据
-            List<string> ftableList = new List<string> { "FAMc", "FAMd", "FAMe", "FAMk", "FAMm", "FAMn", "FAMo" };
-			foreach (var modTable in ftableList)
+            List<string> modTableNames = new List<string> { "FAMc", "FAMd", "FAMe", "FAMk", "FAMm", "FAMn", "FAMo" };
+			foreach (var modTable in modTableNames)
 			{
 				ModTable m = DataDB.GetOrAdd(modTable, "Base");
 				// This delete matches every Doc2021 row whose HOST is this dossier's UUID, not
 				// only the '明细' rows that the summary tool removes.
-				var a = m.DBSeach("*", modTable + "Base", $"VIE='Doc2021'   and  HOST='{SqlValue(FormTab.Current["UUID"])}'", null, null);
-				if (a.Count > 0)
+				var mxDataView = m.DBSeach("*", modTable + "Base", $"VIE='Doc2021'   and  HOST='{SqlValue(FormTab.Current["UUID"])}'", null, null);
+				if (mxDataView.Count > 0)
 				{
-					a.SetDeleted();
+					mxDataView.SetDeleted();
 				}
                 // File_Save runs once for each of the seven tables, including tables where no rows
                 // were marked deleted.

@@ -981,8 +981,8 @@ namespace DORLADOR.FA.FAFile
 				// The order of this list does not matter, because each entry is handled on its
 				// own. FAMc is included here even though the grid properties map the aliases to
 				// differently lettered namespaces.
-				List<string> strListHz = new List<string> { "FAMa", "FAMb", "FAMc", "FAMg", "BellaBex", "FAMi", "FAMj" };
-				foreach (string s in strListHz)
+				List<string> modTableNames = new List<string> { "FAMa", "FAMb", "FAMc", "FAMg", "BellaBex", "FAMi", "FAMj" };
+				foreach (string s in modTableNames)
 				{
 					ModTable modTab = DataDB.GetOrAdd(s, "Base");
 					// Clears this filing's earlier merged rows first, so that running the merge
@@ -1118,8 +1118,8 @@ namespace DORLADOR.FA.FAFile
 			}
 			else
 			{
-				List<string> strListHz = new List<string> { "FAMa", "FAMb", "FAMc", "FAMg", "BellaBex", "FAMi", "FAMj" };
-				foreach (string s in strListHz)
+				List<string> modTableNames = new List<string> { "FAMa", "FAMb", "FAMc", "FAMg", "BellaBex", "FAMi", "FAMj" };
+				foreach (string s in modTableNames)
 				{
 					ModTable modTab = DataDB.GetOrAdd(s, "Base");
 					// Marks every Doc row that belongs to this filing as deleted, in each of the

@@ -144,16 +144,16 @@ namespace DORLADOR.FA.FAFile
             this.NewFAMnBase().Tool_CustomNew();
             this.NewFAMoBase().Tool_CustomNew();
             //复制农合办
-            List<string> AmazonModTableList = new List<string> {"FAMd","FAMe","FAMk","FAMm","FAMn","FAMo"};
-            foreach (string modtablename in AmazonModTableList)
+            List<string> modTableNames = new List<string> {"FAMd","FAMe","FAMk","FAMm","FAMn","FAMo"};
+            foreach (string modtablename in modTableNames)
             {
                 ModTable mt = this.DataDB.GetOrAdd(modtablename, "Base");
                 //删除
-                ModView mvnz = mt.DBSeach("*", modtablename + "Base", " LM1='明细'   and HOST='" + SqlText(this.FormTab.Current["UUID"]) + "'");
-                if (mvnz.Count > 0)
+                ModView mxDataView = mt.DBSeach("*", modtablename + "Base", " LM1='明细'   and HOST='" + SqlText(this.FormTab.Current["UUID"]) + "'");
+                if (mxDataView.Count > 0)
                 {
-                    mvnz.SetDeleted();
-                    mt.DBSave(mvnz);
+                    mxDataView.SetDeleted();
+                    mt.DBSave(mxDataView);
                 }
 
                 //导入
@@ -308,15 +308,15 @@ namespace DORLADOR.FA.FAFile
                 return;
             }
             //删除数据
-            List<string> AmazonModTableList = new List<string> { "FAMd", "FAMe", "FAMk", "FAMm", "FAMn", "FAMo" };
-            foreach (string modtablename in AmazonModTableList)
+            List<string> modTableNames = new List<string> { "FAMd", "FAMe", "FAMk", "FAMm", "FAMn", "FAMo" };
+            foreach (string modtablename in modTableNames)
             {
                 ModTable mt = this.DataDB.GetOrAdd(modtablename, "Base");
                 //删除
-                ModView mvnz = mt.DBSeach("*", modtablename + "Base", "VIE='Doc'   and  HOST='" + SqlText(this.FormTab.Current["UUID"]) + "'");
-                if (mvnz.Count > 0)
+                ModView mxDataView = mt.DBSeach("*", modtablename + "Base", "VIE='Doc'   and  HOST='" + SqlText(this.FormTab.Current["UUID"]) + "'");
+                if (mxDataView.Count > 0)
                 {
-                    mvnz.SetDeleted();
+                    mxDataView.SetDeleted();
                 }
                 // Saving inside the loop writes each sub-table's deletions before the next
                 // sub-table is read.

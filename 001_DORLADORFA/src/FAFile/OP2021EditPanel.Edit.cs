@@ -741,8 +741,8 @@ namespace DORLADOR.FA.FAFile
             NewFAMoBase().Tool_CustomNew();
             // This list fixes the tables processed. It must match the grids reset above and
             // recalculated below.
-            List<string> vies = new List<string> { "FAMc", "FAMd", "FAMe", "FAMk", "FAMm", "FAMn", "FAMo" };
-            foreach (string tabName in vies)
+            List<string> modTableNames = new List<string> { "FAMc", "FAMd", "FAMe", "FAMk", "FAMm", "FAMn", "FAMo" };
+            foreach (string tabName in modTableNames)
             {
                 // GetOrAdd returns the table object for module plus TableName, such as FAMc with
                 // Base giving FAMcBase.
@@ -750,12 +750,12 @@ namespace DORLADOR.FA.FAFile
                 // Old detail rows of this return are removed first, so running the command twice
                 // does not leave duplicate detail rows. Single quotes in the UUID are doubled to
                 // keep the SQL literal intact, so O'B becomes O''B.
-                var module = tab.DBSeach("*", tabName + TableName, $" LM1='明细'   and HOST='{base.FormTab.Current["UUID"]?.ToString()?.Replace("'", "''")}'", null, null);
+                var mxDataView = tab.DBSeach("*", tabName + TableName, $" LM1='明细'   and HOST='{base.FormTab.Current["UUID"]?.ToString()?.Replace("'", "''")}'", null, null);
                 // Saving happens only when there is something to delete.
-                if (module.Count > 0)
+                if (mxDataView.Count > 0)
                 {
-                    module.SetDeleted();
-                    tab.DBSave(module);
+                    mxDataView.SetDeleted();
+                    tab.DBSave(mxDataView);
                 }
 
                 //以下按社区“合计”行创建明细行
@@ -863,18 +863,18 @@ namespace DORLADOR.FA.FAFile
                 return;
             }
             //删除原有合计。
-            List<string> vies = new List<string> { "FAMc", "FAMd", "FAMe", "FAMk", "FAMm", "FAMn", "FAMo" };
-            foreach (string tabName in vies)
+            List<string> modTableNames = new List<string> { "FAMc", "FAMd", "FAMe", "FAMk", "FAMm", "FAMn", "FAMo" };
+            foreach (string tabName in modTableNames)
             {
                 var tab = DataDB.GetOrAdd(tabName, TableName);
                 // Unlike Tool_CopyHJ, this matches every Doc2021 row hosted by the return, both
                 // totals and details, not only "明细" rows.
-                var module = tab.DBSeach("*", tabName + TableName, $"VIE='Doc2021'   and  HOST='{base.FormTab.Current["UUID"]?.ToString()?.Replace("'", "''")}'", null, null);
+                var mxDataView = tab.DBSeach("*", tabName + TableName, $"VIE='Doc2021'   and  HOST='{base.FormTab.Current["UUID"]?.ToString()?.Replace("'", "''")}'", null, null);
                 // Rows are only marked deleted here. File_Save(true), which follows, is called
                 // once per table whether or not anything was marked.
-                if (module.Count > 0)
+                if (mxDataView.Count > 0)
                 {
-                    module.SetDeleted();
+                    mxDataView.SetDeleted();
                 }
                 File_Save(true);
             }

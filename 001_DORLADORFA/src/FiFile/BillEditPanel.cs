@@ -474,18 +474,18 @@ namespace DORLADOR.FA.FiFile
 			div.CoverRow = FormTab.Current;
 			// The nine source tables are listed in the order they are passed to the workbook
 			// writer.
-			List<string> ecs= new List<string>();
+			List<string> modTableNames= new List<string>();
 
-			ecs.Add("FiIna");
-			ecs.Add("FiInb");
-			ecs.Add("BranoDex");
-			ecs.Add("FiInd");
-			ecs.Add("FiIne");
-			ecs.Add("FiInf");
-			ecs.Add("FiIng");
-			ecs.Add("FiInh");
-			ecs.Add("FiIni");
-			div.SourceDataFromModTableList = ecs;
+			modTableNames.Add("FiIna");
+			modTableNames.Add("FiInb");
+			modTableNames.Add("BranoDex");
+			modTableNames.Add("FiInd");
+			modTableNames.Add("FiIne");
+			modTableNames.Add("FiInf");
+			modTableNames.Add("FiIng");
+			modTableNames.Add("FiInh");
+			modTableNames.Add("FiIni");
+			div.SourceDataFromModTableList = modTableNames;
 
 			div.WriteToNewExcelFile();
 		}

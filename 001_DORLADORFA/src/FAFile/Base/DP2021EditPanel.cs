@@ -2250,11 +2250,11 @@ namespace DORLADOR.FA.FAFile.Base
             ModView vie = tab.DBSeach("*", "AccBlanBase", " VIE = 'Org'", null,null,0,0);   
             // Shows the organisation rows in a selection list owned by this form, and the chosen
             // rows come back as a view.
-            ModView vieOck = ModSelecter.SelectLists(
+            ModView picked = ModSelecter.SelectLists(
             this, "AccBlan", "Base", vie.Uuids, null, true);              // 要选择其中的一项列表
-            if (vieOck == null || vieOck.Count == 0) return;
+            if (picked == null || picked.Count == 0) return;
             // Only the first selected row is used, even if more than one comes back.
-            DataRowView m = vieOck[0];
+            DataRowView m = picked[0];
             // Copies the chosen organisation's fields into the report record. DEPTITLE takes the
             // organisation's TITLE, DEPCDIR its CDIR, DWUUID its UUID and LOCA its PATH.
             Current["DWQC"] = m["DWQC"];
