@@ -1576,11 +1576,11 @@ namespace DORLADOR.FA.FAFile
 		}
 		public virtual void Tool_ExpoetAllReport()
 		{
-			ExpReportToExcel expperpt=new ExpReportToExcel();
-			expperpt.ExcelTemplatePath=string.Format(@".Export.FAFile.B2021.");
-			expperpt.HostUuid=this.FormTab.Current["UUID"].ToString();
-			expperpt.SourceDataFromModTableList=new System.Collections.Generic.List<string>(){"FAMa","FAMb","FAMg","BellaBex","FAMi","FAMj","FAMp"};
-			expperpt.WriteToNewExcelFile();
+			ExpReportToExcel exporter=new ExpReportToExcel();
+			exporter.ExcelTemplatePath=string.Format(@".Export.FAFile.B2021.");
+			exporter.HostUuid=this.FormTab.Current["UUID"].ToString();
+			exporter.SourceDataFromModTableList=new System.Collections.Generic.List<string>(){"FAMa","FAMb","FAMg","BellaBex","FAMi","FAMj","FAMp"};
+			exporter.WriteToNewExcelFile();
 		}
 		CN.Common.AyToolStripMenuItem _MenuStrip_Tool_ImpExcelAccBlan;
 		protected virtual CN.Common.AyToolStripMenuItem DefaultMenuStrip_Tool_ImpExcelAccBlan()

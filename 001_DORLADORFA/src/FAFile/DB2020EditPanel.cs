@@ -1392,16 +1392,16 @@ namespace DORLADOR.FA.FAFile {
         /// </summary>
         public virtual void Tool_ExpoetAllReport()
         {
-            DORLADOR.Daemon.ExpReportToExcel aEx = new Daemon.ExpReportToExcel();
-            aEx.ExcelTemplatePath = string.Format(@".Export.FAFile.B2020.", System.IO.Path.DirectorySeparatorChar);
+            DORLADOR.Daemon.ExpReportToExcel exporter = new Daemon.ExpReportToExcel();
+            exporter.ExcelTemplatePath = string.Format(@".Export.FAFile.B2020.", System.IO.Path.DirectorySeparatorChar);
             // ToString needs a non-null UUID on the current row.
-            aEx.HostUuid = FormTab.Current["UUID"].ToString();
+            exporter.HostUuid = FormTab.Current["UUID"].ToString();
             // 合并哪些报表内容到新EXCEL表里
-            aEx.SourceDataFromModTableList = new System.Collections.Generic.List<string>() 
+            exporter.SourceDataFromModTableList = new System.Collections.Generic.List<string>() 
             { 
                  "FAMa","FAMb","FAMg","BellaBex","FAMi","FAMj"
             };
-            aEx.WriteToNewExcelFile();
+            exporter.WriteToNewExcelFile();
         }
 		#endregion
 		#region Tool_Print_Reporter

@@ -1805,14 +1805,14 @@ namespace DORLADOR.FA.FAFile
 		{
 			// The workbook is built from the template under ".Export.FAFile.P2021." and filled
 			// with the rows from the seven tables that belong to this dossier's UUID.
-			ExpReportToExcel ex=new ExpReportToExcel();
-			ex.ExcelTemplatePath = $".Export.FAFile.P2021.";
+			ExpReportToExcel exporter=new ExpReportToExcel();
+			exporter.ExcelTemplatePath = $".Export.FAFile.P2021.";
 			var uuid = FormTab.Current["UUID"].ToString();
-			ex.HostUuid = uuid;
+			exporter.HostUuid = uuid;
 			// This is the same seven-table list, in the same order, as the summary and delete
 			// tools.
-			ex.SourceDataFromModTableList = new List<string>() { "FAMc", "FAMd", "FAMe", "FAMk", "FAMm", "FAMn", "FAMo" };
-			ex.WriteToNewExcelFile();
+			exporter.SourceDataFromModTableList = new List<string>() { "FAMc", "FAMd", "FAMe", "FAMk", "FAMm", "FAMn", "FAMo" };
+			exporter.WriteToNewExcelFile();
 		}
 		#endregion
 		#endregion

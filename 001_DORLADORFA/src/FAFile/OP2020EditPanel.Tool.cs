@@ -486,16 +486,16 @@ namespace DORLADOR.FA.FAFile
         virtual public void Tool_ExpoetAllReport()
         {
             //导出合并表
-            ExpReportToExcel Output = new ExpReportToExcel();
+            ExpReportToExcel exporter = new ExpReportToExcel();
             // The template path uses the same dotted key form as the report keys.
-            Output.ExcelTemplatePath = String.Format(@".Export.FAFile.P2020.");
+            exporter.ExcelTemplatePath = String.Format(@".Export.FAFile.P2020.");
             // Calling ToString throws when UUID is null, and the click handler then logs the
             // exception.
-            Output.HostUuid = this.FormTab.Current["UUID"].ToString();
+            exporter.HostUuid = this.FormTab.Current["UUID"].ToString();
             // The list of sub-tables matches the six used by copying and deleting. The workbook is
             // written to a new file on each call.
-            Output.SourceDataFromModTableList = new System.Collections.Generic.List<string> { "FAMd", "FAMe", "FAMk", "FAMm", "FAMn", "FAMo" };
-            Output.WriteToNewExcelFile();
+            exporter.SourceDataFromModTableList = new System.Collections.Generic.List<string> { "FAMd", "FAMe", "FAMk", "FAMm", "FAMn", "FAMo" };
+            exporter.WriteToNewExcelFile();
         }
 
         //定义 菜单栏项目 总表封面
@@ -611,17 +611,17 @@ namespace DORLADOR.FA.FAFile
                 return;
             }
 
-            DialogPreview wfpr = new DialogPreview();
-            wfpr.Init(false, MenuStrip_Tool_Print_Reporter, "DialogPreview");
-            wfpr.Report.LoadReportDefinition(new System.IO.StringReader(rdlcString));
+            DialogPreview dlg = new DialogPreview();
+            dlg.Init(false, MenuStrip_Tool_Print_Reporter, "DialogPreview");
+            dlg.Report.LoadReportDefinition(new System.IO.StringReader(rdlcString));
             Microsoft.Reporting.WinForms.ReportDataSource wrds;
             // The name TABLE0 must match the dataset name inside the report definition. The cover
             // binds the panel's own view directly and adds no QR column.
             wrds = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", this.FormTab.ModView);
-            wfpr.Report.DataSources.Add(wrds);
+            dlg.Report.DataSources.Add(wrds);
             // Print layout shows the report paginated as it will print.
-            wfpr.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
-            wfpr.ShowDesktop();
+            dlg.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
+            dlg.ShowDesktop();
         }
 
         //定义 菜单栏项目 (一)农业社会化服务情况统计表-年综表四
@@ -752,14 +752,14 @@ namespace DORLADOR.FA.FAFile
             // The table name matches the data source name TABLE0.
             dt1.TableName = "TABLE0";
 
-            DialogPreview wfpr = new DialogPreview();
-            wfpr.Init(false, MenuStrip_Tool_Print_ReporterA, "DialogPreview");
-            wfpr.Report.LoadReportDefinition(new System.IO.StringReader(rdlcString));
+            DialogPreview dlg = new DialogPreview();
+            dlg.Init(false, MenuStrip_Tool_Print_ReporterA, "DialogPreview");
+            dlg.Report.LoadReportDefinition(new System.IO.StringReader(rdlcString));
             Microsoft.Reporting.WinForms.ReportDataSource wrds;
             wrds = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", dt1);
-            wfpr.Report.DataSources.Add(wrds);
-            wfpr.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
-            wfpr.ShowDesktop();
+            dlg.Report.DataSources.Add(wrds);
+            dlg.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
+            dlg.ShowDesktop();
         }
 
         //定义 菜单栏项目 (二)农民专业合作社情况统计表-年综表五
@@ -886,14 +886,14 @@ namespace DORLADOR.FA.FAFile
             }
             dt1.TableName = "TABLE0";
 
-            DialogPreview wfpr = new DialogPreview();
-            wfpr.Init(false, MenuStrip_Tool_Print_ReporterB, "DialogPreview");
-            wfpr.Report.LoadReportDefinition(new System.IO.StringReader(rdlcString));
+            DialogPreview dlg = new DialogPreview();
+            dlg.Init(false, MenuStrip_Tool_Print_ReporterB, "DialogPreview");
+            dlg.Report.LoadReportDefinition(new System.IO.StringReader(rdlcString));
             Microsoft.Reporting.WinForms.ReportDataSource wrds;
             wrds = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", dt1);
-            wfpr.Report.DataSources.Add(wrds);
-            wfpr.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
-            wfpr.ShowDesktop();
+            dlg.Report.DataSources.Add(wrds);
+            dlg.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
+            dlg.ShowDesktop();
         }
 
         //定义 菜单栏项目 (四)农民负担情况统计表-年综表十一
@@ -1019,14 +1019,14 @@ namespace DORLADOR.FA.FAFile
             }
             dt1.TableName = "TABLE0";
 
-            DialogPreview wfpr = new DialogPreview();
-            wfpr.Init(false, MenuStrip_Tool_Print_ReporterD, "DialogPreview");
-            wfpr.Report.LoadReportDefinition(new System.IO.StringReader(rdlcString));
+            DialogPreview dlg = new DialogPreview();
+            dlg.Init(false, MenuStrip_Tool_Print_ReporterD, "DialogPreview");
+            dlg.Report.LoadReportDefinition(new System.IO.StringReader(rdlcString));
             Microsoft.Reporting.WinForms.ReportDataSource wrds;
             wrds = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", dt1);
-            wfpr.Report.DataSources.Add(wrds);
-            wfpr.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
-            wfpr.ShowDesktop();
+            dlg.Report.DataSources.Add(wrds);
+            dlg.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
+            dlg.ShowDesktop();
         }
 
         //定义 菜单栏项目 (五)农经机构队伍情况统计表-年综表十二
@@ -1152,14 +1152,14 @@ namespace DORLADOR.FA.FAFile
             }
             dt1.TableName = "TABLE0";
 
-            DialogPreview wfpr = new DialogPreview();
-            wfpr.Init(false, MenuStrip_Tool_Print_ReporterE, "DialogPreview");
-            wfpr.Report.LoadReportDefinition(new System.IO.StringReader(rdlcString));
+            DialogPreview dlg = new DialogPreview();
+            dlg.Init(false, MenuStrip_Tool_Print_ReporterE, "DialogPreview");
+            dlg.Report.LoadReportDefinition(new System.IO.StringReader(rdlcString));
             Microsoft.Reporting.WinForms.ReportDataSource wrds;
             wrds = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", dt1);
-            wfpr.Report.DataSources.Add(wrds);
-            wfpr.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
-            wfpr.ShowDesktop();
+            dlg.Report.DataSources.Add(wrds);
+            dlg.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
+            dlg.ShowDesktop();
         }
 
         //定义 菜单栏项目 (六)农村宅基地管理利用情况统计表-年综表十三
@@ -1285,14 +1285,14 @@ namespace DORLADOR.FA.FAFile
             }
             dt1.TableName = "TABLE0";
 
-            DialogPreview wfpr = new DialogPreview();
-            wfpr.Init(false, MenuStrip_Tool_Print_ReporterF, "DialogPreview");
-            wfpr.Report.LoadReportDefinition(new System.IO.StringReader(rdlcString));
+            DialogPreview dlg = new DialogPreview();
+            dlg.Init(false, MenuStrip_Tool_Print_ReporterF, "DialogPreview");
+            dlg.Report.LoadReportDefinition(new System.IO.StringReader(rdlcString));
             Microsoft.Reporting.WinForms.ReportDataSource wrds;
             wrds = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", dt1);
-            wfpr.Report.DataSources.Add(wrds);
-            wfpr.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
-            wfpr.ShowDesktop();
+            dlg.Report.DataSources.Add(wrds);
+            dlg.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
+            dlg.ShowDesktop();
         }
 
         //定义 菜单栏项目 (七)乡村治理情况统计表-年综表十四
@@ -1418,14 +1418,14 @@ namespace DORLADOR.FA.FAFile
             }
             dt1.TableName = "TABLE0";
 
-            DialogPreview wfpr = new DialogPreview();
-            wfpr.Init(false, MenuStrip_Tool_Print_ReporterG, "DialogPreview");
-            wfpr.Report.LoadReportDefinition(new System.IO.StringReader(rdlcString));
+            DialogPreview dlg = new DialogPreview();
+            dlg.Init(false, MenuStrip_Tool_Print_ReporterG, "DialogPreview");
+            dlg.Report.LoadReportDefinition(new System.IO.StringReader(rdlcString));
             Microsoft.Reporting.WinForms.ReportDataSource wrds;
             wrds = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", dt1);
-            wfpr.Report.DataSources.Add(wrds);
-            wfpr.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
-            wfpr.ShowDesktop();
+            dlg.Report.DataSources.Add(wrds);
+            dlg.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
+            dlg.ShowDesktop();
         }
 
 

@@ -1463,15 +1463,15 @@ namespace DORLADOR.FA.FAFile
 		/// </summary>
 		public virtual void Tool_ExpoetAllReport()
 		{
-			DORLADOR.Daemon.ExpReportToExcel expertool = new DORLADOR.Daemon.ExpReportToExcel();
+			DORLADOR.Daemon.ExpReportToExcel exporter = new DORLADOR.Daemon.ExpReportToExcel();
 			// The interpolated string has no placeholders, so string.Format just returns the path
 			// as written.
-			expertool.ExcelTemplatePath = string.Format($".Export.FAFile.P2021.");
+			exporter.ExcelTemplatePath = string.Format($".Export.FAFile.P2021.");
 			// The command needs a current row with a UUID, otherwise ToString throws and the click
 			// handler logs it.
-			expertool.HostUuid = FormTab.Current["UUID"].ToString();
-			expertool.SourceDataFromModTableList = new System.Collections.Generic.List<string> { "FAMc", "FAMd", "FAMe", "FAMk", "FAMm", "FAMn", "FAMo" };
-			expertool.WriteToNewExcelFile();
+			exporter.HostUuid = FormTab.Current["UUID"].ToString();
+			exporter.SourceDataFromModTableList = new System.Collections.Generic.List<string> { "FAMc", "FAMd", "FAMe", "FAMk", "FAMm", "FAMn", "FAMo" };
+			exporter.WriteToNewExcelFile();
 		}
 
 		protected virtual CN.Common.AyToolStripMenuItem DefaultMenuStrip_Tool_ImpExcelAccBlan()

@@ -464,14 +464,14 @@ namespace DORLADOR.FA.FiFile
 		/// </summary>
 		public virtual void Tool_ExpoetAllReport()
 		{
-			ExpReportToExcel div = new ExpReportToExcel();
-			div.ExcelTemplatePath = ".Export.FiFile.";
+			ExpReportToExcel exporter = new ExpReportToExcel();
+			exporter.ExcelTemplatePath = ".Export.FiFile.";
 			
 			// Needs a current row: HostUuid and the cover row both come from FormTab.Current, and
 			// the row's UUID must be non-null.
-			div.HostUuid = base.FormTab.Current["UUID"].ToString();//当前数据行实体对象的UUIU
+			exporter.HostUuid = base.FormTab.Current["UUID"].ToString();//当前数据行实体对象的UUIU
 			//以当前数据行为表头，设置列的标题
-			div.CoverRow = FormTab.Current;
+			exporter.CoverRow = FormTab.Current;
 			// The nine source tables are listed in the order they are passed to the workbook
 			// writer.
 			List<string> modTableNames= new List<string>();
@@ -485,9 +485,9 @@ namespace DORLADOR.FA.FiFile
 			modTableNames.Add("FiIng");
 			modTableNames.Add("FiInh");
 			modTableNames.Add("FiIni");
-			div.SourceDataFromModTableList = modTableNames;
+			exporter.SourceDataFromModTableList = modTableNames;
 
-			div.WriteToNewExcelFile();
+			exporter.WriteToNewExcelFile();
 		}
 		
 		/// <summary>

@@ -3390,19 +3390,19 @@ namespace DORLADOR.FA.FiFile
                 }
                 else
                 {
-                    DialogPreview dp = new DialogPreview();
-                    dp.Init(false, MenuStrip_Tool_Print_Reporter, "DialogPreview");
+                    DialogPreview dlg = new DialogPreview();
+                    dlg.Init(false, MenuStrip_Tool_Print_Reporter, "DialogPreview");
 
-                    dp.Report.LoadReportDefinition(new StringReader(bts));
+                    dlg.Report.LoadReportDefinition(new StringReader(bts));
 
                     // The cover is bound to the whole view of the main table under the name
                     // TABLE0, which must match the dataset name inside the RDLC definition.
                     ReportDataSource reportDataSource = new ReportDataSource("TABLE0", FormTab.ModView);
 
-                    dp.Report.DataSources.Add(reportDataSource);
+                    dlg.Report.DataSources.Add(reportDataSource);
 
-                    dp.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
-                    dp.ShowDesktop();
+                    dlg.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
+                    dlg.ShowDesktop();
                 }
             }
 
@@ -3550,17 +3550,17 @@ namespace DORLADOR.FA.FiFile
                     newDt.TableName = "TABLE0";
 
 
-                    DialogPreview dp = new DialogPreview();
-                    dp.Init(false, MenuStrip_Tool_Print_Reporter1, "DialogPreview");
+                    DialogPreview dlg = new DialogPreview();
+                    dlg.Init(false, MenuStrip_Tool_Print_Reporter1, "DialogPreview");
 
-                    dp.Report.LoadReportDefinition(new StringReader(bts));
+                    dlg.Report.LoadReportDefinition(new StringReader(bts));
 
                     ReportDataSource reportDataSource = new ReportDataSource("TABLE0", newDt);
 
-                    dp.Report.DataSources.Add(reportDataSource);
+                    dlg.Report.DataSources.Add(reportDataSource);
 
-                    dp.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
-                    dp.ShowDesktop();
+                    dlg.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
+                    dlg.ShowDesktop();
                 }
             }
 
@@ -3698,17 +3698,17 @@ namespace DORLADOR.FA.FiFile
                     newDt.TableName = "TABLE0";
 
 
-                    DialogPreview dp = new DialogPreview();
-                    dp.Init(false, MenuStrip_Tool_Print_Reporter2, "DialogPreview");
+                    DialogPreview dlg = new DialogPreview();
+                    dlg.Init(false, MenuStrip_Tool_Print_Reporter2, "DialogPreview");
 
-                    dp.Report.LoadReportDefinition(new StringReader(bts));
+                    dlg.Report.LoadReportDefinition(new StringReader(bts));
 
                     ReportDataSource reportDataSource = new ReportDataSource("TABLE0", newDt);
 
-                    dp.Report.DataSources.Add(reportDataSource);
+                    dlg.Report.DataSources.Add(reportDataSource);
 
-                    dp.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
-                    dp.ShowDesktop();
+                    dlg.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
+                    dlg.ShowDesktop();
                 }
             }
         }
@@ -3845,17 +3845,17 @@ namespace DORLADOR.FA.FiFile
                     newDt.TableName = "TABLE0";
 
 
-                    DialogPreview dp = new DialogPreview();
-                    dp.Init(false, MenuStrip_Tool_Print_Reporter3, "DialogPreview");
+                    DialogPreview dlg = new DialogPreview();
+                    dlg.Init(false, MenuStrip_Tool_Print_Reporter3, "DialogPreview");
 
-                    dp.Report.LoadReportDefinition(new StringReader(bts));
+                    dlg.Report.LoadReportDefinition(new StringReader(bts));
 
                     ReportDataSource reportDataSource = new ReportDataSource("TABLE0", newDt);
 
-                    dp.Report.DataSources.Add(reportDataSource);
+                    dlg.Report.DataSources.Add(reportDataSource);
 
-                    dp.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
-                    dp.ShowDesktop();
+                    dlg.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
+                    dlg.ShowDesktop();
                 }
             }
         }
@@ -3990,17 +3990,17 @@ namespace DORLADOR.FA.FiFile
                     }
                     newDt.TableName = "TABLE0";
 
-                    DialogPreview dp = new DialogPreview();
-                    dp.Init(false, MenuStrip_Tool_Print_Reporter4, "DialogPreview");
+                    DialogPreview dlg = new DialogPreview();
+                    dlg.Init(false, MenuStrip_Tool_Print_Reporter4, "DialogPreview");
 
-                    dp.Report.LoadReportDefinition(new StringReader(bts));
+                    dlg.Report.LoadReportDefinition(new StringReader(bts));
 
                     ReportDataSource reportDataSource = new ReportDataSource("TABLE0", newDt);
 
-                    dp.Report.DataSources.Add(reportDataSource);
+                    dlg.Report.DataSources.Add(reportDataSource);
 
-                    dp.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
-                    dp.ShowDesktop();
+                    dlg.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
+                    dlg.ShowDesktop();
                 }
             }
         }
@@ -4137,17 +4137,17 @@ namespace DORLADOR.FA.FiFile
                     newDt.TableName = "TABLE0";
 
 
-                    DialogPreview dp = new DialogPreview();
-                    dp.Init(false, MenuStrip_Tool_Print_Reporter5, "DialogPreview");
+                    DialogPreview dlg = new DialogPreview();
+                    dlg.Init(false, MenuStrip_Tool_Print_Reporter5, "DialogPreview");
 
-                    dp.Report.LoadReportDefinition(new StringReader(bts));
+                    dlg.Report.LoadReportDefinition(new StringReader(bts));
 
                     ReportDataSource reportDataSource = new ReportDataSource("TABLE0", newDt);
 
-                    dp.Report.DataSources.Add(reportDataSource);
+                    dlg.Report.DataSources.Add(reportDataSource);
 
-                    dp.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
-                    dp.ShowDesktop();
+                    dlg.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
+                    dlg.ShowDesktop();
                 }
             }
         }
@@ -4284,17 +4284,17 @@ namespace DORLADOR.FA.FiFile
                     newDt.TableName = "TABLE0";
 
 
-                    DialogPreview dp = new DialogPreview();
-                    dp.Init(false, MenuStrip_Tool_Print_Reporter6, "DialogPreview");
+                    DialogPreview dlg = new DialogPreview();
+                    dlg.Init(false, MenuStrip_Tool_Print_Reporter6, "DialogPreview");
 
-                    dp.Report.LoadReportDefinition(new StringReader(bts));
+                    dlg.Report.LoadReportDefinition(new StringReader(bts));
 
                     ReportDataSource reportDataSource = new ReportDataSource("TABLE0", newDt);
 
-                    dp.Report.DataSources.Add(reportDataSource);
+                    dlg.Report.DataSources.Add(reportDataSource);
 
-                    dp.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
-                    dp.ShowDesktop();
+                    dlg.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
+                    dlg.ShowDesktop();
                 }
             }
         }
@@ -4430,17 +4430,17 @@ namespace DORLADOR.FA.FiFile
                     }
                     newDt.TableName = "TABLE0";
 
-                    DialogPreview dp = new DialogPreview();
-                    dp.Init(false, MenuStrip_Tool_Print_Reporter7, "DialogPreview");
+                    DialogPreview dlg = new DialogPreview();
+                    dlg.Init(false, MenuStrip_Tool_Print_Reporter7, "DialogPreview");
 
-                    dp.Report.LoadReportDefinition(new StringReader(bts));
+                    dlg.Report.LoadReportDefinition(new StringReader(bts));
 
                     ReportDataSource reportDataSource = new ReportDataSource("TABLE0", newDt);
 
-                    dp.Report.DataSources.Add(reportDataSource);
+                    dlg.Report.DataSources.Add(reportDataSource);
 
-                    dp.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
-                    dp.ShowDesktop();
+                    dlg.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
+                    dlg.ShowDesktop();
                 }
             }
         }
@@ -4577,17 +4577,17 @@ namespace DORLADOR.FA.FiFile
                     newDt.TableName = "TABLE0";
 
 
-                    DialogPreview dp = new DialogPreview();
-                    dp.Init(false, MenuStrip_Tool_Print_Reporter8, "DialogPreview");
+                    DialogPreview dlg = new DialogPreview();
+                    dlg.Init(false, MenuStrip_Tool_Print_Reporter8, "DialogPreview");
 
-                    dp.Report.LoadReportDefinition(new StringReader(bts));
+                    dlg.Report.LoadReportDefinition(new StringReader(bts));
 
                     ReportDataSource reportDataSource = new ReportDataSource("TABLE0", newDt);
 
-                    dp.Report.DataSources.Add(reportDataSource);
+                    dlg.Report.DataSources.Add(reportDataSource);
 
-                    dp.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
-                    dp.ShowDesktop();
+                    dlg.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
+                    dlg.ShowDesktop();
                 }
             }
         }
@@ -4724,17 +4724,17 @@ namespace DORLADOR.FA.FiFile
                     newDt.TableName = "TABLE0";
 
 
-                    DialogPreview dp = new DialogPreview();
-                    dp.Init(false, MenuStrip_Tool_Print_Reporter9, "DialogPreview");
+                    DialogPreview dlg = new DialogPreview();
+                    dlg.Init(false, MenuStrip_Tool_Print_Reporter9, "DialogPreview");
 
-                    dp.Report.LoadReportDefinition(new StringReader(bts));
+                    dlg.Report.LoadReportDefinition(new StringReader(bts));
 
                     ReportDataSource reportDataSource = new ReportDataSource("TABLE0", newDt);
 
-                    dp.Report.DataSources.Add(reportDataSource);
+                    dlg.Report.DataSources.Add(reportDataSource);
 
-                    dp.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
-                    dp.ShowDesktop();
+                    dlg.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
+                    dlg.ShowDesktop();
                 }
             }
         }
