@@ -1426,8 +1426,8 @@ namespace DORLADOR.FA.FAFile {
 			dlgRpt.Report.LoadReportDefinition(new StringReader(repxml));
 			// The cover binds the form's current ModView directly. The data source name TABLE0
 			// must match the dataset name inside the RDLC definition.
-			ReportDataSource s1 = new ReportDataSource("TABLE0", FormTab.ModView);
-			dlgRpt.Report.DataSources.Add(s1);
+			ReportDataSource reportDataSource = new ReportDataSource("TABLE0", FormTab.ModView);
+			dlgRpt.Report.DataSources.Add(reportDataSource);
 			// The preview opens in print layout, so pages appear as they will print.
 			dlgRpt.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
 			dlgRpt.ShowDesktop();
@@ -1534,8 +1534,8 @@ namespace DORLADOR.FA.FAFile {
 			DialogPreview dlgRpt = new DialogPreview();
 			dlgRpt.Init(false, MenuStrip_Tool_Print_ReporterA, "DialogPreview");
 			dlgRpt.Report.LoadReportDefinition(new StringReader(repxml));
-			ReportDataSource s1 = new ReportDataSource("TABLE0", dt_add_URL);
-			dlgRpt.Report.DataSources.Add(s1);
+			ReportDataSource reportDataSource = new ReportDataSource("TABLE0", dt_add_URL);
+			dlgRpt.Report.DataSources.Add(reportDataSource);
 			dlgRpt.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
 			dlgRpt.ShowDesktop();
 		}
@@ -1635,8 +1635,8 @@ namespace DORLADOR.FA.FAFile {
             DialogPreview dlgRpt = new DialogPreview();
             dlgRpt.Init(false, MenuStrip_Tool_Print_ReporterA, "DialogPreview");
             dlgRpt.Report.LoadReportDefinition(new StringReader(repxml));
-            ReportDataSource s1 = new ReportDataSource("TABLE0", dt_add_URL);
-			dlgRpt.Report.DataSources.Add(s1);
+            ReportDataSource reportDataSource = new ReportDataSource("TABLE0", dt_add_URL);
+			dlgRpt.Report.DataSources.Add(reportDataSource);
 			dlgRpt.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
 			dlgRpt.ShowDesktop();
 		}
@@ -1736,8 +1736,8 @@ namespace DORLADOR.FA.FAFile {
             DialogPreview dlgRpt = new DialogPreview();
             dlgRpt.Init(false, MenuStrip_Tool_Print_ReporterC, "DialogPreview");
             dlgRpt.Report.LoadReportDefinition(new StringReader(repxml));
-            ReportDataSource s1 = new ReportDataSource("TABLE0", dt_add_URL);
-			dlgRpt.Report.DataSources.Add(s1);
+            ReportDataSource reportDataSource = new ReportDataSource("TABLE0", dt_add_URL);
+			dlgRpt.Report.DataSources.Add(reportDataSource);
 			dlgRpt.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
 			dlgRpt.ShowDesktop();
 		}
@@ -1837,8 +1837,8 @@ namespace DORLADOR.FA.FAFile {
             DialogPreview dlgRpt = new DialogPreview();
             dlgRpt.Init(false, MenuStrip_Tool_Print_ReporterC, "DialogPreview");
             dlgRpt.Report.LoadReportDefinition(new StringReader(repxml));
-            ReportDataSource s1 = new ReportDataSource("TABLE0", dt_add_URL);
-			dlgRpt.Report.DataSources.Add(s1);
+            ReportDataSource reportDataSource = new ReportDataSource("TABLE0", dt_add_URL);
+			dlgRpt.Report.DataSources.Add(reportDataSource);
 			dlgRpt.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
 			dlgRpt.ShowDesktop();
 		}
@@ -1938,8 +1938,8 @@ namespace DORLADOR.FA.FAFile {
             DialogPreview dlgRpt = new DialogPreview();
             dlgRpt.Init(false, MenuStrip_Tool_Print_ReporterE, "DialogPreview");
             dlgRpt.Report.LoadReportDefinition(new StringReader(repxml));
-            ReportDataSource s1 = new ReportDataSource("TABLE0", dt_add_URL);
-			dlgRpt.Report.DataSources.Add(s1);
+            ReportDataSource reportDataSource = new ReportDataSource("TABLE0", dt_add_URL);
+			dlgRpt.Report.DataSources.Add(reportDataSource);
 			dlgRpt.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
 			dlgRpt.ShowDesktop();
 		}
@@ -2039,8 +2039,8 @@ namespace DORLADOR.FA.FAFile {
             DialogPreview dlgRpt = new DialogPreview();
             dlgRpt.Init(false, MenuStrip_Tool_Print_ReporterG, "DialogPreview");
             dlgRpt.Report.LoadReportDefinition(new StringReader(repxml));
-            ReportDataSource s1 = new ReportDataSource("TABLE0", dt_add_URL);
-			dlgRpt.Report.DataSources.Add(s1);
+            ReportDataSource reportDataSource = new ReportDataSource("TABLE0", dt_add_URL);
+			dlgRpt.Report.DataSources.Add(reportDataSource);
 			dlgRpt.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
 			dlgRpt.ShowDesktop();
 		}
@@ -2140,8 +2140,8 @@ namespace DORLADOR.FA.FAFile {
             DialogPreview dlgRpt = new DialogPreview();
             dlgRpt.Init(false, MenuStrip_Tool_Print_ReporterF, "DialogPreview");
             dlgRpt.Report.LoadReportDefinition(new StringReader(repxml));
-            ReportDataSource s1 = new ReportDataSource("TABLE0", dt_add_URL);
-			dlgRpt.Report.DataSources.Add(s1);
+            ReportDataSource reportDataSource = new ReportDataSource("TABLE0", dt_add_URL);
+			dlgRpt.Report.DataSources.Add(reportDataSource);
 			dlgRpt.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
 			dlgRpt.ShowDesktop();
 		}

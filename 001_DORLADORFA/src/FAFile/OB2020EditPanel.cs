@@ -1358,8 +1358,8 @@ namespace DORLADOR.FA.FAFile
 				diaPre.Report.LoadReportDefinition(new StringReader(s));
 				// The cover binds the panel's own current view directly, without a copy or the
 				// added code column that the sub-report previews use.
-				Microsoft.Reporting.WinForms.ReportDataSource ss = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", FormTab.ModView);
-				diaPre.Report.DataSources.Add(ss);
+				Microsoft.Reporting.WinForms.ReportDataSource reportDataSource = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", FormTab.ModView);
+				diaPre.Report.DataSources.Add(reportDataSource);
 				// Print layout is set so the preview shows the pages as they will print.
 				diaPre.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
 				diaPre.ShowDesktop();
@@ -1472,8 +1472,8 @@ namespace DORLADOR.FA.FAFile
 				DialogPreview diaPre = new DialogPreview();
 				diaPre.Init(false, MenuStrip_Tool_Print_ReporterA, "DialogPreview");
 				diaPre.Report.LoadReportDefinition(new StringReader(s));
-				Microsoft.Reporting.WinForms.ReportDataSource ss1 = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", dt1);
-				diaPre.Report.DataSources.Add(ss1);
+				Microsoft.Reporting.WinForms.ReportDataSource reportDataSource = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", dt1);
+				diaPre.Report.DataSources.Add(reportDataSource);
 				diaPre.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
 				diaPre.ShowDesktop();
 			}
@@ -1572,8 +1572,8 @@ namespace DORLADOR.FA.FAFile
 				DialogPreview diaPre = new DialogPreview();
 				diaPre.Init(false, MenuStrip_Tool_Print_ReporterA, "DialogPreview");
 				diaPre.Report.LoadReportDefinition(new StringReader(s));
-				Microsoft.Reporting.WinForms.ReportDataSource ss1 = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", dt1);
-				diaPre.Report.DataSources.Add(ss1);
+				Microsoft.Reporting.WinForms.ReportDataSource reportDataSource = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", dt1);
+				diaPre.Report.DataSources.Add(reportDataSource);
 				diaPre.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
 				diaPre.ShowDesktop();
 			}
@@ -1672,8 +1672,8 @@ namespace DORLADOR.FA.FAFile
 				DialogPreview diaPre = new DialogPreview();
 				diaPre.Init(false, MenuStrip_Tool_Print_ReporterC, "DialogPreview");
 				diaPre.Report.LoadReportDefinition(new StringReader(s));
-				Microsoft.Reporting.WinForms.ReportDataSource ss1 = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", dt1);
-				diaPre.Report.DataSources.Add(ss1);
+				Microsoft.Reporting.WinForms.ReportDataSource reportDataSource = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", dt1);
+				diaPre.Report.DataSources.Add(reportDataSource);
 				diaPre.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
 				diaPre.ShowDesktop();
 			}
@@ -1772,8 +1772,8 @@ namespace DORLADOR.FA.FAFile
 				DialogPreview diaPre = new DialogPreview();
 				diaPre.Init(false, MenuStrip_Tool_Print_ReporterC, "DialogPreview");
 				diaPre.Report.LoadReportDefinition(new StringReader(s));
-				Microsoft.Reporting.WinForms.ReportDataSource ss1 = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", dt1);
-				diaPre.Report.DataSources.Add(ss1);
+				Microsoft.Reporting.WinForms.ReportDataSource reportDataSource = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", dt1);
+				diaPre.Report.DataSources.Add(reportDataSource);
 				diaPre.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
 				diaPre.ShowDesktop();
 			}
@@ -1872,8 +1872,8 @@ namespace DORLADOR.FA.FAFile
 				DialogPreview diaPre = new DialogPreview();
 				diaPre.Init(false, MenuStrip_Tool_Print_ReporterE, "DialogPreview");
 				diaPre.Report.LoadReportDefinition(new StringReader(s));
-				Microsoft.Reporting.WinForms.ReportDataSource ss1 = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", dt1);
-				diaPre.Report.DataSources.Add(ss1);
+				Microsoft.Reporting.WinForms.ReportDataSource reportDataSource = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", dt1);
+				diaPre.Report.DataSources.Add(reportDataSource);
 				diaPre.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
 				diaPre.ShowDesktop();
 			}
@@ -1972,8 +1972,8 @@ namespace DORLADOR.FA.FAFile
 				DialogPreview diaPre = new DialogPreview();
 				diaPre.Init(false, MenuStrip_Tool_Print_ReporterF, "DialogPreview");
 				diaPre.Report.LoadReportDefinition(new StringReader(s));
-				Microsoft.Reporting.WinForms.ReportDataSource ss1 = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", dt1);
-				diaPre.Report.DataSources.Add(ss1);
+				Microsoft.Reporting.WinForms.ReportDataSource reportDataSource = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", dt1);
+				diaPre.Report.DataSources.Add(reportDataSource);
 				diaPre.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
 				diaPre.ShowDesktop();
 			}
@@ -2072,8 +2072,8 @@ namespace DORLADOR.FA.FAFile
 				DialogPreview diaPre = new DialogPreview();
 				diaPre.Init(false, MenuStrip_Tool_Print_ReporterG, "DialogPreview");
 				diaPre.Report.LoadReportDefinition(new StringReader(s));
-				Microsoft.Reporting.WinForms.ReportDataSource ss1 = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", dt1);
-				diaPre.Report.DataSources.Add(ss1);
+				Microsoft.Reporting.WinForms.ReportDataSource reportDataSource = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", dt1);
+				diaPre.Report.DataSources.Add(reportDataSource);
 				diaPre.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
 				diaPre.ShowDesktop();
 			}

@@ -614,11 +614,11 @@ namespace DORLADOR.FA.FAFile
             DialogPreview dlg = new DialogPreview();
             dlg.Init(false, MenuStrip_Tool_Print_Reporter, "DialogPreview");
             dlg.Report.LoadReportDefinition(new System.IO.StringReader(rdlcString));
-            Microsoft.Reporting.WinForms.ReportDataSource wrds;
+            Microsoft.Reporting.WinForms.ReportDataSource reportDataSource;
             // The name TABLE0 must match the dataset name inside the report definition. The cover
             // binds the panel's own view directly and adds no QR column.
-            wrds = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", this.FormTab.ModView);
-            dlg.Report.DataSources.Add(wrds);
+            reportDataSource = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", this.FormTab.ModView);
+            dlg.Report.DataSources.Add(reportDataSource);
             // Print layout shows the report paginated as it will print.
             dlg.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
             dlg.ShowDesktop();
@@ -755,9 +755,9 @@ namespace DORLADOR.FA.FAFile
             DialogPreview dlg = new DialogPreview();
             dlg.Init(false, MenuStrip_Tool_Print_ReporterA, "DialogPreview");
             dlg.Report.LoadReportDefinition(new System.IO.StringReader(rdlcString));
-            Microsoft.Reporting.WinForms.ReportDataSource wrds;
-            wrds = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", dt1);
-            dlg.Report.DataSources.Add(wrds);
+            Microsoft.Reporting.WinForms.ReportDataSource reportDataSource;
+            reportDataSource = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", dt1);
+            dlg.Report.DataSources.Add(reportDataSource);
             dlg.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
             dlg.ShowDesktop();
         }
@@ -889,9 +889,9 @@ namespace DORLADOR.FA.FAFile
             DialogPreview dlg = new DialogPreview();
             dlg.Init(false, MenuStrip_Tool_Print_ReporterB, "DialogPreview");
             dlg.Report.LoadReportDefinition(new System.IO.StringReader(rdlcString));
-            Microsoft.Reporting.WinForms.ReportDataSource wrds;
-            wrds = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", dt1);
-            dlg.Report.DataSources.Add(wrds);
+            Microsoft.Reporting.WinForms.ReportDataSource reportDataSource;
+            reportDataSource = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", dt1);
+            dlg.Report.DataSources.Add(reportDataSource);
             dlg.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
             dlg.ShowDesktop();
         }
@@ -1022,9 +1022,9 @@ namespace DORLADOR.FA.FAFile
             DialogPreview dlg = new DialogPreview();
             dlg.Init(false, MenuStrip_Tool_Print_ReporterD, "DialogPreview");
             dlg.Report.LoadReportDefinition(new System.IO.StringReader(rdlcString));
-            Microsoft.Reporting.WinForms.ReportDataSource wrds;
-            wrds = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", dt1);
-            dlg.Report.DataSources.Add(wrds);
+            Microsoft.Reporting.WinForms.ReportDataSource reportDataSource;
+            reportDataSource = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", dt1);
+            dlg.Report.DataSources.Add(reportDataSource);
             dlg.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
             dlg.ShowDesktop();
         }
@@ -1155,9 +1155,9 @@ namespace DORLADOR.FA.FAFile
             DialogPreview dlg = new DialogPreview();
             dlg.Init(false, MenuStrip_Tool_Print_ReporterE, "DialogPreview");
             dlg.Report.LoadReportDefinition(new System.IO.StringReader(rdlcString));
-            Microsoft.Reporting.WinForms.ReportDataSource wrds;
-            wrds = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", dt1);
-            dlg.Report.DataSources.Add(wrds);
+            Microsoft.Reporting.WinForms.ReportDataSource reportDataSource;
+            reportDataSource = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", dt1);
+            dlg.Report.DataSources.Add(reportDataSource);
             dlg.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
             dlg.ShowDesktop();
         }
@@ -1288,9 +1288,9 @@ namespace DORLADOR.FA.FAFile
             DialogPreview dlg = new DialogPreview();
             dlg.Init(false, MenuStrip_Tool_Print_ReporterF, "DialogPreview");
             dlg.Report.LoadReportDefinition(new System.IO.StringReader(rdlcString));
-            Microsoft.Reporting.WinForms.ReportDataSource wrds;
-            wrds = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", dt1);
-            dlg.Report.DataSources.Add(wrds);
+            Microsoft.Reporting.WinForms.ReportDataSource reportDataSource;
+            reportDataSource = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", dt1);
+            dlg.Report.DataSources.Add(reportDataSource);
             dlg.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
             dlg.ShowDesktop();
         }
@@ -1421,9 +1421,9 @@ namespace DORLADOR.FA.FAFile
             DialogPreview dlg = new DialogPreview();
             dlg.Init(false, MenuStrip_Tool_Print_ReporterG, "DialogPreview");
             dlg.Report.LoadReportDefinition(new System.IO.StringReader(rdlcString));
-            Microsoft.Reporting.WinForms.ReportDataSource wrds;
-            wrds = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", dt1);
-            dlg.Report.DataSources.Add(wrds);
+            Microsoft.Reporting.WinForms.ReportDataSource reportDataSource;
+            reportDataSource = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", dt1);
+            dlg.Report.DataSources.Add(reportDataSource);
             dlg.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
             dlg.ShowDesktop();
         }

@@ -2390,10 +2390,10 @@ namespace DORLADOR.FA.FiFile
             //加载RDLC
             dlgP.Report.LoadReportDefinition(new System.IO.StringReader(rdlcDataStr));
             //加载数据
-            Microsoft.Reporting.WinForms.ReportDataSource dataId = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", this.FormTab.ModView);
+            Microsoft.Reporting.WinForms.ReportDataSource reportDataSource = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", this.FormTab.ModView);
             // "TABLE0" must match the dataset name inside the stored RDLC, or the report has no
             // data.
-            dlgP.Report.DataSources.Add(dataId);
+            dlgP.Report.DataSources.Add(reportDataSource);
             //设置报表预览模式
             dlgP.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
 
@@ -2540,10 +2540,10 @@ namespace DORLADOR.FA.FiFile
             //加载RDLC
             dlgP.Report.LoadReportDefinition(new System.IO.StringReader(rdlcDataStr));
             //加载数据
-            Microsoft.Reporting.WinForms.ReportDataSource dataId = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", dataTable);
+            Microsoft.Reporting.WinForms.ReportDataSource reportDataSource = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", dataTable);
             // The data source is added after LoadReportDefinition. If the definition were loaded
             // afterwards, it could replace the report before the data is bound.
-            dlgP.Report.DataSources.Add(dataId);
+            dlgP.Report.DataSources.Add(reportDataSource);
 
             //设置报表预览模式
             dlgP.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
@@ -2686,8 +2686,8 @@ namespace DORLADOR.FA.FiFile
             //加载RDLC
             dlgP.Report.LoadReportDefinition(new System.IO.StringReader(rdlcDataStr));
             //加载数据
-            Microsoft.Reporting.WinForms.ReportDataSource dataId = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", dataTable);
-            dlgP.Report.DataSources.Add(dataId);
+            Microsoft.Reporting.WinForms.ReportDataSource reportDataSource = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", dataTable);
+            dlgP.Report.DataSources.Add(reportDataSource);
 
             //设置报表预览模式
             dlgP.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
@@ -2829,8 +2829,8 @@ namespace DORLADOR.FA.FiFile
             //加载RDLC
             dlgP.Report.LoadReportDefinition(new System.IO.StringReader(rdlcDataStr));
             //加载数据
-            Microsoft.Reporting.WinForms.ReportDataSource dataId = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", dataTable);
-            dlgP.Report.DataSources.Add(dataId);
+            Microsoft.Reporting.WinForms.ReportDataSource reportDataSource = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", dataTable);
+            dlgP.Report.DataSources.Add(reportDataSource);
 
             //设置报表预览模式
             dlgP.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
@@ -2972,8 +2972,8 @@ namespace DORLADOR.FA.FiFile
             //加载RDLC
             dlgP.Report.LoadReportDefinition(new System.IO.StringReader(rdlcDataStr));
             //加载数据
-            Microsoft.Reporting.WinForms.ReportDataSource dataId = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", dataTable);
-            dlgP.Report.DataSources.Add(dataId);
+            Microsoft.Reporting.WinForms.ReportDataSource reportDataSource = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", dataTable);
+            dlgP.Report.DataSources.Add(reportDataSource);
 
             //设置报表预览模式
             dlgP.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
@@ -3115,8 +3115,8 @@ namespace DORLADOR.FA.FiFile
             //加载RDLC
             dlgP.Report.LoadReportDefinition(new System.IO.StringReader(rdlcDataStr));
             //加载数据
-            Microsoft.Reporting.WinForms.ReportDataSource dataId = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", dataTable);
-            dlgP.Report.DataSources.Add(dataId);
+            Microsoft.Reporting.WinForms.ReportDataSource reportDataSource = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", dataTable);
+            dlgP.Report.DataSources.Add(reportDataSource);
 
             //设置报表预览模式
             dlgP.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
@@ -3258,8 +3258,8 @@ namespace DORLADOR.FA.FiFile
             //加载RDLC
             dlgP.Report.LoadReportDefinition(new System.IO.StringReader(rdlcDataStr));
             //加载数据
-            Microsoft.Reporting.WinForms.ReportDataSource dataId = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", dataTable);
-            dlgP.Report.DataSources.Add(dataId);
+            Microsoft.Reporting.WinForms.ReportDataSource reportDataSource = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", dataTable);
+            dlgP.Report.DataSources.Add(reportDataSource);
 
             //设置报表预览模式
             dlgP.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
@@ -3401,8 +3401,8 @@ namespace DORLADOR.FA.FiFile
             //加载RDLC
             dlgP.Report.LoadReportDefinition(new System.IO.StringReader(rdlcDataStr));
             //加载数据
-            Microsoft.Reporting.WinForms.ReportDataSource dataId = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", dataTable);
-            dlgP.Report.DataSources.Add(dataId);
+            Microsoft.Reporting.WinForms.ReportDataSource reportDataSource = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", dataTable);
+            dlgP.Report.DataSources.Add(reportDataSource);
 
             //设置报表预览模式
             dlgP.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
@@ -3544,8 +3544,8 @@ namespace DORLADOR.FA.FiFile
             //加载RDLC
             dlgP.Report.LoadReportDefinition(new System.IO.StringReader(rdlcDataStr));
             //加载数据
-            Microsoft.Reporting.WinForms.ReportDataSource dataId = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", dataTable);
-            dlgP.Report.DataSources.Add(dataId);
+            Microsoft.Reporting.WinForms.ReportDataSource reportDataSource = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", dataTable);
+            dlgP.Report.DataSources.Add(reportDataSource);
 
             //设置报表预览模式
             dlgP.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
@@ -3687,8 +3687,8 @@ namespace DORLADOR.FA.FiFile
             //加载RDLC
             dlgP.Report.LoadReportDefinition(new System.IO.StringReader(rdlcDataStr));
             //加载数据
-            Microsoft.Reporting.WinForms.ReportDataSource dataId = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", dataTable);
-            dlgP.Report.DataSources.Add(dataId);
+            Microsoft.Reporting.WinForms.ReportDataSource reportDataSource = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", dataTable);
+            dlgP.Report.DataSources.Add(reportDataSource);
 
             //设置报表预览模式
             dlgP.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
