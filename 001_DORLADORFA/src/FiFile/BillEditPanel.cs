@@ -104,20 +104,20 @@ namespace DORLADOR.FA.FiFile
 			// A click from another item falls back to the menu's own item, so that its Engineer
 			// frames the call. Errors are logged, not rethrown, and ExecuteEnd always runs to pair
 			// with ExecuteBegin.
-			IToolStripItem ssss = sender as IToolStripItem;
-			if (ssss == null) ssss = MenuStrip_Tool_Edit;
+			IToolStripItem item = sender as IToolStripItem;
+			if (item == null) item = MenuStrip_Tool_Edit;
 			try
 			{
-				ssss.Engineer.ExecuteBegin();
+				item.Engineer.ExecuteBegin();
 				Tool_Edit();
 			}
 			catch (Exception ex)
 			{
-				ssss.Engineer.LogError(ex);
+				item.Engineer.LogError(ex);
 			}
 			finally
 			{
-				ssss.Engineer.ExecuteEnd();
+				item.Engineer.ExecuteEnd();
 			}
 		}
 		/// <summary>
@@ -212,20 +212,20 @@ namespace DORLADOR.FA.FiFile
 		public virtual void MenuStrip_Tool_Proc_Click(object sender, EventArgs e)
 		{
 			// Same begin, log and end framing as the Edit click.
-			IToolStripItem ssss = sender as IToolStripItem;
-			if (ssss == null) ssss = MenuStrip_Tool_Proc;
+			IToolStripItem item = sender as IToolStripItem;
+			if (item == null) item = MenuStrip_Tool_Proc;
 			try
 			{
-				ssss.Engineer.ExecuteBegin();
+				item.Engineer.ExecuteBegin();
 				Tool_Proc();
 			}
 			catch (Exception ex)
 			{
-				ssss.Engineer.LogError(ex);
+				item.Engineer.LogError(ex);
 			}
 			finally
 			{
-				ssss.Engineer.ExecuteEnd();
+				item.Engineer.ExecuteEnd();
 			}
 		}
 		/// <summary>
@@ -304,20 +304,20 @@ namespace DORLADOR.FA.FiFile
 		public virtual void MenuStrip_Tool_Read_Click(object sender, EventArgs e)
 		{
 			// Same begin, log and end framing as the Edit click.
-			IToolStripItem ssss = sender as IToolStripItem;
-			if (ssss == null) ssss = MenuStrip_Tool_Read;
+			IToolStripItem item = sender as IToolStripItem;
+			if (item == null) item = MenuStrip_Tool_Read;
 			try
 			{
-				ssss.Engineer.ExecuteBegin();
+				item.Engineer.ExecuteBegin();
 				Tool_Read();
 			}
 			catch (Exception ex)
 			{
-				ssss.Engineer.LogError(ex);
+				item.Engineer.LogError(ex);
 			}
 			finally
 			{
-				ssss.Engineer.ExecuteEnd();
+				item.Engineer.ExecuteEnd();
 			}
 		}
 		/// <summary>
@@ -443,20 +443,20 @@ namespace DORLADOR.FA.FiFile
 		public virtual void MenuStrip_Tool_ExpoetAllReport_Click(object sender, EventArgs e)
 		{
 			// Same begin, log and end framing as the Edit click.
-			IToolStripItem ssss = sender as IToolStripItem;
-			if (ssss == null) ssss = MenuStrip_Tool_ExpoetAllReport;
+			IToolStripItem item = sender as IToolStripItem;
+			if (item == null) item = MenuStrip_Tool_ExpoetAllReport;
 			try
 			{
-				ssss.Engineer.ExecuteBegin();
+				item.Engineer.ExecuteBegin();
 				Tool_ExpoetAllReport();
 			}
 			catch (Exception ex)
 			{
-				ssss.Engineer.LogError(ex);
+				item.Engineer.LogError(ex);
 			}
 			finally
 			{
-				ssss.Engineer.ExecuteEnd();
+				item.Engineer.ExecuteEnd();
 			}
 		}
 		/// <summary>

@@ -188,22 +188,22 @@ namespace DORLADOR.FA.FAMc.Base
         /// </summary>
         public virtual void MenuStrip_Tool_CustomNew_Click(object sender, System.EventArgs e)
         {
-            IToolStripItem sender1 = sender as IToolStripItem;
-            if (sender1 == null) sender1 = this.MenuStrip_Tool_CustomNew;
+            IToolStripItem item = sender as IToolStripItem;
+            if (item == null) item = this.MenuStrip_Tool_CustomNew;
             try
             {
-                sender1.Engineer.ExecuteBegin();
+                item.Engineer.ExecuteBegin();
                 this.Tool_CustomNew();
             }
             catch (System.Exception eve)
             {
                 // Errors are logged rather than rethrown, so a failing action never closes the
                 // form.
-                sender1.Engineer.LogError(eve);
+                item.Engineer.LogError(eve);
             }
             finally
             {
-                sender1.Engineer.ExecuteEnd();
+                item.Engineer.ExecuteEnd();
             }
         }
 
@@ -339,20 +339,20 @@ namespace DORLADOR.FA.FAMc.Base
         }
         public virtual void MenuStrip_Tool_HJ_Click(object sender, System.EventArgs e)
         {
-            IToolStripItem sender1 = sender as IToolStripItem;
-            if (sender1 == null) sender1 = this.MenuStrip_Tool_HJ;
+            IToolStripItem item = sender as IToolStripItem;
+            if (item == null) item = this.MenuStrip_Tool_HJ;
             try
             {
-                sender1.Engineer.ExecuteBegin();
+                item.Engineer.ExecuteBegin();
                 this.Tool_HJ();
             }
             catch (System.Exception eve)
             {
-                sender1.Engineer.LogError(eve);
+                item.Engineer.LogError(eve);
             }
             finally
             {
-                sender1.Engineer.ExecuteEnd();
+                item.Engineer.ExecuteEnd();
             }
         }
 
@@ -467,20 +467,20 @@ namespace DORLADOR.FA.FAMc.Base
         }
         public virtual void MenuStrip_Tool_CustomSendNext_Click(object sender, System.EventArgs e)
         {
-            IToolStripItem sender1 = sender as IToolStripItem;
-            if (sender1 == null) sender1 = this.MenuStrip_Tool_CustomSendNext;
+            IToolStripItem item = sender as IToolStripItem;
+            if (item == null) item = this.MenuStrip_Tool_CustomSendNext;
             try
             {
-                sender1.Engineer.ExecuteBegin();
+                item.Engineer.ExecuteBegin();
                 this.Tool_CustomSendNext();
             }
             catch (System.Exception eve)
             {
-                sender1.Engineer.LogError(eve);
+                item.Engineer.LogError(eve);
             }
             finally
             {
-                sender1.Engineer.ExecuteEnd();
+                item.Engineer.ExecuteEnd();
             }
         }
 

@@ -102,24 +102,24 @@ namespace DORLADOR.FA.FAMk.Base
 		}
 		public virtual void MenuStrip_Tool_CustomNew_Click(object sender, EventArgs e)
 		{
-			IToolStripItem ToolStrip_MenuIH = sender as IToolStripItem;
+			IToolStripItem item = sender as IToolStripItem;
 			// Falls back to the menu item when the click came from a sender that is not an
 			// IToolStripItem.
-			if (ToolStrip_MenuIH == null) ToolStrip_MenuIH = MenuStrip_Tool_CustomNew;
+			if (item == null) item = MenuStrip_Tool_CustomNew;
 			try
 			{
 				// ExecuteBegin is always paired with ExecuteEnd in finally, and errors are logged
 				// instead of rethrown.
-				ToolStrip_MenuIH.Engineer.ExecuteBegin();
+				item.Engineer.ExecuteBegin();
 				Tool_CustomNew();
 			}
 			catch (Exception ex)
 			{
-				ToolStrip_MenuIH.Engineer.LogError(ex);
+				item.Engineer.LogError(ex);
 			}
 			finally
 			{
-				ToolStrip_MenuIH.Engineer.ExecuteEnd();
+				item.Engineer.ExecuteEnd();
 			}
 		}
 
@@ -215,20 +215,20 @@ namespace DORLADOR.FA.FAMk.Base
 		}
 		public virtual void MenuStrip_Tool_HJ_Click(object sender, EventArgs e)
 		{
-			IToolStripItem ToolStrip_MenuIH = sender as IToolStripItem;
-			if (ToolStrip_MenuIH == null) ToolStrip_MenuIH = MenuStrip_Tool_HJ;
+			IToolStripItem item = sender as IToolStripItem;
+			if (item == null) item = MenuStrip_Tool_HJ;
 			try
 			{
-				ToolStrip_MenuIH.Engineer.ExecuteBegin();
+				item.Engineer.ExecuteBegin();
 				Tool_HJ();
 			}
 			catch (Exception ex)
 			{
-				ToolStrip_MenuIH.Engineer.LogError(ex);
+				item.Engineer.LogError(ex);
 			}
 			finally
 			{
-				ToolStrip_MenuIH.Engineer.ExecuteEnd();
+				item.Engineer.ExecuteEnd();
 			}
 		}
 
@@ -344,21 +344,21 @@ namespace DORLADOR.FA.FAMk.Base
 		}
 		public virtual void MenuStrip_Tool_CustomSendNext_Click(object sender, EventArgs e)
 		{
-			IToolStripItem ToolStrip_MenuIH = sender as IToolStripItem;
-			if (ToolStrip_MenuIH == null) ToolStrip_MenuIH = MenuStrip_Tool_CustomSendNext;
+			IToolStripItem item = sender as IToolStripItem;
+			if (item == null) item = MenuStrip_Tool_CustomSendNext;
 			try
 			{
-				ToolStrip_MenuIH.Engineer.ExecuteBegin();
+				item.Engineer.ExecuteBegin();
 				Tool_CustomSendNext();
 
 			}
 			catch (Exception ex)
 			{
-				ToolStrip_MenuIH.Engineer.LogError(ex);
+				item.Engineer.LogError(ex);
 			}
 			finally
 			{
-				ToolStrip_MenuIH.Engineer.ExecuteEnd();
+				item.Engineer.ExecuteEnd();
 			}
 		}
 

@@ -264,14 +264,14 @@ namespace DORLADOR.FA.FAMp.Base
         /// </summary>
         public virtual void MenuStrip_Tool_CustomNew_Click(object sender, EventArgs e)
         {
-            IToolStripItem provider = sender as IToolStripItem;
+            IToolStripItem item = sender as IToolStripItem;
             // When the click comes from somewhere that is not a tool item, the menu item itself
-            // supplies the Engineer. If that item was cleared, provider is null and ExecuteBegin
+            // supplies the Engineer. If that menu item was cleared, item is null and ExecuteBegin
             // throws outside the try.
-            if (provider == null) provider = MenuStrip_Tool_CustomNew;
+            if (item == null) item = MenuStrip_Tool_CustomNew;
             try
             {
-                provider.Engineer.ExecuteBegin();
+                item.Engineer.ExecuteBegin();
                 //技术代码开始
                 //==========================
                 Tool_CustomNew();
@@ -282,11 +282,11 @@ namespace DORLADOR.FA.FAMp.Base
             {
                 // Errors are logged through the Engineer rather than rethrown, so a failed action
                 // leaves the grid open. ExecuteEnd in finally always pairs with ExecuteBegin.
-                provider.Engineer.LogError(ex);
+                item.Engineer.LogError(ex);
             }
             finally
             {
-                provider.Engineer.ExecuteEnd();
+                item.Engineer.ExecuteEnd();
             }
         }
 
@@ -449,11 +449,11 @@ namespace DORLADOR.FA.FAMp.Base
         /// </summary>
         public virtual void MenuStrip_Tool_HJ_Click(object sender, EventArgs e)
         {
-            IToolStripItem provider = sender as IToolStripItem;
-            if (provider == null) provider = MenuStrip_Tool_HJ;
+            IToolStripItem item = sender as IToolStripItem;
+            if (item == null) item = MenuStrip_Tool_HJ;
             try
             {
-                provider.Engineer.ExecuteBegin();
+                item.Engineer.ExecuteBegin();
                
                 //技术代码开始
                 //==========================
@@ -463,11 +463,11 @@ namespace DORLADOR.FA.FAMp.Base
             }
             catch (Exception ex)
             {
-                provider.Engineer.LogError(ex);
+                item.Engineer.LogError(ex);
             }
             finally
             {
-                provider.Engineer.ExecuteEnd();
+                item.Engineer.ExecuteEnd();
             }
         }
 
@@ -626,11 +626,11 @@ namespace DORLADOR.FA.FAMp.Base
         /// </summary>
         public virtual void MenuStrip_Tool_CustomSendNext_Click(object sender, EventArgs e)
         {
-            IToolStripItem provider = sender as IToolStripItem;
-            if (provider == null) provider = MenuStrip_Tool_CustomSendNext;
+            IToolStripItem item = sender as IToolStripItem;
+            if (item == null) item = MenuStrip_Tool_CustomSendNext;
             try
             {
-                provider.Engineer.ExecuteBegin();
+                item.Engineer.ExecuteBegin();
                 //技术代码开始
                 //==========================
                 Tool_CustomSendNext();
@@ -639,11 +639,11 @@ namespace DORLADOR.FA.FAMp.Base
             }
             catch (Exception ex)
             {
-                provider.Engineer.LogError(ex);
+                item.Engineer.LogError(ex);
             }
             finally
             {
-                provider.Engineer.ExecuteEnd();
+                item.Engineer.ExecuteEnd();
             }
         }
 

@@ -1374,25 +1374,25 @@ namespace DORLADOR.FA.FiFile.Base
         {
             // When the method is called without a tool-strip sender, the menu item itself supplies
             // the Engineer.
-            IToolStripItem thelyc = sender as IToolStripItem;
-            if (thelyc == null)
-                thelyc = this.MenuStrip_Tool_AddZT;
+            IToolStripItem item = sender as IToolStripItem;
+            if (item == null)
+                item = this.MenuStrip_Tool_AddZT;
             try
             {
                 // ExecuteBegin and ExecuteEnd bracket the operation. finally makes sure ExecuteEnd
                 // runs even when Tool_AddZT throws or returns early.
-                thelyc.Engineer.ExecuteBegin();
+                item.Engineer.ExecuteBegin();
                 this.Tool_AddZT();
             }
             catch (System.Exception ex)
             {
                 // Exceptions are logged and not rethrown, so the caller never sees a failure from
                 // the creation.
-                thelyc.Engineer.LogError(ex);
+                item.Engineer.LogError(ex);
             }
             finally
             {
-                thelyc.Engineer.ExecuteEnd();
+                item.Engineer.ExecuteEnd();
             }
         }
 
