@@ -47,13 +47,13 @@ namespace DORLADOR.FA.FAMa.Base
                 // ModName is inserted unescaped into the filter; a quote in it would break the
                 // filter text.
                 String fi = String.Format("VIE= 'Dep' AND PATH LIKE '.BA.%'  AND  DALB= '{0}'", ModName);
-                BASelectEditList bsu = new BASelectEditList();
-                bsu.Init(false, this);
-                SelectStrip ss = bsu.SelectStrip;
+                BASelectEditList frm = new BASelectEditList();
+                frm.Init(false, this);
+                SelectStrip ss = frm.SelectStrip;
                 ss.SelectWhereItem.Value = fi;
                 // Limits the picker list to 10 entries per page.
                 ss.Length = 10;
-                bsu.Show(this);
+                frm.Show(this);
             }
         }
 
@@ -261,27 +261,27 @@ namespace DORLADOR.FA.FAMa.Base
             {
                 return;
             }
-            ModView mzj = null;
+            ModView sumView = null;
             //汇总：同一地区内已填写材料页的单位表
             if ("社区".Equals(host.Row["LM8"]))
             {
                 // Single quotes are doubled before YEAR and LOCA go into the SQL text. For example
                 // O'Brien becomes O''Brien.
-                mzj = ModTable.DBSeach("*", "FAMaBase", "VIE='Doc2021' and  LM8='单位' and  LM6='是' and YEAR='"
+                sumView = ModTable.DBSeach("*", "FAMaBase", "VIE='Doc2021' and  LM8='单位' and  LM6='是' and YEAR='"
                     + host.Row["YEAR"]?.ToString().Replace("'", "''") + "' AND  LOCA='" + host.Row["LOCA"]?.ToString().Replace("'", "''") + "'", null, null, 0, 0);
             }
             //汇总：同一年度所有社区合计信息
             if ("农办".Equals(host.Row["LM8"]))
             {
-                mzj = ModTable.DBSeach("*", "FAMaBase", "VIE='Doc2021' and  LM8='社区' and  LM1='合计' and YEAR='"
+                sumView = ModTable.DBSeach("*", "FAMaBase", "VIE='Doc2021' and  LM8='社区' and  LM1='合计' and YEAR='"
                     + host.Row["YEAR"]?.ToString().Replace("'", "''") + "'", null, null, 0, 0);
             }
             // A parent that is neither 社区 nor 农办, or that has no matching rows, leaves the stored
             // figures unchanged.
-            if (mzj != null && mzj.Count > 0)
+            if (sumView != null && sumView.Count > 0)
             {
                 decimal[] zj = new decimal[35] ;
-                foreach (DataRowView dv in mzj)
+                foreach (DataRowView dv in sumView)
                 {
                     for (int i = 0; i < zj.Length; i++)
                     {

@@ -50,14 +50,14 @@ namespace DORLADOR.FA.FAMb.Base
                 // ModName is inserted into the filter text as is. Any single quote in it ends the
                 // literal early.
                 string str = string.Format("VIE= 'Dep' AND PATH LIKE '.BA.%'  AND  DALB= '{0}'", this.ModName);
-                BASelectEditList grid = new BASelectEditList();
-                grid.Init(false, this);
+                BASelectEditList frm = new BASelectEditList();
+                frm.Init(false, this);
 
-                SelectStrip Strip = grid.SelectStrip;
+                SelectStrip Strip = frm.SelectStrip;
                 Strip.SelectWhereItem.Value = str;
                 // Caps the selection list at 10 rows per page.
                 Strip.Length = 10;
-                grid.Show(this);
+                frm.Show(this);
             }
         }
 
@@ -352,28 +352,28 @@ namespace DORLADOR.FA.FAMb.Base
                 return;
             }
 
-            // Only 社区 and 农办 hosts have a source set. For any other LM8 value, modView2 stays null
+            // Only 社区 and 农办 hosts have a source set. For any other LM8 value, sumView stays null
             // and the method returns without saving.
-            ModView modView2 = null;
+            ModView sumView = null;
             if ("社区".Equals(entity.Row["LM8"]))
             {
                 // Sums 单位 rows that have LM6='是' for the same YEAR and LOCA. Quotes are doubled so
                 // the values stay inside the SQL literals.
-                modView2 =  this.ModTable.DBSeach("*", "FAMbBase", "VIE='Doc2021' and  LM8='单位' and  LM6='是' and YEAR='" + entity.Row["YEAR"]?.ToString().Replace("'", "''") + "' AND  LOCA='" + entity.Row["LOCA"]?.ToString().Replace("'", "''") + "'" , null,null,0,0);
+                sumView =  this.ModTable.DBSeach("*", "FAMbBase", "VIE='Doc2021' and  LM8='单位' and  LM6='是' and YEAR='" + entity.Row["YEAR"]?.ToString().Replace("'", "''") + "' AND  LOCA='" + entity.Row["LOCA"]?.ToString().Replace("'", "''") + "'" , null,null,0,0);
             }
              
             if ("农办".Equals(entity.Row["LM8"]))
             {
                 // Sums every 社区 total row for the same YEAR, with no LOCA filter.
-                modView2 = this.ModTable.DBSeach("*", "FAMbBase", "VIE='Doc2021' and  LM8='社区' and  LM1='合计' and YEAR='" + entity.Row["YEAR"]?.ToString().Replace("'", "''") + "'", null,null,0,0);
+                sumView = this.ModTable.DBSeach("*", "FAMbBase", "VIE='Doc2021' and  LM8='社区' and  LM1='合计' and YEAR='" + entity.Row["YEAR"]?.ToString().Replace("'", "''") + "'", null,null,0,0);
             }
-            if (modView2 == null || modView2.Count <= 0)
+            if (sumView == null || sumView.Count <= 0)
                 return;
 
             // Accumulates column by column across all source rows. For example, two rows with S1 =
             // 3 and 4.5 give v[0] = 7.5. Unparsable or empty cells count as 0.
             decimal[] v = new decimal[54];
-            foreach (DataRowView modRow in modView2)
+            foreach (DataRowView modRow in sumView)
             {
                 for (int j = 0; j < v.Length; j++)
                 {

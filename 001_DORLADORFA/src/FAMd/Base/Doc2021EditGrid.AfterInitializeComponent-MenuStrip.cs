@@ -326,14 +326,14 @@ namespace DORLADOR.FA.FAMd.Base
 
             //###########################以下是根据业务填写
 
-            ModView mv = null;
+            ModView sumView = null;
 
 
             // A community host adds up unit reports flagged LM6='是' for the same year and
             // location.
             if ("社区".Equals(rows_single.Row["LM8"]))
             {
-                mv = ModTable.DBSeach("*", "FAMdBase", "VIE='Doc2021' and  LM8='单位' and  LM6='是' and YEAR='" + Convert.ToString(rows_single.Row["YEAR"]).Replace("'", "''") + "'" +
+                sumView = ModTable.DBSeach("*", "FAMdBase", "VIE='Doc2021' and  LM8='单位' and  LM6='是' and YEAR='" + Convert.ToString(rows_single.Row["YEAR"]).Replace("'", "''") + "'" +
                      " AND  LOCA='" + Convert.ToString(rows_single.Row["LOCA"]).Replace("'", "''") + "'", null, null, 0, 0);
             }
 
@@ -343,17 +343,17 @@ namespace DORLADOR.FA.FAMd.Base
             {
 
                 //合计结果
-                mv = ModTable.DBSeach("*", "FAMdBase", "VIE='Doc2021' and  LM8='社区' and  LM1='合计' and YEAR='" + Convert.ToString(rows_single.Row["YEAR"]).Replace("'", "''") + "'", null, null, 0, 0);
+                sumView = ModTable.DBSeach("*", "FAMdBase", "VIE='Doc2021' and  LM8='社区' and  LM1='合计' and YEAR='" + Convert.ToString(rows_single.Row["YEAR"]).Replace("'", "''") + "'", null, null, 0, 0);
 
 
 
             }
             // Any other LM8 value, or no matches, leaves the row unchanged; old figures are not
             // reset to zero.
-            if (mv == null || mv.Count <= 0) return;
+            if (sumView == null || sumView.Count <= 0) return;
             //累加
             Decimal[] ll = new Decimal[80];
-            foreach (DataRowView drv in mv)
+            foreach (DataRowView drv in sumView)
             {
                 for (int i1 = 0; i1 < ll.Length; i1++)
                 {

@@ -46,13 +46,13 @@ public partial class Doc2021EditGrid : FormGridView
 			// Single quotes in ModName are doubled so the name stays inside the SQL string
 			// literal.
 			string where = String.Format("VIE= 'Dep' AND PATH LIKE '.BA.%'  AND  DALB= '{0}'", ModName?.Replace("'", "''"));
-			BASelectEditList selctLM2 = new BASelectEditList();
-			selctLM2.Init(false,this);
-			SelectStrip StrideSeach = selctLM2.SelectStrip;
-			StrideSeach.SelectWhereItem.Value = where;
+			BASelectEditList frm = new BASelectEditList();
+			frm.Init(false,this);
+			SelectStrip ss = frm.SelectStrip;
+			ss.SelectWhereItem.Value = where;
 			// The selection list shows 10 entries per page.
-			StrideSeach.Length = 10;
-			selctLM2.Show(this);
+			ss.Length = 10;
+			frm.Show(this);
 
 
 
@@ -308,22 +308,22 @@ public partial class Doc2021EditGrid : FormGridView
         {
 			return;
         }
-		ModView mv1 = null;
-		// Any other LM8 value leaves mv1 null, so nothing is summed or saved.
+		ModView sumView = null;
+		// Any other LM8 value leaves sumView null, so nothing is summed or saved.
 		if ("社区".Equals(tentity.Row["LM8"]))
         { 
-		    mv1 = ModTable.DBSeach("*", "FAMeBase","VIE='Doc2021' and  LM8='单位' and  LM6='是' and YEAR='"+tentity.Row["YEAR"]?.ToString().Replace("'", "''")+"' AND  LOCA='"+tentity.Row["LOCA"]?.ToString().Replace("'", "''") +"'", null, null);
+		    sumView = ModTable.DBSeach("*", "FAMeBase","VIE='Doc2021' and  LM8='单位' and  LM6='是' and YEAR='"+tentity.Row["YEAR"]?.ToString().Replace("'", "''")+"' AND  LOCA='"+tentity.Row["LOCA"]?.ToString().Replace("'", "''") +"'", null, null);
 		
 		}
         if ("农办".Equals(tentity.Row["LM8"]))
         {
-          mv1 = ModTable.DBSeach("*", "FAMeBase", "VIE='Doc2021' and  LM8='社区' and  LM1='合计' and YEAR='" + tentity.Row["YEAR"]?.ToString().Replace("'", "''") + "'", null, null);
+          sumView = ModTable.DBSeach("*", "FAMeBase", "VIE='Doc2021' and  LM8='社区' and  LM1='合计' and YEAR='" + tentity.Row["YEAR"]?.ToString().Replace("'", "''") + "'", null, null);
 
 		}
-		if (mv1 != null && mv1.Count > 0)
+		if (sumView != null && sumView.Count > 0)
 		{
 			decimal []decs = new decimal[77];
-			foreach (DataRowView drv1 in mv1)
+			foreach (DataRowView drv1 in sumView)
 			{
 				for (int i = 0; i < decs.Length; i++)
 				{

@@ -327,23 +327,23 @@ namespace DORLADOR.FA.FAMk.Base
             // literals. For example, 2021'A becomes 2021''A.
             String tempYear = Convert.ToString(tempDataEntity.Row["YEAR"]).Replace("'", "''");
             String tempLoca = Convert.ToString(tempDataEntity.Row["LOCA"]).Replace("'", "''");
-            ModView tempMxView = null;
+            ModView sumView = null;
             // For a "社区" host, the sources are unit rows with LM6 = '是' for the same YEAR and
             // LOCA. For a "农办" host, they are community total rows for the same YEAR in any LOCA.
             // Any other LM8 value leaves the source empty, and the method returns without saving.
             if ("社区".Equals(tempDataEntity.Row["LM8"]))
             {
-                tempMxView = ModTable.DBSeach("*", "FAMkBase", "VIE='Doc2021' and  LM8='单位' and  LM6='是' and YEAR='" + tempYear + "' AND  LOCA='" + tempLoca + "'");
+                sumView = ModTable.DBSeach("*", "FAMkBase", "VIE='Doc2021' and  LM8='单位' and  LM6='是' and YEAR='" + tempYear + "' AND  LOCA='" + tempLoca + "'");
             }
             if ("农办".Equals(tempDataEntity.Row["LM8"]))
             {
-                tempMxView = ModTable.DBSeach("*", "FAMkBase", "VIE='Doc2021' and  LM8='社区' and  LM1='合计' and YEAR='" + tempYear + "'");
+                sumView = ModTable.DBSeach("*", "FAMkBase", "VIE='Doc2021' and  LM8='社区' and  LM1='合计' and YEAR='" + tempYear + "'");
             }
-            if (tempMxView == null || tempMxView.Count <= 0) return;
+            if (sumView == null || sumView.Count <= 0) return;
             // Sums are kept as decimal so the figures add exactly. For example, 1.1 + 2.2 gives
             // 3.3, where a double would give 3.3000000000000003.
             decimal[] TotalNumbers = new decimal[28];
-            foreach (DataRowView tempRow in tempMxView)
+            foreach (DataRowView tempRow in sumView)
             {
                 for (int i = 0; i < TotalNumbers.Length; i++)
                 {

@@ -56,14 +56,14 @@ namespace DORLADOR.FA.FAMm.Base
                 // contain a single quote.
                 String vie = String.Format("VIE= 'Dep' AND PATH LIKE '.BA.%'  AND  DALB= '{0}'", ModName);
 
-                BASelectEditList bac = new BASelectEditList();
-                bac.Init(false, this, null);
+                BASelectEditList frm = new BASelectEditList();
+                frm.Init(false, this, null);
 
-                SelectStrip ss = bac.SelectStrip;
+                SelectStrip ss = frm.SelectStrip;
                 ss.SelectWhereItem.Value = vie;
                 // Limits the selection list to 10 rows per page.
                 ss.Length = 10;
-                bac.Show(this);
+                frm.Show(this);
             }
         }
 
@@ -294,25 +294,25 @@ namespace DORLADOR.FA.FAMm.Base
             // With no detail row there is nothing to write the sums into.
             if (mx.Count == 0) { return; }
 
-            ModView mxsj = null;
+            ModView sumView = null;
             // A 社区 host sums unit rows with LM6='是' and the same LOCA; a 农办 host sums every
             // community total row of that year. Any other LM8 sums nothing.
             if ("社区".Equals(host.Row["LM8"]))
             {
                 // Quotes are doubled so YEAR and LOCA values cannot break the SQL string literal.
-                mxsj = ModTable.DBSeach("*", "FAMmBase", "VIE='Doc2021' and  LM8='单位' and  LM6='是' and YEAR='" + Convert.ToString(host.Row["YEAR"]).Replace("'", "''") + "' AND  LOCA='" + Convert.ToString(host.Row["LOCA"]).Replace("'", "''") + "'",null,null,0,0);
+                sumView = ModTable.DBSeach("*", "FAMmBase", "VIE='Doc2021' and  LM8='单位' and  LM6='是' and YEAR='" + Convert.ToString(host.Row["YEAR"]).Replace("'", "''") + "' AND  LOCA='" + Convert.ToString(host.Row["LOCA"]).Replace("'", "''") + "'",null,null,0,0);
             }
             if ("农办".Equals(host.Row["LM8"]))
             {
-                mxsj = ModTable.DBSeach("*", "FAMmBase", "VIE='Doc2021' and  LM8='社区' and  LM1='合计' and YEAR='" + Convert.ToString(host.Row["YEAR"]).Replace("'", "''") + "'", null, null, 0, 0);
+                sumView = ModTable.DBSeach("*", "FAMmBase", "VIE='Doc2021' and  LM8='社区' and  LM1='合计' and YEAR='" + Convert.ToString(host.Row["YEAR"]).Replace("'", "''") + "'", null, null, 0, 0);
             }
 
             // An empty source set leaves the total row untouched instead of overwriting it with
             // zeros.
-            if (mxsj != null && mxsj.Count > 0)
+            if (sumView != null && sumView.Count > 0)
             {
                 decimal[] sumValue = new Decimal[36];
-                foreach (DataRowView drv in mxsj)
+                foreach (DataRowView drv in sumView)
                 {
                     for (int i = 0; i < sumValue.Length; i++)
                     {

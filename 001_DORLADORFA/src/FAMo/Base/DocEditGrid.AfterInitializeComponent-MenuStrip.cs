@@ -53,14 +53,14 @@ namespace DORLADOR.FA.FAMo.Base
                 // literal. A null ModName filters on an empty DALB.
                 string conn = string.Format("VIE= 'Dep' AND PATH LIKE '.BA.%'  AND  DALB= '{0}'", (this.ModName ?? string.Empty).Replace("'", "''"));
 
-                BASelectEditList test = new BASelectEditList();
-                test.Init(false, this, null);
-                SelectStrip selectstrip = test.SelectStrip;
+                BASelectEditList frm = new BASelectEditList();
+                frm.Init(false, this, null);
+                SelectStrip selectstrip = frm.SelectStrip;
                 selectstrip.SelectWhereItem.Value = conn;
                 // The picker shows 10 rows at a time.
                 selectstrip.Length = 10;
 
-                test.Show(this);
+                frm.Show(this);
             }
         }
 

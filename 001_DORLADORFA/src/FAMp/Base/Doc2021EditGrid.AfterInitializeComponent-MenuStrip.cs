@@ -83,13 +83,13 @@ namespace DORLADOR.FA.FAMp.Base
                 // ModName is placed straight into the filter text, so a value containing a quote
                 // would break the filter.
                 string selectWhere = string.Format("VIE= 'Dep' AND PATH LIKE '.BA.%'  AND  DALB= '{0}'",ModName);//明细表的值，必须要有一个值，否则会报错
-                BASelectEditList forward = new BASelectEditList();//要弹出的选择器类   部门选择
-                forward.Init(false, this, null);
-                SelectStrip estrip = forward.SelectStrip;//选择器对象
-                estrip.SelectWhereItem.Value = selectWhere;//赋值
+                BASelectEditList frm = new BASelectEditList();//要弹出的选择器类   部门选择
+                frm.Init(false, this, null);
+                SelectStrip ss = frm.SelectStrip;//选择器对象
+                ss.SelectWhereItem.Value = selectWhere;//赋值
                 // Limits the selector to ten rows per page.
-                estrip.Length = 10;
-                forward.Show(this);
+                ss.Length = 10;
+                frm.Show(this);
             }
         }
 
@@ -494,24 +494,24 @@ namespace DORLADOR.FA.FAMp.Base
             {
                 return;
             }
-            ModView modViewAll = null;
+            ModView sumView = null;
             //社区
             if ("社区".Equals(masterEntity.Row["LM8"])) {
                 // A community master sums unit rows (LM8=单位) flagged LM6=是 for the same YEAR and
                 // LOCA. Single quotes are doubled before they go into the filter.
-                modViewAll = ModTable.DBSeach("*", "FAMpBase", "VIE='Doc2021' and  LM8='单位' and  LM6='是' and YEAR='" + (masterEntity.Row["YEAR"])?.ToString().Replace("'", "''") + "' AND  LOCA='" + (masterEntity.Row["LOCA"])?.ToString().Replace("'", "''") + "'");
+                sumView = ModTable.DBSeach("*", "FAMpBase", "VIE='Doc2021' and  LM8='单位' and  LM6='是' and YEAR='" + (masterEntity.Row["YEAR"])?.ToString().Replace("'", "''") + "' AND  LOCA='" + (masterEntity.Row["LOCA"])?.ToString().Replace("'", "''") + "'");
             }
             if ("农办".Equals(masterEntity.Row["LM8"]))
             {
                 // An office master sums every community total row (LM8=社区, LM1=合计) for the year.
                 // It does not filter on LOCA.
-                modViewAll = ModTable.DBSeach("*", "FAMpBase", "VIE='Doc2021' and  LM8='社区' and  LM1='合计' and YEAR='" + (masterEntity.Row["YEAR"])?.ToString().Replace("'", "''") + "'");
+                sumView = ModTable.DBSeach("*", "FAMpBase", "VIE='Doc2021' and  LM8='社区' and  LM1='合计' and YEAR='" + (masterEntity.Row["YEAR"])?.ToString().Replace("'", "''") + "'");
             }
                 // An LM8 that is neither value, or a query that finds nothing, leaves the summary
                 // unchanged.
-                if (modViewAll == null || modViewAll.Count <= 0) return;
+                if (sumView == null || sumView.Count <= 0) return;
                 decimal[] sumList = new decimal[45];
-                foreach (DataRowView row in modViewAll)
+                foreach (DataRowView row in sumView)
                 {
 
                     for (int i = 0; i < sumList.Length; i++)
