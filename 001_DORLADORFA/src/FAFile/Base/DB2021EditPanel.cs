@@ -2643,8 +2643,8 @@ namespace DORLADOR.FA.FAFile.Base
                 // "B3" becomes "3". The key is the link's position on the form, not the table
                 // number in its caption: B3 shows "表七" but passes "3". Renaming a link control
                 // changes the key sent to the parent.
-                string cdir = C.Name.Replace("B", "");
-                ((DORLADOR.FA.FAFile.DB2021EditPanel)this.ParentEditPanel).ClickShowCurrentMxMdi(cdir);
+                string tableNum = C.Name.Replace("B", "");
+                ((DORLADOR.FA.FAFile.DB2021EditPanel)this.ParentEditPanel).ClickShowCurrentMxMdi(tableNum);
             }
         }
         protected override void OnMenuStripChanged(PropertyChangeArgs<AyMenuStrip> e)

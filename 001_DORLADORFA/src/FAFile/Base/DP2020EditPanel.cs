@@ -2669,9 +2669,9 @@ namespace DORLADOR.FA.FAFile.Base
                 Control c = sender as Control;
                 // Replace strips every "B" from the control name, not only the leading one. "B1"
                 // becomes "1" and "B6" becomes "6", so the link names must hold no other "B".
-                string name = c.Name.Replace("B", "");
+                string tableNum = c.Name.Replace("B", "");
 
-                ((DORLADOR.FA.FAFile.DP2020EditPanel)this.ParentEditPanel).ClickShowCurrentMxMdi(name);
+                ((DORLADOR.FA.FAFile.DP2020EditPanel)this.ParentEditPanel).ClickShowCurrentMxMdi(tableNum);
             }
         }
 

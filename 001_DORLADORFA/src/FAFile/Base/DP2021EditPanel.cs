@@ -2299,8 +2299,8 @@ namespace DORLADOR.FA.FAFile.Base
                 // Strips "B" from the label name to get the sub-table number, for example "B3"
                 // becomes "3" and "B7" becomes "7". Every "B" is removed, so the label names must
                 // hold no other "B".
-                string twp = cs.Name.Replace("B", "");
-                ((FAFile.DP2021EditPanel)this.ParentEditPanel).ClickShowCurrentMxMdi(twp);
+                string tableNum = cs.Name.Replace("B", "");
+                ((FAFile.DP2021EditPanel)this.ParentEditPanel).ClickShowCurrentMxMdi(tableNum);
             }
         }
         /// <summary>

@@ -2409,8 +2409,8 @@ this.comboBoxTable.EndLoadData();
             var control = sender as Control;
             // Replace removes every "B" in the name, so a control name containing another "B"
             // would produce a different key.
-            var skey = control.Name.Replace("B", "");
-            ((FAFile.OB2020EditPanel)(object)ParentEditPanel).ClickShowCurrentMxMdi(skey);
+            var tableNum = control.Name.Replace("B", "");
+            ((FAFile.OB2020EditPanel)(object)ParentEditPanel).ClickShowCurrentMxMdi(tableNum);
         }
     }
         /// <summary>

@@ -2883,9 +2883,9 @@ namespace DORLADOR.FA.FAFile.Base
 			if(ParentEditPanel != null)
 			{
 				Control label = sender as Control;
-				string tableName = label.Name.Replace("B", "");
+				string tableNum = label.Name.Replace("B", "");
 
-				((DORLADOR.FA.FAFile.OB2021EditPanel)ParentEditPanel).ClickShowCurrentMxMdi(tableName);
+				((DORLADOR.FA.FAFile.OB2021EditPanel)ParentEditPanel).ClickShowCurrentMxMdi(tableNum);
 			}
 		}
 

@@ -2210,8 +2210,8 @@ void Table_LinkClicked(object sender,LinkLabelLinkClickedEventArgs e){
 		Control ctl=sender as Control;
 		// sender is one of the GroupLinkLabel controls wired up in InitializeComponent, so the
 		// cast gives a named control.
-		String key=ctl.Name.Replace("B","");
-		((DORLADOR.FA.FAFile.OP2020EditPanel)ParentEditPanel).ClickShowCurrentMxMdi(key);
+		String tableNum=ctl.Name.Replace("B","");
+		((DORLADOR.FA.FAFile.OP2020EditPanel)ParentEditPanel).ClickShowCurrentMxMdi(tableNum);
 	}
 }
 

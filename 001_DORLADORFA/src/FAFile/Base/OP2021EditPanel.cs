@@ -2226,8 +2226,8 @@ namespace DORLADOR.FA.FAFile.Base
                 // The table tag comes from the link's name with every "B" removed, so "B3" gives
                 // "3". This only works because the link names are B1 to B7 and contain no other
                 // "B". Renaming a link changes the tag sent to the parent.
-                string tag=control.Name.Replace("B", "");
-                ((DORLADOR.FA.FAFile.OP2021EditPanel)ParentEditPanel).ClickShowCurrentMxMdi(tag);
+                string tableNum=control.Name.Replace("B", "");
+                ((DORLADOR.FA.FAFile.OP2021EditPanel)ParentEditPanel).ClickShowCurrentMxMdi(tableNum);
             }
         }
         protected override void OnMenuStripChanged(PropertyChangeArgs<AyMenuStrip> e)

@@ -2726,8 +2726,8 @@ namespace DORLADOR.FA.FiFile.Base
                 // "7". This relies on each link being named "B" followed by digits, as set in
                 // InitializeComponent. The sender is cast with "as", so a sender that is not a
                 // Control gives null here.
-                var tn = cs.Name.Replace("B", "");
-                ((DORLADOR.FA.FiFile.OrgEditPanel)this.ParentEditPanel).ClickShowCurrentMxMdi(tn);
+                var tableNum = cs.Name.Replace("B", "");
+                ((DORLADOR.FA.FiFile.OrgEditPanel)this.ParentEditPanel).ClickShowCurrentMxMdi(tableNum);
             }
         }
         #endregion
