@@ -139,17 +139,17 @@ namespace DORLADOR.FA.FiFile
 				// value, then ".Read.Proc.Edit.". Proc uses ".Read.Proc." and Read uses ".Read.",
 				// so each button points at a different node under the same prefix. Any change to
 				// one path must keep the three consistent.
-				DataEntity risu = Runings.DefaultDB.TemplateBaseTable.GetEntityByPath(div.ModTable.TypeTable.Path + i["VIE"]?.ToString() + ".Read.Proc.Edit.",true);
+				DataEntity tmplt = Runings.DefaultDB.TemplateBaseTable.GetEntityByPath(div.ModTable.TypeTable.Path + i["VIE"]?.ToString() + ".Read.Proc.Edit.",true);
 				i.BeginEdit();
 				// An untouched row stays Unchanged after BeginEdit until the edit ends, so it is
 				// marked Modified here to make sure DBSave writes it.
 				if (i.Row.RowState == DataRowState.Unchanged) i.Row.SetModified();
-				i["OWNERUUID"] = risu.Uuid;
+				i["OWNERUUID"] = tmplt.Uuid;
 			}
 			// A null result means the save failed; the open row edits are rolled back and the tree
 			// is not reloaded.
-			ModView rrrr = div.ModTable.DBSave(div);
-			if (rrrr == null)
+			ModView result = div.ModTable.DBSave(div);
+			if (result == null)
 			{
 				div.CancelEdit();
 				return;
@@ -239,13 +239,13 @@ namespace DORLADOR.FA.FiFile
 			foreach (DataRowView i in div)
 			{
 				// Same steps as Tool_Edit, but the rows are moved to the ".Read.Proc." node.
-				DataEntity risu = Runings.DefaultDB.TemplateBaseTable.GetEntityByPath(div.ModTable.TypeTable.Path + i["VIE"]?.ToString() + ".Read.Proc.",true);
+				DataEntity tmplt = Runings.DefaultDB.TemplateBaseTable.GetEntityByPath(div.ModTable.TypeTable.Path + i["VIE"]?.ToString() + ".Read.Proc.",true);
 				i.BeginEdit();
 				if (i.Row.RowState == DataRowState.Unchanged) i.Row.SetModified();
-				i["OWNERUUID"] = risu.Uuid;
+				i["OWNERUUID"] = tmplt.Uuid;
 			}
-			ModView rrrr = div.ModTable.DBSave(div);
-			if (rrrr == null)
+			ModView result = div.ModTable.DBSave(div);
+			if (result == null)
 			{
 				div.CancelEdit();
 				return;
@@ -331,13 +331,13 @@ namespace DORLADOR.FA.FiFile
 			foreach (DataRowView i in div)
 			{
 				// Same steps as Tool_Edit, but the rows are moved to the ".Read." node.
-				DataEntity risu = Runings.DefaultDB.TemplateBaseTable.GetEntityByPath(div.ModTable.TypeTable.Path + i["VIE"]?.ToString() + ".Read.",true);
+				DataEntity tmplt = Runings.DefaultDB.TemplateBaseTable.GetEntityByPath(div.ModTable.TypeTable.Path + i["VIE"]?.ToString() + ".Read.",true);
 				i.BeginEdit();
 				if (i.Row.RowState == DataRowState.Unchanged) i.Row.SetModified();
-				i["OWNERUUID"] = risu.Uuid;
+				i["OWNERUUID"] = tmplt.Uuid;
 			}
-			ModView rrrr = div.ModTable.DBSave(div);
-			if (rrrr == null)
+			ModView result = div.ModTable.DBSave(div);
+			if (result == null)
 			{
 				div.CancelEdit();
 				return;

@@ -1027,8 +1027,8 @@ namespace DORLADOR.FA.FAFz.Base
             // The header is written before any detail rows, because they need its UUID for their
             // HOST. If the insert gives back null, the method stops and no detail sheets are
             // copied.
-            DataRowView mfaz = t.DBNewRow(true, n);
-            if(mfaz == null){
+            DataRowView newHost = t.DBNewRow(true, n);
+            if(newHost == null){
                 return;
             }
 
@@ -1062,7 +1062,7 @@ namespace DORLADOR.FA.FAFz.Base
 
                     // Each copied detail row is re-hosted onto the new header's UUID. This is why
                     // the header must be inserted first and must not be null.
-                    cur2["HOST"] = mfaz["UUID"    ];
+                    cur2["HOST"] = newHost["UUID"    ];
                     // The year comes from the chosen directory, as on the header. The source row's
                     // own YEAR is kept in OYEAR instead.
                     cur2["YEAR"] = dir[0]["YEAR"    ];
@@ -1079,9 +1079,9 @@ namespace DORLADOR.FA.FAFz.Base
 
             // The newly created header is opened in the "Plan" editor. The list is then refreshed
             // through ReputAll so that the copy appears in it.
-            ModView mvnmr = new ModView(mfaz);
+            ModView newHostView = new ModView(newHost);
 
-            AppDesktop.Desktop.FrameDesktop.ModEdit_Show("FAFz","Plan", (object)mvnmr.Uuids);
+            AppDesktop.Desktop.FrameDesktop.ModEdit_Show("FAFz","Plan", (object)newHostView.Uuids);
             Engineer.ReputAll();
 
             MessageBox.Show("办理成功！");

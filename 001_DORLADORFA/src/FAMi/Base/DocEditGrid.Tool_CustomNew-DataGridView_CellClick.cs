@@ -112,12 +112,12 @@ namespace DORLADOR.FA.FAMi.Base
             }
             // VIE = Doc must be set here, because both the summing query and Tool_CustomSendNext
             // locate template and sibling rows through VIE.
-            MemoryRow vcs = new MemoryRow()
+            MemoryRow memoryRow = new MemoryRow()
             {
                 { "VIE","Doc"},
                 { "DIR"  ,"."},
             };
-            DataRow mr = this.ModTable.NewRow(vcs.ToMemoryView());
+            DataRow mr = this.ModTable.NewRow(memoryRow.ToMemoryView());
             mr["STATUS"] = "草稿";
             mr["HOST"] = host.Uuid;
             mr["YEAR"] = host.Row["YEAR"];

@@ -362,10 +362,10 @@ namespace DORLADOR.FA.FiFile.Ac
         /// </summary>
         protected override void OnShown(FormEventArgs e)
         {
-            DataRowView rea = DataDB.GetOrAdd(ModName, "Base").DBSeach("*", ModName + "Base", "UUID = " + Current["HOST"]?.ToString()).Cast<DataRowView>().FirstOrDefault();
+            DataRowView hostRow = DataDB.GetOrAdd(ModName, "Base").DBSeach("*", ModName + "Base", "UUID = " + Current["HOST"]?.ToString()).Cast<DataRowView>().FirstOrDefault();
             // The opinion is locked when the document is no longer a draft ("草稿") and its owner
             // differs from this record's owner.
-            if (rea != null && !"草稿".Equals(rea["STATUS"].ToString()) && !rea["OWNERUUID"].ToString().Equals(Current["OWNERUUID"]))
+            if (hostRow != null && !"草稿".Equals(hostRow["STATUS"].ToString()) && !hostRow["OWNERUUID"].ToString().Equals(Current["OWNERUUID"]))
             {
                 this.MESSAGE.ReadOnly = true;
             }

@@ -1447,10 +1447,10 @@ namespace DORLADOR.FA.FiFile.Base
             {
                 // Looks for an existing top record ('Org') for the typed year. Single quotes in
                 // the input are doubled so the text stays inside the SQL string literal.
-                ModView fmrprv = fidb.DBSeach("*", "FiFileBase", "VIE='Org' AND  YEAR = '" + tb_year.Text.Replace("'", "''") + "'");
+                ModView existing = fidb.DBSeach("*", "FiFileBase", "VIE='Org' AND  YEAR = '" + tb_year.Text.Replace("'", "''") + "'");
                 // Any match stops the whole creation, so a year gets at most one set. The check
                 // runs on the raw text, so "2024" and " 2024" count as different years.
-                if (fmrprv.Count >= 1)
+                if (existing.Count >= 1)
                 {
                     MessageBox.Show(tb_year.Text + "已有该账套，不用办理!!");
                     return;
@@ -1479,19 +1479,19 @@ namespace DORLADOR.FA.FiFile.Base
                 }
                 // One community summary entry is made for each 'Org' row in AccBlanBase. If there
                 // are none, only the top record exists and the list is not refreshed.
-                ModView acvb = accb.DBSeach("*", "AccBlanBase", " VIE = 'Org'");
-                if (acvb.Count > 0)
+                ModView orgView = accb.DBSeach("*", "AccBlanBase", " VIE = 'Org'");
+                if (orgView.Count > 0)
                 {
                     MemoryRow fcon2 = new MemoryRow { { "VIE", "Dep" } };
-                    // Creates acvb.Count blank 'Dep' rows. They are paired with acvb by position
+                    // Creates orgView.Count blank 'Dep' rows. They are paired with orgView by position
                     // through j0, so both must stay in the same order and count.
-                    var newFull2 = fidb.NewRows(acvb.Count, new MemoryView { fcon2 });
+                    var newFull2 = fidb.NewRows(orgView.Count, new MemoryView { fcon2 });
                     // j0 moves forward only at the end of each pass. Any early exit from the loop
                     // leaves the pairing unfinished.
                     int j0 = 0;
                     foreach (System.Data.DataRow _dr in newFull2)
                     {
-                        System.Data.DataRowView _vrow = acvb[j0];
+                        System.Data.DataRowView _vrow = orgView[j0];
                         // Linking DIR to the top record's PATH puts the community under that
                         // year's set. For example, a top PATH ".5." gives DIR ".5.".
                         _dr["DIR"] = ptdrv["PATH"];
