@@ -50,7 +50,7 @@ namespace DORLADOR.FA.FAFz.At
         W.PropertyChangeHandler<W.AyLabel> propertyChangeHandler = this.LCKTIME_labelChanged;
         if (propertyChangeHandler == null)
           return;
-        propertyChangeHandler((object) this, e);
+        propertyChangeHandler(this, e);
       }
     }
 
@@ -124,7 +124,7 @@ namespace DORLADOR.FA.FAFz.At
         W.PropertyChangeHandler<W.DateTimeBox> propertyChangeHandler = this.LCKTIMEChanged;
         if (propertyChangeHandler == null)
           return;
-        propertyChangeHandler((object) this, e);
+        propertyChangeHandler(this, e);
       }
     }
 
@@ -189,7 +189,7 @@ namespace DORLADOR.FA.FAFz.At
         W.PropertyChangeHandler<W.PanelViewItem> propertyChangeHandler = this.CHK_itemChanged;
         if (propertyChangeHandler == null)
           return;
-        propertyChangeHandler((object) this, e);
+        propertyChangeHandler(this, e);
       }
     }
 
@@ -251,7 +251,7 @@ namespace DORLADOR.FA.FAFz.At
         W.PropertyChangeHandler<W.AyLabel> propertyChangeHandler = this.CHK_labelChanged;
         if (propertyChangeHandler == null)
           return;
-        propertyChangeHandler((object) this, e);
+        propertyChangeHandler(this, e);
       }
     }
 
@@ -309,7 +309,7 @@ namespace DORLADOR.FA.FAFz.At
         W.PropertyChangeHandler<W.AySelectTextBox> propertyChangeHandler = this.CHKChanged;
         if (propertyChangeHandler == null)
           return;
-        propertyChangeHandler((object) this, e);
+        propertyChangeHandler(this, e);
       }
     }
 
@@ -366,7 +366,7 @@ namespace DORLADOR.FA.FAFz.At
         W.PropertyChangeHandler<W.PanelViewItem> propertyChangeHandler = this.CHKTITLE_itemChanged;
         if (propertyChangeHandler == null)
           return;
-        propertyChangeHandler((object) this, e);
+        propertyChangeHandler(this, e);
       }
     }
 
@@ -422,7 +422,7 @@ namespace DORLADOR.FA.FAFz.At
         W.PropertyChangeHandler<W.AyLabel> propertyChangeHandler = this.CHKTITLE_labelChanged;
         if (propertyChangeHandler == null)
           return;
-        propertyChangeHandler((object) this, e);
+        propertyChangeHandler(this, e);
       }
     }
 
@@ -478,7 +478,7 @@ namespace DORLADOR.FA.FAFz.At
         W.PropertyChangeHandler<W.AySelectTextBox> propertyChangeHandler = this.CHKTITLEChanged;
         if (propertyChangeHandler == null)
           return;
-        propertyChangeHandler((object) this, e);
+        propertyChangeHandler(this, e);
       }
     }
 
@@ -534,7 +534,7 @@ namespace DORLADOR.FA.FAFz.At
         W.PropertyChangeHandler<W.PanelViewItem> propertyChangeHandler = this.CHKTIME_itemChanged;
         if (propertyChangeHandler == null)
           return;
-        propertyChangeHandler((object) this, e);
+        propertyChangeHandler(this, e);
       }
     }
 
@@ -590,7 +590,7 @@ namespace DORLADOR.FA.FAFz.At
         W.PropertyChangeHandler<W.AyLabel> propertyChangeHandler = this.CHKTIME_labelChanged;
         if (propertyChangeHandler == null)
           return;
-        propertyChangeHandler((object) this, e);
+        propertyChangeHandler(this, e);
       }
     }
 
@@ -646,7 +646,7 @@ namespace DORLADOR.FA.FAFz.At
         W.PropertyChangeHandler<W.DateTimeBox> propertyChangeHandler = this.CHKTIMEChanged;
         if (propertyChangeHandler == null)
           return;
-        propertyChangeHandler((object) this, e);
+        propertyChangeHandler(this, e);
       }
     }
 
@@ -703,7 +703,7 @@ namespace DORLADOR.FA.FAFz.At
         W.PropertyChangeHandler<W.PanelViewItem> propertyChangeHandler = this.CHKPATH_itemChanged;
         if (propertyChangeHandler == null)
           return;
-        propertyChangeHandler((object) this, e);
+        propertyChangeHandler(this, e);
       }
     }
 
@@ -759,7 +759,7 @@ namespace DORLADOR.FA.FAFz.At
         W.PropertyChangeHandler<W.AyLabel> propertyChangeHandler = this.CHKPATH_labelChanged;
         if (propertyChangeHandler == null)
           return;
-        propertyChangeHandler((object) this, e);
+        propertyChangeHandler(this, e);
       }
     }
 
@@ -815,7 +815,7 @@ namespace DORLADOR.FA.FAFz.At
         W.PropertyChangeHandler<W.AyMulTextBox> propertyChangeHandler = this.CHKPATHChanged;
         if (propertyChangeHandler == null)
           return;
-        propertyChangeHandler((object) this, e);
+        propertyChangeHandler(this, e);
       }
     }
 
@@ -871,7 +871,7 @@ namespace DORLADOR.FA.FAFz.At
         W.PropertyChangeHandler<W.PanelViewItem> propertyChangeHandler = this.CRC_itemChanged;
         if (propertyChangeHandler == null)
           return;
-        propertyChangeHandler((object) this, e);
+        propertyChangeHandler(this, e);
       }
     }
 
@@ -927,7 +927,7 @@ namespace DORLADOR.FA.FAFz.At
         W.PropertyChangeHandler<W.AyLabel> propertyChangeHandler = this.CRC_labelChanged;
         if (propertyChangeHandler == null)
           return;
-        propertyChangeHandler((object) this, e);
+        propertyChangeHandler(this, e);
       }
     }
 
@@ -983,7 +983,7 @@ namespace DORLADOR.FA.FAFz.At
         W.PropertyChangeHandler<W.AySelectTextBox> propertyChangeHandler = this.CRCChanged;
         if (propertyChangeHandler == null)
           return;
-        propertyChangeHandler((object) this, e);
+        propertyChangeHandler(this, e);
       }
     }
 
@@ -1040,7 +1040,7 @@ namespace DORLADOR.FA.FAFz.At
         W.PropertyChangeHandler<W.PanelViewItem> propertyChangeHandler = this.NODESCOUNT_itemChanged;
         if (propertyChangeHandler == null)
           return;
-        propertyChangeHandler((object) this, e);
+        propertyChangeHandler(this, e);
       }
     }
 
@@ -1096,7 +1096,7 @@ namespace DORLADOR.FA.FAFz.At
         W.PropertyChangeHandler<W.AyLabel> propertyChangeHandler = this.NODESCOUNT_labelChanged;
         if (propertyChangeHandler == null)
           return;
-        propertyChangeHandler((object) this, e);
+        propertyChangeHandler(this, e);
       }
     }
 
@@ -1152,7 +1152,7 @@ namespace DORLADOR.FA.FAFz.At
         W.PropertyChangeHandler<W.AySelectTextBox> propertyChangeHandler = this.NODESCOUNTChanged;
         if (propertyChangeHandler == null)
           return;
-        propertyChangeHandler((object) this, e);
+        propertyChangeHandler(this, e);
       }
     }
 
@@ -1209,7 +1209,7 @@ namespace DORLADOR.FA.FAFz.At
         W.PropertyChangeHandler<W.PanelViewItem> propertyChangeHandler = this.VIE_itemChanged;
         if (propertyChangeHandler == null)
           return;
-        propertyChangeHandler((object) this, e);
+        propertyChangeHandler(this, e);
       }
     }
 
@@ -1268,7 +1268,7 @@ namespace DORLADOR.FA.FAFz.At
         W.PropertyChangeHandler<W.AyLabel> propertyChangeHandler = this.VIE_labelChanged;
         if (propertyChangeHandler == null)
           return;
-        propertyChangeHandler((object) this, e);
+        propertyChangeHandler(this, e);
       }
     }
 
