@@ -122,12 +122,12 @@ namespace DORLADOR.FA.FAFz.Log
         /// </summary>
         protected virtual void OnTHICK_labelChanged(PropertyChangeArgs<AyLabel> e)
         {
-            if ((object)e.OldValue != null)
+            if (e.OldValue != null)
             {
                 e.OldValue.Dispose();
             }
 
-            if ((object)e.NewValue != null)
+            if (e.NewValue != null)
             {
                 if (!e.NewValue.IsInited) e.NewValue.Init(false, this, nameof(THICK_label) );
             }
@@ -175,12 +175,12 @@ namespace DORLADOR.FA.FAFz.Log
         /// </summary>
         protected virtual void OnTHICKChanged(PropertyChangeArgs<AySelectTextBox> e)
         {
-            if ((object)e.OldValue != null)
+            if (e.OldValue != null)
             {
                 e.OldValue.Dispose();
             }
 
-            if ((object)e.NewValue != null)
+            if (e.NewValue != null)
             {
                 if (!e.NewValue.IsInited) e.NewValue.Init(false, this, nameof(THICK) );
             }
@@ -275,12 +275,12 @@ namespace DORLADOR.FA.FAFz.Log
         /// </summary>
         protected virtual void OnFONT_labelChanged(PropertyChangeArgs<AyLabel> e)
         {
-            if ((object)e.OldValue != null)
+            if (e.OldValue != null)
             {
                 e.OldValue.Dispose();
             }
 
-            if ((object)e.NewValue != null)
+            if (e.NewValue != null)
             {
                 if (!e.NewValue.IsInited) e.NewValue.Init(false, this, nameof(FONT_label) );
             }
@@ -328,12 +328,12 @@ namespace DORLADOR.FA.FAFz.Log
         /// </summary>
         protected virtual void OnFONTChanged(PropertyChangeArgs<AyMulTextBox> e)
         {
-            if ((object)e.OldValue != null)
+            if (e.OldValue != null)
             {
                 e.OldValue.Dispose();
             }
 
-            if ((object)e.NewValue != null)
+            if (e.NewValue != null)
             {
                 if (!e.NewValue.IsInited) e.NewValue.Init(false, this, nameof(FONT) );
             }
@@ -426,12 +426,12 @@ namespace DORLADOR.FA.FAFz.Log
 
         protected virtual void OnFORECOLOR_labelChanged(PropertyChangeArgs<AyLabel> e)
         {
-            if ((object)e.OldValue != null)
+            if (e.OldValue != null)
             {
                 e.OldValue.Dispose();
             }
 
-            if ((object)e.NewValue != null)
+            if (e.NewValue != null)
             {
                 if (!e.NewValue.IsInited) e.NewValue.Init(false, this, nameof(FORECOLOR_label ));
             }
@@ -479,12 +479,12 @@ namespace DORLADOR.FA.FAFz.Log
         /// </summary>
         protected virtual void OnFORECOLORChanged(PropertyChangeArgs<AySelectTextBox> e)
         {
-            if ((object)e.OldValue != null)
+            if (e.OldValue != null)
             {
                 e.OldValue.Dispose();
             }
 
-            if ((object)e.NewValue != null)
+            if (e.NewValue != null)
             {
                 if (!e.NewValue.IsInited) e.NewValue.Init(false, this, nameof(FORECOLOR ));
             }
@@ -575,12 +575,12 @@ namespace DORLADOR.FA.FAFz.Log
 
         protected virtual void OnBACKCOLOR_labelChanged(PropertyChangeArgs<AyLabel> e)
         {
-            if ((object)e.OldValue != null)
+            if (e.OldValue != null)
             {
                 e.OldValue.Dispose();
             }
 
-            if ((object)e.NewValue != null)
+            if (e.NewValue != null)
             {
                 if (!e.NewValue.IsInited) e.NewValue.Init(false, this, nameof(BACKCOLOR_label) );
             }
@@ -625,12 +625,12 @@ namespace DORLADOR.FA.FAFz.Log
         /// </summary>
         protected virtual void OnBACKCOLORChanged(PropertyChangeArgs<AySelectTextBox> e)
         {
-            if ((object)e.OldValue != null)
+            if (e.OldValue != null)
             {
                 e.OldValue.Dispose();
             }
 
-            if ((object)e.NewValue != null)
+            if (e.NewValue != null)
             {
                 if (!e.NewValue.IsInited) e.NewValue.Init(false, this, nameof(BACKCOLOR) );
             }
@@ -721,12 +721,12 @@ namespace DORLADOR.FA.FAFz.Log
 
         protected virtual void OnIMAGE_labelChanged(PropertyChangeArgs<AyLabel> e)
         {
-            if ((object)e.OldValue != null)
+            if (e.OldValue != null)
             {
                 e.OldValue.Dispose();
             }
 
-            if ((object)e.NewValue != null)
+            if (e.NewValue != null)
             {
                 if (!e.NewValue.IsInited) e.NewValue.Init(false, this, nameof(IMAGE_label) );
             }
@@ -771,12 +771,12 @@ namespace DORLADOR.FA.FAFz.Log
         /// </summary>
         protected virtual void OnIMAGEChanged(PropertyChangeArgs<AySelectTextBox> e)
         {
-            if ((object)e.OldValue != null)
+            if (e.OldValue != null)
             {
                 e.OldValue.Dispose();
             }
 
-            if ((object)e.NewValue != null)
+            if (e.NewValue != null)
             {
                 if (!e.NewValue.IsInited) e.NewValue.Init(false, this, nameof(IMAGE) );
             }
@@ -866,12 +866,12 @@ namespace DORLADOR.FA.FAFz.Log
 
         protected virtual void OnBACKIMAGE_labelChanged(PropertyChangeArgs<AyLabel> e)
         {
-            if ((object)e.OldValue != null)
+            if (e.OldValue != null)
             {
                 e.OldValue.Dispose();
             }
 
-            if ((object)e.NewValue != null)
+            if (e.NewValue != null)
             {
                 if (!e.NewValue.IsInited) e.NewValue.Init(false, this, nameof(BACKIMAGE_label) );
             }
@@ -915,12 +915,12 @@ namespace DORLADOR.FA.FAFz.Log
         /// </summary>
         protected virtual void OnBACKIMAGEChanged(PropertyChangeArgs<AySelectTextBox> e)
         {
-            if ((object)e.OldValue != null)
+            if (e.OldValue != null)
             {
                 e.OldValue.Dispose();
             }
 
-            if ((object)e.NewValue != null)
+            if (e.NewValue != null)
             {
                 if (!e.NewValue.IsInited) e.NewValue.Init(false, this, nameof(BACKIMAGE) );
             }
@@ -1010,12 +1010,12 @@ namespace DORLADOR.FA.FAFz.Log
 
         protected virtual void OnPROPERTY_labelChanged(PropertyChangeArgs<AyLabel> e)
         {
-            if ((object)e.OldValue != null)
+            if (e.OldValue != null)
             {
                 e.OldValue.Dispose();
             }
 
-            if ((object)e.NewValue != null)
+            if (e.NewValue != null)
             {
                 if (!e.NewValue.IsInited) e.NewValue.Init(false, this, nameof(PROPERTY_label) );
             }
@@ -1067,14 +1067,14 @@ namespace DORLADOR.FA.FAFz.Log
         /// </summary>
         protected virtual void OnPROPERTYChanged(PropertyChangeArgs<FormRichTextBox> e)
         {
-            if ((object)e.OldValue != null)
+            if (e.OldValue != null)
             {
                 e.OldValue.Dispose();
             }
 
             // A null new value means the PROPERTY input was switched off. Only disposal of the old
             // control happens in that case.
-            if ((object)e.NewValue != null)
+            if (e.NewValue != null)
             {
                 // FormRichTextBox is cast to FormBase to reach IsInited and Init. The cast throws
                 // if a subclass's control is not a FormBase.

@@ -100,10 +100,10 @@ namespace DORLADOR.FA.FAMb.Ac {
 		}
 		public event CN.Common.PropertyChangeHandler<CN.Common.AyLabel> UUID_labelChanged;
 		protected virtual void OnUUID_labelChanged(CN.Common.PropertyChangeArgs<CN.Common.AyLabel> e) {
-			if((object)e.OldValue != null) {
+			if(e.OldValue != null) {
 				e.OldValue.Dispose();
 			}
-			if((object)e.NewValue != null) {
+			if(e.NewValue != null) {
 				if(!e.NewValue.IsInited) e.NewValue.Init(false, this, "UUID_label");
 			}
 		}
@@ -129,10 +129,10 @@ namespace DORLADOR.FA.FAMb.Ac {
 		}
 		public event CN.Common.PropertyChangeHandler<CN.Common.AySelectTextBox> UUIDChanged;
 		protected virtual void OnUUIDChanged(CN.Common.PropertyChangeArgs<CN.Common.AySelectTextBox> e) {
-			if((object)e.OldValue != null) {
+			if(e.OldValue != null) {
 				e.OldValue.Dispose();
 			}
-			if((object)e.NewValue != null) {
+			if(e.NewValue != null) {
 				if(!e.NewValue.IsInited) e.NewValue.Init(false, this, "UUID");
 			}
 		}
@@ -181,10 +181,10 @@ namespace DORLADOR.FA.FAMb.Ac {
 		}
 		public event CN.Common.PropertyChangeHandler<CN.Common.AyLabel> TID_labelChanged;
 		protected virtual void OnTID_labelChanged(CN.Common.PropertyChangeArgs<CN.Common.AyLabel> e) {
-			if((object)e.OldValue != null) {
+			if(e.OldValue != null) {
 				e.OldValue.Dispose();
 			}
-			if((object)e.NewValue != null) {
+			if(e.NewValue != null) {
 				if(!e.NewValue.IsInited) e.NewValue.Init(false, this, "TID_label");
 			}
 		}
@@ -208,10 +208,10 @@ namespace DORLADOR.FA.FAMb.Ac {
 		}
 		public event CN.Common.PropertyChangeHandler<CN.Common.AySelectTextBox> TIDChanged;
 		protected virtual void OnTIDChanged(CN.Common.PropertyChangeArgs<CN.Common.AySelectTextBox> e) {
-			if((object)e.OldValue != null) {
+			if(e.OldValue != null) {
 				e.OldValue.Dispose();
 			}
-			if((object)e.NewValue != null) {
+			if(e.NewValue != null) {
 				if(!e.NewValue.IsInited) e.NewValue.Init(false, this, "TID");
 			}
 		}
@@ -262,10 +262,10 @@ namespace DORLADOR.FA.FAMb.Ac {
 		}
 		public event CN.Common.PropertyChangeHandler<CN.Common.AyLabel> BZ_labelChanged;
 		protected virtual void OnBZ_labelChanged(CN.Common.PropertyChangeArgs<CN.Common.AyLabel> e) {
-			if((object)e.OldValue != null) {
+			if(e.OldValue != null) {
 				e.OldValue.Dispose();
 			}
-			if((object)e.NewValue != null) {
+			if(e.NewValue != null) {
 				if(!e.NewValue.IsInited) e.NewValue.Init(false, this, "BZ_label");
 			}
 		}
@@ -289,10 +289,10 @@ namespace DORLADOR.FA.FAMb.Ac {
 		}
 		public event CN.Common.PropertyChangeHandler<CN.Common.AySelectTextBox> BZChanged;
 		protected virtual void OnBZChanged(CN.Common.PropertyChangeArgs<CN.Common.AySelectTextBox> e) {
-			if((object)e.OldValue != null) {
+			if(e.OldValue != null) {
 				e.OldValue.Dispose();
 			}
-			if((object)e.NewValue != null) {
+			if(e.NewValue != null) {
 				if(!e.NewValue.IsInited) e.NewValue.Init(false, this, "BZ");
 			}
 		}
@@ -343,10 +343,10 @@ namespace DORLADOR.FA.FAMb.Ac {
 		}
 		public event CN.Common.PropertyChangeHandler<CN.Common.AyLabel> NODES_labelChanged;
 		protected virtual void OnNODES_labelChanged(CN.Common.PropertyChangeArgs<CN.Common.AyLabel> e) {
-			if((object)e.OldValue != null) {
+			if(e.OldValue != null) {
 				e.OldValue.Dispose();
 			}
-			if((object)e.NewValue != null) {
+			if(e.NewValue != null) {
 				if(!e.NewValue.IsInited) e.NewValue.Init(false, this, "NODES_label");
 			}
 		}
@@ -369,10 +369,10 @@ namespace DORLADOR.FA.FAMb.Ac {
 		}
 		public event CN.Common.PropertyChangeHandler<CN.Common.AySelectTextBox> NODESChanged;
 		protected virtual void OnNODESChanged(CN.Common.PropertyChangeArgs<CN.Common.AySelectTextBox> e) {
-			if((object)e.OldValue != null) {
+			if(e.OldValue != null) {
 				e.OldValue.Dispose();
 			}
-			if((object)e.NewValue != null) {
+			if(e.NewValue != null) {
 				if(!e.NewValue.IsInited) e.NewValue.Init(false, this, "NODES");
 			}
 		}
@@ -421,10 +421,10 @@ namespace DORLADOR.FA.FAMb.Ac {
 		}
 		public event CN.Common.PropertyChangeHandler<CN.Common.AyLabel> VER_labelChanged;
 		protected virtual void OnVER_labelChanged(CN.Common.PropertyChangeArgs<CN.Common.AyLabel> e) {
-			if((object)e.OldValue != null) {
+			if(e.OldValue != null) {
 				e.OldValue.Dispose();
 			}
-			if((object)e.NewValue != null) {
+			if(e.NewValue != null) {
 				if(!e.NewValue.IsInited) e.NewValue.Init(false, this, "VER_label");
 			}
 		}
@@ -448,10 +448,10 @@ namespace DORLADOR.FA.FAMb.Ac {
 		}
 		public event CN.Common.PropertyChangeHandler<CN.Common.AySelectTextBox> VERChanged;
 		protected virtual void OnVERChanged(CN.Common.PropertyChangeArgs<CN.Common.AySelectTextBox> e) {
-			if((object)e.OldValue != null) {
+			if(e.OldValue != null) {
 				e.OldValue.Dispose();
 			}
-			if((object)e.NewValue != null) {
+			if(e.NewValue != null) {
 				if(!e.NewValue.IsInited) e.NewValue.Init(false, this, "VER");
 			}
 		}
@@ -500,10 +500,10 @@ namespace DORLADOR.FA.FAMb.Ac {
 		}
 		public event CN.Common.PropertyChangeHandler<CN.Common.AyLabel> LCK_labelChanged;
 		protected virtual void OnLCK_labelChanged(CN.Common.PropertyChangeArgs<CN.Common.AyLabel> e) {
-			if((object)e.OldValue != null) {
+			if(e.OldValue != null) {
 				e.OldValue.Dispose();
 			}
-			if((object)e.NewValue != null) {
+			if(e.NewValue != null) {
 				if(!e.NewValue.IsInited) e.NewValue.Init(false, this, "LCK_label");
 			}
 		}
@@ -527,10 +527,10 @@ namespace DORLADOR.FA.FAMb.Ac {
 		}
 		public event CN.Common.PropertyChangeHandler<CN.Common.AySelectTextBox> LCKChanged;
 		protected virtual void OnLCKChanged(CN.Common.PropertyChangeArgs<CN.Common.AySelectTextBox> e) {
-			if((object)e.OldValue != null) {
+			if(e.OldValue != null) {
 				e.OldValue.Dispose();
 			}
-			if((object)e.NewValue != null) {
+			if(e.NewValue != null) {
 				if(!e.NewValue.IsInited) e.NewValue.Init(false, this, "LCK");
 			}
 		}
@@ -580,10 +580,10 @@ namespace DORLADOR.FA.FAMb.Ac {
 		}
 		public event CN.Common.PropertyChangeHandler<CN.Common.AyLabel> LCKTITLE_labelChanged;
 		protected virtual void OnLCKTITLE_labelChanged(CN.Common.PropertyChangeArgs<CN.Common.AyLabel> e) {
-			if((object)e.OldValue != null) {
+			if(e.OldValue != null) {
 				e.OldValue.Dispose();
 			}
-			if((object)e.NewValue != null) {
+			if(e.NewValue != null) {
 				if(!e.NewValue.IsInited) e.NewValue.Init(false, this, "LCKTITLE_label");
 			}
 		}
@@ -606,10 +606,10 @@ namespace DORLADOR.FA.FAMb.Ac {
 		}
 		public event CN.Common.PropertyChangeHandler<CN.Common.AySelectTextBox> LCKTITLEChanged;
 		protected virtual void OnLCKTITLEChanged(CN.Common.PropertyChangeArgs<CN.Common.AySelectTextBox> e) {
-			if((object)e.OldValue != null) {
+			if(e.OldValue != null) {
 				e.OldValue.Dispose();
 			}
-			if((object)e.NewValue != null) {
+			if(e.NewValue != null) {
 				if(!e.NewValue.IsInited) e.NewValue.Init(false, this, "LCKTITLE");
 			}
 		}

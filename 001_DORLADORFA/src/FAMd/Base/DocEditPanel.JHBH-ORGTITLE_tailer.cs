@@ -33,7 +33,7 @@ namespace DORLADOR.FA.FAMd.Base
             }
             // The cast to object makes this a plain reference test against null, whatever equality
             // operators the control type may define.
-            if ((object)e.NewValue != null)
+            if (e.NewValue != null)
             {
                 // An instance that was already initialised elsewhere is adopted as it is. Init
                 // runs only for a fresh instance, so it never runs twice on one object.
@@ -79,7 +79,7 @@ namespace DORLADOR.FA.FAMd.Base
             {
                 e.OldValue.Dispose();
             }
-            if ((object)e.NewValue != null)
+            if (e.NewValue != null)
             {
                 // The string passed to Init is the property name. Each member passes its own name,
                 // which keeps the identifiers unique within the panel.
@@ -155,7 +155,7 @@ namespace DORLADOR.FA.FAMd.Base
             {
                 e.OldValue.Dispose();
             }
-            if ((object)e.NewValue != null)
+            if (e.NewValue != null)
             {
                 if (!e.NewValue.IsInited)
                      e.NewValue.Init(false, this, "YEAR_label");
@@ -190,7 +190,7 @@ namespace DORLADOR.FA.FAMd.Base
             {
                 e.OldValue.Dispose();
             }
-            if ((object)e.NewValue != null)
+            if (e.NewValue != null)
             {
                 if (!e.NewValue.IsInited)
                      e.NewValue.Init(false, this, "YEAR");
@@ -221,7 +221,7 @@ namespace DORLADOR.FA.FAMd.Base
             {
                 e.OldValue.Dispose();
             }
-            if ((object)e.NewValue != null)
+            if (e.NewValue != null)
             {
                 if (!e.NewValue.IsInited)
                      e.NewValue.Init(false, this, "YEAR_tailer");
@@ -286,7 +286,7 @@ namespace DORLADOR.FA.FAMd.Base
             {
                 e.OldValue.Dispose();
             }
-            if ((object)e.NewValue != null)
+            if (e.NewValue != null)
             {
                 if (!e.NewValue.IsInited)
                      e.NewValue.Init(false, this, "DEPCDIR_label");
@@ -317,7 +317,7 @@ namespace DORLADOR.FA.FAMd.Base
             {
                 e.OldValue.Dispose();
             }
-            if ((object)e.NewValue != null)
+            if (e.NewValue != null)
             {
                 if (!e.NewValue.IsInited)
                      e.NewValue.Init(false, this, "DEPCDIR");
@@ -348,7 +348,7 @@ namespace DORLADOR.FA.FAMd.Base
             {
                 e.OldValue.Dispose();
             }
-            if ((object)e.NewValue != null)
+            if (e.NewValue != null)
             {
                 if (!e.NewValue.IsInited)
                      e.NewValue.Init(false, this, "DEPCDIR_tailer");
@@ -412,7 +412,7 @@ namespace DORLADOR.FA.FAMd.Base
             {
                 e.OldValue.Dispose();
             }
-            if ((object)e.NewValue != null)
+            if (e.NewValue != null)
             {
                 if (!e.NewValue.IsInited)
                      e.NewValue.Init(false, this, "DEPTITLE_label");
@@ -443,7 +443,7 @@ namespace DORLADOR.FA.FAMd.Base
             {
                 e.OldValue.Dispose();
             }
-            if ((object)e.NewValue != null)
+            if (e.NewValue != null)
             {
                 if (!e.NewValue.IsInited)
                      e.NewValue.Init(false, this, "DEPTITLE");
@@ -473,7 +473,7 @@ namespace DORLADOR.FA.FAMd.Base
             {
                 e.OldValue.Dispose();
             }
-            if ((object)e.NewValue != null)
+            if (e.NewValue != null)
             {
                 if (!e.NewValue.IsInited)
                      e.NewValue.Init(false, this, "DEPTITLE_tailer");
@@ -537,7 +537,7 @@ namespace DORLADOR.FA.FAMd.Base
             {
                 e.OldValue.Dispose();
             }
-            if ((object)e.NewValue != null)
+            if (e.NewValue != null)
             {
                 if (!e.NewValue.IsInited)
                      e.NewValue.Init(false, this, "ORGCDIR_label");
@@ -568,7 +568,7 @@ namespace DORLADOR.FA.FAMd.Base
             {
                 e.OldValue.Dispose();
             }
-            if ((object)e.NewValue != null)
+            if (e.NewValue != null)
             {
                 if (!e.NewValue.IsInited)
                      e.NewValue.Init(false, this, "ORGCDIR");
@@ -598,7 +598,7 @@ namespace DORLADOR.FA.FAMd.Base
             {
                 e.OldValue.Dispose();
             }
-            if ((object)e.NewValue != null)
+            if (e.NewValue != null)
             {
                 if (!e.NewValue.IsInited)
                      e.NewValue.Init(false, this, "ORGCDIR_tailer");
@@ -661,7 +661,7 @@ namespace DORLADOR.FA.FAMd.Base
             {
                 e.OldValue.Dispose();
             }
-            if ((object)e.NewValue != null)
+            if (e.NewValue != null)
             {
                 if (!e.NewValue.IsInited)
                      e.NewValue.Init(false, this, "ORGTITLE_label");
@@ -691,7 +691,7 @@ namespace DORLADOR.FA.FAMd.Base
             {
                 e.OldValue.Dispose();
             }
-            if ((object)e.NewValue != null)
+            if (e.NewValue != null)
             {
                 if (!e.NewValue.IsInited)
                      e.NewValue.Init(false, this, "ORGTITLE");

@@ -616,12 +616,12 @@ public partial class Doc2021EditGrid : FormGridView
     {
         // The column is removed from the grid before it is disposed, so the grid never keeps a
         // disposed band in its collection.
-        if ((object)e.OldValue != null)
+        if (e.OldValue != null)
         {
             ((System.Windows.Forms.DataGridView)this.DataGridView).Columns.Remove((System.Windows.Forms.DataGridViewColumn)e.OldValue);
             ((System.Windows.Forms.DataGridViewBand)e.OldValue).Dispose();
         }
-        if ((object)e.NewValue != null)
+        if (e.NewValue != null)
         {
             // This runs before Init and Add, which both use DataGridView. Setting the flag first
             // ensures the grid exists for them.
@@ -690,12 +690,12 @@ public partial class Doc2021EditGrid : FormGridView
     protected virtual void OnLM6Changed(PropertyChangeArgs<AyDataGridViewTextBoxColumn> e)
     {
         // Same teardown as STATUS: remove from the grid, then dispose.
-        if ((object)e.OldValue != null)
+        if (e.OldValue != null)
         {
             ((System.Windows.Forms.DataGridView)this.DataGridView).Columns.Remove((System.Windows.Forms.DataGridViewColumn)e.OldValue);
             ((System.Windows.Forms.DataGridViewBand)e.OldValue).Dispose();
         }
-        if ((object)e.NewValue != null)
+        if (e.NewValue != null)
         {
             this.HasDataGridView = true;
             // A column that is already initialised is added as it is and not initialised a second
@@ -756,12 +756,12 @@ public partial class Doc2021EditGrid : FormGridView
 
     protected virtual void OnDRAFTIDCARDChanged(PropertyChangeArgs<AyDataGridViewTextBoxColumn> e)
     {
-        if ((object)e.OldValue != null)
+        if (e.OldValue != null)
         {
             ((System.Windows.Forms.DataGridView)this.DataGridView).Columns.Remove((System.Windows.Forms.DataGridViewColumn)e.OldValue);
             ((System.Windows.Forms.DataGridViewBand)e.OldValue).Dispose();
         }
-        if ((object)e.NewValue != null)
+        if (e.NewValue != null)
         {
             this.HasDataGridView = true;
             if (!e.NewValue.IsInited)
@@ -820,12 +820,12 @@ public partial class Doc2021EditGrid : FormGridView
 
     protected virtual void OnDEPTITLEChanged(PropertyChangeArgs<AyDataGridViewTextBoxColumn> e)
     {
-        if ((object)e.OldValue != null)
+        if (e.OldValue != null)
         {
             ((System.Windows.Forms.DataGridView)this.DataGridView).Columns.Remove((System.Windows.Forms.DataGridViewColumn)e.OldValue);
             ((System.Windows.Forms.DataGridViewBand)e.OldValue).Dispose();
         }
-        if ((object)e.NewValue != null)
+        if (e.NewValue != null)
         {
             this.HasDataGridView = true;
             if (!e.NewValue.IsInited)
@@ -886,13 +886,13 @@ public partial class Doc2021EditGrid : FormGridView
     {
         // Unlike the columns above, this column is only disposed. Nothing here removes it from the
         // grid's column collection.
-        if ((object)e.OldValue != null)
+        if (e.OldValue != null)
         {
             ((System.Windows.Forms.DataGridViewBand)e.OldValue).Dispose();
         }
         // Here the new column is initialised against the grid but is not added to the grid's
         // Columns. Showing it is left to other code.
-        if ((object)e.NewValue != null)
+        if (e.NewValue != null)
         {
             this.HasDataGridView = true;
             // Init still needs the grid, so HasDataGridView is set first here as well.
@@ -952,12 +952,12 @@ public partial class Doc2021EditGrid : FormGridView
     protected virtual void OnPanel2Changed(PropertyChangeArgs<AyDataGridViewTextBoxColumn> e)
     {
         // Like Panel1, this only disposes the old column and never touches the grid's Columns.
-        if ((object)e.OldValue != null)
+        if (e.OldValue != null)
         {
             ((System.Windows.Forms.DataGridViewBand)e.OldValue).Dispose();
         }
         // The column is initialised with the name "Panel2" but is not added to the grid here.
-        if ((object)e.NewValue != null)
+        if (e.NewValue != null)
         {
             this.HasDataGridView = true;
             if (!e.NewValue.IsInited)
@@ -1017,11 +1017,11 @@ public partial class Doc2021EditGrid : FormGridView
     {
         // Like Panel1 and Panel2, this hook only disposes the old column and initialises the new
         // one, with no Remove or Add on the grid.
-        if ((object)e.OldValue != null)
+        if (e.OldValue != null)
         {
             ((System.Windows.Forms.DataGridViewBand)e.OldValue).Dispose();
         }
-        if ((object)e.NewValue != null)
+        if (e.NewValue != null)
         {
             this.HasDataGridView = true;
             if (!e.NewValue.IsInited)

@@ -157,11 +157,11 @@ namespace DORLADOR.FA.FAMi.Base
 		/// </summary>
 		protected virtual void OnCDIR_labelChanged(PropertyChangeArgs<AyLabel> e)
 		{
-			if ((object)e.OldValue != null)
+			if (e.OldValue != null)
 			{
 				e.OldValue.Dispose();
 			}
-			if ((object)e.NewValue != null)
+			if (e.NewValue != null)
 			{
 				if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "CDIR_label");
 			}
@@ -201,11 +201,11 @@ namespace DORLADOR.FA.FAMi.Base
 		/// </summary>
 		protected virtual void OnCDIRChanged(PropertyChangeArgs<AySelectTextBox> e)
 		{
-			if ((object)e.OldValue != null)
+			if (e.OldValue != null)
 			{
 				e.OldValue.Dispose();
 			}
-			if ((object)e.NewValue != null)
+			if (e.NewValue != null)
 			{
 				if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "CDIR");
 			}
@@ -281,11 +281,11 @@ namespace DORLADOR.FA.FAMi.Base
 		/// </summary>
 		protected virtual void OnTITLE_labelChanged(PropertyChangeArgs<AyLabel> e)
 		{
-			if ((object)e.OldValue != null)
+			if (e.OldValue != null)
 			{
 				e.OldValue.Dispose();
 			}
-			if ((object)e.NewValue != null)
+			if (e.NewValue != null)
 			{
 				if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "TITLE_label");
 			}
@@ -321,11 +321,11 @@ namespace DORLADOR.FA.FAMi.Base
 		/// </summary>
 		protected virtual void OnTITLEChanged(PropertyChangeArgs<AySelectTextBox> e)
 		{
-			if ((object)e.OldValue != null)
+			if (e.OldValue != null)
 			{
 				e.OldValue.Dispose();
 			}
-			if ((object)e.NewValue != null)
+			if (e.NewValue != null)
 			{
 				if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "TITLE");
 			}
@@ -395,11 +395,11 @@ namespace DORLADOR.FA.FAMi.Base
 		public event PropertyChangeHandler<AyLabel> SCRIPT_labelChanged;
 		protected virtual void OnSCRIPT_labelChanged(PropertyChangeArgs<AyLabel> e)
 		{
-			if ((object)e.OldValue != null)
+			if (e.OldValue != null)
 			{
 				e.OldValue.Dispose();
 			}
-			if ((object)e.NewValue != null)
+			if (e.NewValue != null)
 			{
 				if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "SCRIPT_label");
 			}
@@ -442,11 +442,11 @@ namespace DORLADOR.FA.FAMi.Base
 		/// </summary>
 		protected virtual void OnSCRIPTChanged(PropertyChangeArgs<AyMulTextBox> e)
 		{
-			if ((object)e.OldValue != null)
+			if (e.OldValue != null)
 			{
 				e.OldValue.Dispose();
 			}
-			if ((object)e.NewValue != null)
+			if (e.NewValue != null)
 			{
 				if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "SCRIPT");
 			}
@@ -522,11 +522,11 @@ namespace DORLADOR.FA.FAMi.Base
 		/// </summary>
 		protected virtual void OnTYPE_labelChanged(PropertyChangeArgs<AyLabel> e)
 		{
-			if ((object)e.OldValue != null)
+			if (e.OldValue != null)
 			{
 				e.OldValue.Dispose();
 			}
-			if ((object)e.NewValue != null)
+			if (e.NewValue != null)
 			{
 				if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "TYPE_label");
 			}
@@ -562,11 +562,11 @@ namespace DORLADOR.FA.FAMi.Base
 		/// </summary>
 		protected virtual void OnTYPEChanged(PropertyChangeArgs<AySelectTextBox> e)
 		{
-			if ((object)e.OldValue != null)
+			if (e.OldValue != null)
 			{
 				e.OldValue.Dispose();
 			}
-			if ((object)e.NewValue != null)
+			if (e.NewValue != null)
 			{
 				if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "TYPE");
 			}
@@ -606,11 +606,11 @@ namespace DORLADOR.FA.FAMi.Base
 		/// </summary>
 		protected virtual void OnTYPE_tailerChanged(PropertyChangeArgs<AyLabel> e)
 		{
-			if ((object)e.OldValue != null)
+			if (e.OldValue != null)
 			{
 				e.OldValue.Dispose();
 			}
-			if ((object)e.NewValue != null)
+			if (e.NewValue != null)
 			{
 				if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "TYPE_tailer");
 			}
@@ -686,11 +686,11 @@ namespace DORLADOR.FA.FAMi.Base
 		/// </summary>
 		protected virtual void OnBLSJ_labelChanged(PropertyChangeArgs<AyLabel> e)
 		{
-			if ((object)e.OldValue != null)
+			if (e.OldValue != null)
 			{
 				e.OldValue.Dispose();
 			}
-			if ((object)e.NewValue != null)
+			if (e.NewValue != null)
 			{
 				if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "BLSJ_label");
 			}
@@ -732,11 +732,11 @@ namespace DORLADOR.FA.FAMi.Base
 		/// </summary>
 		protected virtual void OnBLSJChanged(PropertyChangeArgs<DateBox> e)
 		{
-			if ((object)e.OldValue != null)
+			if (e.OldValue != null)
 			{
 				e.OldValue.Dispose();
 			}
-			if ((object)e.NewValue != null)
+			if (e.NewValue != null)
 			{
 				if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "BLSJ");
 			}
@@ -812,11 +812,11 @@ namespace DORLADOR.FA.FAMi.Base
 		/// </summary>
 		protected virtual void OnBILLCODE_labelChanged(PropertyChangeArgs<AyLabel> e)
 		{
-			if ((object)e.OldValue != null)
+			if (e.OldValue != null)
 			{
 				e.OldValue.Dispose();
 			}
-			if ((object)e.NewValue != null)
+			if (e.NewValue != null)
 			{
 				if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "BILLCODE_label");
 			}
@@ -852,11 +852,11 @@ namespace DORLADOR.FA.FAMi.Base
 		/// </summary>
 		protected virtual void OnBILLCODEChanged(PropertyChangeArgs<AySelectTextBox> e)
 		{
-			if ((object)e.OldValue != null)
+			if (e.OldValue != null)
 			{
 				e.OldValue.Dispose();
 			}
-			if ((object)e.NewValue != null)
+			if (e.NewValue != null)
 			{
 				if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "BILLCODE");
 			}
@@ -932,11 +932,11 @@ namespace DORLADOR.FA.FAMi.Base
 		/// </summary>
 		protected virtual void OnJHBH_labelChanged(PropertyChangeArgs<AyLabel> e)
 		{
-			if ((object)e.OldValue != null)
+			if (e.OldValue != null)
 			{
 				e.OldValue.Dispose();
 			}
-			if ((object)e.NewValue != null)
+			if (e.NewValue != null)
 			{
 				if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "JHBH_label");
 			}

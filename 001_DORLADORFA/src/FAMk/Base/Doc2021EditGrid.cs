@@ -470,10 +470,10 @@ namespace DORLADOR.FA.FAMk.Base
 		/// <para>若重写此方法，则建议在开头或结尾调用基类的实现。</para>
 		/// </remarks>
 		protected virtual void OnSTATUSChanged(CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewLinkColumn> e)
-		{if((object)e.OldValue!=null)
+		{if(e.OldValue!=null)
 			{((System.Windows.Forms.DataGridView)this.DataGridView).Columns.Remove((System.Windows.Forms.DataGridViewColumn)e.OldValue);
 				((System.Windows.Forms.DataGridViewBand)e.OldValue).Dispose();
-			}if((object)e.NewValue!=null)
+			}if(e.NewValue!=null)
 			{HasDataGridView=true;
 				// HasDataGridView is set to true first so that this.DataGridView exists for both
 				// the Init cast and Columns.Add. The IsInited check keeps a column that was
@@ -536,10 +536,10 @@ namespace DORLADOR.FA.FAMk.Base
 		/// <para>若重写此方法，则建议在开头或结尾调用基类的实现。</para>
 		/// </remarks>
 		protected virtual void OnLM6Changed(CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e)
-		{if((object)e.OldValue!=null)
+		{if(e.OldValue!=null)
 			{((System.Windows.Forms.DataGridView)this.DataGridView).Columns.Remove((System.Windows.Forms.DataGridViewColumn)e.OldValue);
 				((System.Windows.Forms.DataGridViewBand)e.OldValue).Dispose();
-			}if((object)e.NewValue!=null)
+			}if(e.NewValue!=null)
 			{HasDataGridView=true;
 				// The same ordering as STATUS applies. The old LM6 column is removed from the grid
 				// before it is disposed. The new one is initialised with the name "LM6" and only
@@ -600,10 +600,10 @@ namespace DORLADOR.FA.FAMk.Base
 		/// <para>若重写此方法，则建议在开头或结尾调用基类的实现。</para>
 		/// </remarks>
 		protected virtual void OnDRAFTIDCARDChanged(CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e)
-		{if((object)e.OldValue!=null)
+		{if(e.OldValue!=null)
 			{((System.Windows.Forms.DataGridView)this.DataGridView).Columns.Remove((System.Windows.Forms.DataGridViewColumn)e.OldValue);
 				((System.Windows.Forms.DataGridViewBand)e.OldValue).Dispose();
-			}if((object)e.NewValue!=null)
+			}if(e.NewValue!=null)
 			{HasDataGridView=true;
 				// The old column is detached from Columns before Dispose, so the grid never holds
 				// a disposed band. The name passed to Init is "DRAFTIDCARD".
@@ -663,10 +663,10 @@ namespace DORLADOR.FA.FAMk.Base
 		/// <para>若重写此方法，则建议在开头或结尾调用基类的实现。</para>
 		/// </remarks>
 		protected virtual void OnDEPTITLEChanged(CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e)
-		{if((object)e.OldValue!=null)
+		{if(e.OldValue!=null)
 			{((System.Windows.Forms.DataGridView)this.DataGridView).Columns.Remove((System.Windows.Forms.DataGridViewColumn)e.OldValue);
 				((System.Windows.Forms.DataGridViewBand)e.OldValue).Dispose();
-			}if((object)e.NewValue!=null)
+			}if(e.NewValue!=null)
 			{HasDataGridView=true;
 				// The name passed to Init is "DEPTITLE". It is added to the grid only after
 				// initialisation.
@@ -728,9 +728,9 @@ namespace DORLADOR.FA.FAMk.Base
 		/// <para>若重写此方法，则建议在开头或结尾调用基类的实现。</para>
 		/// </remarks>
 		protected virtual void OnPanel1Changed(CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e)
-		{if((object)e.OldValue!=null)
+		{if(e.OldValue!=null)
 			{((System.Windows.Forms.DataGridViewBand)e.OldValue).Dispose();
-			}if((object)e.NewValue!=null)
+			}if(e.NewValue!=null)
 			{HasDataGridView=true;
 				// Unlike STATUS, LM6, DRAFTIDCARD and DEPTITLE, this handler neither removes the
 				// old column from the grid nor adds the new one to DataGridView.Columns. It only
@@ -789,9 +789,9 @@ namespace DORLADOR.FA.FAMk.Base
 		/// <para>若重写此方法，则建议在开头或结尾调用基类的实现。</para>
 		/// </remarks>
 		protected virtual void OnPanel2Changed(CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e)
-		{if((object)e.OldValue!=null)
+		{if(e.OldValue!=null)
 			{((System.Windows.Forms.DataGridViewBand)e.OldValue).Dispose();
-			}if((object)e.NewValue!=null)
+			}if(e.NewValue!=null)
 			{HasDataGridView=true;
 				if(!e.NewValue.IsInited)e.NewValue.Init(false,(CN.Common.IClient)this.DataGridView, "Panel2");
 			}
@@ -847,9 +847,9 @@ namespace DORLADOR.FA.FAMk.Base
 		/// <para>若重写此方法，则建议在开头或结尾调用基类的实现。</para>
 		/// </remarks>
 		protected virtual void OnPanel3Changed(CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e)
-		{if((object)e.OldValue!=null)
+		{if(e.OldValue!=null)
 			{((System.Windows.Forms.DataGridViewBand)e.OldValue).Dispose();
-			}if((object)e.NewValue!=null)
+			}if(e.NewValue!=null)
 			{HasDataGridView=true;
 				if(!e.NewValue.IsInited)e.NewValue.Init(false,(CN.Common.IClient)this.DataGridView, "Panel3");
 			}
@@ -905,9 +905,9 @@ namespace DORLADOR.FA.FAMk.Base
 		/// <para>若重写此方法，则建议在开头或结尾调用基类的实现。</para>
 		/// </remarks>
 		protected virtual void OnPanel4Changed(CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e)
-		{if((object)e.OldValue!=null)
+		{if(e.OldValue!=null)
 			{((System.Windows.Forms.DataGridViewBand)e.OldValue).Dispose();
-			}if((object)e.NewValue!=null)
+			}if(e.NewValue!=null)
 			{HasDataGridView=true;
 				if(!e.NewValue.IsInited)e.NewValue.Init(false,(CN.Common.IClient)this.DataGridView, "Panel4");
 			}
@@ -963,9 +963,9 @@ namespace DORLADOR.FA.FAMk.Base
 		/// <para>若重写此方法，则建议在开头或结尾调用基类的实现。</para>
 		/// </remarks>
 		protected virtual void OnPanel5Changed(CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e)
-		{if((object)e.OldValue!=null)
+		{if(e.OldValue!=null)
 			{((System.Windows.Forms.DataGridViewBand)e.OldValue).Dispose();
-			}if((object)e.NewValue!=null)
+			}if(e.NewValue!=null)
 			{HasDataGridView=true;
 				if(!e.NewValue.IsInited)e.NewValue.Init(false,(CN.Common.IClient)this.DataGridView, "Panel5");
 			}
@@ -1021,9 +1021,9 @@ namespace DORLADOR.FA.FAMk.Base
 		/// <para>若重写此方法，则建议在开头或结尾调用基类的实现。</para>
 		/// </remarks>
 		protected virtual void OnPanel6Changed(CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e)
-		{if((object)e.OldValue!=null)
+		{if(e.OldValue!=null)
 			{((System.Windows.Forms.DataGridViewBand)e.OldValue).Dispose();
-			}if((object)e.NewValue!=null)
+			}if(e.NewValue!=null)
 			{HasDataGridView=true;
 				if(!e.NewValue.IsInited)e.NewValue.Init(false,(CN.Common.IClient)this.DataGridView, "Panel6");
 			}
@@ -1079,9 +1079,9 @@ namespace DORLADOR.FA.FAMk.Base
 		/// <para>若重写此方法，则建议在开头或结尾调用基类的实现。</para>
 		/// </remarks>
 		protected virtual void OnPanel7Changed(CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e)
-		{if((object)e.OldValue!=null)
+		{if(e.OldValue!=null)
 			{((System.Windows.Forms.DataGridViewBand)e.OldValue).Dispose();
-			}if((object)e.NewValue!=null)
+			}if(e.NewValue!=null)
 			{HasDataGridView=true;
 				if(!e.NewValue.IsInited)e.NewValue.Init(false,(CN.Common.IClient)this.DataGridView, "Panel7");
 			}
@@ -1136,9 +1136,9 @@ namespace DORLADOR.FA.FAMk.Base
 		/// <para>若重写此方法，则建议在开头或结尾调用基类的实现。</para>
 		/// </remarks>
 		protected virtual void OnPanel11Changed(CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e)
-		{if((object)e.OldValue!=null)
+		{if(e.OldValue!=null)
 			{((System.Windows.Forms.DataGridViewBand)e.OldValue).Dispose();
-			}if((object)e.NewValue!=null)
+			}if(e.NewValue!=null)
 			{HasPanel1=true;
 				// Panel11 is initialised with Panel1 as its client, not with the grid. HasPanel1
 				// is set to true just before this so that Panel1 is not null. If Panel1 is absent,
@@ -1196,9 +1196,9 @@ namespace DORLADOR.FA.FAMk.Base
 		/// <para>若重写此方法，则建议在开头或结尾调用基类的实现。</para>
 		/// </remarks>
 		protected virtual void OnPanel12Changed(CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e)
-		{if((object)e.OldValue!=null)
+		{if(e.OldValue!=null)
 			{((System.Windows.Forms.DataGridViewBand)e.OldValue).Dispose();
-			}if((object)e.NewValue!=null)
+			}if(e.NewValue!=null)
 			{HasPanel1=true;
 				// Like Panel11, Panel12 hangs under Panel1. Setting it forces Panel1 into
 				// existence first, so turning Panel12 on also turns Panel1 on. Turning Panel12 off
@@ -1256,9 +1256,9 @@ namespace DORLADOR.FA.FAMk.Base
 		/// <para>若重写此方法，则建议在开头或结尾调用基类的实现。</para>
 		/// </remarks>
 		protected virtual void OnPanel13Changed(CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e)
-		{if((object)e.OldValue!=null)
+		{if(e.OldValue!=null)
 			{((System.Windows.Forms.DataGridViewBand)e.OldValue).Dispose();
-			}if((object)e.NewValue!=null)
+			}if(e.NewValue!=null)
 			{HasPanel1=true;
 				// Panel13 is also a child of Panel1. The HasPanel1 assignment above must stay
 				// before this Init call, or the cast would pass a null client.

@@ -196,12 +196,12 @@ namespace DORLADOR.FA.FAMm.Base {
     /// </summary>
     protected virtual void OnSTATUSChanged(CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewLinkColumn> e)
     {
-      if((object)e.OldValue != null) {
+      if(e.OldValue != null) {
         this.DataGridView.Columns.Remove(e.OldValue);
         e.OldValue.Dispose();
       }
 
-      if((object)e.NewValue != null) {
+      if(e.NewValue != null) {
         // Turning a column on also ensures the hosting grid exists. After this line DataGridView
         // is not null for the Init cast and the Columns.Add that follow. Columns.Add puts the
         // column at the end, so the display order follows the order in which columns were switched
@@ -240,12 +240,12 @@ namespace DORLADOR.FA.FAMm.Base {
 
     protected virtual void OnLXMCChanged(CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e)
     {
-      if((object)e.OldValue != null) {
+      if(e.OldValue != null) {
         this.DataGridView.Columns.Remove(e.OldValue);
         e.OldValue.Dispose();
       }
 
-      if((object)e.NewValue != null) {
+      if(e.NewValue != null) {
         this.HasDataGridView = true;
         if(!e.NewValue.IsInited) e.NewValue.Init(false, (CN.Common.IClient)this.DataGridView, "LXMC");
         this.DataGridView.Columns.Add(e.NewValue);
@@ -334,12 +334,12 @@ namespace DORLADOR.FA.FAMm.Base {
 
     protected virtual void OnDRAFTIDCARDChanged(CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e)
     {
-      if((object)e.OldValue != null) {
+      if(e.OldValue != null) {
         this.DataGridView.Columns.Remove(e.OldValue);
         e.OldValue.Dispose();
       }
 
-      if((object)e.NewValue != null) {
+      if(e.NewValue != null) {
         this.HasDataGridView = true;
         if(!e.NewValue.IsInited) e.NewValue.Init(false, (CN.Common.IClient)this.DataGridView, "DRAFTIDCARD");
         this.DataGridView.Columns.Add(e.NewValue);
@@ -371,12 +371,12 @@ namespace DORLADOR.FA.FAMm.Base {
 
     protected virtual void OnDEPCDIRChanged(CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e)
     {
-      if((object)e.OldValue != null) {
+      if(e.OldValue != null) {
         this.DataGridView.Columns.Remove(e.OldValue);
         e.OldValue.Dispose();
       }
 
-      if((object)e.NewValue != null) {
+      if(e.NewValue != null) {
         this.HasDataGridView = true;
         if(!e.NewValue.IsInited) e.NewValue.Init(false, (CN.Common.IClient)this.DataGridView, "DEPCDIR");
         this.DataGridView.Columns.Add(e.NewValue);
@@ -408,12 +408,12 @@ namespace DORLADOR.FA.FAMm.Base {
 
     protected virtual void OnDEPTITLEChanged(CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e)
     {
-      if((object)e.OldValue != null) {
+      if(e.OldValue != null) {
         this.DataGridView.Columns.Remove(e.OldValue);
         e.OldValue.Dispose();
       }
 
-      if((object)e.NewValue != null) {
+      if(e.NewValue != null) {
         this.HasDataGridView = true;
         if(!e.NewValue.IsInited) e.NewValue.Init(false, (CN.Common.IClient)this.DataGridView, "DEPTITLE");
         this.DataGridView.Columns.Add(e.NewValue);
@@ -458,13 +458,13 @@ namespace DORLADOR.FA.FAMm.Base {
     /// </summary>
     protected virtual void OnPanel1Changed(CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e)
     {
-      if((object)e.OldValue != null) {
+      if(e.OldValue != null) {
         // Removing a panel disposes it, but its child columns keep their fields and are not
         // cleared here. A child inited against the old panel still refers to the disposed object.
         e.OldValue.Dispose();
       }
 
-      if((object)e.NewValue != null) {
+      if(e.NewValue != null) {
         this.HasDataGridView = true;
         if(!e.NewValue.IsInited) e.NewValue.Init(false, (CN.Common.IClient)this.DataGridView, "Panel1");
       }
@@ -495,11 +495,11 @@ namespace DORLADOR.FA.FAMm.Base {
 
     protected virtual void OnPanel2Changed(CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e)
     {
-      if((object)e.OldValue != null) {
+      if(e.OldValue != null) {
         e.OldValue.Dispose();
       }
 
-      if((object)e.NewValue != null) {
+      if(e.NewValue != null) {
         this.HasDataGridView = true;
         if(!e.NewValue.IsInited) e.NewValue.Init(false, (CN.Common.IClient)this.DataGridView, "Panel2");
       }
@@ -530,11 +530,11 @@ namespace DORLADOR.FA.FAMm.Base {
 
     protected virtual void OnPanel3Changed(CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e)
     {
-      if((object)e.OldValue != null) {
+      if(e.OldValue != null) {
         e.OldValue.Dispose();
       }
 
-      if((object)e.NewValue != null) {
+      if(e.NewValue != null) {
         this.HasDataGridView = true;
         if(!e.NewValue.IsInited) e.NewValue.Init(false, (CN.Common.IClient)this.DataGridView, "Panel3");
       }
@@ -569,11 +569,11 @@ namespace DORLADOR.FA.FAMm.Base {
 
     protected virtual void OnPanel11Changed(CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e)
     {
-      if((object)e.OldValue != null) {
+      if(e.OldValue != null) {
         e.OldValue.Dispose();
       }
 
-      if((object)e.NewValue != null) {
+      if(e.NewValue != null) {
         // Setting a child forces its parent panel into existence first, so Panel1 is not null when
         // the cast below reads it. Assigning Panel11 on a grid with no Panel1 creates Panel1 as
         // well and raises Panel1Changed before the child is inited.
@@ -607,11 +607,11 @@ namespace DORLADOR.FA.FAMm.Base {
 
     protected virtual void OnPanel12Changed(CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e)
     {
-      if((object)e.OldValue != null) {
+      if(e.OldValue != null) {
         e.OldValue.Dispose();
       }
 
-      if((object)e.NewValue != null) {
+      if(e.NewValue != null) {
         this.HasPanel1 = true;
         if(!e.NewValue.IsInited) e.NewValue.Init(false, (CN.Common.IClient)this.Panel1, "Panel12");
       }
@@ -642,11 +642,11 @@ namespace DORLADOR.FA.FAMm.Base {
 
     protected virtual void OnPanel13Changed(CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e)
     {
-      if((object)e.OldValue != null) {
+      if(e.OldValue != null) {
         e.OldValue.Dispose();
       }
 
-      if((object)e.NewValue != null) {
+      if(e.NewValue != null) {
         this.HasPanel1 = true;
         if(!e.NewValue.IsInited) e.NewValue.Init(false, (CN.Common.IClient)this.Panel1, "Panel13");
       }
@@ -677,11 +677,11 @@ namespace DORLADOR.FA.FAMm.Base {
 
     protected virtual void OnPanel14Changed(CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e)
     {
-      if((object)e.OldValue != null) {
+      if(e.OldValue != null) {
         e.OldValue.Dispose();
       }
 
-      if((object)e.NewValue != null) {
+      if(e.NewValue != null) {
         this.HasPanel1 = true;
         if(!e.NewValue.IsInited) e.NewValue.Init(false, (CN.Common.IClient)this.Panel1, "Panel14");
       }
@@ -712,11 +712,11 @@ namespace DORLADOR.FA.FAMm.Base {
 
     protected virtual void OnPanel111Changed(CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e)
     {
-      if((object)e.OldValue != null) {
+      if(e.OldValue != null) {
         e.OldValue.Dispose();
       }
 
-      if((object)e.NewValue != null) {
+      if(e.NewValue != null) {
         // The parent chain cascades. Turning on Panel111 sets HasPanel11, and that in turn sets
         // HasPanel1, so a single assignment can raise three Changed events, innermost parent
         // first.

@@ -54,12 +54,12 @@ public partial class DocEditPanel : FormEditPanel
     protected virtual void OnCDIR_labelChanged(PropertyChangeArgs<AyLabel> e)
     {
         // A null old value means the slot was empty, so there is nothing to dispose.
-        if ((object)e.OldValue != null)
+        if (e.OldValue != null)
         {
             e.OldValue.Dispose();
         }
         // When the new value is null the slot is simply left empty after the old part is disposed.
-        if ((object)e.NewValue != null)
+        if (e.NewValue != null)
         {
             // Init runs only for a part that reports it is not yet initialised. A part prepared
             // elsewhere keeps its existing setup. The string passed in is this slot's name.
@@ -113,11 +113,11 @@ public partial class DocEditPanel : FormEditPanel
     public event PropertyChangeHandler<AySelectTextBox>      CDIRChanged;
     protected virtual void OnCDIRChanged(PropertyChangeArgs<AySelectTextBox>       e)
     {
-        if ((object)e.OldValue != null)
+        if (e.OldValue != null)
         {
             e.OldValue.Dispose();
         }
-        if ((object)e.NewValue != null)
+        if (e.NewValue != null)
         {
             // Init receives "CDIR", the same name as the property, so the slot can be identified
             // by name.
@@ -254,11 +254,11 @@ public partial class DocEditPanel : FormEditPanel
     /// </summary>
     protected virtual void OnTITLE_labelChanged(PropertyChangeArgs<AyLabel> e)
     {
-        if ((object)e.OldValue != null)
+        if (e.OldValue != null)
         {
             e.OldValue.Dispose();
         }
-        if ((object)e.NewValue != null)
+        if (e.NewValue != null)
         {
             if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "TITLE_label");
         }
@@ -298,11 +298,11 @@ public partial class DocEditPanel : FormEditPanel
     /// </summary>
     protected virtual void OnTITLEChanged(PropertyChangeArgs<AySelectTextBox>       e)
     {
-        if ((object)e.OldValue != null)
+        if (e.OldValue != null)
         {
             e.OldValue.Dispose();
         }
-        if ((object)e.NewValue != null)
+        if (e.NewValue != null)
         {
             if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "TITLE");
         }
@@ -386,11 +386,11 @@ public partial class DocEditPanel : FormEditPanel
     /// </summary>
     protected virtual void OnSCRIPT_labelChanged(PropertyChangeArgs<AyLabel> e)
     {
-        if ((object)e.OldValue != null)
+        if (e.OldValue != null)
         {
             e.OldValue.Dispose();
         }
-        if ((object)e.NewValue != null)
+        if (e.NewValue != null)
         {
             if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "SCRIPT_label");
         }
@@ -434,11 +434,11 @@ public partial class DocEditPanel : FormEditPanel
     /// </summary>
     protected virtual void OnSCRIPTChanged(PropertyChangeArgs<AyMulTextBox>       e)
     {
-        if ((object)e.OldValue != null)
+        if (e.OldValue != null)
         {
             e.OldValue.Dispose();
         }
-        if ((object)e.NewValue != null)
+        if (e.NewValue != null)
         {
             if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "SCRIPT");
         }
@@ -525,11 +525,11 @@ public partial class DocEditPanel : FormEditPanel
     /// </summary>
     protected virtual void OnTYPE_labelChanged(PropertyChangeArgs<AyLabel> e)
     {
-        if ((object)e.OldValue != null)
+        if (e.OldValue != null)
         {
             e.OldValue.Dispose();
         }
-        if ((object)e.NewValue != null)
+        if (e.NewValue != null)
         {
             if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "TYPE_label");
         }
@@ -569,11 +569,11 @@ public partial class DocEditPanel : FormEditPanel
     /// </summary>
     protected virtual void OnTYPEChanged(PropertyChangeArgs<AySelectTextBox>       e)
     {
-        if ((object)e.OldValue != null)
+        if (e.OldValue != null)
         {
             e.OldValue.Dispose();
         }
-        if ((object)e.NewValue != null)
+        if (e.NewValue != null)
         {
             if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "TYPE");
         }
@@ -614,11 +614,11 @@ public partial class DocEditPanel : FormEditPanel
     public event PropertyChangeHandler<AyLabel> TYPE_tailerChanged;
     protected virtual void OnTYPE_tailerChanged(PropertyChangeArgs<AyLabel> e)
     {
-        if ((object)e.OldValue != null)
+        if (e.OldValue != null)
         {
             e.OldValue.Dispose();
         }
-        if ((object)e.NewValue != null)
+        if (e.NewValue != null)
         {
             // The tailer is initialised under its own name, "TYPE_tailer", separate from
             // "TYPE_label".
@@ -704,11 +704,11 @@ public partial class DocEditPanel : FormEditPanel
     public event PropertyChangeHandler<AyLabel> BLSJ_labelChanged;
     protected virtual void OnBLSJ_labelChanged(PropertyChangeArgs<AyLabel> e)
     {
-        if ((object)e.OldValue != null)
+        if (e.OldValue != null)
         {
             e.OldValue.Dispose();
         }
-        if ((object)e.NewValue != null)
+        if (e.NewValue != null)
         {
             if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "BLSJ_label");
         }
@@ -752,11 +752,11 @@ public partial class DocEditPanel : FormEditPanel
     /// </summary>
     protected virtual void OnBLSJChanged(PropertyChangeArgs<DateBox>       e)
     {
-        if ((object)e.OldValue != null)
+        if (e.OldValue != null)
         {
             e.OldValue.Dispose();
         }
-        if ((object)e.NewValue != null)
+        if (e.NewValue != null)
         {
             if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "BLSJ");
         }
@@ -844,11 +844,11 @@ public partial class DocEditPanel : FormEditPanel
     /// </summary>
     protected virtual void OnBILLCODE_labelChanged(PropertyChangeArgs<AyLabel> e)
     {
-        if ((object)e.OldValue != null)
+        if (e.OldValue != null)
         {
             e.OldValue.Dispose();
         }
-        if ((object)e.NewValue != null)
+        if (e.NewValue != null)
         {
             if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "BILLCODE_label");
         }
@@ -888,11 +888,11 @@ public partial class DocEditPanel : FormEditPanel
     /// </summary>
     protected virtual void OnBILLCODEChanged(PropertyChangeArgs<AySelectTextBox>       e)
     {
-        if ((object)e.OldValue != null)
+        if (e.OldValue != null)
         {
             e.OldValue.Dispose();
         }
-        if ((object)e.NewValue != null)
+        if (e.NewValue != null)
         {
             if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "BILLCODE");
         }
@@ -976,11 +976,11 @@ public partial class DocEditPanel : FormEditPanel
     /// </summary>
     protected virtual void OnJHBH_labelChanged(PropertyChangeArgs<AyLabel> e)
     {
-        if ((object)e.OldValue != null)
+        if (e.OldValue != null)
         {
             e.OldValue.Dispose();
         }
-        if ((object)e.NewValue != null)
+        if (e.NewValue != null)
         {
             if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "JHBH_label");
         }

@@ -10,12 +10,12 @@ namespace DORLADOR.FA.FAMo.Base
         {
             // Replacing a header panel disposes the old one, but the columns that were initialized
             // under it still hold whatever reference Init gave them.
-            if ((object)e.OldValue != null)
+            if (e.OldValue != null)
             {
                 e.OldValue.Dispose();
             }
 
-            if ((object)e.NewValue != null)
+            if (e.NewValue != null)
             {
                 // Panel23 is made to exist before Init reads it as the parent. If this line is
                 // removed, Init gets whatever Panel23 holds at that moment, which may be null when
@@ -87,7 +87,7 @@ namespace DORLADOR.FA.FAMo.Base
 
         protected virtual void OnS8Changed(CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e)
         {
-            if ((object)e.OldValue != null)
+            if (e.OldValue != null)
             {
                 // S columns are the only ones added to DataGridView.Columns, so they must be taken
                 // out of the grid before Dispose. Otherwise the grid would keep a disposed column.
@@ -97,7 +97,7 @@ namespace DORLADOR.FA.FAMo.Base
                 e.OldValue.Dispose();
             }
 
-            if ((object)e.NewValue != null)
+            if (e.NewValue != null)
             {
                 // The parent header panel must exist before Init runs, because Init receives
                 // Panel231 as its parent. Setting HasPanel231 builds that panel if it is missing,
@@ -153,12 +153,12 @@ namespace DORLADOR.FA.FAMo.Base
         /// </summary>
         protected virtual void OnPanel241Changed(CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e)
         {
-            if ((object)e.OldValue != null)
+            if (e.OldValue != null)
             {
                 e.OldValue.Dispose();
             }
 
-            if ((object)e.NewValue != null)
+            if (e.NewValue != null)
             {
                 HasPanel24 = true;
 
@@ -200,14 +200,14 @@ namespace DORLADOR.FA.FAMo.Base
 
         protected virtual void OnS9Changed(CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e)
         {
-            if ((object)e.OldValue != null)
+            if (e.OldValue != null)
             {
                 // The old S9 column leaves the grid before it is disposed.
                 DataGridView.Columns.Remove(e.OldValue);
                 e.OldValue.Dispose();
             }
 
-            if ((object)e.NewValue != null)
+            if (e.NewValue != null)
             {
                 // Switching S9 on implies Panel241 and Panel24 as well. Removing S9 leaves both
                 // panels alive.
@@ -256,12 +256,12 @@ namespace DORLADOR.FA.FAMo.Base
         /// </summary>
         protected virtual void OnPanel251Changed(CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e)
         {
-            if ((object)e.OldValue != null)
+            if (e.OldValue != null)
             {
                 e.OldValue.Dispose();
             }
 
-            if ((object)e.NewValue != null)
+            if (e.NewValue != null)
             {
                 HasPanel25 = true;
 
@@ -303,14 +303,14 @@ namespace DORLADOR.FA.FAMo.Base
 
         protected virtual void OnS10Changed(CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e)
         {
-            if ((object)e.OldValue != null)
+            if (e.OldValue != null)
             {
                 // The old S10 column leaves the grid before it is disposed.
                 DataGridView.Columns.Remove(e.OldValue);
                 e.OldValue.Dispose();
             }
 
-            if ((object)e.NewValue != null)
+            if (e.NewValue != null)
             {
                 // This builds Panel251 and Panel25, if they are missing, before S10 is initialized
                 // under Panel251.
@@ -359,12 +359,12 @@ namespace DORLADOR.FA.FAMo.Base
         /// </summary>
         protected virtual void OnPanel31Changed(CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e)
         {
-            if ((object)e.OldValue != null)
+            if (e.OldValue != null)
             {
                 e.OldValue.Dispose();
             }
 
-            if ((object)e.NewValue != null)
+            if (e.NewValue != null)
             {
                 HasPanel3 = true;
 
@@ -406,12 +406,12 @@ namespace DORLADOR.FA.FAMo.Base
 
         protected virtual void OnPanel32Changed(CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e)
         {
-            if ((object)e.OldValue != null)
+            if (e.OldValue != null)
             {
                 e.OldValue.Dispose();
             }
 
-            if ((object)e.NewValue != null)
+            if (e.NewValue != null)
             {
                 // Panel31, Panel32 and Panel33 all sit under Panel3. Only the first of them that
                 // appears actually creates Panel3, because HasPanel3 returns early once it is
@@ -457,12 +457,12 @@ namespace DORLADOR.FA.FAMo.Base
 
         protected virtual void OnPanel33Changed(CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e)
         {
-            if ((object)e.OldValue != null)
+            if (e.OldValue != null)
             {
                 e.OldValue.Dispose();
             }
 
-            if ((object)e.NewValue != null)
+            if (e.NewValue != null)
             {
                 HasPanel3 = true;
 
@@ -508,12 +508,12 @@ namespace DORLADOR.FA.FAMo.Base
         /// </summary>
         protected virtual void OnPanel311Changed(CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e)
         {
-            if ((object)e.OldValue != null)
+            if (e.OldValue != null)
             {
                 e.OldValue.Dispose();
             }
 
-            if ((object)e.NewValue != null)
+            if (e.NewValue != null)
             {
                 HasPanel31 = true;
 
@@ -555,14 +555,14 @@ namespace DORLADOR.FA.FAMo.Base
 
         protected virtual void OnS11Changed(CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e)
         {
-            if ((object)e.OldValue != null)
+            if (e.OldValue != null)
             {
                 // The old S11 column leaves the grid before it is disposed.
                 DataGridView.Columns.Remove(e.OldValue);
                 e.OldValue.Dispose();
             }
 
-            if ((object)e.NewValue != null)
+            if (e.NewValue != null)
             {
                 // The S11 chain is S11, then Panel311, then Panel31, then Panel3. Each step is
                 // created on demand from the one below.
@@ -608,12 +608,12 @@ namespace DORLADOR.FA.FAMo.Base
 
         protected virtual void OnPanel321Changed(CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e)
         {
-            if ((object)e.OldValue != null)
+            if (e.OldValue != null)
             {
                 e.OldValue.Dispose();
             }
 
-            if ((object)e.NewValue != null)
+            if (e.NewValue != null)
             {
                 HasPanel32 = true;
 
@@ -655,14 +655,14 @@ namespace DORLADOR.FA.FAMo.Base
 
         protected virtual void OnS12Changed(CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e)
         {
-            if ((object)e.OldValue != null)
+            if (e.OldValue != null)
             {
                 // The old S12 column leaves the grid before it is disposed.
                 DataGridView.Columns.Remove(e.OldValue);
                 e.OldValue.Dispose();
             }
 
-            if ((object)e.NewValue != null)
+            if (e.NewValue != null)
             {
                 // The S12 chain is S12, then Panel321, then Panel32, then Panel3. The top panel is
                 // shared with S11 and S13.
@@ -708,12 +708,12 @@ namespace DORLADOR.FA.FAMo.Base
 
         protected virtual void OnPanel331Changed(CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e)
         {
-            if ((object)e.OldValue != null)
+            if (e.OldValue != null)
             {
                 e.OldValue.Dispose();
             }
 
-            if ((object)e.NewValue != null)
+            if (e.NewValue != null)
             {
                 HasPanel33 = true;
 
@@ -754,14 +754,14 @@ namespace DORLADOR.FA.FAMo.Base
 
         protected virtual void OnS13Changed(CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e)
         {
-            if ((object)e.OldValue != null)
+            if (e.OldValue != null)
             {
                 // The old S13 column leaves the grid before it is disposed.
                 DataGridView.Columns.Remove(e.OldValue);
                 e.OldValue.Dispose();
             }
 
-            if ((object)e.NewValue != null)
+            if (e.NewValue != null)
             {
                 // The S13 chain is S13, then Panel331, then Panel33, then Panel3.
                 HasPanel331 = true;
@@ -806,12 +806,12 @@ namespace DORLADOR.FA.FAMo.Base
 
         protected virtual void OnPanel41Changed(CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e)
         {
-            if ((object)e.OldValue != null)
+            if (e.OldValue != null)
             {
                 e.OldValue.Dispose();
             }
 
-            if ((object)e.NewValue != null)
+            if (e.NewValue != null)
             {
                 // Panel41 to Panel44 share Panel4 as their parent, in the same way that Panel31 to
                 // Panel33 share Panel3.
@@ -855,12 +855,12 @@ namespace DORLADOR.FA.FAMo.Base
 
         protected virtual void OnPanel42Changed(CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e)
         {
-            if ((object)e.OldValue != null)
+            if (e.OldValue != null)
             {
                 e.OldValue.Dispose();
             }
 
-            if ((object)e.NewValue != null)
+            if (e.NewValue != null)
             {
                 HasPanel4 = true;
 
@@ -902,12 +902,12 @@ namespace DORLADOR.FA.FAMo.Base
 
         protected virtual void OnPanel43Changed(CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e)
         {
-            if ((object)e.OldValue != null)
+            if (e.OldValue != null)
             {
                 e.OldValue.Dispose();
             }
 
-            if ((object)e.NewValue != null)
+            if (e.NewValue != null)
             {
                 HasPanel4 = true;
 
@@ -949,12 +949,12 @@ namespace DORLADOR.FA.FAMo.Base
 
         protected virtual void OnPanel44Changed(CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e)
         {
-            if ((object)e.OldValue != null)
+            if (e.OldValue != null)
             {
                 e.OldValue.Dispose();
             }
 
-            if ((object)e.NewValue != null)
+            if (e.NewValue != null)
             {
                 HasPanel4 = true;
 
@@ -1000,12 +1000,12 @@ namespace DORLADOR.FA.FAMo.Base
         /// </summary>
         protected virtual void OnPanel411Changed(CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e)
         {
-            if ((object)e.OldValue != null)
+            if (e.OldValue != null)
             {
                 e.OldValue.Dispose();
             }
 
-            if ((object)e.NewValue != null)
+            if (e.NewValue != null)
             {
                 HasPanel41 = true;
 

@@ -350,11 +350,11 @@ namespace DORLADOR.FA.FAMp.Ac
         public event CN.Common.PropertyChangeHandler<CN.Common.AyLabel> CDIR_labelChanged;
         protected virtual void OnCDIR_labelChanged(CN.Common.PropertyChangeArgs<CN.Common.AyLabel> e)
         {
-            if ((object)e.OldValue != null)
+            if (e.OldValue != null)
             {
                 e.OldValue.Dispose();
             }
-            if ((object)e.NewValue != null)
+            if (e.NewValue != null)
             {
                 if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "CDIR_label");
             }
@@ -402,11 +402,11 @@ namespace DORLADOR.FA.FAMp.Ac
         /// </summary>
         protected virtual void OnCDIRChanged(CN.Common.PropertyChangeArgs<CN.Common.AySelectTextBox> e)
         {
-            if ((object)e.OldValue != null)
+            if (e.OldValue != null)
             {
                 e.OldValue.Dispose();
             }
-            if ((object)e.NewValue != null)
+            if (e.NewValue != null)
             {
                 if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "CDIR");
             }
@@ -488,11 +488,11 @@ namespace DORLADOR.FA.FAMp.Ac
         public event CN.Common.PropertyChangeHandler<CN.Common.AyLabel> TITLE_labelChanged;
         protected virtual void OnTITLE_labelChanged(CN.Common.PropertyChangeArgs<CN.Common.AyLabel> e)
         {
-            if ((object)e.OldValue != null)
+            if (e.OldValue != null)
             {
                 e.OldValue.Dispose();
             }
-            if ((object)e.NewValue != null)
+            if (e.NewValue != null)
             {
                 if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "TITLE_label");
             }
@@ -537,11 +537,11 @@ namespace DORLADOR.FA.FAMp.Ac
         /// </summary>
         protected virtual void OnTITLEChanged(CN.Common.PropertyChangeArgs<CN.Common.AySelectTextBox> e)
         {
-            if ((object)e.OldValue != null)
+            if (e.OldValue != null)
             {
                 e.OldValue.Dispose();
             }
-            if ((object)e.NewValue != null)
+            if (e.NewValue != null)
             {
                 if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "TITLE");
             }
@@ -629,11 +629,11 @@ namespace DORLADOR.FA.FAMp.Ac
         public event CN.Common.PropertyChangeHandler<CN.Common.AyLabel> MESSAGE_labelChanged;
         protected virtual void OnMESSAGE_labelChanged(CN.Common.PropertyChangeArgs<CN.Common.AyLabel> e)
         {
-            if ((object)e.OldValue != null)
+            if (e.OldValue != null)
             {
                 e.OldValue.Dispose();
             }
-            if ((object)e.NewValue != null)
+            if (e.NewValue != null)
             {
                 if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "MESSAGE_label");
             }
@@ -682,11 +682,11 @@ namespace DORLADOR.FA.FAMp.Ac
         /// </summary>
         protected virtual void OnMESSAGEChanged(CN.Common.PropertyChangeArgs<CN.Common.AyMulTextBox> e)
         {
-            if ((object)e.OldValue != null)
+            if (e.OldValue != null)
             {
                 e.OldValue.Dispose();
             }
-            if ((object)e.NewValue != null)
+            if (e.NewValue != null)
             {
                 if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "MESSAGE");
             }
@@ -696,7 +696,7 @@ namespace DORLADOR.FA.FAMp.Ac
             // The base handling runs first, so any menu work added here sees the strip after the
             // base has processed it.
             base.OnMenuStripChanged(e);
-            if ((object)e.NewValue != null)
+            if (e.NewValue != null)
             {
             }
         }

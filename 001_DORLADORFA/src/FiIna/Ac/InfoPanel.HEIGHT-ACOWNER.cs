@@ -12,11 +12,11 @@ namespace DORLADOR.FA.FiIna.Ac
         /// </summary>
         protected virtual void OnHEIGHTChanged(CN.Common.PropertyChangeArgs<CN.Common.AySelectTextBox> e)
         {
-            if ((object)e.OldValue != null)
+            if (e.OldValue != null)
             {
                 ((global::System.ComponentModel.Component)e.OldValue).Dispose();
             }
-            if ((object)e.NewValue != null)
+            if (e.NewValue != null)
             {
                 // The empty argument array means no extra arguments are passed to Init. The first
                 // argument is always false in every hook of this panel.
@@ -150,10 +150,10 @@ namespace DORLADOR.FA.FiIna.Ac
         /// </summary>
         protected virtual void OnTHICK_labelChanged(CN.Common.PropertyChangeArgs<CN.Common.AyLabel> e)
         {
-            if ((object)e.OldValue != null) {
+            if (e.OldValue != null) {
                 ((global::System.ComponentModel.Component)e.OldValue).Dispose();
             }
-            if ((object)e.NewValue != null) {
+            if (e.NewValue != null) {
                 // The label is bound under "THICK_label", separate from the row item and the
                 // input. Each of the three parts of a field is initialised and disposed
                 // independently, so clearing one leaves the other two in place.
@@ -204,11 +204,11 @@ namespace DORLADOR.FA.FiIna.Ac
         /// </summary>
         protected virtual void OnTHICKChanged(CN.Common.PropertyChangeArgs<CN.Common.AySelectTextBox> e)
         {
-            if ((object)e.OldValue != null)
+            if (e.OldValue != null)
             {
                 ((global::System.ComponentModel.Component)e.OldValue).Dispose();
             }
-            if ((object)e.NewValue != null)
+            if (e.NewValue != null)
             {
                 if (!e.NewValue.IsInited) e.NewValue.Init(false, (CN.Common.IClient)this, "THICK", global::System.Array.Empty<global::System.Object>());
             }
@@ -292,10 +292,10 @@ namespace DORLADOR.FA.FiIna.Ac
         public event CN.Common.PropertyChangeHandler<CN.Common.AyLabel> FONT_labelChanged;
         protected virtual void OnFONT_labelChanged(CN.Common.PropertyChangeArgs<CN.Common.AyLabel> e)
         {
-            if ((object)e.OldValue != null) {
+            if (e.OldValue != null) {
                 ((global::System.ComponentModel.Component)e.OldValue).Dispose();
             }
-            if ((object)e.NewValue != null) {
+            if (e.NewValue != null) {
                 if (!e.NewValue.IsInited) e.NewValue.Init(false, (CN.Common.IClient)this, "FONT_label", global::System.Array.Empty<global::System.Object>());
             }
 
@@ -343,11 +343,11 @@ namespace DORLADOR.FA.FiIna.Ac
         /// </summary>
         protected virtual void OnFONTChanged(CN.Common.PropertyChangeArgs<CN.Common.AyMulTextBox> e)
         {
-            if ((object)e.OldValue != null)
+            if (e.OldValue != null)
             {
                 ((global::System.ComponentModel.Component)e.OldValue).Dispose();
             }
-            if ((object)e.NewValue != null)
+            if (e.NewValue != null)
             {
                 if (!e.NewValue.IsInited) e.NewValue.Init(false, (CN.Common.IClient)this, "FONT", global::System.Array.Empty<global::System.Object>());
             }
@@ -431,10 +431,10 @@ namespace DORLADOR.FA.FiIna.Ac
         public event CN.Common.PropertyChangeHandler<CN.Common.AyLabel> FORECOLOR_labelChanged;
         protected virtual void OnFORECOLOR_labelChanged(CN.Common.PropertyChangeArgs<CN.Common.AyLabel> e)
         {
-            if ((object)e.OldValue != null) {
+            if (e.OldValue != null) {
                 ((global::System.ComponentModel.Component)e.OldValue).Dispose();
             }
-            if ((object)e.NewValue != null) {
+            if (e.NewValue != null) {
                 if (!e.NewValue.IsInited) e.NewValue.Init(false, (CN.Common.IClient)this, "FORECOLOR_label", global::System.Array.Empty<global::System.Object>());
             }
 
@@ -476,11 +476,11 @@ namespace DORLADOR.FA.FiIna.Ac
         /// </summary>
         protected virtual void OnFORECOLORChanged(CN.Common.PropertyChangeArgs<CN.Common.AySelectTextBox> e)
         {
-            if ((object)e.OldValue != null)
+            if (e.OldValue != null)
             {
                 ((global::System.ComponentModel.Component)e.OldValue).Dispose();
             }
-            if ((object)e.NewValue != null)
+            if (e.NewValue != null)
             {
                 if (!e.NewValue.IsInited) e.NewValue.Init(false, (CN.Common.IClient)this, "FORECOLOR", global::System.Array.Empty<global::System.Object>());
             }
@@ -564,10 +564,10 @@ namespace DORLADOR.FA.FiIna.Ac
         public event CN.Common.PropertyChangeHandler<CN.Common.AyLabel> BACKCOLOR_labelChanged;
         protected virtual void OnBACKCOLOR_labelChanged(CN.Common.PropertyChangeArgs<CN.Common.AyLabel> e)
         {
-            if ((object)e.OldValue != null) {
+            if (e.OldValue != null) {
                 ((global::System.ComponentModel.Component)e.OldValue).Dispose();
             }
-            if ((object)e.NewValue != null) {
+            if (e.NewValue != null) {
                 if (!e.NewValue.IsInited) e.NewValue.Init(false, (CN.Common.IClient)this, "BACKCOLOR_label", global::System.Array.Empty<global::System.Object>());
             }
 
@@ -606,11 +606,11 @@ namespace DORLADOR.FA.FiIna.Ac
         public event CN.Common.PropertyChangeHandler<CN.Common.AySelectTextBox> BACKCOLORChanged;
         protected virtual void OnBACKCOLORChanged(CN.Common.PropertyChangeArgs<CN.Common.AySelectTextBox> e)
         {
-            if ((object)e.OldValue != null)
+            if (e.OldValue != null)
             {
                 ((global::System.ComponentModel.Component)e.OldValue).Dispose();
             }
-            if ((object)e.NewValue != null)
+            if (e.NewValue != null)
             {
                 if (!e.NewValue.IsInited) e.NewValue.Init(false, (CN.Common.IClient)this, "BACKCOLOR", global::System.Array.Empty<global::System.Object>());
             }
@@ -694,10 +694,10 @@ namespace DORLADOR.FA.FiIna.Ac
         public event CN.Common.PropertyChangeHandler<CN.Common.AyLabel> IMAGE_labelChanged;
         protected virtual void OnIMAGE_labelChanged(CN.Common.PropertyChangeArgs<CN.Common.AyLabel> e)
         {
-            if ((object)e.OldValue != null) {
+            if (e.OldValue != null) {
                 ((global::System.ComponentModel.Component)e.OldValue).Dispose();
             }
-            if ((object)e.NewValue != null) {
+            if (e.NewValue != null) {
                 if (!e.NewValue.IsInited) e.NewValue.Init(false, (CN.Common.IClient)this, "IMAGE_label", global::System.Array.Empty<global::System.Object>());
             }
 
@@ -740,11 +740,11 @@ namespace DORLADOR.FA.FiIna.Ac
         /// </summary>
         protected virtual void OnIMAGEChanged(CN.Common.PropertyChangeArgs<CN.Common.AySelectTextBox> e)
         {
-            if ((object)e.OldValue != null)
+            if (e.OldValue != null)
             {
                 ((global::System.ComponentModel.Component)e.OldValue).Dispose();
             }
-            if ((object)e.NewValue != null)
+            if (e.NewValue != null)
             {
                 if (!e.NewValue.IsInited) e.NewValue.Init(false, (CN.Common.IClient)this, "IMAGE", global::System.Array.Empty<global::System.Object>());
             }
@@ -828,10 +828,10 @@ namespace DORLADOR.FA.FiIna.Ac
         public event CN.Common.PropertyChangeHandler<CN.Common.AyLabel> BACKIMAGE_labelChanged;
         protected virtual void OnBACKIMAGE_labelChanged(CN.Common.PropertyChangeArgs<CN.Common.AyLabel> e)
         {
-            if ((object)e.OldValue != null) {
+            if (e.OldValue != null) {
                 ((global::System.ComponentModel.Component)e.OldValue).Dispose();
             }
-            if ((object)e.NewValue != null) {
+            if (e.NewValue != null) {
                 if (!e.NewValue.IsInited) e.NewValue.Init(false, (CN.Common.IClient)this, "BACKIMAGE_label", global::System.Array.Empty<global::System.Object>());
             }
 
@@ -870,11 +870,11 @@ namespace DORLADOR.FA.FiIna.Ac
         public event CN.Common.PropertyChangeHandler<CN.Common.AySelectTextBox> BACKIMAGEChanged;
         protected virtual void OnBACKIMAGEChanged(CN.Common.PropertyChangeArgs<CN.Common.AySelectTextBox> e)
         {
-            if ((object)e.OldValue != null)
+            if (e.OldValue != null)
             {
                 ((global::System.ComponentModel.Component)e.OldValue).Dispose();
             }
-            if ((object)e.NewValue != null)
+            if (e.NewValue != null)
             {
                 if (!e.NewValue.IsInited) e.NewValue.Init(false, (CN.Common.IClient)this, "BACKIMAGE", global::System.Array.Empty<global::System.Object>());
             }
@@ -962,10 +962,10 @@ namespace DORLADOR.FA.FiIna.Ac
         public event CN.Common.PropertyChangeHandler<CN.Common.AyLabel> PROPERTY_labelChanged;
         protected virtual void OnPROPERTY_labelChanged(CN.Common.PropertyChangeArgs<CN.Common.AyLabel> e)
         {
-            if ((object)e.OldValue != null) {
+            if (e.OldValue != null) {
                 ((global::System.ComponentModel.Component)e.OldValue).Dispose();
             }
-            if ((object)e.NewValue != null) {
+            if (e.NewValue != null) {
                 if (!e.NewValue.IsInited) e.NewValue.Init(false, (CN.Common.IClient)this, "PROPERTY_label", global::System.Array.Empty<global::System.Object>());
             }
 
@@ -1012,11 +1012,11 @@ namespace DORLADOR.FA.FiIna.Ac
         /// </summary>
         protected virtual void OnPROPERTYChanged(CN.Common.PropertyChangeArgs<CN.Common.FormRichTextBox> e)
         {
-            if ((object)e.OldValue != null)
+            if (e.OldValue != null)
             {
                 ((global::System.ComponentModel.Component)e.OldValue).Dispose();
             }
-            if ((object)e.NewValue != null)
+            if (e.NewValue != null)
             {
                 // NewValue is read through the FormBase type, and Init and IsInited are called on
                 // that. This differs from the other hooks, which call them directly on the field's
