@@ -96,7 +96,7 @@ namespace DORLADOR.FA.BranoDex.Base
 				// Init runs only for a control not yet initialised, so a control set up before
 				// assignment keeps that setup. The string passed must match the property name,
 				// because it is the only name the control receives here.
-				if (!e.NewValue.IsInited) e.NewValue.Init((bool) false, (IClient) this, "Panel0", new object[] { });
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, (IClient) this, "Panel0", new object[] { });
 			}
 		}
 
@@ -176,7 +176,7 @@ namespace DORLADOR.FA.BranoDex.Base
 			{
 				// The name given here matches the property, so renaming the property means
 				// changing this string as well.
-				if (!e.NewValue.IsInited) e.NewValue.Init((bool) false, (IClient) this, "UUID_item", new object[] { });
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, (IClient) this, "UUID_item", new object[] { });
 			}
 		}
 
@@ -250,7 +250,7 @@ namespace DORLADOR.FA.BranoDex.Base
 			if (e.NewValue != null)
 			{
 				// A null NewValue, meaning the label was cleared, skips initialisation entirely.
-				if (!e.NewValue.IsInited) e.NewValue.Init((bool) false, (IClient) this, "UUID_label", new object[] { });
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, (IClient) this, "UUID_label", new object[] { });
 			}
 		}
 
@@ -326,7 +326,7 @@ namespace DORLADOR.FA.BranoDex.Base
 			{
 				// Init receives this panel as the client and "UUID" as the name; a box that is
 				// already inited is left as it is.
-				if (!e.NewValue.IsInited) e.NewValue.Init((bool) false, (IClient) this, "UUID", new object[] { });
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, (IClient) this, "UUID", new object[] { });
 			}
 		}
 
@@ -392,7 +392,7 @@ namespace DORLADOR.FA.BranoDex.Base
 			}
 			if (e.NewValue != null)
 			{
-				if (!e.NewValue.IsInited) e.NewValue.Init((bool) false, (IClient) this, "TID_item", new object[] { });
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, (IClient) this, "TID_item", new object[] { });
 			}
 		}
 
@@ -458,7 +458,7 @@ namespace DORLADOR.FA.BranoDex.Base
 			}
 			if (e.NewValue != null)
 			{
-				if (!e.NewValue.IsInited) e.NewValue.Init((bool) false, (IClient) this, "TID_label", new object[] { });
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, (IClient) this, "TID_label", new object[] { });
 			}
 		}
 
@@ -530,7 +530,7 @@ namespace DORLADOR.FA.BranoDex.Base
 			if (e.NewValue != null)
 			{
 				// The string must stay "TID" to match this property.
-				if (!e.NewValue.IsInited) e.NewValue.Init((bool) false, (IClient) this, "TID", new object[] { });
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, (IClient) this, "TID", new object[] { });
 			}
 		}
 
@@ -596,7 +596,7 @@ namespace DORLADOR.FA.BranoDex.Base
 			}
 			if (e.NewValue != null)
 			{
-				if (!e.NewValue.IsInited) e.NewValue.Init((bool) false, (IClient) this, "BZ_item", new object[] { });
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, (IClient) this, "BZ_item", new object[] { });
 			}
 		}
 
@@ -662,7 +662,7 @@ namespace DORLADOR.FA.BranoDex.Base
 			}
 			if (e.NewValue != null)
 			{
-				if (!e.NewValue.IsInited) e.NewValue.Init((bool) false, (IClient) this, "BZ_label", new object[] { });
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, (IClient) this, "BZ_label", new object[] { });
 			}
 		}
 
@@ -731,7 +731,7 @@ namespace DORLADOR.FA.BranoDex.Base
 			if (e.NewValue != null)
 			{
 				// Only a box that is not yet inited is initialised here, under the name "BZ".
-				if (!e.NewValue.IsInited) e.NewValue.Init((bool) false, (IClient) this, "BZ", new object[] { });
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, (IClient) this, "BZ", new object[] { });
 			}
 		}
 
@@ -797,7 +797,7 @@ namespace DORLADOR.FA.BranoDex.Base
 			}
 			if (e.NewValue != null)
 			{
-				if (!e.NewValue.IsInited) e.NewValue.Init((bool) false, (IClient) this, "NODES_item", new object[] { });
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, (IClient) this, "NODES_item", new object[] { });
 			}
 		}
 
@@ -863,7 +863,7 @@ namespace DORLADOR.FA.BranoDex.Base
 			}
 			if (e.NewValue != null)
 			{
-				if (!e.NewValue.IsInited) e.NewValue.Init((bool) false, (IClient) this, "NODES_label", new object[] { });
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, (IClient) this, "NODES_label", new object[] { });
 			}
 		}
 
@@ -932,7 +932,7 @@ namespace DORLADOR.FA.BranoDex.Base
 			if (e.NewValue != null)
 			{
 				// The name "NODES" is tied to this property. Keep the two in step.
-				if (!e.NewValue.IsInited) e.NewValue.Init((bool) false, (IClient) this, "NODES", new object[] { });
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, (IClient) this, "NODES", new object[] { });
 			}
 		}
 
@@ -998,7 +998,7 @@ namespace DORLADOR.FA.BranoDex.Base
 			}
 			if (e.NewValue != null)
 			{
-				if (!e.NewValue.IsInited) e.NewValue.Init((bool) false, (IClient) this, "VER_item", new object[] { });
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, (IClient) this, "VER_item", new object[] { });
 			}
 		}
 
@@ -1064,7 +1064,7 @@ namespace DORLADOR.FA.BranoDex.Base
 			}
 			if (e.NewValue != null)
 			{
-				if (!e.NewValue.IsInited) e.NewValue.Init((bool) false, (IClient) this, "VER_label", new object[] { });
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, (IClient) this, "VER_label", new object[] { });
 			}
 		}
 
@@ -1132,7 +1132,7 @@ namespace DORLADOR.FA.BranoDex.Base
 			if (e.NewValue != null)
 			{
 				// A new VER box is initialised under "VER" unless it was already inited.
-				if (!e.NewValue.IsInited) e.NewValue.Init((bool) false, (IClient) this, "VER", new object[] { });
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, (IClient) this, "VER", new object[] { });
 			}
 		}
 
@@ -1198,7 +1198,7 @@ namespace DORLADOR.FA.BranoDex.Base
 			}
 			if (e.NewValue != null)
 			{
-				if (!e.NewValue.IsInited) e.NewValue.Init((bool) false, (IClient) this, "LCK_item", new object[] { });
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, (IClient) this, "LCK_item", new object[] { });
 			}
 		}
 
@@ -1264,7 +1264,7 @@ namespace DORLADOR.FA.BranoDex.Base
 			}
 			if (e.NewValue != null)
 			{
-				if (!e.NewValue.IsInited) e.NewValue.Init((bool) false, (IClient) this, "LCK_label", new object[] { });
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, (IClient) this, "LCK_label", new object[] { });
 			}
 		}
 
@@ -1333,7 +1333,7 @@ namespace DORLADOR.FA.BranoDex.Base
 			if (e.NewValue != null)
 			{
 				// The name "LCK" matches the property and must stay in step with it.
-				if (!e.NewValue.IsInited) e.NewValue.Init((bool) false, (IClient) this, "LCK", new object[] { });
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, (IClient) this, "LCK", new object[] { });
 			}
 		}
 
@@ -1399,7 +1399,7 @@ namespace DORLADOR.FA.BranoDex.Base
 			}
 			if (e.NewValue != null)
 			{
-				if (!e.NewValue.IsInited) e.NewValue.Init((bool) false, (IClient) this, "LCKTITLE_item", new object[] { });
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, (IClient) this, "LCKTITLE_item", new object[] { });
 			}
 		}
 
@@ -1465,7 +1465,7 @@ namespace DORLADOR.FA.BranoDex.Base
 			}
 			if (e.NewValue != null)
 			{
-				if (!e.NewValue.IsInited) e.NewValue.Init((bool) false, (IClient) this, "LCKTITLE_label", new object[] { });
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, (IClient) this, "LCKTITLE_label", new object[] { });
 			}
 		}
 
@@ -1535,7 +1535,7 @@ namespace DORLADOR.FA.BranoDex.Base
 			{
 				// Initialisation is skipped for a box that is already inited, so presets survive
 				// assignment.
-				if (!e.NewValue.IsInited) e.NewValue.Init((bool) false, (IClient) this, "LCKTITLE", new object[] { });
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, (IClient) this, "LCKTITLE", new object[] { });
 			}
 		}
 
@@ -1604,7 +1604,7 @@ namespace DORLADOR.FA.BranoDex.Base
 			if (e.NewValue != null)
 			{
 				// The name "LCKTIME_item" must match the property.
-				if (!e.NewValue.IsInited) e.NewValue.Init((bool) false, (IClient) this, "LCKTIME_item", new object[] { });
+				if (!e.NewValue.IsInited) e.NewValue.Init(false, (IClient) this, "LCKTIME_item", new object[] { });
 			}
 		}
 

@@ -107,7 +107,7 @@ namespace DORLADOR.FA.FAFz.Base
             this.Panel1.Text = "视图";
             this.Panel1.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1, -1, 1, 1);
             this.Panel1.Raio = (Single)1;
-            this.Panel1.ColumnsCount = (Int32)3;
+            this.Panel1.ColumnsCount = 3;
             this.Panel1.AutoSize = true;
             this.CDIR_label.Name = "CDIR_label";
             this.CDIR_label.Size = new System.Drawing.Size(120, 21);
@@ -149,7 +149,7 @@ namespace DORLADOR.FA.FAFz.Base
             this.SCRIPT.Dock = System.Windows.Forms.DockStyle.Fill;
             this.SCRIPT.Name = "SCRIPT";
             this.SCRIPT.ForeColor = System.Drawing.Color.Blue;
-            this.SCRIPT.Multiline = (Boolean)true;
+            this.SCRIPT.Multiline = true;
             this.SCRIPT_item.Title = "备注";
             this.SCRIPT_item.Name = "SCRIPT";
             this.SCRIPT_item.Label = this.SCRIPT_label;
@@ -162,7 +162,7 @@ namespace DORLADOR.FA.FAFz.Base
             this.Panel2.Text = "视图";
             this.Panel2.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1, -1, 1, 1);
             this.Panel2.Raio = (Single)1;
-            this.Panel2.ColumnsCount = (Int32)1;
+            this.Panel2.ColumnsCount = 1;
             this.Panel2.AutoSize = true;
             this.Panel1.Engineer.ReputEndAll();
             this.Panel2.Engineer.ReputEndAll();

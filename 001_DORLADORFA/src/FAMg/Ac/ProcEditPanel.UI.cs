@@ -243,7 +243,7 @@ namespace DORLADOR.FA.FAMg.Ac
             }
             if (e.NewValue != null)
             {
-                if (!e.NewValue.IsInited) e.NewValue.Init((bool)false, (CN.Common.IClient)(this), (string)("Panel0"));
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, (CN.Common.IClient)(this), "Panel0");
             }
         }
         /// <summary>
@@ -309,7 +309,7 @@ namespace DORLADOR.FA.FAMg.Ac
                 // The Init name must match the name the item is given in InitializeComponent only
                 // if callers look it up by that key. Here it is "CDIR_item", while the item's own
                 // Name is "CDIR".
-                if (!e.NewValue.IsInited) e.NewValue.Init((bool)false, (CN.Common.IClient)(this), (string)("CDIR_item"));
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, (CN.Common.IClient)(this), "CDIR_item");
             }
         }
         protected virtual CN.Common.AyLabel DefaultCDIR_label()
@@ -358,7 +358,7 @@ namespace DORLADOR.FA.FAMg.Ac
             }
             if (e.NewValue != null)
             {
-                if (!e.NewValue.IsInited) e.NewValue.Init((bool)false, (CN.Common.IClient)(this), (string)("CDIR_label"));
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, (CN.Common.IClient)(this), "CDIR_label");
             }
         }
         protected virtual CN.Common.AySelectTextBox DefaultCDIR()
@@ -411,7 +411,7 @@ namespace DORLADOR.FA.FAMg.Ac
             }
             if (e.NewValue != null)
             {
-                if (!e.NewValue.IsInited) e.NewValue.Init((bool)false, (CN.Common.IClient)(this), (string)("CDIR"));
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, (CN.Common.IClient)(this), "CDIR");
             }
         }
         protected virtual CN.Common.PanelViewItem DefaultTITLE_item()
@@ -460,7 +460,7 @@ namespace DORLADOR.FA.FAMg.Ac
             }
             if (e.NewValue != null)
             {
-                if (!e.NewValue.IsInited) e.NewValue.Init((bool)false, (CN.Common.IClient)(this), (string)("TITLE_item"));
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, (CN.Common.IClient)(this), "TITLE_item");
             }
         }
         protected virtual CN.Common.AyLabel DefaultTITLE_label()
@@ -509,7 +509,7 @@ namespace DORLADOR.FA.FAMg.Ac
             }
             if (e.NewValue != null)
             {
-                if (!e.NewValue.IsInited) e.NewValue.Init((bool)false, (CN.Common.IClient)(this), (string)("TITLE_label"));
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, (CN.Common.IClient)(this), "TITLE_label");
             }
         }
         protected virtual CN.Common.AySelectTextBox DefaultTITLE()
@@ -558,7 +558,7 @@ namespace DORLADOR.FA.FAMg.Ac
             }
             if (e.NewValue != null)
             {
-                if (!e.NewValue.IsInited) e.NewValue.Init((bool)false, (CN.Common.IClient)(this), (string)("TITLE"));
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, (CN.Common.IClient)(this), "TITLE");
             }
         }
         protected virtual CN.Common.PanelViewItem DefaultMESSAGE_item()
@@ -607,7 +607,7 @@ namespace DORLADOR.FA.FAMg.Ac
             }
             if (e.NewValue != null)
             {
-                if (!e.NewValue.IsInited) e.NewValue.Init((bool)false, (CN.Common.IClient)(this), (string)("MESSAGE_item"));
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, (CN.Common.IClient)(this), "MESSAGE_item");
             }
         }
         protected virtual CN.Common.AyLabel DefaultMESSAGE_label()
@@ -656,7 +656,7 @@ namespace DORLADOR.FA.FAMg.Ac
             }
             if (e.NewValue != null)
             {
-                if (!e.NewValue.IsInited) e.NewValue.Init((bool)false, (CN.Common.IClient)(this), (string)("MESSAGE_label"));
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, (CN.Common.IClient)(this), "MESSAGE_label");
             }
         }
         /// <summary>
@@ -708,7 +708,7 @@ namespace DORLADOR.FA.FAMg.Ac
             }
             if (e.NewValue != null)
             {
-                if (!e.NewValue.IsInited) e.NewValue.Init((bool)false, (CN.Common.IClient)(this), (string)("MESSAGE"));
+                if (!e.NewValue.IsInited) e.NewValue.Init(false, (CN.Common.IClient)(this), "MESSAGE");
             }
         }
         #endregion

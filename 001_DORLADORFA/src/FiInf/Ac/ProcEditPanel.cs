@@ -86,10 +86,10 @@ namespace DORLADOR.FA.FiInf.Ac
 			Panel0.Text = "基本信息";
 			Panel0.AyLayout.DefaultBounds = new System.Drawing.Rectangle(-1, -1, 1, 1);
 			Panel0.Raio = (System.Single)1f;
-			Panel0.ColumnsCount = (System.Int32)3;
+			Panel0.ColumnsCount = 3;
 			// CDIR_label 编辑项测签标签(CDIR_label)
 			CDIR_label.Name = "CDIR_label";
-			CDIR_label.Size = new System.Drawing.Size((System.Int32)120, (System.Int32)21);
+			CDIR_label.Size = new System.Drawing.Size(120, 21);
 			CDIR_label.Text = "编号";
 			CDIR_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			CDIR_label.Dock = System.Windows.Forms.DockStyle.Left;
@@ -107,7 +107,7 @@ namespace DORLADOR.FA.FiInf.Ac
 			Panel0.Add(CDIR_item);
 			Items.Add(CDIR_item);
 			TITLE_label.Name = "TITLE_label";
-			TITLE_label.Size = new System.Drawing.Size((System.Int32)120, (System.Int32)21);
+			TITLE_label.Size = new System.Drawing.Size(120, 21);
 			TITLE_label.Text = "标题";
 			TITLE_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			TITLE_label.Dock = System.Windows.Forms.DockStyle.Left;
@@ -123,7 +123,7 @@ namespace DORLADOR.FA.FiInf.Ac
 			Panel0.Add(TITLE_item);
 			Items.Add(TITLE_item);
 			MESSAGE_label.Name = "MESSAGE_label";
-			MESSAGE_label.Size = new System.Drawing.Size((System.Int32)120, (System.Int32)168);
+			MESSAGE_label.Size = new System.Drawing.Size(120, 168);
 			MESSAGE_label.Text = "消息";
 			MESSAGE_label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			MESSAGE_label.Dock = System.Windows.Forms.DockStyle.Left;
