@@ -31,13 +31,13 @@ namespace DORLADOR.Pd.AccBlan
         {
           // Same instance assigned again raises no event and disposes nothing.
           if( this._baseYear == value ) return;
-          var _e = new CN.Common.PropertyChangeArgs<DORLADOR.Pd.AccBlan.Base.YearEditGrid>( this._baseYear, value );
+          var e = new CN.Common.PropertyChangeArgs<DORLADOR.Pd.AccBlan.Base.YearEditGrid>( this._baseYear, value );
           this._baseYear = value;
           // Hook runs before subscribers, so the old grid is already disposed when they are
           // notified.
-          this.OnbaseYearChanged( _e );
+          this.OnbaseYearChanged( e );
           if( this.baseYearChanged != null )
-            this.baseYearChanged( this, _e );
+            this.baseYearChanged( this, e );
         }
       }
 
@@ -85,11 +85,11 @@ namespace DORLADOR.Pd.AccBlan
         set
         {
           if( this._baseYearButton == value ) return;
-          var _e = new CN.Common.PropertyChangeArgs<CN.Common.FormButton>( this._baseYearButton, value );
+          var e = new CN.Common.PropertyChangeArgs<CN.Common.FormButton>( this._baseYearButton, value );
           this._baseYearButton = value;
-          this.OnbaseYearButtonChanged( _e );
+          this.OnbaseYearButtonChanged( e );
           if( this.baseYearButtonChanged != null )
-            this.baseYearButtonChanged( this, _e );
+            this.baseYearButtonChanged( this, e );
         }
       }
 

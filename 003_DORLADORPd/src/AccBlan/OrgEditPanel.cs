@@ -32,13 +32,13 @@ namespace DORLADOR.Pd.AccBlan
         {
           // Same instance assigned again raises no event and disposes nothing.
           if( this._baseDep == value ) return;
-          var _e = new CN.Common.PropertyChangeArgs<DORLADOR.Pd.AccBlan.Base.DepEditGrid>( this._baseDep, value );
+          var e = new CN.Common.PropertyChangeArgs<DORLADOR.Pd.AccBlan.Base.DepEditGrid>( this._baseDep, value );
           this._baseDep = value;
           // Hook runs before subscribers, so the old grid is already disposed when they are
           // notified.
-          this.OnbaseDepChanged( _e );
+          this.OnbaseDepChanged( e );
           if( this.baseDepChanged != null )
-            this.baseDepChanged( this, _e );
+            this.baseDepChanged( this, e );
         }
       }
 
@@ -86,11 +86,11 @@ namespace DORLADOR.Pd.AccBlan
         set
         {
           if( this._baseDepButton == value ) return;
-          var _e = new CN.Common.PropertyChangeArgs<CN.Common.FormButton>( this._baseDepButton, value );
+          var e = new CN.Common.PropertyChangeArgs<CN.Common.FormButton>( this._baseDepButton, value );
           this._baseDepButton = value;
-          this.OnbaseDepButtonChanged( _e );
+          this.OnbaseDepButtonChanged( e );
           if( this.baseDepButtonChanged != null )
-            this.baseDepButtonChanged( this, _e );
+            this.baseDepButtonChanged( this, e );
         }
       }
 

@@ -35,13 +35,13 @@ namespace DORLADOR.Pd.AccBlan
           if( this._FingerBaseEditTree == value ) return;
           // The args capture the old instance before the field is overwritten, so the handler can
           // still dispose it.
-          var _e = new CN.Common.PropertyChangeArgs<CN.Common.Finger.Base.EditTree>( this._FingerBaseEditTree, value );
+          var e = new CN.Common.PropertyChangeArgs<CN.Common.Finger.Base.EditTree>( this._FingerBaseEditTree, value );
           this._FingerBaseEditTree = value;
           // The protected hook runs before external subscribers, so they always see the new tree
           // already initialised.
-          this.OnFingerBaseEditTreeChanged( _e );
+          this.OnFingerBaseEditTreeChanged( e );
           if( this.FingerBaseEditTreeChanged != null )
-            this.FingerBaseEditTreeChanged( this, _e );
+            this.FingerBaseEditTreeChanged( this, e );
         }
       }
 
@@ -91,11 +91,11 @@ namespace DORLADOR.Pd.AccBlan
         set
         {
           if( this._BaseExpressPanel == value ) return;
-          var _e = new CN.Common.PropertyChangeArgs<DORLADOR.Pd.AccBlan.Base.ExpressPanel>( this._BaseExpressPanel, value );
+          var e = new CN.Common.PropertyChangeArgs<DORLADOR.Pd.AccBlan.Base.ExpressPanel>( this._BaseExpressPanel, value );
           this._BaseExpressPanel = value;
-          this.OnBaseExpressPanelChanged( _e );
+          this.OnBaseExpressPanelChanged( e );
           if( this.BaseExpressPanelChanged != null )
-            this.BaseExpressPanelChanged( this, _e );
+            this.BaseExpressPanelChanged( this, e );
         }
       }
 

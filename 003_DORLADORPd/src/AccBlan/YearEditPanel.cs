@@ -31,13 +31,13 @@ namespace DORLADOR.Pd.AccBlan
         {
           // Same instance assigned again raises no event and disposes nothing.
           if( this._baseSub == value ) return;
-          var _e = new CN.Common.PropertyChangeArgs<DORLADOR.Pd.AccBlan.Base.SubEditGrid>( this._baseSub, value );
+          var e = new CN.Common.PropertyChangeArgs<DORLADOR.Pd.AccBlan.Base.SubEditGrid>( this._baseSub, value );
           this._baseSub = value;
           // Hook runs before subscribers, so the old grid is already disposed when they are
           // notified.
-          this.OnbaseSubChanged( _e );
+          this.OnbaseSubChanged( e );
           if( this.baseSubChanged != null )
-            this.baseSubChanged( this, _e );
+            this.baseSubChanged( this, e );
         }
       }
 
@@ -85,11 +85,11 @@ namespace DORLADOR.Pd.AccBlan
         set
         {
           if( this._baseSubButton == value ) return;
-          var _e = new CN.Common.PropertyChangeArgs<CN.Common.FormButton>( this._baseSubButton, value );
+          var e = new CN.Common.PropertyChangeArgs<CN.Common.FormButton>( this._baseSubButton, value );
           this._baseSubButton = value;
-          this.OnbaseSubButtonChanged( _e );
+          this.OnbaseSubButtonChanged( e );
           if( this.baseSubButtonChanged != null )
-            this.baseSubButtonChanged( this, _e );
+            this.baseSubButtonChanged( this, e );
         }
       }
 

@@ -82,13 +82,13 @@ namespace DORLADOR.Pd.ReFile
                 // Assigning the same instance is ignored, so the grid is neither disposed nor
                 // initialised a second time.
                 if (object.ReferenceEquals(this._CJSDEditGrid, value)) return;
-                var ea = new PropertyChangeArgs<ReD.CJSDEditGrid>(this._CJSDEditGrid, value);
+                var e = new PropertyChangeArgs<ReD.CJSDEditGrid>(this._CJSDEditGrid, value);
                 // The field is updated before the change hook and event run. Handlers that read
                 // CJSDEditGrid therefore see the new grid, while the old one is only reachable
                 // through e.OldValue.
                 this._CJSDEditGrid = value;
-                this.OnCJSDEditGridChanged(ea);
-                this.CJSDEditGridChanged?.Invoke(this, ea);
+                this.OnCJSDEditGridChanged(e);
+                this.CJSDEditGridChanged?.Invoke(this, e);
             }
         }
 
@@ -154,10 +154,10 @@ namespace DORLADOR.Pd.ReFile
             set
             {
                 if (object.ReferenceEquals(this._CJSDEditGridButton, value)) return;
-                var ea = new PropertyChangeArgs<FormButton>(this._CJSDEditGridButton, value);
+                var e = new PropertyChangeArgs<FormButton>(this._CJSDEditGridButton, value);
                 this._CJSDEditGridButton = value;
-                this.OnCJSDEditGridButtonChanged(ea);
-                this.CJSDEditGridButtonChanged?.Invoke(this, ea);
+                this.OnCJSDEditGridButtonChanged(e);
+                this.CJSDEditGridButtonChanged?.Invoke(this, e);
             }
         }
 
@@ -300,12 +300,12 @@ namespace DORLADOR.Pd.ReFile
             set
             {
                 if (object.ReferenceEquals(this._MenuStrip_Tool_ReportD1, value)) return;
-                var ea = new PropertyChangeArgs<AyToolStripMenuItem>(this._MenuStrip_Tool_ReportD1, value);
+                var e = new PropertyChangeArgs<AyToolStripMenuItem>(this._MenuStrip_Tool_ReportD1, value);
                 // The old item is disposed before the field is switched. The new item is then
                 // initialised and added only after the field already points to it.
-                this.OnMenuStrip_Tool_ReportD1Changing(ea);
+                this.OnMenuStrip_Tool_ReportD1Changing(e);
                 this._MenuStrip_Tool_ReportD1 = value;
-                this.OnMenuStrip_Tool_ReportD1Changed(ea);
+                this.OnMenuStrip_Tool_ReportD1Changed(e);
             }
         }
 
@@ -571,12 +571,12 @@ namespace DORLADOR.Pd.ReFile
             set
             {
                 if (object.ReferenceEquals(this._MenuStrip_Tool_ReportD2, value)) return;
-                var ea = new PropertyChangeArgs<AyToolStripMenuItem>(this._MenuStrip_Tool_ReportD2, value);
+                var e = new PropertyChangeArgs<AyToolStripMenuItem>(this._MenuStrip_Tool_ReportD2, value);
                 // The old item is disposed before the field is switched, following the same order
                 // as ReportD1.
-                this.OnMenuStrip_Tool_ReportD2Changing(ea);
+                this.OnMenuStrip_Tool_ReportD2Changing(e);
                 this._MenuStrip_Tool_ReportD2 = value;
-                this.OnMenuStrip_Tool_ReportD2Changed(ea);
+                this.OnMenuStrip_Tool_ReportD2Changed(e);
             }
         }
 
@@ -795,12 +795,12 @@ namespace DORLADOR.Pd.ReFile
             set
             {
                 if (object.ReferenceEquals(this._MenuStrip_Tool_ReportD3, value)) return;
-                var ea = new PropertyChangeArgs<AyToolStripMenuItem>(this._MenuStrip_Tool_ReportD3, value);
+                var e = new PropertyChangeArgs<AyToolStripMenuItem>(this._MenuStrip_Tool_ReportD3, value);
                 // The old item is disposed before the field is switched, following the same order
                 // as ReportD1.
-                this.OnMenuStrip_Tool_ReportD3Changing(ea);
+                this.OnMenuStrip_Tool_ReportD3Changing(e);
                 this._MenuStrip_Tool_ReportD3 = value;
-                this.OnMenuStrip_Tool_ReportD3Changed(ea);
+                this.OnMenuStrip_Tool_ReportD3Changed(e);
             }
         }
 
@@ -1017,12 +1017,12 @@ namespace DORLADOR.Pd.ReFile
             set
             {
                 if (object.ReferenceEquals(this._MenuStrip_Tool_ReportD4, value)) return;
-                var ea = new PropertyChangeArgs<AyToolStripMenuItem>(this._MenuStrip_Tool_ReportD4, value);
+                var e = new PropertyChangeArgs<AyToolStripMenuItem>(this._MenuStrip_Tool_ReportD4, value);
                 // The old item is disposed before the field is switched, following the same order
                 // as ReportD1.
-                this.OnMenuStrip_Tool_ReportD4Changing(ea);
+                this.OnMenuStrip_Tool_ReportD4Changing(e);
                 this._MenuStrip_Tool_ReportD4 = value;
-                this.OnMenuStrip_Tool_ReportD4Changed(ea);
+                this.OnMenuStrip_Tool_ReportD4Changed(e);
             }
         }
 
@@ -1239,12 +1239,12 @@ namespace DORLADOR.Pd.ReFile
             set
             {
                 if (object.ReferenceEquals(this._MenuStrip_Tool_ExpoetAllReport, value)) return;
-                var ea = new PropertyChangeArgs<AyToolStripMenuItem>(this._MenuStrip_Tool_ExpoetAllReport, value);
+                var e = new PropertyChangeArgs<AyToolStripMenuItem>(this._MenuStrip_Tool_ExpoetAllReport, value);
                 // The old item is disposed before the field is switched, following the same order
                 // as the report items.
-                this.OnMenuStrip_Tool_ExpoetAllReportChanging(ea);
+                this.OnMenuStrip_Tool_ExpoetAllReportChanging(e);
                 this._MenuStrip_Tool_ExpoetAllReport = value;
-                this.OnMenuStrip_Tool_ExpoetAllReportChanged(ea);
+                this.OnMenuStrip_Tool_ExpoetAllReportChanged(e);
             }
         }
 

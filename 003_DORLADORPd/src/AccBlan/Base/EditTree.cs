@@ -86,10 +86,10 @@ namespace DORLADOR.Pd.AccBlan.Base
                 // re-added.
                 if (_MenuStrip_Tool_Add == value)
                     return;
-                var oldValue = new PropertyChangeArgs<AyToolStripMenuItem>(_MenuStrip_Tool_Add, value);
-                OnMenuStrip_Tool_AddChanging(oldValue);
+                var e = new PropertyChangeArgs<AyToolStripMenuItem>(_MenuStrip_Tool_Add, value);
+                OnMenuStrip_Tool_AddChanging(e);
                 _MenuStrip_Tool_Add = value;
-                OnMenuStrip_Tool_AddChanged(oldValue);
+                OnMenuStrip_Tool_AddChanged(e);
             }
         }
 

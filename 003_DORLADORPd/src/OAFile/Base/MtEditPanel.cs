@@ -322,10 +322,10 @@ namespace DORLADOR.Pd.OAFile.Base
             {
                 if (_Panel1 == value) return;
                 var oldValue = _Panel1;
-                var _e = new PropertyChangeArgs<PanelView>(oldValue, value);
+                var e = new PropertyChangeArgs<PanelView>(oldValue, value);
                 _Panel1 = value;
-                OnPanel1Changed(_e);
-                Panel1Changed?.Invoke(this, _e);
+                OnPanel1Changed(e);
+                Panel1Changed?.Invoke(this, e);
             }
         }
         public event PropertyChangeHandler<PanelView> Panel1Changed;
@@ -373,10 +373,10 @@ namespace DORLADOR.Pd.OAFile.Base
             {
                 if (_Panel2 == value) return;
                 var oldValue = _Panel2;
-                var _e = new PropertyChangeArgs<PanelView>(oldValue, value);
+                var e = new PropertyChangeArgs<PanelView>(oldValue, value);
                 _Panel2 = value;
-                OnPanel2Changed(_e);
-                Panel2Changed?.Invoke(this, _e);
+                OnPanel2Changed(e);
+                Panel2Changed?.Invoke(this, e);
             }
         }
         public event PropertyChangeHandler<PanelView> Panel2Changed;
@@ -423,10 +423,10 @@ namespace DORLADOR.Pd.OAFile.Base
             {
                 if (_CDIR_item == value) return;
                 var oldValue = _CDIR_item;
-                var _e = new PropertyChangeArgs<PanelViewItem>(oldValue, value);
+                var e = new PropertyChangeArgs<PanelViewItem>(oldValue, value);
                 _CDIR_item = value;
-                OnCDIR_itemChanged(_e);
-                CDIR_itemChanged?.Invoke(this, _e);
+                OnCDIR_itemChanged(e);
+                CDIR_itemChanged?.Invoke(this, e);
             }
         }
         public event PropertyChangeHandler<PanelViewItem> CDIR_itemChanged;
@@ -470,10 +470,10 @@ namespace DORLADOR.Pd.OAFile.Base
             {
                 if (_CDIR_label == value) return;
                 var oldValue = _CDIR_label;
-                var _e = new PropertyChangeArgs<AyLabel>(oldValue, value);
+                var e = new PropertyChangeArgs<AyLabel>(oldValue, value);
                 _CDIR_label = value;
-                OnCDIR_labelChanged(_e);
-                CDIR_labelChanged?.Invoke(this, _e);
+                OnCDIR_labelChanged(e);
+                CDIR_labelChanged?.Invoke(this, e);
             }
         }
         public event PropertyChangeHandler<AyLabel> CDIR_labelChanged;
@@ -513,10 +513,10 @@ namespace DORLADOR.Pd.OAFile.Base
             {
                 if (_CDIR == value) return;
                 var oldValue = _CDIR;
-                var _e = new PropertyChangeArgs<AyTextBox>(oldValue, value);
+                var e = new PropertyChangeArgs<AyTextBox>(oldValue, value);
                 _CDIR = value;
-                OnCDIRChanged(_e);
-                CDIRChanged?.Invoke(this, _e);
+                OnCDIRChanged(e);
+                CDIRChanged?.Invoke(this, e);
             }
         }
         public event PropertyChangeHandler<AyTextBox> CDIRChanged;
@@ -560,10 +560,10 @@ namespace DORLADOR.Pd.OAFile.Base
             {
                 if (_TITLE_item == value) return;
                 var oldValue = _TITLE_item;
-                var _e = new PropertyChangeArgs<PanelViewItem>(oldValue, value);
+                var e = new PropertyChangeArgs<PanelViewItem>(oldValue, value);
                 _TITLE_item = value;
-                OnTITLE_itemChanged(_e);
-                TITLE_itemChanged?.Invoke(this, _e);
+                OnTITLE_itemChanged(e);
+                TITLE_itemChanged?.Invoke(this, e);
             }
         }
         public event PropertyChangeHandler<PanelViewItem> TITLE_itemChanged;
@@ -603,10 +603,10 @@ namespace DORLADOR.Pd.OAFile.Base
             {
                 if (_TITLE_label == value) return;
                 var oldValue = _TITLE_label;
-                var _e = new PropertyChangeArgs<AyLabel>(oldValue, value);
+                var e = new PropertyChangeArgs<AyLabel>(oldValue, value);
                 _TITLE_label = value;
-                OnTITLE_labelChanged(_e);
-                TITLE_labelChanged?.Invoke(this, _e);
+                OnTITLE_labelChanged(e);
+                TITLE_labelChanged?.Invoke(this, e);
             }
         }
         public event PropertyChangeHandler<AyLabel> TITLE_labelChanged;
@@ -646,10 +646,10 @@ namespace DORLADOR.Pd.OAFile.Base
             {
                 if (_TITLE == value) return;
                 var oldValue = _TITLE;
-                var _e = new PropertyChangeArgs<AyTextBox>(oldValue, value);
+                var e = new PropertyChangeArgs<AyTextBox>(oldValue, value);
                 _TITLE = value;
-                OnTITLEChanged(_e);
-                TITLEChanged?.Invoke(this, _e);
+                OnTITLEChanged(e);
+                TITLEChanged?.Invoke(this, e);
             }
         }
         public event PropertyChangeHandler<AyTextBox> TITLEChanged;
@@ -689,10 +689,10 @@ namespace DORLADOR.Pd.OAFile.Base
             {
                 if (_FL1_item == value) return;
                 var oldValue = _FL1_item;
-                var _e = new PropertyChangeArgs<PanelViewItem>(oldValue, value);
+                var e = new PropertyChangeArgs<PanelViewItem>(oldValue, value);
                 _FL1_item = value;
-                OnFL1_itemChanged(_e);
-                FL1_itemChanged?.Invoke(this, _e);
+                OnFL1_itemChanged(e);
+                FL1_itemChanged?.Invoke(this, e);
             }
         }
         public event PropertyChangeHandler<PanelViewItem> FL1_itemChanged;
@@ -726,10 +726,10 @@ namespace DORLADOR.Pd.OAFile.Base
             {
                 if (_FL1_label == value) return;
                 var oldValue = _FL1_label;
-                var _e = new PropertyChangeArgs<AyLabel>(oldValue, value);
+                var e = new PropertyChangeArgs<AyLabel>(oldValue, value);
                 _FL1_label = value;
-                OnFL1_labelChanged(_e);
-                FL1_labelChanged?.Invoke(this, _e);
+                OnFL1_labelChanged(e);
+                FL1_labelChanged?.Invoke(this, e);
             }
         }
         public event PropertyChangeHandler<AyLabel> FL1_labelChanged;
@@ -770,10 +770,10 @@ namespace DORLADOR.Pd.OAFile.Base
             {
                 if (_FL1 == value) return;
                 var oldValue = _FL1;
-                var _e = new PropertyChangeArgs<AyComboBox>(oldValue, value);
+                var e = new PropertyChangeArgs<AyComboBox>(oldValue, value);
                 _FL1 = value;
-                OnFL1Changed(_e);
-                FL1Changed?.Invoke(this, _e);
+                OnFL1Changed(e);
+                FL1Changed?.Invoke(this, e);
             }
         }
         public event PropertyChangeHandler<AyComboBox> FL1Changed;
@@ -816,10 +816,10 @@ namespace DORLADOR.Pd.OAFile.Base
             {
                 if (_FL3_item == value) return;
                 var oldValue = _FL3_item;
-                var _e = new PropertyChangeArgs<PanelViewItem>(oldValue, value);
+                var e = new PropertyChangeArgs<PanelViewItem>(oldValue, value);
                 _FL3_item = value;
-                OnFL3_itemChanged(_e);
-                FL3_itemChanged?.Invoke(this, _e);
+                OnFL3_itemChanged(e);
+                FL3_itemChanged?.Invoke(this, e);
             }
         }
         public event PropertyChangeHandler<PanelViewItem> FL3_itemChanged;
@@ -853,10 +853,10 @@ namespace DORLADOR.Pd.OAFile.Base
             {
                 if (_FL3_label == value) return;
                 var oldValue = _FL3_label;
-                var _e = new PropertyChangeArgs<AyLabel>(oldValue, value);
+                var e = new PropertyChangeArgs<AyLabel>(oldValue, value);
                 _FL3_label = value;
-                OnFL3_labelChanged(_e);
-                FL3_labelChanged?.Invoke(this, _e);
+                OnFL3_labelChanged(e);
+                FL3_labelChanged?.Invoke(this, e);
             }
         }
         public event PropertyChangeHandler<AyLabel> FL3_labelChanged;
@@ -897,10 +897,10 @@ namespace DORLADOR.Pd.OAFile.Base
             {
                 if (_FL3 == value) return;
                 var oldValue = _FL3;
-                var _e = new PropertyChangeArgs<AyTextBox>(oldValue, value);
+                var e = new PropertyChangeArgs<AyTextBox>(oldValue, value);
                 _FL3 = value;
-                OnFL3Changed(_e);
-                FL3Changed?.Invoke(this, _e);
+                OnFL3Changed(e);
+                FL3Changed?.Invoke(this, e);
             }
         }
         public event PropertyChangeHandler<AyTextBox> FL3Changed;
@@ -940,10 +940,10 @@ namespace DORLADOR.Pd.OAFile.Base
             {
                 if (_KMBH_item == value) return;
                 var oldValue = _KMBH_item;
-                var _e = new PropertyChangeArgs<PanelViewItem>(oldValue, value);
+                var e = new PropertyChangeArgs<PanelViewItem>(oldValue, value);
                 _KMBH_item = value;
-                OnKMBH_itemChanged(_e);
-                KMBH_itemChanged?.Invoke(this, _e);
+                OnKMBH_itemChanged(e);
+                KMBH_itemChanged?.Invoke(this, e);
             }
         }
         public event PropertyChangeHandler<PanelViewItem> KMBH_itemChanged;
@@ -977,10 +977,10 @@ namespace DORLADOR.Pd.OAFile.Base
             {
                 if (_KMBH_label == value) return;
                 var oldValue = _KMBH_label;
-                var _e = new PropertyChangeArgs<AyLabel>(oldValue, value);
+                var e = new PropertyChangeArgs<AyLabel>(oldValue, value);
                 _KMBH_label = value;
-                OnKMBH_labelChanged(_e);
-                KMBH_labelChanged?.Invoke(this, _e);
+                OnKMBH_labelChanged(e);
+                KMBH_labelChanged?.Invoke(this, e);
             }
         }
         public event PropertyChangeHandler<AyLabel> KMBH_labelChanged;
@@ -1020,10 +1020,10 @@ namespace DORLADOR.Pd.OAFile.Base
             {
                 if (_KMBH == value) return;
                 var oldValue = _KMBH;
-                var _e = new PropertyChangeArgs<AyTextBox>(oldValue, value);
+                var e = new PropertyChangeArgs<AyTextBox>(oldValue, value);
                 _KMBH = value;
-                OnKMBHChanged(_e);
-                KMBHChanged?.Invoke(this, _e);
+                OnKMBHChanged(e);
+                KMBHChanged?.Invoke(this, e);
             }
         }
         public event PropertyChangeHandler<AyTextBox> KMBHChanged;
@@ -1063,10 +1063,10 @@ namespace DORLADOR.Pd.OAFile.Base
             {
                 if (_FL2_item == value) return;
                 var oldValue = _FL2_item;
-                var _e = new PropertyChangeArgs<PanelViewItem>(oldValue, value);
+                var e = new PropertyChangeArgs<PanelViewItem>(oldValue, value);
                 _FL2_item = value;
-                OnFL2_itemChanged(_e);
-                FL2_itemChanged?.Invoke(this, _e);
+                OnFL2_itemChanged(e);
+                FL2_itemChanged?.Invoke(this, e);
             }
         }
         public event PropertyChangeHandler<PanelViewItem> FL2_itemChanged;
@@ -1100,10 +1100,10 @@ namespace DORLADOR.Pd.OAFile.Base
             {
                 if (_FL2_label == value) return;
                 var oldValue = _FL2_label;
-                var _e = new PropertyChangeArgs<AyLabel>(oldValue, value);
+                var e = new PropertyChangeArgs<AyLabel>(oldValue, value);
                 _FL2_label = value;
-                OnFL2_labelChanged(_e);
-                FL2_labelChanged?.Invoke(this, _e);
+                OnFL2_labelChanged(e);
+                FL2_labelChanged?.Invoke(this, e);
             }
         }
         public event PropertyChangeHandler<AyLabel> FL2_labelChanged;
@@ -1143,10 +1143,10 @@ namespace DORLADOR.Pd.OAFile.Base
             {
                 if (_FL2 == value) return;
                 var oldValue = _FL2;
-                var _e = new PropertyChangeArgs<AyTextBox>(oldValue, value);
+                var e = new PropertyChangeArgs<AyTextBox>(oldValue, value);
                 _FL2 = value;
-                OnFL2Changed(_e);
-                FL2Changed?.Invoke(this, _e);
+                OnFL2Changed(e);
+                FL2Changed?.Invoke(this, e);
             }
         }
         public event PropertyChangeHandler<AyTextBox> FL2Changed;
@@ -1186,10 +1186,10 @@ namespace DORLADOR.Pd.OAFile.Base
             {
                 if (_DALB_item == value) return;
                 var oldValue = _DALB_item;
-                var _e = new PropertyChangeArgs<PanelViewItem>(oldValue, value);
+                var e = new PropertyChangeArgs<PanelViewItem>(oldValue, value);
                 _DALB_item = value;
-                OnDALB_itemChanged(_e);
-                DALB_itemChanged?.Invoke(this, _e);
+                OnDALB_itemChanged(e);
+                DALB_itemChanged?.Invoke(this, e);
             }
         }
         public event PropertyChangeHandler<PanelViewItem> DALB_itemChanged;
@@ -1223,10 +1223,10 @@ namespace DORLADOR.Pd.OAFile.Base
             {
                 if (_DALB_label == value) return;
                 var oldValue = _DALB_label;
-                var _e = new PropertyChangeArgs<AyLabel>(oldValue, value);
+                var e = new PropertyChangeArgs<AyLabel>(oldValue, value);
                 _DALB_label = value;
-                OnDALB_labelChanged(_e);
-                DALB_labelChanged?.Invoke(this, _e);
+                OnDALB_labelChanged(e);
+                DALB_labelChanged?.Invoke(this, e);
             }
         }
         public event PropertyChangeHandler<AyLabel> DALB_labelChanged;
@@ -1267,10 +1267,10 @@ namespace DORLADOR.Pd.OAFile.Base
             {
                 if (_DALB == value) return;
                 var oldValue = _DALB;
-                var _e = new PropertyChangeArgs<AyTextBox>(oldValue, value);
+                var e = new PropertyChangeArgs<AyTextBox>(oldValue, value);
                 _DALB = value;
-                OnDALBChanged(_e);
-                DALBChanged?.Invoke(this, _e);
+                OnDALBChanged(e);
+                DALBChanged?.Invoke(this, e);
             }
         }
         public event PropertyChangeHandler<AyTextBox> DALBChanged;
@@ -1310,10 +1310,10 @@ namespace DORLADOR.Pd.OAFile.Base
             {
                 if (_FL4_item == value) return;
                 var oldValue = _FL4_item;
-                var _e = new PropertyChangeArgs<PanelViewItem>(oldValue, value);
+                var e = new PropertyChangeArgs<PanelViewItem>(oldValue, value);
                 _FL4_item = value;
-                OnFL4_itemChanged(_e);
-                FL4_itemChanged?.Invoke(this, _e);
+                OnFL4_itemChanged(e);
+                FL4_itemChanged?.Invoke(this, e);
             }
         }
         public event PropertyChangeHandler<PanelViewItem> FL4_itemChanged;
@@ -1347,10 +1347,10 @@ namespace DORLADOR.Pd.OAFile.Base
             {
                 if (_FL4_label == value) return;
                 var oldValue = _FL4_label;
-                var _e = new PropertyChangeArgs<AyLabel>(oldValue, value);
+                var e = new PropertyChangeArgs<AyLabel>(oldValue, value);
                 _FL4_label = value;
-                OnFL4_labelChanged(_e);
-                FL4_labelChanged?.Invoke(this, _e);
+                OnFL4_labelChanged(e);
+                FL4_labelChanged?.Invoke(this, e);
             }
         }
         public event PropertyChangeHandler<AyLabel> FL4_labelChanged;
@@ -1387,10 +1387,10 @@ namespace DORLADOR.Pd.OAFile.Base
             {
                 if (_FL4 == value) return;
                 var oldValue = _FL4;
-                var _e = new PropertyChangeArgs<AyTextBox>(oldValue, value);
+                var e = new PropertyChangeArgs<AyTextBox>(oldValue, value);
                 _FL4 = value;
-                OnFL4Changed(_e);
-                FL4Changed?.Invoke(this, _e);
+                OnFL4Changed(e);
+                FL4Changed?.Invoke(this, e);
             }
         }
         public event PropertyChangeHandler<AyTextBox> FL4Changed;
@@ -1431,10 +1431,10 @@ namespace DORLADOR.Pd.OAFile.Base
             {
                 if (_FL5_item == value) return;
                 var oldValue = _FL5_item;
-                var _e = new PropertyChangeArgs<PanelViewItem>(oldValue, value);
+                var e = new PropertyChangeArgs<PanelViewItem>(oldValue, value);
                 _FL5_item = value;
-                OnFL5_itemChanged(_e);
-                FL5_itemChanged?.Invoke(this, _e);
+                OnFL5_itemChanged(e);
+                FL5_itemChanged?.Invoke(this, e);
             }
         }
         public event PropertyChangeHandler<PanelViewItem> FL5_itemChanged;
@@ -1468,10 +1468,10 @@ namespace DORLADOR.Pd.OAFile.Base
             {
                 if (_FL5_label == value) return;
                 var oldValue = _FL5_label;
-                var _e = new PropertyChangeArgs<AyLabel>(oldValue, value);
+                var e = new PropertyChangeArgs<AyLabel>(oldValue, value);
                 _FL5_label = value;
-                OnFL5_labelChanged(_e);
-                FL5_labelChanged?.Invoke(this, _e);
+                OnFL5_labelChanged(e);
+                FL5_labelChanged?.Invoke(this, e);
             }
         }
         public event PropertyChangeHandler<AyLabel> FL5_labelChanged;
@@ -1508,10 +1508,10 @@ namespace DORLADOR.Pd.OAFile.Base
             {
                 if (_FL5 == value) return;
                 var oldValue = _FL5;
-                var _e = new PropertyChangeArgs<AyTextBox>(oldValue, value);
+                var e = new PropertyChangeArgs<AyTextBox>(oldValue, value);
                 _FL5 = value;
-                OnFL5Changed(_e);
-                FL5Changed?.Invoke(this, _e);
+                OnFL5Changed(e);
+                FL5Changed?.Invoke(this, e);
             }
         }
         public event PropertyChangeHandler<AyTextBox> FL5Changed;
@@ -1551,10 +1551,10 @@ namespace DORLADOR.Pd.OAFile.Base
             {
                 if (_SCRIPT_item == value) return;
                 var oldValue = _SCRIPT_item;
-                var _e = new PropertyChangeArgs<PanelViewItem>(oldValue, value);
+                var e = new PropertyChangeArgs<PanelViewItem>(oldValue, value);
                 _SCRIPT_item = value;
-                OnSCRIPT_itemChanged(_e);
-                SCRIPT_itemChanged?.Invoke(this, _e);
+                OnSCRIPT_itemChanged(e);
+                SCRIPT_itemChanged?.Invoke(this, e);
             }
         }
         public event PropertyChangeHandler<PanelViewItem> SCRIPT_itemChanged;
@@ -1588,10 +1588,10 @@ namespace DORLADOR.Pd.OAFile.Base
             {
                 if (_SCRIPT_label == value) return;
                 var oldValue = _SCRIPT_label;
-                var _e = new PropertyChangeArgs<AyLabel>(oldValue, value);
+                var e = new PropertyChangeArgs<AyLabel>(oldValue, value);
                 _SCRIPT_label = value;
-                OnSCRIPT_labelChanged(_e);
-                SCRIPT_labelChanged?.Invoke(this, _e);
+                OnSCRIPT_labelChanged(e);
+                SCRIPT_labelChanged?.Invoke(this, e);
             }
         }
         public event PropertyChangeHandler<AyLabel> SCRIPT_labelChanged;
@@ -1632,10 +1632,10 @@ namespace DORLADOR.Pd.OAFile.Base
             {
                 if (_SCRIPT == value) return;
                 var oldValue = _SCRIPT;
-                var _e = new PropertyChangeArgs<AyTextBox>(oldValue, value);
+                var e = new PropertyChangeArgs<AyTextBox>(oldValue, value);
                 _SCRIPT = value;
-                OnSCRIPTChanged(_e);
-                SCRIPTChanged?.Invoke(this, _e);
+                OnSCRIPTChanged(e);
+                SCRIPTChanged?.Invoke(this, e);
             }
         }
         public event PropertyChangeHandler<AyTextBox> SCRIPTChanged;

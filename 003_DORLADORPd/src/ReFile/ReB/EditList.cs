@@ -79,12 +79,12 @@ namespace DORLADOR.Pd.ReFile.ReB
 				{
 					return;
 				}
-				PropertyChangeArgs<AyColumnHeader> ___e = new PropertyChangeArgs<AyColumnHeader>(_SCRIPT, value);
+				PropertyChangeArgs<AyColumnHeader> e = new PropertyChangeArgs<AyColumnHeader>(_SCRIPT, value);
 				_SCRIPT = value;
-				OnSCRIPTChanged(___e);
+				OnSCRIPTChanged(e);
 				if(SCRIPTChanged != null)
 				{
-					SCRIPTChanged(this, ___e);
+					SCRIPTChanged(this, e);
 				}
 			}
 		}

@@ -56,11 +56,11 @@ namespace DORLADOR.Pd.ReFile.ReB
 				if (_BEGINDAY == value)
 					return;
 
-				var oldValue = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_BEGINDAY, value);
+				var e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_BEGINDAY, value);
 				_BEGINDAY = value;
-				OnBEGINDAYChanged(oldValue);
+				OnBEGINDAYChanged(e);
 				if (BEGINDAYChanged != null)
-					BEGINDAYChanged(this, oldValue);
+					BEGINDAYChanged(this, e);
 			}
 		}
 
@@ -127,11 +127,11 @@ namespace DORLADOR.Pd.ReFile.ReB
 				if (_ENDDAY == value)
 					return;
 
-				var oldValue = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_ENDDAY, value);
+				var e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_ENDDAY, value);
 				_ENDDAY = value;
-				OnENDDAYChanged(oldValue);
+				OnENDDAYChanged(e);
 				if (ENDDAYChanged != null)
-					ENDDAYChanged(this, oldValue);
+					ENDDAYChanged(this, e);
 			}
 		}
 
@@ -190,11 +190,11 @@ namespace DORLADOR.Pd.ReFile.ReB
 				if (_DRAFTIDCARD == value)
 					return;
 
-				var oldValue = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_DRAFTIDCARD, value);
+				var e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_DRAFTIDCARD, value);
 				_DRAFTIDCARD = value;
-				OnDRAFTIDCARDChanged(oldValue);
+				OnDRAFTIDCARDChanged(e);
 				if (DRAFTIDCARDChanged != null)
-					DRAFTIDCARDChanged(this, oldValue);
+					DRAFTIDCARDChanged(this, e);
 			}
 		}
 
@@ -253,11 +253,11 @@ namespace DORLADOR.Pd.ReFile.ReB
 				if (_DEPTITLE == value)
 					return;
 
-				var oldValue = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_DEPTITLE, value);
+				var e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_DEPTITLE, value);
 				_DEPTITLE = value;
-				OnDEPTITLEChanged(oldValue);
+				OnDEPTITLEChanged(e);
 				if (DEPTITLEChanged != null)
-					DEPTITLEChanged(this, oldValue);
+					DEPTITLEChanged(this, e);
 			}
 		}
 
@@ -316,11 +316,11 @@ namespace DORLADOR.Pd.ReFile.ReB
 				if (_PanelA == value)
 					return;
 
-				var oldValue = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_PanelA, value);
+				var e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_PanelA, value);
 				_PanelA = value;
-				OnPanelAChanged(oldValue);
+				OnPanelAChanged(e);
 				if (PanelAChanged != null)
-					PanelAChanged(this, oldValue);
+					PanelAChanged(this, e);
 			}
 		}
 
@@ -383,11 +383,11 @@ namespace DORLADOR.Pd.ReFile.ReB
 				if (_PanelB == value)
 					return;
 
-				var oldValue = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_PanelB, value);
+				var e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_PanelB, value);
 				_PanelB = value;
-				OnPanelBChanged(oldValue);
+				OnPanelBChanged(e);
 				if (PanelBChanged != null)
-					PanelBChanged(this, oldValue);
+					PanelBChanged(this, e);
 			}
 		}
 
@@ -443,11 +443,11 @@ namespace DORLADOR.Pd.ReFile.ReB
 				if (_PanelC == value)
 					return;
 
-				var oldValue = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_PanelC, value);
+				var e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_PanelC, value);
 				_PanelC = value;
-				OnPanelCChanged(oldValue);
+				OnPanelCChanged(e);
 				if (PanelCChanged != null)
-					PanelCChanged(this, oldValue);
+					PanelCChanged(this, e);
 			}
 		}
 
@@ -503,11 +503,11 @@ namespace DORLADOR.Pd.ReFile.ReB
 				if (_PanelD == value)
 					return;
 
-				var oldValue = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_PanelD, value);
+				var e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_PanelD, value);
 				_PanelD = value;
-				OnPanelDChanged(oldValue);
+				OnPanelDChanged(e);
 				if (PanelDChanged != null)
-					PanelDChanged(this, oldValue);
+					PanelDChanged(this, e);
 			}
 		}
 
@@ -563,11 +563,11 @@ namespace DORLADOR.Pd.ReFile.ReB
 				if (_PanelE == value)
 					return;
 
-				var oldValue = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_PanelE, value);
+				var e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_PanelE, value);
 				_PanelE = value;
-				OnPanelEChanged(oldValue);
+				OnPanelEChanged(e);
 				if (PanelEChanged != null)
-					PanelEChanged(this, oldValue);
+					PanelEChanged(this, e);
 			}
 		}
 
@@ -623,11 +623,11 @@ namespace DORLADOR.Pd.ReFile.ReB
 				if (_PanelF == value)
 					return;
 
-				var oldValue = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_PanelF, value);
+				var e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_PanelF, value);
 				_PanelF = value;
-				OnPanelFChanged(oldValue);
+				OnPanelFChanged(e);
 				if (PanelFChanged != null)
-					PanelFChanged(this, oldValue);
+					PanelFChanged(this, e);
 			}
 		}
 
@@ -683,11 +683,11 @@ namespace DORLADOR.Pd.ReFile.ReB
 				if (_PanelG == value)
 					return;
 
-				var oldValue = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_PanelG, value);
+				var e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_PanelG, value);
 				_PanelG = value;
-				OnPanelGChanged(oldValue);
+				OnPanelGChanged(e);
 				if (PanelGChanged != null)
-					PanelGChanged(this, oldValue);
+					PanelGChanged(this, e);
 			}
 		}
 
@@ -743,11 +743,11 @@ namespace DORLADOR.Pd.ReFile.ReB
 				if (_PanelH == value)
 					return;
 
-				var oldValue = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_PanelH, value);
+				var e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_PanelH, value);
 				_PanelH = value;
-				OnPanelHChanged(oldValue);
+				OnPanelHChanged(e);
 				if (PanelHChanged != null)
-					PanelHChanged(this, oldValue);
+					PanelHChanged(this, e);
 			}
 		}
 
@@ -803,11 +803,11 @@ namespace DORLADOR.Pd.ReFile.ReB
 				if (_PanelI == value)
 					return;
 
-				var oldValue = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_PanelI, value);
+				var e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_PanelI, value);
 				_PanelI = value;
-				OnPanelIChanged(oldValue);
+				OnPanelIChanged(e);
 				if (PanelIChanged != null)
-					PanelIChanged(this, oldValue);
+					PanelIChanged(this, e);
 			}
 		}
 
@@ -863,11 +863,11 @@ namespace DORLADOR.Pd.ReFile.ReB
 				if (_PanelJ == value)
 					return;
 
-				var oldValue = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_PanelJ, value);
+				var e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_PanelJ, value);
 				_PanelJ = value;
-				OnPanelJChanged(oldValue);
+				OnPanelJChanged(e);
 				if (PanelJChanged != null)
-					PanelJChanged(this, oldValue);
+					PanelJChanged(this, e);
 			}
 		}
 
@@ -923,11 +923,11 @@ namespace DORLADOR.Pd.ReFile.ReB
 				if (_PanelK == value)
 					return;
 
-				var oldValue = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_PanelK, value);
+				var e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_PanelK, value);
 				_PanelK = value;
-				OnPanelKChanged(oldValue);
+				OnPanelKChanged(e);
 				if (PanelKChanged != null)
-					PanelKChanged(this, oldValue);
+					PanelKChanged(this, e);
 			}
 		}
 
@@ -983,11 +983,11 @@ namespace DORLADOR.Pd.ReFile.ReB
 				if (_PanelL == value)
 					return;
 
-				var oldValue = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_PanelL, value);
+				var e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_PanelL, value);
 				_PanelL = value;
-				OnPanelLChanged(oldValue);
+				OnPanelLChanged(e);
 				if (PanelLChanged != null)
-					PanelLChanged(this, oldValue);
+					PanelLChanged(this, e);
 			}
 		}
 
@@ -1043,11 +1043,11 @@ namespace DORLADOR.Pd.ReFile.ReB
 				if (_PanelM == value)
 					return;
 
-				var oldValue = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_PanelM, value);
+				var e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_PanelM, value);
 				_PanelM = value;
-				OnPanelMChanged(oldValue);
+				OnPanelMChanged(e);
 				if (PanelMChanged != null)
-					PanelMChanged(this, oldValue);
+					PanelMChanged(this, e);
 			}
 		}
 
@@ -1103,11 +1103,11 @@ namespace DORLADOR.Pd.ReFile.ReB
 				if (_PanelN == value)
 					return;
 
-				var oldValue = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_PanelN, value);
+				var e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_PanelN, value);
 				_PanelN = value;
-				OnPanelNChanged(oldValue);
+				OnPanelNChanged(e);
 				if (PanelNChanged != null)
-					PanelNChanged(this, oldValue);
+					PanelNChanged(this, e);
 			}
 		}
 
@@ -1163,11 +1163,11 @@ namespace DORLADOR.Pd.ReFile.ReB
 				if (_PanelO == value)
 					return;
 
-				var oldValue = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_PanelO, value);
+				var e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_PanelO, value);
 				_PanelO = value;
-				OnPanelOChanged(oldValue);
+				OnPanelOChanged(e);
 				if (PanelOChanged != null)
-					PanelOChanged(this, oldValue);
+					PanelOChanged(this, e);
 			}
 		}
 
@@ -1223,11 +1223,11 @@ namespace DORLADOR.Pd.ReFile.ReB
 				if (_PanelP == value)
 					return;
 
-				var oldValue = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_PanelP, value);
+				var e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_PanelP, value);
 				_PanelP = value;
-				OnPanelPChanged(oldValue);
+				OnPanelPChanged(e);
 				if (PanelPChanged != null)
-					PanelPChanged(this, oldValue);
+					PanelPChanged(this, e);
 			}
 		}
 
@@ -1283,11 +1283,11 @@ namespace DORLADOR.Pd.ReFile.ReB
 				if (_PanelQ == value)
 					return;
 
-				var oldValue = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_PanelQ, value);
+				var e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_PanelQ, value);
 				_PanelQ = value;
-				OnPanelQChanged(oldValue);
+				OnPanelQChanged(e);
 				if (PanelQChanged != null)
-					PanelQChanged(this, oldValue);
+					PanelQChanged(this, e);
 			}
 		}
 
@@ -1343,11 +1343,11 @@ namespace DORLADOR.Pd.ReFile.ReB
 				if (_PanelR == value)
 					return;
 
-				var oldValue = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_PanelR, value);
+				var e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_PanelR, value);
 				_PanelR = value;
-				OnPanelRChanged(oldValue);
+				OnPanelRChanged(e);
 				if (PanelRChanged != null)
-					PanelRChanged(this, oldValue);
+					PanelRChanged(this, e);
 			}
 		}
 
@@ -1403,11 +1403,11 @@ namespace DORLADOR.Pd.ReFile.ReB
 				if (_PanelS == value)
 					return;
 
-				var oldValue = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_PanelS, value);
+				var e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_PanelS, value);
 				_PanelS = value;
-				OnPanelSChanged(oldValue);
+				OnPanelSChanged(e);
 				if (PanelSChanged != null)
-					PanelSChanged(this, oldValue);
+					PanelSChanged(this, e);
 			}
 		}
 
@@ -1463,11 +1463,11 @@ namespace DORLADOR.Pd.ReFile.ReB
 				if (_PanelT == value)
 					return;
 
-				var oldValue = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_PanelT, value);
+				var e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_PanelT, value);
 				_PanelT = value;
-				OnPanelTChanged(oldValue);
+				OnPanelTChanged(e);
 				if (PanelTChanged != null)
-					PanelTChanged(this, oldValue);
+					PanelTChanged(this, e);
 			}
 		}
 
@@ -1523,11 +1523,11 @@ namespace DORLADOR.Pd.ReFile.ReB
 				if (_S1 == value)
 					return;
 
-				var oldValue = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S1, value);
+				var e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S1, value);
 				_S1 = value;
-				OnS1Changed(oldValue);
+				OnS1Changed(e);
 				if (S1Changed != null)
-					S1Changed(this, oldValue);
+					S1Changed(this, e);
 			}
 		}
 
@@ -1594,11 +1594,11 @@ namespace DORLADOR.Pd.ReFile.ReB
 				if (_S2 == value)
 					return;
 
-				var oldValue = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S2, value);
+				var e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S2, value);
 				_S2 = value;
-				OnS2Changed(oldValue);
+				OnS2Changed(e);
 				if (S2Changed != null)
-					S2Changed(this, oldValue);
+					S2Changed(this, e);
 			}
 		}
 
@@ -1657,11 +1657,11 @@ namespace DORLADOR.Pd.ReFile.ReB
 				if (_S3 == value)
 					return;
 
-				var oldValue = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S3, value);
+				var e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S3, value);
 				_S3 = value;
-				OnS3Changed(oldValue);
+				OnS3Changed(e);
 				if (S3Changed != null)
-					S3Changed(this, oldValue);
+					S3Changed(this, e);
 			}
 		}
 
@@ -1720,11 +1720,11 @@ namespace DORLADOR.Pd.ReFile.ReB
 				if (_S4 == value)
 					return;
 
-				var oldValue = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S4, value);
+				var e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S4, value);
 				_S4 = value;
-				OnS4Changed(oldValue);
+				OnS4Changed(e);
 				if (S4Changed != null)
-					S4Changed(this, oldValue);
+					S4Changed(this, e);
 			}
 		}
 
@@ -1783,11 +1783,11 @@ namespace DORLADOR.Pd.ReFile.ReB
 				if (_S5 == value)
 					return;
 
-				var oldValue = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S5, value);
+				var e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S5, value);
 				_S5 = value;
-				OnS5Changed(oldValue);
+				OnS5Changed(e);
 				if (S5Changed != null)
-					S5Changed(this, oldValue);
+					S5Changed(this, e);
 			}
 		}
 
@@ -1846,11 +1846,11 @@ namespace DORLADOR.Pd.ReFile.ReB
 				if (_S6 == value)
 					return;
 
-				var oldValue = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S6, value);
+				var e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S6, value);
 				_S6 = value;
-				OnS6Changed(oldValue);
+				OnS6Changed(e);
 				if (S6Changed != null)
-					S6Changed(this, oldValue);
+					S6Changed(this, e);
 			}
 		}
 
@@ -1909,11 +1909,11 @@ namespace DORLADOR.Pd.ReFile.ReB
 				if (_S7 == value)
 					return;
 
-				var oldValue = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S7, value);
+				var e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S7, value);
 				_S7 = value;
-				OnS7Changed(oldValue);
+				OnS7Changed(e);
 				if (S7Changed != null)
-					S7Changed(this, oldValue);
+					S7Changed(this, e);
 			}
 		}
 
@@ -1972,11 +1972,11 @@ namespace DORLADOR.Pd.ReFile.ReB
 				if (_S8 == value)
 					return;
 
-				var oldValue = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S8, value);
+				var e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S8, value);
 				_S8 = value;
-				OnS8Changed(oldValue);
+				OnS8Changed(e);
 				if (S8Changed != null)
-					S8Changed(this, oldValue);
+					S8Changed(this, e);
 			}
 		}
 
@@ -2035,11 +2035,11 @@ namespace DORLADOR.Pd.ReFile.ReB
 				if (_S9 == value)
 					return;
 
-				var oldValue = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S9, value);
+				var e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S9, value);
 				_S9 = value;
-				OnS9Changed(oldValue);
+				OnS9Changed(e);
 				if (S9Changed != null)
-					S9Changed(this, oldValue);
+					S9Changed(this, e);
 			}
 		}
 
@@ -2098,11 +2098,11 @@ namespace DORLADOR.Pd.ReFile.ReB
 				if (_S10 == value)
 					return;
 
-				var oldValue = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S10, value);
+				var e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S10, value);
 				_S10 = value;
-				OnS10Changed(oldValue);
+				OnS10Changed(e);
 				if (S10Changed != null)
-					S10Changed(this, oldValue);
+					S10Changed(this, e);
 			}
 		}
 
@@ -2161,11 +2161,11 @@ namespace DORLADOR.Pd.ReFile.ReB
 				if (_S11 == value)
 					return;
 
-				var oldValue = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S11, value);
+				var e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S11, value);
 				_S11 = value;
-				OnS11Changed(oldValue);
+				OnS11Changed(e);
 				if (S11Changed != null)
-					S11Changed(this, oldValue);
+					S11Changed(this, e);
 			}
 		}
 
@@ -2224,11 +2224,11 @@ namespace DORLADOR.Pd.ReFile.ReB
 				if (_S12 == value)
 					return;
 
-				var oldValue = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S12, value);
+				var e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S12, value);
 				_S12 = value;
-				OnS12Changed(oldValue);
+				OnS12Changed(e);
 				if (S12Changed != null)
-					S12Changed(this, oldValue);
+					S12Changed(this, e);
 			}
 		}
 
@@ -2287,11 +2287,11 @@ namespace DORLADOR.Pd.ReFile.ReB
 				if (_S13 == value)
 					return;
 
-				var oldValue = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S13, value);
+				var e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S13, value);
 				_S13 = value;
-				OnS13Changed(oldValue);
+				OnS13Changed(e);
 				if (S13Changed != null)
-					S13Changed(this, oldValue);
+					S13Changed(this, e);
 			}
 		}
 
@@ -2350,11 +2350,11 @@ namespace DORLADOR.Pd.ReFile.ReB
 				if (_S14 == value)
 					return;
 
-				var oldValue = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S14, value);
+				var e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S14, value);
 				_S14 = value;
-				OnS14Changed(oldValue);
+				OnS14Changed(e);
 				if (S14Changed != null)
-					S14Changed(this, oldValue);
+					S14Changed(this, e);
 			}
 		}
 
@@ -2413,11 +2413,11 @@ namespace DORLADOR.Pd.ReFile.ReB
 				if (_S15 == value)
 					return;
 
-				var oldValue = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S15, value);
+				var e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S15, value);
 				_S15 = value;
-				OnS15Changed(oldValue);
+				OnS15Changed(e);
 				if (S15Changed != null)
-					S15Changed(this, oldValue);
+					S15Changed(this, e);
 			}
 		}
 
@@ -2476,11 +2476,11 @@ namespace DORLADOR.Pd.ReFile.ReB
 				if (_S16 == value)
 					return;
 
-				var oldValue = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S16, value);
+				var e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S16, value);
 				_S16 = value;
-				OnS16Changed(oldValue);
+				OnS16Changed(e);
 				if (S16Changed != null)
-					S16Changed(this, oldValue);
+					S16Changed(this, e);
 			}
 		}
 
@@ -2539,11 +2539,11 @@ namespace DORLADOR.Pd.ReFile.ReB
 				if (_S17 == value)
 					return;
 
-				var oldValue = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S17, value);
+				var e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S17, value);
 				_S17 = value;
-				OnS17Changed(oldValue);
+				OnS17Changed(e);
 				if (S17Changed != null)
-					S17Changed(this, oldValue);
+					S17Changed(this, e);
 			}
 		}
 
@@ -2602,11 +2602,11 @@ namespace DORLADOR.Pd.ReFile.ReB
 				if (_S18 == value)
 					return;
 
-				var oldValue = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S18, value);
+				var e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S18, value);
 				_S18 = value;
-				OnS18Changed(oldValue);
+				OnS18Changed(e);
 				if (S18Changed != null)
-					S18Changed(this, oldValue);
+					S18Changed(this, e);
 			}
 		}
 
@@ -2665,11 +2665,11 @@ namespace DORLADOR.Pd.ReFile.ReB
 				if (_S19 == value)
 					return;
 
-				var oldValue = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S19, value);
+				var e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S19, value);
 				_S19 = value;
-				OnS19Changed(oldValue);
+				OnS19Changed(e);
 				if (S19Changed != null)
-					S19Changed(this, oldValue);
+					S19Changed(this, e);
 			}
 		}
 
@@ -2728,11 +2728,11 @@ namespace DORLADOR.Pd.ReFile.ReB
 				if (_S20 == value)
 					return;
 
-				var oldValue = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S20, value);
+				var e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S20, value);
 				_S20 = value;
-				OnS20Changed(oldValue);
+				OnS20Changed(e);
 				if (S20Changed != null)
-					S20Changed(this, oldValue);
+					S20Changed(this, e);
 			}
 		}
 
@@ -3328,10 +3328,10 @@ namespace DORLADOR.Pd.ReFile.ReB
 				if (_MenuStrip_Tool_ExpExcel == value)
 					return;
 
-				var oldValue = new PropertyChangeArgs<AyToolStripMenuItem>(_MenuStrip_Tool_ExpExcel, value);
-				OnMenuStrip_Tool_ExpExcelChanging(oldValue);
+				var e = new PropertyChangeArgs<AyToolStripMenuItem>(_MenuStrip_Tool_ExpExcel, value);
+				OnMenuStrip_Tool_ExpExcelChanging(e);
 				_MenuStrip_Tool_ExpExcel = value;
-				OnMenuStrip_Tool_ExpExcelChanged(oldValue);
+				OnMenuStrip_Tool_ExpExcelChanged(e);
 			}
 		}
 

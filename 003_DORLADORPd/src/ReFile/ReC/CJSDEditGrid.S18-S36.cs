@@ -84,17 +84,17 @@ namespace DORLADOR.Pd.ReFile.ReC
 				if (this._S19 == value) return;
 				// The old and new columns are captured before the field changes, because the field
 				// no longer holds the old column once it is overwritten.
-				PropertyChangeArgs<AyDataGridViewTextBoxColumn> pca = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(this._S19, value);
+				PropertyChangeArgs<AyDataGridViewTextBoxColumn> e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(this._S19, value);
 				// The field is updated before OnS19Changed runs and before subscribers are called,
 				// so anything that reads S19 or HasS19 during the change already sees the new
 				// column.
 				this._S19 = value;
 				// The grid is updated first and subscribers are told afterwards, so by the time
 				// S19Changed is raised the old column is already removed and disposed.
-				this.OnS19Changed(pca);
+				this.OnS19Changed(e);
 				// The event is only raised after a real change, never for a repeated assignment of
 				// the same column.
-				if (this.S19Changed != null) S19Changed(this, pca);
+				if (this.S19Changed != null) S19Changed(this, e);
 			}
             get { return this._S19; }
         }
@@ -152,10 +152,10 @@ namespace DORLADOR.Pd.ReFile.ReC
 				if (this._S20 == value) return;
 				// The old and new columns are captured before the field changes, so the override
 				// and the subscribers both see the same pair.
-				PropertyChangeArgs<AyDataGridViewTextBoxColumn> pca = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(this._S20, value);
+				PropertyChangeArgs<AyDataGridViewTextBoxColumn> e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(this._S20, value);
 				this._S20 = value;
-				this.OnS20Changed(pca);
-				if (this.S20Changed != null) S20Changed(this, pca);
+				this.OnS20Changed(e);
+				if (this.S20Changed != null) S20Changed(this, e);
 			}
             get { return this._S20; }
         }
@@ -204,10 +204,10 @@ namespace DORLADOR.Pd.ReFile.ReC
 			set
 			{
 				if (this._S21 == value) return;
-				PropertyChangeArgs<AyDataGridViewTextBoxColumn> pca = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(this._S21, value);
+				PropertyChangeArgs<AyDataGridViewTextBoxColumn> e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(this._S21, value);
 				this._S21 = value;
-				this.OnS21Changed(pca);
-				if (this.S21Changed != null) S21Changed(this, pca);
+				this.OnS21Changed(e);
+				if (this.S21Changed != null) S21Changed(this, e);
 			}
             get { return this._S21; }
         }
@@ -254,10 +254,10 @@ namespace DORLADOR.Pd.ReFile.ReC
 			set
 			{
 				if (this._S22 == value) return;
-				PropertyChangeArgs<AyDataGridViewTextBoxColumn> pca = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(this._S22, value);
+				PropertyChangeArgs<AyDataGridViewTextBoxColumn> e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(this._S22, value);
 				this._S22 = value;
-				this.OnS22Changed(pca);
-				if (this.S22Changed != null) S22Changed(this, pca);
+				this.OnS22Changed(e);
+				if (this.S22Changed != null) S22Changed(this, e);
 			}
             get { return this._S22; }
         }
@@ -304,10 +304,10 @@ namespace DORLADOR.Pd.ReFile.ReC
 			set
 			{
 				if (this._S23 == value) return;
-				PropertyChangeArgs<AyDataGridViewTextBoxColumn> pca = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(this._S23, value);
+				PropertyChangeArgs<AyDataGridViewTextBoxColumn> e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(this._S23, value);
 				this._S23 = value;
-				this.OnS23Changed(pca);
-				if (this.S23Changed != null) S23Changed(this, pca);
+				this.OnS23Changed(e);
+				if (this.S23Changed != null) S23Changed(this, e);
 			}
             get { return this._S23; }
         }
@@ -354,10 +354,10 @@ namespace DORLADOR.Pd.ReFile.ReC
 			set
 			{
 				if (this._S24 == value) return;
-				PropertyChangeArgs<AyDataGridViewTextBoxColumn> pca = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(this._S24, value);
+				PropertyChangeArgs<AyDataGridViewTextBoxColumn> e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(this._S24, value);
 				this._S24 = value;
-				this.OnS24Changed(pca);
-				if (this.S24Changed != null) S24Changed(this, pca);
+				this.OnS24Changed(e);
+				if (this.S24Changed != null) S24Changed(this, e);
 			}
             get { return this._S24; }
         }
@@ -404,10 +404,10 @@ namespace DORLADOR.Pd.ReFile.ReC
 			set
 			{
 				if (this._S25 == value) return;
-				PropertyChangeArgs<AyDataGridViewTextBoxColumn> pca = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(this._S25, value);
+				PropertyChangeArgs<AyDataGridViewTextBoxColumn> e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(this._S25, value);
 				this._S25 = value;
-				this.OnS25Changed(pca);
-				if (this.S25Changed != null) S25Changed(this, pca);
+				this.OnS25Changed(e);
+				if (this.S25Changed != null) S25Changed(this, e);
 			}
             get { return this._S25; }
         }
@@ -458,10 +458,10 @@ namespace DORLADOR.Pd.ReFile.ReC
 			set
 			{
 				if (this._S26 == value) return;
-				PropertyChangeArgs<AyDataGridViewTextBoxColumn> pca = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(this._S26, value);
+				PropertyChangeArgs<AyDataGridViewTextBoxColumn> e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(this._S26, value);
 				this._S26 = value;
-				this.OnS26Changed(pca);
-				if (this.S26Changed != null) S26Changed(this, pca);
+				this.OnS26Changed(e);
+				if (this.S26Changed != null) S26Changed(this, e);
 			}
             get { return this._S26; }
         }
@@ -508,10 +508,10 @@ namespace DORLADOR.Pd.ReFile.ReC
 			set
 			{
 				if (this._S27 == value) return;
-				PropertyChangeArgs<AyDataGridViewTextBoxColumn> pca = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(this._S27, value);
+				PropertyChangeArgs<AyDataGridViewTextBoxColumn> e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(this._S27, value);
 				this._S27 = value;
-				this.OnS27Changed(pca);
-				if (this.S27Changed != null) S27Changed(this, pca);
+				this.OnS27Changed(e);
+				if (this.S27Changed != null) S27Changed(this, e);
 			}
             get { return this._S27; }
         }
@@ -558,10 +558,10 @@ namespace DORLADOR.Pd.ReFile.ReC
 			set
 			{
 				if (this._S28 == value) return;
-				PropertyChangeArgs<AyDataGridViewTextBoxColumn> pca = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(this._S28, value);
+				PropertyChangeArgs<AyDataGridViewTextBoxColumn> e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(this._S28, value);
 				this._S28 = value;
-				this.OnS28Changed(pca);
-				if (this.S28Changed != null) S28Changed(this, pca);
+				this.OnS28Changed(e);
+				if (this.S28Changed != null) S28Changed(this, e);
 			}
             get { return this._S28; }
         }
@@ -608,10 +608,10 @@ namespace DORLADOR.Pd.ReFile.ReC
 			set
 			{
 				if (this._S29 == value) return;
-				PropertyChangeArgs<AyDataGridViewTextBoxColumn> pca = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(this._S29, value);
+				PropertyChangeArgs<AyDataGridViewTextBoxColumn> e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(this._S29, value);
 				this._S29 = value;
-				this.OnS29Changed(pca);
-				if (this.S29Changed != null) S29Changed(this, pca);
+				this.OnS29Changed(e);
+				if (this.S29Changed != null) S29Changed(this, e);
 			}
             get { return this._S29; }
         }
@@ -658,10 +658,10 @@ namespace DORLADOR.Pd.ReFile.ReC
 			set
 			{
 				if (this._S30 == value) return;
-				PropertyChangeArgs<AyDataGridViewTextBoxColumn> pca = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(this._S30, value);
+				PropertyChangeArgs<AyDataGridViewTextBoxColumn> e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(this._S30, value);
 				this._S30 = value;
-				this.OnS30Changed(pca);
-				if (this.S30Changed != null) S30Changed(this, pca);
+				this.OnS30Changed(e);
+				if (this.S30Changed != null) S30Changed(this, e);
 			}
             get { return this._S30; }
         }
@@ -708,10 +708,10 @@ namespace DORLADOR.Pd.ReFile.ReC
 			set
 			{
 				if (this._S31 == value) return;
-				PropertyChangeArgs<AyDataGridViewTextBoxColumn> pca = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(this._S31, value);
+				PropertyChangeArgs<AyDataGridViewTextBoxColumn> e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(this._S31, value);
 				this._S31 = value;
-				this.OnS31Changed(pca);
-				if (this.S31Changed != null) S31Changed(this, pca);
+				this.OnS31Changed(e);
+				if (this.S31Changed != null) S31Changed(this, e);
 			}
             get { return this._S31; }
         }
@@ -762,10 +762,10 @@ namespace DORLADOR.Pd.ReFile.ReC
 			set
 			{
 				if (this._S32 == value) return;
-				PropertyChangeArgs<AyDataGridViewTextBoxColumn> pca = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(this._S32, value);
+				PropertyChangeArgs<AyDataGridViewTextBoxColumn> e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(this._S32, value);
 				this._S32 = value;
-				this.OnS32Changed(pca);
-				if (this.S32Changed != null) S32Changed(this, pca);
+				this.OnS32Changed(e);
+				if (this.S32Changed != null) S32Changed(this, e);
 			}
             get { return this._S32; }
         }
@@ -812,10 +812,10 @@ namespace DORLADOR.Pd.ReFile.ReC
 			set
 			{
 				if (this._S33 == value) return;
-				PropertyChangeArgs<AyDataGridViewTextBoxColumn> pca = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(this._S33, value);
+				PropertyChangeArgs<AyDataGridViewTextBoxColumn> e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(this._S33, value);
 				this._S33 = value;
-				this.OnS33Changed(pca);
-				if (this.S33Changed != null) S33Changed(this, pca);
+				this.OnS33Changed(e);
+				if (this.S33Changed != null) S33Changed(this, e);
 			}
             get { return this._S33; }
         }
@@ -862,10 +862,10 @@ namespace DORLADOR.Pd.ReFile.ReC
 			set
 			{
 				if (this._S34 == value) return;
-				PropertyChangeArgs<AyDataGridViewTextBoxColumn> pca = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(this._S34, value);
+				PropertyChangeArgs<AyDataGridViewTextBoxColumn> e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(this._S34, value);
 				this._S34 = value;
-				this.OnS34Changed(pca);
-				if (this.S34Changed != null) S34Changed(this, pca);
+				this.OnS34Changed(e);
+				if (this.S34Changed != null) S34Changed(this, e);
 			}
             get { return this._S34; }
         }
@@ -912,10 +912,10 @@ namespace DORLADOR.Pd.ReFile.ReC
 			set
 			{
 				if (this._S35 == value) return;
-				PropertyChangeArgs<AyDataGridViewTextBoxColumn> pca = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(this._S35, value);
+				PropertyChangeArgs<AyDataGridViewTextBoxColumn> e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(this._S35, value);
 				this._S35 = value;
-				this.OnS35Changed(pca);
-				if (this.S35Changed != null) S35Changed(this, pca);
+				this.OnS35Changed(e);
+				if (this.S35Changed != null) S35Changed(this, e);
 			}
             get { return this._S35; }
         }
@@ -969,10 +969,10 @@ namespace DORLADOR.Pd.ReFile.ReC
 			set
 			{
 				if (this._S36 == value) return;
-				PropertyChangeArgs<AyDataGridViewTextBoxColumn> pca = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(this._S36, value);
+				PropertyChangeArgs<AyDataGridViewTextBoxColumn> e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(this._S36, value);
 				this._S36 = value;
-				this.OnS36Changed(pca);
-				if (this.S36Changed != null) S36Changed(this, pca);
+				this.OnS36Changed(e);
+				if (this.S36Changed != null) S36Changed(this, e);
 			}
             get { return this._S36; }
         }

@@ -50,12 +50,12 @@ namespace DORLADOR.Pd.ReFile.ReC {
             if (_S72 == value) return;
             // The old and new columns are captured before the field changes, because the handler
             // needs the old column to remove it.
-            CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> aArgs = new CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn>(_S72, value);
+            CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e = new CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn>(_S72, value);
             _S72 = value;
             // The grid is updated first and subscribers are told after, so S72Changed handlers see
             // the grid with the new column already in place.
-            OnS72Changed(aArgs);
-            if (S72Changed != null) S72Changed(this, aArgs);
+            OnS72Changed(e);
+            if (S72Changed != null) S72Changed(this, e);
          }
       }
 
@@ -102,10 +102,10 @@ namespace DORLADOR.Pd.ReFile.ReC {
          }
          set {
             if (_S73 == value) return;
-            CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> aArgs = new CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn>(_S73, value);
+            CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e = new CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn>(_S73, value);
             _S73 = value;
-            OnS73Changed(aArgs);
-            if (S73Changed != null) S73Changed(this, aArgs);
+            OnS73Changed(e);
+            if (S73Changed != null) S73Changed(this, e);
          }
       }
 
@@ -144,10 +144,10 @@ namespace DORLADOR.Pd.ReFile.ReC {
          }
          set {
             if (_S74 == value) return;
-            CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> aArgs = new CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn>(_S74, value);
+            CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e = new CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn>(_S74, value);
             _S74 = value;
-            OnS74Changed(aArgs);
-            if (S74Changed != null) S74Changed(this, aArgs);
+            OnS74Changed(e);
+            if (S74Changed != null) S74Changed(this, e);
          }
       }
 
@@ -188,10 +188,10 @@ namespace DORLADOR.Pd.ReFile.ReC {
          }
          set {
             if (_S75 == value) return;
-            CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> aArgs = new CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn>(_S75, value);
+            CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e = new CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn>(_S75, value);
             _S75 = value;
-            OnS75Changed(aArgs);
-            if (S75Changed != null) S75Changed(this, aArgs);
+            OnS75Changed(e);
+            if (S75Changed != null) S75Changed(this, e);
          }
       }
 
@@ -230,10 +230,10 @@ namespace DORLADOR.Pd.ReFile.ReC {
          }
          set {
             if (_S76 == value) return;
-            CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> aArgs = new CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn>(_S76, value);
+            CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e = new CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn>(_S76, value);
             _S76 = value;
-            OnS76Changed(aArgs);
-            if (S76Changed != null) S76Changed(this, aArgs);
+            OnS76Changed(e);
+            if (S76Changed != null) S76Changed(this, e);
          }
       }
 
@@ -272,10 +272,10 @@ namespace DORLADOR.Pd.ReFile.ReC {
          }
          set {
             if (_S77 == value) return;
-            CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> aArgs = new CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn>(_S77, value);
+            CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e = new CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn>(_S77, value);
             _S77 = value;
-            OnS77Changed(aArgs);
-            if (S77Changed != null) S77Changed(this, aArgs);
+            OnS77Changed(e);
+            if (S77Changed != null) S77Changed(this, e);
          }
       }
 
@@ -314,10 +314,10 @@ namespace DORLADOR.Pd.ReFile.ReC {
          }
          set {
             if (_S78 == value) return;
-            CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> aArgs = new CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn>(_S78, value);
+            CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e = new CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn>(_S78, value);
             _S78 = value;
-            OnS78Changed(aArgs);
-            if (S78Changed != null) S78Changed(this, aArgs);
+            OnS78Changed(e);
+            if (S78Changed != null) S78Changed(this, e);
          }
       }
 
@@ -356,10 +356,10 @@ namespace DORLADOR.Pd.ReFile.ReC {
          }
          set {
             if (_S79 == value) return;
-            CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> aArgs = new CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn>(_S79, value);
+            CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e = new CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn>(_S79, value);
             _S79 = value;
-            OnS79Changed(aArgs);
-            if (S79Changed != null) S79Changed(this, aArgs);
+            OnS79Changed(e);
+            if (S79Changed != null) S79Changed(this, e);
          }
       }
 
@@ -398,10 +398,10 @@ namespace DORLADOR.Pd.ReFile.ReC {
          }
          set {
             if (_S80 == value) return;
-            CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> aArgs = new CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn>(_S80, value);
+            CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e = new CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn>(_S80, value);
             _S80 = value;
-            OnS80Changed(aArgs);
-            if (S80Changed != null) S80Changed(this, aArgs);
+            OnS80Changed(e);
+            if (S80Changed != null) S80Changed(this, e);
          }
       }
 
@@ -440,10 +440,10 @@ namespace DORLADOR.Pd.ReFile.ReC {
          }
          set {
             if (_S81 == value) return;
-            CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> aArgs = new CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn>(_S81, value);
+            CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e = new CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn>(_S81, value);
             _S81 = value;
-            OnS81Changed(aArgs);
-            if (S81Changed != null) S81Changed(this, aArgs);
+            OnS81Changed(e);
+            if (S81Changed != null) S81Changed(this, e);
          }
       }
 

@@ -62,12 +62,12 @@ namespace DORLADOR.Pd.ReFile.ReC
                 {
                     return;
                 }
-                PropertyChangeArgs<AyToolStripMenuItem> ___e = new PropertyChangeArgs<AyToolStripMenuItem>(_MenuStrip_Tool_ExpExcel, value);
+                PropertyChangeArgs<AyToolStripMenuItem> e = new PropertyChangeArgs<AyToolStripMenuItem>(_MenuStrip_Tool_ExpExcel, value);
                 // Changing runs before the field is replaced, so the old item is disposed while it
                 // is still the current value.
-                OnMenuStrip_Tool_ExpExcelChanging(___e);
+                OnMenuStrip_Tool_ExpExcelChanging(e);
                 _MenuStrip_Tool_ExpExcel = value;
-                OnMenuStrip_Tool_ExpExcelChanged(___e);
+                OnMenuStrip_Tool_ExpExcelChanged(e);
             }
         }
         /// <summary>

@@ -15,13 +15,13 @@ public AyDataGridViewTextBoxColumn S75 {
 					// Assigning the same column again returns here, so it is not removed, disposed
 					// and re-added.
 					if (_S75 == value) return; 
-					PropertyChangeArgs<AyDataGridViewTextBoxColumn> tmpE = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S75, value); 
+					PropertyChangeArgs<AyDataGridViewTextBoxColumn> e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S75, value); 
 					// The field is updated before the handler runs, so code reacting to the change
 					// already reads the new column. Subscribers are notified only after the grid
 					// has been updated.
 					_S75 = value; 
-					OnS75Changed(tmpE); 
-					S75Changed?.Invoke(this, tmpE); 
+					OnS75Changed(e); 
+					S75Changed?.Invoke(this, e); 
 				} 
 			} 
  			public event PropertyChangeHandler<AyDataGridViewTextBoxColumn> S75Changed; 
@@ -47,10 +47,10 @@ public AyDataGridViewTextBoxColumn S76 {
 				} 
 				set { 
 					if (_S76 == value) return; 
-					PropertyChangeArgs<AyDataGridViewTextBoxColumn> tmpE = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S76, value); 
+					PropertyChangeArgs<AyDataGridViewTextBoxColumn> e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S76, value); 
 					_S76 = value; 
-					OnS76Changed(tmpE); 
-					S76Changed?.Invoke(this, tmpE); 
+					OnS76Changed(e); 
+					S76Changed?.Invoke(this, e); 
 				} 
 			} 
  			public event PropertyChangeHandler<AyDataGridViewTextBoxColumn> S76Changed; 
@@ -94,10 +94,10 @@ public AyDataGridViewTextBoxColumn S77 {
 				} 
 				set { 
 					if (_S77 == value) return; 
-					PropertyChangeArgs<AyDataGridViewTextBoxColumn> tmpE = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S77, value); 
+					PropertyChangeArgs<AyDataGridViewTextBoxColumn> e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S77, value); 
 					_S77 = value; 
-					OnS77Changed(tmpE); 
-					S77Changed?.Invoke(this, tmpE); 
+					OnS77Changed(e); 
+					S77Changed?.Invoke(this, e); 
 				} 
 			} 
  			public event PropertyChangeHandler<AyDataGridViewTextBoxColumn> S77Changed; 
@@ -130,10 +130,10 @@ public AyDataGridViewTextBoxColumn S78 {
 				} 
 				set { 
 					if (_S78 == value) return; 
-					PropertyChangeArgs<AyDataGridViewTextBoxColumn> tmpE = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S78, value); 
+					PropertyChangeArgs<AyDataGridViewTextBoxColumn> e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S78, value); 
 					_S78 = value; 
-					OnS78Changed(tmpE); 
-					S78Changed?.Invoke(this, tmpE); 
+					OnS78Changed(e); 
+					S78Changed?.Invoke(this, e); 
 				} 
 			} 
  			public event PropertyChangeHandler<AyDataGridViewTextBoxColumn> S78Changed; 
@@ -166,10 +166,10 @@ public AyDataGridViewTextBoxColumn S79 {
 				} 
 				set { 
 					if (_S79 == value) return; 
-					PropertyChangeArgs<AyDataGridViewTextBoxColumn> tmpE = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S79, value); 
+					PropertyChangeArgs<AyDataGridViewTextBoxColumn> e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S79, value); 
 					_S79 = value; 
-					OnS79Changed(tmpE); 
-					S79Changed?.Invoke(this, tmpE); 
+					OnS79Changed(e); 
+					S79Changed?.Invoke(this, e); 
 				} 
 			} 
  			public event PropertyChangeHandler<AyDataGridViewTextBoxColumn> S79Changed; 
@@ -202,10 +202,10 @@ public AyDataGridViewTextBoxColumn S80 {
 				} 
 				set { 
 					if (_S80 == value) return; 
-					PropertyChangeArgs<AyDataGridViewTextBoxColumn> tmpE = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S80, value); 
+					PropertyChangeArgs<AyDataGridViewTextBoxColumn> e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S80, value); 
 					_S80 = value; 
-					OnS80Changed(tmpE); 
-					S80Changed?.Invoke(this, tmpE); 
+					OnS80Changed(e); 
+					S80Changed?.Invoke(this, e); 
 				} 
 			} 
  			public event PropertyChangeHandler<AyDataGridViewTextBoxColumn> S80Changed; 
@@ -238,10 +238,10 @@ public AyDataGridViewTextBoxColumn S81 {
 				} 
 				set { 
 					if (_S81 == value) return; 
-					PropertyChangeArgs<AyDataGridViewTextBoxColumn> tmpE = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S81, value); 
+					PropertyChangeArgs<AyDataGridViewTextBoxColumn> e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S81, value); 
 					_S81 = value; 
-					OnS81Changed(tmpE); 
-					S81Changed?.Invoke(this, tmpE); 
+					OnS81Changed(e); 
+					S81Changed?.Invoke(this, e); 
 				} 
 			} 
  			public event PropertyChangeHandler<AyDataGridViewTextBoxColumn> S81Changed; 

@@ -185,16 +185,16 @@ namespace DORLADOR.Pd.ReFile.ReC
                 {
                     return;
                 }
-                PropertyChangeArgs<PanelView> ___e = new PropertyChangeArgs<PanelView>(_Panel1, value);
+                PropertyChangeArgs<PanelView> e = new PropertyChangeArgs<PanelView>(_Panel1, value);
                 // Unlike the grid's menu item, the field is replaced before OnPanel1Changed runs,
                 // so the old panel is disposed after it is no longer current.
                 _Panel1 = value;
-                OnPanel1Changed(___e);
+                OnPanel1Changed(e);
                 // External Panel1Changed handlers run after the old value is disposed and the new
                 // one is initialised.
                 if(Panel1Changed != null)
                 {
-                    Panel1Changed(this, ___e);
+                    Panel1Changed(this, e);
                 }
             }
         }
@@ -263,12 +263,12 @@ namespace DORLADOR.Pd.ReFile.ReC
                 {
                     return;
                 }
-                PropertyChangeArgs<PanelView> ___e = new PropertyChangeArgs<PanelView>(_Panel2, value);
+                PropertyChangeArgs<PanelView> e = new PropertyChangeArgs<PanelView>(_Panel2, value);
                 _Panel2 = value;
-                OnPanel2Changed(___e);
+                OnPanel2Changed(e);
                 if(Panel2Changed != null)
                 {
-                    Panel2Changed(this, ___e);
+                    Panel2Changed(this, e);
                 }
             }
         }
@@ -337,12 +337,12 @@ namespace DORLADOR.Pd.ReFile.ReC
                 {
                     return;
                 }
-                PropertyChangeArgs<PanelViewItem> ___e = new PropertyChangeArgs<PanelViewItem>(_SCRIPT_item, value);
+                PropertyChangeArgs<PanelViewItem> e = new PropertyChangeArgs<PanelViewItem>(_SCRIPT_item, value);
                 _SCRIPT_item = value;
-                OnSCRIPT_itemChanged(___e);
+                OnSCRIPT_itemChanged(e);
                 if(SCRIPT_itemChanged != null)
                 {
-                    SCRIPT_itemChanged(this, ___e);
+                    SCRIPT_itemChanged(this, e);
                 }
             }
         }
@@ -411,12 +411,12 @@ namespace DORLADOR.Pd.ReFile.ReC
                 {
                     return;
                 }
-                PropertyChangeArgs<AyLabel> ___e = new PropertyChangeArgs<AyLabel>(_SCRIPT_label, value);
+                PropertyChangeArgs<AyLabel> e = new PropertyChangeArgs<AyLabel>(_SCRIPT_label, value);
                 _SCRIPT_label = value;
-                OnSCRIPT_labelChanged(___e);
+                OnSCRIPT_labelChanged(e);
                 if(SCRIPT_labelChanged != null)
                 {
-                    SCRIPT_labelChanged(this, ___e);
+                    SCRIPT_labelChanged(this, e);
                 }
             }
         }
@@ -485,12 +485,12 @@ namespace DORLADOR.Pd.ReFile.ReC
                 {
                     return;
                 }
-                PropertyChangeArgs<AyTextBox> ___e = new PropertyChangeArgs<AyTextBox>(_SCRIPT, value);
+                PropertyChangeArgs<AyTextBox> e = new PropertyChangeArgs<AyTextBox>(_SCRIPT, value);
                 _SCRIPT = value;
-                OnSCRIPTChanged(___e);
+                OnSCRIPTChanged(e);
                 if(SCRIPTChanged != null)
                 {
-                    SCRIPTChanged(this, ___e);
+                    SCRIPTChanged(this, e);
                 }
             }
         }

@@ -74,13 +74,13 @@ namespace DORLADOR.Pd.ReFile.ReD {
 				// disposed column.
 				if (_DRAFTIDCARD == value) return;
 
-				var older = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_DRAFTIDCARD,value);
+				var e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_DRAFTIDCARD,value);
 				// The field is stored before OnDRAFTIDCARDChanged runs, so handlers and event
 				// subscribers that read the property already see the new column. The same order is
 				// kept in every column setter below.
 				_DRAFTIDCARD = value;
-				OnDRAFTIDCARDChanged(older);
-				if(DRAFTIDCARDChanged != null) DRAFTIDCARDChanged(this,older);
+				OnDRAFTIDCARDChanged(e);
+				if(DRAFTIDCARDChanged != null) DRAFTIDCARDChanged(this,e);
 			}
 		}
 
@@ -144,10 +144,10 @@ namespace DORLADOR.Pd.ReFile.ReD {
 			set {
 				if (_DEPTITLE == value) return;
 
-				var older = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_DEPTITLE,value);
+				var e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_DEPTITLE,value);
 				_DEPTITLE = value;
-				OnDEPTITLEChanged(older);
-				if(DEPTITLEChanged != null) DEPTITLEChanged(this,older);
+				OnDEPTITLEChanged(e);
+				if(DEPTITLEChanged != null) DEPTITLEChanged(this,e);
 			}
 		}
 
@@ -205,10 +205,10 @@ namespace DORLADOR.Pd.ReFile.ReD {
 			set {
 				if (_BEGINDAY == value) return;
 
-				var older = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_BEGINDAY,value);
+				var e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_BEGINDAY,value);
 				_BEGINDAY = value;
-				OnBEGINDAYChanged(older);
-				if(BEGINDAYChanged != null) BEGINDAYChanged(this,older);
+				OnBEGINDAYChanged(e);
+				if(BEGINDAYChanged != null) BEGINDAYChanged(this,e);
 			}
 		}
 
@@ -266,10 +266,10 @@ namespace DORLADOR.Pd.ReFile.ReD {
 			set {
 				if (_ENDDAY == value) return;
 
-				var older = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_ENDDAY,value);
+				var e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_ENDDAY,value);
 				_ENDDAY = value;
-				OnENDDAYChanged(older);
-				if(ENDDAYChanged != null) ENDDAYChanged(this,older);
+				OnENDDAYChanged(e);
+				if(ENDDAYChanged != null) ENDDAYChanged(this,e);
 			}
 		}
 
@@ -327,10 +327,10 @@ namespace DORLADOR.Pd.ReFile.ReD {
 			set {
 				if (_Panel1 == value) return;
 
-				var older = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_Panel1,value);
+				var e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_Panel1,value);
 				_Panel1 = value;
-				OnPanel1Changed(older);
-				if(Panel1Changed != null) Panel1Changed(this,older);
+				OnPanel1Changed(e);
+				if(Panel1Changed != null) Panel1Changed(this,e);
 			}
 		}
 
@@ -388,10 +388,10 @@ namespace DORLADOR.Pd.ReFile.ReD {
 			set {
 				if (_Panel2 == value) return;
 
-				var older = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_Panel2,value);
+				var e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_Panel2,value);
 				_Panel2 = value;
-				OnPanel2Changed(older);
-				if(Panel2Changed != null) Panel2Changed(this,older);
+				OnPanel2Changed(e);
+				if(Panel2Changed != null) Panel2Changed(this,e);
 			}
 		}
 
@@ -447,10 +447,10 @@ namespace DORLADOR.Pd.ReFile.ReD {
 			set {
 				if (_Panel3 == value) return;
 
-				var older = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_Panel3,value);
+				var e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_Panel3,value);
 				_Panel3 = value;
-				OnPanel3Changed(older);
-				if(Panel3Changed != null) Panel3Changed(this,older);
+				OnPanel3Changed(e);
+				if(Panel3Changed != null) Panel3Changed(this,e);
 			}
 		}
 
@@ -506,10 +506,10 @@ namespace DORLADOR.Pd.ReFile.ReD {
 			set {
 				if (_Panel4 == value) return;
 
-				var older = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_Panel4,value);
+				var e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_Panel4,value);
 				_Panel4 = value;
-				OnPanel4Changed(older);
-				if(Panel4Changed != null) Panel4Changed(this,older);
+				OnPanel4Changed(e);
+				if(Panel4Changed != null) Panel4Changed(this,e);
 			}
 		}
 
@@ -565,10 +565,10 @@ namespace DORLADOR.Pd.ReFile.ReD {
 			set {
 				if (_Panel5 == value) return;
 
-				var older = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_Panel5,value);
+				var e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_Panel5,value);
 				_Panel5 = value;
-				OnPanel5Changed(older);
-				if(Panel5Changed != null) Panel5Changed(this,older);
+				OnPanel5Changed(e);
+				if(Panel5Changed != null) Panel5Changed(this,e);
 			}
 		}
 
@@ -624,10 +624,10 @@ namespace DORLADOR.Pd.ReFile.ReD {
 			set {
 				if (_S1 == value) return;
 
-				var older = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S1,value);
+				var e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S1,value);
 				_S1 = value;
-				OnS1Changed(older);
-				if(S1Changed != null) S1Changed(this,older);
+				OnS1Changed(e);
+				if(S1Changed != null) S1Changed(this,e);
 			}
 		}
 
@@ -694,10 +694,10 @@ namespace DORLADOR.Pd.ReFile.ReD {
 			set {
 				if (_S2 == value) return;
 
-				var older = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S2,value);
+				var e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S2,value);
 				_S2 = value;
-				OnS2Changed(older);
-				if(S2Changed != null) S2Changed(this,older);
+				OnS2Changed(e);
+				if(S2Changed != null) S2Changed(this,e);
 			}
 		}
 
@@ -755,10 +755,10 @@ namespace DORLADOR.Pd.ReFile.ReD {
 			set {
 				if (_S3 == value) return;
 
-				var older = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S3,value);
+				var e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S3,value);
 				_S3 = value;
-				OnS3Changed(older);
-				if(S3Changed != null) S3Changed(this,older);
+				OnS3Changed(e);
+				if(S3Changed != null) S3Changed(this,e);
 			}
 		}
 
@@ -816,10 +816,10 @@ namespace DORLADOR.Pd.ReFile.ReD {
 			set {
 				if (_S4 == value) return;
 
-				var older = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S4,value);
+				var e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S4,value);
 				_S4 = value;
-				OnS4Changed(older);
-				if(S4Changed != null) S4Changed(this,older);
+				OnS4Changed(e);
+				if(S4Changed != null) S4Changed(this,e);
 			}
 		}
 
@@ -877,10 +877,10 @@ namespace DORLADOR.Pd.ReFile.ReD {
 			set {
 				if (_S5 == value) return;
 
-				var older = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S5,value);
+				var e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S5,value);
 				_S5 = value;
-				OnS5Changed(older);
-				if(S5Changed != null) S5Changed(this,older);
+				OnS5Changed(e);
+				if(S5Changed != null) S5Changed(this,e);
 			}
 		}
 
@@ -938,10 +938,10 @@ namespace DORLADOR.Pd.ReFile.ReD {
 			set {
 				if (_S6 == value) return;
 
-				var older = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S6,value);
+				var e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S6,value);
 				_S6 = value;
-				OnS6Changed(older);
-				if(S6Changed != null) S6Changed(this,older);
+				OnS6Changed(e);
+				if(S6Changed != null) S6Changed(this,e);
 			}
 		}
 
@@ -999,10 +999,10 @@ namespace DORLADOR.Pd.ReFile.ReD {
 			set {
 				if (_S7 == value) return;
 
-				var older = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S7,value);
+				var e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S7,value);
 				_S7 = value;
-				OnS7Changed(older);
-				if(S7Changed != null) S7Changed(this,older);
+				OnS7Changed(e);
+				if(S7Changed != null) S7Changed(this,e);
 			}
 		}
 
@@ -1060,10 +1060,10 @@ namespace DORLADOR.Pd.ReFile.ReD {
 			set {
 				if (_S8 == value) return;
 
-				var older = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S8,value);
+				var e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S8,value);
 				_S8 = value;
-				OnS8Changed(older);
-				if(S8Changed != null) S8Changed(this,older);
+				OnS8Changed(e);
+				if(S8Changed != null) S8Changed(this,e);
 			}
 		}
 
@@ -1121,10 +1121,10 @@ namespace DORLADOR.Pd.ReFile.ReD {
 			set {
 				if (_S9 == value) return;
 
-				var older = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S9,value);
+				var e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S9,value);
 				_S9 = value;
-				OnS9Changed(older);
-				if(S9Changed != null) S9Changed(this,older);
+				OnS9Changed(e);
+				if(S9Changed != null) S9Changed(this,e);
 			}
 		}
 
@@ -1182,10 +1182,10 @@ namespace DORLADOR.Pd.ReFile.ReD {
 			set {
 				if (_S10 == value) return;
 
-				var older = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S10,value);
+				var e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S10,value);
 				_S10 = value;
-				OnS10Changed(older);
-				if(S10Changed != null) S10Changed(this,older);
+				OnS10Changed(e);
+				if(S10Changed != null) S10Changed(this,e);
 			}
 		}
 
@@ -1243,10 +1243,10 @@ namespace DORLADOR.Pd.ReFile.ReD {
 			set {
 				if (_S11 == value) return;
 
-				var older = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S11,value);
+				var e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S11,value);
 				_S11 = value;
-				OnS11Changed(older);
-				if(S11Changed != null) S11Changed(this,older);
+				OnS11Changed(e);
+				if(S11Changed != null) S11Changed(this,e);
 			}
 		}
 
@@ -1304,10 +1304,10 @@ namespace DORLADOR.Pd.ReFile.ReD {
 			set {
 				if (_S12 == value) return;
 
-				var older = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S12,value);
+				var e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S12,value);
 				_S12 = value;
-				OnS12Changed(older);
-				if(S12Changed != null) S12Changed(this,older);
+				OnS12Changed(e);
+				if(S12Changed != null) S12Changed(this,e);
 			}
 		}
 
@@ -1365,10 +1365,10 @@ namespace DORLADOR.Pd.ReFile.ReD {
 			set {
 				if (_S13 == value) return;
 
-				var older = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S13,value);
+				var e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S13,value);
 				_S13 = value;
-				OnS13Changed(older);
-				if(S13Changed != null) S13Changed(this,older);
+				OnS13Changed(e);
+				if(S13Changed != null) S13Changed(this,e);
 			}
 		}
 
@@ -1426,10 +1426,10 @@ namespace DORLADOR.Pd.ReFile.ReD {
 			set {
 				if (_S14 == value) return;
 
-				var older = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S14,value);
+				var e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S14,value);
 				_S14 = value;
-				OnS14Changed(older);
-				if(S14Changed != null) S14Changed(this,older);
+				OnS14Changed(e);
+				if(S14Changed != null) S14Changed(this,e);
 			}
 		}
 
@@ -1487,10 +1487,10 @@ namespace DORLADOR.Pd.ReFile.ReD {
 			set {
 				if (_S15 == value) return;
 
-				var older = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S15,value);
+				var e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S15,value);
 				_S15 = value;
-				OnS15Changed(older);
-				if(S15Changed != null) S15Changed(this,older);
+				OnS15Changed(e);
+				if(S15Changed != null) S15Changed(this,e);
 			}
 		}
 
@@ -1548,10 +1548,10 @@ namespace DORLADOR.Pd.ReFile.ReD {
 			set {
 				if (_S16 == value) return;
 
-				var older = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S16,value);
+				var e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S16,value);
 				_S16 = value;
-				OnS16Changed(older);
-				if(S16Changed != null) S16Changed(this,older);
+				OnS16Changed(e);
+				if(S16Changed != null) S16Changed(this,e);
 			}
 		}
 
@@ -1609,10 +1609,10 @@ namespace DORLADOR.Pd.ReFile.ReD {
 			set {
 				if (_S17 == value) return;
 
-				var older = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S17,value);
+				var e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S17,value);
 				_S17 = value;
-				OnS17Changed(older);
-				if(S17Changed != null) S17Changed(this,older);
+				OnS17Changed(e);
+				if(S17Changed != null) S17Changed(this,e);
 			}
 		}
 
@@ -1670,10 +1670,10 @@ namespace DORLADOR.Pd.ReFile.ReD {
 			set {
 				if (_S18 == value) return;
 
-				var older = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S18,value);
+				var e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S18,value);
 				_S18 = value;
-				OnS18Changed(older);
-				if(S18Changed != null) S18Changed(this,older);
+				OnS18Changed(e);
+				if(S18Changed != null) S18Changed(this,e);
 			}
 		}
 
@@ -1731,10 +1731,10 @@ namespace DORLADOR.Pd.ReFile.ReD {
 			set {
 				if (_S19 == value) return;
 
-				var older = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S19,value);
+				var e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S19,value);
 				_S19 = value;
-				OnS19Changed(older);
-				if(S19Changed != null) S19Changed(this,older);
+				OnS19Changed(e);
+				if(S19Changed != null) S19Changed(this,e);
 			}
 		}
 
@@ -1792,10 +1792,10 @@ namespace DORLADOR.Pd.ReFile.ReD {
 			set {
 				if (_S20 == value) return;
 
-				var older = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S20,value);
+				var e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S20,value);
 				_S20 = value;
-				OnS20Changed(older);
-				if(S20Changed != null) S20Changed(this,older);
+				OnS20Changed(e);
+				if(S20Changed != null) S20Changed(this,e);
 			}
 		}
 
@@ -1853,10 +1853,10 @@ namespace DORLADOR.Pd.ReFile.ReD {
 			set {
 				if (_S21 == value) return;
 
-				var older = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S21,value);
+				var e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S21,value);
 				_S21 = value;
-				OnS21Changed(older);
-				if(S21Changed != null) S21Changed(this,older);
+				OnS21Changed(e);
+				if(S21Changed != null) S21Changed(this,e);
 			}
 		}
 
@@ -1914,10 +1914,10 @@ namespace DORLADOR.Pd.ReFile.ReD {
 			set {
 				if (_S22 == value) return;
 
-				var older = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S22,value);
+				var e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S22,value);
 				_S22 = value;
-				OnS22Changed(older);
-				if(S22Changed != null) S22Changed(this,older);
+				OnS22Changed(e);
+				if(S22Changed != null) S22Changed(this,e);
 			}
 		}
 
@@ -1975,10 +1975,10 @@ namespace DORLADOR.Pd.ReFile.ReD {
 			set {
 				if (_S23 == value) return;
 
-				var older = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S23,value);
+				var e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S23,value);
 				_S23 = value;
-				OnS23Changed(older);
-				if(S23Changed != null) S23Changed(this,older);
+				OnS23Changed(e);
+				if(S23Changed != null) S23Changed(this,e);
 			}
 		}
 
@@ -2036,10 +2036,10 @@ namespace DORLADOR.Pd.ReFile.ReD {
 			set {
 				if (_S24 == value) return;
 
-				var older = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S24,value);
+				var e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_S24,value);
 				_S24 = value;
-				OnS24Changed(older);
-				if(S24Changed != null) S24Changed(this,older);
+				OnS24Changed(e);
+				if(S24Changed != null) S24Changed(this,e);
 			}
 		}
 

@@ -36,9 +36,9 @@ public class EditList : CN.Common.FormListView
         if(_SCRIPT==value) return;
         // The field is set before the hook and event run, so handlers reading SCRIPT already see
         // the new column.
-        var OldValue=_SCRIPT; _SCRIPT=value; var E=new CN.Common.PropertyChangeArgs<CN.Common.AyColumnHeader>(OldValue, value);
-        OnSCRIPTChanged(E);
-        SCRIPTChanged?.Invoke(this, E);
+        var OldValue=_SCRIPT; _SCRIPT=value; var e=new CN.Common.PropertyChangeArgs<CN.Common.AyColumnHeader>(OldValue, value);
+        OnSCRIPTChanged(e);
+        SCRIPTChanged?.Invoke(this, e);
       }
     }
 

@@ -71,13 +71,13 @@ namespace DORLADOR.Pd.ReNc.Ac
 				// Reference comparison: assigning the same header again raises no event and leaves
 				// the column where it is.
 				if (_KIND == value) return;
-				PropertyChangeArgs<AyColumnHeader> pca = new PropertyChangeArgs<AyColumnHeader>(_KIND,value);
+				PropertyChangeArgs<AyColumnHeader> e = new PropertyChangeArgs<AyColumnHeader>(_KIND,value);
 				// The field is updated before OnKINDChanged and the event run, so handlers reading
 				// KIND already see the new header, while e.OldValue still holds the one being
 				// removed.
 				_KIND = value;
-				OnKINDChanged(pca);
-				KINDChanged?.Invoke(this,pca);
+				OnKINDChanged(e);
+				KINDChanged?.Invoke(this,e);
 			}
 		}
 		public event PropertyChangeHandler<AyColumnHeader> KINDChanged;
@@ -128,10 +128,10 @@ namespace DORLADOR.Pd.ReNc.Ac
 			set
 			{
 				if (_TITLE == value) return;
-				PropertyChangeArgs<AyColumnHeader> pca = new PropertyChangeArgs<AyColumnHeader>(_TITLE,value);
+				PropertyChangeArgs<AyColumnHeader> e = new PropertyChangeArgs<AyColumnHeader>(_TITLE,value);
 				_TITLE = value;
-				OnTITLEChanged(pca);
-				TITLEChanged?.Invoke(this,pca);
+				OnTITLEChanged(e);
+				TITLEChanged?.Invoke(this,e);
 			}
 		}
 		public event PropertyChangeHandler<AyColumnHeader> TITLEChanged;
@@ -176,10 +176,10 @@ namespace DORLADOR.Pd.ReNc.Ac
 			set
 			{
 				if (_STATUS == value) return;
-				PropertyChangeArgs<AyColumnHeader> pca = new PropertyChangeArgs<AyColumnHeader>(_STATUS,value);
+				PropertyChangeArgs<AyColumnHeader> e = new PropertyChangeArgs<AyColumnHeader>(_STATUS,value);
 				_STATUS = value;
-				OnSTATUSChanged(pca);
-				STATUSChanged?.Invoke(this,pca);
+				OnSTATUSChanged(e);
+				STATUSChanged?.Invoke(this,e);
 			}
 		}
 		public event PropertyChangeHandler<AyColumnHeader> STATUSChanged;
@@ -224,10 +224,10 @@ namespace DORLADOR.Pd.ReNc.Ac
 			set
 			{
 				if (_PRI == value) return;
-				PropertyChangeArgs<AyColumnHeader> pca = new PropertyChangeArgs<AyColumnHeader>(_PRI,value);
+				PropertyChangeArgs<AyColumnHeader> e = new PropertyChangeArgs<AyColumnHeader>(_PRI,value);
 				_PRI = value;
-				OnPRIChanged(pca);
-				PRIChanged?.Invoke(this,pca);
+				OnPRIChanged(e);
+				PRIChanged?.Invoke(this,e);
 			}
 		}
 		public event PropertyChangeHandler<AyColumnHeader> PRIChanged;
@@ -272,10 +272,10 @@ namespace DORLADOR.Pd.ReNc.Ac
 			set
 			{
 				if (_MESSAGE == value) return;
-				PropertyChangeArgs<AyColumnHeader> pca = new PropertyChangeArgs<AyColumnHeader>(_MESSAGE,value);
+				PropertyChangeArgs<AyColumnHeader> e = new PropertyChangeArgs<AyColumnHeader>(_MESSAGE,value);
 				_MESSAGE = value;
-				OnMESSAGEChanged(pca);
-				MESSAGEChanged?.Invoke(this,pca);
+				OnMESSAGEChanged(e);
+				MESSAGEChanged?.Invoke(this,e);
 			}
 		}
 		public event PropertyChangeHandler<AyColumnHeader> MESSAGEChanged;
@@ -320,10 +320,10 @@ namespace DORLADOR.Pd.ReNc.Ac
 			set
 			{
 				if (_SCRIPT == value) return;
-				PropertyChangeArgs<AyColumnHeader> pca = new PropertyChangeArgs<AyColumnHeader>(_SCRIPT,value);
+				PropertyChangeArgs<AyColumnHeader> e = new PropertyChangeArgs<AyColumnHeader>(_SCRIPT,value);
 				_SCRIPT = value;
-				OnSCRIPTChanged(pca);
-				SCRIPTChanged?.Invoke(this,pca);
+				OnSCRIPTChanged(e);
+				SCRIPTChanged?.Invoke(this,e);
 			}
 		}
 		public event PropertyChangeHandler<AyColumnHeader> SCRIPTChanged;
@@ -372,10 +372,10 @@ namespace DORLADOR.Pd.ReNc.Ac
 			set
 			{
 				if (_OWNERTITLE == value) return;
-				PropertyChangeArgs<ColumnHeaderOWNERTITLE> pca = new PropertyChangeArgs<ColumnHeaderOWNERTITLE>(_OWNERTITLE,value);
+				PropertyChangeArgs<ColumnHeaderOWNERTITLE> e = new PropertyChangeArgs<ColumnHeaderOWNERTITLE>(_OWNERTITLE,value);
 				_OWNERTITLE = value;
-				OnOWNERTITLEChanged(pca);
-				OWNERTITLEChanged?.Invoke(this,pca);
+				OnOWNERTITLEChanged(e);
+				OWNERTITLEChanged?.Invoke(this,e);
 			}
 		}
 		public event PropertyChangeHandler<ColumnHeaderOWNERTITLE> OWNERTITLEChanged;
@@ -424,10 +424,10 @@ namespace DORLADOR.Pd.ReNc.Ac
 			set
 			{
 				if (_OWNERTIME == value) return;
-				PropertyChangeArgs<ColumnHeaderTimestamp> pca = new PropertyChangeArgs<ColumnHeaderTimestamp>(_OWNERTIME,value);
+				PropertyChangeArgs<ColumnHeaderTimestamp> e = new PropertyChangeArgs<ColumnHeaderTimestamp>(_OWNERTIME,value);
 				_OWNERTIME = value;
-				OnOWNERTIMEChanged(pca);
-				OWNERTIMEChanged?.Invoke(this,pca);
+				OnOWNERTIMEChanged(e);
+				OWNERTIMEChanged?.Invoke(this,e);
 			}
 		}
 		public event PropertyChangeHandler<ColumnHeaderTimestamp> OWNERTIMEChanged;
@@ -475,10 +475,10 @@ namespace DORLADOR.Pd.ReNc.Ac
 			set
 			{
 				if (_CREATETITLE == value) return;
-				PropertyChangeArgs<ColumnHeaderCREATETITLE> pca = new PropertyChangeArgs<ColumnHeaderCREATETITLE>(_CREATETITLE,value);
+				PropertyChangeArgs<ColumnHeaderCREATETITLE> e = new PropertyChangeArgs<ColumnHeaderCREATETITLE>(_CREATETITLE,value);
 				_CREATETITLE = value;
-				OnCREATETITLEChanged(pca);
-				CREATETITLEChanged?.Invoke(this,pca);
+				OnCREATETITLEChanged(e);
+				CREATETITLEChanged?.Invoke(this,e);
 			}
 		}
 		public event PropertyChangeHandler<ColumnHeaderCREATETITLE> CREATETITLEChanged;
@@ -523,10 +523,10 @@ namespace DORLADOR.Pd.ReNc.Ac
 			set
 			{
 				if (_CREATETIME == value) return;
-				PropertyChangeArgs<ColumnHeaderTimestamp> pca = new PropertyChangeArgs<ColumnHeaderTimestamp>(_CREATETIME,value);
+				PropertyChangeArgs<ColumnHeaderTimestamp> e = new PropertyChangeArgs<ColumnHeaderTimestamp>(_CREATETIME,value);
 				_CREATETIME = value;
-				OnCREATETIMEChanged(pca);
-				CREATETIMEChanged?.Invoke(this,pca);
+				OnCREATETIMEChanged(e);
+				CREATETIMEChanged?.Invoke(this,e);
 			}
 		}
 		public event PropertyChangeHandler<ColumnHeaderTimestamp> CREATETIMEChanged;

@@ -124,15 +124,15 @@ namespace DORLADOR.Pd.ReNc.Base
 					return;
 				// The change arguments capture the old column before the field is overwritten.
 				// OnSJBHChanged needs that old reference to remove and dispose it.
-				var p = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_SJBH, value);
+				var e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_SJBH, value);
 				// The field is updated before the handler and the event run. Code reacting to the
 				// change therefore sees SJBH already returning the new column.
 				_SJBH = value;
-				OnSJBHChanged(p);
+				OnSJBHChanged(e);
 				// Subscribers are notified only after the grid has been updated. Any listener sees
 				// the column already added to, or removed from, DataGridView.
 				if (SJBHChanged != null)
-					SJBHChanged(this, p);
+					SJBHChanged(this, e);
 			}
 		}
 
@@ -197,11 +197,11 @@ namespace DORLADOR.Pd.ReNc.Base
 			{
 				if (ReferenceEquals(_SJDW, value))
 					return;
-				var p = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_SJDW, value);
+				var e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_SJDW, value);
 				_SJDW = value;
-				OnSJDWChanged(p);
+				OnSJDWChanged(e);
 				if (SJDWChanged != null)
-					SJDWChanged(this, p);
+					SJDWChanged(this, e);
 			}
 		}
 
@@ -257,11 +257,11 @@ namespace DORLADOR.Pd.ReNc.Base
 			{
 				if (ReferenceEquals(_BJBH, value))
 					return;
-				var p = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_BJBH, value);
+				var e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_BJBH, value);
 				_BJBH = value;
-				OnBJBHChanged(p);
+				OnBJBHChanged(e);
 				if (BJBHChanged != null)
-					BJBHChanged(this, p);
+					BJBHChanged(this, e);
 			}
 		}
 
@@ -317,11 +317,11 @@ namespace DORLADOR.Pd.ReNc.Base
 			{
 				if (ReferenceEquals(_DWBH, value))
 					return;
-				var p = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_DWBH, value);
+				var e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_DWBH, value);
 				_DWBH = value;
-				OnDWBHChanged(p);
+				OnDWBHChanged(e);
 				if (DWBHChanged != null)
-					DWBHChanged(this, p);
+					DWBHChanged(this, e);
 			}
 		}
 
@@ -377,11 +377,11 @@ namespace DORLADOR.Pd.ReNc.Base
 			{
 				if (ReferenceEquals(_DWMC, value))
 					return;
-				var p = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_DWMC, value);
+				var e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_DWMC, value);
 				_DWMC = value;
-				OnDWMCChanged(p);
+				OnDWMCChanged(e);
 				if (DWMCChanged != null)
-					DWMCChanged(this, p);
+					DWMCChanged(this, e);
 			}
 		}
 
@@ -437,11 +437,11 @@ namespace DORLADOR.Pd.ReNc.Base
 			{
 				if (ReferenceEquals(_KMBH, value))
 					return;
-				var p = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_KMBH, value);
+				var e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_KMBH, value);
 				_KMBH = value;
-				OnKMBHChanged(p);
+				OnKMBHChanged(e);
 				if (KMBHChanged != null)
-					KMBHChanged(this, p);
+					KMBHChanged(this, e);
 			}
 		}
 
@@ -497,11 +497,11 @@ namespace DORLADOR.Pd.ReNc.Base
 			{
 				if (ReferenceEquals(_TITLE, value))
 					return;
-				var p = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_TITLE, value);
+				var e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_TITLE, value);
 				_TITLE = value;
-				OnTITLEChanged(p);
+				OnTITLEChanged(e);
 				if (TITLEChanged != null)
-					TITLEChanged(this, p);
+					TITLEChanged(this, e);
 			}
 		}
 
@@ -557,11 +557,11 @@ namespace DORLADOR.Pd.ReNc.Base
 			{
 				if (ReferenceEquals(_SUBWNAME, value))
 					return;
-				var p = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_SUBWNAME, value);
+				var e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_SUBWNAME, value);
 				_SUBWNAME = value;
-				OnSUBWNAMEChanged(p);
+				OnSUBWNAMEChanged(e);
 				if (SUBWNAMEChanged != null)
-					SUBWNAMEChanged(this, p);
+					SUBWNAMEChanged(this, e);
 			}
 		}
 
@@ -617,11 +617,11 @@ namespace DORLADOR.Pd.ReNc.Base
 			{
 				if (ReferenceEquals(_LXMC, value))
 					return;
-				var p = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_LXMC, value);
+				var e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_LXMC, value);
 				_LXMC = value;
-				OnLXMCChanged(p);
+				OnLXMCChanged(e);
 				if (LXMCChanged != null)
-					LXMCChanged(this, p);
+					LXMCChanged(this, e);
 			}
 		}
 
@@ -677,11 +677,11 @@ namespace DORLADOR.Pd.ReNc.Base
 			{
 				if (ReferenceEquals(_DIREC, value))
 					return;
-				var p = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_DIREC, value);
+				var e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_DIREC, value);
 				_DIREC = value;
-				OnDIRECChanged(p);
+				OnDIRECChanged(e);
 				if (DIRECChanged != null)
-					DIRECChanged(this, p);
+					DIRECChanged(this, e);
 			}
 		}
 
@@ -737,11 +737,11 @@ namespace DORLADOR.Pd.ReNc.Base
 			{
 				if (ReferenceEquals(_INIBLAN, value))
 					return;
-				var p = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_INIBLAN, value);
+				var e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_INIBLAN, value);
 				_INIBLAN = value;
-				OnINIBLANChanged(p);
+				OnINIBLANChanged(e);
 				if (INIBLANChanged != null)
-					INIBLANChanged(this, p);
+					INIBLANChanged(this, e);
 			}
 		}
 
@@ -797,11 +797,11 @@ namespace DORLADOR.Pd.ReNc.Base
 			{
 				if (ReferenceEquals(_DEBIT, value))
 					return;
-				var p = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_DEBIT, value);
+				var e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_DEBIT, value);
 				_DEBIT = value;
-				OnDEBITChanged(p);
+				OnDEBITChanged(e);
 				if (DEBITChanged != null)
-					DEBITChanged(this, p);
+					DEBITChanged(this, e);
 			}
 		}
 
@@ -857,11 +857,11 @@ namespace DORLADOR.Pd.ReNc.Base
 			{
 				if (ReferenceEquals(_CREDIT, value))
 					return;
-				var p = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_CREDIT, value);
+				var e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_CREDIT, value);
 				_CREDIT = value;
-				OnCREDITChanged(p);
+				OnCREDITChanged(e);
 				if (CREDITChanged != null)
-					CREDITChanged(this, p);
+					CREDITChanged(this, e);
 			}
 		}
 
@@ -917,11 +917,11 @@ namespace DORLADOR.Pd.ReNc.Base
 			{
 				if (ReferenceEquals(_ENDBLAN, value))
 					return;
-				var p = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_ENDBLAN, value);
+				var e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_ENDBLAN, value);
 				_ENDBLAN = value;
-				OnENDBLANChanged(p);
+				OnENDBLANChanged(e);
 				if (ENDBLANChanged != null)
-					ENDBLANChanged(this, p);
+					ENDBLANChanged(this, e);
 			}
 		}
 
@@ -977,11 +977,11 @@ namespace DORLADOR.Pd.ReNc.Base
 			{
 				if (ReferenceEquals(_SCRIPT, value))
 					return;
-				var p = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_SCRIPT, value);
+				var e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_SCRIPT, value);
 				_SCRIPT = value;
-				OnSCRIPTChanged(p);
+				OnSCRIPTChanged(e);
 				if (SCRIPTChanged != null)
-					SCRIPTChanged(this, p);
+					SCRIPTChanged(this, e);
 			}
 		}
 
@@ -1037,11 +1037,11 @@ namespace DORLADOR.Pd.ReNc.Base
 			{
 				if (ReferenceEquals(_CREATETITLE, value))
 					return;
-				var p = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_CREATETITLE, value);
+				var e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_CREATETITLE, value);
 				_CREATETITLE = value;
-				OnCREATETITLEChanged(p);
+				OnCREATETITLEChanged(e);
 				if (CREATETITLEChanged != null)
-					CREATETITLEChanged(this, p);
+					CREATETITLEChanged(this, e);
 			}
 		}
 
@@ -1097,11 +1097,11 @@ namespace DORLADOR.Pd.ReNc.Base
 			{
 				if (ReferenceEquals(_CREATETIME, value))
 					return;
-				var p = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_CREATETIME, value);
+				var e = new PropertyChangeArgs<AyDataGridViewTextBoxColumn>(_CREATETIME, value);
 				_CREATETIME = value;
-				OnCREATETIMEChanged(p);
+				OnCREATETIMEChanged(e);
 				if (CREATETIMEChanged != null)
-					CREATETIMEChanged(this, p);
+					CREATETIMEChanged(this, e);
 			}
 		}
 
