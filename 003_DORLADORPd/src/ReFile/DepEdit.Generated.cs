@@ -133,24 +133,24 @@ namespace DORLADOR.Pd.ReFile
         {
             // If the event is raised by something other than an IToolStripItem, it falls back to
             // this menu item so Engineer is always available.
-            IToolStripItem sdr = sender as IToolStripItem;
-            if (sdr == null) sdr = this.MenuStrip_Tool_ExpoetAllReport;
+            IToolStripItem item = sender as IToolStripItem;
+            if (item == null) item = this.MenuStrip_Tool_ExpoetAllReport;
             try
             {
                 // ExecuteBegin and ExecuteEnd come in pairs. The finally block guarantees the end
                 // call even when the export throws.
-                sdr.Engineer.ExecuteBegin();
+                item.Engineer.ExecuteBegin();
                 this.Tool_ExpoetAllReport();
             }
             catch (Exception ex)
             {
                 // Exceptions are logged and swallowed, so a failed export never propagates out of
                 // the click.
-                sdr.Engineer.LogError(ex);
+                item.Engineer.LogError(ex);
             }
             finally
             {
-                sdr.Engineer.ExecuteEnd();
+                item.Engineer.ExecuteEnd();
             }
         }
         public virtual void Tool_ExpoetAllReport()
@@ -224,22 +224,22 @@ namespace DORLADOR.Pd.ReFile
         }
         public virtual void MenuStrip_Tool_Print_Reporter1_Click(object sender, EventArgs e)
         {
-            IToolStripItem sdr = sender as IToolStripItem;
+            IToolStripItem item = sender as IToolStripItem;
             // Same fallback as the export click: a non-toolstrip sender still resolves to this
             // item's Engineer.
-            if (sdr == null) sdr = this.MenuStrip_Tool_Print_Reporter1;
+            if (item == null) item = this.MenuStrip_Tool_Print_Reporter1;
             try
             {
-                sdr.Engineer.ExecuteBegin();
+                item.Engineer.ExecuteBegin();
                 this.Tool_Print_Reporter1();
             }
             catch (Exception ex)
             {
-                sdr.Engineer.LogError(ex);
+                item.Engineer.LogError(ex);
             }
             finally
             {
-                sdr.Engineer.ExecuteEnd();
+                item.Engineer.ExecuteEnd();
             }
         }
         public virtual void Tool_Print_Reporter1()
@@ -346,20 +346,20 @@ namespace DORLADOR.Pd.ReFile
         }
         public virtual void MenuStrip_Tool_Print_Reporter2_Click(object sender, EventArgs e)
         {
-            IToolStripItem sdr = sender as IToolStripItem;
-            if (sdr == null) sdr = this.MenuStrip_Tool_Print_Reporter2;
+            IToolStripItem item = sender as IToolStripItem;
+            if (item == null) item = this.MenuStrip_Tool_Print_Reporter2;
             try
             {
-                sdr.Engineer.ExecuteBegin();
+                item.Engineer.ExecuteBegin();
                 this.Tool_Print_Reporter2();
             }
             catch (Exception ex)
             {
-                sdr.Engineer.LogError(ex);
+                item.Engineer.LogError(ex);
             }
             finally
             {
-                sdr.Engineer.ExecuteEnd();
+                item.Engineer.ExecuteEnd();
             }
         }
         public virtual void Tool_Print_Reporter2()

@@ -554,29 +554,29 @@ namespace DORLADOR.Pd.ReFile
         public virtual void MenuStrip_Tool_ExpoetAllReport_Click(object sender, EventArgs e)
         {
             // 不支持的类型
-            var _Control = sender as IToolStripItem;
+            var item = sender as IToolStripItem;
             // When the sender is not a toolbar item, the handler falls back to this panel's own
             // item. That way there is always an Engineer to open and close the execution scope.
-            if (_Control == null)
-                _Control = this.MenuStrip_Tool_ExpoetAllReport;
+            if (item == null)
+                item = this.MenuStrip_Tool_ExpoetAllReport;
 
             // 创建执行范围
             try
             {
                 // 执行范围开始
-                _Control.Engineer.ExecuteBegin();
+                item.Engineer.ExecuteBegin();
                 // 命令操作
                 Tool_ExpoetAllReport();
             }
             catch (Exception Ex)
             {
                 // 错误记录
-                _Control.Engineer.LogError(Ex);
+                item.Engineer.LogError(Ex);
             }
             finally
             {
                 // 执行范围结束
-                _Control.Engineer.ExecuteEnd();
+                item.Engineer.ExecuteEnd();
             }
         }
 
@@ -714,29 +714,29 @@ namespace DORLADOR.Pd.ReFile
         public virtual void MenuStrip_Tool_Print_Reporter1_Click(object sender, EventArgs e)
         {
             // 不支持的类型
-            var _Control = sender as IToolStripItem;
+            var item = sender as IToolStripItem;
             // When the sender is not a toolbar item, the handler falls back to this panel's own
             // item. That way there is always an Engineer to open and close the execution scope.
-            if (_Control == null)
-                _Control = this.MenuStrip_Tool_Print_Reporter1;
+            if (item == null)
+                item = this.MenuStrip_Tool_Print_Reporter1;
 
             // 创建执行范围
             try
             {
                 // 执行范围开始
-                _Control.Engineer.ExecuteBegin();
+                item.Engineer.ExecuteBegin();
                 // 命令操作
                 Tool_Print_Reporter1();
             }
             catch (Exception Ex)
             {
                 // 错误记录
-                _Control.Engineer.LogError(Ex);
+                item.Engineer.LogError(Ex);
             }
             finally
             {
                 // 执行范围结束
-                _Control.Engineer.ExecuteEnd();
+                item.Engineer.ExecuteEnd();
             }
         }
 
@@ -917,29 +917,29 @@ namespace DORLADOR.Pd.ReFile
         public virtual void MenuStrip_Tool_Print_Reporter2_Click(object sender, EventArgs e)
         {
             // 不支持的类型
-            var _Control = sender as IToolStripItem;
+            var item = sender as IToolStripItem;
             // When the sender is not a toolbar item, the handler falls back to this panel's own
             // item. That way there is always an Engineer to open and close the execution scope.
-            if (_Control == null)
-                _Control = this.MenuStrip_Tool_Print_Reporter2;
+            if (item == null)
+                item = this.MenuStrip_Tool_Print_Reporter2;
 
             // 创建执行范围
             try
             {
                 // 执行范围开始
-                _Control.Engineer.ExecuteBegin();
+                item.Engineer.ExecuteBegin();
                 // 命令操作
                 Tool_Print_Reporter2();
             }
             catch (Exception Ex)
             {
                 // 错误记录
-                _Control.Engineer.LogError(Ex);
+                item.Engineer.LogError(Ex);
             }
             finally
             {
                 // 执行范围结束
-                _Control.Engineer.ExecuteEnd();
+                item.Engineer.ExecuteEnd();
             }
         }
 

@@ -334,26 +334,26 @@ namespace DORLADOR.Pd.ReFile
 
             // When the handler is called directly rather than from a menu item, it falls back to
             // this panel's own export item.
-            IToolStripItem c = sender as IToolStripItem;
-            if (c == null)
-                c = this.MenuStrip_Tool_ExpoetAllReport;
+            IToolStripItem item = sender as IToolStripItem;
+            if (item == null)
+                item = this.MenuStrip_Tool_ExpoetAllReport;
 
             try
             {
                 // Begin and End are paired in try/finally, so End always runs even when the export
                 // throws.
-                c.Engineer.ExecuteBegin();
+                item.Engineer.ExecuteBegin();
                 this.Tool_ExpoetAllReport();
             }
             catch (Exception ex)
             {
                 // Exceptions are logged and not rethrown, so a failed export never reaches the
                 // caller.
-                c.Engineer.LogError(ex);
+                item.Engineer.LogError(ex);
             }
             finally
             {
-                c.Engineer.ExecuteEnd();
+                item.Engineer.ExecuteEnd();
             }
         }
         #endregion
@@ -432,24 +432,24 @@ namespace DORLADOR.Pd.ReFile
 
             // A call with a sender that is not an IToolStripItem falls back to the report item by
             // unit.
-            IToolStripItem c = sender as IToolStripItem;
-            if (c == null)
-                c = this.MenuStrip_Tool_Print_Reporter1;
+            IToolStripItem item = sender as IToolStripItem;
+            if (item == null)
+                item = this.MenuStrip_Tool_Print_Reporter1;
 
             try
             {
                 // End runs in the finally block whatever happens, matching this Begin.
-                c.Engineer.ExecuteBegin();
+                item.Engineer.ExecuteBegin();
                 this.Tool_Print_Reporter1();
             }
             catch (Exception ex)
             {
                 // Report errors are logged only, so the click itself never throws.
-                c.Engineer.LogError(ex);
+                item.Engineer.LogError(ex);
             }
             finally
             {
-                c.Engineer.ExecuteEnd();
+                item.Engineer.ExecuteEnd();
             }
         }
         #endregion
@@ -528,24 +528,24 @@ namespace DORLADOR.Pd.ReFile
 
             // A call with a sender that is not an IToolStripItem falls back to the report item by
             // point in time.
-            IToolStripItem c = sender as IToolStripItem;
-            if (c == null)
-                c = this.MenuStrip_Tool_Print_Reporter2;
+            IToolStripItem item = sender as IToolStripItem;
+            if (item == null)
+                item = this.MenuStrip_Tool_Print_Reporter2;
 
             try
             {
                 // End always follows Begin through the finally block.
-                c.Engineer.ExecuteBegin();
+                item.Engineer.ExecuteBegin();
                 this.Tool_Print_Reporter2();
             }
             catch (Exception ex)
             {
                 // Errors are logged and swallowed here too.
-                c.Engineer.LogError(ex);
+                item.Engineer.LogError(ex);
             }
             finally
             {
-                c.Engineer.ExecuteEnd();
+                item.Engineer.ExecuteEnd();
             }
         }
         #endregion

@@ -334,25 +334,25 @@ namespace DORLADOR.Pd.ReFile
         {
             // The sender is used when it is a toolbar item. Otherwise the panel's own menu item is
             // used, so the method can also be called directly with any sender.
-            IToolStripItem ti = sender as IToolStripItem;
-            if (ti == null) ti = MenuStrip_Tool_ExpoetAllReport;
+            IToolStripItem item = sender as IToolStripItem;
+            if (item == null) item = MenuStrip_Tool_ExpoetAllReport;
 
             try
             {
                 // ExecuteBegin and ExecuteEnd always come as a pair, because the finally block
                 // runs even when the export throws. Errors are logged instead of being passed on
                 // to WinForms.
-                ti.Engineer.ExecuteBegin();
+                item.Engineer.ExecuteBegin();
 
                 Tool_ExpoetAllReport();
             }
             catch (Exception ex)
             {
-                ti.Engineer.LogError(ex);
+                item.Engineer.LogError(ex);
             }
             finally
             {
-                ti.Engineer.ExecuteEnd();
+                item.Engineer.ExecuteEnd();
             }
         }
         virtual public void Tool_ExpoetAllReport()
@@ -425,22 +425,22 @@ namespace DORLADOR.Pd.ReFile
 
         virtual public void MenuStrip_Tool_Print_Reporter1_Click(object sender, EventArgs e)
         {
-            IToolStripItem ti = sender as IToolStripItem;
-            if (ti == null) ti = MenuStrip_Tool_Print_Reporter1;
+            IToolStripItem item = sender as IToolStripItem;
+            if (item == null) item = MenuStrip_Tool_Print_Reporter1;
 
             try
             {
-                ti.Engineer.ExecuteBegin();
+                item.Engineer.ExecuteBegin();
 
                 Tool_Print_Reporter1();
             }
             catch (Exception ex)
             {
-                ti.Engineer.LogError(ex);
+                item.Engineer.LogError(ex);
             }
             finally
             {
-                ti.Engineer.ExecuteEnd();
+                item.Engineer.ExecuteEnd();
             }
         }
         virtual public void Tool_Print_Reporter1()
@@ -589,22 +589,22 @@ namespace DORLADOR.Pd.ReFile
 
         virtual public void MenuStrip_Tool_Print_Reporter2_Click(object sender, EventArgs e)
         {
-            IToolStripItem ti = sender as IToolStripItem;
-            if (ti == null) ti = MenuStrip_Tool_Print_Reporter2;
+            IToolStripItem item = sender as IToolStripItem;
+            if (item == null) item = MenuStrip_Tool_Print_Reporter2;
 
             try
             {
-                ti.Engineer.ExecuteBegin();
+                item.Engineer.ExecuteBegin();
 
                 Tool_Print_Reporter2();
             }
             catch (Exception ex)
             {
-                ti.Engineer.LogError(ex);
+                item.Engineer.LogError(ex);
             }
             finally
             {
-                ti.Engineer.ExecuteEnd();
+                item.Engineer.ExecuteEnd();
             }
         }
         virtual public void Tool_Print_Reporter2()
@@ -728,22 +728,22 @@ namespace DORLADOR.Pd.ReFile
 
         virtual public void MenuStrip_Tool_Print_Reporter3_Click(object sender, EventArgs e)
         {
-            IToolStripItem ti = sender as IToolStripItem;
-            if (ti == null) ti = MenuStrip_Tool_Print_Reporter3;
+            IToolStripItem item = sender as IToolStripItem;
+            if (item == null) item = MenuStrip_Tool_Print_Reporter3;
 
             try
             {
-                ti.Engineer.ExecuteBegin();
+                item.Engineer.ExecuteBegin();
 
                 Tool_Print_Reporter3();
             }
             catch (Exception ex)
             {
-                ti.Engineer.LogError(ex);
+                item.Engineer.LogError(ex);
             }
             finally
             {
-                ti.Engineer.ExecuteEnd();
+                item.Engineer.ExecuteEnd();
             }
         }
         virtual public void Tool_Print_Reporter3()
@@ -868,22 +868,22 @@ namespace DORLADOR.Pd.ReFile
 
         virtual public void MenuStrip_Tool_Print_Reporter4_Click(object sender, EventArgs e)
         {
-            IToolStripItem ti = sender as IToolStripItem;
-            if (ti == null) ti = MenuStrip_Tool_Print_Reporter4;
+            IToolStripItem item = sender as IToolStripItem;
+            if (item == null) item = MenuStrip_Tool_Print_Reporter4;
 
             try
             {
-                ti.Engineer.ExecuteBegin();
+                item.Engineer.ExecuteBegin();
 
                 Tool_Print_Reporter4();
             }
             catch (Exception ex)
             {
-                ti.Engineer.LogError(ex);
+                item.Engineer.LogError(ex);
             }
             finally
             {
-                ti.Engineer.ExecuteEnd();
+                item.Engineer.ExecuteEnd();
             }
         }
         virtual public void Tool_Print_Reporter4()

@@ -255,15 +255,15 @@ namespace DORLADOR.Pd.ReFile
 			// this menu item, so the handler also works when called directly. Any exception from
 			// the report is logged instead of thrown, and ExecuteEnd always runs to pair with
 			// ExecuteBegin.
-			var msi = sender as IToolStripItem;
-			if(msi == null) msi = MenuStrip_Tool_ReportD1;
+			var item = sender as IToolStripItem;
+			if(item == null) item = MenuStrip_Tool_ReportD1;
 			try
 			{
-				msi.Engineer.ExecuteBegin();
+				item.Engineer.ExecuteBegin();
 				this.Tool_ReportD1();
 			}
-			catch(Exception ex){ msi.Engineer.LogError(ex); }
-			finally{ msi.Engineer.ExecuteEnd(); }
+			catch(Exception ex){ item.Engineer.LogError(ex); }
+			finally{ item.Engineer.ExecuteEnd(); }
 		}
 
 		/// <summary>程序块菜单条的菜单居村-按单位单击后发生，弹出资产负债表汇总-按单位对话框</summary>
@@ -480,15 +480,15 @@ namespace DORLADOR.Pd.ReFile
 		public virtual void MenuStrip_Tool_ReportD2_Click(object sender, System.EventArgs e)
 		{
 			// Same sender fallback, logging and Begin/End pairing as the ReportD1 handler.
-			var msi = sender as IToolStripItem;
-			if(msi == null) msi = MenuStrip_Tool_ReportD2;
+			var item = sender as IToolStripItem;
+			if(item == null) item = MenuStrip_Tool_ReportD2;
 			try
 			{
-				msi.Engineer.ExecuteBegin();
+				item.Engineer.ExecuteBegin();
 				this.Tool_ReportD2();
 			}
-			catch(Exception ex){ msi.Engineer.LogError(ex); }
-			finally{ msi.Engineer.ExecuteEnd(); }
+			catch(Exception ex){ item.Engineer.LogError(ex); }
+			finally{ item.Engineer.ExecuteEnd(); }
 		}
 
 		/// <summary>程序块菜单条的菜单股、经-按单位单击后发生，弹出资产负债表汇总-股、经-按单位对话框</summary>
@@ -662,15 +662,15 @@ namespace DORLADOR.Pd.ReFile
 		public virtual void MenuStrip_Tool_ReportD3_Click(object sender, System.EventArgs e)
 		{
 			// Same sender fallback, logging and Begin/End pairing as the ReportD1 handler.
-			var msi = sender as IToolStripItem;
-			if(msi == null) msi = MenuStrip_Tool_ReportD3;
+			var item = sender as IToolStripItem;
+			if(item == null) item = MenuStrip_Tool_ReportD3;
 			try
 			{
-				msi.Engineer.ExecuteBegin();
+				item.Engineer.ExecuteBegin();
 				this.Tool_ReportD3();
 			}
-			catch(Exception ex){ msi.Engineer.LogError(ex); }
-			finally{ msi.Engineer.ExecuteEnd(); }
+			catch(Exception ex){ item.Engineer.LogError(ex); }
+			finally{ item.Engineer.ExecuteEnd(); }
 		}
 
 		/// <summary>程序块菜单条的菜单居村-按时点单击后发生，弹出资产负债表汇总-居村-按时点对话框</summary>
@@ -844,15 +844,15 @@ namespace DORLADOR.Pd.ReFile
 		public virtual void MenuStrip_Tool_ReportD4_Click(object sender, System.EventArgs e)
 		{
 			// Same sender fallback, logging and Begin/End pairing as the ReportD1 handler.
-			var msi = sender as IToolStripItem;
-			if(msi == null) msi = MenuStrip_Tool_ReportD4;
+			var item = sender as IToolStripItem;
+			if(item == null) item = MenuStrip_Tool_ReportD4;
 			try
 			{
-				msi.Engineer.ExecuteBegin();
+				item.Engineer.ExecuteBegin();
 				this.Tool_ReportD4();
 			}
-			catch(Exception ex){ msi.Engineer.LogError(ex); }
-			finally{ msi.Engineer.ExecuteEnd(); }
+			catch(Exception ex){ item.Engineer.LogError(ex); }
+			finally{ item.Engineer.ExecuteEnd(); }
 		}
 
 		/// <summary>程序块菜单条的菜单股、经-按时点单击后发生，弹出资产负债表汇总-股、经-按时点对话框</summary>
@@ -1028,15 +1028,15 @@ namespace DORLADOR.Pd.ReFile
 		{
 			// Same sender fallback, logging and Begin/End pairing as the ReportD1 handler. Export
 			// errors end up in the log rather than in a dialog.
-			var msi = sender as IToolStripItem;
-			if(msi == null) msi = MenuStrip_Tool_ExpoetAllReport;
+			var item = sender as IToolStripItem;
+			if(item == null) item = MenuStrip_Tool_ExpoetAllReport;
 			try
 			{
-				msi.Engineer.ExecuteBegin();
+				item.Engineer.ExecuteBegin();
 				this.Tool_ExpoetAllReport();
 			}
-			catch(Exception ex){ msi.Engineer.LogError(ex); }
-			finally{ msi.Engineer.ExecuteEnd(); }
+			catch(Exception ex){ item.Engineer.LogError(ex); }
+			finally{ item.Engineer.ExecuteEnd(); }
 		}
 
 		/// <summary>程序块菜单条的菜单导出合并表单击后发生，固快速生成并另存为Excel表</summary>

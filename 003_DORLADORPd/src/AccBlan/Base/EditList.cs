@@ -1477,26 +1477,26 @@ namespace DORLADOR.Pd.AccBlan.Base
         /// </summary>
         public virtual void MenuStrip_Tool_ImpExcel_Click(object sender, EventArgs e)
         {
-            IToolStripItem self = sender as IToolStripItem;
-            if (self == null)
-                self = this.MenuStrip_Tool_ImpExcel;
+            IToolStripItem item = sender as IToolStripItem;
+            if (item == null)
+                item = this.MenuStrip_Tool_ImpExcel;
             // Errors are logged through the Engineer and not rethrown, so a failed import never
             // escapes the click handler.
             try
             {
-                self.Engineer.ExecuteBegin();
+                item.Engineer.ExecuteBegin();
                 
                 this.Tool_ImpExcel();
             }
             catch (Exception exception)
             {
-                self.Engineer.LogError(exception);
+                item.Engineer.LogError(exception);
             }
             finally
             {
                 // ExecuteEnd runs in finally so it is always paired with ExecuteBegin, including
                 // after an exception or an early return inside the action.
-                self.Engineer.ExecuteEnd();
+                item.Engineer.ExecuteEnd();
             }
         }
 
@@ -1597,22 +1597,22 @@ namespace DORLADOR.Pd.AccBlan.Base
         /// </summary>
         public virtual void MenuStrip_Tool_CopyFADir_Click(object sender, EventArgs e)
         {
-            IToolStripItem self = sender as IToolStripItem;
-            if (self == null)
-                self = this.MenuStrip_Tool_CopyFADir;
+            IToolStripItem item = sender as IToolStripItem;
+            if (item == null)
+                item = this.MenuStrip_Tool_CopyFADir;
             try
             {
-                self.Engineer.ExecuteBegin();
+                item.Engineer.ExecuteBegin();
                 
                 this.Tool_CopyFADir();
             }
             catch (Exception exception)
             {
-                self.Engineer.LogError(exception);
+                item.Engineer.LogError(exception);
             }
             finally
             {
-                self.Engineer.ExecuteEnd();
+                item.Engineer.ExecuteEnd();
             }
         }
 
@@ -1734,22 +1734,22 @@ namespace DORLADOR.Pd.AccBlan.Base
         /// </summary>
         public virtual void MenuStrip_Tool_CustomSendNext_Click(object sender, EventArgs e)
         {
-            IToolStripItem self = sender as IToolStripItem;
-            if (self == null)
-                self = this.MenuStrip_Tool_CustomSendNext;
+            IToolStripItem item = sender as IToolStripItem;
+            if (item == null)
+                item = this.MenuStrip_Tool_CustomSendNext;
             try
             {
-                self.Engineer.ExecuteBegin();
+                item.Engineer.ExecuteBegin();
                 
                 this.Tool_CustomSendNext();
             }
             catch (Exception exception)
             {
-                self.Engineer.LogError(exception);
+                item.Engineer.LogError(exception);
             }
             finally
             {
-                self.Engineer.ExecuteEnd();
+                item.Engineer.ExecuteEnd();
             }
         }
 

@@ -1152,11 +1152,11 @@ namespace DORLADOR.Pd.FADir.Base
 		/// </summary>
 		public virtual void MenuStrip_Tool_CustomSendNext_Click(object sender, EventArgs e)
 		{
-			IToolStripItem Sender = sender as IToolStripItem;
-			if (Sender == null) Sender = MenuStrip_Tool_CustomSendNext;
+			IToolStripItem item = sender as IToolStripItem;
+			if (item == null) item = MenuStrip_Tool_CustomSendNext;
 			try
 			{
-				Sender.Engineer.ExecuteBegin();
+				item.Engineer.ExecuteBegin();
 				
 				Tool_CustomSendNext();
 			}
@@ -1164,13 +1164,13 @@ namespace DORLADOR.Pd.FADir.Base
 			{
 				// Errors are logged and not rethrown, so a failed action leaves the screen open
 				// without crashing.
-				Sender.Engineer.LogError(ex);
+				item.Engineer.LogError(ex);
 			}
 			finally
 			{
 				// ExecuteEnd runs in finally, so every ExecuteBegin is matched even when the
 				// action throws.
-				Sender.Engineer.ExecuteEnd();
+				item.Engineer.ExecuteEnd();
 			}
 		}
 		
@@ -1267,21 +1267,21 @@ namespace DORLADOR.Pd.FADir.Base
 		
 		public virtual void MenuStrip_Tool_EditLXMC_Click(object sender, EventArgs e)
 		{
-			IToolStripItem Sender = sender as IToolStripItem;
-			if (Sender == null) Sender = MenuStrip_Tool_EditLXMC;
+			IToolStripItem item = sender as IToolStripItem;
+			if (item == null) item = MenuStrip_Tool_EditLXMC;
 			try
 			{
-				Sender.Engineer.ExecuteBegin();
+				item.Engineer.ExecuteBegin();
 				
 				Tool_EditLXMC();
 			}
 			catch (Exception ex)
 			{
-				Sender.Engineer.LogError(ex);
+				item.Engineer.LogError(ex);
 			}
 			finally
 			{
-				Sender.Engineer.ExecuteEnd();
+				item.Engineer.ExecuteEnd();
 			}
 		}
 		

@@ -918,24 +918,24 @@ namespace DORLADOR.Pd.FADir.Base
 		/// </summary>
 		public virtual void MenuStrip_Tool_CustomNew_Click(object sender, EventArgs e) 
 		{
-			var self = sender as IToolStripItem;
+			var item = sender as IToolStripItem;
 			// Falls back to this grid's own item when the sender is not an IToolStripItem, so the
 			// engineer calls still have a target.
-			if (self == null) self = MenuStrip_Tool_CustomNew;
+			if (item == null) item = MenuStrip_Tool_CustomNew;
 			try
 			{
-				self.Engineer.ExecuteBegin();
+				item.Engineer.ExecuteBegin();
 				Tool_CustomNew();
 			}
 			catch (Exception ex)
 			{
-				self.Engineer.LogError(ex);
+				item.Engineer.LogError(ex);
 			}
 			finally
 			{
 				// Runs whether or not Tool_CustomNew throws, so every ExecuteBegin is matched by
 				// an ExecuteEnd.
-				self.Engineer.ExecuteEnd();
+				item.Engineer.ExecuteEnd();
 			}
 		}
 		/// <summary>

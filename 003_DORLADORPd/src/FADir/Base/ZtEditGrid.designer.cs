@@ -847,15 +847,15 @@ namespace DORLADOR.Pd.FADir.Base {
 			}
 		}
 		public virtual void MenuStrip_Tool_CustomNew_Click(object sender, EventArgs e) {
-			IToolStripItem that = sender as IToolStripItem;
-			if(that==null) that = MenuStrip_Tool_CustomNew;
+			IToolStripItem item = sender as IToolStripItem;
+			if(item==null) item = MenuStrip_Tool_CustomNew;
 			try {
-				that.Engineer.ExecuteBegin();
+				item.Engineer.ExecuteBegin();
 				Tool_CustomNew();
 			} catch(Exception err) {
-				that.Engineer.LogError(err);
+				item.Engineer.LogError(err);
 			} finally {
-				that.Engineer.ExecuteEnd();
+				item.Engineer.ExecuteEnd();
 			}
 		}
 		public virtual void Tool_CustomNew() {

@@ -1299,27 +1299,27 @@ namespace DORLADOR.Pd.FADir.Base
         [CommonDescription]
         public virtual void MenuStrip_Tool_CustomNew_Click(object sender, EventArgs e)
         {
-            IToolStripItem Sender = sender as IToolStripItem;
+            IToolStripItem item = sender as IToolStripItem;
             // When the call does not come from a tool item, such as a direct call with another
             // sender, the grid's own "新建" item supplies the Engineer.
-            if (Sender == null)
-                Sender = MenuStrip_Tool_CustomNew;
+            if (item == null)
+                item = MenuStrip_Tool_CustomNew;
             try
             {
                 // ExecuteBegin is paired with ExecuteEnd in the finally block, so the end call
                 // runs even when Tool_CustomNew throws.
-                Sender.Engineer.ExecuteBegin();
+                item.Engineer.ExecuteBegin();
                 Tool_CustomNew();
             }
             catch (Exception exc)
             {
                 // Exceptions are logged through the Engineer and not rethrown, so callers of the
                 // click handler never see a failure.
-                Sender.Engineer.LogError(exc);
+                item.Engineer.LogError(exc);
             }
             finally
             {
-                Sender.Engineer.ExecuteEnd();
+                item.Engineer.ExecuteEnd();
             }
         }
 

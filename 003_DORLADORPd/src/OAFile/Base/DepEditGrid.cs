@@ -823,19 +823,19 @@ namespace DORLADOR.Pd.OAFile.Base {
         public virtual void MenuStrip_Tool_CustomNew_Click(object sender, EventArgs e) {
             // The handler can be invoked directly with any sender; when the sender is not a tool
             // strip item, the grid's own "New" item is used so Engineer is still reachable.
-            IToolStripItem sObj = sender as IToolStripItem;
-            if(sObj == null) sObj = this.MenuStrip_Tool_CustomNew;
+            IToolStripItem item = sender as IToolStripItem;
+            if(item == null) item = this.MenuStrip_Tool_CustomNew;
             try{
                 // ExecuteBegin and ExecuteEnd are paired through finally, so ExecuteEnd runs even
                 // when Tool_CustomNew throws.
-                sObj.Engineer.ExecuteBegin();
+                item.Engineer.ExecuteBegin();
                 this.Tool_CustomNew();
             }catch(Exception ex){
                 // Exceptions are logged and swallowed here; callers of the click handler never see
                 // a failure from creating the record.
-                sObj.Engineer.LogError(ex);
+                item.Engineer.LogError(ex);
             }finally{
-                sObj.Engineer.ExecuteEnd();
+                item.Engineer.ExecuteEnd();
             }
         }
         #endregion

@@ -988,22 +988,22 @@ namespace DORLADOR.Pd.ReFile.Base
         {
             // If this is called from something other than a tool strip item, the method falls back
             // to the menu item's own engineer.
-            IToolStripItem ec = sender as IToolStripItem;
-            if (ec == null) ec = this.MenuStrip_Tool_QueryReport;
+            IToolStripItem item = sender as IToolStripItem;
+            if (item == null) item = this.MenuStrip_Tool_QueryReport;
             try
             {
                 // ExecuteEnd in the finally block always pairs with ExecuteBegin, even when the
                 // command throws. Exceptions are logged rather than rethrown.
-                ec.Engineer.ExecuteBegin();
+                item.Engineer.ExecuteBegin();
                 this.Tool_QueryReport();
             }
             catch (System.Exception ex)
             {
-                ec.Engineer.LogError(ex);
+                item.Engineer.LogError(ex);
             }
             finally
             {
-                ec.Engineer.ExecuteEnd();
+                item.Engineer.ExecuteEnd();
             }
         }
         /// <summary>

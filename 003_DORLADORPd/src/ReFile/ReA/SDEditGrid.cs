@@ -2661,25 +2661,25 @@ namespace DORLADOR.Pd.ReFile.ReA
         public virtual void MenuStrip_Tool_ExpExcel_Click(object sender, EventArgs e)
         {
 
-            IToolStripItem txtSender = sender as IToolStripItem;
+            IToolStripItem item = sender as IToolStripItem;
             // Falls back to the form's own item when the click comes from a sender that is not an
             // IToolStripItem, such as a direct call.
-            if (txtSender == null)
-                txtSender = MenuStrip_Tool_ExpExcel;
+            if (item == null)
+                item = MenuStrip_Tool_ExpExcel;
 
             try
             {
-                txtSender.Engineer.ExecuteBegin();
+                item.Engineer.ExecuteBegin();
 
                 Tool_ExpExcel();
             }
             catch (Exception ex)
             {
-                txtSender.Engineer.LogError(ex);
+                item.Engineer.LogError(ex);
             }
             finally
             {
-                txtSender.Engineer.ExecuteEnd();
+                item.Engineer.ExecuteEnd();
             }
         }
 

@@ -3371,24 +3371,24 @@ namespace DORLADOR.Pd.ReFile.ReB
 		/// </summary>
 		public virtual void MenuStrip_Tool_ExpExcel_Click(object sender, System.EventArgs e)
 		{
-			IToolStripItem Me = sender as IToolStripItem;
-			if (Me == null)
-				Me = MenuStrip_Tool_ExpExcel;
+			IToolStripItem item = sender as IToolStripItem;
+			if (item == null)
+				item = MenuStrip_Tool_ExpExcel;
 
 			try
 			{
-				((Engineer)((IControl)Me).Engineer).ExecuteBegin();
+				((Engineer)((IControl)item).Engineer).ExecuteBegin();
 
 				Tool_ExpExcel();
 
 			}
 			catch (Exception Ex)
 			{
-				((Engineer)((IControl)Me).Engineer).LogError(Ex);
+				((Engineer)((IControl)item).Engineer).LogError(Ex);
 			}
 			finally
 			{
-				((Engineer)((IControl)Me).Engineer).ExecuteEnd();
+				((Engineer)((IControl)item).Engineer).ExecuteEnd();
 			}
 		}
 

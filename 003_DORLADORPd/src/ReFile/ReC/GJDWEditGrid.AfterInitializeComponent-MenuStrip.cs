@@ -80,28 +80,28 @@ namespace DORLADOR.Pd.ReFile.ReC
         {
             // When called directly rather than from a menu item, it falls back to this grid's own
             // export item.
-            IToolStripItem c = sender as IToolStripItem;
-            if (c == null)
-                c = MenuStrip_Tool_ExpExcel;
+            IToolStripItem item = sender as IToolStripItem;
+            if (item == null)
+                item = MenuStrip_Tool_ExpExcel;
             try
             {                
                 try
                 {
                     // ExecuteBegin and ExecuteEnd bracket the export. Errors are logged, not
                     // rethrown, and ExecuteEnd still runs in finally.
-                    c.Engineer.ExecuteBegin();
+                    item.Engineer.ExecuteBegin();
 
                     Tool_ExpExcel();
 
                 }
                 catch (Exception ex)
                 {
-                    c.Engineer.LogError(ex);
+                    item.Engineer.LogError(ex);
                 }
             }
             finally
             {
-                c.Engineer.ExecuteEnd();
+                item.Engineer.ExecuteEnd();
             }
         }
         /// <summary>

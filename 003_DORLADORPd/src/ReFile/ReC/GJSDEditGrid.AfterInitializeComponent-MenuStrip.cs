@@ -106,26 +106,26 @@ namespace DORLADOR.Pd.ReFile.ReC
         {
             // When the click comes from something other than an IToolStripItem, the menu item's
             // own Engineer is used so ExecuteBegin and ExecuteEnd still pair up.
-            IToolStripItem ___item = sender as IToolStripItem;
-            if (___item == null)
+            IToolStripItem item = sender as IToolStripItem;
+            if (item == null)
             {
-                ___item = MenuStrip_Tool_ExpExcel;
+                item = MenuStrip_Tool_ExpExcel;
             }
             try
             {
-                ___item.Engineer.ExecuteBegin();
+                item.Engineer.ExecuteBegin();
                 Tool_ExpExcel();
             }
             catch (Exception ___ex)
             {
                 // Errors are logged rather than rethrown, so a failed export never escapes the
                 // menu click.
-                ___item.Engineer.LogError(___ex);
+                item.Engineer.LogError(___ex);
             }
             finally
             {
                 // ExecuteEnd runs even after an error so every ExecuteBegin is matched.
-                ___item.Engineer.ExecuteEnd();
+                item.Engineer.ExecuteEnd();
             }
         }
         /// <summary>

@@ -2492,17 +2492,17 @@ namespace DORLADOR.Pd.ReFile.ReD {
 		public virtual void MenuStrip_Tool_ExpExcel_Click(object sender,EventArgs e) {
 			// The sender may be any IToolStripItem, so the engineer of whichever item raised Click
 			// is used.
-			var p = sender as IToolStripItem;
+			var item = sender as IToolStripItem;
 
 			// This falls back to the export menu item when the method is called directly with a
-			// sender that is not a tool strip item, so p.Engineer below always has an item to use.
-			if(p == null) p = MenuStrip_Tool_ExpExcel;
+			// sender that is not a tool strip item, so item.Engineer below always has an item to use.
+			if(item == null) item = MenuStrip_Tool_ExpExcel;
 
 			try {
 
 				// ExecuteBegin is paired with ExecuteEnd in the finally block, so the end call
 				// runs even when the export throws.
-				p.Engineer.ExecuteBegin();
+				item.Engineer.ExecuteBegin();
 			  
 				Tool_ExpExcel();
 
@@ -2510,11 +2510,11 @@ namespace DORLADOR.Pd.ReFile.ReD {
 
 				// Any failure in the export, including a missing host row or a missing SCRIPT
 				// value, is logged through the engineer instead of reaching the caller.
-				p.Engineer.LogError(e2);
+				item.Engineer.LogError(e2);
 
 			}finally {
 
-				p.Engineer.ExecuteEnd();
+				item.Engineer.ExecuteEnd();
 			}
 			
 		}

@@ -3485,22 +3485,22 @@ namespace DORLADOR.Pd.ReFile.ReD
 
         public virtual void MenuStrip_Tool_ExpExcel_Click(object sender, EventArgs e)
         {
-            var o = sender as IToolStripItem;
-            if (o == null) o = MenuStrip_Tool_ExpExcel;
+            var item = sender as IToolStripItem;
+            if (item == null) item = MenuStrip_Tool_ExpExcel;
 
             try
             {
-                o.Engineer.ExecuteBegin();
+                item.Engineer.ExecuteBegin();
 
                 this.Tool_ExpExcel();
             }
             catch (Exception ex)
             {
-                o.Engineer.LogError(ex);
+                item.Engineer.LogError(ex);
             }
             finally
             {
-                o.Engineer.ExecuteEnd();
+                item.Engineer.ExecuteEnd();
             }
         }
 

@@ -109,20 +109,20 @@ namespace DORLADOR.Pd.ReNc.Base
 		/// </summary>
 		public virtual void MenuStrip_Tool_Add_Click(Object sender,EventArgs e)
 		{
-			IToolStripItem t = sender as IToolStripItem;
-			if (t == null) t = MenuStrip_Tool_Add;
+			IToolStripItem item = sender as IToolStripItem;
+			if (item == null) item = MenuStrip_Tool_Add;
 			try
 			{
-				t.Engineer.ExecuteBegin();
+				item.Engineer.ExecuteBegin();
 				Tool_Add();
 			}
 			catch (Exception ex)
 			{
-				t.Engineer.LogError(ex);
+				item.Engineer.LogError(ex);
 			}
 			finally
 			{
-				t.Engineer.ExecuteEnd();
+				item.Engineer.ExecuteEnd();
 			}
 		}
 		public virtual void Tool_Add()
