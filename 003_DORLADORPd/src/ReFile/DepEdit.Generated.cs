@@ -155,21 +155,21 @@ namespace DORLADOR.Pd.ReFile
         }
         public virtual void Tool_ExpoetAllReport()
         {
-            DORLADOR.Daemon.ExpReportToExcel a = new DORLADOR.Daemon.ExpReportToExcel();
+            DORLADOR.Daemon.ExpReportToExcel expReportToExcel = new DORLADOR.Daemon.ExpReportToExcel();
             // A format string with no arguments returns the text unchanged. The value is the
             // template key as written.
-            a.ExcelTemplatePath = string.Format(".Export.FiFile.", Array.Empty<object>());
+            expReportToExcel.ExcelTemplatePath = string.Format(".Export.FiFile.", Array.Empty<object>());
             // This throws if no row is current or if its UUID is null, and the error is then
             // caught by the click handler.
-            a.HostUuid = this.FormTab.Current["UUID"].ToString();
-            a.CoverRow = this.FormTab.Current;
+            expReportToExcel.HostUuid = this.FormTab.Current["UUID"].ToString();
+            expReportToExcel.CoverRow = this.FormTab.Current;
             // These are the linked tables whose data is merged into the workbook, together with
             // the current row as the cover.
-            a.SourceDataFromModTableList = new System.Collections.Generic.List<string>()
+            expReportToExcel.SourceDataFromModTableList = new System.Collections.Generic.List<string>()
             {
                 "FiIna", "FiInb", "BranoDex", "FiInd", "FiIne", "FiInf", "FiIng", "FiInh", "FiIni"
             };
-            a.WriteToNewExcelFile();
+            expReportToExcel.WriteToNewExcelFile();
         }
         #endregion
         #region MenuStrip_Tool_Print_Reporter1

@@ -311,16 +311,16 @@ namespace DORLADOR.Pd.ReFile
 
         public virtual void Tool_ExpoetAllReport()
         {
-            ExpReportToExcel exp = new ExpReportToExcel();
-            exp.ExcelTemplatePath = string.Format(".Export.ReFile.ReA.DW.");
+            ExpReportToExcel expReportToExcel = new ExpReportToExcel();
+            expReportToExcel.ExcelTemplatePath = string.Format(".Export.ReFile.ReA.DW.");
             // The export needs a current record; with no current row or UUID this throws and the
             // click handler logs it.
-            exp.HostUuid = FormTab.Current["UUID"].ToString();
-            exp.CoverRow = FormTab.Current;
+            expReportToExcel.HostUuid = FormTab.Current["UUID"].ToString();
+            expReportToExcel.CoverRow = FormTab.Current;
             // The combined workbook reads its detail data from the ReFileReA table, tied to the
             // host through HostUuid.
-            exp.SourceDataFromModTableList = new List<string>() { "ReFileReA" };
-            exp.WriteToNewExcelFile();
+            expReportToExcel.SourceDataFromModTableList = new List<string>() { "ReFileReA" };
+            expReportToExcel.WriteToNewExcelFile();
         }
 
         protected virtual CN.Common.AyToolStripMenuItem DefaultMenuStrip_Tool_Print_Reporter1()

@@ -359,17 +359,17 @@ namespace DORLADOR.Pd.ReFile
         /// </summary>
         public virtual void Tool_ExpoetAllReport()
         {
-            ExpReportToExcel task = new ExpReportToExcel();
-      	    task.ExcelTemplatePath = string.Format(".Export.ReFile.ReA.DW.");
+            ExpReportToExcel expReportToExcel = new ExpReportToExcel();
+      	    expReportToExcel.ExcelTemplatePath = string.Format(".Export.ReFile.ReA.DW.");
       	    // Needs a current record in FormTab; its UUID identifies the host whose ReFileReA rows
       	    // are exported, and the same row is used as the cover.
-      	    task.HostUuid = FormTab.Current["UUID"].ToString();
-      	    task.CoverRow = FormTab.Current;
-            task.SourceDataFromModTableList = new List<string>
+      	    expReportToExcel.HostUuid = FormTab.Current["UUID"].ToString();
+      	    expReportToExcel.CoverRow = FormTab.Current;
+            expReportToExcel.SourceDataFromModTableList = new List<string>
             {
                 "ReFileReA"
             };
-      	    task.WriteToNewExcelFile();
+      	    expReportToExcel.WriteToNewExcelFile();
         }
         
         /// <summary>

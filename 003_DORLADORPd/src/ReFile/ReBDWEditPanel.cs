@@ -587,18 +587,18 @@ namespace DORLADOR.Pd.ReFile
         /// </summary>
         public virtual void Tool_ExpoetAllReport()
         {
-            var _Expert = new ExpReportToExcel();
-            _Expert.ExcelTemplatePath = @".Export.ReFile.ReB.DW.";
+            var expReportToExcel = new ExpReportToExcel();
+            expReportToExcel.ExcelTemplatePath = @".Export.ReFile.ReB.DW.";
             // This requires a current row with a UUID value. If there is no row, the resulting
             // exception reaches the click handler, which logs it and still closes the execution
             // scope.
-            _Expert.HostUuid = this.FormTab.Current["UUID"].ToString();
+            expReportToExcel.HostUuid = this.FormTab.Current["UUID"].ToString();
             // The whole current row is handed over as the cover data, together with its UUID as
             // the host key.
-            _Expert.CoverRow = this.FormTab.Current;
+            expReportToExcel.CoverRow = this.FormTab.Current;
             // Detail data is taken only from the listed module table.
-            _Expert.SourceDataFromModTableList = new List<string>() { "ReFileReB" };
-            _Expert.WriteToNewExcelFile();
+            expReportToExcel.SourceDataFromModTableList = new List<string>() { "ReFileReB" };
+            expReportToExcel.WriteToNewExcelFile();
         }
         #endregion
         #region <MenuStrip_Tool_Print_Reporter>

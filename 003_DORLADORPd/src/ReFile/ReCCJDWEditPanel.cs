@@ -231,12 +231,12 @@ namespace DORLADOR.Pd.ReFile {
             }
         }
         public virtual void Tool_ExpoetAllReport() {
-           DORLADOR.Daemon.ExpReportToExcel pt = new DORLADOR.Daemon.ExpReportToExcel() ;
-           pt.ExcelTemplatePath = $".Export.ReFile.ReC.CJ." ;
-           pt.HostUuid = this.FormTab.Current["UUID"].ToString() ;
-           pt.CoverRow = this.FormTab.Current; 
-           pt.SourceDataFromModTableList = new List<string>() {"ReFileReC"};
-           pt.WriteToNewExcelFile() ;
+           DORLADOR.Daemon.ExpReportToExcel expReportToExcel = new DORLADOR.Daemon.ExpReportToExcel() ;
+           expReportToExcel.ExcelTemplatePath = $".Export.ReFile.ReC.CJ." ;
+           expReportToExcel.HostUuid = this.FormTab.Current["UUID"].ToString() ;
+           expReportToExcel.CoverRow = this.FormTab.Current; 
+           expReportToExcel.SourceDataFromModTableList = new List<string>() {"ReFileReC"};
+           expReportToExcel.WriteToNewExcelFile() ;
         }
         protected virtual CN.Common.AyToolStripMenuItem DefaultMenuStrip_Tool_Print_Reporter1() {
             return new CN.Common.AyToolStripMenuItem() ;

@@ -323,17 +323,17 @@ namespace DORLADOR.Pd.ReFile
         }
         public virtual void Tool_ExpoetAllReport()
         {
-            ExpReportToExcel vParameter = new ExpReportToExcel();
-            vParameter.ExcelTemplatePath = string.Format(@".Export.ReFile.ReC.CJ.");
+            ExpReportToExcel expReportToExcel = new ExpReportToExcel();
+            expReportToExcel.ExcelTemplatePath = string.Format(@".Export.ReFile.ReC.CJ.");
             // Needs a current record. A null Current or a null UUID throws here, and the error is
             // logged by the click handler.
-            vParameter.HostUuid = this.FormTab.Current["UUID"].ToString();
+            expReportToExcel.HostUuid = this.FormTab.Current["UUID"].ToString();
             // The current record is also passed as the cover row of the workbook.
-            vParameter.CoverRow = this.FormTab.Current;
+            expReportToExcel.CoverRow = this.FormTab.Current;
             // The workbook is filled from the ReFileReC table, for rows of the host whose UUID is
             // given above.
-            vParameter.SourceDataFromModTableList = new List<string>() { @"ReFileReC" };
-            vParameter.WriteToNewExcelFile();
+            expReportToExcel.SourceDataFromModTableList = new List<string>() { @"ReFileReC" };
+            expReportToExcel.WriteToNewExcelFile();
         }
 
         private AyToolStripMenuItem _MenuStrip_Tool_Print_Reporter1;

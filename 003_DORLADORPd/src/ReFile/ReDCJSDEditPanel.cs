@@ -1308,20 +1308,20 @@ namespace DORLADOR.Pd.ReFile
         public virtual void Tool_ExpoetAllReport()
         {
             // 创建导出一览表类
-            ExpReportToExcel ExportAll = new ExpReportToExcel();
+            ExpReportToExcel expReportToExcel = new ExpReportToExcel();
             // 指定模板文件
-            ExportAll.ExcelTemplatePath = @".Export.ReFile.ReD.CJ.";
+            expReportToExcel.ExcelTemplatePath = @".Export.ReFile.ReD.CJ.";
             // 从当前单位取出ID 
-            ExportAll.HostUuid = base.FormTab.Current["UUID"].ToString();
+            expReportToExcel.HostUuid = base.FormTab.Current["UUID"].ToString();
             // 设置页眉
-            ExportAll.CoverRow = base.FormTab.Current;
+            expReportToExcel.CoverRow = base.FormTab.Current;
             // 定义数据来源
-            ExportAll.SourceDataFromModTableList = new System.Collections.Generic.List<string>()
+            expReportToExcel.SourceDataFromModTableList = new System.Collections.Generic.List<string>()
             {
                 "ReFileReD" // 资产负债一览表
             };
             // 导出Excel
-            ExportAll.WriteToNewExcelFile();
+            expReportToExcel.WriteToNewExcelFile();
         }
         protected override void OnMenuStripChanged(PropertyChangeArgs<AyMenuStrip> e)
         {

@@ -1045,14 +1045,14 @@ namespace DORLADOR.Pd.ReFile
 			// Exports the current row of FormTab into a new Excel file, using the template path
 			// and the ReFileReD source list. The current row must exist and must carry a UUID
 			// column, because ToString runs on that value directly.
-			var fie = new DORLADOR.Daemon.ExpReportToExcel();
+			var expReportToExcel = new DORLADOR.Daemon.ExpReportToExcel();
 			// This is a resource-style prefix for locating the export template, not a file-system
 			// path.
-			fie.ExcelTemplatePath = $".Export.ReFile.ReD.CJ.";
-			fie.HostUuid = this.FormTab.Current["UUID"].ToString();
-			fie.CoverRow = this.FormTab.Current;
-			fie.SourceDataFromModTableList = new System.Collections.Generic.List<string>() { "ReFileReD" };
-			fie.WriteToNewExcelFile();
+			expReportToExcel.ExcelTemplatePath = $".Export.ReFile.ReD.CJ.";
+			expReportToExcel.HostUuid = this.FormTab.Current["UUID"].ToString();
+			expReportToExcel.CoverRow = this.FormTab.Current;
+			expReportToExcel.SourceDataFromModTableList = new System.Collections.Generic.List<string>() { "ReFileReD" };
+			expReportToExcel.WriteToNewExcelFile();
 		}
 		protected override void OnMenuStripChanged(PropertyChangeArgs<AyMenuStrip> e)
 		{

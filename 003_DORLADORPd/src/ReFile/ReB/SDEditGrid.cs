@@ -3422,12 +3422,12 @@ namespace DORLADOR.Pd.ReFile.ReB
 			//获取宿主表中脚本字段中保存的表格名称
 			var scriptValue = HostRow["SCRIPT"].ToString();
 			var scriptArr = scriptValue.Split(',');
-			var exper = new DORLADOR.Daemon.ExpReportToExcel();
-			exper.ExcelTemplatePath = string.Format(scriptArr[0]);
-			exper.HostUuid = HostRow["UUID"].ToString();
+			var expReportToExcel = new DORLADOR.Daemon.ExpReportToExcel();
+			expReportToExcel.ExcelTemplatePath = string.Format(scriptArr[0]);
+			expReportToExcel.HostUuid = HostRow["UUID"].ToString();
 			//获取数据表的全称，带上模块名
-			exper.SourceDataFromModTableList = new List<string>() { this.ModName+"-"+this.TableName };
-			exper.WriteToNewExcelFile();
+			expReportToExcel.SourceDataFromModTableList = new List<string>() { this.ModName+"-"+this.TableName };
+			expReportToExcel.WriteToNewExcelFile();
 
 		}
 

@@ -119,12 +119,12 @@ namespace DORLADOR.Pd.ReFile.ReC
       // e.g. "a.xlsx,x" gives "a.xlsx".
       string script = HostRow["SCRIPT"].ToString();
       string[] ss = script.Split(',');
-      ExpReportToExcel toEx = new ExpReportToExcel();
-      toEx.ExcelTemplatePath = string.Format(ss[0]);
-      toEx.HostUuid = HostRow["UUID"].ToString();
+      ExpReportToExcel expReportToExcel = new ExpReportToExcel();
+      expReportToExcel.ExcelTemplatePath = string.Format(ss[0]);
+      expReportToExcel.HostUuid = HostRow["UUID"].ToString();
       // Source key is module and table joined by a hyphen, e.g. "ReFile-ReC".
-      toEx.SourceDataFromModTableList = new List<string> { this.ModName + "-" + this.TableName };
-      toEx.WriteToNewExcelFile();
+      expReportToExcel.SourceDataFromModTableList = new List<string> { this.ModName + "-" + this.TableName };
+      expReportToExcel.WriteToNewExcelFile();
     }
 
  

@@ -126,12 +126,12 @@ namespace DORLADOR.Pd.ReFile.ReC
             // example, "a.xlsx,x" gives "a.xlsx". With no comma the whole text is used.
             string script = HostRow["SCRIPT"].ToString();
             string[] arr = script.Split(',');
-            ExpReportToExcel ere = new ExpReportToExcel();
-            ere.ExcelTemplatePath = string.Format(arr[0]);
-            ere.HostUuid = HostRow["UUID"].ToString();
+            ExpReportToExcel expReportToExcel = new ExpReportToExcel();
+            expReportToExcel.ExcelTemplatePath = string.Format(arr[0]);
+            expReportToExcel.HostUuid = HostRow["UUID"].ToString();
             // Data source key is "ModName-TableName", e.g. "ReFile-ReC".
-            ere.SourceDataFromModTableList = new List<string>() { this.ModName + "-" + this.TableName };
-            ere.WriteToNewExcelFile();
+            expReportToExcel.SourceDataFromModTableList = new List<string>() { this.ModName + "-" + this.TableName };
+            expReportToExcel.WriteToNewExcelFile();
         }
 
         protected override void OnMenuStripChanged(PropertyChangeArgs<AyMenuStrip> e)

@@ -165,15 +165,15 @@ namespace DORLADOR.Pd.ReFile.ReC
             // further entries are ignored here.
             string[] pathSchemaList = scriptString.Split(',');
 
-            DORLADOR.Daemon.ExpReportToExcel daemon = new DORLADOR.Daemon.ExpReportToExcel();
+            DORLADOR.Daemon.ExpReportToExcel expReportToExcel = new DORLADOR.Daemon.ExpReportToExcel();
             // string.Format with no arguments still parses braces, so a path containing "{" or "}"
             // throws FormatException.
-            daemon.ExcelTemplatePath = string.Format(pathSchemaList[0]);
-            daemon.HostUuid = HostRow["UUID"].ToString();
+            expReportToExcel.ExcelTemplatePath = string.Format(pathSchemaList[0]);
+            expReportToExcel.HostUuid = HostRow["UUID"].ToString();
             // The source is named as "ModName-TableName", for example "ReFile-ReC" when the grid
             // is bound to that table.
-            daemon.SourceDataFromModTableList = new List<string>() { ModName + "-" + TableName };
-            daemon.WriteToNewExcelFile();
+            expReportToExcel.SourceDataFromModTableList = new List<string>() { ModName + "-" + TableName };
+            expReportToExcel.WriteToNewExcelFile();
         }
         #endregion
         #endregion

@@ -1891,15 +1891,15 @@ namespace DORLADOR.Pd.ReFile.ReD
             // Only the first comma-separated part of SCRIPT is used, as the template path. For
             // example, "a.xlsx,x,y" gives "a.xlsx"; a script with no comma is used whole.
             var SOURCEDATAENTITY = script.Split(new char[]{','});
-            DORLADOR.Daemon.ExpReportToExcel Exp = new DORLADOR.Daemon.ExpReportToExcel();
-            Exp.ExcelTemplatePath = string.Format(SOURCEDATAENTITY[0]);
+            DORLADOR.Daemon.ExpReportToExcel expReportToExcel = new DORLADOR.Daemon.ExpReportToExcel();
+            expReportToExcel.ExcelTemplatePath = string.Format(SOURCEDATAENTITY[0]);
             // HostRow is looked up a second time here, so the uuid comes from a fresh lookup
             // rather than from the row read for SCRIPT.
-            Exp.HostUuid = HostRow["UUID"].ToString();
+            expReportToExcel.HostUuid = HostRow["UUID"].ToString();
             // The single source is named "ModName-TableName", which InitializePara sets to
             // "ReFile-ReD".
-            Exp.SourceDataFromModTableList = new System.Collections.Generic.List<string>{ModName + "-" + TableName};
-            Exp.WriteToNewExcelFile();
+            expReportToExcel.SourceDataFromModTableList = new System.Collections.Generic.List<string>{ModName + "-" + TableName};
+            expReportToExcel.WriteToNewExcelFile();
         }
                
 

@@ -2550,16 +2550,16 @@ namespace DORLADOR.Pd.ReFile.ReD {
 			// Only the first comma-separated part of SCRIPT is used, as the template path. For
 			// example, "a.xls,b" gives "a.xls". A value with no comma is used whole.
 			string[] scs = str.Split(',');
-			var exp = new DORLADOR.Daemon.ExpReportToExcel();
+			var expReportToExcel = new DORLADOR.Daemon.ExpReportToExcel();
 			// string.Format with no arguments still treats braces in the text as format items.
-			exp.ExcelTemplatePath = string.Format(scs[0]);
+			expReportToExcel.ExcelTemplatePath = string.Format(scs[0]);
 			// The host row's UUID tells the exporter which host record's data to write.
-			exp.HostUuid = HostRow["UUID"].ToString();
+			expReportToExcel.HostUuid = HostRow["UUID"].ToString();
 			// The export source is named as module-table, which here is "ReFile-ReD" from
 			// InitializePara.
-			exp.SourceDataFromModTableList = new List<string>() {ModName+"-"+TableName};
+			expReportToExcel.SourceDataFromModTableList = new List<string>() {ModName+"-"+TableName};
 			// The export writes to a new file, so the template itself is not overwritten.
-			exp.WriteToNewExcelFile();
+			expReportToExcel.WriteToNewExcelFile();
 			
 		}
 

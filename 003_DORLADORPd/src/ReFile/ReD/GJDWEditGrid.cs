@@ -3702,15 +3702,15 @@ namespace DORLADOR.Pd.ReFile.ReD
             // Split always yields at least one element, so Scripts[0] exists even when SCRIPT
             // holds no comma or is empty; an empty SCRIPT gives an empty template path.
             string[] Scripts = Script.Split(',');
-            ExpReportToExcel exp = new ExpReportToExcel();
+            ExpReportToExcel expReportToExcel = new ExpReportToExcel();
             // string.Format with a single argument treats it as a format string, so a template
             // path containing braces throws a FormatException here.
-            exp.ExcelTemplatePath = string.Format(Scripts[0]);
-            exp.HostUuid = HostRow["UUID"].ToString();
+            expReportToExcel.ExcelTemplatePath = string.Format(Scripts[0]);
+            expReportToExcel.HostUuid = HostRow["UUID"].ToString();
             // The data source key is built as module name, a hyphen, then table name, for example
             // "ReFile-ReD" with the values set in InitializePara.
-            exp.SourceDataFromModTableList = new List<string>{ModName+"-"+TableName};
-            exp.WriteToNewExcelFile();
+            expReportToExcel.SourceDataFromModTableList = new List<string>{ModName+"-"+TableName};
+            expReportToExcel.WriteToNewExcelFile();
         }
 
         /// <summary>
