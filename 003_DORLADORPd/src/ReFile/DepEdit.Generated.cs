@@ -269,15 +269,15 @@ namespace DORLADOR.Pd.ReFile
             // query.
             var repRowr = rowr.Copy();
             repRowr.Columns.Add("ZEWM", typeof(string));
-            string verCode = "";
+            string ayCodeSection = "";
             // The code is derived only from the current record's UUID, so it is computed once
             // outside the row loop. The cast throws if UUID is not a string.
-            string perCode = AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], verCode);
+            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], ayCodeSection);
             foreach (System.Data.DataRow repRow in repRowr.Rows)
             {
                 // Every row receives the same Base64-encoded QR image bytes for the host record.
                 // With zero rows the report simply shows no data.
-                repRow["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(1, 0, perCode));
+                repRow["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
             }
             // This name must equal both the ReportDataSource name below and the dataset name
             // inside the RDLC, or the report finds no data.
@@ -385,13 +385,13 @@ namespace DORLADOR.Pd.ReFile
             var rowr = Runings.DefaultDB.DBSqlQuery("*", "FiInbBase", "HOST='" + System.Convert.ToString(this.FormTab.Current["UUID"]).Replace("'", "''") + "'", null, null, "SN", 0, 0);
             var repRowr = rowr.Copy();
             repRowr.Columns.Add("ZEWM", typeof(string));
-            string verCode = "";
-            string perCode = AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], verCode);
+            string ayCodeSection = "";
+            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], ayCodeSection);
             foreach (System.Data.DataRow repRow in repRowr.Rows)
             {
                 // One shared QR value per report, repeated on each row as Base64 text for the RDLC
                 // image.
-                repRow["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(1, 0, perCode));
+                repRow["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
             }
             // Must match "TABLE0" in the data source and in the RDLC dataset.
             repRowr.TableName = "TABLE0";

@@ -472,18 +472,18 @@ namespace DORLADOR.Pd.ReFile
             DataTable tableReport = tableReporterData.Copy();
             tableReport.Columns.Add("ZEWM", typeof(string));
             //条码内容，以便打印模版赋值。
-            string abody = "";
+            string ayCodeSection = "";
             // The cast needs the UUID cell to hold a string; any other type throws here and the
             // click handler logs it.
-            string gen = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], abody);
-            // Every row gets the same ZEWM value, because gen depends only on the current record's
+            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], ayCodeSection);
+            // Every row gets the same ZEWM value, because ayCode depends only on the current record's
             // UUID and not on the row; an empty result set leaves the report with no rows and no
             // code.
             foreach (DataRow dr in tableReport.Rows)
             {
                 // The code image is stored as a Base64 string so it fits the string column ZEWM
                 // that the report template reads.
-                dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, gen));
+                dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
             }
             // The table name has to match the data source name "TABLE0" that the RDLC definition
             // uses.
@@ -588,12 +588,12 @@ namespace DORLADOR.Pd.ReFile
             DataTable tableReport = tableReporterData.Copy();
             tableReport.Columns.Add("ZEWM", typeof(string));
             //条码内容，以便打印模版赋值。
-            string abody = "";
+            string ayCodeSection = "";
             // Same UUID-based code as in Reporter1; the same value goes into every row.
-            string gen = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], abody);
+            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], ayCodeSection);
             foreach (DataRow dr in tableReport.Rows)
             {
-                dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, gen));
+                dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
             }
             tableReport.TableName = "TABLE0";
             

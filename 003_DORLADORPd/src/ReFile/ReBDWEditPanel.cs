@@ -776,14 +776,14 @@ namespace DORLADOR.Pd.ReFile
             #region 添加报告二维码
             //增加列
             _ReportDataTable2.Columns.Add("ZEWM", typeof(string));
-            string cType = "";
+            string ayCodeSection = "";
             // This uses a direct string cast, unlike the ToString call in the query. A UUID cell
             // holding DBNull throws InvalidCastException here, and the click handler logs it.
-            string _ReportCode = AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], cType);
+            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], ayCodeSection);
             // Every row gets the same Base64 text derived from the one report code. When the query
             // returns no rows, no code is written and the report shows no rows.
             foreach (System.Data.DataRow row in _ReportDataTable2.Rows)
-                row["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(Code2Prefix.DORLADOR, 0, _ReportCode));
+                row["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(Code2Prefix.DORLADOR, 0, ayCode));
             #endregion
             // The table name and the data source name below must both match the dataset name used
             // inside the RDLC. Otherwise the report finds no data.
@@ -979,14 +979,14 @@ namespace DORLADOR.Pd.ReFile
             #region 添加报告二维码
             //增加列
             _ReportDataTable2.Columns.Add("ZEWM", typeof(string));
-            string cType = "";
+            string ayCodeSection = "";
             // This uses a direct string cast, unlike the ToString call in the query. A UUID cell
             // holding DBNull throws InvalidCastException here, and the click handler logs it.
-            string _ReportCode = AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], cType);
+            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], ayCodeSection);
             // Every row gets the same Base64 text derived from the one report code. When the query
             // returns no rows, no code is written and the report shows no rows.
             foreach (System.Data.DataRow row in _ReportDataTable2.Rows)
-                row["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(Code2Prefix.DORLADOR, 0, _ReportCode));
+                row["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(Code2Prefix.DORLADOR, 0, ayCode));
             #endregion
             // The table name and the data source name below must both match the dataset name used
             // inside the RDLC. Otherwise the report finds no data.

@@ -602,14 +602,14 @@ namespace DORLADOR.Pd.ReFile
             // The copy gets the extra column, so the table the query returned is left unchanged.
             DataTable TempDateTable = dataTable.Copy();
             TempDateTable.Columns.Add("ZEWM", typeof(string));
-            string S = "";
+            string ayCodeSection = "";
             // The code depends only on the current UUID, so every row receives the same value.
-            string MMM = AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], S);
+            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], ayCodeSection);
             foreach (DataRow row in TempDateTable.Rows)
             {
                 // Each row gets the same Base64 text in ZEWM; an empty result table simply leaves
                 // no rows to fill.
-                row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, MMM));
+                row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
             }
             // The table name must match the data source name the report expects.
             TempDateTable.TableName = "TABLE0";
@@ -656,12 +656,12 @@ namespace DORLADOR.Pd.ReFile
             DataTable dataTable = Runings.DefaultDB.DBSqlQuery("*", "ReFileReB", "HOST='" + this.FormTab.Current["UUID"]?.ToString()?.Replace("'", "''") + "'", null, null, "SN", 0, 0);
             DataTable TempDateTable = dataTable.Copy();
             TempDateTable.Columns.Add("ZEWM", typeof(string));
-            string S = "";
+            string ayCodeSection = "";
             // As in the by-unit report, one code built from the UUID is shared by every row.
-            string MMM = AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], S);
+            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], ayCodeSection);
             foreach (DataRow row in TempDateTable.Rows)
             {
-                row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, MMM));
+                row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
             }
             // The name must match the report's TABLE0 data source.
             TempDateTable.TableName = "TABLE0";

@@ -308,8 +308,8 @@ namespace DORLADOR.Pd.ReFile {
             var table = Runings.DefaultDB.DBSqlQuery("*","ReFileReC",$"HOST='{this.FormTab.Current["UUID"]?.ToString()?.Replace("'", "''")}'", null, null, "SN", 0, 0, null);
             var datatable = table.Copy();
             datatable.Columns.Add("ZEWM", typeof(System.String));
-            var codecode = ""; 
-            var barcodeContent = AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], codecode);
+            var ayCodeSection = ""; 
+            var barcodeContent = AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], ayCodeSection);
             foreach (DataRow r in datatable.Rows) {
                 r["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(1, 0, barcodeContent));
             }
@@ -392,8 +392,8 @@ namespace DORLADOR.Pd.ReFile {
             var table = Runings.DefaultDB.DBSqlQuery("*","ReFileReC",$"HOST='{this.FormTab.Current["UUID"]?.ToString()?.Replace("'", "''")}'", null, null, "SN", 0, 0, null);
             var datatable = table.Copy();
             datatable.Columns.Add("ZEWM", typeof(System.String));
-            var codecode = ""; 
-            var barcodeContent = AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], codecode);
+            var ayCodeSection = ""; 
+            var barcodeContent = AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], ayCodeSection);
             foreach (DataRow r in datatable.Rows) {
                 r["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(1, 0, barcodeContent));
             }
@@ -476,8 +476,8 @@ namespace DORLADOR.Pd.ReFile {
             var table = Runings.DefaultDB.DBSqlQuery("*","ReFileReC",$"HOST='{this.FormTab.Current["UUID"]?.ToString()?.Replace("'", "''")}'", null, null, "SN", 0, 0, null);
             var datatable = table.Copy();
             datatable.Columns.Add("ZEWM", typeof(System.String));
-            var codecode = ""; 
-            var barcodeContent = AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], codecode);
+            var ayCodeSection = ""; 
+            var barcodeContent = AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], ayCodeSection);
             foreach (DataRow r in datatable.Rows) {
                 r["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(1, 0, barcodeContent));
             }
@@ -560,8 +560,8 @@ namespace DORLADOR.Pd.ReFile {
             var table = Runings.DefaultDB.DBSqlQuery("*","ReFileReC",$"HOST='{this.FormTab.Current["UUID"]?.ToString()?.Replace("'", "''")}'", null, null, "SN", 0, 0, null);
             var datatable = table.Copy();
             datatable.Columns.Add("ZEWM", typeof(System.String));
-            var codecode = ""; 
-            var barcodeContent = AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], codecode);
+            var ayCodeSection = ""; 
+            var barcodeContent = AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], ayCodeSection);
             foreach (DataRow r in datatable.Rows) {
                 r["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(1, 0, barcodeContent));
             }

@@ -423,9 +423,9 @@ namespace DORLADOR.Pd.ReFile
 				"*", "ReFileReC", $"HOST='{FormTab.Current["UUID"]?.ToString()?.Replace("'", "''")}'", null, null, "SN", 0, 0, null);
 			DataTable tblRpt = tbl.Copy();
 			tblRpt.Columns.Add("ZEWM", typeof(string));
-			string repUuid = "";
+			string ayCodeSection = "";
 			string zewm = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"]
-				, repUuid);
+				, ayCodeSection);
 			foreach(DataRow drv in tblRpt.Rows)
 			{
                 drv["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, zewm));
@@ -539,9 +539,9 @@ namespace DORLADOR.Pd.ReFile
 				"*", "ReFileReC", $"HOST='{FormTab.Current["UUID"]?.ToString()?.Replace("'", "''")}'", null, null, "SN", 0, 0, null);
 			DataTable tblRpt = tbl.Copy();
 			tblRpt.Columns.Add("ZEWM", typeof(string));
-			string repUuid = "";
+			string ayCodeSection = "";
 			string zewm = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"]
-				, repUuid);
+				, ayCodeSection);
 			foreach(DataRow drv in tblRpt.Rows)
 			{
                 drv["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, zewm));
@@ -655,9 +655,9 @@ namespace DORLADOR.Pd.ReFile
 				"*", "ReFileReC", $"HOST='{FormTab.Current["UUID"]?.ToString()?.Replace("'", "''")}'", null, null, "SN", 0, 0, null);
 			DataTable tblRpt = tbl.Copy();
 			tblRpt.Columns.Add("ZEWM", typeof(string));
-			string repUuid = "";
+			string ayCodeSection = "";
 			string zewm = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"]
-				, repUuid);
+				, ayCodeSection);
 			foreach(DataRow drv in tblRpt.Rows)
 			{
                 drv["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, zewm));
@@ -771,9 +771,9 @@ namespace DORLADOR.Pd.ReFile
 				"*", "ReFileReC", $"HOST='{FormTab.Current["UUID"]?.ToString()?.Replace("'", "''")}'", null, null, "SN", 0, 0, null);
 			DataTable tblRpt = tbl.Copy();
 			tblRpt.Columns.Add("ZEWM", typeof(string));
-			string repUuid = "";
+			string ayCodeSection = "";
 			string zewm = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"]
-				, repUuid);
+				, ayCodeSection);
 			foreach(DataRow drv in tblRpt.Rows)
 			{
                 drv["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, zewm));

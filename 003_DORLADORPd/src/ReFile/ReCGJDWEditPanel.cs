@@ -492,18 +492,18 @@ namespace DORLADOR.Pd.ReFile
                         // of this exact name.
                         dttem.Columns.Add("ZEWM", typeof(string));
 
-                        string tem1 = "";
+                        string ayCodeSection = "";
                         // The direct cast to string throws InvalidCastException if UUID holds a
                         // non-string value or DBNull. The click handler catches this and logs it,
                         // and no preview is shown.
-                        string tem3 = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], tem1);
+                        string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], ayCodeSection);
 
                         foreach (DataRow r in dttem.Rows)
                         {
-                            // Every row gets the same ZEWM value, because tem3 depends only on the
+                            // Every row gets the same ZEWM value, because ayCode depends only on the
                             // current record's UUID and not on the row. The value is Base64 text
                             // so it fits the string column added above.
-                            r["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, tem3));
+                            r["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
                         }
 
 
@@ -647,12 +647,12 @@ namespace DORLADOR.Pd.ReFile
                         DataTable dttem = dt.Copy();
                         dttem.Columns.Add("ZEWM", typeof(string));
 
-                        string tem1 = "";
-                        string tem3 = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], tem1);
+                        string ayCodeSection = "";
+                        string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], ayCodeSection);
 
                         foreach (DataRow r in dttem.Rows)
                         {
-                            r["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, tem3));
+                            r["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
                         }
 
 
@@ -787,12 +787,12 @@ namespace DORLADOR.Pd.ReFile
                         DataTable dttem = dt.Copy();
                         dttem.Columns.Add("ZEWM", typeof(string));
 
-                        string tem1 = "";
-                        string tem3 = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], tem1);
+                        string ayCodeSection = "";
+                        string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], ayCodeSection);
 
                         foreach (DataRow r in dttem.Rows)
                         {
-                            r["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, tem3));
+                            r["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
                         }
 
 
@@ -926,12 +926,12 @@ namespace DORLADOR.Pd.ReFile
                         DataTable dttem = dt.Copy();
                         dttem.Columns.Add("ZEWM", typeof(string));
 
-                        string tem1 = "";
-                        string tem3 = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], tem1);
+                        string ayCodeSection = "";
+                        string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], ayCodeSection);
 
                         foreach (DataRow r in dttem.Rows)
                         {
-                            r["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, tem3));
+                            r["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
                         }
 
 

@@ -434,16 +434,16 @@ namespace DORLADOR.Pd.ReFile
             // The ZEWM column is added to a copy, not to the table the query returned.
             DataTable vDataTable1 = vDataTable.Copy();
             vDataTable1.Columns.Add("ZEWM", typeof(string));
-            string vAyser = "";
+            string ayCodeSection = "";
             // The (string) cast throws if UUID is DBNull. The click handler catches that and logs
             // it, so no preview opens.
-            string vAycode = AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], vAyser);
+            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], ayCodeSection);
             foreach (DataRow r in vDataTable1.Rows)
             {
                 // The verification code does not depend on the row, so it is built once above the
                 // loop. Every row gets the same Base64 text of the bytes Code2Tool returns, so the
                 // report can render it from a string column.
-                r["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, vAycode));
+                r["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
             }
             // This name must equal the ReportDataSource name below. The RDLC dataset is bound by
             // that name.
@@ -555,12 +555,12 @@ namespace DORLADOR.Pd.ReFile
             DataTable vDataTable = Runings.DefaultDB.DBSqlQuery("*", "ReFileReC", "HOST='" + this.FormTab.Current["UUID"]?.ToString().Replace("'", "''") + "'", null, null, "SN", 0, 0);
             DataTable vDataTable1 = vDataTable.Copy();
             vDataTable1.Columns.Add("ZEWM", typeof(string));
-            string vAyser = "";
+            string ayCodeSection = "";
             // The cast throws on a DBNull UUID. The exception is logged by the click handler.
-            string vAycode = AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], vAyser);
+            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], ayCodeSection);
             foreach (DataRow r in vDataTable1.Rows)
             {
-                r["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, vAycode));
+                r["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
             }
             // Must match the "TABLE0" data source name used below.
             vDataTable1.TableName = "TABLE0";
@@ -667,11 +667,11 @@ namespace DORLADOR.Pd.ReFile
             DataTable vDataTable = Runings.DefaultDB.DBSqlQuery("*", "ReFileReC", "HOST='" + this.FormTab.Current["UUID"]?.ToString().Replace("'", "''") + "'", null, null, "SN", 0, 0);
             DataTable vDataTable1 = vDataTable.Copy();
             vDataTable1.Columns.Add("ZEWM", typeof(string));
-            string vAyser = "";
-            string vAycode = AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], vAyser);
+            string ayCodeSection = "";
+            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], ayCodeSection);
             foreach (DataRow r in vDataTable1.Rows)
             {
-                r["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, vAycode));
+                r["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
             }
             // Must match the "TABLE0" data source name used below.
             vDataTable1.TableName = "TABLE0";
@@ -779,11 +779,11 @@ namespace DORLADOR.Pd.ReFile
             DataTable vDataTable = Runings.DefaultDB.DBSqlQuery("*", "ReFileReC", "HOST='" + this.FormTab.Current["UUID"]?.ToString().Replace("'", "''") + "'", null, null, "SN", 0, 0);
             DataTable vDataTable1 = vDataTable.Copy();
             vDataTable1.Columns.Add("ZEWM", typeof(string));
-            string vAyser = "";
-            string vAycode = AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], vAyser);
+            string ayCodeSection = "";
+            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], ayCodeSection);
             foreach (DataRow r in vDataTable1.Rows)
             {
-                r["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, vAycode));
+                r["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
             }
             // Must match the "TABLE0" data source name used below.
             vDataTable1.TableName = "TABLE0";
