@@ -248,15 +248,15 @@ namespace DORLADOR.Pd.ReFile
             reportDefineUuid = ".Re.ReA.01";
             // The RDLC definition is stored as a row in the reporter table, keyed by this
             // identifier. A missing row stops the preview with a message.
-            var rowR = Runings.ReporterSet.TableBase.DBRead(reportDefineUuid);
-            if (rowR == null)
+            var report = Runings.ReporterSet.TableBase.DBRead(reportDefineUuid);
+            if (report == null)
             {
                 System.Windows.Forms.MessageBox.Show("读取（" + reportDefineUuid + "）的报表不存在！");
                 return;
             }
             // The DATA column holds a blob key, not the RDLC text itself. An empty load result is
             // rejected below.
-            var rdlcDefined = Runings.ReporterSet.TableBase.DBBlobLoadString(rowR["DATA"].ToString());
+            var rdlcDefined = Runings.ReporterSet.TableBase.DBBlobLoadString(report["DATA"].ToString());
             if (MemTool.IsEmpty(rdlcDefined))
             {
                 System.Windows.Forms.MessageBox.Show("无法加载RDLC报表！");
@@ -264,16 +264,16 @@ namespace DORLADOR.Pd.ReFile
             }
             // Single quotes in the UUID are doubled before it is placed in the filter. For
             // example, ab'c becomes ab''c. Rows are ordered by SN.
-            var rowr = Runings.DefaultDB.DBSqlQuery("*", "ReABase", "HOST='" + System.Convert.ToString(this.FormTab.Current["UUID"]).Replace("'", "''") + "'", null, null, "SN", 0, 0);
+            var dataTable = Runings.DefaultDB.DBSqlQuery("*", "ReABase", "HOST='" + System.Convert.ToString(this.FormTab.Current["UUID"]).Replace("'", "''") + "'", null, null, "SN", 0, 0);
             // The copy lets the ZEWM column be added without altering the table returned by the
             // query.
-            var repRowr = rowr.Copy();
-            repRowr.Columns.Add("ZEWM", typeof(string));
+            var dataPrint = dataTable.Copy();
+            dataPrint.Columns.Add("ZEWM", typeof(string));
             string ayCodeSection = "";
             // The code is derived only from the current record's UUID, so it is computed once
             // outside the row loop. The cast throws if UUID is not a string.
             string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], ayCodeSection);
-            foreach (System.Data.DataRow repRow in repRowr.Rows)
+            foreach (System.Data.DataRow repRow in dataPrint.Rows)
             {
                 // Every row receives the same Base64-encoded QR image bytes for the host record.
                 // With zero rows the report simply shows no data.
@@ -281,17 +281,17 @@ namespace DORLADOR.Pd.ReFile
             }
             // This name must equal both the ReportDataSource name below and the dataset name
             // inside the RDLC, or the report finds no data.
-            repRowr.TableName = "TABLE0";
-            DialogPreview f = new DialogPreview();
+            dataPrint.TableName = "TABLE0";
+            DialogPreview preview = new DialogPreview();
             // Passing the menu item as owner ties the preview to this item's context.
-            f.Init(false, this.MenuStrip_Tool_Print_Reporter1, "DialogPreview", Array.Empty<object>());
+            preview.Init(false, this.MenuStrip_Tool_Print_Reporter1, "DialogPreview", Array.Empty<object>());
             // The definition must be loaded before data sources are added and the view mode is
             // set.
-            f.Report.LoadReportDefinition(new System.IO.StringReader(rdlcDefined));
-            Microsoft.Reporting.WinForms.ReportDataSource data = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", repRowr);
-            f.Report.DataSources.Add(data);
-            f.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
-            f.ShowDesktop();
+            preview.Report.LoadReportDefinition(new System.IO.StringReader(rdlcDefined));
+            Microsoft.Reporting.WinForms.ReportDataSource data = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", dataPrint);
+            preview.Report.DataSources.Add(data);
+            preview.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
+            preview.ShowDesktop();
         }
         #endregion
         #region MenuStrip_Tool_Print_Reporter2
@@ -368,13 +368,13 @@ namespace DORLADOR.Pd.ReFile
             // Same flow as Reporter1, but with a different report definition and with rows taken
             // from FiInbBase instead of ReABase.
             reportDefineUuid = ".Re.ReA.02";
-            var rowR = Runings.ReporterSet.TableBase.DBRead(reportDefineUuid);
-            if (rowR == null)
+            var report = Runings.ReporterSet.TableBase.DBRead(reportDefineUuid);
+            if (report == null)
             {
                 System.Windows.Forms.MessageBox.Show("读取（" + reportDefineUuid + "）的报表不存在！");
                 return;
             }
-            var rdlcDefined = Runings.ReporterSet.TableBase.DBBlobLoadString(rowR["DATA"].ToString());
+            var rdlcDefined = Runings.ReporterSet.TableBase.DBBlobLoadString(report["DATA"].ToString());
             if (MemTool.IsEmpty(rdlcDefined))
             {
                 System.Windows.Forms.MessageBox.Show("无法加载RDLC报表！");
@@ -382,26 +382,26 @@ namespace DORLADOR.Pd.ReFile
             }
             // Same quote doubling as Reporter1. Rows belong to the current record through HOST and
             // are sorted by SN.
-            var rowr = Runings.DefaultDB.DBSqlQuery("*", "FiInbBase", "HOST='" + System.Convert.ToString(this.FormTab.Current["UUID"]).Replace("'", "''") + "'", null, null, "SN", 0, 0);
-            var repRowr = rowr.Copy();
-            repRowr.Columns.Add("ZEWM", typeof(string));
+            var dataTable = Runings.DefaultDB.DBSqlQuery("*", "FiInbBase", "HOST='" + System.Convert.ToString(this.FormTab.Current["UUID"]).Replace("'", "''") + "'", null, null, "SN", 0, 0);
+            var dataPrint = dataTable.Copy();
+            dataPrint.Columns.Add("ZEWM", typeof(string));
             string ayCodeSection = "";
             string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], ayCodeSection);
-            foreach (System.Data.DataRow repRow in repRowr.Rows)
+            foreach (System.Data.DataRow repRow in dataPrint.Rows)
             {
                 // One shared QR value per report, repeated on each row as Base64 text for the RDLC
                 // image.
                 repRow["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
             }
             // Must match "TABLE0" in the data source and in the RDLC dataset.
-            repRowr.TableName = "TABLE0";
-            DialogPreview f = new DialogPreview();
-            f.Init(false, this.MenuStrip_Tool_Print_Reporter2, "DialogPreview", Array.Empty<object>());
-            f.Report.LoadReportDefinition(new System.IO.StringReader(rdlcDefined));
-            Microsoft.Reporting.WinForms.ReportDataSource data = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", repRowr);
-            f.Report.DataSources.Add(data);
-            f.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
-            f.ShowDesktop();
+            dataPrint.TableName = "TABLE0";
+            DialogPreview preview = new DialogPreview();
+            preview.Init(false, this.MenuStrip_Tool_Print_Reporter2, "DialogPreview", Array.Empty<object>());
+            preview.Report.LoadReportDefinition(new System.IO.StringReader(rdlcDefined));
+            Microsoft.Reporting.WinForms.ReportDataSource data = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", dataPrint);
+            preview.Report.DataSources.Add(data);
+            preview.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
+            preview.ShowDesktop();
         }
         #endregion
         #region virtual

@@ -489,15 +489,15 @@ namespace DORLADOR.Pd.ReFile
             // uses.
             tableReport.TableName = "TABLE0";
             
-            DialogPreview Dialog = new DialogPreview();
-            Dialog.Init(false, MenuStrip_Tool_Print_Reporter1, "DialogPreview");
+            DialogPreview preview = new DialogPreview();
+            preview.Init(false, MenuStrip_Tool_Print_Reporter1, "DialogPreview");
             
-            Dialog.Report.LoadReportDefinition(new StringReader(rdlc));
+            preview.Report.LoadReportDefinition(new StringReader(rdlc));
             //投射数据表到数据代理并添加到报表内的数据代理集合中
             ReportDataSource reportDataSource = new ReportDataSource("TABLE0", tableReport);
-            Dialog.Report.DataSources.Add(reportDataSource);
-            Dialog.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
-            Dialog.ShowDesktop();
+            preview.Report.DataSources.Add(reportDataSource);
+            preview.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
+            preview.ShowDesktop();
         }
         /// <summary>
         /// 默认得到菜单条菜单项。
@@ -597,15 +597,15 @@ namespace DORLADOR.Pd.ReFile
             }
             tableReport.TableName = "TABLE0";
             
-            DialogPreview Dialog = new DialogPreview();
-            Dialog.Init(false, MenuStrip_Tool_Print_Reporter2, "DialogPreview");
+            DialogPreview preview = new DialogPreview();
+            preview.Init(false, MenuStrip_Tool_Print_Reporter2, "DialogPreview");
             
-            Dialog.Report.LoadReportDefinition(new StringReader(rdlc));
+            preview.Report.LoadReportDefinition(new StringReader(rdlc));
             //投射数据表到数据代理并添加到报表内的数据代理集合中
             ReportDataSource reportDataSource = new ReportDataSource("TABLE0", tableReport);
-            Dialog.Report.DataSources.Add(reportDataSource);
-            Dialog.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
-            Dialog.ShowDesktop();
+            preview.Report.DataSources.Add(reportDataSource);
+            preview.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
+            preview.ShowDesktop();
         }
         
         /// <summary>当菜单条改变时触发该方法。</summary>

@@ -752,53 +752,53 @@ namespace DORLADOR.Pd.ReFile
             _ReporterName = @".ReFile.ReB.DW.";
             // A missing report definition is reported to the user and stops the preview before any
             // data is queried.
-            var rTable = Runings.ReporterSet.TableBase.DBRead(_ReporterName);
-            if (rTable == null)
+            var report = Runings.ReporterSet.TableBase.DBRead(_ReporterName);
+            if (report == null)
             {
                 F.MessageBox.Show("读取（" + _ReporterName + "）的报表不存在！");
                 return;
             }
             // The DATA column holds the key of the stored report body. The body is loaded as RDLC
             // text.
-            String _RDLC = Runings.ReporterSet.TableBase.DBBlobLoadString(rTable["DATA"].ToString());
+            String rdlcStr = Runings.ReporterSet.TableBase.DBBlobLoadString(report["DATA"].ToString());
             // An empty RDLC body stops here, so the viewer never receives an empty definition.
-            if (MemTool.IsEmpty(_RDLC))
+            if (MemTool.IsEmpty(rdlcStr))
             {
                 F.MessageBox.Show("无法加载RDLC报表！");
                 return;
             }
             //2. 查询报表数据
-            System.Data.DataTable _ReportDataTable = Runings.DefaultDB.DBSqlQuery("*", "ReFileReB", "HOST='" + this.FormTab.Current["UUID"]?.ToString()?.Replace("'", "''") + "'", null, null, "SN");
+            System.Data.DataTable dataTable = Runings.DefaultDB.DBSqlQuery("*", "ReFileReB", "HOST='" + this.FormTab.Current["UUID"]?.ToString()?.Replace("'", "''") + "'", null, null, "SN");
             // The code column is added to a copy, so the table returned by the query keeps its
             // original columns. Rows come from ReFileReB filtered on HOST equal to the current
             // UUID, with single quotes doubled, and are ordered by SN.
-            System.Data.DataTable _ReportDataTable2 = _ReportDataTable.Copy();
+            System.Data.DataTable dataPrint = dataTable.Copy();
             #region 添加报告二维码
             //增加列
-            _ReportDataTable2.Columns.Add("ZEWM", typeof(string));
+            dataPrint.Columns.Add("ZEWM", typeof(string));
             string ayCodeSection = "";
             // This uses a direct string cast, unlike the ToString call in the query. A UUID cell
             // holding DBNull throws InvalidCastException here, and the click handler logs it.
             string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], ayCodeSection);
             // Every row gets the same Base64 text derived from the one report code. When the query
             // returns no rows, no code is written and the report shows no rows.
-            foreach (System.Data.DataRow row in _ReportDataTable2.Rows)
+            foreach (System.Data.DataRow row in dataPrint.Rows)
                 row["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(Code2Prefix.DORLADOR, 0, ayCode));
             #endregion
             // The table name and the data source name below must both match the dataset name used
             // inside the RDLC. Otherwise the report finds no data.
-            _ReportDataTable2.TableName = "TABLE0";
+            dataPrint.TableName = "TABLE0";
             //3. 显示报表
-            var _Dialog = new DialogPreview();
-            _Dialog.Init(false, this.MenuStrip_Tool_Print_Reporter1, "DialogPreview");
+            var preview = new DialogPreview();
+            preview.Init(false, this.MenuStrip_Tool_Print_Reporter1, "DialogPreview");
             // The definition must be loaded before data sources are added and before the display
             // mode is set.
-            _Dialog.Report.LoadReportDefinition(new StringReader(_RDLC));
-            ReportDataSource datasource = new ReportDataSource("TABLE0", _ReportDataTable2);
-            _Dialog.Report.DataSources.Add(datasource);
+            preview.Report.LoadReportDefinition(new StringReader(rdlcStr));
+            ReportDataSource datasource = new ReportDataSource("TABLE0", dataPrint);
+            preview.Report.DataSources.Add(datasource);
             // The preview opens in print layout, showing pages as they will print.
-            _Dialog.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
-            _Dialog.ShowDesktop();
+            preview.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
+            preview.ShowDesktop();
         }
 
 
@@ -955,53 +955,53 @@ namespace DORLADOR.Pd.ReFile
             _ReporterName = @".ReFile.ReB.SD.";
             // A missing report definition is reported to the user and stops the preview before any
             // data is queried.
-            var rTable = Runings.ReporterSet.TableBase.DBRead(_ReporterName);
-            if (rTable == null)
+            var report = Runings.ReporterSet.TableBase.DBRead(_ReporterName);
+            if (report == null)
             {
                 F.MessageBox.Show("读取（" + _ReporterName + "）的报表不存在！");
                 return;
             }
             // The DATA column holds the key of the stored report body. The body is loaded as RDLC
             // text.
-            String _RDLC = Runings.ReporterSet.TableBase.DBBlobLoadString(rTable["DATA"].ToString());
+            String rdlcStr = Runings.ReporterSet.TableBase.DBBlobLoadString(report["DATA"].ToString());
             // An empty RDLC body stops here, so the viewer never receives an empty definition.
-            if (MemTool.IsEmpty(_RDLC))
+            if (MemTool.IsEmpty(rdlcStr))
             {
                 F.MessageBox.Show("无法加载RDLC报表！");
                 return;
             }
             //2. 查询报表数据
-            System.Data.DataTable _ReportDataTable = Runings.DefaultDB.DBSqlQuery("*", "ReFileReB", "HOST='" + this.FormTab.Current["UUID"]?.ToString()?.Replace("'", "''") + "'", null, null, "SN");
+            System.Data.DataTable dataTable = Runings.DefaultDB.DBSqlQuery("*", "ReFileReB", "HOST='" + this.FormTab.Current["UUID"]?.ToString()?.Replace("'", "''") + "'", null, null, "SN");
             // The code column is added to a copy, so the table returned by the query keeps its
             // original columns. Rows come from ReFileReB filtered on HOST equal to the current
             // UUID, with single quotes doubled, and are ordered by SN.
-            System.Data.DataTable _ReportDataTable2 = _ReportDataTable.Copy();
+            System.Data.DataTable dataPrint = dataTable.Copy();
             #region 添加报告二维码
             //增加列
-            _ReportDataTable2.Columns.Add("ZEWM", typeof(string));
+            dataPrint.Columns.Add("ZEWM", typeof(string));
             string ayCodeSection = "";
             // This uses a direct string cast, unlike the ToString call in the query. A UUID cell
             // holding DBNull throws InvalidCastException here, and the click handler logs it.
             string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], ayCodeSection);
             // Every row gets the same Base64 text derived from the one report code. When the query
             // returns no rows, no code is written and the report shows no rows.
-            foreach (System.Data.DataRow row in _ReportDataTable2.Rows)
+            foreach (System.Data.DataRow row in dataPrint.Rows)
                 row["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(Code2Prefix.DORLADOR, 0, ayCode));
             #endregion
             // The table name and the data source name below must both match the dataset name used
             // inside the RDLC. Otherwise the report finds no data.
-            _ReportDataTable2.TableName = "TABLE0";
+            dataPrint.TableName = "TABLE0";
             //3. 显示报表
-            var _Dialog = new DialogPreview();
-            _Dialog.Init(false, this.MenuStrip_Tool_Print_Reporter1, "DialogPreview");
+            var preview = new DialogPreview();
+            preview.Init(false, this.MenuStrip_Tool_Print_Reporter1, "DialogPreview");
             // The definition must be loaded before data sources are added and before the display
             // mode is set.
-            _Dialog.Report.LoadReportDefinition(new StringReader(_RDLC));
-            ReportDataSource datasource = new ReportDataSource("TABLE0", _ReportDataTable2);
-            _Dialog.Report.DataSources.Add(datasource);
+            preview.Report.LoadReportDefinition(new StringReader(rdlcStr));
+            ReportDataSource datasource = new ReportDataSource("TABLE0", dataPrint);
+            preview.Report.DataSources.Add(datasource);
             // The preview opens in print layout, showing pages as they will print.
-            _Dialog.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
-            _Dialog.ShowDesktop();
+            preview.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
+            preview.ShowDesktop();
         }
 
 

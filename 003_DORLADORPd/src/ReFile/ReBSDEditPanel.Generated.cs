@@ -589,8 +589,8 @@ namespace DORLADOR.Pd.ReFile
 
             // An empty definition string also stops the preview rather than loading a blank
             // report.
-            string rl = Runings.ReporterSet.TableBase.DBBlobLoadString(report["DATA"].ToString());
-            if (MemTool.IsEmpty(rl))
+            string rdlcStr = Runings.ReporterSet.TableBase.DBBlobLoadString(report["DATA"].ToString());
+            if (MemTool.IsEmpty(rdlcStr))
             {
                 MessageBox.Show("无法加载RDLC报表！");
                 return;
@@ -600,25 +600,25 @@ namespace DORLADOR.Pd.ReFile
             // literal; rows are sorted by SN.
             DataTable dataTable = Runings.DefaultDB.DBSqlQuery("*", "ReFileReB", "HOST='" + this.FormTab.Current["UUID"]?.ToString()?.Replace("'", "''") + "'", null, null, "SN", 0, 0);
             // The copy gets the extra column, so the table the query returned is left unchanged.
-            DataTable TempDateTable = dataTable.Copy();
-            TempDateTable.Columns.Add("ZEWM", typeof(string));
+            DataTable dataPrint = dataTable.Copy();
+            dataPrint.Columns.Add("ZEWM", typeof(string));
             string ayCodeSection = "";
             // The code depends only on the current UUID, so every row receives the same value.
             string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], ayCodeSection);
-            foreach (DataRow row in TempDateTable.Rows)
+            foreach (DataRow row in dataPrint.Rows)
             {
                 // Each row gets the same Base64 text in ZEWM; an empty result table simply leaves
                 // no rows to fill.
                 row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
             }
             // The table name must match the data source name the report expects.
-            TempDateTable.TableName = "TABLE0";
+            dataPrint.TableName = "TABLE0";
             DialogPreview preview = new DialogPreview();
             // The preview is initialised under the by-unit item; the by-time report does the same.
             preview.Init(false, this.MenuStrip_Tool_Print_Reporter1, "DialogPreview");
-            preview.Report.LoadReportDefinition(new StringReader(rl));
+            preview.Report.LoadReportDefinition(new StringReader(rdlcStr));
 
-            Microsoft.Reporting.WinForms.ReportDataSource reportDataSource = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", TempDateTable);
+            Microsoft.Reporting.WinForms.ReportDataSource reportDataSource = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", dataPrint);
             preview.Report.DataSources.Add(reportDataSource);
             // The preview opens in print layout, showing pages as they will print.
             preview.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
@@ -645,8 +645,8 @@ namespace DORLADOR.Pd.ReFile
                 return;
             }
 
-            string rl = Runings.ReporterSet.TableBase.DBBlobLoadString(report["DATA"].ToString());
-            if (MemTool.IsEmpty(rl))
+            string rdlcStr = Runings.ReporterSet.TableBase.DBBlobLoadString(report["DATA"].ToString());
+            if (MemTool.IsEmpty(rdlcStr))
             {
                 MessageBox.Show("无法加载RDLC报表！");
                 return;
@@ -654,22 +654,22 @@ namespace DORLADOR.Pd.ReFile
 
             // Quotes are doubled as in the by-unit report, and rows are sorted by SN.
             DataTable dataTable = Runings.DefaultDB.DBSqlQuery("*", "ReFileReB", "HOST='" + this.FormTab.Current["UUID"]?.ToString()?.Replace("'", "''") + "'", null, null, "SN", 0, 0);
-            DataTable TempDateTable = dataTable.Copy();
-            TempDateTable.Columns.Add("ZEWM", typeof(string));
+            DataTable dataPrint = dataTable.Copy();
+            dataPrint.Columns.Add("ZEWM", typeof(string));
             string ayCodeSection = "";
             // As in the by-unit report, one code built from the UUID is shared by every row.
             string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], ayCodeSection);
-            foreach (DataRow row in TempDateTable.Rows)
+            foreach (DataRow row in dataPrint.Rows)
             {
                 row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
             }
             // The name must match the report's TABLE0 data source.
-            TempDateTable.TableName = "TABLE0";
+            dataPrint.TableName = "TABLE0";
             DialogPreview preview = new DialogPreview();
             preview.Init(false, this.MenuStrip_Tool_Print_Reporter1, "DialogPreview");
-            preview.Report.LoadReportDefinition(new StringReader(rl));
+            preview.Report.LoadReportDefinition(new StringReader(rdlcStr));
 
-            Microsoft.Reporting.WinForms.ReportDataSource reportDataSource = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", TempDateTable);
+            Microsoft.Reporting.WinForms.ReportDataSource reportDataSource = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", dataPrint);
             preview.Report.DataSources.Add(reportDataSource);
             preview.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
 

@@ -317,8 +317,8 @@ namespace DORLADOR.Pd.ReFile {
             var reportview = new DialogPreview();
             reportview.Init(false, this.MenuStrip_Tool_Print_Reporter1, "DialogPreview");
             reportview.Report.LoadReportDefinition(new System.IO.StringReader(rdlcstr));//报表格式
-            ReportDataSource myReportDataSource = new ReportDataSource("TABLE0", datatable);//数据源
-            reportview.Report.DataSources.Add(myReportDataSource);
+            ReportDataSource reportDataSource = new ReportDataSource("TABLE0", datatable);//数据源
+            reportview.Report.DataSources.Add(reportDataSource);
             reportview.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
             reportview.ShowDesktop();
         }
@@ -401,8 +401,8 @@ namespace DORLADOR.Pd.ReFile {
             var reportview = new DialogPreview();
             reportview.Init(false, this.MenuStrip_Tool_Print_Reporter2, "DialogPreview");
             reportview.Report.LoadReportDefinition(new System.IO.StringReader(rdlcstr));//报表格式
-            ReportDataSource myReportDataSource = new ReportDataSource("TABLE0", datatable);//数据源
-            reportview.Report.DataSources.Add(myReportDataSource);
+            ReportDataSource reportDataSource = new ReportDataSource("TABLE0", datatable);//数据源
+            reportview.Report.DataSources.Add(reportDataSource);
             reportview.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
             reportview.ShowDesktop();
         }
@@ -485,8 +485,8 @@ namespace DORLADOR.Pd.ReFile {
             var reportview = new DialogPreview();
             reportview.Init(false, this.MenuStrip_Tool_Print_Reporter3, "DialogPreview");
             reportview.Report.LoadReportDefinition(new System.IO.StringReader(rdlcstr));//报表格式
-            ReportDataSource myReportDataSource = new ReportDataSource("TABLE0", datatable);//数据源
-            reportview.Report.DataSources.Add(myReportDataSource);
+            ReportDataSource reportDataSource = new ReportDataSource("TABLE0", datatable);//数据源
+            reportview.Report.DataSources.Add(reportDataSource);
             reportview.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
             reportview.ShowDesktop();
         }
@@ -569,8 +569,8 @@ namespace DORLADOR.Pd.ReFile {
             var reportview = new DialogPreview();
             reportview.Init(false, this.MenuStrip_Tool_Print_Reporter4, "DialogPreview");
             reportview.Report.LoadReportDefinition(new System.IO.StringReader(rdlcstr));//报表格式
-            ReportDataSource myReportDataSource = new ReportDataSource("TABLE0", datatable);//数据源
-            reportview.Report.DataSources.Add(myReportDataSource);
+            ReportDataSource reportDataSource = new ReportDataSource("TABLE0", datatable);//数据源
+            reportview.Report.DataSources.Add(reportDataSource);
             reportview.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
             reportview.ShowDesktop();
         }

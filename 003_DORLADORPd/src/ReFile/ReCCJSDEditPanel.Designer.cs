@@ -413,8 +413,8 @@ namespace DORLADOR.Pd.ReFile
 				System.Windows.Forms.MessageBox.Show("读取（" + rptName + "）的报表不存在！");
 				return;
 			}
-			string rptDefs = Runings.ReporterSet.TableBase.DBBlobLoadString(rptRow["DATA"].ToString());
-			if(MemTool.IsEmpty(rptDefs))
+			string rdlcStr = Runings.ReporterSet.TableBase.DBBlobLoadString(rptRow["DATA"].ToString());
+			if(MemTool.IsEmpty(rdlcStr))
 			{
 				System.Windows.Forms.MessageBox.Show("无法加载RDLC报表！");
 				return;
@@ -434,7 +434,7 @@ namespace DORLADOR.Pd.ReFile
 			DialogPreview frm = new DialogPreview();
 			frm.Init(false, this.MenuStrip_Tool_Print_Reporter1, "DialogPreview");
 			frm.Report.LoadReportDefinition(
-				new System.IO.StringReader(rptDefs));
+				new System.IO.StringReader(rdlcStr));
 			ReportDataSource ds = new ReportDataSource("TABLE0", tblRpt);
 			frm.Report.DataSources.Add(ds);
 			frm.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
@@ -529,8 +529,8 @@ namespace DORLADOR.Pd.ReFile
 				System.Windows.Forms.MessageBox.Show("读取（" + rptName + "）的报表不存在！");
 				return;
 			}
-			string rptDefs = Runings.ReporterSet.TableBase.DBBlobLoadString(rptRow["DATA"].ToString());
-			if(MemTool.IsEmpty(rptDefs))
+			string rdlcStr = Runings.ReporterSet.TableBase.DBBlobLoadString(rptRow["DATA"].ToString());
+			if(MemTool.IsEmpty(rdlcStr))
 			{
 				System.Windows.Forms.MessageBox.Show("无法加载RDLC报表！");
 				return;
@@ -550,7 +550,7 @@ namespace DORLADOR.Pd.ReFile
 			DialogPreview frm = new DialogPreview();
 			frm.Init(false, this.MenuStrip_Tool_Print_Reporter2, "DialogPreview");
 			frm.Report.LoadReportDefinition(
-				new System.IO.StringReader(rptDefs));
+				new System.IO.StringReader(rdlcStr));
 			ReportDataSource ds = new ReportDataSource("TABLE0", tblRpt);
 			frm.Report.DataSources.Add(ds);
 			frm.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
@@ -645,8 +645,8 @@ namespace DORLADOR.Pd.ReFile
 				System.Windows.Forms.MessageBox.Show("读取（" + rptName + "）的报表不存在！");
 				return;
 			}
-			string rptDefs = Runings.ReporterSet.TableBase.DBBlobLoadString(rptRow["DATA"].ToString());
-			if(MemTool.IsEmpty(rptDefs))
+			string rdlcStr = Runings.ReporterSet.TableBase.DBBlobLoadString(rptRow["DATA"].ToString());
+			if(MemTool.IsEmpty(rdlcStr))
 			{
 				System.Windows.Forms.MessageBox.Show("无法加载RDLC报表！");
 				return;
@@ -666,7 +666,7 @@ namespace DORLADOR.Pd.ReFile
 			DialogPreview frm = new DialogPreview();
 			frm.Init(false, this.MenuStrip_Tool_Print_Reporter3, "DialogPreview");
 			frm.Report.LoadReportDefinition(
-				new System.IO.StringReader(rptDefs));
+				new System.IO.StringReader(rdlcStr));
 			ReportDataSource ds = new ReportDataSource("TABLE0", tblRpt);
 			frm.Report.DataSources.Add(ds);
 			frm.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
@@ -761,8 +761,8 @@ namespace DORLADOR.Pd.ReFile
 				System.Windows.Forms.MessageBox.Show("读取（" + rptName + "）的报表不存在！");
 				return;
 			}
-			string rptDefs = Runings.ReporterSet.TableBase.DBBlobLoadString(rptRow["DATA"].ToString());
-			if(MemTool.IsEmpty(rptDefs))
+			string rdlcStr = Runings.ReporterSet.TableBase.DBBlobLoadString(rptRow["DATA"].ToString());
+			if(MemTool.IsEmpty(rdlcStr))
 			{
 				System.Windows.Forms.MessageBox.Show("无法加载RDLC报表！");
 				return;
@@ -782,7 +782,7 @@ namespace DORLADOR.Pd.ReFile
 			DialogPreview frm = new DialogPreview();
 			frm.Init(false, this.MenuStrip_Tool_Print_Reporter4, "DialogPreview");
 			frm.Report.LoadReportDefinition(
-				new System.IO.StringReader(rptDefs));
+				new System.IO.StringReader(rdlcStr));
 			ReportDataSource ds = new ReportDataSource("TABLE0", tblRpt);
 			frm.Report.DataSources.Add(ds);
 			frm.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);

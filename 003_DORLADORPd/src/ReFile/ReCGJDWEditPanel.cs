@@ -456,9 +456,9 @@ namespace DORLADOR.Pd.ReFile
 
             // The template is looked up by a dotted path key. A null result means no template is
             // stored under that key, so the user is told and nothing else runs.
-            DataRowView tcRow = Runings.ReporterSet.TableBase.DBRead(table);
+            DataRowView report = Runings.ReporterSet.TableBase.DBRead(table);
 
-            if (tcRow == null)
+            if (report == null)
             {
                 MessageBox.Show("读取（" + table + "）的报表不存在！");
             }
@@ -467,7 +467,7 @@ namespace DORLADOR.Pd.ReFile
                 {
                     //读取报表模版
 
-                    string strRdlc = Runings.ReporterSet.TableBase.DBBlobLoadString(tcRow["DATA"].ToString());
+                    string strRdlc = Runings.ReporterSet.TableBase.DBBlobLoadString(report["DATA"].ToString());
 
                     // The template row can exist while its blob is empty. This check stops an
                     // empty definition from reaching LoadReportDefinition.
@@ -486,11 +486,11 @@ namespace DORLADOR.Pd.ReFile
 
                         // The copy lets the extra column and the renamed table be changed without
                         // touching the table returned by DBSqlQuery.
-                        DataTable dttem = dt.Copy();
+                        DataTable dataPrint = dt.Copy();
                         // ZEWM is added to the copy, not to the query result, so dt keeps the
                         // shape returned by the database. The report template must bind to a field
                         // of this exact name.
-                        dttem.Columns.Add("ZEWM", typeof(string));
+                        dataPrint.Columns.Add("ZEWM", typeof(string));
 
                         string ayCodeSection = "";
                         // The direct cast to string throws InvalidCastException if UUID holds a
@@ -498,7 +498,7 @@ namespace DORLADOR.Pd.ReFile
                         // and no preview is shown.
                         string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], ayCodeSection);
 
-                        foreach (DataRow r in dttem.Rows)
+                        foreach (DataRow r in dataPrint.Rows)
                         {
                             // Every row gets the same ZEWM value, because ayCode depends only on the
                             // current record's UUID and not on the row. The value is Base64 text
@@ -510,27 +510,27 @@ namespace DORLADOR.Pd.ReFile
                         // The table name and the ReportDataSource name must both be "TABLE0",
                         // matching the dataset name in the stored RDLC. If they differ, the viewer
                         // finds no data for the report.
-                        dttem.TableName = "TABLE0";
+                        dataPrint.TableName = "TABLE0";
 
 
-                        DialogPreview dc = new DialogPreview();
+                        DialogPreview preview = new DialogPreview();
                         // The dialog is initialized under this report's menu item, so each
                         // report's preview belongs to its own item.
-                        dc.Init(false, MenuStrip_Tool_Print_Reporter1, "DialogPreview");
+                        preview.Init(false, MenuStrip_Tool_Print_Reporter1, "DialogPreview");
                         // The definition must be loaded before data sources are added and before
                         // the display mode is set, because the viewer renders against the loaded
                         // layout.
-                        dc.Report.LoadReportDefinition(new System.IO.StringReader(strRdlc));
+                        preview.Report.LoadReportDefinition(new System.IO.StringReader(strRdlc));
 
-                        Microsoft.Reporting.WinForms.ReportDataSource rds = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", dttem);
+                        Microsoft.Reporting.WinForms.ReportDataSource rds = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", dataPrint);
 
-                        dc.Report.DataSources.Add(rds);
+                        preview.Report.DataSources.Add(rds);
 
                         // The preview opens in print layout, so the user sees page breaks as they
                         // will print.
-                        dc.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
+                        preview.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
 
-                        dc.ShowDesktop();
+                        preview.ShowDesktop();
                     }
                 }
 
@@ -618,9 +618,9 @@ namespace DORLADOR.Pd.ReFile
                 table = ".ReFile.ReC.GJ.";
             }
 
-            DataRowView tcRow = Runings.ReporterSet.TableBase.DBRead(table);
+            DataRowView report = Runings.ReporterSet.TableBase.DBRead(table);
 
-            if (tcRow == null)
+            if (report == null)
             {
                 MessageBox.Show("读取（" + table + "）的报表不存在！");
             }
@@ -629,7 +629,7 @@ namespace DORLADOR.Pd.ReFile
                 {
                     //读取报表模版
 
-                    string strRdlc = Runings.ReporterSet.TableBase.DBBlobLoadString(tcRow["DATA"].ToString());
+                    string strRdlc = Runings.ReporterSet.TableBase.DBBlobLoadString(report["DATA"].ToString());
 
                     if (MemTool.IsEmpty(strRdlc))
                     {
@@ -644,32 +644,32 @@ namespace DORLADOR.Pd.ReFile
                             "HOST='" + FormTab.Current["UUID"]?.ToString().Replace("'", "''") + "'", null, null, "SN");
 
 
-                        DataTable dttem = dt.Copy();
-                        dttem.Columns.Add("ZEWM", typeof(string));
+                        DataTable dataPrint = dt.Copy();
+                        dataPrint.Columns.Add("ZEWM", typeof(string));
 
                         string ayCodeSection = "";
                         string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], ayCodeSection);
 
-                        foreach (DataRow r in dttem.Rows)
+                        foreach (DataRow r in dataPrint.Rows)
                         {
                             r["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
                         }
 
 
-                        dttem.TableName = "TABLE0";
+                        dataPrint.TableName = "TABLE0";
 
 
-                        DialogPreview dc = new DialogPreview();
-                        dc.Init(false, MenuStrip_Tool_Print_Reporter2, "DialogPreview");
-                        dc.Report.LoadReportDefinition(new System.IO.StringReader(strRdlc));
+                        DialogPreview preview = new DialogPreview();
+                        preview.Init(false, MenuStrip_Tool_Print_Reporter2, "DialogPreview");
+                        preview.Report.LoadReportDefinition(new System.IO.StringReader(strRdlc));
 
-                        Microsoft.Reporting.WinForms.ReportDataSource rds = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", dttem);
+                        Microsoft.Reporting.WinForms.ReportDataSource rds = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", dataPrint);
 
-                        dc.Report.DataSources.Add(rds);
+                        preview.Report.DataSources.Add(rds);
 
-                        dc.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
+                        preview.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
 
-                        dc.ShowDesktop();
+                        preview.ShowDesktop();
                     }
                 }
 
@@ -758,9 +758,9 @@ namespace DORLADOR.Pd.ReFile
                 table = ".ReFile.ReC.CJSD.";
             }
 
-            DataRowView tcRow = Runings.ReporterSet.TableBase.DBRead(table);
+            DataRowView report = Runings.ReporterSet.TableBase.DBRead(table);
 
-            if (tcRow == null)
+            if (report == null)
             {
                 MessageBox.Show("读取（" + table + "）的报表不存在！");
             }
@@ -769,7 +769,7 @@ namespace DORLADOR.Pd.ReFile
                 {
                     //读取报表模版
 
-                    string strRdlc = Runings.ReporterSet.TableBase.DBBlobLoadString(tcRow["DATA"].ToString());
+                    string strRdlc = Runings.ReporterSet.TableBase.DBBlobLoadString(report["DATA"].ToString());
 
                     if (MemTool.IsEmpty(strRdlc))
                     {
@@ -784,32 +784,32 @@ namespace DORLADOR.Pd.ReFile
                             "HOST='" + FormTab.Current["UUID"]?.ToString().Replace("'", "''") + "'", null, null, "SN");
 
 
-                        DataTable dttem = dt.Copy();
-                        dttem.Columns.Add("ZEWM", typeof(string));
+                        DataTable dataPrint = dt.Copy();
+                        dataPrint.Columns.Add("ZEWM", typeof(string));
 
                         string ayCodeSection = "";
                         string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], ayCodeSection);
 
-                        foreach (DataRow r in dttem.Rows)
+                        foreach (DataRow r in dataPrint.Rows)
                         {
                             r["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
                         }
 
 
-                        dttem.TableName = "TABLE0";
+                        dataPrint.TableName = "TABLE0";
 
 
-                        DialogPreview dc = new DialogPreview();
-                        dc.Init(false, MenuStrip_Tool_Print_Reporter3, "DialogPreview");
-                        dc.Report.LoadReportDefinition(new System.IO.StringReader(strRdlc));
+                        DialogPreview preview = new DialogPreview();
+                        preview.Init(false, MenuStrip_Tool_Print_Reporter3, "DialogPreview");
+                        preview.Report.LoadReportDefinition(new System.IO.StringReader(strRdlc));
 
-                        Microsoft.Reporting.WinForms.ReportDataSource rds = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", dttem);
+                        Microsoft.Reporting.WinForms.ReportDataSource rds = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", dataPrint);
 
-                        dc.Report.DataSources.Add(rds);
+                        preview.Report.DataSources.Add(rds);
 
-                        dc.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
+                        preview.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
 
-                        dc.ShowDesktop();
+                        preview.ShowDesktop();
                     }
                 }
 
@@ -897,9 +897,9 @@ namespace DORLADOR.Pd.ReFile
                 table = ".ReFile.ReC.GJSD.";
             }
 
-            DataRowView tcRow = Runings.ReporterSet.TableBase.DBRead(table);
+            DataRowView report = Runings.ReporterSet.TableBase.DBRead(table);
 
-            if (tcRow == null)
+            if (report == null)
             {
                 MessageBox.Show("读取（" + table + "）的报表不存在！");
             }
@@ -908,7 +908,7 @@ namespace DORLADOR.Pd.ReFile
                 {
                     //读取报表模版
 
-                    string strRdlc = Runings.ReporterSet.TableBase.DBBlobLoadString(tcRow["DATA"].ToString());
+                    string strRdlc = Runings.ReporterSet.TableBase.DBBlobLoadString(report["DATA"].ToString());
 
                     if (MemTool.IsEmpty(strRdlc))
                     {
@@ -923,32 +923,32 @@ namespace DORLADOR.Pd.ReFile
                             "HOST='" + FormTab.Current["UUID"]?.ToString().Replace("'", "''") + "'", null, null, "SN");
 
 
-                        DataTable dttem = dt.Copy();
-                        dttem.Columns.Add("ZEWM", typeof(string));
+                        DataTable dataPrint = dt.Copy();
+                        dataPrint.Columns.Add("ZEWM", typeof(string));
 
                         string ayCodeSection = "";
                         string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], ayCodeSection);
 
-                        foreach (DataRow r in dttem.Rows)
+                        foreach (DataRow r in dataPrint.Rows)
                         {
                             r["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
                         }
 
 
-                        dttem.TableName = "TABLE0";
+                        dataPrint.TableName = "TABLE0";
 
 
-                        DialogPreview dc = new DialogPreview();
-                        dc.Init(false, MenuStrip_Tool_Print_Reporter4, "DialogPreview");
-                        dc.Report.LoadReportDefinition(new System.IO.StringReader(strRdlc));
+                        DialogPreview preview = new DialogPreview();
+                        preview.Init(false, MenuStrip_Tool_Print_Reporter4, "DialogPreview");
+                        preview.Report.LoadReportDefinition(new System.IO.StringReader(strRdlc));
 
-                        Microsoft.Reporting.WinForms.ReportDataSource rds = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", dttem);
+                        Microsoft.Reporting.WinForms.ReportDataSource rds = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", dataPrint);
 
-                        dc.Report.DataSources.Add(rds);
+                        preview.Report.DataSources.Add(rds);
 
-                        dc.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
+                        preview.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
 
-                        dc.ShowDesktop();
+                        preview.ShowDesktop();
                     }
                 }
 

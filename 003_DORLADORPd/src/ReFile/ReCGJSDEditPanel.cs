@@ -409,18 +409,18 @@ namespace DORLADOR.Pd.ReFile
             // reads its own key.
             vReporterUID = @".ReFile.ReC.CJ.";
 
-            DataRowView vReporter = Runings.ReporterSet.TableBase.DBRead(vReporterUID);
+            DataRowView report = Runings.ReporterSet.TableBase.DBRead(vReporterUID);
             // If no report definition is stored under this key, the user is told and nothing is
             // queried.
-            if (vReporter == null)
+            if (report == null)
             {
                 MessageBox.Show("读取（" + vReporterUID + "）的报表不存在！");
                 return;
             }
 
-            string vRdlcDefinition = Runings.ReporterSet.TableBase.DBBlobLoadString(vReporter["DATA"].ToString());
+            string rdlcStr = Runings.ReporterSet.TableBase.DBBlobLoadString(report["DATA"].ToString());
             // A stored row whose blob loads as empty also stops here, before any data is read.
-            if (MemTool.IsEmpty(vRdlcDefinition))
+            if (MemTool.IsEmpty(rdlcStr))
             {
                 MessageBox.Show("无法加载RDLC报表！");
                 return;
@@ -430,15 +430,15 @@ namespace DORLADOR.Pd.ReFile
             // Single quotes in the UUID are doubled so the value stays inside the SQL string
             // literal. If UUID is null, the ?. operator yields null and the condition becomes
             // HOST=''.
-            DataTable vDataTable = Runings.DefaultDB.DBSqlQuery("*", "ReFileReC", "HOST='" + this.FormTab.Current["UUID"]?.ToString().Replace("'", "''") + "'", null, null, "SN", 0, 0);
+            DataTable dataTable = Runings.DefaultDB.DBSqlQuery("*", "ReFileReC", "HOST='" + this.FormTab.Current["UUID"]?.ToString().Replace("'", "''") + "'", null, null, "SN", 0, 0);
             // The ZEWM column is added to a copy, not to the table the query returned.
-            DataTable vDataTable1 = vDataTable.Copy();
-            vDataTable1.Columns.Add("ZEWM", typeof(string));
+            DataTable dataPrint = dataTable.Copy();
+            dataPrint.Columns.Add("ZEWM", typeof(string));
             string ayCodeSection = "";
             // The (string) cast throws if UUID is DBNull. The click handler catches that and logs
             // it, so no preview opens.
             string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], ayCodeSection);
-            foreach (DataRow r in vDataTable1.Rows)
+            foreach (DataRow r in dataPrint.Rows)
             {
                 // The verification code does not depend on the row, so it is built once above the
                 // loop. Every row gets the same Base64 text of the bytes Code2Tool returns, so the
@@ -447,20 +447,20 @@ namespace DORLADOR.Pd.ReFile
             }
             // This name must equal the ReportDataSource name below. The RDLC dataset is bound by
             // that name.
-            vDataTable1.TableName = "TABLE0";
+            dataPrint.TableName = "TABLE0";
 
-            var w = new DialogPreview();
+            var preview = new DialogPreview();
             // The preview is initialised under the menu item that opened it.
-            w.Init(false, this.MenuStrip_Tool_Print_Reporter1, "DialogPreview");
-            w.Report.LoadReportDefinition(new StringReader(vRdlcDefinition));
+            preview.Init(false, this.MenuStrip_Tool_Print_Reporter1, "DialogPreview");
+            preview.Report.LoadReportDefinition(new StringReader(rdlcStr));
 
-            ReportDataSource vReportDataSource = new ReportDataSource("TABLE0", vDataTable1);
-            w.Report.DataSources.Add(vReportDataSource);
+            ReportDataSource reportDataSource = new ReportDataSource("TABLE0", dataPrint);
+            preview.Report.DataSources.Add(reportDataSource);
             // The preview opens in print layout, so it shows the page as it will print rather than
             // the normal screen view.
-            w.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
+            preview.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
 
-            w.ShowDesktop();
+            preview.ShowDesktop();
         }
 
         private AyToolStripMenuItem _MenuStrip_Tool_Print_Reporter2;
@@ -536,15 +536,15 @@ namespace DORLADOR.Pd.ReFile
             // report.
             vReporterUID = @".ReFile.ReC.GJ.";
 
-            DataRowView vReporter = Runings.ReporterSet.TableBase.DBRead(vReporterUID);
-            if (vReporter == null)
+            DataRowView report = Runings.ReporterSet.TableBase.DBRead(vReporterUID);
+            if (report == null)
             {
                 MessageBox.Show("读取（" + vReporterUID + "）的报表不存在！");
                 return;
             }
 
-            string vRdlcDefinition = Runings.ReporterSet.TableBase.DBBlobLoadString(vReporter["DATA"].ToString());
-            if (MemTool.IsEmpty(vRdlcDefinition))
+            string rdlcStr = Runings.ReporterSet.TableBase.DBBlobLoadString(report["DATA"].ToString());
+            if (MemTool.IsEmpty(rdlcStr))
             {
                 MessageBox.Show("无法加载RDLC报表！");
                 return;
@@ -552,28 +552,28 @@ namespace DORLADOR.Pd.ReFile
 
             // Same row query as in Tool_Print_Reporter1. Quotes are doubled, and a null UUID gives
             // HOST=''.
-            DataTable vDataTable = Runings.DefaultDB.DBSqlQuery("*", "ReFileReC", "HOST='" + this.FormTab.Current["UUID"]?.ToString().Replace("'", "''") + "'", null, null, "SN", 0, 0);
-            DataTable vDataTable1 = vDataTable.Copy();
-            vDataTable1.Columns.Add("ZEWM", typeof(string));
+            DataTable dataTable = Runings.DefaultDB.DBSqlQuery("*", "ReFileReC", "HOST='" + this.FormTab.Current["UUID"]?.ToString().Replace("'", "''") + "'", null, null, "SN", 0, 0);
+            DataTable dataPrint = dataTable.Copy();
+            dataPrint.Columns.Add("ZEWM", typeof(string));
             string ayCodeSection = "";
             // The cast throws on a DBNull UUID. The exception is logged by the click handler.
             string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], ayCodeSection);
-            foreach (DataRow r in vDataTable1.Rows)
+            foreach (DataRow r in dataPrint.Rows)
             {
                 r["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
             }
             // Must match the "TABLE0" data source name used below.
-            vDataTable1.TableName = "TABLE0";
+            dataPrint.TableName = "TABLE0";
 
-            var w = new DialogPreview();
-            w.Init(false, this.MenuStrip_Tool_Print_Reporter2, "DialogPreview");
-            w.Report.LoadReportDefinition(new StringReader(vRdlcDefinition));
+            var preview = new DialogPreview();
+            preview.Init(false, this.MenuStrip_Tool_Print_Reporter2, "DialogPreview");
+            preview.Report.LoadReportDefinition(new StringReader(rdlcStr));
 
-            ReportDataSource vReportDataSource = new ReportDataSource("TABLE0", vDataTable1);
-            w.Report.DataSources.Add(vReportDataSource);
-            w.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
+            ReportDataSource reportDataSource = new ReportDataSource("TABLE0", dataPrint);
+            preview.Report.DataSources.Add(reportDataSource);
+            preview.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
 
-            w.ShowDesktop();
+            preview.ShowDesktop();
         }
 
         private AyToolStripMenuItem _MenuStrip_Tool_Print_Reporter3;
@@ -648,15 +648,15 @@ namespace DORLADOR.Pd.ReFile
             // Key of the stored RDLC definition for the village report by point in time.
             vReporterUID = @".ReFile.ReC.CJSD.";
 
-            DataRowView vReporter = Runings.ReporterSet.TableBase.DBRead(vReporterUID);
-            if (vReporter == null)
+            DataRowView report = Runings.ReporterSet.TableBase.DBRead(vReporterUID);
+            if (report == null)
             {
                 MessageBox.Show("读取（" + vReporterUID + "）的报表不存在！");
                 return;
             }
 
-            string vRdlcDefinition = Runings.ReporterSet.TableBase.DBBlobLoadString(vReporter["DATA"].ToString());
-            if (MemTool.IsEmpty(vRdlcDefinition))
+            string rdlcStr = Runings.ReporterSet.TableBase.DBBlobLoadString(report["DATA"].ToString());
+            if (MemTool.IsEmpty(rdlcStr))
             {
                 MessageBox.Show("无法加载RDLC报表！");
                 return;
@@ -664,27 +664,27 @@ namespace DORLADOR.Pd.ReFile
 
             // Same row query as in Tool_Print_Reporter1. Quotes are doubled, and a null UUID gives
             // HOST=''.
-            DataTable vDataTable = Runings.DefaultDB.DBSqlQuery("*", "ReFileReC", "HOST='" + this.FormTab.Current["UUID"]?.ToString().Replace("'", "''") + "'", null, null, "SN", 0, 0);
-            DataTable vDataTable1 = vDataTable.Copy();
-            vDataTable1.Columns.Add("ZEWM", typeof(string));
+            DataTable dataTable = Runings.DefaultDB.DBSqlQuery("*", "ReFileReC", "HOST='" + this.FormTab.Current["UUID"]?.ToString().Replace("'", "''") + "'", null, null, "SN", 0, 0);
+            DataTable dataPrint = dataTable.Copy();
+            dataPrint.Columns.Add("ZEWM", typeof(string));
             string ayCodeSection = "";
             string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], ayCodeSection);
-            foreach (DataRow r in vDataTable1.Rows)
+            foreach (DataRow r in dataPrint.Rows)
             {
                 r["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
             }
             // Must match the "TABLE0" data source name used below.
-            vDataTable1.TableName = "TABLE0";
+            dataPrint.TableName = "TABLE0";
 
-            var w = new DialogPreview();
-            w.Init(false, this.MenuStrip_Tool_Print_Reporter3, "DialogPreview");
-            w.Report.LoadReportDefinition(new StringReader(vRdlcDefinition));
+            var preview = new DialogPreview();
+            preview.Init(false, this.MenuStrip_Tool_Print_Reporter3, "DialogPreview");
+            preview.Report.LoadReportDefinition(new StringReader(rdlcStr));
 
-            ReportDataSource vReportDataSource = new ReportDataSource("TABLE0", vDataTable1);
-            w.Report.DataSources.Add(vReportDataSource);
-            w.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
+            ReportDataSource reportDataSource = new ReportDataSource("TABLE0", dataPrint);
+            preview.Report.DataSources.Add(reportDataSource);
+            preview.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
 
-            w.ShowDesktop();
+            preview.ShowDesktop();
         }
 
         private AyToolStripMenuItem _MenuStrip_Tool_Print_Reporter4;
@@ -760,15 +760,15 @@ namespace DORLADOR.Pd.ReFile
             // point in time.
             vReporterUID = @".ReFile.ReC.GJSD.";
 
-            DataRowView vReporter = Runings.ReporterSet.TableBase.DBRead(vReporterUID);
-            if (vReporter == null)
+            DataRowView report = Runings.ReporterSet.TableBase.DBRead(vReporterUID);
+            if (report == null)
             {
                 MessageBox.Show("读取（" + vReporterUID + "）的报表不存在！");
                 return;
             }
 
-            string vRdlcDefinition = Runings.ReporterSet.TableBase.DBBlobLoadString(vReporter["DATA"].ToString());
-            if (MemTool.IsEmpty(vRdlcDefinition))
+            string rdlcStr = Runings.ReporterSet.TableBase.DBBlobLoadString(report["DATA"].ToString());
+            if (MemTool.IsEmpty(rdlcStr))
             {
                 MessageBox.Show("无法加载RDLC报表！");
                 return;
@@ -776,27 +776,27 @@ namespace DORLADOR.Pd.ReFile
 
             // Same row query as in Tool_Print_Reporter1. Quotes are doubled, and a null UUID gives
             // HOST=''.
-            DataTable vDataTable = Runings.DefaultDB.DBSqlQuery("*", "ReFileReC", "HOST='" + this.FormTab.Current["UUID"]?.ToString().Replace("'", "''") + "'", null, null, "SN", 0, 0);
-            DataTable vDataTable1 = vDataTable.Copy();
-            vDataTable1.Columns.Add("ZEWM", typeof(string));
+            DataTable dataTable = Runings.DefaultDB.DBSqlQuery("*", "ReFileReC", "HOST='" + this.FormTab.Current["UUID"]?.ToString().Replace("'", "''") + "'", null, null, "SN", 0, 0);
+            DataTable dataPrint = dataTable.Copy();
+            dataPrint.Columns.Add("ZEWM", typeof(string));
             string ayCodeSection = "";
             string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], ayCodeSection);
-            foreach (DataRow r in vDataTable1.Rows)
+            foreach (DataRow r in dataPrint.Rows)
             {
                 r["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
             }
             // Must match the "TABLE0" data source name used below.
-            vDataTable1.TableName = "TABLE0";
+            dataPrint.TableName = "TABLE0";
 
-            var w = new DialogPreview();
-            w.Init(false, this.MenuStrip_Tool_Print_Reporter4, "DialogPreview");
-            w.Report.LoadReportDefinition(new StringReader(vRdlcDefinition));
+            var preview = new DialogPreview();
+            preview.Init(false, this.MenuStrip_Tool_Print_Reporter4, "DialogPreview");
+            preview.Report.LoadReportDefinition(new StringReader(rdlcStr));
 
-            ReportDataSource vReportDataSource = new ReportDataSource("TABLE0", vDataTable1);
-            w.Report.DataSources.Add(vReportDataSource);
-            w.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
+            ReportDataSource reportDataSource = new ReportDataSource("TABLE0", dataPrint);
+            preview.Report.DataSources.Add(reportDataSource);
+            preview.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
 
-            w.ShowDesktop();
+            preview.ShowDesktop();
         }
 
         #endregion
