@@ -1514,8 +1514,8 @@ namespace DORLADOR.Pd.AccBlan.Base
             string dirName = this.MemoryRow.GetString(modMapping.TargetColumn.ColumnName);
             // The second argument is passed as true. A null result means the stored path resolves
             // to no directory entry, and the import stops with a message.
-            DataEntity De = modMapping.SourceModTable.GetEntityByPath(dirName, true);
-            if (De == null)
+            DataEntity entity = modMapping.SourceModTable.GetEntityByPath(dirName, true);
+            if (entity == null)
             {
                 // This message also covers a MemoryRow path that no longer resolves.
                 MessageBox.Show("未指定上级单位目录！");
@@ -1523,7 +1523,7 @@ namespace DORLADOR.Pd.AccBlan.Base
             }
             // Only entries whose VIE is "Dep" can be imported into. Any other level, including a
             // null VIE, is refused before any data is read.
-            if (!"Dep".Equals(De.Row["VIE"]))
+            if (!"Dep".Equals(entity.Row["VIE"]))
             {
                 MessageBox.Show("请选择机构单位层级！");
                 return;
@@ -1531,7 +1531,7 @@ namespace DORLADOR.Pd.AccBlan.Base
             ImportNcData io = new ImportNcData();
             // The import is keyed by the directory entry's UUID, not by its path. The list is
             // refreshed afterwards so the imported rows appear.
-            io.ImportToAccBalance(De.Row["UUID"].ToString());
+            io.ImportToAccBalance(entity.Row["UUID"].ToString());
             Engineer.ReputAll();
         }
 

@@ -1180,14 +1180,14 @@ namespace DORLADOR.Pd.FADir.Base
 		/// </summary>
 		public virtual void Tool_CustomSendNext()
 		{
-			ModView SRows =  this.GetActivatedRows();
-			if (SRows.Count < 1) return;
+			ModView rows =  this.GetActivatedRows();
+			if (rows.Count < 1) return;
 			// Pending cell edits are committed first, so the check and hand-off see the values
 			// currently on screen.
-			SRows.EndEdit();
+			rows.EndEdit();
 			
 			// If the check refuses, nothing is refreshed and no success message is shown.
-			if (!UtilTool.CustomSendNextRole(SRows)) return;
+			if (!UtilTool.CustomSendNextRole(rows)) return;
 			Engineer.ReputAll();
 			MessageBox.Show("办理成功！");
 		}
@@ -1291,10 +1291,10 @@ namespace DORLADOR.Pd.FADir.Base
 		/// </summary>
 		public virtual void Tool_EditLXMC()
 		{
-			ModView SRows =  this.GetActivatedRows();
+			ModView rows =  this.GetActivatedRows();
 			
 			// Unlike the approve action, an empty selection shows a message here.
-			if (SRows.Count < 1) 
+			if (rows.Count < 1) 
 			{	
 				MessageBox.Show("未选定记录");
 				
@@ -1337,14 +1337,14 @@ namespace DORLADOR.Pd.FADir.Base
 			diag.AllowClose = false;
 			diag.ShowDialog(null,null);
 			
-			DataRowView r = SRows[0];
+			DataRowView r = rows[0];
 			
 			// Cancelling leaves all rows unchanged and saves nothing.
 			if (diag.DialogResult == System.Windows.Forms.DialogResult.OK)
 			{
-				for (int r_index = 0; r_index < SRows.Count; r_index++)
+				for (int r_index = 0; r_index < rows.Count; r_index++)
 				{
-					DataRowView r2 = SRows[r_index];
+					DataRowView r2 = rows[r_index];
 					
 					// An empty entry leaves LXMC as it is. The rows are still saved and refreshed
 					// below.
@@ -1356,7 +1356,7 @@ namespace DORLADOR.Pd.FADir.Base
 				
 				// The rows returned by DBSave are added back into the view, so saved data such as
 				// new keys is shown.
-				ModView.AddRange(ModTable.DBSave(SRows));
+				ModView.AddRange(ModTable.DBSave(rows));
 			
 				// Refreshes all bound views once after saving, not once per row.
 				Engineer.ReputAll();

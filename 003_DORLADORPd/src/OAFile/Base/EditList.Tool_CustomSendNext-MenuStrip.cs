@@ -99,16 +99,16 @@ namespace DORLADOR.Pd.OAFile.Base
 
         public virtual void Tool_CustomSendNext()
         {
-            ModView grid = this.GetActivatedRows();
+            ModView rows = this.GetActivatedRows();
             // With no selected rows the command does nothing and shows no message.
-            if (grid.Count <= 0)
+            if (rows.Count <= 0)
                 return;
             // Pending cell edits are committed first, so the rows passed on carry the values the
             // user typed.
-            grid.EndEdit();
+            rows.EndEdit();
             // The list is refreshed and success is confirmed only when the hand-off returns true.
             // On false the command stays silent.
-            if (!UtilTool.CustomSendNextRole(grid)) { }
+            if (!UtilTool.CustomSendNextRole(rows)) { }
             else
             {
                 Engineer.ReputAll();

@@ -3291,14 +3291,14 @@ namespace DORLADOR.Pd.ReFile.ReA
             {
                 // The host record is found through the HOST mapping. The current row holds the
                 // host UUID in the mapping's target column.
-                ModMapping mm = this.ModTable.ModMappingHOST;
-                string uuidHost = MemoryRow.GetString(mm.TargetColumn.ColumnName);
+                ModMapping modMapping = this.ModTable.ModMappingHOST;
+                string uuidHost = MemoryRow.GetString(modMapping.TargetColumn.ColumnName);
                 // The host entity is looked up by that UUID with the flag set to true.
-                DataEntity ent = mm.SourceModTable.GetEntityByUuid(uuidHost, true);
+                DataEntity entity = modMapping.SourceModTable.GetEntityByUuid(uuidHost, true);
                 // The property returns null when no host entity matches the UUID.
-                if (ent == null)
+                if (entity == null)
                     return null;
-                return ent.Row;
+                return entity.Row;
             }
         }
         

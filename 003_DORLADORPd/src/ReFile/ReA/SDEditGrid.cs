@@ -2692,14 +2692,14 @@ namespace DORLADOR.Pd.ReFile.ReA
         {
             get
             {
-                ModMapping map = this.ModTable.ModMappingHOST;
-                string uuid = this.MemoryRow.GetString(map.TargetColumn.ColumnName);
-                CN.Common.DataEntity modEntity = map.SourceModTable.GetEntityByUuid(uuid, true);
+                ModMapping modMapping = this.ModTable.ModMappingHOST;
+                string uuid = this.MemoryRow.GetString(modMapping.TargetColumn.ColumnName);
+                CN.Common.DataEntity entity = modMapping.SourceModTable.GetEntityByUuid(uuid, true);
 
-                if (modEntity == null)
+                if (entity == null)
                     return null;
                 else
-                    return modEntity.Row;
+                    return entity.Row;
             }
         }
         

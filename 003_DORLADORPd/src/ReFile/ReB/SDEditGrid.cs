@@ -3404,8 +3404,8 @@ namespace DORLADOR.Pd.ReFile.ReB
 			{
 				var hostMapping = this.ModTable.ModMappingHOST;
 				//数据行中的宿主代码
-				var hostCode = this.MemoryRow.GetString(hostMapping.TargetColumn.ColumnName);
-				var entity = hostMapping.SourceModTable.GetEntityByUuid(hostCode, true);
+				var uuid = this.MemoryRow.GetString(hostMapping.TargetColumn.ColumnName);
+				var entity = hostMapping.SourceModTable.GetEntityByUuid(uuid, true);
 				if (entity == null)
 					return null;
 				return entity.Row;

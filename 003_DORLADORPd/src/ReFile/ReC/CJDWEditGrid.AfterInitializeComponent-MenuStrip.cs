@@ -109,11 +109,11 @@ namespace DORLADOR.Pd.ReFile.ReC
       {
         // Resolves the host entry through the HOST mapping, reading the uuid from this grid's
         // current row; returns null when no entity matches that uuid.
-        ModMapping mf = ModTable.ModMappingHOST;
-        string csd = MemoryRow.GetString(mf.TargetColumn.ColumnName);
-        DataEntity md = mf.SourceModTable.GetEntityByUuid(csd, true);
-        if (md == null) return null;
-        else return md.Row;
+        ModMapping modMapping = ModTable.ModMappingHOST;
+        string uuid = MemoryRow.GetString(modMapping.TargetColumn.ColumnName);
+        DataEntity entity = modMapping.SourceModTable.GetEntityByUuid(uuid, true);
+        if (entity == null) return null;
+        else return entity.Row;
       }
     }
     

@@ -113,10 +113,10 @@ namespace DORLADOR.Pd.ReFile.ReC
             get
             {
                 ModMapping mappingHost = ModTable.ModMappingHOST;
-                string huid = MemoryRow.GetString(mappingHost.TargetColumn.ColumnName);
-                DataEntity dataEntityByUuid = mappingHost.SourceModTable.GetEntityByUuid(huid, true);
-                if (dataEntityByUuid == null) return null;
-                return dataEntityByUuid.Row;
+                string uuid = MemoryRow.GetString(mappingHost.TargetColumn.ColumnName);
+                DataEntity entity = mappingHost.SourceModTable.GetEntityByUuid(uuid, true);
+                if (entity == null) return null;
+                return entity.Row;
             }
         }
 

@@ -138,8 +138,8 @@ namespace DORLADOR.Pd.ReFile.ReC
                 // The host row is found through the HOST mapping: the current row's target column
                 // holds the UUID of a row in the source table.
                 ModMapping mapping = ModTable.ModMappingHOST;
-                string refValue = MemoryRow.GetString(mapping.TargetColumn.ColumnName);
-                DataEntity entity = mapping.SourceModTable.GetEntityByUuid(refValue, true);
+                string uuid = MemoryRow.GetString(mapping.TargetColumn.ColumnName);
+                DataEntity entity = mapping.SourceModTable.GetEntityByUuid(uuid, true);
                 if(entity == null)
                 {
                     // Returns null when no entity has that UUID, including when the reference

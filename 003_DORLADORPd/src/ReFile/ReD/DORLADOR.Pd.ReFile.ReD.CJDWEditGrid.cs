@@ -2527,15 +2527,15 @@ namespace DORLADOR.Pd.ReFile.ReD {
 				// The host is found through the HOST mapping. The current row stores the host's
 				// uuid in the mapping's target column, and the entity with that uuid is looked up
 				// in the source table.
-				var mm = ModTable.ModMappingHOST;
-				var uuid = MemoryRow.GetString(mm.TargetColumn.ColumnName);
+				var modMapping = ModTable.ModMappingHOST;
+				var uuid = MemoryRow.GetString(modMapping.TargetColumn.ColumnName);
 				
 				// The second argument is passed as true. Its effect depends on GetEntityByUuid.
-				var role = mm.SourceModTable.GetEntityByUuid(uuid,true);
+				var entity = modMapping.SourceModTable.GetEntityByUuid(uuid,true);
 				// This returns null when no entity matches the uuid, so callers must handle a null
 				// row.
-				if(role == null) return null;
-				return role.Row;
+				if(entity == null) return null;
+				return entity.Row;
 			}
 		}
 

@@ -3683,9 +3683,9 @@ namespace DORLADOR.Pd.ReFile.ReD
         /// </summary>
         public DataRow HostRow{
             get{
-                ModMapping map = ModTable.ModMappingHOST;
-                string uuid = MemoryRow.GetString(map.TargetColumn.ColumnName);
-                DataEntity entity = map.SourceModTable.GetEntityByUuid(uuid, true);
+                ModMapping modMapping = ModTable.ModMappingHOST;
+                string uuid = MemoryRow.GetString(modMapping.TargetColumn.ColumnName);
+                DataEntity entity = modMapping.SourceModTable.GetEntityByUuid(uuid, true);
                 if (entity == null) return null;
                 return entity.Row;
             }

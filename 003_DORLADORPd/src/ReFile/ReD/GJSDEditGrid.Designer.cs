@@ -3511,10 +3511,10 @@ namespace DORLADOR.Pd.ReFile.ReD
         {
             get
             {
-                var mm = this.ModTable.ModMappingHOST;
-                var sourceEntityUuid = this.MemoryRow.GetString(mm.TargetColumn.ColumnName);
-                var de = mm.SourceModTable.GetEntityByUuid(sourceEntityUuid, true);
-                if (de is null) return null; else return de.Row;
+                var modMapping = this.ModTable.ModMappingHOST;
+                var sourceEntityUuid = this.MemoryRow.GetString(modMapping.TargetColumn.ColumnName);
+                var entity = modMapping.SourceModTable.GetEntityByUuid(sourceEntityUuid, true);
+                if (entity is null) return null; else return entity.Row;
             }
         }
 

@@ -1319,17 +1319,17 @@ namespace DORLADOR.Pd.ReNc.Base
 		}
 		public virtual void Tool_CopyFADir()
 		{
-			var acties = GetActivatedRows();
-			if (acties.Count <= 0)
+			var rows = GetActivatedRows();
+			if (rows.Count <= 0)
 			{
 				System.Windows.Forms.MessageBox.Show("未选定记录");
 				return;//未指定记录，直接返回
 			}
 			ModTable Project = Runings.DefaultDB.GetOrAdd("FADir", "Base");
 			DataRowView mod = null;
-			for (int i = 0; i < acties.Count; i++)
+			for (int i = 0; i < rows.Count; i++)
 			{
-				DataRowView dataRow = acties[i];
+				DataRowView dataRow = rows[i];
 				ModView Models = Project.DBSeach("*", "FADirBase", "UUID='" + dataRow["FADirID"]?.ToString().Replace("'", "''") + "'");
 				if (Models.Count == 1)
 				{
@@ -1417,10 +1417,10 @@ namespace DORLADOR.Pd.ReNc.Base
 		}
 		public virtual void Tool_CustomSendNext()
 		{
-			var acties = GetActivatedRows();
-			if (acties.Count <= 0) return;//未指定记录，直接返回
-			acties.EndEdit();
-			if (!UtilTool.CustomSendNextRole(acties)) return;
+			var rows = GetActivatedRows();
+			if (rows.Count <= 0) return;//未指定记录，直接返回
+			rows.EndEdit();
+			if (!UtilTool.CustomSendNextRole(rows)) return;
 			Engineer.ReputAll();
 			System.Windows.Forms.MessageBox.Show("办理成功！");
 		}

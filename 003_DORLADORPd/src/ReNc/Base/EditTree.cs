@@ -127,15 +127,15 @@ namespace DORLADOR.Pd.ReNc.Base
 		}
 		public virtual void Tool_Add()
 		{
-			ModView ActivatedRowView = GetActivatedRows();
+			ModView rows = GetActivatedRows();
 			// Exactly one activated directory is required, since the new rows all hang under its
 			// PATH.
-			if (ActivatedRowView.Count > 1)
+			if (rows.Count > 1)
 			{
 				MessageBox.Show("只能选择目录！");
 				return;
 			}
-			else if (ActivatedRowView.Count == 0)
+			else if (rows.Count == 0)
 			{
 				MessageBox.Show("未选定社区，请选择！");
 				return;
@@ -155,12 +155,12 @@ namespace DORLADOR.Pd.ReNc.Base
 				var tagRow = new MemoryRow
 				{
 					{ "VIE","Dep" },
-					{ "DIR",ActivatedRowView[0]["PATH"].ToString() },
+					{ "DIR",rows[0]["PATH"].ToString() },
 				};
 				DataRow NewRow = RIEBaseTable.NewRow(tagRow.ToMemoryView());
 				// DIR is set again from the activated row after NewRow, so it does not depend on
 				// the template's string copy.
-				NewRow["DIR"] = ActivatedRowView[0]["PATH"];
+				NewRow["DIR"] = rows[0]["PATH"];
 				NewRow["TITLE"] = DragRow["TITLE"];
 				NewRow["CDIR"] = DragRow["CDIR"];
 				NewRow["LXMC"] = DragRow["LXMC"];
@@ -173,9 +173,9 @@ namespace DORLADOR.Pd.ReNc.Base
 			}
 			// NODESCOUNT is increased by the number added in this call; picking 3
 			// units adds 3 to it.
-			object oldNodesCount = ActivatedRowView[0]["NODESCOUNT"];
-			ActivatedRowView[0]["NODESCOUNT"] = (Convert.IsDBNull(oldNodesCount) ? 0 : Convert.ToInt32(oldNodesCount)) + nodesCount;
-			RIEBaseTable.DBSave(ActivatedRowView[0]);
+			object oldNodesCount = rows[0]["NODESCOUNT"];
+			rows[0]["NODESCOUNT"] = (Convert.IsDBNull(oldNodesCount) ? 0 : Convert.ToInt32(oldNodesCount)) + nodesCount;
+			RIEBaseTable.DBSave(rows[0]);
 			FADempTable.DBSave(T);
 		}
 		protected override void OnMenuStripChanged(PropertyChangeArgs<AyMenuStrip> e)
