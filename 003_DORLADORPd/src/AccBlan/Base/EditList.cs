@@ -1633,7 +1633,7 @@ namespace DORLADOR.Pd.AccBlan.Base
             }
             // The directory table is fetched or registered in the default database under module
             // "FADir", table "Base". Only the FADirBase lookup below uses it.
-            ModTable fatable = (ModTable)CN.Common.Runings.DefaultDB.GetOrAdd("FADir", "Base");
+            ModTable tableFADir = (ModTable)CN.Common.Runings.DefaultDB.GetOrAdd("FADir", "Base");
             DataRowView dataRowView = null;
             // Rows are handled one at a time. Each row is saved inside the loop, so if a later row
             // fails, the rows before it have already been written.
@@ -1644,10 +1644,10 @@ namespace DORLADOR.Pd.AccBlan.Base
                 // Only an exact single match counts. Zero or several directory rows with this
                 // FADirID leave dataRowView null, so the row keeps its own values. Single quotes
                 // in the id are doubled so the id stays inside the quoted literal of the filter.
-                var v = fatable.DBSeach("*", "FADirBase", "UUID='" + item["FADirID"]?.ToString()?.Replace("'", "''") + "'");
-                if (v.Count == 1)
+                var faDirRows = tableFADir.DBSeach("*", "FADirBase", "UUID='" + item["FADirID"]?.ToString()?.Replace("'", "''") + "'");
+                if (faDirRows.Count == 1)
                 {
-                    dataRowView = v[0];
+                    dataRowView = faDirRows[0];
                 }
                 // Guarded with MemTool.IsEmpty rather than a plain null test, so nothing is copied
                 // unless a directory row was taken above.

@@ -166,7 +166,7 @@ namespace DORLADOR.Pd.AccBlan.Base
             int count = 0;
             for (int i = 0; i < dwView.Count; i++)
             {
-                DataRowView rowt = dwView[i];
+                DataRowView dwRow = dwView[i];
                 var memoryRow = new MemoryRow
                 {
                     { "VIE","Dep"},
@@ -174,12 +174,12 @@ namespace DORLADOR.Pd.AccBlan.Base
                 };
                 DataRow dr = tableAccBlanBase.NewRow(memoryRow.ToMemoryView());
                 dr["DIR"] = rows[0]["PATH"];
-                dr["TITLE"] = rowt["TITLE"];
-                dr["CDIR"] = rowt["CDIR"];
-                dr["LXMC"] = rowt["LXMC"];
-                dr["DWQC"] = rowt["DWMC"];
-                dr["FADirID"] = rowt["UUID"];
-                dr["DRAFTIDCARD"] = rowt["DRAFTIDCARD"];
+                dr["TITLE"] = dwRow["TITLE"];
+                dr["CDIR"] = dwRow["CDIR"];
+                dr["LXMC"] = dwRow["LXMC"];
+                dr["DWQC"] = dwRow["DWMC"];
+                dr["FADirID"] = dwRow["UUID"];
+                dr["DRAFTIDCARD"] = dwRow["DRAFTIDCARD"];
                 count++;
                 tableAccBlanBase.DBNewRow(true, dr);
             }

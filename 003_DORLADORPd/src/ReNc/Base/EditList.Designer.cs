@@ -1325,24 +1325,24 @@ namespace DORLADOR.Pd.ReNc.Base
 				System.Windows.Forms.MessageBox.Show("未选定记录");
 				return;//未指定记录，直接返回
 			}
-			ModTable Project = Runings.DefaultDB.GetOrAdd("FADir", "Base");
-			DataRowView mod = null;
+			ModTable tableFADir = Runings.DefaultDB.GetOrAdd("FADir", "Base");
+			DataRowView dataRowView = null;
 			for (int i = 0; i < rows.Count; i++)
 			{
 				DataRowView dataRow = rows[i];
-				ModView Models = Project.DBSeach("*", "FADirBase", "UUID='" + dataRow["FADirID"]?.ToString().Replace("'", "''") + "'");
-				if (Models.Count == 1)
+				ModView faDirRows = tableFADir.DBSeach("*", "FADirBase", "UUID='" + dataRow["FADirID"]?.ToString().Replace("'", "''") + "'");
+				if (faDirRows.Count == 1)
 				{
-					mod = Models[0];
+					dataRowView = faDirRows[0];
 				}
-				if (!MemTool.IsEmpty(mod))
+				if (!MemTool.IsEmpty(dataRowView))
 				{
-					dataRow["TITLE"] = mod["TITLE"];
-					dataRow["LXMC"] = mod["LXMC"];
-					dataRow["DRAFTIDCARD"] = mod["DRAFTIDCARD"];
-					dataRow["DWQC"] = mod["DWMC"];
+					dataRow["TITLE"] = dataRowView["TITLE"];
+					dataRow["LXMC"] = dataRowView["LXMC"];
+					dataRow["DRAFTIDCARD"] = dataRowView["DRAFTIDCARD"];
+					dataRow["DWQC"] = dataRowView["DWMC"];
 				}
-				mod = null;
+				dataRowView = null;
 				ModView.AddRange(ModTable.DBSave(dataRow));
 			}
 			Engineer.ReputAll();

@@ -141,42 +141,42 @@ namespace DORLADOR.Pd.ReNc.Base
 				return;
 			}
 			
-			ModView T;
-			T = ModSelecter.SelectDirLists(this,"FADir","Base",null,null,null,null,true);
+			ModView dwView;
+			dwView = ModSelecter.SelectDirLists(this,"FADir","Base",null,null,null,null,true);
 			
 			// A null result from the picker means nothing was chosen, so nothing is written.
-			if (T == null) return;
-			ModTable FADempTable = Runings.DefaultDB.GetOrAdd("FADir","Base");
-			ModTable RIEBaseTable = Runings.DefaultDB.GetOrAdd("ReNc","Base");
+			if (dwView == null) return;
+			ModTable tableFADir = Runings.DefaultDB.GetOrAdd("FADir","Base");
+			ModTable tableReNcBase = Runings.DefaultDB.GetOrAdd("ReNc","Base");
 			int nodesCount = 0;
-			for (int i=0;i<T.Count;i++)
+			for (int i=0;i<dwView.Count;i++)
 			{
-				DataRowView DragRow = T[i];
-				var tagRow = new MemoryRow
+				DataRowView dwRow = dwView[i];
+				var memoryRow = new MemoryRow
 				{
 					{ "VIE","Dep" },
 					{ "DIR",rows[0]["PATH"].ToString() },
 				};
-				DataRow NewRow = RIEBaseTable.NewRow(tagRow.ToMemoryView());
+				DataRow NewRow = tableReNcBase.NewRow(memoryRow.ToMemoryView());
 				// DIR is set again from the activated row after NewRow, so it does not depend on
 				// the template's string copy.
 				NewRow["DIR"] = rows[0]["PATH"];
-				NewRow["TITLE"] = DragRow["TITLE"];
-				NewRow["CDIR"] = DragRow["CDIR"];
-				NewRow["LXMC"] = DragRow["LXMC"];
-				NewRow["DWQC"] = DragRow["DWMC"];
-				NewRow["FADirID"] = DragRow["UUID"];
-				NewRow["DRAFTIDCARD"] = DragRow["DRAFTIDCARD"];
+				NewRow["TITLE"] = dwRow["TITLE"];
+				NewRow["CDIR"] = dwRow["CDIR"];
+				NewRow["LXMC"] = dwRow["LXMC"];
+				NewRow["DWQC"] = dwRow["DWMC"];
+				NewRow["FADirID"] = dwRow["UUID"];
+				NewRow["DRAFTIDCARD"] = dwRow["DRAFTIDCARD"];
 				nodesCount++;
 
-				RIEBaseTable.DBNewRow(true,NewRow);
+				tableReNcBase.DBNewRow(true,NewRow);
 			}
 			// NODESCOUNT is increased by the number added in this call; picking 3
 			// units adds 3 to it.
 			object oldNodesCount = rows[0]["NODESCOUNT"];
 			rows[0]["NODESCOUNT"] = (Convert.IsDBNull(oldNodesCount) ? 0 : Convert.ToInt32(oldNodesCount)) + nodesCount;
-			RIEBaseTable.DBSave(rows[0]);
-			FADempTable.DBSave(T);
+			tableReNcBase.DBSave(rows[0]);
+			tableFADir.DBSave(dwView);
 		}
 		protected override void OnMenuStripChanged(PropertyChangeArgs<AyMenuStrip> e)
 		{
