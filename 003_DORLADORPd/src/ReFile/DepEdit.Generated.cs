@@ -42,7 +42,7 @@ namespace DORLADOR.Pd.ReFile
 			{
                 // This reference check stops a reassignment of the same item from disposing it in
                 // the Changing step and then adding it to the menu again.
-                if ((object)this._MenuStrip_Tool_Print == (object)value) return;
+                if (this._MenuStrip_Tool_Print == value) return;
                 PropertyChangeArgs<AyToolStripSplitButton> e = new PropertyChangeArgs<AyToolStripSplitButton>(this._MenuStrip_Tool_Print, value);
                 // The Changing hook runs while the field still holds the old item, and the Changed
                 // hook runs after the new one is stored. Keep this order so the old item is
@@ -101,7 +101,7 @@ namespace DORLADOR.Pd.ReFile
 			}
 			set
 			{
-                if ((object)this._MenuStrip_Tool_ExpoetAllReport == (object)value) return;
+                if (this._MenuStrip_Tool_ExpoetAllReport == value) return;
                 PropertyChangeArgs<AyToolStripMenuItem> e = new PropertyChangeArgs<AyToolStripMenuItem>(this._MenuStrip_Tool_ExpoetAllReport, value);
                 this.OnMenuStrip_Tool_ExpoetAllReportChanging(e);
 				this._MenuStrip_Tool_ExpoetAllReport = value;
@@ -197,7 +197,7 @@ namespace DORLADOR.Pd.ReFile
             }
             set
             {
-                if ((object)this._MenuStrip_Tool_Print_Reporter1 == (object)value) return;
+                if (this._MenuStrip_Tool_Print_Reporter1 == value) return;
                 PropertyChangeArgs<AyToolStripMenuItem> e = new PropertyChangeArgs<AyToolStripMenuItem>(this._MenuStrip_Tool_Print_Reporter1, value);
                 this.OnMenuStrip_Tool_Print_Reporter1Changing(e);
                 this._MenuStrip_Tool_Print_Reporter1 = value;
@@ -319,7 +319,7 @@ namespace DORLADOR.Pd.ReFile
             }
             set
             {
-                if ((object)this._MenuStrip_Tool_Print_Reporter2 == (object)value) return;
+                if (this._MenuStrip_Tool_Print_Reporter2 == value) return;
                 PropertyChangeArgs<AyToolStripMenuItem> e = new PropertyChangeArgs<AyToolStripMenuItem>(this._MenuStrip_Tool_Print_Reporter2, value);
                 this.OnMenuStrip_Tool_Print_Reporter2Changing(e);
                 this._MenuStrip_Tool_Print_Reporter2 = value;

@@ -47,7 +47,7 @@ public partial class DepEditGrid
 	/// which removes and disposes the current column. Setting the value it already has does
 	/// nothing, so an existing custom column is kept.
 	/// </summary>
-	public bool HasCDIR { get => (object)this._CDIR != null; set { if (this.HasCDIR == value) return; this.CDIR = value ? this.DefaultCDIR() : null; } }
+	public bool HasCDIR { get => this._CDIR != null; set { if (this.HasCDIR == value) return; this.CDIR = value ? this.DefaultCDIR() : null; } }
 
 	public CN.Common.AyDataGridViewTextBoxColumn CDIR
 	{
@@ -57,7 +57,7 @@ public partial class DepEditGrid
 			// Reference comparison only: assigning the same column instance again is a no-op, so
 			// no event fires and the column is not removed and re-added. A different but
 			// equal-looking column still counts as a change.
-			if ((object)this._CDIR == (object)value) return;
+			if (this._CDIR == value) return;
 			// The args capture the old column before the field is overwritten, so the handler can
 			// still remove and dispose it.
 			var e = new CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn>(this._CDIR, value);
@@ -72,7 +72,7 @@ public partial class DepEditGrid
 
 	protected virtual void OnCDIRChanged(CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e)
 	{
-		if ((object)e.OldValue != null)
+		if (e.OldValue != null)
 		{
 			// The outgoing column is taken off the grid before it is disposed; disposing it while
 			// it is still in Columns would leave a disposed column attached to the grid.
@@ -82,7 +82,7 @@ public partial class DepEditGrid
 			e.OldValue.Dispose();
 		}
 
-		if ((object)e.NewValue != null)
+		if (e.NewValue != null)
 		{
 			// Adding a column forces the grid to exist first, so switching a column on creates the
 			// DataGridView if needed.
@@ -101,14 +101,14 @@ public partial class DepEditGrid
 		return new CN.Common.AyDataGridViewTextBoxColumn();
 	}
 
-	public bool HasTITLE { get => (object)this._TITLE != null; set { if (this.HasTITLE == value) return; this.TITLE = value ? this.DefaultTITLE() : null; } }
+	public bool HasTITLE { get => this._TITLE != null; set { if (this.HasTITLE == value) return; this.TITLE = value ? this.DefaultTITLE() : null; } }
 
 	public CN.Common.AyDataGridViewTextBoxColumn TITLE
 	{
 		get => this._TITLE;
 		set
 		{
-			if ((object)this._TITLE == (object)value) return;
+			if (this._TITLE == value) return;
 			var e = new CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn>(this._TITLE, value);
 			this._TITLE = value;
 			this.OnTITLEChanged(e);
@@ -119,13 +119,13 @@ public partial class DepEditGrid
 
 	protected virtual void OnTITLEChanged(CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e)
 	{
-		if ((object)e.OldValue != null)
+		if (e.OldValue != null)
 		{
 			this.DataGridView.Columns.Remove(e.OldValue);
 			e.OldValue.Dispose();
 		}
 
-		if ((object)e.NewValue != null)
+		if (e.NewValue != null)
 		{
 			this.HasDataGridView = true;
 			if (!e.NewValue.IsInited) e.NewValue.Init(false, this.DataGridView, "TITLE");
@@ -139,14 +139,14 @@ public partial class DepEditGrid
 		return new CN.Common.AyDataGridViewTextBoxColumn();
 	}
 
-	public bool HasSJBH { get => (object)this._SJBH != null; set { if (this.HasSJBH == value) return; this.SJBH = value ? this.DefaultSJBH() : null; } }
+	public bool HasSJBH { get => this._SJBH != null; set { if (this.HasSJBH == value) return; this.SJBH = value ? this.DefaultSJBH() : null; } }
 
 	public CN.Common.AyDataGridViewTextBoxColumn SJBH
 	{
 		get => this._SJBH;
 		set
 		{
-			if ((object)this._SJBH == (object)value) return;
+			if (this._SJBH == value) return;
 			var e = new CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn>(this._SJBH, value);
 			this._SJBH = value;
 			this.OnSJBHChanged(e);
@@ -157,13 +157,13 @@ public partial class DepEditGrid
 
 	protected virtual void OnSJBHChanged(CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e)
 	{
-		if ((object)e.OldValue != null)
+		if (e.OldValue != null)
 		{
 			this.DataGridView.Columns.Remove(e.OldValue);
 			e.OldValue.Dispose();
 		}
 
-		if ((object)e.NewValue != null)
+		if (e.NewValue != null)
 		{
 			this.HasDataGridView = true;
 			if (!e.NewValue.IsInited) e.NewValue.Init(false, this.DataGridView, "SJBH");
@@ -177,14 +177,14 @@ public partial class DepEditGrid
 		return new CN.Common.AyDataGridViewTextBoxColumn();
 	}
 
-	public bool HasSJDW { get => (object)this._SJDW != null; set { if (this.HasSJDW == value) return; this.SJDW = value ? this.DefaultSJDW() : null; } }
+	public bool HasSJDW { get => this._SJDW != null; set { if (this.HasSJDW == value) return; this.SJDW = value ? this.DefaultSJDW() : null; } }
 
 	public CN.Common.AyDataGridViewTextBoxColumn SJDW
 	{
 		get => this._SJDW;
 		set
 		{
-			if ((object)this._SJDW == (object)value) return;
+			if (this._SJDW == value) return;
 			var e = new CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn>(this._SJDW, value);
 			this._SJDW = value;
 			this.OnSJDWChanged(e);
@@ -195,13 +195,13 @@ public partial class DepEditGrid
 
 	protected virtual void OnSJDWChanged(CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e)
 	{
-		if ((object)e.OldValue != null)
+		if (e.OldValue != null)
 		{
 			this.DataGridView.Columns.Remove(e.OldValue);
 			e.OldValue.Dispose();
 		}
 
-		if ((object)e.NewValue != null)
+		if (e.NewValue != null)
 		{
 			this.HasDataGridView = true;
 			if (!e.NewValue.IsInited) e.NewValue.Init(false, this.DataGridView, "SJDW");
@@ -215,14 +215,14 @@ public partial class DepEditGrid
 		return new CN.Common.AyDataGridViewTextBoxColumn();
 	}
 
-	public bool HasLXMC { get => (object)this._LXMC != null; set { if (this.HasLXMC == value) return; this.LXMC = value ? this.DefaultLXMC() : null; } }
+	public bool HasLXMC { get => this._LXMC != null; set { if (this.HasLXMC == value) return; this.LXMC = value ? this.DefaultLXMC() : null; } }
 
 	public CN.Common.AyDataGridViewTextBoxColumn LXMC
 	{
 		get => this._LXMC;
 		set
 		{
-			if ((object)this._LXMC == (object)value) return;
+			if (this._LXMC == value) return;
 			var e = new CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn>(this._LXMC, value);
 			this._LXMC = value;
 			this.OnLXMCChanged(e);
@@ -233,13 +233,13 @@ public partial class DepEditGrid
 
 	protected virtual void OnLXMCChanged(CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e)
 	{
-		if ((object)e.OldValue != null)
+		if (e.OldValue != null)
 		{
 			this.DataGridView.Columns.Remove(e.OldValue);
 			e.OldValue.Dispose();
 		}
 
-		if ((object)e.NewValue != null)
+		if (e.NewValue != null)
 		{
 			this.HasDataGridView = true;
 			if (!e.NewValue.IsInited) e.NewValue.Init(false, this.DataGridView, "LXMC");
@@ -253,14 +253,14 @@ public partial class DepEditGrid
 		return new CN.Common.AyDataGridViewTextBoxColumn();
 	}
 
-	public bool HasSCRIPT { get => (object)this._SCRIPT != null; set { if (this.HasSCRIPT == value) return; this.SCRIPT = value ? this.DefaultSCRIPT() : null; } }
+	public bool HasSCRIPT { get => this._SCRIPT != null; set { if (this.HasSCRIPT == value) return; this.SCRIPT = value ? this.DefaultSCRIPT() : null; } }
 
 	public CN.Common.AyDataGridViewTextBoxColumn SCRIPT
 	{
 		get => this._SCRIPT;
 		set
 		{
-			if ((object)this._SCRIPT == (object)value) return;
+			if (this._SCRIPT == value) return;
 			var e = new CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn>(this._SCRIPT, value);
 			this._SCRIPT = value;
 			this.OnSCRIPTChanged(e);
@@ -271,13 +271,13 @@ public partial class DepEditGrid
 
 	protected virtual void OnSCRIPTChanged(CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e)
 	{
-		if ((object)e.OldValue != null)
+		if (e.OldValue != null)
 		{
 			this.DataGridView.Columns.Remove(e.OldValue);
 			e.OldValue.Dispose();
 		}
 
-		if ((object)e.NewValue != null)
+		if (e.NewValue != null)
 		{
 			this.HasDataGridView = true;
 			if (!e.NewValue.IsInited) e.NewValue.Init(false, this.DataGridView, "SCRIPT");
@@ -291,14 +291,14 @@ public partial class DepEditGrid
 		return new CN.Common.AyDataGridViewTextBoxColumn();
 	}
 
-	public bool HasCREATETITLE { get => (object)this._CREATETITLE != null; set { if (this.HasCREATETITLE == value) return; this.CREATETITLE = value ? this.DefaultCREATETITLE() : null; } }
+	public bool HasCREATETITLE { get => this._CREATETITLE != null; set { if (this.HasCREATETITLE == value) return; this.CREATETITLE = value ? this.DefaultCREATETITLE() : null; } }
 
 	public CN.Common.AyDataGridViewTextBoxColumn CREATETITLE
 	{
 		get => this._CREATETITLE;
 		set
 		{
-			if ((object)this._CREATETITLE == (object)value) return;
+			if (this._CREATETITLE == value) return;
 			var e = new CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn>(this._CREATETITLE, value);
 			this._CREATETITLE = value;
 			this.OnCREATETITLEChanged(e);
@@ -309,13 +309,13 @@ public partial class DepEditGrid
 
 	protected virtual void OnCREATETITLEChanged(CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e)
 	{
-		if ((object)e.OldValue != null)
+		if (e.OldValue != null)
 		{
 			this.DataGridView.Columns.Remove(e.OldValue);
 			e.OldValue.Dispose();
 		}
 
-		if ((object)e.NewValue != null)
+		if (e.NewValue != null)
 		{
 			this.HasDataGridView = true;
 			if (!e.NewValue.IsInited) e.NewValue.Init(false, this.DataGridView, "CREATETITLE");
@@ -329,14 +329,14 @@ public partial class DepEditGrid
 		return new CN.Common.AyDataGridViewTextBoxColumn();
 	}
 
-	public bool HasCREATETIME { get => (object)this._CREATETIME != null; set { if (this.HasCREATETIME == value) return; this.CREATETIME = value ? this.DefaultCREATETIME() : null; } }
+	public bool HasCREATETIME { get => this._CREATETIME != null; set { if (this.HasCREATETIME == value) return; this.CREATETIME = value ? this.DefaultCREATETIME() : null; } }
 
 	public CN.Common.AyDataGridViewTextBoxColumn CREATETIME
 	{
 		get => this._CREATETIME;
 		set
 		{
-			if ((object)this._CREATETIME == (object)value) return;
+			if (this._CREATETIME == value) return;
 			var e = new CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn>(this._CREATETIME, value);
 			this._CREATETIME = value;
 			this.OnCREATETIMEChanged(e);
@@ -347,13 +347,13 @@ public partial class DepEditGrid
 
 	protected virtual void OnCREATETIMEChanged(CN.Common.PropertyChangeArgs<CN.Common.AyDataGridViewTextBoxColumn> e)
 	{
-		if ((object)e.OldValue != null)
+		if (e.OldValue != null)
 		{
 			this.DataGridView.Columns.Remove(e.OldValue);
 			e.OldValue.Dispose();
 		}
 
-		if ((object)e.NewValue != null)
+		if (e.NewValue != null)
 		{
 			this.HasDataGridView = true;
 			if (!e.NewValue.IsInited) e.NewValue.Init(false, this.DataGridView, "CREATETIME");
@@ -533,7 +533,7 @@ public partial class DepEditGrid : CN.Common.FormGridView
 	{
 		base.OnMenuStripChanged(e);
 		// A null menu strip means it was removed; nothing further is wired to it.
-		if ((object)e.NewValue == null) return;
+		if (e.NewValue == null) return;
 	}
 
 	/// <summary>
@@ -543,6 +543,6 @@ public partial class DepEditGrid : CN.Common.FormGridView
 	{
 		base.OnToolStripChanged(e);
 		// A null tool strip means it was removed; nothing further is wired to it.
-		if ((object)e.NewValue == null) return;
+		if (e.NewValue == null) return;
 	}
 }

@@ -60,12 +60,12 @@ namespace DORLADOR.Pd.OAFile.Base
         /// </summary>
         protected virtual void OnPanel1Changed(PropertyChangeArgs<PanelView> e)
         {
-            if ((object)e.OldValue != null)
+            if (e.OldValue != null)
             {
                 e.OldValue.Dispose();
             }
 
-            if ((object)e.NewValue != null)
+            if (e.NewValue != null)
             {
                 // Init runs only once per instance. An object that was initialised elsewhere keeps
                 // its existing owner and name instead of being bound to this panel as "Panel1".
@@ -117,12 +117,12 @@ namespace DORLADOR.Pd.OAFile.Base
         public event PropertyChangeHandler<PanelView> Panel2Changed;
         protected virtual void OnPanel2Changed(PropertyChangeArgs<PanelView> e)
         {
-            if ((object)e.OldValue != null)
+            if (e.OldValue != null)
             {
                 e.OldValue.Dispose();
             }
 
-            if ((object)e.NewValue != null)
+            if (e.NewValue != null)
             {
                 if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "Panel2");
             }
@@ -219,12 +219,12 @@ namespace DORLADOR.Pd.OAFile.Base
         public event PropertyChangeHandler<AyLabel> CDIR_labelChanged;
         protected virtual void OnCDIR_labelChanged(PropertyChangeArgs<AyLabel> e)
         {
-            if ((object)e.OldValue != null)
+            if (e.OldValue != null)
             {
                 e.OldValue.Dispose();
             }
 
-            if ((object)e.NewValue != null)
+            if (e.NewValue != null)
             {
                 // The label is bound under its own name, separate from its item, so clearing the
                 // label alone disposes only the label.
@@ -268,12 +268,12 @@ namespace DORLADOR.Pd.OAFile.Base
         public event PropertyChangeHandler<AyTextBox> CDIRChanged;
         protected virtual void OnCDIRChanged(PropertyChangeArgs<AyTextBox> e)
         {
-            if ((object)e.OldValue != null)
+            if (e.OldValue != null)
             {
                 e.OldValue.Dispose();
             }
 
-            if ((object)e.NewValue != null)
+            if (e.NewValue != null)
             {
                 if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "CDIR");;
             }
@@ -362,12 +362,12 @@ namespace DORLADOR.Pd.OAFile.Base
         public event PropertyChangeHandler<AyLabel> TITLE_labelChanged;
         protected virtual void OnTITLE_labelChanged(PropertyChangeArgs<AyLabel> e)
         {
-            if ((object)e.OldValue != null)
+            if (e.OldValue != null)
             {
                 e.OldValue.Dispose();
             }
 
-            if ((object)e.NewValue != null)
+            if (e.NewValue != null)
             {
                 if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "TITLE_label");;
             }
@@ -409,12 +409,12 @@ namespace DORLADOR.Pd.OAFile.Base
         public event PropertyChangeHandler<AyTextBox> TITLEChanged;
         protected virtual void OnTITLEChanged(PropertyChangeArgs<AyTextBox> e)
         {
-            if ((object)e.OldValue != null)
+            if (e.OldValue != null)
             {
                 e.OldValue.Dispose();
             }
 
-            if ((object)e.NewValue != null)
+            if (e.NewValue != null)
             {
                 if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "TITLE");;
             }
@@ -503,12 +503,12 @@ namespace DORLADOR.Pd.OAFile.Base
         public event PropertyChangeHandler<AyLabel> FL1_labelChanged;
         protected virtual void OnFL1_labelChanged(PropertyChangeArgs<AyLabel> e)
         {
-            if ((object)e.OldValue != null)
+            if (e.OldValue != null)
             {
                 e.OldValue.Dispose();
             }
 
-            if ((object)e.NewValue != null)
+            if (e.NewValue != null)
             {
                 if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "FL1_label");;
             }
@@ -554,12 +554,12 @@ namespace DORLADOR.Pd.OAFile.Base
         public event PropertyChangeHandler<AyComboBox> FL1Changed;
         protected virtual void OnFL1Changed(PropertyChangeArgs<AyComboBox> e)
         {
-            if ((object)e.OldValue != null)
+            if (e.OldValue != null)
             {
                 e.OldValue.Dispose();
             }
 
-            if ((object)e.NewValue != null)
+            if (e.NewValue != null)
             {
                 if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "FL1");;
             }
@@ -648,12 +648,12 @@ namespace DORLADOR.Pd.OAFile.Base
         public event PropertyChangeHandler<AyLabel> FL3_labelChanged;
         protected virtual void OnFL3_labelChanged(PropertyChangeArgs<AyLabel> e)
         {
-            if ((object)e.OldValue != null)
+            if (e.OldValue != null)
             {
                 e.OldValue.Dispose();
             }
 
-            if ((object)e.NewValue != null)
+            if (e.NewValue != null)
             {
                 if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "FL3_label");;
             }
@@ -699,12 +699,12 @@ namespace DORLADOR.Pd.OAFile.Base
         public event PropertyChangeHandler<AyTextBox> FL3Changed;
         protected virtual void OnFL3Changed(PropertyChangeArgs<AyTextBox> e)
         {
-            if ((object)e.OldValue != null)
+            if (e.OldValue != null)
             {
                 e.OldValue.Dispose();
             }
 
-            if ((object)e.NewValue != null)
+            if (e.NewValue != null)
             {
                 if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "FL3");;
             }
@@ -793,12 +793,12 @@ namespace DORLADOR.Pd.OAFile.Base
         public event PropertyChangeHandler<AyLabel> KMBH_labelChanged;
         protected virtual void OnKMBH_labelChanged(PropertyChangeArgs<AyLabel> e)
         {
-            if ((object)e.OldValue != null)
+            if (e.OldValue != null)
             {
                 e.OldValue.Dispose();
             }
 
-            if ((object)e.NewValue != null)
+            if (e.NewValue != null)
             {
                 if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "KMBH_label");;
             }
@@ -840,12 +840,12 @@ namespace DORLADOR.Pd.OAFile.Base
         public event PropertyChangeHandler<AyTextBox> KMBHChanged;
         protected virtual void OnKMBHChanged(PropertyChangeArgs<AyTextBox> e)
         {
-            if ((object)e.OldValue != null)
+            if (e.OldValue != null)
             {
                 e.OldValue.Dispose();
             }
 
-            if ((object)e.NewValue != null)
+            if (e.NewValue != null)
             {
                 if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "KMBH");;
             }
@@ -934,12 +934,12 @@ namespace DORLADOR.Pd.OAFile.Base
         public event PropertyChangeHandler<AyLabel> FL2_labelChanged;
         protected virtual void OnFL2_labelChanged(PropertyChangeArgs<AyLabel> e)
         {
-            if ((object)e.OldValue != null)
+            if (e.OldValue != null)
             {
                 e.OldValue.Dispose();
             }
 
-            if ((object)e.NewValue != null)
+            if (e.NewValue != null)
             {
                 if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "FL2_label");;
             }
@@ -985,12 +985,12 @@ namespace DORLADOR.Pd.OAFile.Base
         public event PropertyChangeHandler<AyTextBox> FL2Changed;
         protected virtual void OnFL2Changed(PropertyChangeArgs<AyTextBox> e)
         {
-            if ((object)e.OldValue != null)
+            if (e.OldValue != null)
             {
                 e.OldValue.Dispose();
             }
 
-            if ((object)e.NewValue != null)
+            if (e.NewValue != null)
             {
                 if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "FL2");;
             }
@@ -1079,12 +1079,12 @@ namespace DORLADOR.Pd.OAFile.Base
         public event PropertyChangeHandler<AyLabel> DALB_labelChanged;
         protected virtual void OnDALB_labelChanged(PropertyChangeArgs<AyLabel> e)
         {
-            if ((object)e.OldValue != null)
+            if (e.OldValue != null)
             {
                 e.OldValue.Dispose();
             }
 
-            if ((object)e.NewValue != null)
+            if (e.NewValue != null)
             {
                 if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "DALB_label");;
             }
@@ -1130,12 +1130,12 @@ namespace DORLADOR.Pd.OAFile.Base
         public event PropertyChangeHandler<AyTextBox> DALBChanged;
         protected virtual void OnDALBChanged(PropertyChangeArgs<AyTextBox> e)
         {
-            if ((object)e.OldValue != null)
+            if (e.OldValue != null)
             {
                 e.OldValue.Dispose();
             }
 
-            if ((object)e.NewValue != null)
+            if (e.NewValue != null)
             {
                 if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "DALB");;
             }
@@ -1224,12 +1224,12 @@ namespace DORLADOR.Pd.OAFile.Base
         public event PropertyChangeHandler<AyLabel> FL4_labelChanged;
         protected virtual void OnFL4_labelChanged(PropertyChangeArgs<AyLabel> e)
         {
-            if ((object)e.OldValue != null)
+            if (e.OldValue != null)
             {
                 e.OldValue.Dispose();
             }
 
-            if ((object)e.NewValue != null)
+            if (e.NewValue != null)
             {
                 if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "FL4_label");;
             }
@@ -1271,12 +1271,12 @@ namespace DORLADOR.Pd.OAFile.Base
         public event PropertyChangeHandler<AyTextBox> FL4Changed;
         protected virtual void OnFL4Changed(PropertyChangeArgs<AyTextBox> e)
         {
-            if ((object)e.OldValue != null)
+            if (e.OldValue != null)
             {
                 e.OldValue.Dispose();
             }
 
-            if ((object)e.NewValue != null)
+            if (e.NewValue != null)
             {
                 if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "FL4");;
             }
@@ -1365,12 +1365,12 @@ namespace DORLADOR.Pd.OAFile.Base
         public event PropertyChangeHandler<AyLabel> FL5_labelChanged;
         protected virtual void OnFL5_labelChanged(PropertyChangeArgs<AyLabel> e)
         {
-            if ((object)e.OldValue != null)
+            if (e.OldValue != null)
             {
                 e.OldValue.Dispose();
             }
 
-            if ((object)e.NewValue != null)
+            if (e.NewValue != null)
             {
                 if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "FL5_label");;
             }
@@ -1416,12 +1416,12 @@ namespace DORLADOR.Pd.OAFile.Base
         public event PropertyChangeHandler<AyTextBox> FL5Changed;
         protected virtual void OnFL5Changed(PropertyChangeArgs<AyTextBox> e)
         {
-            if ((object)e.OldValue != null)
+            if (e.OldValue != null)
             {
                 e.OldValue.Dispose();
             }
 
-            if ((object)e.NewValue != null)
+            if (e.NewValue != null)
             {
                 if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "FL5");;
             }
@@ -1510,12 +1510,12 @@ namespace DORLADOR.Pd.OAFile.Base
         public event PropertyChangeHandler<AyLabel> SCRIPT_labelChanged;
         protected virtual void OnSCRIPT_labelChanged(PropertyChangeArgs<AyLabel> e)
         {
-            if ((object)e.OldValue != null)
+            if (e.OldValue != null)
             {
                 e.OldValue.Dispose();
             }
 
-            if ((object)e.NewValue != null)
+            if (e.NewValue != null)
             {
                 if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "SCRIPT_label");;
             }
@@ -1561,12 +1561,12 @@ namespace DORLADOR.Pd.OAFile.Base
         public event PropertyChangeHandler<AyTextBox> SCRIPTChanged;
         protected virtual void OnSCRIPTChanged(PropertyChangeArgs<AyTextBox> e)
         {
-            if ((object)e.OldValue != null)
+            if (e.OldValue != null)
             {
                 e.OldValue.Dispose();
             }
 
-            if ((object)e.NewValue != null)
+            if (e.NewValue != null)
             {
                 if (!e.NewValue.IsInited) e.NewValue.Init(false, this, "SCRIPT");;
             }
@@ -2003,7 +2003,7 @@ namespace DORLADOR.Pd.OAFile.Base
             // The base class handles the new menu strip first. Nothing extra is added for a
             // non-null strip.
             base.OnMenuStripChanged(e);
-            if ((object)e.NewValue != null)
+            if (e.NewValue != null)
             {
             }
         }

@@ -431,7 +431,7 @@ namespace DORLADOR.Pd.ReFile.Base
 			{
 				// Reference comparison, so assigning the same instance again fires nothing and
 				// does not dispose the current one.
-				if((object)_Panel1==(object)value)return;
+				if(_Panel1==value)return;
 				var e = new PropertyChangeArgs<PanelView>(_Panel1,value);
 				_Panel1 = value;
 				// The handler runs before the public event, so subscribers see the old panel
@@ -468,7 +468,7 @@ namespace DORLADOR.Pd.ReFile.Base
 			get { return _Panel2; }
 			set
 			{
-				if((object)_Panel2==(object)value)return;
+				if(_Panel2==value)return;
 				var e = new PropertyChangeArgs<PanelView>(_Panel2,value);
 				_Panel2 = value;
 				OnPanel2Changed(e);
@@ -528,7 +528,7 @@ namespace DORLADOR.Pd.ReFile.Base
 			get { return _CDIR_label; }
 			set
 			{
-				if((object)_CDIR_label==(object)value)return;
+				if(_CDIR_label==value)return;
 				var e = new PropertyChangeArgs<AyLabel>(_CDIR_label,value);
 				_CDIR_label = value;
 				OnCDIR_labelChanged(e);
@@ -558,7 +558,7 @@ namespace DORLADOR.Pd.ReFile.Base
 			get { return _CDIR; }
 			set
 			{
-				if((object)_CDIR==(object)value)return;
+				if(_CDIR==value)return;
 				var e = new PropertyChangeArgs<AyTextBox>(_CDIR,value);
 				_CDIR = value;
 				OnCDIRChanged(e);
@@ -618,7 +618,7 @@ namespace DORLADOR.Pd.ReFile.Base
 			get { return _TYPE_label; }
 			set
 			{
-				if((object)_TYPE_label==(object)value)return;
+				if(_TYPE_label==value)return;
 				var e = new PropertyChangeArgs<AyLabel>(_TYPE_label,value);
 				_TYPE_label = value;
 				OnTYPE_labelChanged(e);
@@ -648,7 +648,7 @@ namespace DORLADOR.Pd.ReFile.Base
 			get { return _TYPE; }
 			set
 			{
-				if((object)_TYPE==(object)value)return;
+				if(_TYPE==value)return;
 				var e = new PropertyChangeArgs<AyTextBox>(_TYPE,value);
 				_TYPE = value;
 				OnTYPEChanged(e);
@@ -708,7 +708,7 @@ namespace DORLADOR.Pd.ReFile.Base
 			get { return _TITLE_label; }
 			set
 			{
-				if((object)_TITLE_label==(object)value)return;
+				if(_TITLE_label==value)return;
 				var e = new PropertyChangeArgs<AyLabel>(_TITLE_label,value);
 				_TITLE_label = value;
 				OnTITLE_labelChanged(e);
@@ -738,7 +738,7 @@ namespace DORLADOR.Pd.ReFile.Base
 			get { return _TITLE; }
 			set
 			{
-				if((object)_TITLE==(object)value)return;
+				if(_TITLE==value)return;
 				var e = new PropertyChangeArgs<AyTextBox>(_TITLE,value);
 				_TITLE = value;
 				OnTITLEChanged(e);
@@ -798,7 +798,7 @@ namespace DORLADOR.Pd.ReFile.Base
 			get { return _UNIT_label; }
 			set
 			{
-				if((object)_UNIT_label==(object)value)return;
+				if(_UNIT_label==value)return;
 				var e = new PropertyChangeArgs<AyLabel>(_UNIT_label,value);
 				_UNIT_label = value;
 				OnUNIT_labelChanged(e);
@@ -828,7 +828,7 @@ namespace DORLADOR.Pd.ReFile.Base
 			get { return _UNIT; }
 			set
 			{
-				if((object)_UNIT==(object)value)return;
+				if(_UNIT==value)return;
 				var e = new PropertyChangeArgs<AyComboBox>(_UNIT,value);
 				_UNIT = value;
 				OnUNITChanged(e);
@@ -888,7 +888,7 @@ namespace DORLADOR.Pd.ReFile.Base
 			get { return _DEPTITLE_label; }
 			set
 			{
-				if((object)_DEPTITLE_label==(object)value)return;
+				if(_DEPTITLE_label==value)return;
 				var e = new PropertyChangeArgs<AyLinkLabel>(_DEPTITLE_label,value);
 				_DEPTITLE_label = value;
 				OnDEPTITLE_labelChanged(e);
@@ -918,7 +918,7 @@ namespace DORLADOR.Pd.ReFile.Base
 			get { return _DEPTITLE; }
 			set
 			{
-				if((object)_DEPTITLE==(object)value)return;
+				if(_DEPTITLE==value)return;
 				var e = new PropertyChangeArgs<AyTextBox>(_DEPTITLE,value);
 				_DEPTITLE = value;
 				OnDEPTITLEChanged(e);
@@ -978,7 +978,7 @@ namespace DORLADOR.Pd.ReFile.Base
 			get { return _BEGINMONTH_label; }
 			set
 			{
-				if((object)_BEGINMONTH_label==(object)value)return;
+				if(_BEGINMONTH_label==value)return;
 				var e = new PropertyChangeArgs<AyLabel>(_BEGINMONTH_label,value);
 				_BEGINMONTH_label = value;
 				OnBEGINMONTH_labelChanged(e);
@@ -1008,7 +1008,7 @@ namespace DORLADOR.Pd.ReFile.Base
 			get { return _BEGINMONTH; }
 			set
 			{
-				if((object)_BEGINMONTH==(object)value)return;
+				if(_BEGINMONTH==value)return;
 				var e = new PropertyChangeArgs<AyTextBox>(_BEGINMONTH,value);
 				_BEGINMONTH = value;
 				OnBEGINMONTHChanged(e);
@@ -1068,7 +1068,7 @@ namespace DORLADOR.Pd.ReFile.Base
 			get { return _ENDMONTH_label; }
 			set
 			{
-				if((object)_ENDMONTH_label==(object)value)return;
+				if(_ENDMONTH_label==value)return;
 				var e = new PropertyChangeArgs<AyLabel>(_ENDMONTH_label,value);
 				_ENDMONTH_label = value;
 				OnENDMONTH_labelChanged(e);
@@ -1098,7 +1098,7 @@ namespace DORLADOR.Pd.ReFile.Base
 			get { return _ENDMONTH; }
 			set
 			{
-				if((object)_ENDMONTH==(object)value)return;
+				if(_ENDMONTH==value)return;
 				var e = new PropertyChangeArgs<AyTextBox>(_ENDMONTH,value);
 				_ENDMONTH = value;
 				OnENDMONTHChanged(e);
@@ -1158,7 +1158,7 @@ namespace DORLADOR.Pd.ReFile.Base
 			get { return _SCRIPT_label; }
 			set
 			{
-				if((object)_SCRIPT_label==(object)value)return;
+				if(_SCRIPT_label==value)return;
 				var e = new PropertyChangeArgs<AyLabel>(_SCRIPT_label,value);
 				_SCRIPT_label = value;
 				OnSCRIPT_labelChanged(e);
@@ -1188,7 +1188,7 @@ namespace DORLADOR.Pd.ReFile.Base
 			get { return _SCRIPT; }
 			set
 			{
-				if((object)_SCRIPT==(object)value)return;
+				if(_SCRIPT==value)return;
 				var e = new PropertyChangeArgs<AyMulTextBox>(_SCRIPT,value);
 				_SCRIPT = value;
 				OnSCRIPTChanged(e);
@@ -1248,7 +1248,7 @@ namespace DORLADOR.Pd.ReFile.Base
 			get { return _AtEditTree_label; }
 			set
 			{
-				if((object)_AtEditTree_label==(object)value)return;
+				if(_AtEditTree_label==value)return;
 				var e = new PropertyChangeArgs<AyLabel>(_AtEditTree_label,value);
 				_AtEditTree_label = value;
 				OnAtEditTree_labelChanged(e);
@@ -1282,7 +1282,7 @@ namespace DORLADOR.Pd.ReFile.Base
 			get { return _AtEditTree; }
 			set
 			{
-				if((object)_AtEditTree==(object)value)return;
+				if(_AtEditTree==value)return;
 				var e = new PropertyChangeArgs<DORLADOR.Pd.ReFile.At.EditTree>(_AtEditTree,value);
 				_AtEditTree = value;
 				OnAtEditTreeChanged(e);
