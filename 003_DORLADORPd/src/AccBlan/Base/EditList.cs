@@ -1633,7 +1633,7 @@ namespace DORLADOR.Pd.AccBlan.Base
             }
             // The directory table is fetched or registered in the default database under module
             // "FADir", table "Base". Only the FADirBase lookup below uses it.
-            ModTable tableFADir = (ModTable)CN.Common.Runings.DefaultDB.GetOrAdd("FADir", "Base");
+            ModTable tableFADir = CN.Common.Runings.DefaultDB.GetOrAdd("FADir", "Base");
             DataRowView dataRowView = null;
             // Rows are handled one at a time. Each row is saved inside the loop, so if a later row
             // fails, the rows before it have already been written.
