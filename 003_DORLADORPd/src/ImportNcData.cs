@@ -21,8 +21,7 @@ namespace DORLADOR.Pd
 
         public ModView ImportToFiModule(ModTable modTable,string vieName,string hostUuid) 
         {
-            ModView resul = new ModView(modTable);
-            return resul;
+            return new ModView(modTable);
         }
 
         public static void ImportToFiModule(SortedDictionary<string, string> javaRuningParameters, int currnetRowcount)

@@ -67,8 +67,7 @@ namespace DORLADOR.Pd.ReFile
         }
         protected virtual GJSDEditGrid DefaultGJSDEditGrid()
         {
-            GJSDEditGrid rt = new GJSDEditGrid();
-            return rt;
+            return new GJSDEditGrid();
         }
         protected virtual GJSDEditGrid NewGJSDEditGrid()
         {
@@ -148,8 +147,7 @@ namespace DORLADOR.Pd.ReFile
         }
         protected virtual FormButton DefaultGJSDEditGridButton()
         {
-            FormButton rt = new FormButton();
-            return rt;
+            return new FormButton();
         }
 
         #endregion
@@ -248,8 +246,7 @@ namespace DORLADOR.Pd.ReFile
         }
         protected virtual AyToolStripSplitButton DefaultMenuStrip_Tool_Print()
         {
-            AyToolStripSplitButton rt = new AyToolStripSplitButton();
-            return rt;
+            return new AyToolStripSplitButton();
         }
 
         private AyToolStripMenuItem _MenuStrip_Tool_ExpoetAllReport;
@@ -295,8 +292,7 @@ namespace DORLADOR.Pd.ReFile
         }
         protected virtual AyToolStripMenuItem DefaultMenuStrip_Tool_ExpoetAllReport()
         {
-            AyToolStripMenuItem rt = new AyToolStripMenuItem();
-            return rt;
+            return new AyToolStripMenuItem();
         }
         public virtual void MenuStrip_Tool_ExpoetAllReport_Click(object sender, EventArgs e)
         {
@@ -378,8 +374,7 @@ namespace DORLADOR.Pd.ReFile
         }
         protected virtual AyToolStripMenuItem DefaultMenuStrip_Tool_Print_Reporter1()
         {
-            AyToolStripMenuItem rt = new AyToolStripMenuItem();
-            return rt;
+            return new AyToolStripMenuItem();
         }
         public virtual void MenuStrip_Tool_Print_Reporter1_Click(object sender, EventArgs e)
         {
@@ -505,8 +500,7 @@ namespace DORLADOR.Pd.ReFile
         }
         protected virtual AyToolStripMenuItem DefaultMenuStrip_Tool_Print_Reporter2()
         {
-            AyToolStripMenuItem rt = new AyToolStripMenuItem();
-            return rt;
+            return new AyToolStripMenuItem();
         }
         public virtual void MenuStrip_Tool_Print_Reporter2_Click(object sender, EventArgs e)
         {
@@ -618,8 +612,7 @@ namespace DORLADOR.Pd.ReFile
         }
         protected virtual AyToolStripMenuItem DefaultMenuStrip_Tool_Print_Reporter3()
         {
-            AyToolStripMenuItem rt = new AyToolStripMenuItem();
-            return rt;
+            return new AyToolStripMenuItem();
         }
         public virtual void MenuStrip_Tool_Print_Reporter3_Click(object sender, EventArgs e)
         {
@@ -729,8 +722,7 @@ namespace DORLADOR.Pd.ReFile
         }
         protected virtual AyToolStripMenuItem DefaultMenuStrip_Tool_Print_Reporter4()
         {
-            AyToolStripMenuItem rt = new AyToolStripMenuItem();
-            return rt;
+            return new AyToolStripMenuItem();
         }
         public virtual void MenuStrip_Tool_Print_Reporter4_Click(object sender, EventArgs e)
         {

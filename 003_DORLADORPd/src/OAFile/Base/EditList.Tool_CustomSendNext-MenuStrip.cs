@@ -12,8 +12,7 @@ namespace DORLADOR.Pd.OAFile.Base
 
         protected virtual CN.Common.AyToolStripMenuItem DefaultMenuStrip_Tool_CustomSendNext()
         {
-            var obj = new CN.Common.AyToolStripMenuItem();
-            return obj;
+            return new CN.Common.AyToolStripMenuItem();
         }
 
         [Category("自定义项"), Description("")]

@@ -299,8 +299,7 @@ namespace DORLADOR.Pd.ReFile.Base
         /// </summary>
         protected virtual CN.Common.PanelView DefaultPanel1()
         {
-            CN.Common.PanelView r_Panel1 = new CN.Common.PanelView();
-            return r_Panel1;
+            return new CN.Common.PanelView();
         }
         /// <summary>
         /// Setting true creates a panel from DefaultPanel1 only when none is present. Setting false
@@ -361,8 +360,7 @@ namespace DORLADOR.Pd.ReFile.Base
         /// </summary>
         protected virtual CN.Common.PanelView DefaultPanel2()
         {
-            CN.Common.PanelView r_Panel2 = new CN.Common.PanelView();
-            return r_Panel2;
+            return new CN.Common.PanelView();
         }
         public bool HasPanel2
         {
@@ -412,8 +410,7 @@ namespace DORLADOR.Pd.ReFile.Base
         /// </summary>
         protected virtual CN.Common.PanelViewItem DefaultCDIR_item()
         {
-            CN.Common.PanelViewItem r_CDIR_item = new CN.Common.PanelViewItem();
-            return r_CDIR_item;
+            return new CN.Common.PanelViewItem();
         }
         /// <summary>
         /// True creates the item once; false disposes it through the CDIR_item setter.
@@ -465,8 +462,7 @@ namespace DORLADOR.Pd.ReFile.Base
         }
         protected virtual CN.Common.AyLabel DefaultCDIR_label()
         {
-            CN.Common.AyLabel r_CDIR_label = new CN.Common.AyLabel();
-            return r_CDIR_label;
+            return new CN.Common.AyLabel();
         }
         public bool HasCDIR_label
         {
@@ -514,8 +510,7 @@ namespace DORLADOR.Pd.ReFile.Base
         }
         protected virtual CN.Common.AyTextBox DefaultCDIR()
         {
-            CN.Common.AyTextBox r_CDIR = new CN.Common.AyTextBox();
-            return r_CDIR;
+            return new CN.Common.AyTextBox();
         }
         public bool HasCDIR
         {
@@ -563,8 +558,7 @@ namespace DORLADOR.Pd.ReFile.Base
         }
         protected virtual CN.Common.PanelViewItem DefaultTYPE_item()
         {
-            CN.Common.PanelViewItem r_TYPE_item = new CN.Common.PanelViewItem();
-            return r_TYPE_item;
+            return new CN.Common.PanelViewItem();
         }
         public bool HasTYPE_item
         {
@@ -611,8 +605,7 @@ namespace DORLADOR.Pd.ReFile.Base
         }
         protected virtual CN.Common.AyLabel DefaultTYPE_label()
         {
-            CN.Common.AyLabel r_TYPE_label = new CN.Common.AyLabel();
-            return r_TYPE_label;
+            return new CN.Common.AyLabel();
         }
         public bool HasTYPE_label
         {
@@ -656,8 +649,7 @@ namespace DORLADOR.Pd.ReFile.Base
         }
         protected virtual CN.Common.AyTextBox DefaultTYPE()
         {
-            CN.Common.AyTextBox r_TYPE = new CN.Common.AyTextBox();
-            return r_TYPE;
+            return new CN.Common.AyTextBox();
         }
         public bool HasTYPE
         {
@@ -705,8 +697,7 @@ namespace DORLADOR.Pd.ReFile.Base
         }
         protected virtual CN.Common.PanelViewItem DefaultYEAR_item()
         {
-            CN.Common.PanelViewItem r_YEAR_item = new CN.Common.PanelViewItem();
-            return r_YEAR_item;
+            return new CN.Common.PanelViewItem();
         }
         public bool HasYEAR_item
         {
@@ -753,8 +744,7 @@ namespace DORLADOR.Pd.ReFile.Base
         }
         protected virtual CN.Common.AyLabel DefaultYEAR_label()
         {
-            CN.Common.AyLabel r_YEAR_label = new CN.Common.AyLabel();
-            return r_YEAR_label;
+            return new CN.Common.AyLabel();
         }
         public bool HasYEAR_label
         {
@@ -798,8 +788,7 @@ namespace DORLADOR.Pd.ReFile.Base
         }
         protected virtual CN.Common.AyTextBox DefaultYEAR()
         {
-            CN.Common.AyTextBox r_YEAR = new CN.Common.AyTextBox();
-            return r_YEAR;
+            return new CN.Common.AyTextBox();
         }
         public bool HasYEAR
         {
@@ -846,8 +835,7 @@ namespace DORLADOR.Pd.ReFile.Base
         }
         protected virtual CN.Common.PanelViewItem DefaultUNIT_item()
         {
-            CN.Common.PanelViewItem r_UNIT_item = new CN.Common.PanelViewItem();
-            return r_UNIT_item;
+            return new CN.Common.PanelViewItem();
         }
         public bool HasUNIT_item
         {
@@ -894,8 +882,7 @@ namespace DORLADOR.Pd.ReFile.Base
         }
         protected virtual CN.Common.AyLabel DefaultUNIT_label()
         {
-            CN.Common.AyLabel r_UNIT_label = new CN.Common.AyLabel();
-            return r_UNIT_label;
+            return new CN.Common.AyLabel();
         }
         public bool HasUNIT_label
         {
@@ -943,8 +930,7 @@ namespace DORLADOR.Pd.ReFile.Base
         /// </summary>
         protected virtual CN.Common.AyComboBox DefaultUNIT()
         {
-            CN.Common.AyComboBox r_UNIT = new CN.Common.AyComboBox();
-            return r_UNIT;
+            return new CN.Common.AyComboBox();
         }
         public bool HasUNIT
         {
@@ -992,8 +978,7 @@ namespace DORLADOR.Pd.ReFile.Base
         }
         protected virtual CN.Common.PanelViewItem DefaultTITLE_item()
         {
-            CN.Common.PanelViewItem r_TITLE_item = new CN.Common.PanelViewItem();
-            return r_TITLE_item;
+            return new CN.Common.PanelViewItem();
         }
         public bool HasTITLE_item
         {
@@ -1040,8 +1025,7 @@ namespace DORLADOR.Pd.ReFile.Base
         }
         protected virtual CN.Common.AyLabel DefaultTITLE_label()
         {
-            CN.Common.AyLabel r_TITLE_label = new CN.Common.AyLabel();
-            return r_TITLE_label;
+            return new CN.Common.AyLabel();
         }
         public bool HasTITLE_label
         {
@@ -1085,8 +1069,7 @@ namespace DORLADOR.Pd.ReFile.Base
         }
         protected virtual CN.Common.AyTextBox DefaultTITLE()
         {
-            CN.Common.AyTextBox r_TITLE = new CN.Common.AyTextBox();
-            return r_TITLE;
+            return new CN.Common.AyTextBox();
         }
         public bool HasTITLE
         {
@@ -1130,8 +1113,7 @@ namespace DORLADOR.Pd.ReFile.Base
         }
         protected virtual CN.Common.PanelViewItem DefaultDEPTITLE_item()
         {
-            CN.Common.PanelViewItem r_DEPTITLE_item = new CN.Common.PanelViewItem();
-            return r_DEPTITLE_item;
+            return new CN.Common.PanelViewItem();
         }
         public bool HasDEPTITLE_item
         {
@@ -1182,8 +1164,7 @@ namespace DORLADOR.Pd.ReFile.Base
         /// </summary>
         protected virtual CN.Common.AyLinkLabel DefaultDEPTITLE_label()
         {
-            CN.Common.AyLinkLabel r_DEPTITLE_label = new CN.Common.AyLinkLabel();
-            return r_DEPTITLE_label;
+            return new CN.Common.AyLinkLabel();
         }
         public bool HasDEPTITLE_label
         {
@@ -1227,8 +1208,7 @@ namespace DORLADOR.Pd.ReFile.Base
         }
         protected virtual CN.Common.AyTextBox DefaultDEPTITLE()
         {
-            CN.Common.AyTextBox r_DEPTITLE = new CN.Common.AyTextBox();
-            return r_DEPTITLE;
+            return new CN.Common.AyTextBox();
         }
         public bool HasDEPTITLE
         {
@@ -1276,8 +1256,7 @@ namespace DORLADOR.Pd.ReFile.Base
         }
         protected virtual CN.Common.PanelViewItem DefaultSCRIPT_item()
         {
-            CN.Common.PanelViewItem r_SCRIPT_item = new CN.Common.PanelViewItem();
-            return r_SCRIPT_item;
+            return new CN.Common.PanelViewItem();
         }
         public bool HasSCRIPT_item
         {
@@ -1324,8 +1303,7 @@ namespace DORLADOR.Pd.ReFile.Base
         }
         protected virtual CN.Common.AyLabel DefaultSCRIPT_label()
         {
-            CN.Common.AyLabel r_SCRIPT_label = new CN.Common.AyLabel();
-            return r_SCRIPT_label;
+            return new CN.Common.AyLabel();
         }
         public bool HasSCRIPT_label
         {
@@ -1373,8 +1351,7 @@ namespace DORLADOR.Pd.ReFile.Base
         /// </summary>
         protected virtual CN.Common.AyMulTextBox DefaultSCRIPT()
         {
-            CN.Common.AyMulTextBox r_SCRIPT = new CN.Common.AyMulTextBox();
-            return r_SCRIPT;
+            return new CN.Common.AyMulTextBox();
         }
         public bool HasSCRIPT
         {
@@ -1418,8 +1395,7 @@ namespace DORLADOR.Pd.ReFile.Base
         }
         protected virtual CN.Common.PanelViewItem DefaultAtEditTree_item()
         {
-            CN.Common.PanelViewItem r_AtEditTree_item = new CN.Common.PanelViewItem();
-            return r_AtEditTree_item;
+            return new CN.Common.PanelViewItem();
         }
         public bool HasAtEditTree_item
         {
@@ -1466,8 +1442,7 @@ namespace DORLADOR.Pd.ReFile.Base
         }
         protected virtual CN.Common.AyLabel DefaultAtEditTree_label()
         {
-            CN.Common.AyLabel r_AtEditTree_label = new CN.Common.AyLabel();
-            return r_AtEditTree_label;
+            return new CN.Common.AyLabel();
         }
         public bool HasAtEditTree_label
         {
@@ -1514,8 +1489,7 @@ namespace DORLADOR.Pd.ReFile.Base
         /// </summary>
         protected virtual DORLADOR.Pd.ReFile.At.EditTree DefaultAtEditTree()
         {
-            DORLADOR.Pd.ReFile.At.EditTree r_AtEditTree = new DORLADOR.Pd.ReFile.At.EditTree();
-            return r_AtEditTree;
+            return new DORLADOR.Pd.ReFile.At.EditTree();
         }
         public bool HasAtEditTree
         {

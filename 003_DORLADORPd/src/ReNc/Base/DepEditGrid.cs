@@ -37,8 +37,7 @@ namespace DORLADOR.Pd.ReNc.Base {
     /// turns from false to true.
     /// </summary>
     protected virtual AyDataGridViewTextBoxColumn DefaultCDIR() {
-      AyDataGridViewTextBoxColumn column = new AyDataGridViewTextBoxColumn();
-      return column;
+      return new AyDataGridViewTextBoxColumn();
     }
 
     private AyDataGridViewTextBoxColumn _CDIR;
@@ -102,8 +101,7 @@ namespace DORLADOR.Pd.ReNc.Base {
     /// HasTITLE off removes and disposes it.
     /// </summary>
     protected virtual AyDataGridViewTextBoxColumn DefaultTITLE() {
-      AyDataGridViewTextBoxColumn column = new AyDataGridViewTextBoxColumn();
-      return column;
+      return new AyDataGridViewTextBoxColumn();
     }
 
     private AyDataGridViewTextBoxColumn _TITLE;
@@ -149,8 +147,7 @@ namespace DORLADOR.Pd.ReNc.Base {
     /// Same pattern as CDIR, bound under "SJBH".
     /// </summary>
     protected virtual AyDataGridViewTextBoxColumn DefaultSJBH() {
-      AyDataGridViewTextBoxColumn column = new AyDataGridViewTextBoxColumn();
-      return column;
+      return new AyDataGridViewTextBoxColumn();
     }
 
     private AyDataGridViewTextBoxColumn _SJBH;
@@ -196,8 +193,7 @@ namespace DORLADOR.Pd.ReNc.Base {
     /// Same pattern as CDIR, bound under "SJDW".
     /// </summary>
     protected virtual AyDataGridViewTextBoxColumn DefaultSJDW() {
-      AyDataGridViewTextBoxColumn column = new AyDataGridViewTextBoxColumn();
-      return column;
+      return new AyDataGridViewTextBoxColumn();
     }
 
     private AyDataGridViewTextBoxColumn _SJDW;
@@ -243,8 +239,7 @@ namespace DORLADOR.Pd.ReNc.Base {
     /// Same pattern as CDIR, bound under "LXMC".
     /// </summary>
     protected virtual AyDataGridViewTextBoxColumn DefaultLXMC() {
-      AyDataGridViewTextBoxColumn column = new AyDataGridViewTextBoxColumn();
-      return column;
+      return new AyDataGridViewTextBoxColumn();
     }
 
     private AyDataGridViewTextBoxColumn _LXMC;
@@ -290,8 +285,7 @@ namespace DORLADOR.Pd.ReNc.Base {
     /// Same pattern as CDIR, bound under "SCRIPT".
     /// </summary>
     protected virtual AyDataGridViewTextBoxColumn DefaultSCRIPT() {
-      AyDataGridViewTextBoxColumn column = new AyDataGridViewTextBoxColumn();
-      return column;
+      return new AyDataGridViewTextBoxColumn();
     }
 
     private AyDataGridViewTextBoxColumn _SCRIPT;
@@ -337,8 +331,7 @@ namespace DORLADOR.Pd.ReNc.Base {
     /// Same pattern as CDIR, bound under "CREATETITLE".
     /// </summary>
     protected virtual AyDataGridViewTextBoxColumn DefaultCREATETITLE() {
-      AyDataGridViewTextBoxColumn column = new AyDataGridViewTextBoxColumn();
-      return column;
+      return new AyDataGridViewTextBoxColumn();
     }
 
     private AyDataGridViewTextBoxColumn _CREATETITLE;
@@ -384,8 +377,7 @@ namespace DORLADOR.Pd.ReNc.Base {
     /// Same pattern as CDIR, bound under "CREATETIME".
     /// </summary>
     protected virtual AyDataGridViewTextBoxColumn DefaultCREATETIME() {
-      AyDataGridViewTextBoxColumn column = new AyDataGridViewTextBoxColumn();
-      return column;
+      return new AyDataGridViewTextBoxColumn();
     }
 
     private AyDataGridViewTextBoxColumn _CREATETIME;

@@ -1027,9 +1027,7 @@ namespace DORLADOR.Pd.ReNc.Base
             // Returns a bare instance. Init is done by the Panel1 setter, and layout is applied in
             // InitializeComponent. An override that returns null leaves HasPanel1 false even after
             // setting it true.
-            PanelView _Panel1 = new PanelView();
-
-            return _Panel1;
+            return new PanelView();
         }
         #endregion
 
@@ -1057,9 +1055,7 @@ namespace DORLADOR.Pd.ReNc.Base
         protected virtual PanelView DefaultPanel2()
         {
             // Bare instance, set up later by the setter and by InitializeComponent.
-            PanelView _Panel2 = new PanelView();
-
-            return _Panel2;
+            return new PanelView();
         }
         #endregion
 
@@ -1087,9 +1083,7 @@ namespace DORLADOR.Pd.ReNc.Base
         protected virtual PanelViewItem DefaultCDIR_item()
         {
             // Bare item; its title, label, control and layout are assigned in InitializeComponent.
-            PanelViewItem _CDIR_item = new PanelViewItem();
-
-            return _CDIR_item;
+            return new PanelViewItem();
         }
         #endregion
 
@@ -1116,9 +1110,7 @@ namespace DORLADOR.Pd.ReNc.Base
         protected virtual AyLabel DefaultCDIR_label()
         {
             // Bare label; its text, size and docking come from InitializeComponent.
-            AyLabel _CDIR_label = new AyLabel();
-
-            return _CDIR_label;
+            return new AyLabel();
         }
         #endregion
 
@@ -1145,9 +1137,7 @@ namespace DORLADOR.Pd.ReNc.Base
         protected virtual AyTextBox DefaultCDIR()
         {
             // Bare text box; its docking, colour and name come from InitializeComponent.
-            AyTextBox _CDIR = new AyTextBox();
-
-            return _CDIR;
+            return new AyTextBox();
         }
         #endregion
 
@@ -1172,9 +1162,7 @@ namespace DORLADOR.Pd.ReNc.Base
         /// </summary>
         protected virtual PanelViewItem DefaultTITLE_item()
         {
-            PanelViewItem _TITLE_item = new PanelViewItem();
-
-            return _TITLE_item;
+            return new PanelViewItem();
         }
         #endregion
 
@@ -1199,9 +1187,7 @@ namespace DORLADOR.Pd.ReNc.Base
         /// </summary>
         protected virtual AyLabel DefaultTITLE_label()
         {
-            AyLabel _TITLE_label = new AyLabel();
-
-            return _TITLE_label;
+            return new AyLabel();
         }
         #endregion
 
@@ -1226,9 +1212,7 @@ namespace DORLADOR.Pd.ReNc.Base
         /// </summary>
         protected virtual AyTextBox DefaultTITLE()
         {
-            AyTextBox _TITLE = new AyTextBox();
-
-            return _TITLE;
+            return new AyTextBox();
         }
         #endregion
 
@@ -1253,9 +1237,7 @@ namespace DORLADOR.Pd.ReNc.Base
         /// </summary>
         protected virtual PanelViewItem DefaultSJBH_item()
         {
-            PanelViewItem _SJBH_item = new PanelViewItem();
-
-            return _SJBH_item;
+            return new PanelViewItem();
         }
         #endregion
 
@@ -1280,9 +1262,7 @@ namespace DORLADOR.Pd.ReNc.Base
         /// </summary>
         protected virtual AyLabel DefaultSJBH_label()
         {
-            AyLabel _SJBH_label = new AyLabel();
-
-            return _SJBH_label;
+            return new AyLabel();
         }
         #endregion
 
@@ -1308,9 +1288,7 @@ namespace DORLADOR.Pd.ReNc.Base
         /// </summary>
         protected virtual AyTextBox DefaultSJBH()
         {
-            AyTextBox _SJBH = new AyTextBox();
-
-            return _SJBH;
+            return new AyTextBox();
         }
         #endregion
 
@@ -1335,9 +1313,7 @@ namespace DORLADOR.Pd.ReNc.Base
         /// </summary>
         protected virtual PanelViewItem DefaultSJDW_item()
         {
-            PanelViewItem _SJDW_item = new PanelViewItem();
-
-            return _SJDW_item;
+            return new PanelViewItem();
         }
         #endregion
 
@@ -1362,9 +1338,7 @@ namespace DORLADOR.Pd.ReNc.Base
         /// </summary>
         protected virtual AyLabel DefaultSJDW_label()
         {
-            AyLabel _SJDW_label = new AyLabel();
-
-            return _SJDW_label;
+            return new AyLabel();
         }
         #endregion
 
@@ -1390,9 +1364,7 @@ namespace DORLADOR.Pd.ReNc.Base
         /// </summary>
         protected virtual AyTextBox DefaultSJDW()
         {
-            AyTextBox _SJDW = new AyTextBox();
-
-            return _SJDW;
+            return new AyTextBox();
         }
         #endregion
 
@@ -1417,9 +1389,7 @@ namespace DORLADOR.Pd.ReNc.Base
         /// </summary>
         protected virtual PanelViewItem DefaultDWBH_item()
         {
-            PanelViewItem _DWBH_item = new PanelViewItem();
-
-            return _DWBH_item;
+            return new PanelViewItem();
         }
         #endregion
 
@@ -1444,9 +1414,7 @@ namespace DORLADOR.Pd.ReNc.Base
         /// </summary>
         protected virtual AyLabel DefaultDWBH_label()
         {
-            AyLabel _DWBH_label = new AyLabel();
-
-            return _DWBH_label;
+            return new AyLabel();
         }
         #endregion
 
@@ -1472,9 +1440,7 @@ namespace DORLADOR.Pd.ReNc.Base
         /// </summary>
         protected virtual AyTextBox DefaultDWBH()
         {
-            AyTextBox _DWBH = new AyTextBox();
-
-            return _DWBH;
+            return new AyTextBox();
         }
         #endregion
 
@@ -1499,9 +1465,7 @@ namespace DORLADOR.Pd.ReNc.Base
         /// </summary>
         protected virtual PanelViewItem DefaultDWMC_item()
         {
-            PanelViewItem _DWMC_item = new PanelViewItem();
-
-            return _DWMC_item;
+            return new PanelViewItem();
         }
         #endregion
 
@@ -1526,9 +1490,7 @@ namespace DORLADOR.Pd.ReNc.Base
         /// </summary>
         protected virtual AyLabel DefaultDWMC_label()
         {
-            AyLabel _DWMC_label = new AyLabel();
-
-            return _DWMC_label;
+            return new AyLabel();
         }
         #endregion
 
@@ -1554,9 +1516,7 @@ namespace DORLADOR.Pd.ReNc.Base
         /// </summary>
         protected virtual AyTextBox DefaultDWMC()
         {
-            AyTextBox _DWMC = new AyTextBox();
-
-            return _DWMC;
+            return new AyTextBox();
         }
         #endregion
 
@@ -1581,9 +1541,7 @@ namespace DORLADOR.Pd.ReNc.Base
         /// </summary>
         protected virtual PanelViewItem DefaultSCRIPT_item()
         {
-            PanelViewItem _SCRIPT_item = new PanelViewItem();
-
-            return _SCRIPT_item;
+            return new PanelViewItem();
         }
         #endregion
 
@@ -1608,9 +1566,7 @@ namespace DORLADOR.Pd.ReNc.Base
         /// </summary>
         protected virtual AyLabel DefaultSCRIPT_label()
         {
-            AyLabel _SCRIPT_label = new AyLabel();
-
-            return _SCRIPT_label;
+            return new AyLabel();
         }
         #endregion
 
@@ -1636,9 +1592,7 @@ namespace DORLADOR.Pd.ReNc.Base
         /// </summary>
         protected virtual AyTextBox DefaultSCRIPT()
         {
-            AyTextBox _SCRIPT = new AyTextBox();
-
-            return _SCRIPT;
+            return new AyTextBox();
         }
         #endregion
 
