@@ -28,8 +28,8 @@ namespace DORLADOR.Pd
         {
             if (currnetRowcount>0) 
             {
-                DialogResult chickResult = MessageBox.Show(string.Format("已有{0}条数据记录，系统将删除现有数据重新导入，是否继续执行？",currnetRowcount), "导入数据", MessageBoxButtons.YesNo);
-                if (chickResult == DialogResult.No) 
+                DialogResult result = MessageBox.Show(string.Format("已有{0}条数据记录，系统将删除现有数据重新导入，是否继续执行？",currnetRowcount), "导入数据", MessageBoxButtons.YesNo);
+                if (result == DialogResult.No) 
                 {
                     return;
                 }

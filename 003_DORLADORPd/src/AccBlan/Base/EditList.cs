@@ -1528,10 +1528,10 @@ namespace DORLADOR.Pd.AccBlan.Base
                 MessageBox.Show("请选择机构单位层级！");
                 return;
             }
-            ImportNcData io = new ImportNcData();
+            ImportNcData importNcData = new ImportNcData();
             // The import is keyed by the directory entry's UUID, not by its path. The list is
             // refreshed afterwards so the imported rows appear.
-            io.ImportToAccBalance(entity.Row["UUID"].ToString());
+            importNcData.ImportToAccBalance(entity.Row["UUID"].ToString());
             Engineer.ReputAll();
         }
 

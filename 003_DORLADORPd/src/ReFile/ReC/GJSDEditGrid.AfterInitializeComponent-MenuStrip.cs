@@ -116,11 +116,11 @@ namespace DORLADOR.Pd.ReFile.ReC
                 item.Engineer.ExecuteBegin();
                 Tool_ExpExcel();
             }
-            catch (Exception ___ex)
+            catch (Exception ex)
             {
                 // Errors are logged rather than rethrown, so a failed export never escapes the
                 // menu click.
-                item.Engineer.LogError(___ex);
+                item.Engineer.LogError(ex);
             }
             finally
             {

@@ -1890,9 +1890,9 @@ namespace DORLADOR.Pd.ReFile.ReD
             var script = HostRow["SCRIPT"].ToString();
             // Only the first comma-separated part of SCRIPT is used, as the template path. For
             // example, "a.xlsx,x,y" gives "a.xlsx"; a script with no comma is used whole.
-            var SOURCEDATAENTITY = script.Split(new char[]{','});
+            var scriptArr = script.Split(new char[]{','});
             DORLADOR.Daemon.ExpReportToExcel expReportToExcel = new DORLADOR.Daemon.ExpReportToExcel();
-            expReportToExcel.ExcelTemplatePath = string.Format(SOURCEDATAENTITY[0]);
+            expReportToExcel.ExcelTemplatePath = string.Format(scriptArr[0]);
             // HostRow is looked up a second time here, so the uuid comes from a fresh lookup
             // rather than from the row read for SCRIPT.
             expReportToExcel.HostUuid = HostRow["UUID"].ToString();
