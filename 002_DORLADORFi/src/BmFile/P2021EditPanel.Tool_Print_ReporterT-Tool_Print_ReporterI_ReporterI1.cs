@@ -178,15 +178,15 @@ namespace DORLADOR.Fi.BmFile
 			// Detail rows are those whose HOST equals the current record's UUID, ordered by SN.
 			// Single quotes in the UUID are doubled so the value stays inside the SQL string
 			// literal. If no rows match, the report still opens, with an empty table.
-			DataTable tbDupe = Runings.DefaultDB.DBSqlQuery("*", "BmUBase", "HOST='"+FormTab.Current["UUID"]?.ToString().Replace("'", "''")+"'", null, null, "SN", 0, 0,null);
+			DataTable dt = Runings.DefaultDB.DBSqlQuery("*", "BmUBase", "HOST='"+FormTab.Current["UUID"]?.ToString().Replace("'", "''")+"'", null, null, "SN", 0, 0,null);
 			// The added column goes on a copy, so the table returned by the query keeps its own
 			// schema.
-			DataTable tbNew = tbDupe.Copy();
+			DataTable tbNew = dt.Copy();
 			tbNew.Columns.Add("ZEWM",typeof(System.String));
-			string wdm2="", zewm;
+			string text="", zewm;
             // The code image is built from the same UUID that filters the rows, so the printed
             // code and the listed rows name one record.
-            zewm = AyCodeTool.createAyCode("DORLADOR",(string)FormTab.Current["UUID"],wdm2);
+            zewm = AyCodeTool.createAyCode("DORLADOR",(string)FormTab.Current["UUID"],text);
             // Every row gets the same code image, because the value is computed once above. It is
             // stored as Base64 text because the column is typed as string. With zero rows, no
             // image value is written anywhere.
@@ -295,11 +295,11 @@ namespace DORLADOR.Fi.BmFile
 			if(rw==null) { System.Windows.Forms.MessageBox.Show("读取（"+s+"）的报表不存在！");return;}
 			string rdlcLayout = Runings.ReporterSet.TableBase.DBBlobLoadString(rw["DATA"].ToString());
 			if(MemTool.IsEmpty(rdlcLayout)) { System.Windows.Forms.MessageBox.Show("无法加载RDLC报表！");return;}
-			DataTable tbDupe = Runings.DefaultDB.DBSqlQuery("*", "TorriRiaBase", "HOST='"+FormTab.Current["UUID"]?.ToString().Replace("'", "''")+"'", null, null, "SN", 0, 0,null);
-			DataTable tbNew = tbDupe.Copy();
+			DataTable dt = Runings.DefaultDB.DBSqlQuery("*", "TorriRiaBase", "HOST='"+FormTab.Current["UUID"]?.ToString().Replace("'", "''")+"'", null, null, "SN", 0, 0,null);
+			DataTable tbNew = dt.Copy();
 			tbNew.Columns.Add("ZEWM",typeof(System.String));
-			string wdm2="", zewm;
-            zewm = AyCodeTool.createAyCode("DORLADOR",(string)FormTab.Current["UUID"],wdm2);
+			string text="", zewm;
+            zewm = AyCodeTool.createAyCode("DORLADOR",(string)FormTab.Current["UUID"],text);
             foreach(DataRow row in tbNew.Rows){ row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1,0,zewm)); }
             tbNew.TableName = "TABLE0";
             DialogPreview dlg = new DialogPreview();
@@ -398,11 +398,11 @@ namespace DORLADOR.Fi.BmFile
 			if(rw==null) { System.Windows.Forms.MessageBox.Show("读取（"+s+"）的报表不存在！");return;}
 			string rdlcLayout = Runings.ReporterSet.TableBase.DBBlobLoadString(rw["DATA"].ToString());
 			if(MemTool.IsEmpty(rdlcLayout)) { System.Windows.Forms.MessageBox.Show("无法加载RDLC报表！");return;}
-			DataTable tbDupe = Runings.DefaultDB.DBSqlQuery("*", "IxviVanBase", "HOST='"+FormTab.Current["UUID"]?.ToString().Replace("'", "''")+"'", null, null, "SN", 0, 0,null);
-			DataTable tbNew = tbDupe.Copy();
+			DataTable dt = Runings.DefaultDB.DBSqlQuery("*", "IxviVanBase", "HOST='"+FormTab.Current["UUID"]?.ToString().Replace("'", "''")+"'", null, null, "SN", 0, 0,null);
+			DataTable tbNew = dt.Copy();
 			tbNew.Columns.Add("ZEWM",typeof(System.String));
-			string wdm2="", zewm;
-            zewm = AyCodeTool.createAyCode("DORLADOR",(string)FormTab.Current["UUID"],wdm2);
+			string text="", zewm;
+            zewm = AyCodeTool.createAyCode("DORLADOR",(string)FormTab.Current["UUID"],text);
             foreach(DataRow row in tbNew.Rows){ row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1,0,zewm)); }
             tbNew.TableName = "TABLE0";
             DialogPreview dlg = new DialogPreview();
@@ -502,11 +502,11 @@ namespace DORLADOR.Fi.BmFile
 			if(rw==null) { System.Windows.Forms.MessageBox.Show("读取（"+s+"）的报表不存在！");return;}
 			string rdlcLayout = Runings.ReporterSet.TableBase.DBBlobLoadString(rw["DATA"].ToString());
 			if(MemTool.IsEmpty(rdlcLayout)) { System.Windows.Forms.MessageBox.Show("无法加载RDLC报表！");return;}
-			DataTable tbDupe = Runings.DefaultDB.DBSqlQuery("*", "BmH1Base", "HOST='"+FormTab.Current["UUID"]?.ToString().Replace("'", "''")+"'", null, null, "SN", 0, 0,null);
-			DataTable tbNew = tbDupe.Copy();
+			DataTable dt = Runings.DefaultDB.DBSqlQuery("*", "BmH1Base", "HOST='"+FormTab.Current["UUID"]?.ToString().Replace("'", "''")+"'", null, null, "SN", 0, 0,null);
+			DataTable tbNew = dt.Copy();
 			tbNew.Columns.Add("ZEWM",typeof(System.String));
-			string wdm2="", zewm;
-            zewm = AyCodeTool.createAyCode("DORLADOR",(string)FormTab.Current["UUID"],wdm2);
+			string text="", zewm;
+            zewm = AyCodeTool.createAyCode("DORLADOR",(string)FormTab.Current["UUID"],text);
             foreach(DataRow row in tbNew.Rows){ row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1,0,zewm)); }
             tbNew.TableName = "TABLE0";
             DialogPreview dlg = new DialogPreview();
@@ -606,11 +606,11 @@ namespace DORLADOR.Fi.BmFile
 			if(rw==null) { System.Windows.Forms.MessageBox.Show("读取（"+s+"）的报表不存在！");return;}
 			string rdlcLayout = Runings.ReporterSet.TableBase.DBBlobLoadString(rw["DATA"].ToString());
 			if(MemTool.IsEmpty(rdlcLayout)) { System.Windows.Forms.MessageBox.Show("无法加载RDLC报表！");return;}
-			DataTable tbDupe = Runings.DefaultDB.DBSqlQuery("*", "BmH2Base", "HOST='"+FormTab.Current["UUID"]?.ToString().Replace("'", "''")+"'", null, null, "SN", 0, 0,null);
-			DataTable tbNew = tbDupe.Copy();
+			DataTable dt = Runings.DefaultDB.DBSqlQuery("*", "BmH2Base", "HOST='"+FormTab.Current["UUID"]?.ToString().Replace("'", "''")+"'", null, null, "SN", 0, 0,null);
+			DataTable tbNew = dt.Copy();
 			tbNew.Columns.Add("ZEWM",typeof(System.String));
-			string wdm2="", zewm;
-            zewm = AyCodeTool.createAyCode("DORLADOR",(string)FormTab.Current["UUID"],wdm2);
+			string text="", zewm;
+            zewm = AyCodeTool.createAyCode("DORLADOR",(string)FormTab.Current["UUID"],text);
             foreach(DataRow row in tbNew.Rows){ row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1,0,zewm)); }
             tbNew.TableName = "TABLE0";
             DialogPreview dlg = new DialogPreview();
