@@ -15,19 +15,19 @@ namespace DORLADOR.Fi.BmFile
 		/// </summary>
 		public virtual void Tool_Print_ReporterT_ReporterT()
 		{
-			string xl = "";
-			xl = ".Fi.BmFile.GalneTra.";
+			string reportName = "";
+			reportName = ".Fi.BmFile.GalneTra.";
 			// The template key is the path-like string; a missing row ends the print with a
 			// message instead of opening an empty preview.
-			DataRowView rw = Runings.ReporterSet.TableBase.DBRead(xl);
+			DataRowView rw = Runings.ReporterSet.TableBase.DBRead(reportName);
 			if(rw == null) {
-				MessageBox.Show("读取（" + xl + "）的报表不存在！");
+				MessageBox.Show("读取（" + reportName + "）的报表不存在！");
 				return;
 			}
 			// The DATA column holds a reference to the stored blob, not the RDLC text itself; an
 			// empty load stops here because LoadReportDefinition needs a full definition.
-			string tm = Runings.ReporterSet.TableBase.DBBlobLoadString(rw["DATA"].ToString());
-			if(MemTool.IsEmpty(tm))
+			string rdlc = Runings.ReporterSet.TableBase.DBBlobLoadString(rw["DATA"].ToString());
+			if(MemTool.IsEmpty(rdlc))
 			{
 				MessageBox.Show("无法加载RDLC报表！");
 				return;
@@ -39,37 +39,37 @@ namespace DORLADOR.Fi.BmFile
 			
 			// The query result is copied before adding ZEWM, so the extra column goes on this copy
 			// only and the table returned by the query keeps its own columns.
-			DataTable _xyc = tbl.Copy();
-			_xyc.Columns.Add("ZEWM", typeof(string));
+			DataTable dtNew = tbl.Copy();
+			dtNew.Columns.Add("ZEWM", typeof(string));
 			
-			string outjson = "";
+			string text = "";
 			// The code is built once from the current record's UUID and is the same for every row
 			// below; the report shows one code repeated on each detail line. The cast throws if
 			// UUID is not a string, which the click handler catches and logs.
-			string b64 = CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)(FormTab.Current["UUID"]), outjson);
+			string ayCode = CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)(FormTab.Current["UUID"]), text);
 			
-			foreach(DataRow dr in _xyc.Rows)
+			foreach(DataRow dr in dtNew.Rows)
 			{
 				// Each row gets the rendered code as Base64 text so it fits the string column
 				// added above; an empty result set leaves the report with no detail rows, and no
 				// message is shown.
-				dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, b64));
+				dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
 			}
 			// The table name must match the dataset name "TABLE0" that the stored RDLC template
 			// and the ReportDataSource below both use, or the report finds no data.
-			_xyc.TableName = "TABLE0";
+			dtNew.TableName = "TABLE0";
 			
-			DialogPreview ufm = new DialogPreview();
-			ufm.Init(false, MenuStrip_Tool_Print_ReporterT_ReporterT, "DialogPreview");
+			DialogPreview dlg = new DialogPreview();
+			dlg.Init(false, MenuStrip_Tool_Print_ReporterT_ReporterT, "DialogPreview");
 			
 			// The definition must be loaded before data sources are added and before the viewer
 			// renders.
-			ufm.Report.LoadReportDefinition(new StringReader(tm));
-			var wrds1 = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", _xyc);
-			ufm.Report.DataSources.Add(wrds1);
-			ufm.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
+			dlg.Report.LoadReportDefinition(new StringReader(rdlc));
+			var rds = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", dtNew);
+			dlg.Report.DataSources.Add(rds);
+			dlg.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
 			
-			ufm.ShowDesktop();
+			dlg.ShowDesktop();
 		}
 		
 		#region 属性 表单菜单项 MenuStrip_Tool_Print_ReporterT_ReporterT1
@@ -149,15 +149,15 @@ namespace DORLADOR.Fi.BmFile
 		/// </summary>
 		public virtual void Tool_Print_ReporterT_ReporterT1()
 		{
-			string xl = "";
-			xl = ".Fi.BmFile.GalneTra1.";
-			DataRowView rw = Runings.ReporterSet.TableBase.DBRead(xl);
+			string reportName = "";
+			reportName = ".Fi.BmFile.GalneTra1.";
+			DataRowView rw = Runings.ReporterSet.TableBase.DBRead(reportName);
 			if(rw == null) {
-				MessageBox.Show("读取（" + xl + "）的报表不存在！");
+				MessageBox.Show("读取（" + reportName + "）的报表不存在！");
 				return;
 			}
-			string tm = Runings.ReporterSet.TableBase.DBBlobLoadString(rw["DATA"].ToString());
-			if(MemTool.IsEmpty(tm))
+			string rdlc = Runings.ReporterSet.TableBase.DBBlobLoadString(rw["DATA"].ToString());
+			if(MemTool.IsEmpty(rdlc))
 			{
 				MessageBox.Show("无法加载RDLC报表！");
 				return;
@@ -165,27 +165,27 @@ namespace DORLADOR.Fi.BmFile
 			
 			DataTable tbl = Runings.DefaultDB.DBSqlQuery("*", "GalneTra1Base", "HOST='" + FormTab.Current["UUID"]?.ToString()?.Replace("'", "''") + "'", null, null, "SN", 0, 0, null);
 			
-			DataTable _xyc = tbl.Copy();
-			_xyc.Columns.Add("ZEWM", typeof(string));
+			DataTable dtNew = tbl.Copy();
+			dtNew.Columns.Add("ZEWM", typeof(string));
 			
-			string outjson = "";
-			string b64 = CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)(FormTab.Current["UUID"]), outjson);
+			string text = "";
+			string ayCode = CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)(FormTab.Current["UUID"]), text);
 			
-			foreach(DataRow dr in _xyc.Rows)
+			foreach(DataRow dr in dtNew.Rows)
 			{
-				dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, b64));
+				dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
 			}
-			_xyc.TableName = "TABLE0";
+			dtNew.TableName = "TABLE0";
 			
-			DialogPreview ufm = new DialogPreview();
-			ufm.Init(false, MenuStrip_Tool_Print_ReporterT_ReporterT1, "DialogPreview");
+			DialogPreview dlg = new DialogPreview();
+			dlg.Init(false, MenuStrip_Tool_Print_ReporterT_ReporterT1, "DialogPreview");
 			
-			ufm.Report.LoadReportDefinition(new StringReader(tm));
-			var wrds1 = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", _xyc);
-			ufm.Report.DataSources.Add(wrds1);
-			ufm.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
+			dlg.Report.LoadReportDefinition(new StringReader(rdlc));
+			var rds = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", dtNew);
+			dlg.Report.DataSources.Add(rds);
+			dlg.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
 			
-			ufm.ShowDesktop();
+			dlg.ShowDesktop();
 		}
 		
 		#region 属性 表单菜单项 MenuStrip_Tool_Print_ReporterT_ReporterT2
@@ -250,15 +250,15 @@ namespace DORLADOR.Fi.BmFile
 		/// </summary>
 		public virtual void Tool_Print_ReporterT_ReporterT2()
 		{
-			string xl = "";
-			xl = ".Fi.BmFile.GalneTra2.";
-			DataRowView rw = Runings.ReporterSet.TableBase.DBRead(xl);
+			string reportName = "";
+			reportName = ".Fi.BmFile.GalneTra2.";
+			DataRowView rw = Runings.ReporterSet.TableBase.DBRead(reportName);
 			if(rw == null) {
-				MessageBox.Show("读取（" + xl + "）的报表不存在！");
+				MessageBox.Show("读取（" + reportName + "）的报表不存在！");
 				return;
 			}
-			string tm = Runings.ReporterSet.TableBase.DBBlobLoadString(rw["DATA"].ToString());
-			if(MemTool.IsEmpty(tm))
+			string rdlc = Runings.ReporterSet.TableBase.DBBlobLoadString(rw["DATA"].ToString());
+			if(MemTool.IsEmpty(rdlc))
 			{
 				MessageBox.Show("无法加载RDLC报表！");
 				return;
@@ -266,27 +266,27 @@ namespace DORLADOR.Fi.BmFile
 			
 			DataTable tbl = Runings.DefaultDB.DBSqlQuery("*", "GalneTra2Base", "HOST='" + FormTab.Current["UUID"]?.ToString()?.Replace("'", "''") + "'", null, null, "SN", 0, 0, null);
 			
-			DataTable _xyc = tbl.Copy();
-			_xyc.Columns.Add("ZEWM", typeof(string));
+			DataTable dtNew = tbl.Copy();
+			dtNew.Columns.Add("ZEWM", typeof(string));
 			
-			string outjson = "";
-			string b64 = CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)(FormTab.Current["UUID"]), outjson);
+			string text = "";
+			string ayCode = CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)(FormTab.Current["UUID"]), text);
 			
-			foreach(DataRow dr in _xyc.Rows)
+			foreach(DataRow dr in dtNew.Rows)
 			{
-				dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, b64));
+				dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
 			}
-			_xyc.TableName = "TABLE0";
+			dtNew.TableName = "TABLE0";
 			
-			DialogPreview ufm = new DialogPreview();
-			ufm.Init(false, MenuStrip_Tool_Print_ReporterT_ReporterT2, "DialogPreview");
+			DialogPreview dlg = new DialogPreview();
+			dlg.Init(false, MenuStrip_Tool_Print_ReporterT_ReporterT2, "DialogPreview");
 			
-			ufm.Report.LoadReportDefinition(new StringReader(tm));
-			var wrds1 = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", _xyc);
-			ufm.Report.DataSources.Add(wrds1);
-			ufm.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
+			dlg.Report.LoadReportDefinition(new StringReader(rdlc));
+			var rds = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", dtNew);
+			dlg.Report.DataSources.Add(rds);
+			dlg.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
 			
-			ufm.ShowDesktop();
+			dlg.ShowDesktop();
 		}
 		
 		#region 属性 表单菜单项 MenuStrip_Tool_Print_ReporterT_ReporterT3
@@ -351,15 +351,15 @@ namespace DORLADOR.Fi.BmFile
 		/// </summary>
 		public virtual void Tool_Print_ReporterT_ReporterT3()
 		{
-			string xl = "";
-			xl = ".Fi.BmFile.GalneTra3.";
-			DataRowView rw = Runings.ReporterSet.TableBase.DBRead(xl);
+			string reportName = "";
+			reportName = ".Fi.BmFile.GalneTra3.";
+			DataRowView rw = Runings.ReporterSet.TableBase.DBRead(reportName);
 			if(rw == null) {
-				MessageBox.Show("读取（" + xl + "）的报表不存在！");
+				MessageBox.Show("读取（" + reportName + "）的报表不存在！");
 				return;
 			}
-			string tm = Runings.ReporterSet.TableBase.DBBlobLoadString(rw["DATA"].ToString());
-			if(MemTool.IsEmpty(tm))
+			string rdlc = Runings.ReporterSet.TableBase.DBBlobLoadString(rw["DATA"].ToString());
+			if(MemTool.IsEmpty(rdlc))
 			{
 				MessageBox.Show("无法加载RDLC报表！");
 				return;
@@ -367,27 +367,27 @@ namespace DORLADOR.Fi.BmFile
 			
 			DataTable tbl = Runings.DefaultDB.DBSqlQuery("*", "GalneTra3Base", "HOST='" + FormTab.Current["UUID"]?.ToString()?.Replace("'", "''") + "'", null, null, "SN", 0, 0, null);
 			
-			DataTable _xyc = tbl.Copy();
-			_xyc.Columns.Add("ZEWM", typeof(string));
+			DataTable dtNew = tbl.Copy();
+			dtNew.Columns.Add("ZEWM", typeof(string));
 			
-			string outjson = "";
-			string b64 = CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)(FormTab.Current["UUID"]), outjson);
+			string text = "";
+			string ayCode = CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)(FormTab.Current["UUID"]), text);
 			
-			foreach(DataRow dr in _xyc.Rows)
+			foreach(DataRow dr in dtNew.Rows)
 			{
-				dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, b64));
+				dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
 			}
-			_xyc.TableName = "TABLE0";
+			dtNew.TableName = "TABLE0";
 			
-			DialogPreview ufm = new DialogPreview();
-			ufm.Init(false, MenuStrip_Tool_Print_ReporterT_ReporterT3, "DialogPreview");
+			DialogPreview dlg = new DialogPreview();
+			dlg.Init(false, MenuStrip_Tool_Print_ReporterT_ReporterT3, "DialogPreview");
 			
-			ufm.Report.LoadReportDefinition(new StringReader(tm));
-			var wrds1 = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", _xyc);
-			ufm.Report.DataSources.Add(wrds1);
-			ufm.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
+			dlg.Report.LoadReportDefinition(new StringReader(rdlc));
+			var rds = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", dtNew);
+			dlg.Report.DataSources.Add(rds);
+			dlg.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
 			
-			ufm.ShowDesktop();
+			dlg.ShowDesktop();
 		}
 		
 		/// <summary>
