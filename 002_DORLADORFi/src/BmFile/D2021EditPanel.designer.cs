@@ -16,37 +16,37 @@ namespace DORLADOR.Fi.BmFile
     {
         public virtual void Tool_Print_ReporterQ()
         {
-            string xName = "";
+            string reportName = "";
             
-            xName = ".Fi.BmFile.BmQ.";
-            System.Data.DataRowView xView = Runings.ReporterSet.TableBase.DBRead(xName);
+            reportName = ".Fi.BmFile.BmQ.";
+            System.Data.DataRowView drv = Runings.ReporterSet.TableBase.DBRead(reportName);
             
-            if(xView== null){
-                System.Windows.Forms.MessageBox.Show("读取（"+ xName+ "）的报表不存在！");
+            if(drv== null){
+                System.Windows.Forms.MessageBox.Show("读取（"+ reportName+ "）的报表不存在！");
             }else{
-                string xRds = Runings.ReporterSet.TableBase.DBBlobLoadString(xView["DATA"].ToString());
-                if(MemTool.IsEmpty(xRds)){
+                string rdlc = Runings.ReporterSet.TableBase.DBBlobLoadString(drv["DATA"].ToString());
+                if(MemTool.IsEmpty(rdlc)){
                     System.Windows.Forms.MessageBox.Show("无法加载RDLC报表！");
                 }else{
-                    System.Data.DataTable xDss = Runings.DefaultDB.DBSqlQuery("*", "BmQBase", "HOST='" + FormTab.Current["UUID"]?.ToString()?.Replace("'", "''") + "'", null, null, "SN", 0, 0);
-                    System.Data.DataTable dt= xDss.Copy();
+                    System.Data.DataTable source = Runings.DefaultDB.DBSqlQuery("*", "BmQBase", "HOST='" + FormTab.Current["UUID"]?.ToString()?.Replace("'", "''") + "'", null, null, "SN", 0, 0);
+                    System.Data.DataTable dt= source.Copy();
                     dt.Columns.Add("ZEWM", typeof(string));
 
-                    string xCode = "";
-                    string xZewm = CN.Common.AyCodeTool.createAyCode("DORLADOR",(string)FormTab.Current["UUID"], xCode);
+                    string text = "";
+                    string ayCode = CN.Common.AyCodeTool.createAyCode("DORLADOR",(string)FormTab.Current["UUID"], text);
                     foreach(System.Data.DataRow dr in dt.Rows){
-                        dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, xZewm));
+                        dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
                     }
                     dt.TableName = "TABLE0";
 
-                    DialogPreview xDialog = new DialogPreview();
-                    xDialog.Init(false, MenuStrip_Tool_Print_ReporterQ, "DialogPreview");
-                    xDialog.Report.LoadReportDefinition(new StringReader(xRds)) ;
-                    Microsoft.Reporting.WinForms.ReportDataSource xRd = new Microsoft.Reporting.WinForms.ReportDataSource( "TABLE0", dt);
+                    DialogPreview dlg = new DialogPreview();
+                    dlg.Init(false, MenuStrip_Tool_Print_ReporterQ, "DialogPreview");
+                    dlg.Report.LoadReportDefinition(new StringReader(rdlc)) ;
+                    Microsoft.Reporting.WinForms.ReportDataSource rds = new Microsoft.Reporting.WinForms.ReportDataSource( "TABLE0", dt);
                     
-                    xDialog.Report.DataSources.Add(xRd);
-                    xDialog.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
-                    xDialog.ShowDesktop();
+                    dlg.Report.DataSources.Add(rds);
+                    dlg.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
+                    dlg.ShowDesktop();
                 }
             }
         }
@@ -111,37 +111,37 @@ namespace DORLADOR.Fi.BmFile
         public virtual void Tool_Print_ReporterR()
         {
             // 所有者权益清查登记表19
-            string xName = "";
+            string reportName = "";
             
-            xName = ".Fi.BmFile.BmR.";
-            System.Data.DataRowView xView = Runings.ReporterSet.TableBase.DBRead(xName);
+            reportName = ".Fi.BmFile.BmR.";
+            System.Data.DataRowView drv = Runings.ReporterSet.TableBase.DBRead(reportName);
             
-            if(xView== null){
-                System.Windows.Forms.MessageBox.Show("读取（"+ xName+ "）的报表不存在！");
+            if(drv== null){
+                System.Windows.Forms.MessageBox.Show("读取（"+ reportName+ "）的报表不存在！");
             }else{
-                string xRds = Runings.ReporterSet.TableBase.DBBlobLoadString(xView["DATA"].ToString());
-                if(MemTool.IsEmpty(xRds)){
+                string rdlc = Runings.ReporterSet.TableBase.DBBlobLoadString(drv["DATA"].ToString());
+                if(MemTool.IsEmpty(rdlc)){
                     System.Windows.Forms.MessageBox.Show("无法加载RDLC报表！");
                 }else{
-                    System.Data.DataTable xDss = Runings.DefaultDB.DBSqlQuery("*", "BmRBase", "HOST='" + FormTab.Current["UUID"]?.ToString()?.Replace("'", "''") + "'", null, null, "SN", 0, 0);
-                    System.Data.DataTable dt= xDss.Copy();
+                    System.Data.DataTable source = Runings.DefaultDB.DBSqlQuery("*", "BmRBase", "HOST='" + FormTab.Current["UUID"]?.ToString()?.Replace("'", "''") + "'", null, null, "SN", 0, 0);
+                    System.Data.DataTable dt= source.Copy();
                     dt.Columns.Add("ZEWM", typeof(string));
 
-                    string xCode = "";
-                    string xZewm = CN.Common.AyCodeTool.createAyCode("DORLADOR",(string)FormTab.Current["UUID"], xCode);
+                    string text = "";
+                    string ayCode = CN.Common.AyCodeTool.createAyCode("DORLADOR",(string)FormTab.Current["UUID"], text);
                     foreach(System.Data.DataRow dr in dt.Rows){
-                        dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, xZewm));
+                        dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
                     }
                     dt.TableName = "TABLE0";
 
-                    DialogPreview xDialog = new DialogPreview();
-                    xDialog.Init(false, MenuStrip_Tool_Print_ReporterR, "DialogPreview");
-                    xDialog.Report.LoadReportDefinition(new StringReader(xRds)) ;
-                    Microsoft.Reporting.WinForms.ReportDataSource xRd = new Microsoft.Reporting.WinForms.ReportDataSource( "TABLE0", dt);
+                    DialogPreview dlg = new DialogPreview();
+                    dlg.Init(false, MenuStrip_Tool_Print_ReporterR, "DialogPreview");
+                    dlg.Report.LoadReportDefinition(new StringReader(rdlc)) ;
+                    Microsoft.Reporting.WinForms.ReportDataSource rds = new Microsoft.Reporting.WinForms.ReportDataSource( "TABLE0", dt);
                     
-                    xDialog.Report.DataSources.Add(xRd);
-                    xDialog.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
-                    xDialog.ShowDesktop();
+                    dlg.Report.DataSources.Add(rds);
+                    dlg.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
+                    dlg.ShowDesktop();
                 }
             }
         }
@@ -205,37 +205,37 @@ namespace DORLADOR.Fi.BmFile
         public virtual void Tool_Print_ReporterS()
         {
             // 待界定资产清查登记表(账外)20
-            string xName = "";
+            string reportName = "";
             
-            xName = ".Fi.BmFile.BmS.";
-            System.Data.DataRowView xView = Runings.ReporterSet.TableBase.DBRead(xName);
+            reportName = ".Fi.BmFile.BmS.";
+            System.Data.DataRowView drv = Runings.ReporterSet.TableBase.DBRead(reportName);
             
-            if(xView== null){
-                System.Windows.Forms.MessageBox.Show("读取（"+ xName+ "）的报表不存在！");
+            if(drv== null){
+                System.Windows.Forms.MessageBox.Show("读取（"+ reportName+ "）的报表不存在！");
             }else{
-                string xRds = Runings.ReporterSet.TableBase.DBBlobLoadString(xView["DATA"].ToString());
-                if(MemTool.IsEmpty(xRds)){
+                string rdlc = Runings.ReporterSet.TableBase.DBBlobLoadString(drv["DATA"].ToString());
+                if(MemTool.IsEmpty(rdlc)){
                     System.Windows.Forms.MessageBox.Show("无法加载RDLC报表！");
                 }else{
-                    System.Data.DataTable xDss = Runings.DefaultDB.DBSqlQuery("*", "BmSBase", "HOST='" + FormTab.Current["UUID"]?.ToString()?.Replace("'", "''") + "'", null, null, "SN", 0, 0);
-                    System.Data.DataTable dt= xDss.Copy();
+                    System.Data.DataTable source = Runings.DefaultDB.DBSqlQuery("*", "BmSBase", "HOST='" + FormTab.Current["UUID"]?.ToString()?.Replace("'", "''") + "'", null, null, "SN", 0, 0);
+                    System.Data.DataTable dt= source.Copy();
                     dt.Columns.Add("ZEWM", typeof(string));
 
-                    string xCode = "";
-                    string xZewm = CN.Common.AyCodeTool.createAyCode("DORLADOR",(string)FormTab.Current["UUID"], xCode);
+                    string text = "";
+                    string ayCode = CN.Common.AyCodeTool.createAyCode("DORLADOR",(string)FormTab.Current["UUID"], text);
                     foreach(System.Data.DataRow dr in dt.Rows){
-                        dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, xZewm));
+                        dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
                     }
                     dt.TableName = "TABLE0";
 
-                    DialogPreview xDialog = new DialogPreview();
-                    xDialog.Init(false, MenuStrip_Tool_Print_ReporterS, "DialogPreview");
-                    xDialog.Report.LoadReportDefinition(new StringReader(xRds)) ;
-                    Microsoft.Reporting.WinForms.ReportDataSource xRd = new Microsoft.Reporting.WinForms.ReportDataSource( "TABLE0", dt);
+                    DialogPreview dlg = new DialogPreview();
+                    dlg.Init(false, MenuStrip_Tool_Print_ReporterS, "DialogPreview");
+                    dlg.Report.LoadReportDefinition(new StringReader(rdlc)) ;
+                    Microsoft.Reporting.WinForms.ReportDataSource rds = new Microsoft.Reporting.WinForms.ReportDataSource( "TABLE0", dt);
                     
-                    xDialog.Report.DataSources.Add(xRd);
-                    xDialog.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
-                    xDialog.ShowDesktop();
+                    dlg.Report.DataSources.Add(rds);
+                    dlg.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
+                    dlg.ShowDesktop();
                 }
             }
         }
@@ -339,37 +339,37 @@ namespace DORLADOR.Fi.BmFile
         public virtual void Tool_Print_ReporterU()
         {
             // 资产负债表22
-            string xName = "";
+            string reportName = "";
             
-            xName = ".Fi.BmFile.BmU.";
-            System.Data.DataRowView xView = Runings.ReporterSet.TableBase.DBRead(xName);
+            reportName = ".Fi.BmFile.BmU.";
+            System.Data.DataRowView drv = Runings.ReporterSet.TableBase.DBRead(reportName);
             
-            if(xView== null){
-                System.Windows.Forms.MessageBox.Show("读取（"+ xName+ "）的报表不存在！");
+            if(drv== null){
+                System.Windows.Forms.MessageBox.Show("读取（"+ reportName+ "）的报表不存在！");
             }else{
-                string xRds = Runings.ReporterSet.TableBase.DBBlobLoadString(xView["DATA"].ToString());
-                if(MemTool.IsEmpty(xRds)){
+                string rdlc = Runings.ReporterSet.TableBase.DBBlobLoadString(drv["DATA"].ToString());
+                if(MemTool.IsEmpty(rdlc)){
                     System.Windows.Forms.MessageBox.Show("无法加载RDLC报表！");
                 }else{
-                    System.Data.DataTable xDss = Runings.DefaultDB.DBSqlQuery("*", "BmUBase", "HOST='" + FormTab.Current["UUID"]?.ToString()?.Replace("'", "''") + "'", null, null, "SN", 0, 0);
-                    System.Data.DataTable dt= xDss.Copy();
+                    System.Data.DataTable source = Runings.DefaultDB.DBSqlQuery("*", "BmUBase", "HOST='" + FormTab.Current["UUID"]?.ToString()?.Replace("'", "''") + "'", null, null, "SN", 0, 0);
+                    System.Data.DataTable dt= source.Copy();
                     dt.Columns.Add("ZEWM", typeof(string));
 
-                    string xCode = "";
-                    string xZewm = CN.Common.AyCodeTool.createAyCode("DORLADOR",(string)FormTab.Current["UUID"], xCode);
+                    string text = "";
+                    string ayCode = CN.Common.AyCodeTool.createAyCode("DORLADOR",(string)FormTab.Current["UUID"], text);
                     foreach(System.Data.DataRow dr in dt.Rows){
-                        dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, xZewm));
+                        dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
                     }
                     dt.TableName = "TABLE0";
 
-                    DialogPreview xDialog = new DialogPreview();
-                    xDialog.Init(false, MenuStrip_Tool_Print_ReporterU, "DialogPreview");
-                    xDialog.Report.LoadReportDefinition(new StringReader(xRds)) ;
-                    Microsoft.Reporting.WinForms.ReportDataSource xRd = new Microsoft.Reporting.WinForms.ReportDataSource( "TABLE0", dt);
+                    DialogPreview dlg = new DialogPreview();
+                    dlg.Init(false, MenuStrip_Tool_Print_ReporterU, "DialogPreview");
+                    dlg.Report.LoadReportDefinition(new StringReader(rdlc)) ;
+                    Microsoft.Reporting.WinForms.ReportDataSource rds = new Microsoft.Reporting.WinForms.ReportDataSource( "TABLE0", dt);
                     
-                    xDialog.Report.DataSources.Add(xRd);
-                    xDialog.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
-                    xDialog.ShowDesktop();
+                    dlg.Report.DataSources.Add(rds);
+                    dlg.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
+                    dlg.ShowDesktop();
                 }
             }
         }
@@ -433,37 +433,37 @@ namespace DORLADOR.Fi.BmFile
         public virtual void Tool_Print_ReporterV()
         {
             // 收益分配统计表24
-            string xName = "";
+            string reportName = "";
             
-            xName = ".Fi.BmFile.TorriRia.";
-            System.Data.DataRowView xView = Runings.ReporterSet.TableBase.DBRead(xName);
+            reportName = ".Fi.BmFile.TorriRia.";
+            System.Data.DataRowView drv = Runings.ReporterSet.TableBase.DBRead(reportName);
             
-            if(xView== null){
-                System.Windows.Forms.MessageBox.Show("读取（"+ xName+ "）的报表不存在！");
+            if(drv== null){
+                System.Windows.Forms.MessageBox.Show("读取（"+ reportName+ "）的报表不存在！");
             }else{
-                string xRds = Runings.ReporterSet.TableBase.DBBlobLoadString(xView["DATA"].ToString());
-                if(MemTool.IsEmpty(xRds)){
+                string rdlc = Runings.ReporterSet.TableBase.DBBlobLoadString(drv["DATA"].ToString());
+                if(MemTool.IsEmpty(rdlc)){
                     System.Windows.Forms.MessageBox.Show("无法加载RDLC报表！");
                 }else{
-                    System.Data.DataTable xDss = Runings.DefaultDB.DBSqlQuery("*", "TorriRiaBase", "HOST='" + FormTab.Current["UUID"]?.ToString()?.Replace("'", "''") + "'", null, null, "SN", 0, 0);
-                    System.Data.DataTable dt= xDss.Copy();
+                    System.Data.DataTable source = Runings.DefaultDB.DBSqlQuery("*", "TorriRiaBase", "HOST='" + FormTab.Current["UUID"]?.ToString()?.Replace("'", "''") + "'", null, null, "SN", 0, 0);
+                    System.Data.DataTable dt= source.Copy();
                     dt.Columns.Add("ZEWM", typeof(string));
 
-                    string xCode = "";
-                    string xZewm = CN.Common.AyCodeTool.createAyCode("DORLADOR",(string)FormTab.Current["UUID"], xCode);
+                    string text = "";
+                    string ayCode = CN.Common.AyCodeTool.createAyCode("DORLADOR",(string)FormTab.Current["UUID"], text);
                     foreach(System.Data.DataRow dr in dt.Rows){
-                        dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, xZewm));
+                        dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
                     }
                     dt.TableName = "TABLE0";
 
-                    DialogPreview xDialog = new DialogPreview();
-                    xDialog.Init(false, MenuStrip_Tool_Print_ReporterV, "DialogPreview");
-                    xDialog.Report.LoadReportDefinition(new StringReader(xRds)) ;
-                    Microsoft.Reporting.WinForms.ReportDataSource xRd = new Microsoft.Reporting.WinForms.ReportDataSource( "TABLE0", dt);
+                    DialogPreview dlg = new DialogPreview();
+                    dlg.Init(false, MenuStrip_Tool_Print_ReporterV, "DialogPreview");
+                    dlg.Report.LoadReportDefinition(new StringReader(rdlc)) ;
+                    Microsoft.Reporting.WinForms.ReportDataSource rds = new Microsoft.Reporting.WinForms.ReportDataSource( "TABLE0", dt);
                     
-                    xDialog.Report.DataSources.Add(xRd);
-                    xDialog.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
-                    xDialog.ShowDesktop();
+                    dlg.Report.DataSources.Add(rds);
+                    dlg.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
+                    dlg.ShowDesktop();
                 }
             }
         }
