@@ -94,19 +94,19 @@ namespace DORLADOR.Fi.BmFile
 		{
             #region .Fi.BmFile.BmL.
 
-            string xrPrs = "";
-			xrPrs = ".Fi.BmFile.BmL.";
+            string reportName = "";
+			reportName = ".Fi.BmFile.BmL.";
 			// The report layout is looked up by this key in the report set. If no entry is stored,
 			// the user is told and nothing is queried or shown.
-			DataRowView xvRpt = Runings.ReporterSet.TableBase.DBRead(xrPrs);
-			if (xvRpt == null) {
-				MessageBox.Show("读取（" + xrPrs + "）的报表不存在！");
+			DataRowView drv = Runings.ReporterSet.TableBase.DBRead(reportName);
+			if (drv == null) {
+				MessageBox.Show("读取（" + reportName + "）的报表不存在！");
 				return;
 			}
 			// The DATA column holds a reference that is resolved to the RDLC text. An empty result
 			// stops here, because LoadReportDefinition cannot parse empty input.
-			String xsRdlc = Runings.ReporterSet.TableBase.DBBlobLoadString(xvRpt["DATA"].ToString());
-			if (MemTool.IsEmpty(xsRdlc)) {
+			String rdlc = Runings.ReporterSet.TableBase.DBBlobLoadString(drv["DATA"].ToString());
+			if (MemTool.IsEmpty(rdlc)) {
 				MessageBox.Show("无法加载RDLC报表！");
 				return;
             }
@@ -115,10 +115,10 @@ namespace DORLADOR.Fi.BmFile
 			//条码
 			System.Data.DataTable barDt = table.Copy();
 			barDt.Columns.Add("ZEWM", typeof(String));
-			string smSuId = "";
+			string text = "";
             // The cast to String throws InvalidCastException if the current UUID holds DBNull or a
             // non-string value. The query above tolerates a null UUID, but this line does not.
-            String s = AyCodeTool.createAyCode("DORLADOR", (String)this.FormTab.Current["UUID"], smSuId);
+            String s = AyCodeTool.createAyCode("DORLADOR", (String)this.FormTab.Current["UUID"], text);
             foreach (System.Data.DataRow adr in barDt.Rows) {
 				// Every row gets the same image, because the code string s is built once from the
 				// record's UUID and nothing row-specific goes into it. The bytes are stored as
@@ -134,7 +134,7 @@ namespace DORLADOR.Fi.BmFile
 			frm.Init(false, MenuStrip_Tool_Print_ReporterL, "DialogPreview");
 			// The definition must be loaded before the data source is added and before the display
 			// mode is set.
-			frm.Report.LoadReportDefinition(new StringReader(xsRdlc));
+			frm.Report.LoadReportDefinition(new StringReader(rdlc));
 			ReportDataSource reportDataSource = new ReportDataSource("TABLE0", barDt);
 			frm.Report.DataSources.Add(reportDataSource);
 			frm.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
@@ -200,15 +200,15 @@ namespace DORLADOR.Fi.BmFile
 		{
             #region .Fi.BmFile.MelvoNor.
 
-            string xrPrs = "";
-			xrPrs = ".Fi.BmFile.MelvoNor.";
-			DataRowView xvRpt = Runings.ReporterSet.TableBase.DBRead(xrPrs);
-			if (xvRpt == null) {
-				MessageBox.Show("读取（" + xrPrs + "）的报表不存在！");
+            string reportName = "";
+			reportName = ".Fi.BmFile.MelvoNor.";
+			DataRowView drv = Runings.ReporterSet.TableBase.DBRead(reportName);
+			if (drv == null) {
+				MessageBox.Show("读取（" + reportName + "）的报表不存在！");
 				return;
 			}
-			String xsRdlc = Runings.ReporterSet.TableBase.DBBlobLoadString(xvRpt["DATA"].ToString());
-			if (MemTool.IsEmpty(xsRdlc)) {
+			String rdlc = Runings.ReporterSet.TableBase.DBBlobLoadString(drv["DATA"].ToString());
+			if (MemTool.IsEmpty(rdlc)) {
 				MessageBox.Show("无法加载RDLC报表！");
 				return;
             }
@@ -217,16 +217,16 @@ namespace DORLADOR.Fi.BmFile
 			//条码
 			System.Data.DataTable barDt = table.Copy();
 			barDt.Columns.Add("ZEWM", typeof(String));
-			string smSuId = "";
+			string text = "";
             // The code is built once per print, so all rows share the same QR image.
-            String s = AyCodeTool.createAyCode("DORLADOR", (String)this.FormTab.Current["UUID"], smSuId);
+            String s = AyCodeTool.createAyCode("DORLADOR", (String)this.FormTab.Current["UUID"], text);
             foreach (System.Data.DataRow adr in barDt.Rows) {
 				adr["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(1, 0, s));
             }
 			barDt.TableName = "TABLE0";
 			DialogPreview frm = new DialogPreview();
 			frm.Init(false, MenuStrip_Tool_Print_ReporterM, "DialogPreview");
-			frm.Report.LoadReportDefinition(new StringReader(xsRdlc));
+			frm.Report.LoadReportDefinition(new StringReader(rdlc));
 			ReportDataSource reportDataSource = new ReportDataSource("TABLE0", barDt);
 			frm.Report.DataSources.Add(reportDataSource);
 			frm.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
@@ -290,15 +290,15 @@ namespace DORLADOR.Fi.BmFile
 		{
             #region .Fi.BmFile.BmN.
 
-            string xrPrs = "";
-			xrPrs = ".Fi.BmFile.BmN.";
-			DataRowView xvRpt = Runings.ReporterSet.TableBase.DBRead(xrPrs);
-			if (xvRpt == null) {
-				MessageBox.Show("读取（" + xrPrs + "）的报表不存在！");
+            string reportName = "";
+			reportName = ".Fi.BmFile.BmN.";
+			DataRowView drv = Runings.ReporterSet.TableBase.DBRead(reportName);
+			if (drv == null) {
+				MessageBox.Show("读取（" + reportName + "）的报表不存在！");
 				return;
 			}
-			String xsRdlc = Runings.ReporterSet.TableBase.DBBlobLoadString(xvRpt["DATA"].ToString());
-			if (MemTool.IsEmpty(xsRdlc)) {
+			String rdlc = Runings.ReporterSet.TableBase.DBBlobLoadString(drv["DATA"].ToString());
+			if (MemTool.IsEmpty(rdlc)) {
 				MessageBox.Show("无法加载RDLC报表！");
 				return;
             }
@@ -307,16 +307,16 @@ namespace DORLADOR.Fi.BmFile
 			//条码
 			System.Data.DataTable barDt = table.Copy();
 			barDt.Columns.Add("ZEWM", typeof(String));
-			string smSuId = "";
+			string text = "";
             // The cast throws if the UUID is not a string.
-            String s = AyCodeTool.createAyCode("DORLADOR", (String)this.FormTab.Current["UUID"], smSuId);
+            String s = AyCodeTool.createAyCode("DORLADOR", (String)this.FormTab.Current["UUID"], text);
             foreach (System.Data.DataRow adr in barDt.Rows) {
 				adr["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(1, 0, s));
             }
 			barDt.TableName = "TABLE0";
 			DialogPreview frm = new DialogPreview();
 			frm.Init(false, MenuStrip_Tool_Print_ReporterN, "DialogPreview");
-			frm.Report.LoadReportDefinition(new StringReader(xsRdlc));
+			frm.Report.LoadReportDefinition(new StringReader(rdlc));
 			ReportDataSource reportDataSource = new ReportDataSource("TABLE0", barDt);
 			frm.Report.DataSources.Add(reportDataSource);
 			frm.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
@@ -380,15 +380,15 @@ namespace DORLADOR.Fi.BmFile
 		{
             #region .Fi.BmFile.WelsaLix.
 
-            string xrPrs = "";
-			xrPrs = ".Fi.BmFile.WelsaLix.";
-			DataRowView xvRpt = Runings.ReporterSet.TableBase.DBRead(xrPrs);
-			if (xvRpt == null) {
-				MessageBox.Show("读取（" + xrPrs + "）的报表不存在！");
+            string reportName = "";
+			reportName = ".Fi.BmFile.WelsaLix.";
+			DataRowView drv = Runings.ReporterSet.TableBase.DBRead(reportName);
+			if (drv == null) {
+				MessageBox.Show("读取（" + reportName + "）的报表不存在！");
 				return;
 			}
-			String xsRdlc = Runings.ReporterSet.TableBase.DBBlobLoadString(xvRpt["DATA"].ToString());
-			if (MemTool.IsEmpty(xsRdlc)) {
+			String rdlc = Runings.ReporterSet.TableBase.DBBlobLoadString(drv["DATA"].ToString());
+			if (MemTool.IsEmpty(rdlc)) {
 				MessageBox.Show("无法加载RDLC报表！");
 				return;
             }
@@ -397,8 +397,8 @@ namespace DORLADOR.Fi.BmFile
 			//条码
 			System.Data.DataTable barDt = table.Copy();
 			barDt.Columns.Add("ZEWM", typeof(String));
-			string smSuId = "";
-            String s = AyCodeTool.createAyCode("DORLADOR", (String)this.FormTab.Current["UUID"], smSuId);
+			string text = "";
+            String s = AyCodeTool.createAyCode("DORLADOR", (String)this.FormTab.Current["UUID"], text);
             foreach (System.Data.DataRow adr in barDt.Rows) {
 				adr["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(1, 0, s));
             }
@@ -406,7 +406,7 @@ namespace DORLADOR.Fi.BmFile
 			barDt.TableName = "TABLE0";
 			DialogPreview frm = new DialogPreview();
 			frm.Init(false, MenuStrip_Tool_Print_ReporterO, "DialogPreview");
-			frm.Report.LoadReportDefinition(new StringReader(xsRdlc));
+			frm.Report.LoadReportDefinition(new StringReader(rdlc));
 			ReportDataSource reportDataSource = new ReportDataSource("TABLE0", barDt);
 			frm.Report.DataSources.Add(reportDataSource);
 			frm.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
@@ -470,15 +470,15 @@ namespace DORLADOR.Fi.BmFile
 		{
             #region .Fi.BmFile.BmP.
 
-            string xrPrs = "";
-			xrPrs = ".Fi.BmFile.BmP.";
-			DataRowView xvRpt = Runings.ReporterSet.TableBase.DBRead(xrPrs);
-			if (xvRpt == null) {
-				MessageBox.Show("读取（" + xrPrs + "）的报表不存在！");
+            string reportName = "";
+			reportName = ".Fi.BmFile.BmP.";
+			DataRowView drv = Runings.ReporterSet.TableBase.DBRead(reportName);
+			if (drv == null) {
+				MessageBox.Show("读取（" + reportName + "）的报表不存在！");
 				return;
 			}
-			String xsRdlc = Runings.ReporterSet.TableBase.DBBlobLoadString(xvRpt["DATA"].ToString());
-			if (MemTool.IsEmpty(xsRdlc)) {
+			String rdlc = Runings.ReporterSet.TableBase.DBBlobLoadString(drv["DATA"].ToString());
+			if (MemTool.IsEmpty(rdlc)) {
 				MessageBox.Show("无法加载RDLC报表！");
 				return;
             }
@@ -487,8 +487,8 @@ namespace DORLADOR.Fi.BmFile
 			//条码
 			System.Data.DataTable barDt = table.Copy();
 			barDt.Columns.Add("ZEWM", typeof(String));
-			string smSuId = "";
-            String s = AyCodeTool.createAyCode("DORLADOR", (String)this.FormTab.Current["UUID"], smSuId);
+			string text = "";
+            String s = AyCodeTool.createAyCode("DORLADOR", (String)this.FormTab.Current["UUID"], text);
             foreach (System.Data.DataRow adr in barDt.Rows) {
 				adr["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(1, 0, s));
             }
@@ -496,7 +496,7 @@ namespace DORLADOR.Fi.BmFile
 			barDt.TableName = "TABLE0";
 			DialogPreview frm = new DialogPreview();
 			frm.Init(false, MenuStrip_Tool_Print_ReporterP, "DialogPreview");
-			frm.Report.LoadReportDefinition(new StringReader(xsRdlc));
+			frm.Report.LoadReportDefinition(new StringReader(rdlc));
 			ReportDataSource reportDataSource = new ReportDataSource("TABLE0", barDt);
 			frm.Report.DataSources.Add(reportDataSource);
 			frm.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
