@@ -99,18 +99,18 @@ namespace DORLADOR.Fi.BmFile
 
         public virtual void Tool_Print_ReporterP()
         {
-            string fxmc = "";
-            fxmc = ".Fi.BmFile.BmP.";
+            string reportName = "";
+            reportName = ".Fi.BmFile.BmP.";
             // The stored layout is found by this dotted key, one per form. A missing entry stops
             // the print with a message instead of throwing.
-            DataRowView xr0 = Runings.ReporterSet.TableBase.DBRead(fxmc);
-            if (xr0 == null)
+            DataRowView drv = Runings.ReporterSet.TableBase.DBRead(reportName);
+            if (drv == null)
             {
-                MessageBox.Show("读取（" + fxmc + "）的报表不存在！");
+                MessageBox.Show("读取（" + reportName + "）的报表不存在！");
                 return;
             }
             // The DATA column holds a reference to the stored blob, not the layout XML itself.
-            string xmlRDLC = Runings.ReporterSet.TableBase.DBBlobLoadString(xr0["DATA"].ToString());
+            string xmlRDLC = Runings.ReporterSet.TableBase.DBBlobLoadString(drv["DATA"].ToString());
             // A blob that exists but is empty stops here, before any database query runs.
             if (MemTool.IsEmpty(xmlRDLC))
             {
@@ -120,37 +120,37 @@ namespace DORLADOR.Fi.BmFile
             // The current plan's UUID goes into the filter as a quoted literal, with each single
             // quote doubled so the value stays one literal (O'Neil becomes 'O''Neil'). Rows come
             // back ordered by SN, which fixes the print order.
-            DataTable ysTable = Runings.DefaultDB.DBSqlQuery("*", "BmPBase", $"HOST='{Convert.ToString(FormTab.Current["UUID"]).Replace("'", "''")}'", null, null, "SN");
+            DataTable dt = Runings.DefaultDB.DBSqlQuery("*", "BmPBase", $"HOST='{Convert.ToString(FormTab.Current["UUID"]).Replace("'", "''")}'", null, null, "SN");
             // Stamps go on a copy, so adding the ZEWM column never changes the table the query
             // returned.
-            DataTable dtd = ysTable.Copy();
+            DataTable dtNew = dt.Copy();
             // 电子密文
-            dtd.Columns.Add("ZEWM", typeof(string));
-            string zkzt = "";
+            dtNew.Columns.Add("ZEWM", typeof(string));
+            string text = "";
             // This code is computed once per print from the plan UUID, so every row gets the same
             // stamp. The cast needs UUID to hold a string; any other value throws here, and the
             // click wrapper logs it.
-            string zzm = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], zkzt);
-            foreach (DataRow dri in dtd.Rows)
+            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
+            foreach (DataRow dri in dtNew.Rows)
             {
                 // The code is turned into bytes and then Base64 text, so the layout can read it
                 // from a plain string column. With zero plan rows nothing is stamped and the
                 // preview still opens, just empty.
-                dri["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, zzm));
+                dri["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
             }
             // The table name and the data source name below must both match the dataset name
             // inside the stored layout, or the report finds no data.
-            dtd.TableName = "TABLE0";
-            DialogPreview ff = new DialogPreview();
+            dtNew.TableName = "TABLE0";
+            DialogPreview dlg = new DialogPreview();
             // The preview is initialised with this menu item as its owner component.
-            ff.Init(false, MenuStrip_Tool_Print_ReporterP, "DialogPreview");
-            ff.Report.LoadReportDefinition(new StringReader(xmlRDLC));
-            ReportDataSource dt = new ReportDataSource("TABLE0", dtd);
-            ff.Report.DataSources.Add(dt);
+            dlg.Init(false, MenuStrip_Tool_Print_ReporterP, "DialogPreview");
+            dlg.Report.LoadReportDefinition(new StringReader(xmlRDLC));
+            ReportDataSource rds = new ReportDataSource("TABLE0", dtNew);
+            dlg.Report.DataSources.Add(rds);
             // Print layout shows page breaks exactly as they will print, not the flowing
             // interactive view.
-            ff.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
-            ff.ShowDesktop();
+            dlg.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
+            dlg.ShowDesktop();
         }
 
         // ------------------------------------
@@ -239,15 +239,15 @@ namespace DORLADOR.Fi.BmFile
 
         public virtual void Tool_Print_ReporterQ()
         {
-            string fxmc = "";
-            fxmc = ".Fi.BmFile.BmQ.";
-            DataRowView xr0 = Runings.ReporterSet.TableBase.DBRead(fxmc);
-            if (xr0 == null)
+            string reportName = "";
+            reportName = ".Fi.BmFile.BmQ.";
+            DataRowView drv = Runings.ReporterSet.TableBase.DBRead(reportName);
+            if (drv == null)
             {
-                MessageBox.Show("读取（" + fxmc + "）的报表不存在！");
+                MessageBox.Show("读取（" + reportName + "）的报表不存在！");
                 return;
             }
-            string xmlRDLC = Runings.ReporterSet.TableBase.DBBlobLoadString(xr0["DATA"].ToString());
+            string xmlRDLC = Runings.ReporterSet.TableBase.DBBlobLoadString(drv["DATA"].ToString());
             if (MemTool.IsEmpty(xmlRDLC))
             {
                 MessageBox.Show("无法加载RDLC报表！");
@@ -255,24 +255,24 @@ namespace DORLADOR.Fi.BmFile
             }
             // Same flow as P, against BmQBase. Only the layout key, source table and owner item
             // differ.
-            DataTable ysTable = Runings.DefaultDB.DBSqlQuery("*", "BmQBase", $"HOST='{Convert.ToString(FormTab.Current["UUID"]).Replace("'", "''")}'", null, null, "SN");
-            DataTable dtd = ysTable.Copy();
+            DataTable dt = Runings.DefaultDB.DBSqlQuery("*", "BmQBase", $"HOST='{Convert.ToString(FormTab.Current["UUID"]).Replace("'", "''")}'", null, null, "SN");
+            DataTable dtNew = dt.Copy();
             // 电子密文
-            dtd.Columns.Add("ZEWM", typeof(string));
-            string zkzt = "";
-            string zzm = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], zkzt);
-            foreach (DataRow dri in dtd.Rows)
+            dtNew.Columns.Add("ZEWM", typeof(string));
+            string text = "";
+            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
+            foreach (DataRow dri in dtNew.Rows)
             {
-                dri["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, zzm));
+                dri["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
             }
-            dtd.TableName = "TABLE0";
-            DialogPreview ff = new DialogPreview();
-            ff.Init(false, MenuStrip_Tool_Print_ReporterQ, "DialogPreview");
-            ff.Report.LoadReportDefinition(new StringReader(xmlRDLC));
-            ReportDataSource dt = new ReportDataSource("TABLE0", dtd);
-            ff.Report.DataSources.Add(dt);
-            ff.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
-            ff.ShowDesktop();
+            dtNew.TableName = "TABLE0";
+            DialogPreview dlg = new DialogPreview();
+            dlg.Init(false, MenuStrip_Tool_Print_ReporterQ, "DialogPreview");
+            dlg.Report.LoadReportDefinition(new StringReader(xmlRDLC));
+            ReportDataSource rds = new ReportDataSource("TABLE0", dtNew);
+            dlg.Report.DataSources.Add(rds);
+            dlg.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
+            dlg.ShowDesktop();
         }
 
         // ------------------------------------
@@ -359,39 +359,39 @@ namespace DORLADOR.Fi.BmFile
 
         public virtual void Tool_Print_ReporterR()
         {
-            string fxmc = "";
-            fxmc = ".Fi.BmFile.BmR.";
-            DataRowView xr0 = Runings.ReporterSet.TableBase.DBRead(fxmc);
-            if (xr0 == null)
+            string reportName = "";
+            reportName = ".Fi.BmFile.BmR.";
+            DataRowView drv = Runings.ReporterSet.TableBase.DBRead(reportName);
+            if (drv == null)
             {
-                MessageBox.Show("读取（" + fxmc + "）的报表不存在！");
+                MessageBox.Show("读取（" + reportName + "）的报表不存在！");
                 return;
             }
-            string xmlRDLC = Runings.ReporterSet.TableBase.DBBlobLoadString(xr0["DATA"].ToString());
+            string xmlRDLC = Runings.ReporterSet.TableBase.DBBlobLoadString(drv["DATA"].ToString());
             if (MemTool.IsEmpty(xmlRDLC))
             {
                 MessageBox.Show("无法加载RDLC报表！");
                 return;
             }
             // Same flow as P, against BmRBase.
-            DataTable ysTable = Runings.DefaultDB.DBSqlQuery("*", "BmRBase", $"HOST='{Convert.ToString(FormTab.Current["UUID"]).Replace("'", "''")}'", null, null, "SN");
-            DataTable dtd = ysTable.Copy();
+            DataTable dt = Runings.DefaultDB.DBSqlQuery("*", "BmRBase", $"HOST='{Convert.ToString(FormTab.Current["UUID"]).Replace("'", "''")}'", null, null, "SN");
+            DataTable dtNew = dt.Copy();
             // 电子密文
-            dtd.Columns.Add("ZEWM", typeof(string));
-            string zkzt = "";
-            string zzm = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], zkzt);
-            foreach (DataRow dri in dtd.Rows)
+            dtNew.Columns.Add("ZEWM", typeof(string));
+            string text = "";
+            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
+            foreach (DataRow dri in dtNew.Rows)
             {
-                dri["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, zzm));
+                dri["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
             }
-            dtd.TableName = "TABLE0";
-            DialogPreview ff = new DialogPreview();
-            ff.Init(false, MenuStrip_Tool_Print_ReporterR, "DialogPreview");
-            ff.Report.LoadReportDefinition(new StringReader(xmlRDLC));
-            ReportDataSource dt = new ReportDataSource("TABLE0", dtd);
-            ff.Report.DataSources.Add(dt);
-            ff.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
-            ff.ShowDesktop();
+            dtNew.TableName = "TABLE0";
+            DialogPreview dlg = new DialogPreview();
+            dlg.Init(false, MenuStrip_Tool_Print_ReporterR, "DialogPreview");
+            dlg.Report.LoadReportDefinition(new StringReader(xmlRDLC));
+            ReportDataSource rds = new ReportDataSource("TABLE0", dtNew);
+            dlg.Report.DataSources.Add(rds);
+            dlg.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
+            dlg.ShowDesktop();
         }
 
         // ------------------------------------
@@ -478,39 +478,39 @@ namespace DORLADOR.Fi.BmFile
 
         public virtual void Tool_Print_ReporterS()
         {
-            string fxmc = "";
-            fxmc = ".Fi.BmFile.BmS.";
-            DataRowView xr0 = Runings.ReporterSet.TableBase.DBRead(fxmc);
-            if (xr0 == null)
+            string reportName = "";
+            reportName = ".Fi.BmFile.BmS.";
+            DataRowView drv = Runings.ReporterSet.TableBase.DBRead(reportName);
+            if (drv == null)
             {
-                MessageBox.Show("读取（" + fxmc + "）的报表不存在！");
+                MessageBox.Show("读取（" + reportName + "）的报表不存在！");
                 return;
             }
-            string xmlRDLC = Runings.ReporterSet.TableBase.DBBlobLoadString(xr0["DATA"].ToString());
+            string xmlRDLC = Runings.ReporterSet.TableBase.DBBlobLoadString(drv["DATA"].ToString());
             if (MemTool.IsEmpty(xmlRDLC))
             {
                 MessageBox.Show("无法加载RDLC报表！");
                 return;
             }
             // Same flow as P, against BmSBase.
-            DataTable ysTable = Runings.DefaultDB.DBSqlQuery("*", "BmSBase", $"HOST='{Convert.ToString(FormTab.Current["UUID"]).Replace("'", "''")}'", null, null, "SN");
-            DataTable dtd = ysTable.Copy();
+            DataTable dt = Runings.DefaultDB.DBSqlQuery("*", "BmSBase", $"HOST='{Convert.ToString(FormTab.Current["UUID"]).Replace("'", "''")}'", null, null, "SN");
+            DataTable dtNew = dt.Copy();
             // 电子密文
-            dtd.Columns.Add("ZEWM", typeof(string));
-            string zkzt = "";
-            string zzm = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], zkzt);
-            foreach (DataRow dri in dtd.Rows)
+            dtNew.Columns.Add("ZEWM", typeof(string));
+            string text = "";
+            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
+            foreach (DataRow dri in dtNew.Rows)
             {
-                dri["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, zzm));
+                dri["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
             }
-            dtd.TableName = "TABLE0";
-            DialogPreview ff = new DialogPreview();
-            ff.Init(false, MenuStrip_Tool_Print_ReporterS, "DialogPreview");
-            ff.Report.LoadReportDefinition(new StringReader(xmlRDLC));
-            ReportDataSource dt = new ReportDataSource("TABLE0", dtd);
-            ff.Report.DataSources.Add(dt);
-            ff.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
-            ff.ShowDesktop();
+            dtNew.TableName = "TABLE0";
+            DialogPreview dlg = new DialogPreview();
+            dlg.Init(false, MenuStrip_Tool_Print_ReporterS, "DialogPreview");
+            dlg.Report.LoadReportDefinition(new StringReader(xmlRDLC));
+            ReportDataSource rds = new ReportDataSource("TABLE0", dtNew);
+            dlg.Report.DataSources.Add(rds);
+            dlg.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
+            dlg.ShowDesktop();
         }
 
         // ------------------------------------
@@ -663,39 +663,39 @@ namespace DORLADOR.Fi.BmFile
 
         public virtual void Tool_Print_ReporterU()
         {
-            string fxmc = "";
-            fxmc = ".Fi.BmFile.BmU.";
-            DataRowView xr0 = Runings.ReporterSet.TableBase.DBRead(fxmc);
-            if (xr0 == null)
+            string reportName = "";
+            reportName = ".Fi.BmFile.BmU.";
+            DataRowView drv = Runings.ReporterSet.TableBase.DBRead(reportName);
+            if (drv == null)
             {
-                MessageBox.Show("读取（" + fxmc + "）的报表不存在！");
+                MessageBox.Show("读取（" + reportName + "）的报表不存在！");
                 return;
             }
-            string xmlRDLC = Runings.ReporterSet.TableBase.DBBlobLoadString(xr0["DATA"].ToString());
+            string xmlRDLC = Runings.ReporterSet.TableBase.DBBlobLoadString(drv["DATA"].ToString());
             if (MemTool.IsEmpty(xmlRDLC))
             {
                 MessageBox.Show("无法加载RDLC报表！");
                 return;
             }
             // Same flow as P, against BmUBase.
-            DataTable ysTable = Runings.DefaultDB.DBSqlQuery("*", "BmUBase", $"HOST='{Convert.ToString(FormTab.Current["UUID"]).Replace("'", "''")}'", null, null, "SN");
-            DataTable dtd = ysTable.Copy();
+            DataTable dt = Runings.DefaultDB.DBSqlQuery("*", "BmUBase", $"HOST='{Convert.ToString(FormTab.Current["UUID"]).Replace("'", "''")}'", null, null, "SN");
+            DataTable dtNew = dt.Copy();
             // 电子密文
-            dtd.Columns.Add("ZEWM", typeof(string));
-            string zkzt = "";
-            string zzm = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], zkzt);
-            foreach (DataRow dri in dtd.Rows)
+            dtNew.Columns.Add("ZEWM", typeof(string));
+            string text = "";
+            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
+            foreach (DataRow dri in dtNew.Rows)
             {
-                dri["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, zzm));
+                dri["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
             }
-            dtd.TableName = "TABLE0";
-            DialogPreview ff = new DialogPreview();
-            ff.Init(false, MenuStrip_Tool_Print_ReporterU, "DialogPreview");
-            ff.Report.LoadReportDefinition(new StringReader(xmlRDLC));
-            ReportDataSource dt = new ReportDataSource("TABLE0", dtd);
-            ff.Report.DataSources.Add(dt);
-            ff.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
-            ff.ShowDesktop();
+            dtNew.TableName = "TABLE0";
+            DialogPreview dlg = new DialogPreview();
+            dlg.Init(false, MenuStrip_Tool_Print_ReporterU, "DialogPreview");
+            dlg.Report.LoadReportDefinition(new StringReader(xmlRDLC));
+            ReportDataSource rds = new ReportDataSource("TABLE0", dtNew);
+            dlg.Report.DataSources.Add(rds);
+            dlg.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
+            dlg.ShowDesktop();
         }
 
         // ------------------------------------
