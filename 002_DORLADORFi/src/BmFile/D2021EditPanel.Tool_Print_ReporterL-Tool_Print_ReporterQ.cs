@@ -59,22 +59,22 @@ namespace DORLADOR.Fi.BmFile
 
         public virtual void Tool_Print_ReporterL()
         {
-            string tName = "";
-            tName = ".Fi.BmFile.BmL.";
-            DataRowView tRow = Runings.ReporterSet.TableBase.DBRead(tName);
+            string reportName = "";
+            reportName = ".Fi.BmFile.BmL.";
+            DataRowView drv = Runings.ReporterSet.TableBase.DBRead(reportName);
             // No stored layout under this key means there is nothing to render. The user is told
             // and no query runs.
-            if (tRow == null)
+            if (drv == null)
             {
-                MessageBox.Show("读取（" + tName + "）的报表不存在！");
+                MessageBox.Show("读取（" + reportName + "）的报表不存在！");
                 return;
             }
             // The DATA column holds a reference that is resolved to the RDLC text, not the RDLC
             // itself.
-            string tRDL = Runings.ReporterSet.TableBase.DBBlobLoadString(tRow["DATA"].ToString());
+            string rdlc = Runings.ReporterSet.TableBase.DBBlobLoadString(drv["DATA"].ToString());
             // An empty layout would fail in LoadReportDefinition, so it is rejected here with a
             // message.
-            if (MemTool.IsEmpty(tRDL))
+            if (MemTool.IsEmpty(rdlc))
             {
                 MessageBox.Show("无法加载RDLC报表！");
                 return;
@@ -83,33 +83,33 @@ namespace DORLADOR.Fi.BmFile
             // by SN, so they print in that order. Single quotes in the UUID are doubled so the
             // value stays inside the SQL string literal. A null UUID becomes an empty string here
             // and matches only rows with an empty HOST.
-            DataTable tDT = Runings.DefaultDB.DBSqlQuery("*", "BmLBase", "HOST='" + Convert.ToString(FormTab.Current["UUID"]).Replace("'", "''") + "'", null, null, "SN", 0, 0);
+            DataTable dt = Runings.DefaultDB.DBSqlQuery("*", "BmLBase", "HOST='" + Convert.ToString(FormTab.Current["UUID"]).Replace("'", "''") + "'", null, null, "SN", 0, 0);
             // The copy carries the schema and the rows, so adding the ZEWM column below leaves the
             // queried table unchanged.
-            DataTable refDT = tDT.Copy();
-            refDT.Columns.Add("ZEWM", typeof(string));
-            string itemTag = "";
+            DataTable dtNew = dt.Copy();
+            dtNew.Columns.Add("ZEWM", typeof(string));
+            string text = "";
             // The code depends only on the fixed prefix, the record UUID and an empty tag, so it
             // is built once rather than per row. The direct cast throws if the UUID is DBNull or
             // not a string. The click handler catches and logs that, and no preview opens.
-            string pAuth = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], itemTag);
-            foreach (DataRow tR in refDT.Rows)
+            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
+            foreach (DataRow tR in dtNew.Rows)
             {
                 // Every row carries the same Base64 text, so the layout can read it from any row.
                 // If the query returns no rows, the report receives no code at all.
-                tR["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, pAuth));
+                tR["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
             }
             // The table name must match the dataset name inside the stored RDLC. A mismatch leaves
             // the report without data.
-            refDT.TableName = "TABLE0";
+            dtNew.TableName = "TABLE0";
             var dialog = new DialogPreview();
             dialog.Init(false, MenuStrip_Tool_Print_ReporterL, "DialogPreview");
             // The definition is loaded before the data source is added, so the viewer binds TABLE0
             // against this layout.
-            dialog.Report.LoadReportDefinition(new StringReader(tRDL));
+            dialog.Report.LoadReportDefinition(new StringReader(rdlc));
             // The data source name must also be TABLE0, the same as the dataset in the definition.
-            ReportDataSource refRDS = new ReportDataSource("TABLE0", refDT);
-            dialog.Report.DataSources.Add(refRDS);
+            ReportDataSource rds = new ReportDataSource("TABLE0", dtNew);
+            dialog.Report.DataSources.Add(rds);
             // The viewer opens in print layout, so the preview shows pages as they will print.
             dialog.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
             dialog.ShowDesktop();
@@ -195,39 +195,39 @@ namespace DORLADOR.Fi.BmFile
         }
         public virtual void Tool_Print_ReporterM()
         {
-            string tName = "";
-            tName = ".Fi.BmFile.MelvoNor.";
-            DataRowView tRow = Runings.ReporterSet.TableBase.DBRead(tName);
-            if (tRow == null)
+            string reportName = "";
+            reportName = ".Fi.BmFile.MelvoNor.";
+            DataRowView drv = Runings.ReporterSet.TableBase.DBRead(reportName);
+            if (drv == null)
             {
-                MessageBox.Show("读取（" + tName + "）的报表不存在！");
+                MessageBox.Show("读取（" + reportName + "）的报表不存在！");
                 return;
             }
-            string tRDL = Runings.ReporterSet.TableBase.DBBlobLoadString(tRow["DATA"].ToString());
-            if (MemTool.IsEmpty(tRDL))
+            string rdlc = Runings.ReporterSet.TableBase.DBBlobLoadString(drv["DATA"].ToString());
+            if (MemTool.IsEmpty(rdlc))
             {
                 MessageBox.Show("无法加载RDLC报表！");
                 return;
             }
             // The same pattern as L applies here, reading MelvoNorBase rows for the current record,
             // sorted by SN.
-            DataTable tDT = Runings.DefaultDB.DBSqlQuery("*", "MelvoNorBase", "HOST='" + Convert.ToString(FormTab.Current["UUID"]).Replace("'", "''") + "'", null, null, "SN", 0, 0);
-            DataTable refDT = tDT.Copy();
-            refDT.Columns.Add("ZEWM", typeof(string));
-            string itemTag = "";
+            DataTable dt = Runings.DefaultDB.DBSqlQuery("*", "MelvoNorBase", "HOST='" + Convert.ToString(FormTab.Current["UUID"]).Replace("'", "''") + "'", null, null, "SN", 0, 0);
+            DataTable dtNew = dt.Copy();
+            dtNew.Columns.Add("ZEWM", typeof(string));
+            string text = "";
             // A non-string UUID throws here and is logged by the click handler.
-            string pAuth = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], itemTag);
-            foreach (DataRow tR in refDT.Rows)
+            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
+            foreach (DataRow tR in dtNew.Rows)
             {
-                tR["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, pAuth));
+                tR["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
             }
             // This must match the dataset name in the .Fi.BmFile.MelvoNor. layout.
-            refDT.TableName = "TABLE0";
+            dtNew.TableName = "TABLE0";
             var dialog = new DialogPreview();
             dialog.Init(false, MenuStrip_Tool_Print_ReporterM, "DialogPreview");
-            dialog.Report.LoadReportDefinition(new StringReader(tRDL));
-            ReportDataSource refRDS = new ReportDataSource("TABLE0", refDT);
-            dialog.Report.DataSources.Add(refRDS);
+            dialog.Report.LoadReportDefinition(new StringReader(rdlc));
+            ReportDataSource rds = new ReportDataSource("TABLE0", dtNew);
+            dialog.Report.DataSources.Add(rds);
             dialog.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
             dialog.ShowDesktop();
         }
@@ -302,37 +302,37 @@ namespace DORLADOR.Fi.BmFile
 
         public virtual void Tool_Print_ReporterN()
         {
-            string tName = "";
-            tName = ".Fi.BmFile.BmN.";
-            DataRowView tRow = Runings.ReporterSet.TableBase.DBRead(tName);
-            if (tRow == null)
+            string reportName = "";
+            reportName = ".Fi.BmFile.BmN.";
+            DataRowView drv = Runings.ReporterSet.TableBase.DBRead(reportName);
+            if (drv == null)
             {
-                MessageBox.Show("读取（" + tName + "）的报表不存在！");
+                MessageBox.Show("读取（" + reportName + "）的报表不存在！");
                 return;
             }
-            string tRDL = Runings.ReporterSet.TableBase.DBBlobLoadString(tRow["DATA"].ToString());
-            if (MemTool.IsEmpty(tRDL))
+            string rdlc = Runings.ReporterSet.TableBase.DBBlobLoadString(drv["DATA"].ToString());
+            if (MemTool.IsEmpty(rdlc))
             {
                 MessageBox.Show("无法加载RDLC报表！");
                 return;
             }
             // Reads BmNBase rows for the current record, with quotes doubled and sorted by SN.
-            DataTable tDT = Runings.DefaultDB.DBSqlQuery("*", "BmNBase", "HOST='" + Convert.ToString(FormTab.Current["UUID"]).Replace("'", "''") + "'", null, null, "SN", 0, 0);
-            DataTable refDT = tDT.Copy();
-            refDT.Columns.Add("ZEWM", typeof(string));
-            string itemTag = "";
-            string pAuth = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], itemTag);
-            foreach (DataRow tR in refDT.Rows)
+            DataTable dt = Runings.DefaultDB.DBSqlQuery("*", "BmNBase", "HOST='" + Convert.ToString(FormTab.Current["UUID"]).Replace("'", "''") + "'", null, null, "SN", 0, 0);
+            DataTable dtNew = dt.Copy();
+            dtNew.Columns.Add("ZEWM", typeof(string));
+            string text = "";
+            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
+            foreach (DataRow tR in dtNew.Rows)
             {
-                tR["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, pAuth));
+                tR["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
             }
             // Must match the dataset name in the .Fi.BmFile.BmN. layout.
-            refDT.TableName = "TABLE0";
+            dtNew.TableName = "TABLE0";
             var dialog = new DialogPreview();
             dialog.Init(false, MenuStrip_Tool_Print_ReporterN, "DialogPreview");
-            dialog.Report.LoadReportDefinition(new StringReader(tRDL));
-            ReportDataSource refRDS = new ReportDataSource("TABLE0", refDT);
-            dialog.Report.DataSources.Add(refRDS);
+            dialog.Report.LoadReportDefinition(new StringReader(rdlc));
+            ReportDataSource rds = new ReportDataSource("TABLE0", dtNew);
+            dialog.Report.DataSources.Add(rds);
             dialog.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
             dialog.ShowDesktop();
         }
@@ -405,37 +405,37 @@ namespace DORLADOR.Fi.BmFile
 
         public virtual void Tool_Print_ReporterO()
         {
-            string tName = "";
-            tName = ".Fi.BmFile.WelsaLix.";
-            DataRowView tRow = Runings.ReporterSet.TableBase.DBRead(tName);
-            if (tRow == null)
+            string reportName = "";
+            reportName = ".Fi.BmFile.WelsaLix.";
+            DataRowView drv = Runings.ReporterSet.TableBase.DBRead(reportName);
+            if (drv == null)
             {
-                MessageBox.Show("读取（" + tName + "）的报表不存在！");
+                MessageBox.Show("读取（" + reportName + "）的报表不存在！");
                 return;
             }
-            string tRDL = Runings.ReporterSet.TableBase.DBBlobLoadString(tRow["DATA"].ToString());
-            if (MemTool.IsEmpty(tRDL))
+            string rdlc = Runings.ReporterSet.TableBase.DBBlobLoadString(drv["DATA"].ToString());
+            if (MemTool.IsEmpty(rdlc))
             {
                 MessageBox.Show("无法加载RDLC报表！");
                 return;
             }
             // Reads WelsaLixBase rows for the current record, sorted by SN.
-            DataTable tDT = Runings.DefaultDB.DBSqlQuery("*", "WelsaLixBase", "HOST='" + Convert.ToString(FormTab.Current["UUID"]).Replace("'", "''") + "'", null, null, "SN", 0, 0);
-            DataTable refDT = tDT.Copy();
-            refDT.Columns.Add("ZEWM", typeof(string));
-            string itemTag = "";
-            string pAuth = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], itemTag);
-            foreach (DataRow tR in refDT.Rows)
+            DataTable dt = Runings.DefaultDB.DBSqlQuery("*", "WelsaLixBase", "HOST='" + Convert.ToString(FormTab.Current["UUID"]).Replace("'", "''") + "'", null, null, "SN", 0, 0);
+            DataTable dtNew = dt.Copy();
+            dtNew.Columns.Add("ZEWM", typeof(string));
+            string text = "";
+            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
+            foreach (DataRow tR in dtNew.Rows)
             {
-                tR["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, pAuth));
+                tR["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
             }
             // Must match the dataset name in the .Fi.BmFile.WelsaLix. layout.
-            refDT.TableName = "TABLE0";
+            dtNew.TableName = "TABLE0";
             var dialog = new DialogPreview();
             dialog.Init(false, MenuStrip_Tool_Print_ReporterO, "DialogPreview");
-            dialog.Report.LoadReportDefinition(new StringReader(tRDL));
-            ReportDataSource refRDS = new ReportDataSource("TABLE0", refDT);
-            dialog.Report.DataSources.Add(refRDS);
+            dialog.Report.LoadReportDefinition(new StringReader(rdlc));
+            ReportDataSource rds = new ReportDataSource("TABLE0", dtNew);
+            dialog.Report.DataSources.Add(rds);
             dialog.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
             dialog.ShowDesktop();
         }
@@ -508,37 +508,37 @@ namespace DORLADOR.Fi.BmFile
 
         public virtual void Tool_Print_ReporterP()
         {
-            string tName = "";
-            tName = ".Fi.BmFile.BmP.";
-            DataRowView tRow = Runings.ReporterSet.TableBase.DBRead(tName);
-            if (tRow == null)
+            string reportName = "";
+            reportName = ".Fi.BmFile.BmP.";
+            DataRowView drv = Runings.ReporterSet.TableBase.DBRead(reportName);
+            if (drv == null)
             {
-                MessageBox.Show("读取（" + tName + "）的报表不存在！");
+                MessageBox.Show("读取（" + reportName + "）的报表不存在！");
                 return;
             }
-            string tRDL = Runings.ReporterSet.TableBase.DBBlobLoadString(tRow["DATA"].ToString());
-            if (MemTool.IsEmpty(tRDL))
+            string rdlc = Runings.ReporterSet.TableBase.DBBlobLoadString(drv["DATA"].ToString());
+            if (MemTool.IsEmpty(rdlc))
             {
                 MessageBox.Show("无法加载RDLC报表！");
                 return;
             }
             // Reads BmPBase rows for the current record, sorted by SN.
-            DataTable tDT = Runings.DefaultDB.DBSqlQuery("*", "BmPBase", "HOST='" + Convert.ToString(FormTab.Current["UUID"]).Replace("'", "''") + "'", null, null, "SN", 0, 0);
-            DataTable refDT = tDT.Copy();
-            refDT.Columns.Add("ZEWM", typeof(string));
-            string itemTag = "";
-            string pAuth = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], itemTag);
-            foreach (DataRow tR in refDT.Rows)
+            DataTable dt = Runings.DefaultDB.DBSqlQuery("*", "BmPBase", "HOST='" + Convert.ToString(FormTab.Current["UUID"]).Replace("'", "''") + "'", null, null, "SN", 0, 0);
+            DataTable dtNew = dt.Copy();
+            dtNew.Columns.Add("ZEWM", typeof(string));
+            string text = "";
+            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
+            foreach (DataRow tR in dtNew.Rows)
             {
-                tR["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, pAuth));
+                tR["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
             }
             // Must match the dataset name in the .Fi.BmFile.BmP. layout.
-            refDT.TableName = "TABLE0";
+            dtNew.TableName = "TABLE0";
             var dialog = new DialogPreview();
             dialog.Init(false, MenuStrip_Tool_Print_ReporterP, "DialogPreview");
-            dialog.Report.LoadReportDefinition(new StringReader(tRDL));
-            ReportDataSource refRDS = new ReportDataSource("TABLE0", refDT);
-            dialog.Report.DataSources.Add(refRDS);
+            dialog.Report.LoadReportDefinition(new StringReader(rdlc));
+            ReportDataSource rds = new ReportDataSource("TABLE0", dtNew);
+            dialog.Report.DataSources.Add(rds);
             dialog.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
             dialog.ShowDesktop();
         }
