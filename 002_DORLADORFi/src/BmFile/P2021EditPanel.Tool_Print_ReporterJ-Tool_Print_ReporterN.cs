@@ -111,57 +111,57 @@ namespace DORLADOR.Fi.BmFile
         /// </summary>
         public virtual void Tool_Print_ReporterJ()
         {
-            string vUnid = "";
-            vUnid = ".Fi.BmFile." + "JalbeRex" + ".";
+            string reportName = "";
+            reportName = ".Fi.BmFile." + "JalbeRex" + ".";
             // A null row means no layout is stored under this key. The user is told which key was
             // looked up, and nothing is queried.
-            DataRowView vCa = Runings.ReporterSet.TableBase.DBRead(vUnid);
-            if (vCa == null)
+            DataRowView drv = Runings.ReporterSet.TableBase.DBRead(reportName);
+            if (drv == null)
             {
-                MessageBox.Show("读取（" + vUnid + "）的报表不存在！");
+                MessageBox.Show("读取（" + reportName + "）的报表不存在！");
                 return;
             }
             // The DATA column holds a reference that DBBlobLoadString resolves into the RDLC text.
             // An empty result falls through to the "cannot load" message instead of opening an
             // empty preview.
-            string vRlBoGin = Runings.ReporterSet.TableBase.DBBlobLoadString(vCa["DATA"].ToString());
-            if (MemTool.IsEmpty(vRlBoGin) == false)
+            string rdlc = Runings.ReporterSet.TableBase.DBBlobLoadString(drv["DATA"].ToString());
+            if (MemTool.IsEmpty(rdlc) == false)
             {
                 // Only rows whose HOST equals the current record's UUID are selected, sorted by
                 // SN. Single quotes are doubled so the UUID stays inside the string literal.
-                System.Data.DataTable vDataTableTop= Runings.DefaultDB.DBSqlQuery("*", "JalbeRexBase", "HOST='" + this.FormTab.Current["UUID"]?.ToString()?.Replace("'", "''") + "'", null, null, "SN", 0, 0);
+                System.Data.DataTable dt= Runings.DefaultDB.DBSqlQuery("*", "JalbeRexBase", "HOST='" + this.FormTab.Current["UUID"]?.ToString()?.Replace("'", "''") + "'", null, null, "SN", 0, 0);
                 // The copy lets the extra ZEWM column be added without changing the table the
                 // query returned.
-                DataTable dataTable = vDataTableTop.Copy();
+                DataTable dataTable = dt.Copy();
                 dataTable.Columns.Add("ZEWM", typeof(string));
-                string vCodeText = "";
+                string text = "";
                 string id= (string)this.FormTab.Current["UUID"];
                 // The code depends only on the record's UUID, so it is built once and every row
                 // receives the same value.
-                var vCodeStr = AyCodeTool.createAyCode("DORLADOR", id, vCodeText);
+                var ayCode = AyCodeTool.createAyCode("DORLADOR", id, text);
                 // With no matching rows the loop does nothing, and the preview still opens with an
                 // empty data set.
                 foreach (System.Data.DataRow row in dataTable.Rows)
                 {
                     // The report reads ZEWM as Base64 text, so the code image bytes are encoded
                     // here rather than passed as a byte array.
-                    row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, vCodeStr));
+                    row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
                 }
 
                 // "TABLE0" must match the dataset name in the stored RDLC, or ReportViewer reports
                 // a missing data source.
                 dataTable.TableName = "TABLE0";
-                DialogPreview vD = new DialogPreview();
+                DialogPreview dlg = new DialogPreview();
                 // The preview is initialised with this menu item as its owner.
-                vD.Init(false, MenuStrip_Tool_Print_ReporterJ, "DialogPreview");
+                dlg.Init(false, MenuStrip_Tool_Print_ReporterJ, "DialogPreview");
                 // The definition has to be loaded before data sources are added and the preview is
                 // shown.
-                vD.Report.LoadReportDefinition(new StringReader(vRlBoGin));
-                ReportDataSource vRdsN = new ReportDataSource("TABLE0", dataTable);
-                vD.Report.DataSources.Add(vRdsN);
+                dlg.Report.LoadReportDefinition(new StringReader(rdlc));
+                ReportDataSource rds = new ReportDataSource("TABLE0", dataTable);
+                dlg.Report.DataSources.Add(rds);
                 // Print layout shows page breaks and margins as they will print.
-                vD.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
-                vD.ShowDesktop();
+                dlg.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
+                dlg.ShowDesktop();
             }
             else
             {
@@ -256,38 +256,38 @@ namespace DORLADOR.Fi.BmFile
         /// </summary>
         public virtual void Tool_Print_ReporterX()
         {
-            string vUnid = "";
-            vUnid = ".Fi.BmFile." + "BmX" + ".";
-            DataRowView vCa = Runings.ReporterSet.TableBase.DBRead(vUnid);
-            if (vCa == null)
+            string reportName = "";
+            reportName = ".Fi.BmFile." + "BmX" + ".";
+            DataRowView drv = Runings.ReporterSet.TableBase.DBRead(reportName);
+            if (drv == null)
             {
-                MessageBox.Show("读取（" + vUnid + "）的报表不存在！");
+                MessageBox.Show("读取（" + reportName + "）的报表不存在！");
                 return;
             }
-            string vRlBoGin = Runings.ReporterSet.TableBase.DBBlobLoadString(vCa["DATA"].ToString());
-            if (MemTool.IsEmpty(vRlBoGin) == false)
+            string rdlc = Runings.ReporterSet.TableBase.DBBlobLoadString(drv["DATA"].ToString());
+            if (MemTool.IsEmpty(rdlc) == false)
             {
                 // HOST filter on the current UUID with quotes doubled, sorted by SN.
-                System.Data.DataTable vDataTableTop = Runings.DefaultDB.DBSqlQuery("*", "BmXBase", "HOST='" + this.FormTab.Current["UUID"]?.ToString()?.Replace("'", "''") + "'", null, null, "SN", 0, 0);
-                DataTable dataTable = vDataTableTop.Copy();
+                System.Data.DataTable dt = Runings.DefaultDB.DBSqlQuery("*", "BmXBase", "HOST='" + this.FormTab.Current["UUID"]?.ToString()?.Replace("'", "''") + "'", null, null, "SN", 0, 0);
+                DataTable dataTable = dt.Copy();
                 dataTable.Columns.Add("ZEWM", typeof(string));
-                string vCodeText = "";
+                string text = "";
                 string id = (string)this.FormTab.Current["UUID"];
-                var vCodeStr = AyCodeTool.createAyCode("DORLADOR", id, vCodeText);
+                var ayCode = AyCodeTool.createAyCode("DORLADOR", id, text);
                 foreach (System.Data.DataRow row in dataTable.Rows)
                 {
-                    row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, vCodeStr));
+                    row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
                 }
 
                 // Must match the dataset name inside the stored layout.
                 dataTable.TableName = "TABLE0";
-                DialogPreview vD = new DialogPreview();
-                vD.Init(false, MenuStrip_Tool_Print_ReporterX, "DialogPreview");
-                vD.Report.LoadReportDefinition(new StringReader(vRlBoGin));
-                ReportDataSource vRdsN = new ReportDataSource("TABLE0", dataTable);
-                vD.Report.DataSources.Add(vRdsN);
-                vD.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
-                vD.ShowDesktop();
+                DialogPreview dlg = new DialogPreview();
+                dlg.Init(false, MenuStrip_Tool_Print_ReporterX, "DialogPreview");
+                dlg.Report.LoadReportDefinition(new StringReader(rdlc));
+                ReportDataSource rds = new ReportDataSource("TABLE0", dataTable);
+                dlg.Report.DataSources.Add(rds);
+                dlg.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
+                dlg.ShowDesktop();
             }
             else
             {
@@ -378,37 +378,37 @@ namespace DORLADOR.Fi.BmFile
         /// </summary>
         public virtual void Tool_Print_ReporterK()
         {
-            string vUnid = "";
-            vUnid = ".Fi.BmFile." + "ZenbeVik" + ".";
-            DataRowView vCa = Runings.ReporterSet.TableBase.DBRead(vUnid);
-            if (vCa == null)
+            string reportName = "";
+            reportName = ".Fi.BmFile." + "ZenbeVik" + ".";
+            DataRowView drv = Runings.ReporterSet.TableBase.DBRead(reportName);
+            if (drv == null)
             {
-                MessageBox.Show("读取（" + vUnid + "）的报表不存在！");
+                MessageBox.Show("读取（" + reportName + "）的报表不存在！");
                 return;
             }
-            string vRlBoGin = Runings.ReporterSet.TableBase.DBBlobLoadString(vCa["DATA"].ToString());
-            if (MemTool.IsEmpty(vRlBoGin) == false)
+            string rdlc = Runings.ReporterSet.TableBase.DBBlobLoadString(drv["DATA"].ToString());
+            if (MemTool.IsEmpty(rdlc) == false)
             {
-                System.Data.DataTable vDataTableTop = Runings.DefaultDB.DBSqlQuery("*", "ZenbeVikBase", "HOST='" + this.FormTab.Current["UUID"]?.ToString()?.Replace("'", "''") + "'", null, null, "SN", 0, 0);
-                DataTable dataTable = vDataTableTop.Copy();
+                System.Data.DataTable dt = Runings.DefaultDB.DBSqlQuery("*", "ZenbeVikBase", "HOST='" + this.FormTab.Current["UUID"]?.ToString()?.Replace("'", "''") + "'", null, null, "SN", 0, 0);
+                DataTable dataTable = dt.Copy();
                 dataTable.Columns.Add("ZEWM", typeof(string));
-                string vCodeText = "";
+                string text = "";
                 string id = (string)this.FormTab.Current["UUID"];
                 // One code per record, copied onto every row.
-                var vCodeStr = AyCodeTool.createAyCode("DORLADOR", id, vCodeText);
+                var ayCode = AyCodeTool.createAyCode("DORLADOR", id, text);
                 foreach (System.Data.DataRow row in dataTable.Rows)
                 {
-                    row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, vCodeStr));
+                    row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
                 }
 
                 dataTable.TableName = "TABLE0";
-                DialogPreview vD = new DialogPreview();
-                vD.Init(false, MenuStrip_Tool_Print_ReporterK, "DialogPreview");
-                vD.Report.LoadReportDefinition(new StringReader(vRlBoGin));
-                ReportDataSource vRdsN = new ReportDataSource("TABLE0", dataTable);
-                vD.Report.DataSources.Add(vRdsN);
-                vD.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
-                vD.ShowDesktop();
+                DialogPreview dlg = new DialogPreview();
+                dlg.Init(false, MenuStrip_Tool_Print_ReporterK, "DialogPreview");
+                dlg.Report.LoadReportDefinition(new StringReader(rdlc));
+                ReportDataSource rds = new ReportDataSource("TABLE0", dataTable);
+                dlg.Report.DataSources.Add(rds);
+                dlg.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
+                dlg.ShowDesktop();
             }
             else
             {
@@ -498,37 +498,37 @@ namespace DORLADOR.Fi.BmFile
         /// </summary>
         public virtual void Tool_Print_ReporterL()
         {
-            string vUnid = "";
-            vUnid = ".Fi.BmFile." + "BmL" + ".";
-            DataRowView vCa = Runings.ReporterSet.TableBase.DBRead(vUnid);
-            if (vCa == null)
+            string reportName = "";
+            reportName = ".Fi.BmFile." + "BmL" + ".";
+            DataRowView drv = Runings.ReporterSet.TableBase.DBRead(reportName);
+            if (drv == null)
             {
-                MessageBox.Show("读取（" + vUnid + "）的报表不存在！");
+                MessageBox.Show("读取（" + reportName + "）的报表不存在！");
                 return;
             }
-            string vRlBoGin = Runings.ReporterSet.TableBase.DBBlobLoadString(vCa["DATA"].ToString());
-            if (MemTool.IsEmpty(vRlBoGin) == false)
+            string rdlc = Runings.ReporterSet.TableBase.DBBlobLoadString(drv["DATA"].ToString());
+            if (MemTool.IsEmpty(rdlc) == false)
             {
-                System.Data.DataTable vDataTableTop = Runings.DefaultDB.DBSqlQuery("*", "BmLBase", "HOST='" + this.FormTab.Current["UUID"]?.ToString()?.Replace("'", "''") + "'", null, null, "SN", 0, 0);
-                DataTable dataTable = vDataTableTop.Copy();
+                System.Data.DataTable dt = Runings.DefaultDB.DBSqlQuery("*", "BmLBase", "HOST='" + this.FormTab.Current["UUID"]?.ToString()?.Replace("'", "''") + "'", null, null, "SN", 0, 0);
+                DataTable dataTable = dt.Copy();
                 dataTable.Columns.Add("ZEWM", typeof(string));
-                string vCodeText = "";
+                string text = "";
                 string id = (string)this.FormTab.Current["UUID"];
                 // One code per record, copied onto every row.
-                var vCodeStr = AyCodeTool.createAyCode("DORLADOR", id, vCodeText);
+                var ayCode = AyCodeTool.createAyCode("DORLADOR", id, text);
                 foreach (System.Data.DataRow row in dataTable.Rows)
                 {
-                    row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, vCodeStr));
+                    row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
                 }
 
                 dataTable.TableName = "TABLE0";
-                DialogPreview vD = new DialogPreview();
-                vD.Init(false, MenuStrip_Tool_Print_ReporterL, "DialogPreview");
-                vD.Report.LoadReportDefinition(new StringReader(vRlBoGin));
-                ReportDataSource vRdsN = new ReportDataSource("TABLE0", dataTable);
-                vD.Report.DataSources.Add(vRdsN);
-                vD.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
-                vD.ShowDesktop();
+                DialogPreview dlg = new DialogPreview();
+                dlg.Init(false, MenuStrip_Tool_Print_ReporterL, "DialogPreview");
+                dlg.Report.LoadReportDefinition(new StringReader(rdlc));
+                ReportDataSource rds = new ReportDataSource("TABLE0", dataTable);
+                dlg.Report.DataSources.Add(rds);
+                dlg.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
+                dlg.ShowDesktop();
             }
             else
             {
@@ -618,37 +618,37 @@ namespace DORLADOR.Fi.BmFile
         /// </summary>
         public virtual void Tool_Print_ReporterM()
         {
-            string vUnid = "";
-            vUnid = ".Fi.BmFile." + "MelvoNor" + ".";
-            DataRowView vCa = Runings.ReporterSet.TableBase.DBRead(vUnid);
-            if (vCa == null)
+            string reportName = "";
+            reportName = ".Fi.BmFile." + "MelvoNor" + ".";
+            DataRowView drv = Runings.ReporterSet.TableBase.DBRead(reportName);
+            if (drv == null)
             {
-                MessageBox.Show("读取（" + vUnid + "）的报表不存在！");
+                MessageBox.Show("读取（" + reportName + "）的报表不存在！");
                 return;
             }
-            string vRlBoGin = Runings.ReporterSet.TableBase.DBBlobLoadString(vCa["DATA"].ToString());
-            if (MemTool.IsEmpty(vRlBoGin) == false)
+            string rdlc = Runings.ReporterSet.TableBase.DBBlobLoadString(drv["DATA"].ToString());
+            if (MemTool.IsEmpty(rdlc) == false)
             {
-                System.Data.DataTable vDataTableTop = Runings.DefaultDB.DBSqlQuery("*", "MelvoNorBase", "HOST='" + this.FormTab.Current["UUID"]?.ToString()?.Replace("'", "''") + "'", null, null, "SN", 0, 0);
-                DataTable dataTable = vDataTableTop.Copy();
+                System.Data.DataTable dt = Runings.DefaultDB.DBSqlQuery("*", "MelvoNorBase", "HOST='" + this.FormTab.Current["UUID"]?.ToString()?.Replace("'", "''") + "'", null, null, "SN", 0, 0);
+                DataTable dataTable = dt.Copy();
                 dataTable.Columns.Add("ZEWM", typeof(string));
-                string vCodeText = "";
+                string text = "";
                 string id = (string)this.FormTab.Current["UUID"];
                 // One code per record, copied onto every row.
-                var vCodeStr = AyCodeTool.createAyCode("DORLADOR", id, vCodeText);
+                var ayCode = AyCodeTool.createAyCode("DORLADOR", id, text);
                 foreach (System.Data.DataRow row in dataTable.Rows)
                 {
-                    row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, vCodeStr));
+                    row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
                 }
 
                 dataTable.TableName = "TABLE0";
-                DialogPreview vD = new DialogPreview();
-                vD.Init(false, MenuStrip_Tool_Print_ReporterM, "DialogPreview");
-                vD.Report.LoadReportDefinition(new StringReader(vRlBoGin));
-                ReportDataSource vRdsN = new ReportDataSource("TABLE0", dataTable);
-                vD.Report.DataSources.Add(vRdsN);
-                vD.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
-                vD.ShowDesktop();
+                DialogPreview dlg = new DialogPreview();
+                dlg.Init(false, MenuStrip_Tool_Print_ReporterM, "DialogPreview");
+                dlg.Report.LoadReportDefinition(new StringReader(rdlc));
+                ReportDataSource rds = new ReportDataSource("TABLE0", dataTable);
+                dlg.Report.DataSources.Add(rds);
+                dlg.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
+                dlg.ShowDesktop();
             }
             else
             {
