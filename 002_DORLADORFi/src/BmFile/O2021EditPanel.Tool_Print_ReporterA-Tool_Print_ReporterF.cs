@@ -78,15 +78,15 @@ public partial class O2021EditPanel : ModEdit
         }
     }
     public virtual void Tool_Print_ReporterA() {
-        string UUID = "";
-        UUID = ".Fi.BmFile.BmA.";
+        string reportName = "";
+        reportName = ".Fi.BmFile.BmA.";
         // The key selects the stored report template for this form. A null row means no template
         // is registered under that key.
-        var row = Runings.ReporterSet.TableBase.DBRead(UUID);
+        var row = Runings.ReporterSet.TableBase.DBRead(reportName);
         // With no template row, the user gets a message and no preview opens. This is an expected
         // condition, not an exception.
         if (row == null) {
-            System.Windows.Forms.MessageBox.Show("读取（" + UUID + "）的报表不存在！");
+            System.Windows.Forms.MessageBox.Show("读取（" + reportName + "）的报表不存在！");
             return;
         }
         // The template text is read from the blob referenced by the row's DATA column.
@@ -100,28 +100,28 @@ public partial class O2021EditPanel : ModEdit
         // Single quotes in the record key are doubled so the value stays inside the SQL literal;
         // for example, a'b becomes a''b. If the key is null, the ?. chain yields null and the
         // filter becomes HOST=''. Rows come back ordered by SN.
-        System.Data.DataTable rMaster = Runings.DefaultDB.DBSqlQuery("*", "BmABase", "HOST='" + FormTab.Current["UUID"]?.ToString()?.Replace("'", "''") + "'", null, null, "SN", 0, 0);
+        System.Data.DataTable dt = Runings.DefaultDB.DBSqlQuery("*", "BmABase", "HOST='" + FormTab.Current["UUID"]?.ToString()?.Replace("'", "''") + "'", null, null, "SN", 0, 0);
         // The query result is copied, so adding the code column does not change the table returned
         // by DBSqlQuery.
-        DataTable rMaster2 = rMaster.Copy();
+        DataTable dtNew = dt.Copy();
         // The column is typed as string, so the code bytes must be stored as Base64 text, not raw
         // bytes.
-        rMaster2.Columns.Add("ZEWM", typeof(String));
-        var EwmStr = "";
+        dtNew.Columns.Add("ZEWM", typeof(String));
+        var text = "";
         // The cast throws if the current record's key is DBNull or not a string. That exception
         // ends in the click handler's log. The value depends only on the record, so it is computed
         // once for all rows.
-        string EWM_V = AyCodeTool.createAyCode("DORLADOR", (String)FormTab.Current["UUID"], EwmStr);
+        string ayCode = AyCodeTool.createAyCode("DORLADOR", (String)FormTab.Current["UUID"], text);
         // With zero matching rows the loop does nothing and the preview still opens, showing an
         // empty report.
-        foreach (DataRow tem1 in rMaster2.Rows) {
+        foreach (DataRow dr in dtNew.Rows) {
             // Every row receives the same encoded value, because all rows belong to the same
             // record.
-            tem1["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, EWM_V));
+            dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
         }
         // This name must match the dataset name used in the stored template, or the report finds
         // no data.
-        rMaster2.TableName = "TABLE0";
+        dtNew.TableName = "TABLE0";
         var preview = new DialogPreview();
         // The preview is initialised against this form's menu item rather than the panel.
         preview.Init(false, MenuStrip_Tool_Print_ReporterA, "DialogPreview");
@@ -130,7 +130,7 @@ public partial class O2021EditPanel : ModEdit
         preview.Report.LoadReportDefinition(new StringReader(rdlcCode));
         // This data source name matches the table name set above. Both must stay "TABLE0" together
         // with the template.
-        ReportDataSource reportDataSource1 = new ReportDataSource("TABLE0", rMaster2);
+        ReportDataSource reportDataSource1 = new ReportDataSource("TABLE0", dtNew);
         preview.Report.DataSources.Add(reportDataSource1);
         // The preview opens in print layout, so the user sees the page breaks that will be
         // printed.
@@ -189,11 +189,11 @@ public partial class O2021EditPanel : ModEdit
         }
     }
     public virtual void Tool_Print_ReporterB() {
-        string UUID = "";
-        UUID = ".Fi.BmFile.BmB.";
-        var row = Runings.ReporterSet.TableBase.DBRead(UUID);
+        string reportName = "";
+        reportName = ".Fi.BmFile.BmB.";
+        var row = Runings.ReporterSet.TableBase.DBRead(reportName);
         if (row == null) {
-            System.Windows.Forms.MessageBox.Show("读取（" + UUID + "）的报表不存在！");
+            System.Windows.Forms.MessageBox.Show("读取（" + reportName + "）的报表不存在！");
             return;
         }
         string rdlcCode = Runings.ReporterSet.TableBase.DBBlobLoadString(row["DATA"].ToString());
@@ -203,22 +203,22 @@ public partial class O2021EditPanel : ModEdit
         }
         // Same flow as the cash form, but it reads BmBBase. The quote doubling keeps the record
         // key inside the literal.
-        System.Data.DataTable rMaster = Runings.DefaultDB.DBSqlQuery("*", "BmBBase", "HOST='" + FormTab.Current["UUID"]?.ToString()?.Replace("'", "''") + "'", null, null, "SN", 0, 0);
-        DataTable rMaster2 = rMaster.Copy();
-        rMaster2.Columns.Add("ZEWM", typeof(String));
-        var EwmStr = "";
+        System.Data.DataTable dt = Runings.DefaultDB.DBSqlQuery("*", "BmBBase", "HOST='" + FormTab.Current["UUID"]?.ToString()?.Replace("'", "''") + "'", null, null, "SN", 0, 0);
+        DataTable dtNew = dt.Copy();
+        dtNew.Columns.Add("ZEWM", typeof(String));
+        var text = "";
         // The cast throws on a DBNull or non-string key. That exception is logged by the click
         // handler.
-        string EWM_V = AyCodeTool.createAyCode("DORLADOR", (String)FormTab.Current["UUID"], EwmStr);
-        foreach (DataRow tem1 in rMaster2.Rows) {
-            tem1["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, EWM_V));
+        string ayCode = AyCodeTool.createAyCode("DORLADOR", (String)FormTab.Current["UUID"], text);
+        foreach (DataRow dr in dtNew.Rows) {
+            dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
         }
         // This name must match the template dataset and the data source name below.
-        rMaster2.TableName = "TABLE0";
+        dtNew.TableName = "TABLE0";
         var preview = new DialogPreview();
         preview.Init(false, MenuStrip_Tool_Print_ReporterB, "DialogPreview");
         preview.Report.LoadReportDefinition(new StringReader(rdlcCode));
-        ReportDataSource reportDataSource1 = new ReportDataSource("TABLE0", rMaster2);
+        ReportDataSource reportDataSource1 = new ReportDataSource("TABLE0", dtNew);
         preview.Report.DataSources.Add(reportDataSource1);
         preview.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
         preview.ShowDesktop();
@@ -271,11 +271,11 @@ public partial class O2021EditPanel : ModEdit
         }
     }
     public virtual void Tool_Print_ReporterC() {
-        string UUID = "";
-        UUID = ".Fi.BmFile.DorviMex.";
-        var row = Runings.ReporterSet.TableBase.DBRead(UUID);
+        string reportName = "";
+        reportName = ".Fi.BmFile.DorviMex.";
+        var row = Runings.ReporterSet.TableBase.DBRead(reportName);
         if (row == null) {
-            System.Windows.Forms.MessageBox.Show("读取（" + UUID + "）的报表不存在！");
+            System.Windows.Forms.MessageBox.Show("读取（" + reportName + "）的报表不存在！");
             return;
         }
         string rdlcCode = Runings.ReporterSet.TableBase.DBBlobLoadString(row["DATA"].ToString());
@@ -285,20 +285,20 @@ public partial class O2021EditPanel : ModEdit
         }
         // Same flow as the cash form, but it reads DorviMexBase ordered by SN. Zero rows still gives an
         // empty preview.
-        System.Data.DataTable rMaster = Runings.DefaultDB.DBSqlQuery("*", "DorviMexBase", "HOST='" + FormTab.Current["UUID"]?.ToString()?.Replace("'", "''") + "'", null, null, "SN", 0, 0);
-        DataTable rMaster2 = rMaster.Copy();
-        rMaster2.Columns.Add("ZEWM", typeof(String));
-        var EwmStr = "";
-        string EWM_V = AyCodeTool.createAyCode("DORLADOR", (String)FormTab.Current["UUID"], EwmStr);
-        foreach (DataRow tem1 in rMaster2.Rows) {
-            tem1["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, EWM_V));
+        System.Data.DataTable dt = Runings.DefaultDB.DBSqlQuery("*", "DorviMexBase", "HOST='" + FormTab.Current["UUID"]?.ToString()?.Replace("'", "''") + "'", null, null, "SN", 0, 0);
+        DataTable dtNew = dt.Copy();
+        dtNew.Columns.Add("ZEWM", typeof(String));
+        var text = "";
+        string ayCode = AyCodeTool.createAyCode("DORLADOR", (String)FormTab.Current["UUID"], text);
+        foreach (DataRow dr in dtNew.Rows) {
+            dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
         }
         // This name must match the template dataset name "TABLE0".
-        rMaster2.TableName = "TABLE0";
+        dtNew.TableName = "TABLE0";
         var preview = new DialogPreview();
         preview.Init(false, MenuStrip_Tool_Print_ReporterC, "DialogPreview");
         preview.Report.LoadReportDefinition(new StringReader(rdlcCode));
-        ReportDataSource reportDataSource1 = new ReportDataSource("TABLE0", rMaster2);
+        ReportDataSource reportDataSource1 = new ReportDataSource("TABLE0", dtNew);
         preview.Report.DataSources.Add(reportDataSource1);
         preview.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
         preview.ShowDesktop();
@@ -352,11 +352,11 @@ public partial class O2021EditPanel : ModEdit
         }
     }
     public virtual void Tool_Print_ReporterD() {
-        string UUID = "";
-        UUID = ".Fi.BmFile.BmD.";
-        var row = Runings.ReporterSet.TableBase.DBRead(UUID);
+        string reportName = "";
+        reportName = ".Fi.BmFile.BmD.";
+        var row = Runings.ReporterSet.TableBase.DBRead(reportName);
         if (row == null) {
-            System.Windows.Forms.MessageBox.Show("读取（" + UUID + "）的报表不存在！");
+            System.Windows.Forms.MessageBox.Show("读取（" + reportName + "）的报表不存在！");
             return;
         }
         string rdlcCode = Runings.ReporterSet.TableBase.DBBlobLoadString(row["DATA"].ToString());
@@ -366,20 +366,20 @@ public partial class O2021EditPanel : ModEdit
         }
         // Same flow as the cash form, but it reads BmDBase. Every row receives the same code for
         // this record.
-        System.Data.DataTable rMaster = Runings.DefaultDB.DBSqlQuery("*", "BmDBase", "HOST='" + FormTab.Current["UUID"]?.ToString()?.Replace("'", "''") + "'", null, null, "SN", 0, 0);
-        DataTable rMaster2 = rMaster.Copy();
-        rMaster2.Columns.Add("ZEWM", typeof(String));
-        var EwmStr = "";
-        string EWM_V = AyCodeTool.createAyCode("DORLADOR", (String)FormTab.Current["UUID"], EwmStr);
-        foreach (DataRow tem1 in rMaster2.Rows) {
-            tem1["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, EWM_V));
+        System.Data.DataTable dt = Runings.DefaultDB.DBSqlQuery("*", "BmDBase", "HOST='" + FormTab.Current["UUID"]?.ToString()?.Replace("'", "''") + "'", null, null, "SN", 0, 0);
+        DataTable dtNew = dt.Copy();
+        dtNew.Columns.Add("ZEWM", typeof(String));
+        var text = "";
+        string ayCode = AyCodeTool.createAyCode("DORLADOR", (String)FormTab.Current["UUID"], text);
+        foreach (DataRow dr in dtNew.Rows) {
+            dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
         }
         // This name must match the template dataset name "TABLE0".
-        rMaster2.TableName = "TABLE0";
+        dtNew.TableName = "TABLE0";
         var preview = new DialogPreview();
         preview.Init(false, MenuStrip_Tool_Print_ReporterD, "DialogPreview");
         preview.Report.LoadReportDefinition(new StringReader(rdlcCode));
-        ReportDataSource reportDataSource1 = new ReportDataSource("TABLE0", rMaster2);
+        ReportDataSource reportDataSource1 = new ReportDataSource("TABLE0", dtNew);
         preview.Report.DataSources.Add(reportDataSource1);
         preview.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
         preview.ShowDesktop();
@@ -432,11 +432,11 @@ public partial class O2021EditPanel : ModEdit
         }
     }
     public virtual void Tool_Print_ReporterE() {
-        string UUID = "";
-        UUID = ".Fi.BmFile.TelleZo.";
-        var row = Runings.ReporterSet.TableBase.DBRead(UUID);
+        string reportName = "";
+        reportName = ".Fi.BmFile.TelleZo.";
+        var row = Runings.ReporterSet.TableBase.DBRead(reportName);
         if (row == null) {
-            System.Windows.Forms.MessageBox.Show("读取（" + UUID + "）的报表不存在！");
+            System.Windows.Forms.MessageBox.Show("读取（" + reportName + "）的报表不存在！");
             return;
         }
         string rdlcCode = Runings.ReporterSet.TableBase.DBBlobLoadString(row["DATA"].ToString());
@@ -445,20 +445,20 @@ public partial class O2021EditPanel : ModEdit
             return;
         }
         // Same flow as the cash form, but it reads TelleZoBase ordered by SN.
-        System.Data.DataTable rMaster = Runings.DefaultDB.DBSqlQuery("*", "TelleZoBase", "HOST='" + FormTab.Current["UUID"]?.ToString()?.Replace("'", "''") + "'", null, null, "SN", 0, 0);
-        DataTable rMaster2 = rMaster.Copy();
-        rMaster2.Columns.Add("ZEWM", typeof(String));
-        var EwmStr = "";
-        string EWM_V = AyCodeTool.createAyCode("DORLADOR", (String)FormTab.Current["UUID"], EwmStr);
-        foreach (DataRow tem1 in rMaster2.Rows) {
-            tem1["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, EWM_V));
+        System.Data.DataTable dt = Runings.DefaultDB.DBSqlQuery("*", "TelleZoBase", "HOST='" + FormTab.Current["UUID"]?.ToString()?.Replace("'", "''") + "'", null, null, "SN", 0, 0);
+        DataTable dtNew = dt.Copy();
+        dtNew.Columns.Add("ZEWM", typeof(String));
+        var text = "";
+        string ayCode = AyCodeTool.createAyCode("DORLADOR", (String)FormTab.Current["UUID"], text);
+        foreach (DataRow dr in dtNew.Rows) {
+            dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
         }
         // This name must match the template dataset name "TABLE0".
-        rMaster2.TableName = "TABLE0";
+        dtNew.TableName = "TABLE0";
         var preview = new DialogPreview();
         preview.Init(false, MenuStrip_Tool_Print_ReporterE, "DialogPreview");
         preview.Report.LoadReportDefinition(new StringReader(rdlcCode));
-        ReportDataSource reportDataSource1 = new ReportDataSource("TABLE0", rMaster2);
+        ReportDataSource reportDataSource1 = new ReportDataSource("TABLE0", dtNew);
         preview.Report.DataSources.Add(reportDataSource1);
         preview.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
         preview.ShowDesktop();
