@@ -67,14 +67,14 @@ namespace DORLADOR.Fi.BmFile
         public virtual void Tool_Print_ReporterF()
         {
 
-            string url = "";
-            url = ".Fi.BmFile.AlneVex.";
+            string reportName = "";
+            reportName = ".Fi.BmFile.AlneVex.";
             // The layout is looked up by this dotted key, and each form uses its own key. A
             // missing entry shows a message and stops before any query runs.
-            DataRowView dr=Runings.ReporterSet.TableBase.DBRead(url) ;
+            DataRowView dr=Runings.ReporterSet.TableBase.DBRead(reportName) ;
               if (dr == null)
               {
-                  MessageBox.Show("读取（" + url + "）的报表不存在！");
+                  MessageBox.Show("读取（" + reportName + "）的报表不存在！");
                   return;
               }
             // The DATA column of the looked-up row is passed in as the blob reference. An empty
@@ -88,16 +88,16 @@ namespace DORLADOR.Fi.BmFile
             // The record's UUID is spliced into the filter text, so every single quote is doubled
             // to keep it inside the string literal. Rows come back ordered by SN, so the printed
             // rows follow that column.
-            DataTable djb = Runings.DefaultDB.DBSqlQuery("*", "AlneVexBase", "HOST='" + FormTab.Current["UUID"]?.ToString()?.Replace("'", "''") + "'", null, null, "SN", 0, 0);
+            DataTable dt = Runings.DefaultDB.DBSqlQuery("*", "AlneVexBase", "HOST='" + FormTab.Current["UUID"]?.ToString()?.Replace("'", "''") + "'", null, null, "SN", 0, 0);
             // The new column is added to a copy so that the table returned by the query keeps its
             // original shape.
-            DataTable table = djb.Copy();
+            DataTable table = dt.Copy();
             table.Columns.Add("ZEWM", typeof(string));
-            string version = "";
+            string text = "";
             // The direct cast throws if the UUID field holds a non-string value such as DBNull.
             // The click handler catches that exception, so no preview opens. The code is built
             // once and then reused for every row.
-            string code = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], version);
+            string code = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
             foreach (System.Data.DataRow r in table.Rows)
             {
                 // Each row gets the same Base64 text of the code bytes. The report layout reads
@@ -109,19 +109,19 @@ namespace DORLADOR.Fi.BmFile
             // This name, and the dataset name passed below, must equal the dataset name declared
             // inside the RDLC. If they differ, the report finds no data.
             table.TableName = "TABLE0";
-            var io = new CN.Common.DialogPreview();
+            var dlg = new CN.Common.DialogPreview();
             // The preview is initialised against the menu item that offers this form.
-            io.Init(false, MenuStrip_Tool_Print_ReporterF, "DialogPreview");
-            io.Report.LoadReportDefinition(new System.IO.StringReader(rdlc));
+            dlg.Init(false, MenuStrip_Tool_Print_ReporterF, "DialogPreview");
+            dlg.Report.LoadReportDefinition(new System.IO.StringReader(rdlc));
             // The data source is created from the table after every row has its code. Rows added
             // later would not carry the column value.
-            Microsoft.Reporting.WinForms.ReportDataSource dataset = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0"/*报表dataset的名称*/, table);
-            io.Report.DataSources.Add(dataset);//绑定报表数据源DATASET
+            Microsoft.Reporting.WinForms.ReportDataSource rds = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0"/*报表dataset的名称*/, table);
+            dlg.Report.DataSources.Add(rds);//绑定报表数据源DATASET
             // Print layout shows the pages as they will be printed, rather than as a continuous
             // screen view.
-            io.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
+            dlg.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
             // The preview is shown last, after the layout, data and display mode are all in place.
-            io.ShowDesktop();
+            dlg.ShowDesktop();
         }
 
         #endregion
@@ -208,12 +208,12 @@ namespace DORLADOR.Fi.BmFile
         /// </summary>
         public virtual void Tool_Print_ReporterG()
         {
-            string url = "";
-            url = ".Fi.BmFile.BmG.";
-            DataRowView dr = Runings.ReporterSet.TableBase.DBRead(url);
+            string reportName = "";
+            reportName = ".Fi.BmFile.BmG.";
+            DataRowView dr = Runings.ReporterSet.TableBase.DBRead(reportName);
             if (dr == null)
             {
-                MessageBox.Show("读取（" + url + "）的报表不存在！");
+                MessageBox.Show("读取（" + reportName + "）的报表不存在！");
                 return;
             }
             string rdlc = Runings.ReporterSet.TableBase.DBBlobLoadString(dr["DATA"].ToString());
@@ -222,24 +222,24 @@ namespace DORLADOR.Fi.BmFile
                 MessageBox.Show("无法加载RDLC报表！");
                 return;
             }
-            DataTable djb = Runings.DefaultDB.DBSqlQuery("*", "BmGBase", "HOST='" + FormTab.Current["UUID"]?.ToString()?.Replace("'", "''") + "'", null, null, "SN", 0, 0);
-            DataTable table = djb.Copy();
+            DataTable dt = Runings.DefaultDB.DBSqlQuery("*", "BmGBase", "HOST='" + FormTab.Current["UUID"]?.ToString()?.Replace("'", "''") + "'", null, null, "SN", 0, 0);
+            DataTable table = dt.Copy();
             table.Columns.Add("ZEWM", typeof(string));
-            string version = "";
-            string code = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], version);
+            string text = "";
+            string code = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
             foreach (System.Data.DataRow r in table.Rows)
             {
                 r["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, code));
 
             }
             table.TableName = "TABLE0";
-            var io = new CN.Common.DialogPreview();
-            io.Init(false, MenuStrip_Tool_Print_ReporterG, "DialogPreview");
-            io.Report.LoadReportDefinition(new System.IO.StringReader(rdlc));
-            Microsoft.Reporting.WinForms.ReportDataSource dataset = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0"/*报表dataset的名称*/, table);
-            io.Report.DataSources.Add(dataset);//绑定报表数据源DATASET
-            io.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
-            io.ShowDesktop();
+            var dlg = new CN.Common.DialogPreview();
+            dlg.Init(false, MenuStrip_Tool_Print_ReporterG, "DialogPreview");
+            dlg.Report.LoadReportDefinition(new System.IO.StringReader(rdlc));
+            Microsoft.Reporting.WinForms.ReportDataSource rds = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0"/*报表dataset的名称*/, table);
+            dlg.Report.DataSources.Add(rds);//绑定报表数据源DATASET
+            dlg.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
+            dlg.ShowDesktop();
         }
 
         #endregion
@@ -408,12 +408,12 @@ namespace DORLADOR.Fi.BmFile
         /// </summary>
         public virtual void Tool_Print_ReporterJ()
         {
-            string url = "";
-            url = ".Fi.BmFile.JalbeRex.";
-            DataRowView dr = Runings.ReporterSet.TableBase.DBRead(url);
+            string reportName = "";
+            reportName = ".Fi.BmFile.JalbeRex.";
+            DataRowView dr = Runings.ReporterSet.TableBase.DBRead(reportName);
             if (dr == null)
             {
-                MessageBox.Show("读取（" + url + "）的报表不存在！");
+                MessageBox.Show("读取（" + reportName + "）的报表不存在！");
                 return;
             }
             string rdlc = Runings.ReporterSet.TableBase.DBBlobLoadString(dr["DATA"].ToString());
@@ -422,24 +422,24 @@ namespace DORLADOR.Fi.BmFile
                 MessageBox.Show("无法加载RDLC报表！");
                 return;
             }
-            DataTable djb = Runings.DefaultDB.DBSqlQuery("*", "JalbeRexBase", "HOST='" + FormTab.Current["UUID"]?.ToString()?.Replace("'", "''") + "'", null, null, "SN", 0, 0);
-            DataTable table = djb.Copy();
+            DataTable dt = Runings.DefaultDB.DBSqlQuery("*", "JalbeRexBase", "HOST='" + FormTab.Current["UUID"]?.ToString()?.Replace("'", "''") + "'", null, null, "SN", 0, 0);
+            DataTable table = dt.Copy();
             table.Columns.Add("ZEWM", typeof(string));
-            string version = "";
-            string code = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], version);
+            string text = "";
+            string code = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
             foreach (System.Data.DataRow r in table.Rows)
             {
                 r["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, code));
 
             }
             table.TableName = "TABLE0";
-            var io = new CN.Common.DialogPreview();
-            io.Init(false, MenuStrip_Tool_Print_ReporterJ, "DialogPreview");
-            io.Report.LoadReportDefinition(new System.IO.StringReader(rdlc));
-            Microsoft.Reporting.WinForms.ReportDataSource dataset = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0"/*报表dataset的名称*/, table);
-            io.Report.DataSources.Add(dataset);//绑定报表数据源DATASET
-            io.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
-            io.ShowDesktop();
+            var dlg = new CN.Common.DialogPreview();
+            dlg.Init(false, MenuStrip_Tool_Print_ReporterJ, "DialogPreview");
+            dlg.Report.LoadReportDefinition(new System.IO.StringReader(rdlc));
+            Microsoft.Reporting.WinForms.ReportDataSource rds = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0"/*报表dataset的名称*/, table);
+            dlg.Report.DataSources.Add(rds);//绑定报表数据源DATASET
+            dlg.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
+            dlg.ShowDesktop();
         }
 
         #endregion
@@ -510,12 +510,12 @@ namespace DORLADOR.Fi.BmFile
         /// </summary>
         public virtual void Tool_Print_ReporterX()
         {
-            string url = "";
-            url = ".Fi.BmFile.BmX.";
-            DataRowView dr = Runings.ReporterSet.TableBase.DBRead(url);
+            string reportName = "";
+            reportName = ".Fi.BmFile.BmX.";
+            DataRowView dr = Runings.ReporterSet.TableBase.DBRead(reportName);
             if (dr == null)
             {
-                MessageBox.Show("读取（" + url + "）的报表不存在！");
+                MessageBox.Show("读取（" + reportName + "）的报表不存在！");
                 return;
             }
             string rdlc = Runings.ReporterSet.TableBase.DBBlobLoadString(dr["DATA"].ToString());
@@ -524,24 +524,24 @@ namespace DORLADOR.Fi.BmFile
                 MessageBox.Show("无法加载RDLC报表！");
                 return;
             }
-            DataTable djb = Runings.DefaultDB.DBSqlQuery("*", "BmXBase", "HOST='" + FormTab.Current["UUID"]?.ToString()?.Replace("'", "''") + "'", null, null, "SN", 0, 0);
-            DataTable table = djb.Copy();
+            DataTable dt = Runings.DefaultDB.DBSqlQuery("*", "BmXBase", "HOST='" + FormTab.Current["UUID"]?.ToString()?.Replace("'", "''") + "'", null, null, "SN", 0, 0);
+            DataTable table = dt.Copy();
             table.Columns.Add("ZEWM", typeof(string));
-            string version = "";
-            string code = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], version);
+            string text = "";
+            string code = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
             foreach (System.Data.DataRow r in table.Rows)
             {
                 r["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, code));
 
             }
             table.TableName = "TABLE0";
-            var io = new CN.Common.DialogPreview();
-            io.Init(false, MenuStrip_Tool_Print_ReporterX, "DialogPreview");
-            io.Report.LoadReportDefinition(new System.IO.StringReader(rdlc));
-            Microsoft.Reporting.WinForms.ReportDataSource dataset = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0"/*报表dataset的名称*/, table);
-            io.Report.DataSources.Add(dataset);//绑定报表数据源DATASET
-            io.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
-            io.ShowDesktop();
+            var dlg = new CN.Common.DialogPreview();
+            dlg.Init(false, MenuStrip_Tool_Print_ReporterX, "DialogPreview");
+            dlg.Report.LoadReportDefinition(new System.IO.StringReader(rdlc));
+            Microsoft.Reporting.WinForms.ReportDataSource rds = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0"/*报表dataset的名称*/, table);
+            dlg.Report.DataSources.Add(rds);//绑定报表数据源DATASET
+            dlg.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
+            dlg.ShowDesktop();
         }
 
         #endregion
@@ -611,12 +611,12 @@ namespace DORLADOR.Fi.BmFile
         /// </summary>
         public virtual void Tool_Print_ReporterK()
         {
-            string url = "";
-            url = ".Fi.BmFile.ZenbeVik.";
-            DataRowView dr = Runings.ReporterSet.TableBase.DBRead(url);
+            string reportName = "";
+            reportName = ".Fi.BmFile.ZenbeVik.";
+            DataRowView dr = Runings.ReporterSet.TableBase.DBRead(reportName);
             if (dr == null)
             {
-                MessageBox.Show("读取（" + url + "）的报表不存在！");
+                MessageBox.Show("读取（" + reportName + "）的报表不存在！");
                 return;
             }
             string rdlc = Runings.ReporterSet.TableBase.DBBlobLoadString(dr["DATA"].ToString());
@@ -625,24 +625,24 @@ namespace DORLADOR.Fi.BmFile
                 MessageBox.Show("无法加载RDLC报表！");
                 return;
             }
-            DataTable djb = Runings.DefaultDB.DBSqlQuery("*", "ZenbeVikBase", "HOST='" + FormTab.Current["UUID"]?.ToString()?.Replace("'", "''") + "'", null, null, "SN", 0, 0);
-            DataTable table = djb.Copy();
+            DataTable dt = Runings.DefaultDB.DBSqlQuery("*", "ZenbeVikBase", "HOST='" + FormTab.Current["UUID"]?.ToString()?.Replace("'", "''") + "'", null, null, "SN", 0, 0);
+            DataTable table = dt.Copy();
             table.Columns.Add("ZEWM", typeof(string));
-            string version = "";
-            string code = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], version);
+            string text = "";
+            string code = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
             foreach (System.Data.DataRow r in table.Rows)
             {
                 r["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, code));
 
             }
             table.TableName = "TABLE0";
-            var io = new CN.Common.DialogPreview();
-            io.Init(false, MenuStrip_Tool_Print_ReporterK, "DialogPreview");
-            io.Report.LoadReportDefinition(new System.IO.StringReader(rdlc));
-            Microsoft.Reporting.WinForms.ReportDataSource dataset = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0"/*报表dataset的名称*/, table);
-            io.Report.DataSources.Add(dataset);//绑定报表数据源DATASET
-            io.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
-            io.ShowDesktop();
+            var dlg = new CN.Common.DialogPreview();
+            dlg.Init(false, MenuStrip_Tool_Print_ReporterK, "DialogPreview");
+            dlg.Report.LoadReportDefinition(new System.IO.StringReader(rdlc));
+            Microsoft.Reporting.WinForms.ReportDataSource rds = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0"/*报表dataset的名称*/, table);
+            dlg.Report.DataSources.Add(rds);//绑定报表数据源DATASET
+            dlg.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
+            dlg.ShowDesktop();
         }
 
         #endregion
