@@ -112,19 +112,19 @@ namespace DORLADOR.Fi.BmFile
 		/// </summary>
 		public virtual void Tool_Print_ReporterL()
 		{
-			System.Data.DataRowView car = null;
-			string CarCode = "";
-			CarCode = ".Fi.BmFile.BmL.";
+			System.Data.DataRowView drv = null;
+			string reportName = "";
+			reportName = ".Fi.BmFile.BmL.";
 			// A missing template record stops the method with a message before any data query
 			// runs.
-			car = Runings.ReporterSet.TableBase.DBRead(CarCode);
-			if(car == null)
+			drv = Runings.ReporterSet.TableBase.DBRead(reportName);
+			if(drv == null)
 			{
-				string errmssg = "读取（" + CarCode + "）的报表不存在！";
+				string errmssg = "读取（" + reportName + "）的报表不存在！";
 				MessageBox.Show(errmssg);
 				return;
 			}
-			string rdlc = Runings.ReporterSet.TableBase.DBBlobLoadString(car["DATA"].ToString());
+			string rdlc = Runings.ReporterSet.TableBase.DBBlobLoadString(drv["DATA"].ToString());
  			// A template record whose stored definition loads empty also stops the method here, so
  			// the viewer never receives an empty definition.
  			if(MemTool.IsEmpty(rdlc))
@@ -141,11 +141,11 @@ namespace DORLADOR.Fi.BmFile
 			// schema.
 			DataTable table0 = dt.Copy();
 			table0.Columns.Add("ZEWM", typeof(string));
-			string keyisu = "";
+			string text = "";
 			// The direct string cast throws InvalidCastException when UUID holds DBNull or a
 			// non-string value. That exception is caught and logged by the click handler. The code
 			// is computed once per record.
-			string BarCode = CN.Common.AyCodeTool.createAyCode("DORLADOR",(string)this.FormTab.Current["UUID"], keyisu);
+			string BarCode = CN.Common.AyCodeTool.createAyCode("DORLADOR",(string)this.FormTab.Current["UUID"], text);
 			foreach(DataRow rr in table0.Rows)
 			{
 				// Every row carries the same Base64 text, because BarCode does not change inside
@@ -160,8 +160,8 @@ namespace DORLADOR.Fi.BmFile
  			// The preview is initialised against this menu item, not against the sender.
  			form.Init(false, this.MenuStrip_Tool_Print_ReporterL, "DialogPreview");
 			form.Report.LoadReportDefinition(new System.IO.StringReader(rdlc));
-			ReportDataSource rdc = new ReportDataSource("TABLE0", table0);
-			form.Report.DataSources.Add(rdc);
+			ReportDataSource rds = new ReportDataSource("TABLE0", table0);
+			form.Report.DataSources.Add(rds);
 			// The preview opens in print layout, so pages appear as they will print.
 			form.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
 			form.ShowDesktop();
@@ -250,18 +250,18 @@ namespace DORLADOR.Fi.BmFile
 		}
 		public virtual void Tool_Print_ReporterM()
 		{
-			System.Data.DataRowView car = null;
-			string CarCode = "";
+			System.Data.DataRowView drv = null;
+			string reportName = "";
 			// Template key for report M. Its rows come from MelvoNorBase.
-			CarCode = ".Fi.BmFile.MelvoNor.";
-			car = Runings.ReporterSet.TableBase.DBRead(CarCode);
-			if(car == null)
+			reportName = ".Fi.BmFile.MelvoNor.";
+			drv = Runings.ReporterSet.TableBase.DBRead(reportName);
+			if(drv == null)
 			{
-				string errmssg = "读取（" + CarCode + "）的报表不存在！";
+				string errmssg = "读取（" + reportName + "）的报表不存在！";
 				MessageBox.Show(errmssg);
 				return;
 			}
-			string rdlc = Runings.ReporterSet.TableBase.DBBlobLoadString(car["DATA"].ToString());
+			string rdlc = Runings.ReporterSet.TableBase.DBBlobLoadString(drv["DATA"].ToString());
  			if(MemTool.IsEmpty(rdlc))
 			{
 				MessageBox.Show("无法加载RDLC报表！");
@@ -271,8 +271,8 @@ namespace DORLADOR.Fi.BmFile
 			System.Data.DataTable dt = Runings.DefaultDB.DBSqlQuery("*", "MelvoNorBase", "HOST='" + this.FormTab.Current["UUID"]?.ToString()?.Replace("'", "''") + "'", null, null, "SN");
 			DataTable table0 = dt.Copy();
 			table0.Columns.Add("ZEWM", typeof(string));
-			string keyisu = "";
-			string BarCode = CN.Common.AyCodeTool.createAyCode("DORLADOR",(string)this.FormTab.Current["UUID"], keyisu);
+			string text = "";
+			string BarCode = CN.Common.AyCodeTool.createAyCode("DORLADOR",(string)this.FormTab.Current["UUID"], text);
 			foreach(DataRow rr in table0.Rows)
 			{
 				rr["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0,BarCode));
@@ -282,8 +282,8 @@ namespace DORLADOR.Fi.BmFile
 			DialogPreview form = new DialogPreview();
  			form.Init(false, this.MenuStrip_Tool_Print_ReporterM, "DialogPreview");
 			form.Report.LoadReportDefinition(new System.IO.StringReader(rdlc));
-			ReportDataSource rdc = new ReportDataSource("TABLE0", table0);
-			form.Report.DataSources.Add(rdc);
+			ReportDataSource rds = new ReportDataSource("TABLE0", table0);
+			form.Report.DataSources.Add(rds);
 			form.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
 			form.ShowDesktop();
 		}
@@ -366,18 +366,18 @@ namespace DORLADOR.Fi.BmFile
 		}
 		public virtual void Tool_Print_ReporterN()
 		{
-			System.Data.DataRowView car = null;
-			string CarCode = "";
+			System.Data.DataRowView drv = null;
+			string reportName = "";
 			// Template key for report N. Its rows come from BmNBase.
-			CarCode = ".Fi.BmFile.BmN.";
-			car = Runings.ReporterSet.TableBase.DBRead(CarCode);
-			if(car == null)
+			reportName = ".Fi.BmFile.BmN.";
+			drv = Runings.ReporterSet.TableBase.DBRead(reportName);
+			if(drv == null)
 			{
-				string errmssg = "读取（" + CarCode + "）的报表不存在！";
+				string errmssg = "读取（" + reportName + "）的报表不存在！";
 				MessageBox.Show(errmssg);
 				return;
 			}
-			string rdlc = Runings.ReporterSet.TableBase.DBBlobLoadString(car["DATA"].ToString());
+			string rdlc = Runings.ReporterSet.TableBase.DBBlobLoadString(drv["DATA"].ToString());
  			if(MemTool.IsEmpty(rdlc))
 			{
 				MessageBox.Show("无法加载RDLC报表！");
@@ -386,8 +386,8 @@ namespace DORLADOR.Fi.BmFile
 			System.Data.DataTable dt = Runings.DefaultDB.DBSqlQuery("*", "BmNBase", "HOST='" + this.FormTab.Current["UUID"]?.ToString()?.Replace("'", "''") + "'", null, null, "SN");
 			DataTable table0 = dt.Copy();
 			table0.Columns.Add("ZEWM", typeof(string));
-			string keyisu = "";
-			string BarCode = CN.Common.AyCodeTool.createAyCode("DORLADOR",(string)this.FormTab.Current["UUID"], keyisu);
+			string text = "";
+			string BarCode = CN.Common.AyCodeTool.createAyCode("DORLADOR",(string)this.FormTab.Current["UUID"], text);
 			foreach(DataRow rr in table0.Rows)
 			{
 				rr["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0,BarCode));
@@ -397,8 +397,8 @@ namespace DORLADOR.Fi.BmFile
 			DialogPreview form = new DialogPreview();
  			form.Init(false, this.MenuStrip_Tool_Print_ReporterN, "DialogPreview");
 			form.Report.LoadReportDefinition(new System.IO.StringReader(rdlc));
-			ReportDataSource rdc = new ReportDataSource("TABLE0", table0);
-			form.Report.DataSources.Add(rdc);
+			ReportDataSource rds = new ReportDataSource("TABLE0", table0);
+			form.Report.DataSources.Add(rds);
 			form.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
 			form.ShowDesktop();
 		}
@@ -481,18 +481,18 @@ namespace DORLADOR.Fi.BmFile
 		}
 		public virtual void Tool_Print_ReporterO()
 		{
-			System.Data.DataRowView car = null;
-			string CarCode = "";
+			System.Data.DataRowView drv = null;
+			string reportName = "";
 			// Template key for report O. Its rows come from WelsaLixBase.
-			CarCode = ".Fi.BmFile.WelsaLix.";
-			car = Runings.ReporterSet.TableBase.DBRead(CarCode);
-			if(car == null)
+			reportName = ".Fi.BmFile.WelsaLix.";
+			drv = Runings.ReporterSet.TableBase.DBRead(reportName);
+			if(drv == null)
 			{
-				string errmssg = "读取（" + CarCode + "）的报表不存在！";
+				string errmssg = "读取（" + reportName + "）的报表不存在！";
 				MessageBox.Show(errmssg);
 				return;
 			}
-			string rdlc = Runings.ReporterSet.TableBase.DBBlobLoadString(car["DATA"].ToString());
+			string rdlc = Runings.ReporterSet.TableBase.DBBlobLoadString(drv["DATA"].ToString());
  			if(MemTool.IsEmpty(rdlc))
 			{
 				MessageBox.Show("无法加载RDLC报表！");
@@ -501,8 +501,8 @@ namespace DORLADOR.Fi.BmFile
 			System.Data.DataTable dt = Runings.DefaultDB.DBSqlQuery("*", "WelsaLixBase", "HOST='" + this.FormTab.Current["UUID"]?.ToString()?.Replace("'", "''") + "'", null, null, "SN");
 			DataTable table0 = dt.Copy();
 			table0.Columns.Add("ZEWM", typeof(string));
-			string keyisu = "";
-			string BarCode = CN.Common.AyCodeTool.createAyCode("DORLADOR",(string)this.FormTab.Current["UUID"], keyisu);
+			string text = "";
+			string BarCode = CN.Common.AyCodeTool.createAyCode("DORLADOR",(string)this.FormTab.Current["UUID"], text);
 			foreach(DataRow rr in table0.Rows)
 			{
 				rr["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0,BarCode));
@@ -512,8 +512,8 @@ namespace DORLADOR.Fi.BmFile
 			DialogPreview form = new DialogPreview();
  			form.Init(false, this.MenuStrip_Tool_Print_ReporterO, "DialogPreview");
 			form.Report.LoadReportDefinition(new System.IO.StringReader(rdlc));
-			ReportDataSource rdc = new ReportDataSource("TABLE0", table0);
-			form.Report.DataSources.Add(rdc);
+			ReportDataSource rds = new ReportDataSource("TABLE0", table0);
+			form.Report.DataSources.Add(rds);
 			form.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
 			form.ShowDesktop();
 		}
@@ -596,18 +596,18 @@ namespace DORLADOR.Fi.BmFile
 		}
 		public virtual void Tool_Print_ReporterP()
 		{
-			System.Data.DataRowView car = null;
-			string CarCode = "";
+			System.Data.DataRowView drv = null;
+			string reportName = "";
 			// Template key for report P. Its rows come from BmPBase.
-			CarCode = ".Fi.BmFile.BmP.";
-			car = Runings.ReporterSet.TableBase.DBRead(CarCode);
-			if(car == null)
+			reportName = ".Fi.BmFile.BmP.";
+			drv = Runings.ReporterSet.TableBase.DBRead(reportName);
+			if(drv == null)
 			{
-				string errmssg = "读取（" + CarCode + "）的报表不存在！";
+				string errmssg = "读取（" + reportName + "）的报表不存在！";
 				MessageBox.Show(errmssg);
 				return;
 			}
-			string rdlc = Runings.ReporterSet.TableBase.DBBlobLoadString(car["DATA"].ToString());
+			string rdlc = Runings.ReporterSet.TableBase.DBBlobLoadString(drv["DATA"].ToString());
  			if(MemTool.IsEmpty(rdlc))
 			{
 				MessageBox.Show("无法加载RDLC报表！");
@@ -616,8 +616,8 @@ namespace DORLADOR.Fi.BmFile
 			System.Data.DataTable dt = Runings.DefaultDB.DBSqlQuery("*", "BmPBase", "HOST='" + this.FormTab.Current["UUID"]?.ToString()?.Replace("'", "''") + "'", null, null, "SN");
 			DataTable table0 = dt.Copy();
 			table0.Columns.Add("ZEWM", typeof(string));
-			string keyisu = "";
-			string BarCode = CN.Common.AyCodeTool.createAyCode("DORLADOR",(string)this.FormTab.Current["UUID"], keyisu);
+			string text = "";
+			string BarCode = CN.Common.AyCodeTool.createAyCode("DORLADOR",(string)this.FormTab.Current["UUID"], text);
 			foreach(DataRow rr in table0.Rows)
 			{
 				rr["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0,BarCode));
@@ -627,8 +627,8 @@ namespace DORLADOR.Fi.BmFile
 			DialogPreview form = new DialogPreview();
  			form.Init(false, this.MenuStrip_Tool_Print_ReporterP, "DialogPreview");
 			form.Report.LoadReportDefinition(new System.IO.StringReader(rdlc));
-			ReportDataSource rdc = new ReportDataSource("TABLE0", table0);
-			form.Report.DataSources.Add(rdc);
+			ReportDataSource rds = new ReportDataSource("TABLE0", table0);
+			form.Report.DataSources.Add(rds);
 			form.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
 			form.ShowDesktop();
 		}
