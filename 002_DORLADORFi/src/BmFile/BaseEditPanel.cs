@@ -21,15 +21,15 @@ namespace DORLADOR.Fi.BmFile
         /// </summary>
         public virtual void Tool_Print_ReporterF()
         {
-            string RecordName = "";
+            string reportName = "";
 
-            RecordName = ".Fi.BmFile.AlneVex.";
+            reportName = ".Fi.BmFile.AlneVex.";
             // The lookup key must match the record name stored in the report set exactly,
             // including the leading and trailing dots.
-            DataRowView rowView = Runings.ReporterSet.TableBase.DBRead(RecordName);
+            DataRowView rowView = Runings.ReporterSet.TableBase.DBRead(reportName);
             if (rowView == null)
             {
-                MessageBox.Show("读取（" + RecordName + "）的报表不存在！");
+                MessageBox.Show("读取（" + reportName + "）的报表不存在！");
                 return;
             }
 
@@ -52,10 +52,10 @@ namespace DORLADOR.Fi.BmFile
             // table rename then apply only to the copy handed to the report.
             newTable = mainTable.Copy();
             newTable.Columns.Add("ZEWM", typeof(string));
-            string barcode2 = "";
+            string text = "";
             // The code string is built once per report from the current record's UUID. Every row
             // therefore carries the same code.
-            string barcode = AyCodeTool.createAyCode("DORLADOR", FormTab.Current["UUID"] as string, barcode2);
+            string barcode = AyCodeTool.createAyCode("DORLADOR", FormTab.Current["UUID"] as string, text);
             // With zero rows the loop does nothing and the report gets an empty TABLE0 that still
             // has the ZEWM column.
             foreach (DataRow newRow
@@ -69,17 +69,17 @@ namespace DORLADOR.Fi.BmFile
             // all be "TABLE0". If the dataset name does not match, the report cannot bind its
             // data.
             newTable.TableName = "TABLE0";
-            DialogPreview q = new DialogPreview();
-            q.Init(false, MenuStrip_Tool_Print_ReporterF, "DialogPreview");
+            DialogPreview dlg = new DialogPreview();
+            dlg.Init(false, MenuStrip_Tool_Print_ReporterF, "DialogPreview");
             // The template must be loaded before the data source is added and before the viewer is
             // shown. It comes from the string loaded out of the report store, not from a file on
             // disk.
-            q.Report.LoadReportDefinition(new StringReader(rdlcText)); // 把报表模板（RDLC格式的字符串）数据源进去，这里是重点
+            dlg.Report.LoadReportDefinition(new StringReader(rdlcText)); // 把报表模板（RDLC格式的字符串）数据源进去，这里是重点
             var reportDataSource = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", newTable);
-            q.Report.DataSources.Add(reportDataSource);
+            dlg.Report.DataSources.Add(reportDataSource);
             // The preview opens in print layout, so the user sees page breaks as they will print.
-            q.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
-            q.ShowDesktop();
+            dlg.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
+            dlg.ShowDesktop();
         }
 
         protected virtual AyToolStripMenuItem DefaultMenuStrip_Tool_Print_ReporterG()
@@ -173,13 +173,13 @@ namespace DORLADOR.Fi.BmFile
         /// </summary>
         public virtual void Tool_Print_ReporterG()
         {
-            string RecordName = "";
+            string reportName = "";
 
-            RecordName = ".Fi.BmFile.BmG.";
-            DataRowView rowView = Runings.ReporterSet.TableBase.DBRead(RecordName);
+            reportName = ".Fi.BmFile.BmG.";
+            DataRowView rowView = Runings.ReporterSet.TableBase.DBRead(reportName);
             if (rowView == null)
             {
-                MessageBox.Show("读取（" + RecordName + "）的报表不存在！");
+                MessageBox.Show("读取（" + reportName + "）的报表不存在！");
                 return;
             }
 
@@ -195,22 +195,22 @@ namespace DORLADOR.Fi.BmFile
             DataTable newTable;
             newTable = mainTable.Copy();
             newTable.Columns.Add("ZEWM", typeof(string));
-            string barcode2 = "";
-            string barcode = AyCodeTool.createAyCode("DORLADOR", FormTab.Current["UUID"] as string, barcode2);
+            string text = "";
+            string barcode = AyCodeTool.createAyCode("DORLADOR", FormTab.Current["UUID"] as string, text);
             foreach (DataRow newRow
                 in newTable.Rows)
             {
                 newRow["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, barcode));
             }
             newTable.TableName = "TABLE0";
-            DialogPreview q = new DialogPreview();
+            DialogPreview dlg = new DialogPreview();
             // The preview is initialised with this report's own menu item.
-            q.Init(false, MenuStrip_Tool_Print_ReporterG, "DialogPreview");
-            q.Report.LoadReportDefinition(new StringReader(rdlcText)); // 把报表模板（RDLC格式的字符串）数据源进去，这里是重点
+            dlg.Init(false, MenuStrip_Tool_Print_ReporterG, "DialogPreview");
+            dlg.Report.LoadReportDefinition(new StringReader(rdlcText)); // 把报表模板（RDLC格式的字符串）数据源进去，这里是重点
             var reportDataSource = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", newTable);
-            q.Report.DataSources.Add(reportDataSource);
-            q.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
-            q.ShowDesktop();
+            dlg.Report.DataSources.Add(reportDataSource);
+            dlg.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
+            dlg.ShowDesktop();
         }
 
         protected virtual AyToolStripSplitButton DefaultMenuStrip_Tool_Print_ReporterH()
@@ -377,13 +377,13 @@ namespace DORLADOR.Fi.BmFile
         /// </summary>
         public virtual void Tool_Print_ReporterJ()
         {
-            string RecordName = "";
+            string reportName = "";
 
-            RecordName = ".Fi.BmFile.JalbeRex.";
-            DataRowView rowView = Runings.ReporterSet.TableBase.DBRead(RecordName);
+            reportName = ".Fi.BmFile.JalbeRex.";
+            DataRowView rowView = Runings.ReporterSet.TableBase.DBRead(reportName);
             if (rowView == null)
             {
-                MessageBox.Show("读取（" + RecordName + "）的报表不存在！");
+                MessageBox.Show("读取（" + reportName + "）的报表不存在！");
                 return;
             }
 
@@ -398,21 +398,21 @@ namespace DORLADOR.Fi.BmFile
             DataTable newTable;
             newTable = mainTable.Copy();
             newTable.Columns.Add("ZEWM", typeof(string));
-            string barcode2 = "";
-            string barcode = AyCodeTool.createAyCode("DORLADOR", FormTab.Current["UUID"] as string, barcode2);
+            string text = "";
+            string barcode = AyCodeTool.createAyCode("DORLADOR", FormTab.Current["UUID"] as string, text);
             foreach (DataRow newRow
                 in newTable.Rows)
             {
                 newRow["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, barcode));
             }
             newTable.TableName = "TABLE0";
-            DialogPreview q = new DialogPreview();
-            q.Init(false, MenuStrip_Tool_Print_ReporterJ, "DialogPreview");
-            q.Report.LoadReportDefinition(new StringReader(rdlcText)); // 把报表模板（RDLC格式的字符串）数据源进去，这里是重点
+            DialogPreview dlg = new DialogPreview();
+            dlg.Init(false, MenuStrip_Tool_Print_ReporterJ, "DialogPreview");
+            dlg.Report.LoadReportDefinition(new StringReader(rdlcText)); // 把报表模板（RDLC格式的字符串）数据源进去，这里是重点
             var reportDataSource = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", newTable);
-            q.Report.DataSources.Add(reportDataSource);
-            q.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
-            q.ShowDesktop();
+            dlg.Report.DataSources.Add(reportDataSource);
+            dlg.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
+            dlg.ShowDesktop();
         }
 
         protected virtual AyToolStripMenuItem DefaultMenuStrip_Tool_Print_ReporterX()
@@ -487,13 +487,13 @@ namespace DORLADOR.Fi.BmFile
         /// </summary>
         public virtual void Tool_Print_ReporterX()
         {
-            string RecordName = "";
+            string reportName = "";
 
-            RecordName = ".Fi.BmFile.BmX.";
-            DataRowView rowView = Runings.ReporterSet.TableBase.DBRead(RecordName);
+            reportName = ".Fi.BmFile.BmX.";
+            DataRowView rowView = Runings.ReporterSet.TableBase.DBRead(reportName);
             if (rowView == null)
             {
-                MessageBox.Show("读取（" + RecordName + "）的报表不存在！");
+                MessageBox.Show("读取（" + reportName + "）的报表不存在！");
                 return;
             }
 
@@ -508,21 +508,21 @@ namespace DORLADOR.Fi.BmFile
             DataTable newTable;
             newTable = mainTable.Copy();
             newTable.Columns.Add("ZEWM", typeof(string));
-            string barcode2 = "";
-            string barcode = AyCodeTool.createAyCode("DORLADOR", FormTab.Current["UUID"] as string, barcode2);
+            string text = "";
+            string barcode = AyCodeTool.createAyCode("DORLADOR", FormTab.Current["UUID"] as string, text);
             foreach (DataRow newRow
                 in newTable.Rows)
             {
                 newRow["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, barcode));
             }
             newTable.TableName = "TABLE0";
-            DialogPreview q = new DialogPreview();
-            q.Init(false, MenuStrip_Tool_Print_ReporterX, "DialogPreview");
-            q.Report.LoadReportDefinition(new StringReader(rdlcText)); // 把报表模板（RDLC格式的字符串）数据源进去，这里是重点
+            DialogPreview dlg = new DialogPreview();
+            dlg.Init(false, MenuStrip_Tool_Print_ReporterX, "DialogPreview");
+            dlg.Report.LoadReportDefinition(new StringReader(rdlcText)); // 把报表模板（RDLC格式的字符串）数据源进去，这里是重点
             var reportDataSource = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", newTable);
-            q.Report.DataSources.Add(reportDataSource);
-            q.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
-            q.ShowDesktop();
+            dlg.Report.DataSources.Add(reportDataSource);
+            dlg.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
+            dlg.ShowDesktop();
         }
 
         protected virtual AyToolStripMenuItem DefaultMenuStrip_Tool_Print_ReporterK()
@@ -597,13 +597,13 @@ namespace DORLADOR.Fi.BmFile
         /// </summary>
         public virtual void Tool_Print_ReporterK()
         {
-            string RecordName = "";
+            string reportName = "";
 
-            RecordName = ".Fi.BmFile.ZenbeVik.";
-            DataRowView rowView = Runings.ReporterSet.TableBase.DBRead(RecordName);
+            reportName = ".Fi.BmFile.ZenbeVik.";
+            DataRowView rowView = Runings.ReporterSet.TableBase.DBRead(reportName);
             if (rowView == null)
             {
-                MessageBox.Show("读取（" + RecordName + "）的报表不存在！");
+                MessageBox.Show("读取（" + reportName + "）的报表不存在！");
                 return;
             }
 
@@ -618,21 +618,21 @@ namespace DORLADOR.Fi.BmFile
             DataTable newTable;
             newTable = mainTable.Copy();
             newTable.Columns.Add("ZEWM", typeof(string));
-            string barcode2 = "";
-            string barcode = AyCodeTool.createAyCode("DORLADOR", FormTab.Current["UUID"] as string, barcode2);
+            string text = "";
+            string barcode = AyCodeTool.createAyCode("DORLADOR", FormTab.Current["UUID"] as string, text);
             foreach (DataRow newRow
                 in newTable.Rows)
             {
                 newRow["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, barcode));
             }
             newTable.TableName = "TABLE0";
-            DialogPreview q = new DialogPreview();
-            q.Init(false, MenuStrip_Tool_Print_ReporterK, "DialogPreview");
-            q.Report.LoadReportDefinition(new StringReader(rdlcText)); // 把报表模板（RDLC格式的字符串）数据源进去，这里是重点
+            DialogPreview dlg = new DialogPreview();
+            dlg.Init(false, MenuStrip_Tool_Print_ReporterK, "DialogPreview");
+            dlg.Report.LoadReportDefinition(new StringReader(rdlcText)); // 把报表模板（RDLC格式的字符串）数据源进去，这里是重点
             var reportDataSource = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", newTable);
-            q.Report.DataSources.Add(reportDataSource);
-            q.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
-            q.ShowDesktop();
+            dlg.Report.DataSources.Add(reportDataSource);
+            dlg.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
+            dlg.ShowDesktop();
         }
 
         protected virtual AyToolStripMenuItem DefaultMenuStrip_Tool_Print_ReporterL()
