@@ -11,16 +11,16 @@ namespace DORLADOR.Fi.BmFile
     {
         public virtual void Tool_Print_ReporterT_ReporterT()
         {
-            string sUUid = "";
-            sUUid = ".Fi.BmFile.GalneTra.";
+            string reportName = "";
+            reportName = ".Fi.BmFile.GalneTra.";
             // The report template is looked up by this fixed key. The key ".Fi.BmFile.GalneTra."
             // selects this entry's template, and each sibling entry uses its own key.
-            DataRowView drvReporter = Runings.ReporterSet.TableBase.DBRead(sUUid);
+            DataRowView drvReporter = Runings.ReporterSet.TableBase.DBRead(reportName);
             if (drvReporter == null)
             {
                 // The missing key is shown in the message, so the user can tell which template is
                 // absent.
-                MessageBox.Show("读取（" + sUUid + "）的报表不存在！");
+                MessageBox.Show("读取（" + reportName + "）的报表不存在！");
             }
             else
             {
@@ -42,18 +42,18 @@ namespace DORLADOR.Fi.BmFile
                     // keeps its original columns.
                     DataTable dtTable0New = dtTable0.Copy();
                     dtTable0New.Columns.Add("ZEWM", typeof(string)); //设置防伪列为字符串类型，记的长度需大于等于200编码长度
-                    string bkid = "";
+                    string text = "";
                     // The direct (string) cast throws InvalidCastException when UUID holds DBNull
                     // or a non-string value. The query above uses ?.ToString() and would not
                     // throw. The exception reaches the click handler, which logs it, so no preview
                     // opens.
-                    string sEwm = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], bkid); //生成以 DORLADOR 开头的含 FormTab.Current["UUID"]的编码（单据id）
+                    string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text); //生成以 DORLADOR 开头的含 FormTab.Current["UUID"]的编码（单据id）
                     foreach (DataRow dr in dtTable0New.Rows)
                     {
                         // Every row gets the same image, because sEwm depends only on the document
                         // UUID. The bytes are regenerated on each pass. With zero detail rows the
                         // loop does nothing, and the preview still opens with an empty TABLE0.
-                        dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, sEwm));//获取二维码图片（base64编码的字符串）
+                        dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));//获取二维码图片（base64编码的字符串）
                     }
                     // The table name and the data source name must both equal the dataset name
                     // inside the stored RDLC, or the report finds no data for that dataset.
@@ -169,14 +169,14 @@ namespace DORLADOR.Fi.BmFile
         }
         public virtual void Tool_Print_ReporterT_ReporterT1()
         {
-            string sUUid = "";
-            sUUid = ".Fi.BmFile.GalneTra1.";
+            string reportName = "";
+            reportName = ".Fi.BmFile.GalneTra1.";
             // Same flow as the ReporterT entry, with the key ".Fi.BmFile.GalneTra1." and detail table
             // GalneTra1Base.
-            DataRowView drvReporter = Runings.ReporterSet.TableBase.DBRead(sUUid);
+            DataRowView drvReporter = Runings.ReporterSet.TableBase.DBRead(reportName);
             if (drvReporter == null)
             {
-                MessageBox.Show("读取（" + sUUid + "）的报表不存在！");
+                MessageBox.Show("读取（" + reportName + "）的报表不存在！");
             }
             else
             {
@@ -192,13 +192,13 @@ namespace DORLADOR.Fi.BmFile
                     DataTable dtTable0 = Runings.DefaultDB.DBSqlQuery("*", "GalneTra1Base", "HOST='" + FormTab.Current["UUID"]?.ToString()?.Replace("'", "''") + "'", null, null, "SN", 0, 0, null); //查询业务数据
                     DataTable dtTable0New = dtTable0.Copy();
                     dtTable0New.Columns.Add("ZEWM", typeof(string)); //设置防伪列为字符串类型，记的长度需大于等于200编码长度
-                    string bkid = "";
+                    string text = "";
                     // The direct cast here throws for a non-string UUID, exactly as in the
                     // ReporterT entry.
-                    string sEwm = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], bkid); //生成以 DORLADOR 开头的含 FormTab.Current["UUID"]的编码（单据id）
+                    string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text); //生成以 DORLADOR 开头的含 FormTab.Current["UUID"]的编码（单据id）
                     foreach (DataRow dr in dtTable0New.Rows)
                     {
-                        dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, sEwm));//获取二维码图片（base64编码的字符串）
+                        dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));//获取二维码图片（base64编码的字符串）
                     }
                     // The name TABLE0 must match the dataset in the GalneTra1 template.
                     dtTable0New.TableName = "TABLE0";
@@ -290,14 +290,14 @@ namespace DORLADOR.Fi.BmFile
         }
         public virtual void Tool_Print_ReporterT_ReporterT2()
         {
-            string sUUid = "";
-            sUUid = ".Fi.BmFile.GalneTra2.";
+            string reportName = "";
+            reportName = ".Fi.BmFile.GalneTra2.";
             // Same flow as the ReporterT entry, with the key ".Fi.BmFile.GalneTra2." and detail table
             // GalneTra2Base.
-            DataRowView drvReporter = Runings.ReporterSet.TableBase.DBRead(sUUid);
+            DataRowView drvReporter = Runings.ReporterSet.TableBase.DBRead(reportName);
             if (drvReporter == null)
             {
-                MessageBox.Show("读取（" + sUUid + "）的报表不存在！");
+                MessageBox.Show("读取（" + reportName + "）的报表不存在！");
             }
             else
             {
@@ -313,11 +313,11 @@ namespace DORLADOR.Fi.BmFile
                     DataTable dtTable0 = Runings.DefaultDB.DBSqlQuery("*", "GalneTra2Base", "HOST='" + FormTab.Current["UUID"]?.ToString()?.Replace("'", "''") + "'", null, null, "SN", 0, 0, null); //查询业务数据
                     DataTable dtTable0New = dtTable0.Copy();
                     dtTable0New.Columns.Add("ZEWM", typeof(string)); //设置防伪列为字符串类型，记的长度需大于等于200编码长度
-                    string bkid = "";
-                    string sEwm = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], bkid); //生成以 DORLADOR 开头的含 FormTab.Current["UUID"]的编码（单据id）
+                    string text = "";
+                    string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text); //生成以 DORLADOR 开头的含 FormTab.Current["UUID"]的编码（单据id）
                     foreach (DataRow dr in dtTable0New.Rows)
                     {
-                        dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, sEwm));//获取二维码图片（base64编码的字符串）
+                        dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));//获取二维码图片（base64编码的字符串）
                     }
                     // The name TABLE0 must match the dataset in the GalneTra2 template.
                     dtTable0New.TableName = "TABLE0";
@@ -409,14 +409,14 @@ namespace DORLADOR.Fi.BmFile
         }
         public virtual void Tool_Print_ReporterT_ReporterT3()
         {
-            string sUUid = "";
-            sUUid = ".Fi.BmFile.GalneTra3.";
+            string reportName = "";
+            reportName = ".Fi.BmFile.GalneTra3.";
             // Same flow as the ReporterT entry, with the key ".Fi.BmFile.GalneTra3." and detail table
             // GalneTra3Base.
-            DataRowView drvReporter = Runings.ReporterSet.TableBase.DBRead(sUUid);
+            DataRowView drvReporter = Runings.ReporterSet.TableBase.DBRead(reportName);
             if (drvReporter == null)
             {
-                MessageBox.Show("读取（" + sUUid + "）的报表不存在！");
+                MessageBox.Show("读取（" + reportName + "）的报表不存在！");
             }
             else
             {
@@ -432,11 +432,11 @@ namespace DORLADOR.Fi.BmFile
                     DataTable dtTable0 = Runings.DefaultDB.DBSqlQuery("*", "GalneTra3Base", "HOST='" + FormTab.Current["UUID"]?.ToString()?.Replace("'", "''") + "'", null, null, "SN", 0, 0, null); //查询业务数据
                     DataTable dtTable0New = dtTable0.Copy();
                     dtTable0New.Columns.Add("ZEWM", typeof(string)); //设置防伪列为字符串类型，记的长度需大于等于200编码长度
-                    string bkid = "";
-                    string sEwm = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], bkid); //生成以 DORLADOR 开头的含 FormTab.Current["UUID"]的编码（单据id）
+                    string text = "";
+                    string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text); //生成以 DORLADOR 开头的含 FormTab.Current["UUID"]的编码（单据id）
                     foreach (DataRow dr in dtTable0New.Rows)
                     {
-                        dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, sEwm));//获取二维码图片（base64编码的字符串）
+                        dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));//获取二维码图片（base64编码的字符串）
                     }
                     // The name TABLE0 must match the dataset in the GalneTra3 template.
                     dtTable0New.TableName = "TABLE0";
