@@ -14,16 +14,16 @@ namespace DORLADOR.Fi.BmFile {
     public partial class D2021EditPanel : CN.Common.ModEdit {
 
         public virtual void Tool_Print_ReporterW() {
-            string _ReporterBh = "";
+            string reportName = "";
             // 报表资源包路径
-            _ReporterBh = ".Fi.BmFile.IxviVan.";
-            System.Data.DataRowView _Viewer_ReporterRow = Runings.ReporterSet.TableBase.DBRead(_ReporterBh);
+            reportName = ".Fi.BmFile.IxviVan.";
+            System.Data.DataRowView _Viewer_ReporterRow = Runings.ReporterSet.TableBase.DBRead(reportName);
             if ((_Viewer_ReporterRow == null)) {
-                MessageBox.Show(("读取（" + (_ReporterBh + "）的报表不存在！")));
+                MessageBox.Show(("读取（" + (reportName + "）的报表不存在！")));
                 return;
             }
-            string _Viewer_ReporterPath = Runings.ReporterSet.TableBase.DBBlobLoadString(_Viewer_ReporterRow["DATA"].ToString());
-            if (MemTool.IsEmpty(_Viewer_ReporterPath)) {
+            string rdlc = Runings.ReporterSet.TableBase.DBBlobLoadString(_Viewer_ReporterRow["DATA"].ToString());
+            if (MemTool.IsEmpty(rdlc)) {
                 MessageBox.Show("无法加载RDLC报表！");
                 return;
             }
@@ -31,20 +31,20 @@ namespace DORLADOR.Fi.BmFile {
             DataTable _ReporterTable = Runings.DefaultDB.DBSqlQuery("*", "IxviVanBase", ("HOST=\'" + this.FormTab.Current["UUID"]?.ToString()?.Replace("\'", "\'\'") + "\'"), null, null, "SN");
             DataTable _ViewTable = _ReporterTable.Copy();
             _ViewTable.Columns.Add("ZEWM", typeof(String));
-            string _NO = "";
-            string _AyCode = AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], _NO);
+            string text = "";
+            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], text);
             foreach (DataRow row in _ViewTable.Rows) {
-                row["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(1, 0, _AyCode));
+                row["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
             }
             _ViewTable.TableName = "TABLE0";
             // 报表预览窗口
-            DialogPreview _View = new DialogPreview();
-            _View.Init(false, this.MenuStrip_Tool_Print_ReporterW, "DialogPreview");
-            _View.Report.LoadReportDefinition(new System.IO.StringReader(_Viewer_ReporterPath));
+            DialogPreview dlg = new DialogPreview();
+            dlg.Init(false, this.MenuStrip_Tool_Print_ReporterW, "DialogPreview");
+            dlg.Report.LoadReportDefinition(new System.IO.StringReader(rdlc));
             ReportDataSource _Viewer_DataSource = new ReportDataSource("TABLE0", _ViewTable);
-            _View.Report.DataSources.Add(_Viewer_DataSource);
-            _View.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
-            _View.ShowDesktop();
+            dlg.Report.DataSources.Add(_Viewer_DataSource);
+            dlg.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
+            dlg.ShowDesktop();
         }
 
         #region MenuStrip_Tool_Print_ReporterH_ReporterH1
@@ -101,16 +101,16 @@ namespace DORLADOR.Fi.BmFile {
         }
 
         public virtual void Tool_Print_ReporterH_ReporterH1() {
-            string _ReporterBh = "";
+            string reportName = "";
             // 报表资源包路径
-            _ReporterBh = ".Fi.BmFile.BmH1.";
-            System.Data.DataRowView _Viewer_ReporterRow = Runings.ReporterSet.TableBase.DBRead(_ReporterBh);
+            reportName = ".Fi.BmFile.BmH1.";
+            System.Data.DataRowView _Viewer_ReporterRow = Runings.ReporterSet.TableBase.DBRead(reportName);
             if ((_Viewer_ReporterRow == null)) {
-                MessageBox.Show(("读取（" + (_ReporterBh + "）的报表不存在！")));
+                MessageBox.Show(("读取（" + (reportName + "）的报表不存在！")));
                 return;
             }
-            string _Viewer_ReporterPath = Runings.ReporterSet.TableBase.DBBlobLoadString(_Viewer_ReporterRow["DATA"].ToString());
-            if (MemTool.IsEmpty(_Viewer_ReporterPath)) {
+            string rdlc = Runings.ReporterSet.TableBase.DBBlobLoadString(_Viewer_ReporterRow["DATA"].ToString());
+            if (MemTool.IsEmpty(rdlc)) {
                 MessageBox.Show("无法加载RDLC报表！");
                 return;
             }
@@ -118,20 +118,20 @@ namespace DORLADOR.Fi.BmFile {
             DataTable _ReporterTable = Runings.DefaultDB.DBSqlQuery("*", "BmH1Base", ("HOST=\'" + this.FormTab.Current["UUID"]?.ToString()?.Replace("\'", "\'\'") + "\'"), null, null, "SN");
             DataTable _ViewTable = _ReporterTable.Copy();
             _ViewTable.Columns.Add("ZEWM", typeof(String));
-            string _NO = "";
-            string _AyCode = AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], _NO);
+            string text = "";
+            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], text);
             foreach (DataRow row in _ViewTable.Rows) {
-                row["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(1, 0, _AyCode));
+                row["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
             }
             _ViewTable.TableName = "TABLE0";
             // 报表预览窗口
-            DialogPreview _View = new DialogPreview();
-            _View.Init(false, this.MenuStrip_Tool_Print_ReporterH_ReporterH1, "DialogPreview");
-            _View.Report.LoadReportDefinition(new System.IO.StringReader(_Viewer_ReporterPath));
+            DialogPreview dlg = new DialogPreview();
+            dlg.Init(false, this.MenuStrip_Tool_Print_ReporterH_ReporterH1, "DialogPreview");
+            dlg.Report.LoadReportDefinition(new System.IO.StringReader(rdlc));
             ReportDataSource _Viewer_DataSource = new ReportDataSource("TABLE0", _ViewTable);
-            _View.Report.DataSources.Add(_Viewer_DataSource);
-            _View.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
-            _View.ShowDesktop();
+            dlg.Report.DataSources.Add(_Viewer_DataSource);
+            dlg.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
+            dlg.ShowDesktop();
         }
         #endregion
 
@@ -188,16 +188,16 @@ namespace DORLADOR.Fi.BmFile {
             }
         }
         public virtual void Tool_Print_ReporterH_ReporterH2() {
-            string _ReporterBh = "";
+            string reportName = "";
             // 报表资源包路径
-            _ReporterBh = ".Fi.BmFile.ValleRel.";
-            System.Data.DataRowView _Viewer_ReporterRow = Runings.ReporterSet.TableBase.DBRead(_ReporterBh);
+            reportName = ".Fi.BmFile.ValleRel.";
+            System.Data.DataRowView _Viewer_ReporterRow = Runings.ReporterSet.TableBase.DBRead(reportName);
             if ((_Viewer_ReporterRow == null)) {
-                MessageBox.Show(("读取（" + (_ReporterBh + "）的报表不存在！")));
+                MessageBox.Show(("读取（" + (reportName + "）的报表不存在！")));
                 return;
             }
-            string _Viewer_ReporterPath = Runings.ReporterSet.TableBase.DBBlobLoadString(_Viewer_ReporterRow["DATA"].ToString());
-            if (MemTool.IsEmpty(_Viewer_ReporterPath)) {
+            string rdlc = Runings.ReporterSet.TableBase.DBBlobLoadString(_Viewer_ReporterRow["DATA"].ToString());
+            if (MemTool.IsEmpty(rdlc)) {
                 MessageBox.Show("无法加载RDLC报表！");
                 return;
             }
@@ -205,20 +205,20 @@ namespace DORLADOR.Fi.BmFile {
             DataTable _ReporterTable = Runings.DefaultDB.DBSqlQuery("*", "BmH2Base", ("HOST=\'" + this.FormTab.Current["UUID"]?.ToString()?.Replace("\'", "\'\'") + "\'"), null, null, "SN");
             DataTable _ViewTable = _ReporterTable.Copy();
             _ViewTable.Columns.Add("ZEWM", typeof(String));
-            string _NO = "";
-            string _AyCode = AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], _NO);
+            string text = "";
+            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], text);
             foreach (DataRow row in _ViewTable.Rows) {
-                row["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(1, 0, _AyCode));
+                row["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
             }
             _ViewTable.TableName = "TABLE0";
             // 报表预览窗口
-            DialogPreview _View = new DialogPreview();
-            _View.Init(false, this.MenuStrip_Tool_Print_ReporterH_ReporterH2, "DialogPreview");
-            _View.Report.LoadReportDefinition(new System.IO.StringReader(_Viewer_ReporterPath));
+            DialogPreview dlg = new DialogPreview();
+            dlg.Init(false, this.MenuStrip_Tool_Print_ReporterH_ReporterH2, "DialogPreview");
+            dlg.Report.LoadReportDefinition(new System.IO.StringReader(rdlc));
             ReportDataSource _Viewer_DataSource = new ReportDataSource("TABLE0", _ViewTable);
-            _View.Report.DataSources.Add(_Viewer_DataSource);
-            _View.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
-            _View.ShowDesktop();
+            dlg.Report.DataSources.Add(_Viewer_DataSource);
+            dlg.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
+            dlg.ShowDesktop();
         }
         #endregion
 
@@ -276,16 +276,16 @@ namespace DORLADOR.Fi.BmFile {
         }
 
         public virtual void Tool_Print_ReporterI_ReporterI1() {
-            string _ReporterBh = "";
+            string reportName = "";
             // 报表资源包路径
-            _ReporterBh = ".Fi.BmFile.BmI1.";
-            System.Data.DataRowView _Viewer_ReporterRow = Runings.ReporterSet.TableBase.DBRead(_ReporterBh);
+            reportName = ".Fi.BmFile.BmI1.";
+            System.Data.DataRowView _Viewer_ReporterRow = Runings.ReporterSet.TableBase.DBRead(reportName);
             if ((_Viewer_ReporterRow == null)) {
-                MessageBox.Show(("读取（" + (_ReporterBh + "）的报表不存在！")));
+                MessageBox.Show(("读取（" + (reportName + "）的报表不存在！")));
                 return;
             }
-            string _Viewer_ReporterPath = Runings.ReporterSet.TableBase.DBBlobLoadString(_Viewer_ReporterRow["DATA"].ToString());
-            if (MemTool.IsEmpty(_Viewer_ReporterPath)) {
+            string rdlc = Runings.ReporterSet.TableBase.DBBlobLoadString(_Viewer_ReporterRow["DATA"].ToString());
+            if (MemTool.IsEmpty(rdlc)) {
                 MessageBox.Show("无法加载RDLC报表！");
                 return;
             }
@@ -293,20 +293,20 @@ namespace DORLADOR.Fi.BmFile {
             DataTable _ReporterTable = Runings.DefaultDB.DBSqlQuery("*", "BmI1Base", ("HOST=\'" + this.FormTab.Current["UUID"]?.ToString()?.Replace("\'", "\'\'") + "\'"), null, null, "SN");
             DataTable _ViewTable = _ReporterTable.Copy();
             _ViewTable.Columns.Add("ZEWM", typeof(String));
-            string _NO = "";
-            string _AyCode = AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], _NO);
+            string text = "";
+            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], text);
             foreach (DataRow row in _ViewTable.Rows) {
-                row["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(1, 0, _AyCode));
+                row["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
             }
             _ViewTable.TableName = "TABLE0";
             // 报表预览窗口
-            DialogPreview _View = new DialogPreview();
-            _View.Init(false, this.MenuStrip_Tool_Print_ReporterI_ReporterI1, "DialogPreview");
-            _View.Report.LoadReportDefinition(new System.IO.StringReader(_Viewer_ReporterPath));
+            DialogPreview dlg = new DialogPreview();
+            dlg.Init(false, this.MenuStrip_Tool_Print_ReporterI_ReporterI1, "DialogPreview");
+            dlg.Report.LoadReportDefinition(new System.IO.StringReader(rdlc));
             ReportDataSource _Viewer_DataSource = new ReportDataSource("TABLE0", _ViewTable);
-            _View.Report.DataSources.Add(_Viewer_DataSource);
-            _View.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
-            _View.ShowDesktop();
+            dlg.Report.DataSources.Add(_Viewer_DataSource);
+            dlg.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
+            dlg.ShowDesktop();
         }
         #endregion
 
@@ -368,16 +368,16 @@ namespace DORLADOR.Fi.BmFile {
                 MessageBox.Show("未选定记录！");
                 return;
             }
-            string _ReporterBh = "";
+            string reportName = "";
             // 报表资源包路径
-            _ReporterBh = ".Fi.BmFile.BmI2.";
-            System.Data.DataRowView _Viewer_ReporterRow = Runings.ReporterSet.TableBase.DBRead(_ReporterBh);
+            reportName = ".Fi.BmFile.BmI2.";
+            System.Data.DataRowView _Viewer_ReporterRow = Runings.ReporterSet.TableBase.DBRead(reportName);
             if ((_Viewer_ReporterRow == null)) {
-                MessageBox.Show(("读取（" + (_ReporterBh + "）的报表不存在！")));
+                MessageBox.Show(("读取（" + (reportName + "）的报表不存在！")));
                 return;
             }
-            string _Viewer_ReporterPath = Runings.ReporterSet.TableBase.DBBlobLoadString(_Viewer_ReporterRow["DATA"].ToString());
-            if (MemTool.IsEmpty(_Viewer_ReporterPath)) {
+            string rdlc = Runings.ReporterSet.TableBase.DBBlobLoadString(_Viewer_ReporterRow["DATA"].ToString());
+            if (MemTool.IsEmpty(rdlc)) {
                 MessageBox.Show("无法加载RDLC报表！");
                 return;
             }
@@ -385,20 +385,20 @@ namespace DORLADOR.Fi.BmFile {
             DataTable _ReporterTable = Runings.DefaultDB.DBSqlQuery("*", "BmI2Base", ("HOST=\'" + this.FormTab.Current["UUID"]?.ToString()?.Replace("\'", "\'\'") + "\'"), null, null, "SN");
             DataTable _ViewTable = _ReporterTable.Copy();
             _ViewTable.Columns.Add("ZEWM", typeof(String));
-            string _NO = "";
-            string _AyCode = AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], _NO);
+            string text = "";
+            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], text);
             foreach (DataRow row in _ViewTable.Rows) {
-                row["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(1, 0, _AyCode));
+                row["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
             }
             _ViewTable.TableName = "TABLE0";
             // 报表预览窗口
-            DialogPreview _View = new DialogPreview();
-            _View.Init(false, this.MenuStrip_Tool_Print_ReporterI_ReporterI2, "DialogPreview");
-            _View.Report.LoadReportDefinition(new System.IO.StringReader(_Viewer_ReporterPath));
+            DialogPreview dlg = new DialogPreview();
+            dlg.Init(false, this.MenuStrip_Tool_Print_ReporterI_ReporterI2, "DialogPreview");
+            dlg.Report.LoadReportDefinition(new System.IO.StringReader(rdlc));
             ReportDataSource _Viewer_DataSource = new ReportDataSource("TABLE0", _ViewTable);
-            _View.Report.DataSources.Add(_Viewer_DataSource);
-            _View.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
-            _View.ShowDesktop();
+            dlg.Report.DataSources.Add(_Viewer_DataSource);
+            dlg.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
+            dlg.ShowDesktop();
         }
         #endregion
 
