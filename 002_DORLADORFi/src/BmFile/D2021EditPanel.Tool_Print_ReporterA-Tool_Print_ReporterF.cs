@@ -132,16 +132,16 @@ namespace DORLADOR.Fi.BmFile
 
             //增加CODE列
             vTableAdd.Columns.Add("ZEWM", typeof(string));
-            string param = "";
+            string text = "";
             // The code text depends only on the current record's UUID and an empty parameter, so
             // it is built once before the loop rather than once per row.
-            string jsonStr = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], param);
+            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
             foreach (DataRow dr in vTableAdd.Rows)
             {
                 // Every row gets the same Base64 text, because the input to ToBytes does not
                 // change inside the loop. The value is Base64 so it fits the string column added
                 // above.
-                dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, jsonStr));
+                dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
             }
             // The table name matches the data source name used below. The stored RDLC layout has
             // to refer to a dataset with this name, or the report finds no data.
@@ -270,11 +270,11 @@ namespace DORLADOR.Fi.BmFile
 
             //增加CODE列
             vTableAdd.Columns.Add("ZEWM", typeof(string));
-            string param = "";
-            string jsonStr = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], param);
+            string text = "";
+            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
             foreach (DataRow dr in vTableAdd.Rows)
             {
-                dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, jsonStr));
+                dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
             }
             vTableAdd.TableName = "TABLE0";
 
@@ -382,11 +382,11 @@ namespace DORLADOR.Fi.BmFile
 
             //增加CODE列
             vTableAdd.Columns.Add("ZEWM", typeof(string));
-            string param = "";
-            string jsonStr = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], param);
+            string text = "";
+            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
             foreach (DataRow dr in vTableAdd.Rows)
             {
-                dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, jsonStr));
+                dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
             }
             vTableAdd.TableName = "TABLE0";
 
@@ -494,11 +494,11 @@ namespace DORLADOR.Fi.BmFile
 
             //增加CODE列
             vTableAdd.Columns.Add("ZEWM", typeof(string));
-            string param = "";
-            string jsonStr = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], param);
+            string text = "";
+            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
             foreach (DataRow dr in vTableAdd.Rows)
             {
-                dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, jsonStr));
+                dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
             }
             vTableAdd.TableName = "TABLE0";
 
@@ -606,11 +606,11 @@ namespace DORLADOR.Fi.BmFile
 
             //增加CODE列
             vTableAdd.Columns.Add("ZEWM", typeof(string));
-            string param = "";
-            string jsonStr = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], param);
+            string text = "";
+            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
             foreach (DataRow dr in vTableAdd.Rows)
             {
-                dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, jsonStr));
+                dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
             }
             vTableAdd.TableName = "TABLE0";
 
