@@ -230,14 +230,14 @@ namespace DORLADOR.Fi.BmFile
         /// </summary>
         public virtual void Tool_Print_Reporter()
         {
-            string REPORTURI = "";
-            REPORTURI = ".Fi.BmFile.FM.";//不带序号的总表封面
+            string reportName = "";
+            reportName = ".Fi.BmFile.FM.";//不带序号的总表封面
             // The report definition is looked up by its fixed URI; if no row is stored for it, the
             // user is told and no preview opens.
-            DataRowView drv = Runings.ReporterSet.TableBase.DBRead(REPORTURI);
+            DataRowView drv = Runings.ReporterSet.TableBase.DBRead(reportName);
             if (drv == null)
             {
-                System.Windows.Forms.MessageBox.Show("读取（" + REPORTURI + "）的报表不存在！");
+                System.Windows.Forms.MessageBox.Show("读取（" + reportName + "）的报表不存在！");
                 return;
             }
 
@@ -343,12 +343,12 @@ namespace DORLADOR.Fi.BmFile
         /// </summary>
         public virtual void Tool_Print_ReporterA()
         {
-            string REPORTURI = "";
-            REPORTURI = ".Fi.BmFile.BmA.";
-            DataRowView drv = Runings.ReporterSet.TableBase.DBRead(REPORTURI);
+            string reportName = "";
+            reportName = ".Fi.BmFile.BmA.";
+            DataRowView drv = Runings.ReporterSet.TableBase.DBRead(reportName);
             if (drv == null)
             {
-                System.Windows.Forms.MessageBox.Show("读取（" + REPORTURI + "）的报表不存在！");
+                System.Windows.Forms.MessageBox.Show("读取（" + reportName + "）的报表不存在！");
                 return;
             }
 
@@ -370,12 +370,12 @@ namespace DORLADOR.Fi.BmFile
             DataTable data = source.Copy();
 
             data.Columns.Add("ZEWM", typeof(string));
-            string fail = "";
+            string text = "";
             // The code string is built once from the current plan's UUID, so every row in the
             // register carries the same QR image; a per-row code would need the row's own key
             // passed in here instead. The direct cast throws if UUID is not a string, and that
             // error is caught and logged by the click handler.
-            string str=AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], fail);
+            string str=AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], text);
             foreach (DataRow dr in data.Rows)
             {
                 // Each row holds the QR image as Base64 text, because the RDLC image field reads
@@ -479,12 +479,12 @@ namespace DORLADOR.Fi.BmFile
         /// </summary>
         public virtual void Tool_Print_ReporterB()
         {
-            string REPORTURI = "";
-            REPORTURI = ".Fi.BmFile.BmB.";
-            DataRowView drv = Runings.ReporterSet.TableBase.DBRead(REPORTURI);
+            string reportName = "";
+            reportName = ".Fi.BmFile.BmB.";
+            DataRowView drv = Runings.ReporterSet.TableBase.DBRead(reportName);
             if (drv == null)
             {
-                System.Windows.Forms.MessageBox.Show("读取（" + REPORTURI + "）的报表不存在！");
+                System.Windows.Forms.MessageBox.Show("读取（" + reportName + "）的报表不存在！");
                 return;
             }
 
@@ -500,8 +500,8 @@ namespace DORLADOR.Fi.BmFile
             DataTable data = source.Copy();
 
             data.Columns.Add("ZEWM", typeof(string));
-            string fail = "";
-            string str = AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], fail);
+            string text = "";
+            string str = AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], text);
             foreach (DataRow dr in data.Rows)
             {
                 dr["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, str));
@@ -599,12 +599,12 @@ namespace DORLADOR.Fi.BmFile
         /// </summary>
         public virtual void Tool_Print_ReporterC()
         {
-            string REPORTURI = "";
-            REPORTURI = ".Fi.BmFile.DorviMex.";
-            DataRowView drv = Runings.ReporterSet.TableBase.DBRead(REPORTURI);
+            string reportName = "";
+            reportName = ".Fi.BmFile.DorviMex.";
+            DataRowView drv = Runings.ReporterSet.TableBase.DBRead(reportName);
             if (drv == null)
             {
-                System.Windows.Forms.MessageBox.Show("读取（" + REPORTURI + "）的报表不存在！");
+                System.Windows.Forms.MessageBox.Show("读取（" + reportName + "）的报表不存在！");
                 return;
             }
 
@@ -620,8 +620,8 @@ namespace DORLADOR.Fi.BmFile
             DataTable data = source.Copy();
 
             data.Columns.Add("ZEWM", typeof(string));
-            string fail = "";
-            string str = AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], fail);
+            string text = "";
+            string str = AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], text);
             foreach (DataRow dr in data.Rows)
             {
                 dr["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, str));
@@ -719,12 +719,12 @@ namespace DORLADOR.Fi.BmFile
         /// </summary>
         public virtual void Tool_Print_ReporterD()
         {
-            string REPORTURI = "";
-            REPORTURI = ".Fi.BmFile.BmD.";
-            DataRowView drv = Runings.ReporterSet.TableBase.DBRead(REPORTURI);
+            string reportName = "";
+            reportName = ".Fi.BmFile.BmD.";
+            DataRowView drv = Runings.ReporterSet.TableBase.DBRead(reportName);
             if (drv == null)
             {
-                System.Windows.Forms.MessageBox.Show("读取（" + REPORTURI + "）的报表不存在！");
+                System.Windows.Forms.MessageBox.Show("读取（" + reportName + "）的报表不存在！");
                 return;
             }
 
@@ -740,8 +740,8 @@ namespace DORLADOR.Fi.BmFile
             DataTable data = source.Copy();
 
             data.Columns.Add("ZEWM", typeof(string));
-            string fail = "";
-            string str = AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], fail);
+            string text = "";
+            string str = AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], text);
             foreach (DataRow dr in data.Rows)
             {
                 dr["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, str));
