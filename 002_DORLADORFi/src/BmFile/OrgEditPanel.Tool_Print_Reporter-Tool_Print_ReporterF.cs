@@ -58,17 +58,17 @@ public partial class OrgEditPanel : ModEdit
         }
         // The stored DATA value is the key of the blob that holds the RDLC text, not the text
         // itself.
-        string AContent = Runings.ReporterSet.TableBase.DBBlobLoadString(curRow["DATA"].ToString());
+        string rdlc = Runings.ReporterSet.TableBase.DBBlobLoadString(curRow["DATA"].ToString());
         // An empty template stops here, before LoadReportDefinition is handed something it cannot
         // parse.
-        if (MemTool.IsEmpty(AContent))
+        if (MemTool.IsEmpty(rdlc))
         {
             MessageBox.Show("无法加载RDLC报表！");
             return;
         }
         DialogPreview Preview = new DialogPreview();
         Preview.Init(false, MenuStrip_Tool_Print_Reporter, "DialogPreview");
-        Preview.Report.LoadReportDefinition(new StringReader(AContent));
+        Preview.Report.LoadReportDefinition(new StringReader(rdlc));
         // "TABLE0" must match the dataset name declared in the stored RDLC. ReportViewer binds
         // data sources by that name.
         ReportDataSource reportDataSource = new ReportDataSource("TABLE0", FormTab.ModView);
@@ -187,8 +187,8 @@ public partial class OrgEditPanel : ModEdit
             MessageBox.Show("读取（" + NAME + "）的报表不存在！");
             return;
         }
-        string AContent = Runings.ReporterSet.TableBase.DBBlobLoadString(curRow["DATA"].ToString());
-        if (MemTool.IsEmpty(AContent))
+        string rdlc = Runings.ReporterSet.TableBase.DBBlobLoadString(curRow["DATA"].ToString());
+        if (MemTool.IsEmpty(rdlc))
         {
             MessageBox.Show("无法加载RDLC报表！");
             return;
@@ -218,7 +218,7 @@ public partial class OrgEditPanel : ModEdit
         data.TableName = "TABLE0";
         DialogPreview Preview = new DialogPreview();
         Preview.Init(false, MenuStrip_Tool_Print_ReporterA, "DialogPreview");
-        Preview.Report.LoadReportDefinition(new StringReader(AContent));
+        Preview.Report.LoadReportDefinition(new StringReader(rdlc));
         ReportDataSource reportDataSource = new ReportDataSource("TABLE0", data);
         Preview.Report.DataSources.Add(reportDataSource);
         // PrintLayout shows page boundaries as they would print, instead of the interactive
@@ -311,8 +311,8 @@ public partial class OrgEditPanel : ModEdit
             MessageBox.Show("读取（" + NAME + "）的报表不存在！");
             return;
         }
-        string AContent = Runings.ReporterSet.TableBase.DBBlobLoadString(curRow["DATA"].ToString());
-        if (MemTool.IsEmpty(AContent))
+        string rdlc = Runings.ReporterSet.TableBase.DBBlobLoadString(curRow["DATA"].ToString());
+        if (MemTool.IsEmpty(rdlc))
         {
             MessageBox.Show("无法加载RDLC报表！");
             return;
@@ -333,7 +333,7 @@ public partial class OrgEditPanel : ModEdit
         data.TableName = "TABLE0";
         DialogPreview Preview = new DialogPreview();
         Preview.Init(false, MenuStrip_Tool_Print_ReporterB, "DialogPreview");
-        Preview.Report.LoadReportDefinition(new StringReader(AContent));
+        Preview.Report.LoadReportDefinition(new StringReader(rdlc));
         ReportDataSource reportDataSource = new ReportDataSource("TABLE0", data);
         Preview.Report.DataSources.Add(reportDataSource);
         Preview.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
@@ -424,8 +424,8 @@ public partial class OrgEditPanel : ModEdit
             MessageBox.Show("读取（" + NAME + "）的报表不存在！");
             return;
         }
-        string AContent = Runings.ReporterSet.TableBase.DBBlobLoadString(curRow["DATA"].ToString());
-        if (MemTool.IsEmpty(AContent))
+        string rdlc = Runings.ReporterSet.TableBase.DBBlobLoadString(curRow["DATA"].ToString());
+        if (MemTool.IsEmpty(rdlc))
         {
             MessageBox.Show("无法加载RDLC报表！");
             return;
@@ -444,7 +444,7 @@ public partial class OrgEditPanel : ModEdit
         data.TableName = "TABLE0";
         DialogPreview Preview = new DialogPreview();
         Preview.Init(false, MenuStrip_Tool_Print_ReporterC, "DialogPreview");
-        Preview.Report.LoadReportDefinition(new StringReader(AContent));
+        Preview.Report.LoadReportDefinition(new StringReader(rdlc));
         ReportDataSource reportDataSource = new ReportDataSource("TABLE0", data);
         Preview.Report.DataSources.Add(reportDataSource);
         Preview.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
@@ -535,8 +535,8 @@ public partial class OrgEditPanel : ModEdit
             MessageBox.Show("读取（" + NAME + "）的报表不存在！");
             return;
         }
-        string AContent = Runings.ReporterSet.TableBase.DBBlobLoadString(curRow["DATA"].ToString());
-        if (MemTool.IsEmpty(AContent))
+        string rdlc = Runings.ReporterSet.TableBase.DBBlobLoadString(curRow["DATA"].ToString());
+        if (MemTool.IsEmpty(rdlc))
         {
             MessageBox.Show("无法加载RDLC报表！");
             return;
@@ -554,7 +554,7 @@ public partial class OrgEditPanel : ModEdit
         data.TableName = "TABLE0";
         DialogPreview Preview = new DialogPreview();
         Preview.Init(false, MenuStrip_Tool_Print_ReporterD, "DialogPreview");
-        Preview.Report.LoadReportDefinition(new StringReader(AContent));
+        Preview.Report.LoadReportDefinition(new StringReader(rdlc));
         ReportDataSource reportDataSource = new ReportDataSource("TABLE0", data);
         Preview.Report.DataSources.Add(reportDataSource);
         Preview.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
@@ -645,8 +645,8 @@ public partial class OrgEditPanel : ModEdit
             MessageBox.Show("读取（" + NAME + "）的报表不存在！");
             return;
         }
-        string AContent = Runings.ReporterSet.TableBase.DBBlobLoadString(curRow["DATA"].ToString());
-        if (MemTool.IsEmpty(AContent))
+        string rdlc = Runings.ReporterSet.TableBase.DBBlobLoadString(curRow["DATA"].ToString());
+        if (MemTool.IsEmpty(rdlc))
         {
             MessageBox.Show("无法加载RDLC报表！");
             return;
@@ -664,7 +664,7 @@ public partial class OrgEditPanel : ModEdit
         data.TableName = "TABLE0";
         DialogPreview Preview = new DialogPreview();
         Preview.Init(false, MenuStrip_Tool_Print_ReporterE, "DialogPreview");
-        Preview.Report.LoadReportDefinition(new StringReader(AContent));
+        Preview.Report.LoadReportDefinition(new StringReader(rdlc));
         ReportDataSource reportDataSource = new ReportDataSource("TABLE0", data);
         Preview.Report.DataSources.Add(reportDataSource);
         Preview.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
