@@ -66,22 +66,22 @@ public virtual void Tool_Print_ReporterT_ReporterT3()
     }
     else
     {
-        string value = Runings.ReporterSet.TableBase.DBBlobLoadString(drv["DATA"].ToString());
+        string rdlc = Runings.ReporterSet.TableBase.DBBlobLoadString(drv["DATA"].ToString());
         // An empty definition string cannot be loaded into the viewer, so the method stops here.
-        if (MemTool.IsEmpty(value)) { MessageBox.Show("无法加载RDLC报表！"); return; }
+        if (MemTool.IsEmpty(rdlc)) { MessageBox.Show("无法加载RDLC报表！"); return; }
         // Only rows whose HOST equals the current record's UUID are read, ordered by SN; single
         // quotes are doubled so the UUID cannot close the SQL string literal.
         DataTable dt = Runings.DefaultDB.DBSqlQuery("*", "GalneTra3Base", "HOST='" + Convert.ToString(this.FormTab.Current["UUID"]).Replace("'", "''") + "'", null, null, "SN", 0, 0);
         // The copy gains an extra ZEWM column without changing the table returned by the query.
         DataTable newDT = dt.Copy();
         newDT.Columns.Add("ZEWM", typeof(String));
-        string beizhu = "";
+        string text = "";
         // The code depends only on the current record's UUID, so it is built once and the same
         // value goes into every row.
-        string pm = AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], beizhu);
+        string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], text);
         foreach (DataRow dr in newDT.Rows)
         {
-            dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, pm));
+            dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
         }
         // This name must match the dataset name in the RDLC and the ReportDataSource below, or the
         // report finds no data.
@@ -89,7 +89,7 @@ public virtual void Tool_Print_ReporterT_ReporterT3()
         DialogPreview dialog = new DialogPreview();
         dialog.Init(false, this.MenuStrip_Tool_Print_ReporterT_ReporterT3, "DialogPreview");
         // The definition must be loaded before data sources are added and the dialog is shown.
-        dialog.Report.LoadReportDefinition(new System.IO.StringReader(value));
+        dialog.Report.LoadReportDefinition(new System.IO.StringReader(rdlc));
         ////配置报表的数据源
         ReportDataSource rds1 = new ReportDataSource("TABLE0", newDT);
         dialog.Report.DataSources.Add(rds1);
