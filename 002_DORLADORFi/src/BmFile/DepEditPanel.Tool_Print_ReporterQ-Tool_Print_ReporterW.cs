@@ -56,11 +56,11 @@ namespace DORLADOR.Fi.BmFile
             // ZEWM is the column name the report template binds to for the identification code
             // image. Renaming it here breaks the template binding.
             dataTable.Columns.Add("ZEWM", typeof(string));
-            string barcodeType = "";
+            string text = "";
             // The code depends only on the current record, not on the row, so it is built once
             // before the loop. The direct string cast throws when the UUID field holds a
             // non-string value. The click handler logs that exception.
-            var barcodeStr = CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], barcodeType);
+            var barcodeStr = CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
             // With no matching rows the loop does nothing, and the preview opens with an empty
             // data set rather than returning early.
             foreach (System.Data.DataRow dataRow in dataTable.Rows)
@@ -202,8 +202,8 @@ namespace DORLADOR.Fi.BmFile
             System.Data.DataTable dataTableTmp = CN.Common.Runings.DefaultDB.DBSqlQuery("*", "BmRBase", "HOST='" + FormTab.Current["UUID"]?.ToString().Replace("'", "''") + "'", null, null, "SN", 0, 0, null);
             System.Data.DataTable dataTable = dataTableTmp.Copy();
             dataTable.Columns.Add("ZEWM", typeof(string));
-            string barcodeType = "";
-            var barcodeStr = CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], barcodeType);
+            string text = "";
+            var barcodeStr = CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
             foreach (System.Data.DataRow dataRow in dataTable.Rows)
             {
                 dataRow["ZEWM"]=System.Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, barcodeStr));
@@ -316,8 +316,8 @@ namespace DORLADOR.Fi.BmFile
             System.Data.DataTable dataTableTmp = CN.Common.Runings.DefaultDB.DBSqlQuery("*", "BmSBase", "HOST='" + FormTab.Current["UUID"]?.ToString().Replace("'", "''") + "'", null, null, "SN", 0, 0, null);
             System.Data.DataTable dataTable = dataTableTmp.Copy();
             dataTable.Columns.Add("ZEWM", typeof(string));
-            string barcodeType = "";
-            var barcodeStr = CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], barcodeType);
+            string text = "";
+            var barcodeStr = CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
             foreach (System.Data.DataRow dataRow in dataTable.Rows)
             {
                 dataRow["ZEWM"]=System.Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, barcodeStr));
@@ -474,8 +474,8 @@ namespace DORLADOR.Fi.BmFile
             System.Data.DataTable dataTableTmp = CN.Common.Runings.DefaultDB.DBSqlQuery("*", "BmUBase", "HOST='" + FormTab.Current["UUID"]?.ToString().Replace("'", "''") + "'", null, null, "SN", 0, 0, null);
             System.Data.DataTable dataTable = dataTableTmp.Copy();
             dataTable.Columns.Add("ZEWM", typeof(string));
-            string barcodeType = "";
-            var barcodeStr = CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], barcodeType);
+            string text = "";
+            var barcodeStr = CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
             foreach (System.Data.DataRow dataRow in dataTable.Rows)
             {
                 dataRow["ZEWM"]=System.Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, barcodeStr));
@@ -584,8 +584,8 @@ namespace DORLADOR.Fi.BmFile
             System.Data.DataTable dataTableTmp = CN.Common.Runings.DefaultDB.DBSqlQuery("*", "TorriRiaBase", "HOST='" + FormTab.Current["UUID"]?.ToString().Replace("'", "''") + "'", null, null, "SN", 0, 0, null);
             System.Data.DataTable dataTable = dataTableTmp.Copy();
             dataTable.Columns.Add("ZEWM", typeof(string));
-            string barcodeType = "";
-            var barcodeStr = CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], barcodeType);
+            string text = "";
+            var barcodeStr = CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
             foreach (System.Data.DataRow dataRow in dataTable.Rows)
             {
                 dataRow["ZEWM"]=System.Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, barcodeStr));
