@@ -56,31 +56,31 @@ namespace DORLADOR.Fi.BmFile
 
 
 			// The ZEWM column is added to a copy, so the queried table keeps its own schema.
-			DataTable dtTmpa = dataTableSource.Copy();
-			dtTmpa.Columns.Add("ZEWM", typeof(string));
-			string ayFrom = "";
+			DataTable dtNew = dataTableSource.Copy();
+			dtNew.Columns.Add("ZEWM", typeof(string));
+			string text = "";
 			// The cast requires UUID to be a string. Any other value throws InvalidCastException,
 			// which the click handler logs.
-			string AyCode = CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], ayFrom);
-			foreach (DataRow drTmpa in dtTmpa.Rows)
+			string AyCode = CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
+			foreach (DataRow dr in dtNew.Rows)
 			{
 				// Every row gets the same Base64 text because the code depends only on the current
 				// UUID. An empty result table still opens a preview with no rows.
-				drTmpa["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, AyCode));
+				dr["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, AyCode));
 			}
 			// This name must match both the ReportDataSource name and the dataset name inside the
 			// stored layout. If any of the three differ, the report finds no data.
-			dtTmpa.TableName = "TABLE0";
+			dtNew.TableName = "TABLE0";
 
-			DialogPreview frm2 = new DialogPreview();
-			frm2.Init(false, MenuStrip_Tool_Print_ReporterW, "DialogPreview");
+			DialogPreview dlg = new DialogPreview();
+			dlg.Init(false, MenuStrip_Tool_Print_ReporterW, "DialogPreview");
 			// The definition is loaded before the data source is added so the dataset name can be
 			// resolved against it.
-			frm2.Report.LoadReportDefinition(new StringReader(info));
-			ReportDataSource dsTmpa = new ReportDataSource("TABLE0", dtTmpa);
-			frm2.Report.DataSources.Add(dsTmpa);
-			frm2.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
-			frm2.ShowDesktop();
+			dlg.Report.LoadReportDefinition(new StringReader(info));
+			ReportDataSource rds = new ReportDataSource("TABLE0", dtNew);
+			dlg.Report.DataSources.Add(rds);
+			dlg.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
+			dlg.ShowDesktop();
 		}
 
 		/// <summary>
@@ -214,23 +214,23 @@ namespace DORLADOR.Fi.BmFile
 			dataTableSource = CN.Common.Runings.DefaultDB.DBSqlQuery("*", "BmH1Base", "HOST='" + FormTab.Current["UUID"]?.ToString()?.Replace("'", "''") + "'", null, null, "SN", 0, 0, null);
 
 
-			DataTable dtTmpa = dataTableSource.Copy();
-			dtTmpa.Columns.Add("ZEWM", typeof(string));
-			string ayFrom = "";
-			string AyCode = CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], ayFrom);
-			foreach (DataRow drTmpa in dtTmpa.Rows)
+			DataTable dtNew = dataTableSource.Copy();
+			dtNew.Columns.Add("ZEWM", typeof(string));
+			string text = "";
+			string AyCode = CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
+			foreach (DataRow dr in dtNew.Rows)
 			{
-				drTmpa["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, AyCode));
+				dr["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, AyCode));
 			}
-			dtTmpa.TableName = "TABLE0";
+			dtNew.TableName = "TABLE0";
 
-			DialogPreview frm2 = new DialogPreview();
-			frm2.Init(false, MenuStrip_Tool_Print_ReporterH_ReporterH1, "DialogPreview");
-			frm2.Report.LoadReportDefinition(new StringReader(info));
-			ReportDataSource dsTmpa = new ReportDataSource("TABLE0", dtTmpa);
-			frm2.Report.DataSources.Add(dsTmpa);
-			frm2.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
-			frm2.ShowDesktop();
+			DialogPreview dlg = new DialogPreview();
+			dlg.Init(false, MenuStrip_Tool_Print_ReporterH_ReporterH1, "DialogPreview");
+			dlg.Report.LoadReportDefinition(new StringReader(info));
+			ReportDataSource rds = new ReportDataSource("TABLE0", dtNew);
+			dlg.Report.DataSources.Add(rds);
+			dlg.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
+			dlg.ShowDesktop();
 		}
 
 		/// <summary>
@@ -347,23 +347,23 @@ namespace DORLADOR.Fi.BmFile
 			dataTableSource = CN.Common.Runings.DefaultDB.DBSqlQuery("*", "BmH2Base", "HOST='" + FormTab.Current["UUID"]?.ToString()?.Replace("'", "''") + "'", null, null, "SN", 0, 0, null);
 
 
-			DataTable dtTmpa = dataTableSource.Copy();
-			dtTmpa.Columns.Add("ZEWM", typeof(string));
-			string ayFrom = "";
-			string AyCode = CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], ayFrom);
-			foreach (DataRow drTmpa in dtTmpa.Rows)
+			DataTable dtNew = dataTableSource.Copy();
+			dtNew.Columns.Add("ZEWM", typeof(string));
+			string text = "";
+			string AyCode = CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
+			foreach (DataRow dr in dtNew.Rows)
 			{
-				drTmpa["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, AyCode));
+				dr["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, AyCode));
 			}
-			dtTmpa.TableName = "TABLE0";
+			dtNew.TableName = "TABLE0";
 
-			DialogPreview frm2 = new DialogPreview();
-			frm2.Init(false, MenuStrip_Tool_Print_ReporterH_ReporterH2, "DialogPreview");
-			frm2.Report.LoadReportDefinition(new StringReader(info));
-			ReportDataSource dsTmpa = new ReportDataSource("TABLE0", dtTmpa);
-			frm2.Report.DataSources.Add(dsTmpa);
-			frm2.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
-			frm2.ShowDesktop();
+			DialogPreview dlg = new DialogPreview();
+			dlg.Init(false, MenuStrip_Tool_Print_ReporterH_ReporterH2, "DialogPreview");
+			dlg.Report.LoadReportDefinition(new StringReader(info));
+			ReportDataSource rds = new ReportDataSource("TABLE0", dtNew);
+			dlg.Report.DataSources.Add(rds);
+			dlg.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
+			dlg.ShowDesktop();
 		}
 		/// <summary>
 		/// Factory for the ReporterI1 item, which sits under MenuStrip_Tool_Print_ReporterI.
@@ -473,23 +473,23 @@ namespace DORLADOR.Fi.BmFile
 			dataTableSource = CN.Common.Runings.DefaultDB.DBSqlQuery("*", "BmI1Base", "HOST='" + FormTab.Current["UUID"]?.ToString()?.Replace("'", "''") + "'", null, null, "SN", 0, 0, null);
 
 
-			DataTable dtTmpa = dataTableSource.Copy();
-			dtTmpa.Columns.Add("ZEWM", typeof(string));
-			string ayFrom = "";
-			string AyCode = CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], ayFrom);
-			foreach (DataRow drTmpa in dtTmpa.Rows)
+			DataTable dtNew = dataTableSource.Copy();
+			dtNew.Columns.Add("ZEWM", typeof(string));
+			string text = "";
+			string AyCode = CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
+			foreach (DataRow dr in dtNew.Rows)
 			{
-				drTmpa["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, AyCode));
+				dr["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, AyCode));
 			}
-			dtTmpa.TableName = "TABLE0";
+			dtNew.TableName = "TABLE0";
 
-			DialogPreview frm2 = new DialogPreview();
-			frm2.Init(false, MenuStrip_Tool_Print_ReporterI_ReporterI1, "DialogPreview");
-			frm2.Report.LoadReportDefinition(new StringReader(info));
-			ReportDataSource dsTmpa = new ReportDataSource("TABLE0", dtTmpa);
-			frm2.Report.DataSources.Add(dsTmpa);
-			frm2.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
-			frm2.ShowDesktop();
+			DialogPreview dlg = new DialogPreview();
+			dlg.Init(false, MenuStrip_Tool_Print_ReporterI_ReporterI1, "DialogPreview");
+			dlg.Report.LoadReportDefinition(new StringReader(info));
+			ReportDataSource rds = new ReportDataSource("TABLE0", dtNew);
+			dlg.Report.DataSources.Add(rds);
+			dlg.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
+			dlg.ShowDesktop();
 		}
 
 		/// <summary>
@@ -609,23 +609,23 @@ namespace DORLADOR.Fi.BmFile
 			dataTableSource = CN.Common.Runings.DefaultDB.DBSqlQuery("*", "BmI2Base", "HOST='" + FormTab.Current["UUID"]?.ToString()?.Replace("'", "''") + "'", null, null, "SN", 0, 0, null);
 
 
-			DataTable dtTmpa = dataTableSource.Copy();
-			dtTmpa.Columns.Add("ZEWM", typeof(string));
-			string ayFrom = "";
-			string AyCode = CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], ayFrom);
-			foreach (DataRow drTmpa in dtTmpa.Rows)
+			DataTable dtNew = dataTableSource.Copy();
+			dtNew.Columns.Add("ZEWM", typeof(string));
+			string text = "";
+			string AyCode = CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
+			foreach (DataRow dr in dtNew.Rows)
 			{
-				drTmpa["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, AyCode));
+				dr["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, AyCode));
 			}
-			dtTmpa.TableName = "TABLE0";
+			dtNew.TableName = "TABLE0";
 
-			DialogPreview frm2 = new DialogPreview();
-			frm2.Init(false, MenuStrip_Tool_Print_ReporterI_ReporterI2, "DialogPreview");
-			frm2.Report.LoadReportDefinition(new StringReader(info));
-			ReportDataSource dsTmpa = new ReportDataSource("TABLE0", dtTmpa);
-			frm2.Report.DataSources.Add(dsTmpa);
-			frm2.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
-			frm2.ShowDesktop();
+			DialogPreview dlg = new DialogPreview();
+			dlg.Init(false, MenuStrip_Tool_Print_ReporterI_ReporterI2, "DialogPreview");
+			dlg.Report.LoadReportDefinition(new StringReader(info));
+			ReportDataSource rds = new ReportDataSource("TABLE0", dtNew);
+			dlg.Report.DataSources.Add(rds);
+			dlg.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
+			dlg.ShowDesktop();
 		}
 		/// <summary>
 		/// Factory for the summary register item under MenuStrip_Tool_Print_ReporterT.
