@@ -30,11 +30,11 @@ public partial class P2021EditPanel : ModEdit {
          //添加二维码
          System.Data.DataTable 表元组2 = 表元组.Copy();
          表元组2.Columns.Add("ZEWM",typeof(string));
-         string SERVERPK="";
+         string text="";
          // The direct cast needs the UUID to be a string. A DBNull there throws
          // InvalidCastException, which the click handler catches and logs. In that case no preview
          // opens.
-         string qrdata = AyCodeTool.createAyCode("DORLADOR",(string)FormTab.Current["UUID"],SERVERPK);
+         string qrdata = AyCodeTool.createAyCode("DORLADOR",(string)FormTab.Current["UUID"],text);
          foreach(System.Data.DataRow item in 表元组2.Rows){
             // Every row gets the same QR payload because it is built once from the document UUID
             // and not from row data. The string is Base64 because the column is typed string, so
@@ -136,8 +136,8 @@ public partial class P2021EditPanel : ModEdit {
          //添加二维码
          System.Data.DataTable 表元组2 = 表元组.Copy();
          表元组2.Columns.Add("ZEWM",typeof(string));
-         string SERVERPK="";
-         string qrdata = AyCodeTool.createAyCode("DORLADOR",(string)FormTab.Current["UUID"],SERVERPK);
+         string text="";
+         string qrdata = AyCodeTool.createAyCode("DORLADOR",(string)FormTab.Current["UUID"],text);
          foreach(System.Data.DataRow item in 表元组2.Rows){
             item["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1,0,qrdata));
          }
@@ -206,8 +206,8 @@ public partial class P2021EditPanel : ModEdit {
          //添加二维码
          System.Data.DataTable 表元组2 = 表元组.Copy();
          表元组2.Columns.Add("ZEWM",typeof(string));
-         string SERVERPK="";
-         string qrdata = AyCodeTool.createAyCode("DORLADOR",(string)FormTab.Current["UUID"],SERVERPK);
+         string text="";
+         string qrdata = AyCodeTool.createAyCode("DORLADOR",(string)FormTab.Current["UUID"],text);
          foreach(System.Data.DataRow item in 表元组2.Rows){
             item["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1,0,qrdata));
          }
@@ -276,8 +276,8 @@ public partial class P2021EditPanel : ModEdit {
          //添加二维码
          System.Data.DataTable 表元组2 = 表元组.Copy();
          表元组2.Columns.Add("ZEWM",typeof(string));
-         string SERVERPK="";
-         string qrdata = AyCodeTool.createAyCode("DORLADOR",(string)FormTab.Current["UUID"],SERVERPK);
+         string text="";
+         string qrdata = AyCodeTool.createAyCode("DORLADOR",(string)FormTab.Current["UUID"],text);
          foreach(System.Data.DataRow item in 表元组2.Rows){
             item["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1,0,qrdata));
          }
@@ -346,8 +346,8 @@ public partial class P2021EditPanel : ModEdit {
          //添加二维码
          System.Data.DataTable 表元组2 = 表元组.Copy();
          表元组2.Columns.Add("ZEWM",typeof(string));
-         string SERVERPK="";
-         string qrdata = AyCodeTool.createAyCode("DORLADOR",(string)FormTab.Current["UUID"],SERVERPK);
+         string text="";
+         string qrdata = AyCodeTool.createAyCode("DORLADOR",(string)FormTab.Current["UUID"],text);
          foreach(System.Data.DataRow item in 表元组2.Rows){
             item["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1,0,qrdata));
          }
@@ -416,8 +416,8 @@ public partial class P2021EditPanel : ModEdit {
          //添加二维码
          System.Data.DataTable 表元组2 = 表元组.Copy();
          表元组2.Columns.Add("ZEWM",typeof(string));
-         string SERVERPK="";
-         string qrdata = AyCodeTool.createAyCode("DORLADOR",(string)FormTab.Current["UUID"],SERVERPK);
+         string text="";
+         string qrdata = AyCodeTool.createAyCode("DORLADOR",(string)FormTab.Current["UUID"],text);
          foreach(System.Data.DataRow item in 表元组2.Rows){
             item["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1,0,qrdata));
          }
