@@ -27,10 +27,10 @@ namespace DORLADOR.Fi.BmFile
             var dtR = Runings.DefaultDB.DBSqlQuery("*", "BmQBase", "HOST='" + FormTab.Current["UUID"]?.ToString().Replace("'", "''") + "'", null, null, "SN", 0, 0);
             var dt = dtR.Copy();
             dt.Columns.Add("ZEWM", typeof(string));
-            string nstr10 = "";
-            string nstr11 = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], nstr10);
+            string text = "";
+            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
             foreach (System.Data.DataRow dr in dt.Rows) {
-                dr["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(1, 0, nstr11));
+                dr["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
             }
             dt.TableName = "TABLE0";
 
@@ -171,15 +171,15 @@ namespace DORLADOR.Fi.BmFile
             // to the table DBSqlQuery returned.
             var dt = dtR.Copy();
             dt.Columns.Add("ZEWM", typeof(string));
-            string nstr10 = "";
+            string text = "";
             // The code is built once per print from the current document's UUID. The direct string
             // cast throws if the UUID field holds DBNull or a non-string, and the click handler
             // then logs the error.
-            string nstr11 = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], nstr10);
+            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
             // Every row gets the same Base64 text, because nstr11 does not vary inside the loop.
             // With no matching records the loop does nothing and the report shows no detail rows.
             foreach (System.Data.DataRow dr in dt.Rows) {
-                dr["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(1, 0, nstr11));
+                dr["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
             }
             // The table name and the ReportDataSource name must both equal the dataset name
             // declared in the stored RDLC template, or the report cannot bind its data.
@@ -289,10 +289,10 @@ namespace DORLADOR.Fi.BmFile
             var dtR = Runings.DefaultDB.DBSqlQuery("*", "BmSBase", "HOST='" + FormTab.Current["UUID"]?.ToString().Replace("'", "''") + "'", null, null, "SN", 0, 0);
             var dt = dtR.Copy();
             dt.Columns.Add("ZEWM", typeof(string));
-            string nstr10 = "";
-            string nstr11 = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], nstr10);
+            string text = "";
+            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
             foreach (System.Data.DataRow dr in dt.Rows) {
-                dr["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(1, 0, nstr11));
+                dr["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
             }
             dt.TableName = "TABLE0";
 
@@ -449,10 +449,10 @@ namespace DORLADOR.Fi.BmFile
             var dtR = Runings.DefaultDB.DBSqlQuery("*", "BmUBase", "HOST='" + FormTab.Current["UUID"]?.ToString().Replace("'", "''") + "'", null, null, "SN", 0, 0);
             var dt = dtR.Copy();
             dt.Columns.Add("ZEWM", typeof(string));
-            string nstr10 = "";
-            string nstr11 = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], nstr10);
+            string text = "";
+            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
             foreach (System.Data.DataRow dr in dt.Rows) {
-                dr["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(1, 0, nstr11));
+                dr["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
             }
             dt.TableName = "TABLE0";
 
@@ -556,10 +556,10 @@ namespace DORLADOR.Fi.BmFile
             var dtR = Runings.DefaultDB.DBSqlQuery("*", "TorriRiaBase", "HOST='" + FormTab.Current["UUID"]?.ToString().Replace("'", "''") + "'", null, null, "SN", 0, 0);
             var dt = dtR.Copy();
             dt.Columns.Add("ZEWM", typeof(string));
-            string nstr10 = "";
-            string nstr11 = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], nstr10);
+            string text = "";
+            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
             foreach (System.Data.DataRow dr in dt.Rows) {
-                dr["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(1, 0, nstr11));
+                dr["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
             }
             dt.TableName = "TABLE0";
 
