@@ -44,12 +44,12 @@ namespace DORLADOR.Fi.BmFile
             // ZEWM is an extra column that only the report uses. The stored RDLC layout has to
             // reference it by this exact name.
             dtData.Columns.Add("ZEWM", typeof(string));
-            String verifyCheck1 = "";
+            String text = "";
             // The direct (String) cast throws if UUID is DBNull or not a string, while the query
             // above uses Convert.ToString, which turns DBNull into an empty string. So a document
             // without a UUID can pass the query step and then fail here. The exception is caught
             // and logged by the click handler.
-            String AyCode = AyCodeTool.createAyCode("DORLADOR", (String)FormTab.Current["UUID"], verifyCheck1);
+            String AyCode = AyCodeTool.createAyCode("DORLADOR", (String)FormTab.Current["UUID"], text);
             foreach (DataRow row in dtData.Rows)
             {
                 // Every row gets the same value, because AyCode depends only on the current
@@ -190,8 +190,8 @@ namespace DORLADOR.Fi.BmFile
             DataTable dtOrgData = Runings.DefaultDB.DBSqlQuery("*", "BmH1Base", String.Concat("HOST='", Convert.ToString(FormTab.Current["UUID"]).Replace("'", "''"), "'"), null, null, "SN", 0, 0);
             DataTable dtData = dtOrgData.Copy();
             dtData.Columns.Add("ZEWM", typeof(string));
-            String verifyCheck1 = "";
-            String AyCode = AyCodeTool.createAyCode("DORLADOR", (String)FormTab.Current["UUID"], verifyCheck1);
+            String text = "";
+            String AyCode = AyCodeTool.createAyCode("DORLADOR", (String)FormTab.Current["UUID"], text);
             foreach (DataRow row in dtData.Rows)
             {
                 row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, AyCode));
@@ -300,8 +300,8 @@ namespace DORLADOR.Fi.BmFile
             DataTable dtOrgData = Runings.DefaultDB.DBSqlQuery("*", "BmH2Base", String.Concat("HOST='", Convert.ToString(FormTab.Current["UUID"]).Replace("'", "''"), "'"), null, null, "SN", 0, 0);
             DataTable dtData = dtOrgData.Copy();
             dtData.Columns.Add("ZEWM", typeof(string));
-            String verifyCheck1 = "";
-            String AyCode = AyCodeTool.createAyCode("DORLADOR", (String)FormTab.Current["UUID"], verifyCheck1);
+            String text = "";
+            String AyCode = AyCodeTool.createAyCode("DORLADOR", (String)FormTab.Current["UUID"], text);
             foreach (DataRow row in dtData.Rows)
             {
                 row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, AyCode));
@@ -410,8 +410,8 @@ namespace DORLADOR.Fi.BmFile
             DataTable dtOrgData = Runings.DefaultDB.DBSqlQuery("*", "BmI1Base", String.Concat("HOST='", Convert.ToString(FormTab.Current["UUID"]).Replace("'", "''"), "'"), null, null, "SN", 0, 0);
             DataTable dtData = dtOrgData.Copy();
             dtData.Columns.Add("ZEWM", typeof(string));
-            String verifyCheck1 = "";
-            String AyCode = AyCodeTool.createAyCode("DORLADOR", (String)FormTab.Current["UUID"], verifyCheck1);
+            String text = "";
+            String AyCode = AyCodeTool.createAyCode("DORLADOR", (String)FormTab.Current["UUID"], text);
             foreach (DataRow row in dtData.Rows)
             {
                 row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, AyCode));
@@ -529,8 +529,8 @@ namespace DORLADOR.Fi.BmFile
             DataTable dtOrgData = Runings.DefaultDB.DBSqlQuery("*", "BmI2Base", String.Concat("HOST='", Convert.ToString(FormTab.Current["UUID"]).Replace("'", "''"), "'"), null, null, "SN", 0, 0);
             DataTable dtData = dtOrgData.Copy();
             dtData.Columns.Add("ZEWM", typeof(string));
-            String verifyCheck1 = "";
-            String AyCode = AyCodeTool.createAyCode("DORLADOR", (String)FormTab.Current["UUID"], verifyCheck1);
+            String text = "";
+            String AyCode = AyCodeTool.createAyCode("DORLADOR", (String)FormTab.Current["UUID"], text);
             foreach (DataRow row in dtData.Rows)
             {
                 row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, AyCode));
