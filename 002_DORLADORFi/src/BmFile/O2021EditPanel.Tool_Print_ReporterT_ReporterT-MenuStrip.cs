@@ -60,15 +60,15 @@ namespace DORLADOR.Fi.BmFile
               var dataTable2 = dataTable.Copy();
               dataTable2.Columns.Add("ZEWM",typeof(string));
               /*编码1,单据编码*/
-              string Doc_ID = "";
+              string text = "";
               // This is a direct cast, so a non-string UUID value throws InvalidCastException
               // here. The click handler catches that and logs it; nothing is shown to the user.
-              string z1 = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], Doc_ID);
+              string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
               foreach (DataRow dr in dataTable2.Rows)
               {
                   // z1 is built once before the loop, so every row receives the same Base64 text.
                   // A document with 12 detail rows carries 12 identical ZEWM values.
-                  dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, z1));
+                  dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
               }
 
 
@@ -78,20 +78,20 @@ namespace DORLADOR.Fi.BmFile
               dataTable2.TableName = "TABLE0";
 
 
-              var f = new DialogPreview();
+              var dlg = new DialogPreview();
               // The preview is parented to the menu item that launched it. ReporterT1, ReporterT2
               // and ReporterT3 each pass their own item.
-              f.Init(false, this.MenuStrip_Tool_Print_ReporterT_ReporterT, "DialogPreview");
+              dlg.Init(false, this.MenuStrip_Tool_Print_ReporterT_ReporterT, "DialogPreview");
 
-              f.Report.LoadReportDefinition(new StringReader(rdlc));
+              dlg.Report.LoadReportDefinition(new StringReader(rdlc));
 
               ReportDataSource rds = new ReportDataSource("TABLE0", dataTable2);
 
-              f.Report.DataSources.Add(rds);
+              dlg.Report.DataSources.Add(rds);
               // Print layout shows the page the way it will be printed, instead of the interactive
               // view.
-              f.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
-              f.ShowDesktop();
+              dlg.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
+              dlg.ShowDesktop();
           }
       }
 		}
@@ -214,13 +214,13 @@ namespace DORLADOR.Fi.BmFile
               var dataTable2 = dataTable.Copy();
               dataTable2.Columns.Add("ZEWM",typeof(string));
               /*编码1,单据编码*/
-              string Doc_ID = "";
-              string z1 = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], Doc_ID);
+              string text = "";
+              string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
               foreach (DataRow dr in dataTable2.Rows)
               {
                   // One shared code is built from the document UUID, so every row gets the same
                   // value.
-                  dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, z1));
+                  dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
               }
 
 
@@ -228,16 +228,16 @@ namespace DORLADOR.Fi.BmFile
               dataTable2.TableName = "TABLE0";
 
 
-              var f = new DialogPreview();
-              f.Init(false, this.MenuStrip_Tool_Print_ReporterT_ReporterT1, "DialogPreview");
+              var dlg = new DialogPreview();
+              dlg.Init(false, this.MenuStrip_Tool_Print_ReporterT_ReporterT1, "DialogPreview");
 
-              f.Report.LoadReportDefinition(new StringReader(rdlc));
+              dlg.Report.LoadReportDefinition(new StringReader(rdlc));
 
               ReportDataSource rds = new ReportDataSource("TABLE0", dataTable2);
 
-              f.Report.DataSources.Add(rds);
-              f.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
-              f.ShowDesktop();
+              dlg.Report.DataSources.Add(rds);
+              dlg.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
+              dlg.ShowDesktop();
           }
       }
 		}
@@ -340,12 +340,12 @@ namespace DORLADOR.Fi.BmFile
               var dataTable2 = dataTable.Copy();
               dataTable2.Columns.Add("ZEWM",typeof(string));
               /*编码1,单据编码*/
-              string Doc_ID = "";
-              string z1 = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], Doc_ID);
+              string text = "";
+              string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
               foreach (DataRow dr in dataTable2.Rows)
               {
                   // Every row gets the same encoded document code.
-                  dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, z1));
+                  dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
               }
 
 
@@ -353,16 +353,16 @@ namespace DORLADOR.Fi.BmFile
               dataTable2.TableName = "TABLE0";
 
 
-              var f = new DialogPreview();
-              f.Init(false, this.MenuStrip_Tool_Print_ReporterT_ReporterT2, "DialogPreview");
+              var dlg = new DialogPreview();
+              dlg.Init(false, this.MenuStrip_Tool_Print_ReporterT_ReporterT2, "DialogPreview");
 
-              f.Report.LoadReportDefinition(new StringReader(rdlc));
+              dlg.Report.LoadReportDefinition(new StringReader(rdlc));
 
               ReportDataSource rds = new ReportDataSource("TABLE0", dataTable2);
 
-              f.Report.DataSources.Add(rds);
-              f.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
-              f.ShowDesktop();
+              dlg.Report.DataSources.Add(rds);
+              dlg.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
+              dlg.ShowDesktop();
           }
       }
 		}
@@ -465,12 +465,12 @@ namespace DORLADOR.Fi.BmFile
               var dataTable2 = dataTable.Copy();
               dataTable2.Columns.Add("ZEWM",typeof(string));
               /*编码1,单据编码*/
-              string Doc_ID = "";
-              string z1 = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], Doc_ID);
+              string text = "";
+              string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
               foreach (DataRow dr in dataTable2.Rows)
               {
                   // Every row gets the same encoded document code.
-                  dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, z1));
+                  dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
               }
 
 
@@ -478,16 +478,16 @@ namespace DORLADOR.Fi.BmFile
               dataTable2.TableName = "TABLE0";
 
 
-              var f = new DialogPreview();
-              f.Init(false, this.MenuStrip_Tool_Print_ReporterT_ReporterT3, "DialogPreview");
+              var dlg = new DialogPreview();
+              dlg.Init(false, this.MenuStrip_Tool_Print_ReporterT_ReporterT3, "DialogPreview");
 
-              f.Report.LoadReportDefinition(new StringReader(rdlc));
+              dlg.Report.LoadReportDefinition(new StringReader(rdlc));
 
               ReportDataSource rds = new ReportDataSource("TABLE0", dataTable2);
 
-              f.Report.DataSources.Add(rds);
-              f.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
-              f.ShowDesktop();
+              dlg.Report.DataSources.Add(rds);
+              dlg.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
+              dlg.ShowDesktop();
           }
       }
 		}
