@@ -34,14 +34,14 @@ namespace DORLADOR.Fi.BmFile
         }
         //--------------------------------------------------
         public virtual void Tool_Print_Reporter() {
-            string XMBH = "";
+            string reportName = "";
             // This key selects the stored template for the overall report.
-            XMBH = ".Fi.BmFile.FM.";
+            reportName = ".Fi.BmFile.FM.";
             // A missing template row gives null. The user sees the key that was looked up, and no
             // preview opens.
-            System.Data.DataRowView row = CN.Common.Runings.ReporterSet.TableBase.DBRead(XMBH);
+            System.Data.DataRowView row = CN.Common.Runings.ReporterSet.TableBase.DBRead(reportName);
             if (row == null) {
-                System.Windows.Forms.MessageBox.Show("读取（" + XMBH + "）的报表不存在！");
+                System.Windows.Forms.MessageBox.Show("读取（" + reportName + "）的报表不存在！");
                 return;
             }
             //--------------------------------------------------
@@ -53,18 +53,18 @@ namespace DORLADOR.Fi.BmFile
                 return;
             }
             //--------------------------------------------------
-            DialogPreview DialogPreview1 = new DialogPreview();
+            DialogPreview dlg = new DialogPreview();
             // The preview is initialised with the menu item that launched it, under the fixed name
             // DialogPreview.
-            DialogPreview1.Init(false, this.MenuStrip_Tool_Print_Reporter, "DialogPreview");
-            DialogPreview1.Report.LoadReportDefinition(new StringReader(reportDef));
+            dlg.Init(false, this.MenuStrip_Tool_Print_Reporter, "DialogPreview");
+            dlg.Report.LoadReportDefinition(new StringReader(reportDef));
             // The overall report binds the form's live view directly. It gets no ZEWM column, so
             // its template must not expect one.
             ReportDataSource RDS = new ReportDataSource("TABLE0", (System.Collections.IEnumerable)this.FormTab.ModView);
-            DialogPreview1.Report.DataSources.Add(RDS);
+            dlg.Report.DataSources.Add(RDS);
             // The preview opens in print layout, so the user sees the pages as they will print.
-            DialogPreview1.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
-            DialogPreview1.ShowDesktop();
+            dlg.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
+            dlg.ShowDesktop();
         }
         //--------------------------------------------------
         protected virtual AyToolStripMenuItem DefaultMenuStrip_Tool_Print_ReporterA() {
@@ -134,13 +134,13 @@ namespace DORLADOR.Fi.BmFile
         }
         //--------------------------------------------------
         public virtual void Tool_Print_ReporterA() {
-            string XMBH = "";
+            string reportName = "";
             // This key selects the template for the cash register.
-            XMBH = ".Fi.BmFile.BmA.";
-            System.Data.DataRowView row = CN.Common.Runings.ReporterSet.TableBase.DBRead(XMBH);
+            reportName = ".Fi.BmFile.BmA.";
+            System.Data.DataRowView row = CN.Common.Runings.ReporterSet.TableBase.DBRead(reportName);
             // A missing template shows the key and aborts before any query runs.
             if (row == null) {
-                System.Windows.Forms.MessageBox.Show("读取（" + XMBH + "）的报表不存在！");
+                System.Windows.Forms.MessageBox.Show("读取（" + reportName + "）的报表不存在！");
                 return;
             }
             //--------------------------------------------------
@@ -156,10 +156,10 @@ namespace DORLADOR.Fi.BmFile
             // keeps its own schema.
             System.Data.DataTable DT1 = DT0.Copy();
             DT1.Columns.Add("ZEWM", typeof(System.String));
-            string sError = "";
+            string text = "";
             // This is a direct cast, unlike the Convert.ToString used in the query above. A UUID
             // that is not a string throws here, and the click handler logs the error.
-            string sZEWM = AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], sError);
+            string sZEWM = AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], text);
             foreach(System.Data.DataRow Row1 in DT1.Rows) {
                 // Every row gets the same value, because the code is built once from the record's
                 // UUID before the loop. If the query returns no rows, the column still exists but
@@ -168,14 +168,14 @@ namespace DORLADOR.Fi.BmFile
             }
             //--------------------------------------------------
             DT1.TableName = "TABLE0";
-            DialogPreview DialogPreview1 = new DialogPreview();
-            DialogPreview1.Init(false, this.MenuStrip_Tool_Print_ReporterA, "DialogPreview");
-            DialogPreview1.Report.LoadReportDefinition(new StringReader(reportDef));
+            DialogPreview dlg = new DialogPreview();
+            dlg.Init(false, this.MenuStrip_Tool_Print_ReporterA, "DialogPreview");
+            dlg.Report.LoadReportDefinition(new StringReader(reportDef));
             // The data source is the copy that carries ZEWM, not the raw query result.
             ReportDataSource RDS = new ReportDataSource("TABLE0", DT1);
-            DialogPreview1.Report.DataSources.Add(RDS);
-            DialogPreview1.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
-            DialogPreview1.ShowDesktop();
+            dlg.Report.DataSources.Add(RDS);
+            dlg.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
+            dlg.ShowDesktop();
         }
         //--------------------------------------------------
         protected virtual AyToolStripMenuItem DefaultMenuStrip_Tool_Print_ReporterB() {
@@ -228,12 +228,12 @@ namespace DORLADOR.Fi.BmFile
         }
         //--------------------------------------------------
         public virtual void Tool_Print_ReporterB() {
-            string XMBH = "";
+            string reportName = "";
             // This key selects the template for the short-term investment register.
-            XMBH = ".Fi.BmFile.BmB.";
-            System.Data.DataRowView row = CN.Common.Runings.ReporterSet.TableBase.DBRead(XMBH);
+            reportName = ".Fi.BmFile.BmB.";
+            System.Data.DataRowView row = CN.Common.Runings.ReporterSet.TableBase.DBRead(reportName);
             if (row == null) {
-                System.Windows.Forms.MessageBox.Show("读取（" + XMBH + "）的报表不存在！");
+                System.Windows.Forms.MessageBox.Show("读取（" + reportName + "）的报表不存在！");
                 return;
             }
             //--------------------------------------------------
@@ -246,22 +246,22 @@ namespace DORLADOR.Fi.BmFile
             System.Data.DataTable DT0 = CN.Common.Runings.DefaultDB.DBSqlQuery("*", "BmBBase", "HOST='"+Convert.ToString(this.FormTab.Current["UUID"]).Replace("'", "''")+"'", null, null, "SN", 0, 0);
             System.Data.DataTable DT1 = DT0.Copy();
             DT1.Columns.Add("ZEWM", typeof(System.String));
-            string sError = "";
-            string sZEWM = AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], sError);
+            string text = "";
+            string sZEWM = AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], text);
             foreach(System.Data.DataRow Row1 in DT1.Rows) {
                 // Every row carries the same encoded value.
                 Row1["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, sZEWM));
             }
             //--------------------------------------------------
             DT1.TableName = "TABLE0";
-            DialogPreview DialogPreview1 = new DialogPreview();
-            DialogPreview1.Init(false, this.MenuStrip_Tool_Print_ReporterB, "DialogPreview");
-            DialogPreview1.Report.LoadReportDefinition(new StringReader(reportDef));
+            DialogPreview dlg = new DialogPreview();
+            dlg.Init(false, this.MenuStrip_Tool_Print_ReporterB, "DialogPreview");
+            dlg.Report.LoadReportDefinition(new StringReader(reportDef));
             // The name must match the dataset name in the template, as with the other registers.
             ReportDataSource RDS = new ReportDataSource("TABLE0", DT1);
-            DialogPreview1.Report.DataSources.Add(RDS);
-            DialogPreview1.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
-            DialogPreview1.ShowDesktop();
+            dlg.Report.DataSources.Add(RDS);
+            dlg.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
+            dlg.ShowDesktop();
         }
         //--------------------------------------------------
         protected virtual AyToolStripMenuItem DefaultMenuStrip_Tool_Print_ReporterC() {
@@ -312,12 +312,12 @@ namespace DORLADOR.Fi.BmFile
         }
         //--------------------------------------------------
         public virtual void Tool_Print_ReporterC() {
-            string XMBH = "";
+            string reportName = "";
             // This key selects the template for the receivables register.
-            XMBH = ".Fi.BmFile.DorviMex.";
-            System.Data.DataRowView row = CN.Common.Runings.ReporterSet.TableBase.DBRead(XMBH);
+            reportName = ".Fi.BmFile.DorviMex.";
+            System.Data.DataRowView row = CN.Common.Runings.ReporterSet.TableBase.DBRead(reportName);
             if (row == null) {
-                System.Windows.Forms.MessageBox.Show("读取（" + XMBH + "）的报表不存在！");
+                System.Windows.Forms.MessageBox.Show("读取（" + reportName + "）的报表不存在！");
                 return;
             }
             //--------------------------------------------------
@@ -330,22 +330,22 @@ namespace DORLADOR.Fi.BmFile
             System.Data.DataTable DT0 = CN.Common.Runings.DefaultDB.DBSqlQuery("*", "DorviMexBase", "HOST='"+Convert.ToString(this.FormTab.Current["UUID"]).Replace("'", "''")+"'", null, null, "SN", 0, 0);
             System.Data.DataTable DT1 = DT0.Copy();
             DT1.Columns.Add("ZEWM", typeof(System.String));
-            string sError = "";
+            string text = "";
             // The direct cast throws when the UUID is not a string, and the error is logged by the
             // click handler.
-            string sZEWM = AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], sError);
+            string sZEWM = AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], text);
             foreach(System.Data.DataRow Row1 in DT1.Rows) {
                 Row1["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, sZEWM));
             }
             //--------------------------------------------------
             DT1.TableName = "TABLE0";
-            DialogPreview DialogPreview1 = new DialogPreview();
-            DialogPreview1.Init(false, this.MenuStrip_Tool_Print_ReporterC, "DialogPreview");
-            DialogPreview1.Report.LoadReportDefinition(new StringReader(reportDef));
+            DialogPreview dlg = new DialogPreview();
+            dlg.Init(false, this.MenuStrip_Tool_Print_ReporterC, "DialogPreview");
+            dlg.Report.LoadReportDefinition(new StringReader(reportDef));
             ReportDataSource RDS = new ReportDataSource("TABLE0", DT1);
-            DialogPreview1.Report.DataSources.Add(RDS);
-            DialogPreview1.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
-            DialogPreview1.ShowDesktop();
+            dlg.Report.DataSources.Add(RDS);
+            dlg.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
+            dlg.ShowDesktop();
         }
         //--------------------------------------------------
         protected virtual AyToolStripMenuItem DefaultMenuStrip_Tool_Print_ReporterD() {
@@ -396,12 +396,12 @@ namespace DORLADOR.Fi.BmFile
         }
         //--------------------------------------------------
         public virtual void Tool_Print_ReporterD() {
-            string XMBH = "";
+            string reportName = "";
             // This key selects the template for the stock register.
-            XMBH = ".Fi.BmFile.BmD.";
-            System.Data.DataRowView row = CN.Common.Runings.ReporterSet.TableBase.DBRead(XMBH);
+            reportName = ".Fi.BmFile.BmD.";
+            System.Data.DataRowView row = CN.Common.Runings.ReporterSet.TableBase.DBRead(reportName);
             if (row == null) {
-                System.Windows.Forms.MessageBox.Show("读取（" + XMBH + "）的报表不存在！");
+                System.Windows.Forms.MessageBox.Show("读取（" + reportName + "）的报表不存在！");
                 return;
             }
             //--------------------------------------------------
@@ -414,21 +414,21 @@ namespace DORLADOR.Fi.BmFile
             System.Data.DataTable DT0 = CN.Common.Runings.DefaultDB.DBSqlQuery("*", "BmDBase", "HOST='"+Convert.ToString(this.FormTab.Current["UUID"]).Replace("'", "''")+"'", null, null, "SN", 0, 0);
             System.Data.DataTable DT1 = DT0.Copy();
             DT1.Columns.Add("ZEWM", typeof(System.String));
-            string sError = "";
-            string sZEWM = AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], sError);
+            string text = "";
+            string sZEWM = AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], text);
             foreach(System.Data.DataRow Row1 in DT1.Rows) {
                 // The same encoded code is written on every row. No rows means no writes.
                 Row1["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, sZEWM));
             }
             //--------------------------------------------------
             DT1.TableName = "TABLE0";
-            DialogPreview DialogPreview1 = new DialogPreview();
-            DialogPreview1.Init(false, this.MenuStrip_Tool_Print_ReporterD, "DialogPreview");
-            DialogPreview1.Report.LoadReportDefinition(new StringReader(reportDef));
+            DialogPreview dlg = new DialogPreview();
+            dlg.Init(false, this.MenuStrip_Tool_Print_ReporterD, "DialogPreview");
+            dlg.Report.LoadReportDefinition(new StringReader(reportDef));
             ReportDataSource RDS = new ReportDataSource("TABLE0", DT1);
-            DialogPreview1.Report.DataSources.Add(RDS);
-            DialogPreview1.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
-            DialogPreview1.ShowDesktop();
+            dlg.Report.DataSources.Add(RDS);
+            dlg.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
+            dlg.ShowDesktop();
         }
         //--------------------------------------------------
         protected virtual AyToolStripMenuItem DefaultMenuStrip_Tool_Print_ReporterE() {
@@ -479,12 +479,12 @@ namespace DORLADOR.Fi.BmFile
         }
         //--------------------------------------------------
         public virtual void Tool_Print_ReporterE() {
-            string XMBH = "";
+            string reportName = "";
             // This key selects the template for the livestock register.
-            XMBH = ".Fi.BmFile.TelleZo.";
-            System.Data.DataRowView row = CN.Common.Runings.ReporterSet.TableBase.DBRead(XMBH);
+            reportName = ".Fi.BmFile.TelleZo.";
+            System.Data.DataRowView row = CN.Common.Runings.ReporterSet.TableBase.DBRead(reportName);
             if (row == null) {
-                System.Windows.Forms.MessageBox.Show("读取（" + XMBH + "）的报表不存在！");
+                System.Windows.Forms.MessageBox.Show("读取（" + reportName + "）的报表不存在！");
                 return;
             }
             //--------------------------------------------------
@@ -497,20 +497,20 @@ namespace DORLADOR.Fi.BmFile
             System.Data.DataTable DT0 = CN.Common.Runings.DefaultDB.DBSqlQuery("*", "TelleZoBase", "HOST='"+Convert.ToString(this.FormTab.Current["UUID"]).Replace("'", "''")+"'", null, null, "SN", 0, 0);
             System.Data.DataTable DT1 = DT0.Copy();
             DT1.Columns.Add("ZEWM", typeof(System.String));
-            string sError = "";
-            string sZEWM = AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], sError);
+            string text = "";
+            string sZEWM = AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], text);
             foreach(System.Data.DataRow Row1 in DT1.Rows) {
                 Row1["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, sZEWM));
             }
             //--------------------------------------------------
             DT1.TableName = "TABLE0";
-            DialogPreview DialogPreview1 = new DialogPreview();
-            DialogPreview1.Init(false, this.MenuStrip_Tool_Print_ReporterE, "DialogPreview");
-            DialogPreview1.Report.LoadReportDefinition(new StringReader(reportDef));
+            DialogPreview dlg = new DialogPreview();
+            dlg.Init(false, this.MenuStrip_Tool_Print_ReporterE, "DialogPreview");
+            dlg.Report.LoadReportDefinition(new StringReader(reportDef));
             ReportDataSource RDS = new ReportDataSource("TABLE0", DT1);
-            DialogPreview1.Report.DataSources.Add(RDS);
-            DialogPreview1.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
-            DialogPreview1.ShowDesktop();
+            dlg.Report.DataSources.Add(RDS);
+            dlg.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
+            dlg.ShowDesktop();
         }
         //--------------------------------------------------
         protected virtual AyToolStripMenuItem DefaultMenuStrip_Tool_Print_ReporterF() {
