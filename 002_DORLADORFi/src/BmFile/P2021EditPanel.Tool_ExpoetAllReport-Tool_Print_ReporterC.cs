@@ -390,21 +390,21 @@ List< String > lstMod = new List<String>(){"FiIna","FiInb","BranoDex","FiInd","F
 			key = ".Fi.BmFile.FM.";
 			// Report definitions are looked up by key in the reporter store; a missing entry or a
 			// blob that loads empty is reported to the user and no preview opens.
-			var ro = Runings.ReporterSet.TableBase.DBRead(key);
-			if (ro == null)
+			var drv = Runings.ReporterSet.TableBase.DBRead(key);
+			if (drv == null)
 			{
 				MessageBox.Show("读取（" + key + "）的报表不存在！");
 				return;
 			}
-			String text = Runings.ReporterSet.TableBase.DBBlobLoadString(ro["DATA"].ToString());
-			if (MemTool.IsEmpty(text))
+			String rdlc = Runings.ReporterSet.TableBase.DBBlobLoadString(drv["DATA"].ToString());
+			if (MemTool.IsEmpty(rdlc))
 			{
 				MessageBox.Show("无法加载RDLC报表！");
 				return;
 			}
 				DialogPreview frm = new DialogPreview();
 				frm.Init(false, this.MenuStrip_Tool_Print_Reporter, "DialogPreview");
-				frm.Report.LoadReportDefinition(new System.IO.StringReader(text));
+				frm.Report.LoadReportDefinition(new System.IO.StringReader(rdlc));
 				
 				// The cover report binds the form's current view directly under the data source
 				// name TABLE0, which must match the data set name in the RDLC definition.
@@ -476,14 +476,14 @@ List< String > lstMod = new List<String>(){"FiIna","FiInb","BranoDex","FiInd","F
 		{ 
 			String key = "";
 			key = ".Fi.BmFile.BmA.";
-			var ro = Runings.ReporterSet.TableBase.DBRead(key);
-			if (ro == null)
+			var drv = Runings.ReporterSet.TableBase.DBRead(key);
+			if (drv == null)
 			{
 				MessageBox.Show("读取（" + key + "）的报表不存在！");
 				return;
 			}
-			String text = Runings.ReporterSet.TableBase.DBBlobLoadString(ro["DATA"].ToString());
-			if (MemTool.IsEmpty(text))
+			String rdlc = Runings.ReporterSet.TableBase.DBBlobLoadString(drv["DATA"].ToString());
+			if (MemTool.IsEmpty(rdlc))
 			{
 				MessageBox.Show("无法加载RDLC报表！");
 				return;
@@ -494,15 +494,15 @@ List< String > lstMod = new List<String>(){"FiIna","FiInb","BranoDex","FiInd","F
 			var dataNew = data.Copy() as DataTable;
 			dataNew.Columns.Add("ZEWM", typeof(String));
 			
-			String ayCodeKeyGlobal = "";
+			String text = "";
 			// One code string is built per document from its UUID, so every row in the report
 			// carries the same ZEWM value.
-			String ayCodeKeyRec = AyCodeTool.createAyCode("DORLADOR", FormTab.Current["UUID"] as String, ayCodeKeyGlobal);
+			String ayCode = AyCodeTool.createAyCode("DORLADOR", FormTab.Current["UUID"] as String, text);
 			foreach (DataRow r in dataNew.Rows)
 			{
 				// ZEWM holds the image bytes from Code2Tool encoded as Base64, because the report
 				// field is declared as a string column and the RDLC decodes it for display.
-				r["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCodeKeyRec));
+				r["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
 			}
 			
 			// The table is renamed to TABLE0 to match the data source name the report definition
@@ -511,7 +511,7 @@ List< String > lstMod = new List<String>(){"FiIna","FiInb","BranoDex","FiInd","F
 			
 			DialogPreview frm = new DialogPreview();
 				frm.Init(false, this.MenuStrip_Tool_Print_ReporterA, "DialogPreview");
-				frm.Report.LoadReportDefinition(new System.IO.StringReader(text));
+				frm.Report.LoadReportDefinition(new System.IO.StringReader(rdlc));
 				
 				Microsoft.Reporting.WinForms.ReportDataSource rds = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", dataNew);
 				frm.Report.DataSources.Add(rds);
@@ -581,14 +581,14 @@ List< String > lstMod = new List<String>(){"FiIna","FiInb","BranoDex","FiInd","F
 		{ 
 			String key = "";
 			key = ".Fi.BmFile.BmB.";
-			var ro = Runings.ReporterSet.TableBase.DBRead(key);
-			if (ro == null)
+			var drv = Runings.ReporterSet.TableBase.DBRead(key);
+			if (drv == null)
 			{
 				MessageBox.Show("读取（" + key + "）的报表不存在！");
 				return;
 			}
-			String text = Runings.ReporterSet.TableBase.DBBlobLoadString(ro["DATA"].ToString());
-			if (MemTool.IsEmpty(text))
+			String rdlc = Runings.ReporterSet.TableBase.DBBlobLoadString(drv["DATA"].ToString());
+			if (MemTool.IsEmpty(rdlc))
 			{
 				MessageBox.Show("无法加载RDLC报表！");
 				return;
@@ -599,18 +599,18 @@ List< String > lstMod = new List<String>(){"FiIna","FiInb","BranoDex","FiInd","F
 			var dataNew = data.Copy() as DataTable;
 			dataNew.Columns.Add("ZEWM", typeof(String));
 			
-			String ayCodeKeyGlobal = "";
-			String ayCodeKeyRec = AyCodeTool.createAyCode("DORLADOR", FormTab.Current["UUID"] as String, ayCodeKeyGlobal);
+			String text = "";
+			String ayCode = AyCodeTool.createAyCode("DORLADOR", FormTab.Current["UUID"] as String, text);
 			foreach (DataRow r in dataNew.Rows)
 			{
-				r["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCodeKeyRec));
+				r["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
 			}
 			
 			dataNew.TableName = "TABLE0";
 			
 			DialogPreview frm = new DialogPreview();
 				frm.Init(false, this.MenuStrip_Tool_Print_ReporterB, "DialogPreview");
-				frm.Report.LoadReportDefinition(new System.IO.StringReader(text));
+				frm.Report.LoadReportDefinition(new System.IO.StringReader(rdlc));
 				
 				Microsoft.Reporting.WinForms.ReportDataSource rds = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", dataNew);
 				frm.Report.DataSources.Add(rds);
