@@ -33,11 +33,11 @@ namespace DORLADOR.Fi.BmFile
                 return;
             }
 
-            System.Data.DataTable dtl= ((DataDB)CN.Common.Runings.DefaultDB).DBSqlQuery("*", "BmXBase", "HOST='"+base.FormTab.Current["UUID"]?.ToString().Replace("'", "''")+"'",null, null, "SN", 0, 0);
-            System.Data.DataTable dt=dtl.Copy();
+            System.Data.DataTable source= ((DataDB)CN.Common.Runings.DefaultDB).DBSqlQuery("*", "BmXBase", "HOST='"+base.FormTab.Current["UUID"]?.ToString().Replace("'", "''")+"'",null, null, "SN", 0, 0);
+            System.Data.DataTable dt=source.Copy();
             dt.Columns.Add("ZEWM",typeof(string));
-            string lzzsStr="";
-            string strCode = CN.Common.AyCodeTool.createAyCode("DORLADOR",(string)base.FormTab.Current["UUID"], lzzsStr);
+            string text="";
+            string strCode = CN.Common.AyCodeTool.createAyCode("DORLADOR",(string)base.FormTab.Current["UUID"], text);
 
             
             foreach(System.Data.DataRow dr in dt.Rows)
@@ -49,15 +49,15 @@ namespace DORLADOR.Fi.BmFile
             dt.TableName="TABLE0";
 
 
-            var fr= new DialogPreview();
-            fr.Init(false, MenuStrip_Tool_Print_ReporterX, "DialogPreview");
+            var dlg= new DialogPreview();
+            dlg.Init(false, MenuStrip_Tool_Print_ReporterX, "DialogPreview");
             
-            fr.Report.LoadReportDefinition(new System.IO.StringReader(rdlcData));
+            dlg.Report.LoadReportDefinition(new System.IO.StringReader(rdlcData));
             Microsoft.Reporting.WinForms.ReportDataSource rds=new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0",dt);
-            fr.Report.DataSources.Add(rds);
-            fr.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
+            dlg.Report.DataSources.Add(rds);
+            dlg.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
             
-            fr.ShowDesktop();
+            dlg.ShowDesktop();
         }
         #endregion
         #region "Install"
@@ -144,11 +144,11 @@ namespace DORLADOR.Fi.BmFile
                 return;
             }
 
-            System.Data.DataTable dtl= ((DataDB)CN.Common.Runings.DefaultDB).DBSqlQuery("*", "ZenbeVikBase", "HOST='"+base.FormTab.Current["UUID"]?.ToString().Replace("'", "''")+"'",null, null, "SN", 0, 0);
-            System.Data.DataTable dt=dtl.Copy();
+            System.Data.DataTable source= ((DataDB)CN.Common.Runings.DefaultDB).DBSqlQuery("*", "ZenbeVikBase", "HOST='"+base.FormTab.Current["UUID"]?.ToString().Replace("'", "''")+"'",null, null, "SN", 0, 0);
+            System.Data.DataTable dt=source.Copy();
             dt.Columns.Add("ZEWM",typeof(string));
-            string lzzsStr="";
-            string strCode = CN.Common.AyCodeTool.createAyCode("DORLADOR",(string)base.FormTab.Current["UUID"], lzzsStr);
+            string text="";
+            string strCode = CN.Common.AyCodeTool.createAyCode("DORLADOR",(string)base.FormTab.Current["UUID"], text);
 
             
             foreach(System.Data.DataRow dr in dt.Rows)
@@ -160,15 +160,15 @@ namespace DORLADOR.Fi.BmFile
             dt.TableName="TABLE0";
 
 
-            var fr= new DialogPreview();
-            fr.Init(false, MenuStrip_Tool_Print_ReporterK, "DialogPreview");
+            var dlg= new DialogPreview();
+            dlg.Init(false, MenuStrip_Tool_Print_ReporterK, "DialogPreview");
             
-            fr.Report.LoadReportDefinition(new System.IO.StringReader(rdlcData));
+            dlg.Report.LoadReportDefinition(new System.IO.StringReader(rdlcData));
             Microsoft.Reporting.WinForms.ReportDataSource rds=new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0",dt);
-            fr.Report.DataSources.Add(rds);
-            fr.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
+            dlg.Report.DataSources.Add(rds);
+            dlg.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
             
-            fr.ShowDesktop();
+            dlg.ShowDesktop();
         }
         #endregion
         #region "Install"
@@ -255,11 +255,11 @@ namespace DORLADOR.Fi.BmFile
                 return;
             }
 
-            System.Data.DataTable dtl= ((DataDB)CN.Common.Runings.DefaultDB).DBSqlQuery("*", "BmLBase", "HOST='"+base.FormTab.Current["UUID"]?.ToString().Replace("'", "''")+"'",null, null, "SN", 0, 0);
-            System.Data.DataTable dt=dtl.Copy();
+            System.Data.DataTable source= ((DataDB)CN.Common.Runings.DefaultDB).DBSqlQuery("*", "BmLBase", "HOST='"+base.FormTab.Current["UUID"]?.ToString().Replace("'", "''")+"'",null, null, "SN", 0, 0);
+            System.Data.DataTable dt=source.Copy();
             dt.Columns.Add("ZEWM",typeof(string));
-            string lzzsStr="";
-            string strCode = CN.Common.AyCodeTool.createAyCode("DORLADOR",(string)base.FormTab.Current["UUID"], lzzsStr);
+            string text="";
+            string strCode = CN.Common.AyCodeTool.createAyCode("DORLADOR",(string)base.FormTab.Current["UUID"], text);
 
             
             foreach(System.Data.DataRow dr in dt.Rows)
@@ -271,15 +271,15 @@ namespace DORLADOR.Fi.BmFile
             dt.TableName="TABLE0";
 
 
-            var fr= new DialogPreview();
-            fr.Init(false, MenuStrip_Tool_Print_ReporterL, "DialogPreview");
+            var dlg= new DialogPreview();
+            dlg.Init(false, MenuStrip_Tool_Print_ReporterL, "DialogPreview");
             
-            fr.Report.LoadReportDefinition(new System.IO.StringReader(rdlcData));
+            dlg.Report.LoadReportDefinition(new System.IO.StringReader(rdlcData));
             Microsoft.Reporting.WinForms.ReportDataSource rds=new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0",dt);
-            fr.Report.DataSources.Add(rds);
-            fr.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
+            dlg.Report.DataSources.Add(rds);
+            dlg.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
             
-            fr.ShowDesktop();
+            dlg.ShowDesktop();
         }
         #endregion
         #region "Install"
@@ -366,11 +366,11 @@ namespace DORLADOR.Fi.BmFile
                 return;
             }
 
-            System.Data.DataTable dtl= ((DataDB)CN.Common.Runings.DefaultDB).DBSqlQuery("*", "MelvoNorBase", "HOST='"+base.FormTab.Current["UUID"]?.ToString().Replace("'", "''")+"'",null, null, "SN", 0, 0);
-            System.Data.DataTable dt=dtl.Copy();
+            System.Data.DataTable source= ((DataDB)CN.Common.Runings.DefaultDB).DBSqlQuery("*", "MelvoNorBase", "HOST='"+base.FormTab.Current["UUID"]?.ToString().Replace("'", "''")+"'",null, null, "SN", 0, 0);
+            System.Data.DataTable dt=source.Copy();
             dt.Columns.Add("ZEWM",typeof(string));
-            string lzzsStr="";
-            string strCode = CN.Common.AyCodeTool.createAyCode("DORLADOR",(string)base.FormTab.Current["UUID"], lzzsStr);
+            string text="";
+            string strCode = CN.Common.AyCodeTool.createAyCode("DORLADOR",(string)base.FormTab.Current["UUID"], text);
 
             
             foreach(System.Data.DataRow dr in dt.Rows)
@@ -382,15 +382,15 @@ namespace DORLADOR.Fi.BmFile
             dt.TableName="TABLE0";
 
 
-            var fr= new DialogPreview();
-            fr.Init(false, MenuStrip_Tool_Print_ReporterM, "DialogPreview");
+            var dlg= new DialogPreview();
+            dlg.Init(false, MenuStrip_Tool_Print_ReporterM, "DialogPreview");
             
-            fr.Report.LoadReportDefinition(new System.IO.StringReader(rdlcData));
+            dlg.Report.LoadReportDefinition(new System.IO.StringReader(rdlcData));
             Microsoft.Reporting.WinForms.ReportDataSource rds=new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0",dt);
-            fr.Report.DataSources.Add(rds);
-            fr.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
+            dlg.Report.DataSources.Add(rds);
+            dlg.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
             
-            fr.ShowDesktop();
+            dlg.ShowDesktop();
         }
         #endregion
         #region "Install"
@@ -477,11 +477,11 @@ namespace DORLADOR.Fi.BmFile
                 return;
             }
 
-            System.Data.DataTable dtl= ((DataDB)CN.Common.Runings.DefaultDB).DBSqlQuery("*", "BmNBase", "HOST='"+base.FormTab.Current["UUID"]?.ToString().Replace("'", "''")+"'",null, null, "SN", 0, 0);
-            System.Data.DataTable dt=dtl.Copy();
+            System.Data.DataTable source= ((DataDB)CN.Common.Runings.DefaultDB).DBSqlQuery("*", "BmNBase", "HOST='"+base.FormTab.Current["UUID"]?.ToString().Replace("'", "''")+"'",null, null, "SN", 0, 0);
+            System.Data.DataTable dt=source.Copy();
             dt.Columns.Add("ZEWM",typeof(string));
-            string lzzsStr="";
-            string strCode = CN.Common.AyCodeTool.createAyCode("DORLADOR",(string)base.FormTab.Current["UUID"], lzzsStr);
+            string text="";
+            string strCode = CN.Common.AyCodeTool.createAyCode("DORLADOR",(string)base.FormTab.Current["UUID"], text);
 
             
             foreach(System.Data.DataRow dr in dt.Rows)
@@ -493,15 +493,15 @@ namespace DORLADOR.Fi.BmFile
             dt.TableName="TABLE0";
 
 
-            var fr= new DialogPreview();
-            fr.Init(false, MenuStrip_Tool_Print_ReporterN, "DialogPreview");
+            var dlg= new DialogPreview();
+            dlg.Init(false, MenuStrip_Tool_Print_ReporterN, "DialogPreview");
             
-            fr.Report.LoadReportDefinition(new System.IO.StringReader(rdlcData));
+            dlg.Report.LoadReportDefinition(new System.IO.StringReader(rdlcData));
             Microsoft.Reporting.WinForms.ReportDataSource rds=new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0",dt);
-            fr.Report.DataSources.Add(rds);
-            fr.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
+            dlg.Report.DataSources.Add(rds);
+            dlg.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
             
-            fr.ShowDesktop();
+            dlg.ShowDesktop();
         }
         #endregion
         #region "Install"
@@ -588,11 +588,11 @@ namespace DORLADOR.Fi.BmFile
                 return;
             }
 
-            System.Data.DataTable dtl= ((DataDB)CN.Common.Runings.DefaultDB).DBSqlQuery("*", "WelsaLixBase", "HOST='"+base.FormTab.Current["UUID"]?.ToString().Replace("'", "''")+"'",null, null, "SN", 0, 0);
-            System.Data.DataTable dt=dtl.Copy();
+            System.Data.DataTable source= ((DataDB)CN.Common.Runings.DefaultDB).DBSqlQuery("*", "WelsaLixBase", "HOST='"+base.FormTab.Current["UUID"]?.ToString().Replace("'", "''")+"'",null, null, "SN", 0, 0);
+            System.Data.DataTable dt=source.Copy();
             dt.Columns.Add("ZEWM",typeof(string));
-            string lzzsStr="";
-            string strCode = CN.Common.AyCodeTool.createAyCode("DORLADOR",(string)base.FormTab.Current["UUID"], lzzsStr);
+            string text="";
+            string strCode = CN.Common.AyCodeTool.createAyCode("DORLADOR",(string)base.FormTab.Current["UUID"], text);
 
             
             foreach(System.Data.DataRow dr in dt.Rows)
@@ -604,15 +604,15 @@ namespace DORLADOR.Fi.BmFile
             dt.TableName="TABLE0";
 
 
-            var fr= new DialogPreview();
-            fr.Init(false, MenuStrip_Tool_Print_ReporterO, "DialogPreview");
+            var dlg= new DialogPreview();
+            dlg.Init(false, MenuStrip_Tool_Print_ReporterO, "DialogPreview");
             
-            fr.Report.LoadReportDefinition(new System.IO.StringReader(rdlcData));
+            dlg.Report.LoadReportDefinition(new System.IO.StringReader(rdlcData));
             Microsoft.Reporting.WinForms.ReportDataSource rds=new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0",dt);
-            fr.Report.DataSources.Add(rds);
-            fr.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
+            dlg.Report.DataSources.Add(rds);
+            dlg.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
             
-            fr.ShowDesktop();
+            dlg.ShowDesktop();
         }
         #endregion
         #region "Install"
