@@ -48,11 +48,11 @@ namespace DORLADOR.Fi.BmFile
 			// only on the copy and dtFrom keeps its original columns.
 			DataTable dt=dtFrom.Copy();
 			dt.Columns.Add("ZEWM",typeof(string));
-			string headCode="";
+			string text="";
 			// The code is built once from the current record's UUID and reused for every row. The
 			// cast to string throws if UUID is not a string, and the click handler logs that
 			// exception.
-			string ayCode=AyCodeTool.createAyCode("DORLADOR",(string)FormTab.Current["UUID"],headCode);
+			string ayCode=AyCodeTool.createAyCode("DORLADOR",(string)FormTab.Current["UUID"],text);
 			foreach(DataRow row in dt.Rows)
 			{
 				// Every row gets the same Base64 text, because ayCode does not change inside the
@@ -202,8 +202,8 @@ namespace DORLADOR.Fi.BmFile
 			DataTable dtFrom=Runings.DefaultDB.DBSqlQuery("*","BmRBase","HOST='"+Convert.ToString(FormTab.Current["UUID"]).Replace("'","''")+"'",null,null,"SN",0,0);
 			DataTable dt=dtFrom.Copy();
 			dt.Columns.Add("ZEWM",typeof(string));
-			string headCode="";
-			string ayCode=AyCodeTool.createAyCode("DORLADOR",(string)FormTab.Current["UUID"],headCode);
+			string text="";
+			string ayCode=AyCodeTool.createAyCode("DORLADOR",(string)FormTab.Current["UUID"],text);
 			foreach(DataRow row in dt.Rows)
 			{
 				row["ZEWM"]=Convert.ToBase64String(Code2Tool.ToBytes(1,0,ayCode));
@@ -316,8 +316,8 @@ namespace DORLADOR.Fi.BmFile
 			DataTable dtFrom=Runings.DefaultDB.DBSqlQuery("*","BmSBase","HOST='"+Convert.ToString(FormTab.Current["UUID"]).Replace("'","''")+"'",null,null,"SN",0,0);
 			DataTable dt=dtFrom.Copy();
 			dt.Columns.Add("ZEWM",typeof(string));
-			string headCode="";
-			string ayCode=AyCodeTool.createAyCode("DORLADOR",(string)FormTab.Current["UUID"],headCode);
+			string text="";
+			string ayCode=AyCodeTool.createAyCode("DORLADOR",(string)FormTab.Current["UUID"],text);
 			foreach(DataRow row in dt.Rows)
 			{
 				row["ZEWM"]=Convert.ToBase64String(Code2Tool.ToBytes(1,0,ayCode));
@@ -482,8 +482,8 @@ namespace DORLADOR.Fi.BmFile
 			DataTable dtFrom=Runings.DefaultDB.DBSqlQuery("*","BmUBase","HOST='"+Convert.ToString(FormTab.Current["UUID"]).Replace("'","''")+"'",null,null,"SN",0,0);
 			DataTable dt=dtFrom.Copy();
 			dt.Columns.Add("ZEWM",typeof(string));
-			string headCode="";
-			string ayCode=AyCodeTool.createAyCode("DORLADOR",(string)FormTab.Current["UUID"],headCode);
+			string text="";
+			string ayCode=AyCodeTool.createAyCode("DORLADOR",(string)FormTab.Current["UUID"],text);
 			foreach(DataRow row in dt.Rows)
 			{
 				row["ZEWM"]=Convert.ToBase64String(Code2Tool.ToBytes(1,0,ayCode));
@@ -591,8 +591,8 @@ namespace DORLADOR.Fi.BmFile
 			DataTable dtFrom=Runings.DefaultDB.DBSqlQuery("*","TorriRiaBase","HOST='"+Convert.ToString(FormTab.Current["UUID"]).Replace("'","''")+"'",null,null,"SN",0,0);
 			DataTable dt=dtFrom.Copy();
 			dt.Columns.Add("ZEWM",typeof(string));
-			string headCode="";
-			string ayCode=AyCodeTool.createAyCode("DORLADOR",(string)FormTab.Current["UUID"],headCode);
+			string text="";
+			string ayCode=AyCodeTool.createAyCode("DORLADOR",(string)FormTab.Current["UUID"],text);
 			foreach(DataRow row in dt.Rows)
 			{
 				row["ZEWM"]=Convert.ToBase64String(Code2Tool.ToBytes(1,0,ayCode));
