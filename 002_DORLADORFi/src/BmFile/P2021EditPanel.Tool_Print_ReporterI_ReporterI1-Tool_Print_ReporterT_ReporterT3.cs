@@ -68,15 +68,15 @@ namespace DORLADOR.Fi.BmFile {
     /// </summary>
     public virtual void Tool_Print_ReporterI_ReporterI1() {
   			var reporter = ".Fi.BmFile.BmI1.";
-  	    var rdlObj = Runings.ReporterSet.TableBase.DBRead(reporter);
-  	    if (rdlObj == null) {
+  	    var drv = Runings.ReporterSet.TableBase.DBRead(reporter);
+  	    if (drv == null) {
   	        System.Windows.Forms.MessageBox.Show("读取（" + reporter + "）的报表不存在！");
   			  return;
   	    }
   	
   	    // The DATA column holds a reference to the blob, and this call loads the RDLC text from
   	    // it.
-  	    var rdl = Runings.ReporterSet.TableBase.DBBlobLoadString(rdlObj["DATA"].ToString());
+  	    var rdl = Runings.ReporterSet.TableBase.DBBlobLoadString(drv["DATA"].ToString());
   	    if (MemTool.IsEmpty(rdl)) {
   	        System.Windows.Forms.MessageBox.Show("无法加载RDLC报表！");
   			  return;
@@ -92,13 +92,13 @@ namespace DORLADOR.Fi.BmFile {
   	    var param = "";
   		  // The cast to string throws when UUID holds a non-string value such as DBNull. The click
   		  // handler catches and logs that exception.
-  		  var zewmB = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], param);
+  		  var ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], param);
   
   	     // zewmB is built once, before the loop, so every row gets the same Base64 text. The
   	     // report reads ZEWM as a string, which is why the bytes are Base64 encoded. With zero
   	     // rows the loop does nothing and the preview still opens.
   	     foreach (DataRow r in result.Rows) {
-  	         r["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, zewmB));
+  	         r["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
   	     }
   
   	    // The table name and the ReportDataSource name must both match the dataset name "TABLE0"
@@ -185,13 +185,13 @@ namespace DORLADOR.Fi.BmFile {
       }
       // 打印登记表
       var reporter = ".Fi.BmFile.BmI2.";
-      var rdlObj = Runings.ReporterSet.TableBase.DBRead(reporter);
-      if (rdlObj == null) {
+      var drv = Runings.ReporterSet.TableBase.DBRead(reporter);
+      if (drv == null) {
           System.Windows.Forms.MessageBox.Show("读取（" + reporter + "）的报表不存在！");
         return;
       }
 	
-      var rdl = Runings.ReporterSet.TableBase.DBBlobLoadString(rdlObj["DATA"].ToString());
+      var rdl = Runings.ReporterSet.TableBase.DBBlobLoadString(drv["DATA"].ToString());
       if (MemTool.IsEmpty(rdl)) {
           System.Windows.Forms.MessageBox.Show("无法加载RDLC报表！");
         return;
@@ -203,11 +203,11 @@ namespace DORLADOR.Fi.BmFile {
       var result = t.Copy();
       result.Columns.Add("ZEWM", typeof(string));
       var param = "";
-	    var zewmB = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], param);
+	    var ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], param);
 
        // One shared code value is written to every row, as in the other reports.
        foreach (DataRow r in result.Rows) {
-           r["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, zewmB));
+           r["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
        }
 
       result.TableName = "TABLE0";
@@ -275,13 +275,13 @@ namespace DORLADOR.Fi.BmFile {
     /// </summary>
     public virtual void Tool_Print_ReporterT_ReporterT() {
   			var reporter = ".Fi.BmFile.GalneTra.";
-  	    var rdlObj = Runings.ReporterSet.TableBase.DBRead(reporter);
-  	    if (rdlObj == null) {
+  	    var drv = Runings.ReporterSet.TableBase.DBRead(reporter);
+  	    if (drv == null) {
   	        System.Windows.Forms.MessageBox.Show("读取（" + reporter + "）的报表不存在！");
   			  return;
   	    }
   	
-  	    var rdl = Runings.ReporterSet.TableBase.DBBlobLoadString(rdlObj["DATA"].ToString());
+  	    var rdl = Runings.ReporterSet.TableBase.DBBlobLoadString(drv["DATA"].ToString());
   	    if (MemTool.IsEmpty(rdl)) {
   	        System.Windows.Forms.MessageBox.Show("无法加载RDLC报表！");
   			  return;
@@ -291,10 +291,10 @@ namespace DORLADOR.Fi.BmFile {
   	    var result = t.Copy();
   	    result.Columns.Add("ZEWM", typeof(string));
   	    var param = "";
-  		  var zewmB = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], param);
+  		  var ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], param);
   
   	     foreach (DataRow r in result.Rows) {
-  	         r["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, zewmB));
+  	         r["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
   	     }
   
   	    // "TABLE0" must match the dataset name in the stored layout.
@@ -356,13 +356,13 @@ namespace DORLADOR.Fi.BmFile {
     /// </summary>
     public virtual void Tool_Print_ReporterT_ReporterT1() {
   			var reporter = ".Fi.BmFile.GalneTra1.";
-  	    var rdlObj = Runings.ReporterSet.TableBase.DBRead(reporter);
-  	    if (rdlObj == null) {
+  	    var drv = Runings.ReporterSet.TableBase.DBRead(reporter);
+  	    if (drv == null) {
   	        System.Windows.Forms.MessageBox.Show("读取（" + reporter + "）的报表不存在！");
   			  return;
   	    }
   	
-  	    var rdl = Runings.ReporterSet.TableBase.DBBlobLoadString(rdlObj["DATA"].ToString());
+  	    var rdl = Runings.ReporterSet.TableBase.DBBlobLoadString(drv["DATA"].ToString());
   	    if (MemTool.IsEmpty(rdl)) {
   	        System.Windows.Forms.MessageBox.Show("无法加载RDLC报表！");
   			  return;
@@ -372,11 +372,11 @@ namespace DORLADOR.Fi.BmFile {
   	    var result = t.Copy();
   	    result.Columns.Add("ZEWM", typeof(string));
   	    var param = "";
-  		  var zewmB = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], param);
+  		  var ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], param);
   
   	     // Every row receives the same Base64 code, built from the current UUID.
   	     foreach (DataRow r in result.Rows) {
-  	         r["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, zewmB));
+  	         r["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
   	     }
   
   	    result.TableName = "TABLE0";
@@ -437,13 +437,13 @@ namespace DORLADOR.Fi.BmFile {
     /// </summary>
     public virtual void Tool_Print_ReporterT_ReporterT2() {
   			var reporter = ".Fi.BmFile.GalneTra2.";
-  	    var rdlObj = Runings.ReporterSet.TableBase.DBRead(reporter);
-  	    if (rdlObj == null) {
+  	    var drv = Runings.ReporterSet.TableBase.DBRead(reporter);
+  	    if (drv == null) {
   	        System.Windows.Forms.MessageBox.Show("读取（" + reporter + "）的报表不存在！");
   			  return;
   	    }
   	
-  	    var rdl = Runings.ReporterSet.TableBase.DBBlobLoadString(rdlObj["DATA"].ToString());
+  	    var rdl = Runings.ReporterSet.TableBase.DBBlobLoadString(drv["DATA"].ToString());
   	    if (MemTool.IsEmpty(rdl)) {
   	        System.Windows.Forms.MessageBox.Show("无法加载RDLC报表！");
   			  return;
@@ -453,11 +453,11 @@ namespace DORLADOR.Fi.BmFile {
   	    var result = t.Copy();
   	    result.Columns.Add("ZEWM", typeof(string));
   	    var param = "";
-  		  var zewmB = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], param);
+  		  var ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], param);
   
   	     // Every row receives the same Base64 code, built from the current UUID.
   	     foreach (DataRow r in result.Rows) {
-  	         r["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, zewmB));
+  	         r["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
   	     }
   
   	    result.TableName = "TABLE0";
