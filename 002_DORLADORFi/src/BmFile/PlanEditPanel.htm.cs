@@ -70,13 +70,13 @@ namespace DORLADOR.Fi.BmFile
                                 + (reporterName + "）的报表不存在！")));
                 return;
             }
-            string file;
+            string rdlc;
             // The DATA column of the template entry holds a reference that DBBlobLoadString
             // resolves to the RDLC text.
-            file = Runings.ReporterSet.TableBase.DBBlobLoadString(rv["DATA"].ToString());
+            rdlc = Runings.ReporterSet.TableBase.DBBlobLoadString(rv["DATA"].ToString());
             // An empty template text stops here, since LoadReportDefinition cannot build a report
             // from it.
-            if (MemTool.IsEmpty(file))
+            if (MemTool.IsEmpty(rdlc))
             {
                 System.Windows.Forms.MessageBox.Show("无法加载RDLC报表！");
                 return;
@@ -94,12 +94,12 @@ namespace DORLADOR.Fi.BmFile
             // ZEWM is added after the copy, so a template that binds ZEWM needs this column even
             // when the query returns no rows.
             table.Columns.Add("ZEWM", typeof(string));
-            string key;
-            key = "";
+            string text;
+            text = "";
             string code;
             // One code is built per record, not per row, so every row gets the same ZEWM value.
             // The cast throws if UUID is not a string; the catch in the click handler logs that.
-            code = AyCodeTool.createAyCode("DORLADOR", ((string)(this.FormTab.Current["UUID"])), key);
+            code = AyCodeTool.createAyCode("DORLADOR", ((string)(this.FormTab.Current["UUID"])), text);
             // With zero rows the loop does nothing and the preview shows the template with an
             // empty dataset.
             foreach (DataRow dataRow in table.Rows)
@@ -118,7 +118,7 @@ namespace DORLADOR.Fi.BmFile
             preview.Init(false, this.MenuStrip_Tool_Print_ReporterV, "DialogPreview");
             // The template must be loaded before the data source is added and before the viewer is
             // shown.
-            preview.Report.LoadReportDefinition(new StringReader(file));
+            preview.Report.LoadReportDefinition(new StringReader(rdlc));
             Microsoft.Reporting.WinForms.ReportDataSource rds;
             rds = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", table);
             preview.Report.DataSources.Add(rds);
@@ -173,9 +173,9 @@ namespace DORLADOR.Fi.BmFile
                                 + (reporterName + "）的报表不存在！")));
                 return;
             }
-            string file;
-            file = Runings.ReporterSet.TableBase.DBBlobLoadString(rv["DATA"].ToString());
-            if (MemTool.IsEmpty(file))
+            string rdlc;
+            rdlc = Runings.ReporterSet.TableBase.DBBlobLoadString(rv["DATA"].ToString());
+            if (MemTool.IsEmpty(rdlc))
             {
                 System.Windows.Forms.MessageBox.Show("无法加载RDLC报表！");
                 return;
@@ -187,10 +187,10 @@ namespace DORLADOR.Fi.BmFile
             DataTable table;
             table = allTable.Copy();
             table.Columns.Add("ZEWM", typeof(string));
-            string key;
-            key = "";
+            string text;
+            text = "";
             string code;
-            code = AyCodeTool.createAyCode("DORLADOR", ((string)(this.FormTab.Current["UUID"])), key);
+            code = AyCodeTool.createAyCode("DORLADOR", ((string)(this.FormTab.Current["UUID"])), text);
             foreach (DataRow dataRow in table.Rows)
             {
                 dataRow["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(1, 0, code));
@@ -200,7 +200,7 @@ namespace DORLADOR.Fi.BmFile
             DialogPreview preview;
             preview = new DialogPreview();
             preview.Init(false, this.MenuStrip_Tool_Print_ReporterW, "DialogPreview");
-            preview.Report.LoadReportDefinition(new StringReader(file));
+            preview.Report.LoadReportDefinition(new StringReader(rdlc));
             Microsoft.Reporting.WinForms.ReportDataSource rds;
             rds = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", table);
             preview.Report.DataSources.Add(rds);
@@ -251,9 +251,9 @@ namespace DORLADOR.Fi.BmFile
                                 + (reporterName + "）的报表不存在！")));
                 return;
             }
-            string file;
-            file = Runings.ReporterSet.TableBase.DBBlobLoadString(rv["DATA"].ToString());
-            if (MemTool.IsEmpty(file))
+            string rdlc;
+            rdlc = Runings.ReporterSet.TableBase.DBBlobLoadString(rv["DATA"].ToString());
+            if (MemTool.IsEmpty(rdlc))
             {
                 System.Windows.Forms.MessageBox.Show("无法加载RDLC报表！");
                 return;
@@ -264,10 +264,10 @@ namespace DORLADOR.Fi.BmFile
             DataTable table;
             table = allTable.Copy();
             table.Columns.Add("ZEWM", typeof(string));
-            string key;
-            key = "";
+            string text;
+            text = "";
             string code;
-            code = AyCodeTool.createAyCode("DORLADOR", ((string)(this.FormTab.Current["UUID"])), key);
+            code = AyCodeTool.createAyCode("DORLADOR", ((string)(this.FormTab.Current["UUID"])), text);
             foreach (DataRow dataRow in table.Rows)
             {
                 dataRow["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(1, 0, code));
@@ -276,7 +276,7 @@ namespace DORLADOR.Fi.BmFile
             DialogPreview preview;
             preview = new DialogPreview();
             preview.Init(false, this.MenuStrip_Tool_Print_ReporterH_ReporterH1, "DialogPreview");
-            preview.Report.LoadReportDefinition(new StringReader(file));
+            preview.Report.LoadReportDefinition(new StringReader(rdlc));
             Microsoft.Reporting.WinForms.ReportDataSource rds;
             rds = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", table);
             preview.Report.DataSources.Add(rds);
@@ -327,9 +327,9 @@ namespace DORLADOR.Fi.BmFile
                                 + (reporterName + "）的报表不存在！")));
                 return;
             }
-            string file;
-            file = Runings.ReporterSet.TableBase.DBBlobLoadString(rv["DATA"].ToString());
-            if (MemTool.IsEmpty(file))
+            string rdlc;
+            rdlc = Runings.ReporterSet.TableBase.DBBlobLoadString(rv["DATA"].ToString());
+            if (MemTool.IsEmpty(rdlc))
             {
                 System.Windows.Forms.MessageBox.Show("无法加载RDLC报表！");
                 return;
@@ -340,10 +340,10 @@ namespace DORLADOR.Fi.BmFile
             DataTable table;
             table = allTable.Copy();
             table.Columns.Add("ZEWM", typeof(string));
-            string key;
-            key = "";
+            string text;
+            text = "";
             string code;
-            code = AyCodeTool.createAyCode("DORLADOR", ((string)(this.FormTab.Current["UUID"])), key);
+            code = AyCodeTool.createAyCode("DORLADOR", ((string)(this.FormTab.Current["UUID"])), text);
             foreach (DataRow dataRow in table.Rows)
             {
                 dataRow["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(1, 0, code));
@@ -352,7 +352,7 @@ namespace DORLADOR.Fi.BmFile
             DialogPreview preview;
             preview = new DialogPreview();
             preview.Init(false, this.MenuStrip_Tool_Print_ReporterH_ReporterH2, "DialogPreview");
-            preview.Report.LoadReportDefinition(new StringReader(file));
+            preview.Report.LoadReportDefinition(new StringReader(rdlc));
             Microsoft.Reporting.WinForms.ReportDataSource rds;
             rds = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", table);
             preview.Report.DataSources.Add(rds);
@@ -403,9 +403,9 @@ namespace DORLADOR.Fi.BmFile
                                 + (reporterName + "）的报表不存在！")));
                 return;
             }
-            string file;
-            file = Runings.ReporterSet.TableBase.DBBlobLoadString(rv["DATA"].ToString());
-            if (MemTool.IsEmpty(file))
+            string rdlc;
+            rdlc = Runings.ReporterSet.TableBase.DBBlobLoadString(rv["DATA"].ToString());
+            if (MemTool.IsEmpty(rdlc))
             {
                 System.Windows.Forms.MessageBox.Show("无法加载RDLC报表！");
                 return;
@@ -416,10 +416,10 @@ namespace DORLADOR.Fi.BmFile
             DataTable table;
             table = allTable.Copy();
             table.Columns.Add("ZEWM", typeof(string));
-            string key;
-            key = "";
+            string text;
+            text = "";
             string code;
-            code = AyCodeTool.createAyCode("DORLADOR", ((string)(this.FormTab.Current["UUID"])), key);
+            code = AyCodeTool.createAyCode("DORLADOR", ((string)(this.FormTab.Current["UUID"])), text);
             foreach (DataRow dataRow in table.Rows)
             {
                 dataRow["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(1, 0, code));
@@ -428,7 +428,7 @@ namespace DORLADOR.Fi.BmFile
             DialogPreview preview;
             preview = new DialogPreview();
             preview.Init(false, this.MenuStrip_Tool_Print_ReporterI_ReporterI1, "DialogPreview");
-            preview.Report.LoadReportDefinition(new StringReader(file));
+            preview.Report.LoadReportDefinition(new StringReader(rdlc));
             Microsoft.Reporting.WinForms.ReportDataSource rds;
             rds = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", table);
             preview.Report.DataSources.Add(rds);
