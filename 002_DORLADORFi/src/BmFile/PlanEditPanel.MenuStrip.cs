@@ -20,17 +20,17 @@ namespace DORLADOR.Fi.BmFile
             }
             // The report key has the form ".Fi.BmFile.<form>.", here ".Fi.BmFile.BmI2.". It must
             // match the key stored in the reporter set.
-            string code = ".Fi" + ".BmFile" + ".BmI2" + ".";
-            DataRowView rowView = Runings.ReporterSet.TableBase.DBRead(code);
+            string reportName = ".Fi" + ".BmFile" + ".BmI2" + ".";
+            DataRowView rowView = Runings.ReporterSet.TableBase.DBRead(reportName);
             if (rowView == null)
             {
-                MessageBox.Show("读取（" + code + "）的报表不存在！");
+                MessageBox.Show("读取（" + reportName + "）的报表不存在！");
                 return;
             }
             // The DATA column holds the blob reference that the layout text is loaded from. An
             // empty result stops the preview before any query runs.
-            string text = Runings.ReporterSet.TableBase.DBBlobLoadString(rowView["DATA"].ToString());
-            if (MemTool.IsEmpty(text))
+            string rdlc = Runings.ReporterSet.TableBase.DBBlobLoadString(rowView["DATA"].ToString());
+            if (MemTool.IsEmpty(rdlc))
             {
                 MessageBox.Show("无法加载RDLC报表！");
                 return;
@@ -43,11 +43,11 @@ namespace DORLADOR.Fi.BmFile
             // to the one DBSqlQuery returned.
             DataTable table0 = table.Copy();
             table0.Columns.Add("ZEWM", typeof(string));
-            string content = $"";
+            string text = $"";
             // The code is built once per plan from the current UUID, so every row gets the same QR
             // payload. The direct cast to string throws if UUID holds another type such as DBNull.
             // The click handler then logs that as an error.
-            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], content);
+            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
             foreach (DataRow row in table0.Rows)
             {
                 // The QR bytes are stored as Base64 so the report can bind the image from a plain
@@ -61,7 +61,7 @@ namespace DORLADOR.Fi.BmFile
             DialogPreview fm = new DialogPreview();
             // The preview is tied to this form's menu item, and "DialogPreview" is its init name.
             fm.Init(false, MenuStrip_Tool_Print_ReporterI_ReporterI2, "DialogPreview");
-            fm.Report.LoadReportDefinition(new System.IO.StringReader(text));
+            fm.Report.LoadReportDefinition(new System.IO.StringReader(rdlc));
             // The data source name is the same "TABLE0" as the table name above. Both must equal
             // the RDLC dataset name.
             Microsoft.Reporting.WinForms.ReportDataSource reportDataSource = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", table0);
@@ -158,15 +158,15 @@ namespace DORLADOR.Fi.BmFile
         public virtual void Tool_Print_ReporterT_ReporterT()
         {
             // The key here is ".Fi.BmFile.GalneTra.". It selects the summary form's stored layout.
-            string code = ".Fi" + ".BmFile" + ".GalneTra" + ".";
-            DataRowView rowView = Runings.ReporterSet.TableBase.DBRead(code);
+            string reportName = ".Fi" + ".BmFile" + ".GalneTra" + ".";
+            DataRowView rowView = Runings.ReporterSet.TableBase.DBRead(reportName);
             if (rowView == null)
             {
-                MessageBox.Show("读取（" + code + "）的报表不存在！");
+                MessageBox.Show("读取（" + reportName + "）的报表不存在！");
                 return;
             }
-            string text = Runings.ReporterSet.TableBase.DBBlobLoadString(rowView["DATA"].ToString());
-            if (MemTool.IsEmpty(text))
+            string rdlc = Runings.ReporterSet.TableBase.DBBlobLoadString(rowView["DATA"].ToString());
+            if (MemTool.IsEmpty(rdlc))
             {
                 MessageBox.Show("无法加载RDLC报表！");
                 return;
@@ -177,8 +177,8 @@ namespace DORLADOR.Fi.BmFile
 
             DataTable table0 = table.Copy();
             table0.Columns.Add("ZEWM", typeof(string));
-            string content = $"";
-            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], content);
+            string text = $"";
+            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
             foreach (DataRow row in table0.Rows)
             {
                 row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
@@ -187,7 +187,7 @@ namespace DORLADOR.Fi.BmFile
 
             DialogPreview fm = new DialogPreview();
             fm.Init(false, MenuStrip_Tool_Print_ReporterT_ReporterT, "DialogPreview");
-            fm.Report.LoadReportDefinition(new System.IO.StringReader(text));
+            fm.Report.LoadReportDefinition(new System.IO.StringReader(rdlc));
             Microsoft.Reporting.WinForms.ReportDataSource reportDataSource = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", table0);
             fm.Report.DataSources.Add(reportDataSource);
             fm.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
@@ -259,15 +259,15 @@ namespace DORLADOR.Fi.BmFile
         public virtual void Tool_Print_ReporterT_ReporterT1()
         {
             // The key here is ".Fi.BmFile.GalneTra1.". Rows come from GalneTra1Base below.
-            string code = ".Fi" + ".BmFile" + ".GalneTra1" + ".";
-            DataRowView rowView = Runings.ReporterSet.TableBase.DBRead(code);
+            string reportName = ".Fi" + ".BmFile" + ".GalneTra1" + ".";
+            DataRowView rowView = Runings.ReporterSet.TableBase.DBRead(reportName);
             if (rowView == null)
             {
-                MessageBox.Show("读取（" + code + "）的报表不存在！");
+                MessageBox.Show("读取（" + reportName + "）的报表不存在！");
                 return;
             }
-            string text = Runings.ReporterSet.TableBase.DBBlobLoadString(rowView["DATA"].ToString());
-            if (MemTool.IsEmpty(text))
+            string rdlc = Runings.ReporterSet.TableBase.DBBlobLoadString(rowView["DATA"].ToString());
+            if (MemTool.IsEmpty(rdlc))
             {
                 MessageBox.Show("无法加载RDLC报表！");
                 return;
@@ -276,8 +276,8 @@ namespace DORLADOR.Fi.BmFile
 
             DataTable table0 = table.Copy();
             table0.Columns.Add("ZEWM", typeof(string));
-            string content = $"";
-            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], content);
+            string text = $"";
+            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
             foreach (DataRow row in table0.Rows)
             {
                 row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
@@ -286,7 +286,7 @@ namespace DORLADOR.Fi.BmFile
 
             DialogPreview fm = new DialogPreview();
             fm.Init(false, MenuStrip_Tool_Print_ReporterT_ReporterT1, "DialogPreview");
-            fm.Report.LoadReportDefinition(new System.IO.StringReader(text));
+            fm.Report.LoadReportDefinition(new System.IO.StringReader(rdlc));
             Microsoft.Reporting.WinForms.ReportDataSource reportDataSource = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", table0);
             fm.Report.DataSources.Add(reportDataSource);
             fm.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
@@ -358,15 +358,15 @@ namespace DORLADOR.Fi.BmFile
         public virtual void Tool_Print_ReporterT_ReporterT2()
         {
             // The key here is ".Fi.BmFile.GalneTra2.". Rows come from GalneTra2Base below.
-            string code = ".Fi" + ".BmFile" + ".GalneTra2" + ".";
-            DataRowView rowView = Runings.ReporterSet.TableBase.DBRead(code);
+            string reportName = ".Fi" + ".BmFile" + ".GalneTra2" + ".";
+            DataRowView rowView = Runings.ReporterSet.TableBase.DBRead(reportName);
             if (rowView == null)
             {
-                MessageBox.Show("读取（" + code + "）的报表不存在！");
+                MessageBox.Show("读取（" + reportName + "）的报表不存在！");
                 return;
             }
-            string text = Runings.ReporterSet.TableBase.DBBlobLoadString(rowView["DATA"].ToString());
-            if (MemTool.IsEmpty(text))
+            string rdlc = Runings.ReporterSet.TableBase.DBBlobLoadString(rowView["DATA"].ToString());
+            if (MemTool.IsEmpty(rdlc))
             {
                 MessageBox.Show("无法加载RDLC报表！");
                 return;
@@ -375,8 +375,8 @@ namespace DORLADOR.Fi.BmFile
 
             DataTable table0 = table.Copy();
             table0.Columns.Add("ZEWM", typeof(string));
-            string content = $"";
-            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], content);
+            string text = $"";
+            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
             foreach (DataRow row in table0.Rows)
             {
                 row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
@@ -385,7 +385,7 @@ namespace DORLADOR.Fi.BmFile
 
             DialogPreview fm = new DialogPreview();
             fm.Init(false, MenuStrip_Tool_Print_ReporterT_ReporterT2, "DialogPreview");
-            fm.Report.LoadReportDefinition(new System.IO.StringReader(text));
+            fm.Report.LoadReportDefinition(new System.IO.StringReader(rdlc));
             Microsoft.Reporting.WinForms.ReportDataSource reportDataSource = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", table0);
             fm.Report.DataSources.Add(reportDataSource);
             fm.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
@@ -457,15 +457,15 @@ namespace DORLADOR.Fi.BmFile
         public virtual void Tool_Print_ReporterT_ReporterT3()
         {
             // The key here is ".Fi.BmFile.GalneTra3.". Rows come from GalneTra3Base below.
-            string code = ".Fi" + ".BmFile" + ".GalneTra3" + ".";
-            DataRowView rowView = Runings.ReporterSet.TableBase.DBRead(code);
+            string reportName = ".Fi" + ".BmFile" + ".GalneTra3" + ".";
+            DataRowView rowView = Runings.ReporterSet.TableBase.DBRead(reportName);
             if (rowView == null)
             {
-                MessageBox.Show("读取（" + code + "）的报表不存在！");
+                MessageBox.Show("读取（" + reportName + "）的报表不存在！");
                 return;
             }
-            string text = Runings.ReporterSet.TableBase.DBBlobLoadString(rowView["DATA"].ToString());
-            if (MemTool.IsEmpty(text))
+            string rdlc = Runings.ReporterSet.TableBase.DBBlobLoadString(rowView["DATA"].ToString());
+            if (MemTool.IsEmpty(rdlc))
             {
                 MessageBox.Show("无法加载RDLC报表！");
                 return;
@@ -474,8 +474,8 @@ namespace DORLADOR.Fi.BmFile
 
             DataTable table0 = table.Copy();
             table0.Columns.Add("ZEWM", typeof(string));
-            string content = $"";
-            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], content);
+            string text = $"";
+            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
             foreach (DataRow row in table0.Rows)
             {
                 row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
@@ -484,7 +484,7 @@ namespace DORLADOR.Fi.BmFile
 
             DialogPreview fm = new DialogPreview();
             fm.Init(false, MenuStrip_Tool_Print_ReporterT_ReporterT3, "DialogPreview");
-            fm.Report.LoadReportDefinition(new System.IO.StringReader(text));
+            fm.Report.LoadReportDefinition(new System.IO.StringReader(rdlc));
             Microsoft.Reporting.WinForms.ReportDataSource reportDataSource = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", table0);
             fm.Report.DataSources.Add(reportDataSource);
             fm.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
