@@ -73,8 +73,8 @@ namespace DORLADOR.Fi.BmFile
 
             DataTable tbl = dt.Copy();
             tbl.Columns.Add("ZEWM", typeof(string));
-            string qrString = "";
-            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], qrString);
+            string text = "";
+            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
             foreach(DataRow dr in tbl.Rows)
             {
                 dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
@@ -177,8 +177,8 @@ namespace DORLADOR.Fi.BmFile
 
             DataTable tbl = dt.Copy();
             tbl.Columns.Add("ZEWM", typeof(string));
-            string qrString = "";
-            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], qrString);
+            string text = "";
+            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
             foreach(DataRow dr in tbl.Rows)
             {
                 dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
@@ -358,8 +358,8 @@ namespace DORLADOR.Fi.BmFile
 
             DataTable tbl = dt.Copy();
             tbl.Columns.Add("ZEWM", typeof(string));
-            string qrString = "";
-            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], qrString);
+            string text = "";
+            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
             foreach(DataRow dr in tbl.Rows)
             {
                 dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
@@ -461,8 +461,8 @@ namespace DORLADOR.Fi.BmFile
 
             DataTable tbl = dt.Copy();
             tbl.Columns.Add("ZEWM", typeof(string));
-            string qrString = "";
-            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], qrString);
+            string text = "";
+            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
             foreach(DataRow dr in tbl.Rows)
             {
                 dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
@@ -594,10 +594,10 @@ namespace DORLADOR.Fi.BmFile
             tbl.Columns.Add("ZEWM", typeof(string));
             // The code text depends only on the current record's UUID, so every row gets the same
             // QR image, not one per row.
-            string qrString = "";
+            string text = "";
             // The direct cast throws InvalidCastException if UUID holds DBNull or a non-string;
             // the click handler then logs it and no preview opens.
-            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], qrString);
+            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
             foreach(DataRow dr in tbl.Rows)
             {
                 dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
