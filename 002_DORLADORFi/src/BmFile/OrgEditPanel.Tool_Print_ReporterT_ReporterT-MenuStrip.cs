@@ -51,19 +51,19 @@ namespace DORLADOR.Fi.BmFile
 			// own columns.
 			DataTable dt = dtRpt.Copy();
 			dt.Columns.Add("ZEWM", typeof(string));
-			string br = "";
+			string text = "";
 			
 			// The code depends only on the current record's UUID, so it is built once here rather
 			// than per row. The direct string cast throws if UUID is not a string; the Click
 			// wrapper then logs the error.
-			string PdaCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], br);
+			string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
 			
 			// Every row receives the same ZEWM value, the Base64 text of the bytes from Code2Tool.
 			// If the query returns no rows, the loop is skipped and the preview opens with an
 			// empty table.
 			foreach(DataRow row in dt.Rows)
 			{
-			    row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, PdaCode));
+			    row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
 			    
 			}
 			
@@ -185,13 +185,13 @@ namespace DORLADOR.Fi.BmFile
 			DataTable dtRpt= Runings.DefaultDB.DBSqlQuery("*", "GalneTra1Base", "HOST='"+FormTab.Current["UUID"]?.ToString()?.Replace("'", "''")+"'", null, null, "SN", 0, 0, null);
 			DataTable dt = dtRpt.Copy();
 			dt.Columns.Add("ZEWM", typeof(string));
-			string br = "";
+			string text = "";
 			
-			string PdaCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], br);
+			string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
 			
 			foreach(DataRow row in dt.Rows)
 			{
-			    row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, PdaCode));
+			    row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
 			    
 			}
 			
@@ -291,13 +291,13 @@ namespace DORLADOR.Fi.BmFile
 			DataTable dtRpt= Runings.DefaultDB.DBSqlQuery("*", "GalneTra2Base", "HOST='"+FormTab.Current["UUID"]?.ToString()?.Replace("'", "''")+"'", null, null, "SN", 0, 0, null);
 			DataTable dt = dtRpt.Copy();
 			dt.Columns.Add("ZEWM", typeof(string));
-			string br = "";
+			string text = "";
 			
-			string PdaCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], br);
+			string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
 			
 			foreach(DataRow row in dt.Rows)
 			{
-			    row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, PdaCode));
+			    row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
 			    
 			}
 			
@@ -397,13 +397,13 @@ namespace DORLADOR.Fi.BmFile
 			DataTable dtRpt= Runings.DefaultDB.DBSqlQuery("*", "GalneTra3Base", "HOST='"+FormTab.Current["UUID"]?.ToString()?.Replace("'", "''")+"'", null, null, "SN", 0, 0, null);
 			DataTable dt = dtRpt.Copy();
 			dt.Columns.Add("ZEWM", typeof(string));
-			string br = "";
+			string text = "";
 			
-			string PdaCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], br);
+			string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
 			
 			foreach(DataRow row in dt.Rows)
 			{
-			    row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, PdaCode));
+			    row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
 			    
 			}
 			
