@@ -43,17 +43,17 @@ namespace DORLADOR.Fi.BmFile
 		/// </summary>
 		public virtual void Tool_Print_ReporterL()
 		{
-			string arg = "";
+			string reportName = "";
 
-			arg = ".Fi.BmFile.BmL.";
-			System.Data.DataRowView dataRowView = CN.Common.Runings.ReporterSet.TableBase.DBRead(arg);
+			reportName = ".Fi.BmFile.BmL.";
+			System.Data.DataRowView dataRowView = CN.Common.Runings.ReporterSet.TableBase.DBRead(reportName);
 			if (dataRowView == null)
 			{
-				System.Windows.Forms.MessageBox.Show("读取（" + arg + "）的报表不存在！");
+				System.Windows.Forms.MessageBox.Show("读取（" + reportName + "）的报表不存在！");
 				return;
 			}
-			string text = CN.Common.Runings.ReporterSet.TableBase.DBBlobLoadString(dataRowView["DATA"].ToString());
-			if (CN.Common.MemTool.IsEmpty(text))
+			string rdlc = CN.Common.Runings.ReporterSet.TableBase.DBBlobLoadString(dataRowView["DATA"].ToString());
+			if (CN.Common.MemTool.IsEmpty(rdlc))
 			{
 				System.Windows.Forms.MessageBox.Show("无法加载RDLC报表！");
 				return;
@@ -62,20 +62,20 @@ namespace DORLADOR.Fi.BmFile
 			System.Data.DataTable dataTable = CN.Common.Runings.DefaultDB.DBSqlQuery("*", "BmLBase", "HOST='" + FormTab.Current["UUID"]?.ToString().Replace("'", "''") + "'", null, null, "SN", 0, 0, null);
 			System.Data.DataTable dataTable2 = dataTable.Copy();
 			dataTable2.Columns.Add("ZEWM", typeof(string));
-			string aySerialID = "";
+			string text = "";
 			// One code for all rows, derived from the record UUID.
-			string aCode = CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], aySerialID);
+			string ayCode = CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
 			foreach (System.Data.DataRow dataRow in dataTable2.Rows)
 			{
-				dataRow["ZEWM"] = System.Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, aCode));
+				dataRow["ZEWM"] = System.Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, ayCode));
 			}
 			// Must match the dataset name in the stored layout.
 			dataTable2.TableName = "TABLE0";
 			CN.Common.DialogPreview dialogPreview = new CN.Common.DialogPreview();
 			dialogPreview.Init(false, (IClient)MenuStrip_Tool_Print_ReporterL, "DialogPreview");
-			dialogPreview.Report.LoadReportDefinition(new System.IO.StringReader(text));
-			Microsoft.Reporting.WinForms.ReportDataSource item = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", dataTable2);
-			dialogPreview.Report.DataSources.Add(item);
+			dialogPreview.Report.LoadReportDefinition(new System.IO.StringReader(rdlc));
+			Microsoft.Reporting.WinForms.ReportDataSource rds = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", dataTable2);
+			dialogPreview.Report.DataSources.Add(rds);
 			dialogPreview.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
 			dialogPreview.ShowDesktop();
 		}
@@ -186,20 +186,20 @@ namespace DORLADOR.Fi.BmFile
 		/// </summary>
 		public virtual void Tool_Print_ReporterM()
 		{
-			string arg = "";
+			string reportName = "";
 
-			arg = ".Fi.BmFile.MelvoNor.";
+			reportName = ".Fi.BmFile.MelvoNor.";
 			// A missing layout row and an empty stored layout are both reported to the user with a
 			// message box and end the method without an exception. The caller's ExecuteEnd still
 			// runs.
-			System.Data.DataRowView dataRowView = CN.Common.Runings.ReporterSet.TableBase.DBRead(arg);
+			System.Data.DataRowView dataRowView = CN.Common.Runings.ReporterSet.TableBase.DBRead(reportName);
 			if (dataRowView == null)
 			{
-				System.Windows.Forms.MessageBox.Show("读取（" + arg + "）的报表不存在！");
+				System.Windows.Forms.MessageBox.Show("读取（" + reportName + "）的报表不存在！");
 				return;
 			}
-			string text = CN.Common.Runings.ReporterSet.TableBase.DBBlobLoadString(dataRowView["DATA"].ToString());
-			if (CN.Common.MemTool.IsEmpty(text))
+			string rdlc = CN.Common.Runings.ReporterSet.TableBase.DBBlobLoadString(dataRowView["DATA"].ToString());
+			if (CN.Common.MemTool.IsEmpty(rdlc))
 			{
 				System.Windows.Forms.MessageBox.Show("无法加载RDLC报表！");
 				return;
@@ -212,16 +212,16 @@ namespace DORLADOR.Fi.BmFile
 			// own schema.
 			System.Data.DataTable dataTable2 = dataTable.Copy();
 			dataTable2.Columns.Add("ZEWM", typeof(string));
-			string aySerialID = "";
+			string text = "";
 			// The (string) cast needs the UUID field to hold a string or null. Any other stored
 			// type, including DBNull, throws here, and the click wrapper then logs it.
-			string aCode = CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], aySerialID);
+			string ayCode = CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
 			foreach (System.Data.DataRow dataRow in dataTable2.Rows)
 			{
 				// The QR image bytes are stored as Base64 text because ZEWM is a string column.
 				// With zero matching rows the loop does nothing and the preview shows the layout
 				// with no data.
-				dataRow["ZEWM"] = System.Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, aCode));
+				dataRow["ZEWM"] = System.Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, ayCode));
 			}
 			// This name and the ReportDataSource name below must both equal the dataset name
 			// inside the stored RDLC layout, or the report finds no data.
@@ -232,9 +232,9 @@ namespace DORLADOR.Fi.BmFile
 			dialogPreview.Init(false, (IClient)MenuStrip_Tool_Print_ReporterM, "DialogPreview");
 			// The layout is loaded from the stored text rather than a file, so any change to the
 			// report design lives in the stored record.
-			dialogPreview.Report.LoadReportDefinition(new System.IO.StringReader(text));
-			Microsoft.Reporting.WinForms.ReportDataSource item = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", dataTable2);
-			dialogPreview.Report.DataSources.Add(item);
+			dialogPreview.Report.LoadReportDefinition(new System.IO.StringReader(rdlc));
+			Microsoft.Reporting.WinForms.ReportDataSource rds = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", dataTable2);
+			dialogPreview.Report.DataSources.Add(rds);
 			// The preview opens in print layout, showing pages as they will print, not the
 			// interactive view.
 			dialogPreview.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
@@ -322,17 +322,17 @@ namespace DORLADOR.Fi.BmFile
 		/// </summary>
 		public virtual void Tool_Print_ReporterN()
 		{
-			string arg = "";
+			string reportName = "";
 
-			arg = ".Fi.BmFile.BmN.";
-			System.Data.DataRowView dataRowView = CN.Common.Runings.ReporterSet.TableBase.DBRead(arg);
+			reportName = ".Fi.BmFile.BmN.";
+			System.Data.DataRowView dataRowView = CN.Common.Runings.ReporterSet.TableBase.DBRead(reportName);
 			if (dataRowView == null)
 			{
-				System.Windows.Forms.MessageBox.Show("读取（" + arg + "）的报表不存在！");
+				System.Windows.Forms.MessageBox.Show("读取（" + reportName + "）的报表不存在！");
 				return;
 			}
-			string text = CN.Common.Runings.ReporterSet.TableBase.DBBlobLoadString(dataRowView["DATA"].ToString());
-			if (CN.Common.MemTool.IsEmpty(text))
+			string rdlc = CN.Common.Runings.ReporterSet.TableBase.DBBlobLoadString(dataRowView["DATA"].ToString());
+			if (CN.Common.MemTool.IsEmpty(rdlc))
 			{
 				System.Windows.Forms.MessageBox.Show("无法加载RDLC报表！");
 				return;
@@ -341,19 +341,19 @@ namespace DORLADOR.Fi.BmFile
 			System.Data.DataTable dataTable = CN.Common.Runings.DefaultDB.DBSqlQuery("*", "BmNBase", "HOST='" + FormTab.Current["UUID"]?.ToString().Replace("'", "''") + "'", null, null, "SN", 0, 0, null);
 			System.Data.DataTable dataTable2 = dataTable.Copy();
 			dataTable2.Columns.Add("ZEWM", typeof(string));
-			string aySerialID = "";
-			string aCode = CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], aySerialID);
+			string text = "";
+			string ayCode = CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
 			foreach (System.Data.DataRow dataRow in dataTable2.Rows)
 			{
-				dataRow["ZEWM"] = System.Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, aCode));
+				dataRow["ZEWM"] = System.Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, ayCode));
 			}
 			// Must match the dataset name in the stored layout.
 			dataTable2.TableName = "TABLE0";
 			CN.Common.DialogPreview dialogPreview = new CN.Common.DialogPreview();
 			dialogPreview.Init(false, (IClient)MenuStrip_Tool_Print_ReporterN, "DialogPreview");
-			dialogPreview.Report.LoadReportDefinition(new System.IO.StringReader(text));
-			Microsoft.Reporting.WinForms.ReportDataSource item = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", dataTable2);
-			dialogPreview.Report.DataSources.Add(item);
+			dialogPreview.Report.LoadReportDefinition(new System.IO.StringReader(rdlc));
+			Microsoft.Reporting.WinForms.ReportDataSource rds = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", dataTable2);
+			dialogPreview.Report.DataSources.Add(rds);
 			dialogPreview.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
 			dialogPreview.ShowDesktop();
 		}
@@ -439,17 +439,17 @@ namespace DORLADOR.Fi.BmFile
 		/// </summary>
 		public virtual void Tool_Print_ReporterO()
 		{
-			string arg = "";
+			string reportName = "";
 
-			arg = ".Fi.BmFile.WelsaLix.";
-			System.Data.DataRowView dataRowView = CN.Common.Runings.ReporterSet.TableBase.DBRead(arg);
+			reportName = ".Fi.BmFile.WelsaLix.";
+			System.Data.DataRowView dataRowView = CN.Common.Runings.ReporterSet.TableBase.DBRead(reportName);
 			if (dataRowView == null)
 			{
-				System.Windows.Forms.MessageBox.Show("读取（" + arg + "）的报表不存在！");
+				System.Windows.Forms.MessageBox.Show("读取（" + reportName + "）的报表不存在！");
 				return;
 			}
-			string text = CN.Common.Runings.ReporterSet.TableBase.DBBlobLoadString(dataRowView["DATA"].ToString());
-			if (CN.Common.MemTool.IsEmpty(text))
+			string rdlc = CN.Common.Runings.ReporterSet.TableBase.DBBlobLoadString(dataRowView["DATA"].ToString());
+			if (CN.Common.MemTool.IsEmpty(rdlc))
 			{
 				System.Windows.Forms.MessageBox.Show("无法加载RDLC报表！");
 				return;
@@ -458,19 +458,19 @@ namespace DORLADOR.Fi.BmFile
 			System.Data.DataTable dataTable = CN.Common.Runings.DefaultDB.DBSqlQuery("*", "WelsaLixBase", "HOST='" + FormTab.Current["UUID"]?.ToString().Replace("'", "''") + "'", null, null, "SN", 0, 0, null);
 			System.Data.DataTable dataTable2 = dataTable.Copy();
 			dataTable2.Columns.Add("ZEWM", typeof(string));
-			string aySerialID = "";
-			string aCode = CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], aySerialID);
+			string text = "";
+			string ayCode = CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
 			foreach (System.Data.DataRow dataRow in dataTable2.Rows)
 			{
-				dataRow["ZEWM"] = System.Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, aCode));
+				dataRow["ZEWM"] = System.Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, ayCode));
 			}
 			// Must match the dataset name in the stored layout.
 			dataTable2.TableName = "TABLE0";
 			CN.Common.DialogPreview dialogPreview = new CN.Common.DialogPreview();
 			dialogPreview.Init(false, (IClient)MenuStrip_Tool_Print_ReporterO, "DialogPreview");
-			dialogPreview.Report.LoadReportDefinition(new System.IO.StringReader(text));
-			Microsoft.Reporting.WinForms.ReportDataSource item = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", dataTable2);
-			dialogPreview.Report.DataSources.Add(item);
+			dialogPreview.Report.LoadReportDefinition(new System.IO.StringReader(rdlc));
+			Microsoft.Reporting.WinForms.ReportDataSource rds = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", dataTable2);
+			dialogPreview.Report.DataSources.Add(rds);
 			dialogPreview.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
 			dialogPreview.ShowDesktop();
 		}
@@ -556,17 +556,17 @@ namespace DORLADOR.Fi.BmFile
 		/// </summary>
 		public virtual void Tool_Print_ReporterP()
 		{
-			string arg = "";
+			string reportName = "";
 
-			arg = ".Fi.BmFile.BmP.";
-			System.Data.DataRowView dataRowView = CN.Common.Runings.ReporterSet.TableBase.DBRead(arg);
+			reportName = ".Fi.BmFile.BmP.";
+			System.Data.DataRowView dataRowView = CN.Common.Runings.ReporterSet.TableBase.DBRead(reportName);
 			if (dataRowView == null)
 			{
-				System.Windows.Forms.MessageBox.Show("读取（" + arg + "）的报表不存在！");
+				System.Windows.Forms.MessageBox.Show("读取（" + reportName + "）的报表不存在！");
 				return;
 			}
-			string text = CN.Common.Runings.ReporterSet.TableBase.DBBlobLoadString(dataRowView["DATA"].ToString());
-			if (CN.Common.MemTool.IsEmpty(text))
+			string rdlc = CN.Common.Runings.ReporterSet.TableBase.DBBlobLoadString(dataRowView["DATA"].ToString());
+			if (CN.Common.MemTool.IsEmpty(rdlc))
 			{
 				System.Windows.Forms.MessageBox.Show("无法加载RDLC报表！");
 				return;
@@ -575,19 +575,19 @@ namespace DORLADOR.Fi.BmFile
 			System.Data.DataTable dataTable = CN.Common.Runings.DefaultDB.DBSqlQuery("*", "BmPBase", "HOST='" + FormTab.Current["UUID"]?.ToString().Replace("'", "''") + "'", null, null, "SN", 0, 0, null);
 			System.Data.DataTable dataTable2 = dataTable.Copy();
 			dataTable2.Columns.Add("ZEWM", typeof(string));
-			string aySerialID = "";
-			string aCode = CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], aySerialID);
+			string text = "";
+			string ayCode = CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
 			foreach (System.Data.DataRow dataRow in dataTable2.Rows)
 			{
-				dataRow["ZEWM"] = System.Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, aCode));
+				dataRow["ZEWM"] = System.Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, ayCode));
 			}
 			// Must match the dataset name in the stored layout.
 			dataTable2.TableName = "TABLE0";
 			CN.Common.DialogPreview dialogPreview = new CN.Common.DialogPreview();
 			dialogPreview.Init(false, (IClient)MenuStrip_Tool_Print_ReporterP, "DialogPreview");
-			dialogPreview.Report.LoadReportDefinition(new System.IO.StringReader(text));
-			Microsoft.Reporting.WinForms.ReportDataSource item = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", dataTable2);
-			dialogPreview.Report.DataSources.Add(item);
+			dialogPreview.Report.LoadReportDefinition(new System.IO.StringReader(rdlc));
+			Microsoft.Reporting.WinForms.ReportDataSource rds = new Microsoft.Reporting.WinForms.ReportDataSource("TABLE0", dataTable2);
+			dialogPreview.Report.DataSources.Add(rds);
 			dialogPreview.RptViewer.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
 			dialogPreview.ShowDesktop();
 		}
