@@ -50,10 +50,10 @@ else
         // ZEWM is added as a string because it holds Base64 text; the layout is expected to read
         // this column by name.
         dataTable2.Columns.Add("ZEWM", typeof(string));
-            string str = "";
+            string text = "";
 
         // 准备二维码
-            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)base.FormTab.Current["UUID"], str);
+            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)base.FormTab.Current["UUID"], text);
             // With no detail rows the loop does nothing, and the preview still opens with an empty
             // data set.
             foreach (DataRow row in dataTable2.Rows)
@@ -74,8 +74,8 @@ else
         // The definition has to be loaded before the data source is added and before the display
         // mode is set.
         dialogPreview.Report.LoadReportDefinition(new StringReader(strRDLCTemplate));
-        ReportDataSource value = new ReportDataSource("TABLE0", dataTable2);
-        dialogPreview.Report.DataSources.Add(value);
+        ReportDataSource rds = new ReportDataSource("TABLE0", dataTable2);
+        dialogPreview.Report.DataSources.Add(rds);
         // PrintLayout shows the pages as they will print, instead of the normal interactive view.
         dialogPreview.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
         dialogPreview.ShowDesktop();
@@ -178,10 +178,10 @@ else
         DataTable dataTable = ((DataDB)Runings.DefaultDB).DBSqlQuery("*", "BmGBase", "HOST='" + Convert.ToString(FormTab.Current["UUID"]).Replace("'", "''") + "'", null, null, "SN", 0, 0, null);
         DataTable dataTable2 = dataTable.Copy();
         dataTable2.Columns.Add("ZEWM", typeof(string));
-            string str = "";
+            string text = "";
 
         // 准备二维码
-            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)base.FormTab.Current["UUID"], str);
+            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)base.FormTab.Current["UUID"], text);
             foreach (DataRow row in dataTable2.Rows)
         {
             row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, (string)ayCode));
@@ -192,8 +192,8 @@ else
         DialogPreview dialogPreview = new DialogPreview();
         dialogPreview.Init(false, MenuStrip_Tool_Print_ReporterG, "DialogPreview", Array.Empty<object>());
         dialogPreview.Report.LoadReportDefinition(new StringReader(strRDLCTemplate));
-        ReportDataSource value = new ReportDataSource("TABLE0", dataTable2);
-        dialogPreview.Report.DataSources.Add(value);
+        ReportDataSource rds = new ReportDataSource("TABLE0", dataTable2);
+        dialogPreview.Report.DataSources.Add(rds);
         dialogPreview.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
         dialogPreview.ShowDesktop();
     }
@@ -347,10 +347,10 @@ else
         DataTable dataTable = ((DataDB)Runings.DefaultDB).DBSqlQuery("*", "JalbeRexBase", "HOST='" + Convert.ToString(FormTab.Current["UUID"]).Replace("'", "''") + "'", null, null, "SN", 0, 0, null);
         DataTable dataTable2 = dataTable.Copy();
         dataTable2.Columns.Add("ZEWM", typeof(string));
-            string str = "";
+            string text = "";
 
         // 准备二维码
-            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)base.FormTab.Current["UUID"], str);
+            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)base.FormTab.Current["UUID"], text);
             foreach (DataRow row in dataTable2.Rows)
         {
             row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, (string)ayCode));
@@ -361,8 +361,8 @@ else
         DialogPreview dialogPreview = new DialogPreview();
         dialogPreview.Init(false, MenuStrip_Tool_Print_ReporterJ, "DialogPreview", Array.Empty<object>());
         dialogPreview.Report.LoadReportDefinition(new StringReader(strRDLCTemplate));
-        ReportDataSource value = new ReportDataSource("TABLE0", dataTable2);
-        dialogPreview.Report.DataSources.Add(value);
+        ReportDataSource rds = new ReportDataSource("TABLE0", dataTable2);
+        dialogPreview.Report.DataSources.Add(rds);
         dialogPreview.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
         dialogPreview.ShowDesktop();
     }
@@ -442,10 +442,10 @@ else
         DataTable dataTable = ((DataDB)Runings.DefaultDB).DBSqlQuery("*", "BmXBase", "HOST='" + Convert.ToString(FormTab.Current["UUID"]).Replace("'", "''") + "'", null, null, "SN", 0, 0, null);
         DataTable dataTable2 = dataTable.Copy();
         dataTable2.Columns.Add("ZEWM", typeof(string));
-            string str = "";
+            string text = "";
 
         // 准备二维码
-            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)base.FormTab.Current["UUID"], str);
+            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)base.FormTab.Current["UUID"], text);
             foreach (DataRow row in dataTable2.Rows)
         {
             row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, (string)ayCode));
@@ -456,8 +456,8 @@ else
         DialogPreview dialogPreview = new DialogPreview();
         dialogPreview.Init(false, MenuStrip_Tool_Print_ReporterX, "DialogPreview", Array.Empty<object>());
         dialogPreview.Report.LoadReportDefinition(new StringReader(strRDLCTemplate));
-        ReportDataSource value = new ReportDataSource("TABLE0", dataTable2);
-        dialogPreview.Report.DataSources.Add(value);
+        ReportDataSource rds = new ReportDataSource("TABLE0", dataTable2);
+        dialogPreview.Report.DataSources.Add(rds);
         dialogPreview.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
         dialogPreview.ShowDesktop();
     }
@@ -537,10 +537,10 @@ else
         DataTable dataTable = ((DataDB)Runings.DefaultDB).DBSqlQuery("*", "ZenbeVikBase", "HOST='" + Convert.ToString(FormTab.Current["UUID"]).Replace("'", "''") + "'", null, null, "SN", 0, 0, null);
         DataTable dataTable2 = dataTable.Copy();
         dataTable2.Columns.Add("ZEWM", typeof(string));
-            string str = "";
+            string text = "";
 
         // 准备二维码
-            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)base.FormTab.Current["UUID"], str);
+            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)base.FormTab.Current["UUID"], text);
             foreach (DataRow row in dataTable2.Rows)
         {
             row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, (string)ayCode));
@@ -551,8 +551,8 @@ else
         DialogPreview dialogPreview = new DialogPreview();
         dialogPreview.Init(false, MenuStrip_Tool_Print_ReporterK, "DialogPreview", Array.Empty<object>());
         dialogPreview.Report.LoadReportDefinition(new StringReader(strRDLCTemplate));
-        ReportDataSource value = new ReportDataSource("TABLE0", dataTable2);
-        dialogPreview.Report.DataSources.Add(value);
+        ReportDataSource rds = new ReportDataSource("TABLE0", dataTable2);
+        dialogPreview.Report.DataSources.Add(rds);
         dialogPreview.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
         dialogPreview.ShowDesktop();
     }
