@@ -109,35 +109,35 @@ namespace DORLADOR.Fi.BmFile
             DataTable dataSource = Runings.DefaultDB.DBSqlQuery(qquery, qsource, qwhere, qgroupBy, qhaving, qorderBy, qskip, qsize, qindex);
             // The query result is copied before the ZEWM column is added, so the extra column
             // lives only in the table handed to the report and the queried table keeps its shape.
-            DataTable DataSource = dataSource.Copy();
-            DataSource.Columns.Add("ZEWM", typeof(string));
-            string mid = "";
+            DataTable dtNew = dataSource.Copy();
+            dtNew.Columns.Add("ZEWM", typeof(string));
+            string text = "";
             // The code is built once from the current document's UUID and is the same for every
             // row, so each row of this register prints the same verification code. The direct
             // string cast throws if UUID is DBNull, while the where clause above tolerates a null
             // value.
-            string createAyCode = AyCodeTool.createAyCode("DORLADOR", (string)base.FormTab.Current["UUID"], mid);
-            foreach (DataRow DataRow in DataSource.Rows)
+            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)base.FormTab.Current["UUID"], text);
+            foreach (DataRow dr in dtNew.Rows)
             {
                 // Code2Tool.ToBytes(1, 0, createAyCode) yields the same bytes on every pass
                 // because none of its inputs change inside the loop; the bytes are Base64 encoded
                 // so that a string column can carry them into the report.
-                DataRow["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, createAyCode));
+                dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
             }
             //加载RDLC报表数据
-            DataSource.TableName = "TABLE0";
-            DialogPreview DialogPreview = new DialogPreview();//写死报表显示窗体直接打开，不走MDI窗体了
-            DialogPreview.Init(false, MenuStrip_Tool_Print_ReporterC, "DialogPreview");
+            dtNew.TableName = "TABLE0";
+            DialogPreview dlg = new DialogPreview();//写死报表显示窗体直接打开，不走MDI窗体了
+            dlg.Init(false, MenuStrip_Tool_Print_ReporterC, "DialogPreview");
             // The definition has to be loaded before the data source is added. The name TABLE0
             // given here must match both the table name set above and the dataset name used in the
             // stored RDLC, or the report will find no data.
-            DialogPreview.Report.LoadReportDefinition(new StringReader(rdlc));
-            ReportDataSource item = new ReportDataSource("TABLE0", DataSource);
-            DialogPreview.Report.DataSources.Add(item);
+            dlg.Report.LoadReportDefinition(new StringReader(rdlc));
+            ReportDataSource rds = new ReportDataSource("TABLE0", dtNew);
+            dlg.Report.DataSources.Add(rds);
             // Print layout mode makes the preview open showing page breaks exactly as they will
             // print.
-            DialogPreview.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
-            DialogPreview.ShowDesktop();
+            dlg.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
+            dlg.ShowDesktop();
         }
 
 		protected virtual AyToolStripMenuItem DefaultMenuStrip_Tool_Print_ReporterD()
@@ -261,23 +261,23 @@ namespace DORLADOR.Fi.BmFile
             int qsize = 0;
             string qindex = null;
             DataTable dataSource = Runings.DefaultDB.DBSqlQuery(qquery, qsource, qwhere, qgroupBy, qhaving, qorderBy, qskip, qsize, qindex);
-            DataTable DataSource = dataSource.Copy();
-            DataSource.Columns.Add("ZEWM", typeof(string));
-            string mid = "";
-            string createAyCode = AyCodeTool.createAyCode("DORLADOR", (string)base.FormTab.Current["UUID"], mid);
-            foreach (DataRow DataRow in DataSource.Rows)
+            DataTable dtNew = dataSource.Copy();
+            dtNew.Columns.Add("ZEWM", typeof(string));
+            string text = "";
+            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)base.FormTab.Current["UUID"], text);
+            foreach (DataRow dr in dtNew.Rows)
             {
-                DataRow["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, createAyCode));
+                dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
             }
             //加载RDLC报表数据
-            DataSource.TableName = "TABLE0";
-            DialogPreview DialogPreview = new DialogPreview();//写死报表显示窗体直接打开，不走MDI窗体了
-            DialogPreview.Init(false, MenuStrip_Tool_Print_ReporterD, "DialogPreview");
-            DialogPreview.Report.LoadReportDefinition(new StringReader(rdlc));
-            ReportDataSource item = new ReportDataSource("TABLE0", DataSource);
-            DialogPreview.Report.DataSources.Add(item);
-            DialogPreview.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
-            DialogPreview.ShowDesktop();
+            dtNew.TableName = "TABLE0";
+            DialogPreview dlg = new DialogPreview();//写死报表显示窗体直接打开，不走MDI窗体了
+            dlg.Init(false, MenuStrip_Tool_Print_ReporterD, "DialogPreview");
+            dlg.Report.LoadReportDefinition(new StringReader(rdlc));
+            ReportDataSource rds = new ReportDataSource("TABLE0", dtNew);
+            dlg.Report.DataSources.Add(rds);
+            dlg.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
+            dlg.ShowDesktop();
         }
 
 		protected virtual AyToolStripMenuItem DefaultMenuStrip_Tool_Print_ReporterE()
@@ -393,23 +393,23 @@ namespace DORLADOR.Fi.BmFile
             int qsize = 0;
             string qindex = null;
             DataTable dataSource = Runings.DefaultDB.DBSqlQuery(qquery, qsource, qwhere, qgroupBy, qhaving, qorderBy, qskip, qsize, qindex);
-            DataTable DataSource = dataSource.Copy();
-            DataSource.Columns.Add("ZEWM", typeof(string));
-            string mid = "";
-            string createAyCode = AyCodeTool.createAyCode("DORLADOR", (string)base.FormTab.Current["UUID"], mid);
-            foreach (DataRow DataRow in DataSource.Rows)
+            DataTable dtNew = dataSource.Copy();
+            dtNew.Columns.Add("ZEWM", typeof(string));
+            string text = "";
+            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)base.FormTab.Current["UUID"], text);
+            foreach (DataRow dr in dtNew.Rows)
             {
-                DataRow["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, createAyCode));
+                dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
             }
             //加载RDLC报表数据
-            DataSource.TableName = "TABLE0";
-            DialogPreview DialogPreview = new DialogPreview();//写死报表显示窗体直接打开，不走MDI窗体了
-            DialogPreview.Init(false, MenuStrip_Tool_Print_ReporterE, "DialogPreview");
-            DialogPreview.Report.LoadReportDefinition(new StringReader(rdlc));
-            ReportDataSource item = new ReportDataSource("TABLE0", DataSource);
-            DialogPreview.Report.DataSources.Add(item);
-            DialogPreview.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
-            DialogPreview.ShowDesktop();
+            dtNew.TableName = "TABLE0";
+            DialogPreview dlg = new DialogPreview();//写死报表显示窗体直接打开，不走MDI窗体了
+            dlg.Init(false, MenuStrip_Tool_Print_ReporterE, "DialogPreview");
+            dlg.Report.LoadReportDefinition(new StringReader(rdlc));
+            ReportDataSource rds = new ReportDataSource("TABLE0", dtNew);
+            dlg.Report.DataSources.Add(rds);
+            dlg.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
+            dlg.ShowDesktop();
         }
 
 		protected virtual AyToolStripMenuItem DefaultMenuStrip_Tool_Print_ReporterF()
@@ -525,23 +525,23 @@ namespace DORLADOR.Fi.BmFile
             int qsize = 0;
             string qindex = null;
             DataTable dataSource = Runings.DefaultDB.DBSqlQuery(qquery, qsource, qwhere, qgroupBy, qhaving, qorderBy, qskip, qsize, qindex);
-            DataTable DataSource = dataSource.Copy();
-            DataSource.Columns.Add("ZEWM", typeof(string));
-            string mid = "";
-            string createAyCode = AyCodeTool.createAyCode("DORLADOR", (string)base.FormTab.Current["UUID"], mid);
-            foreach (DataRow DataRow in DataSource.Rows)
+            DataTable dtNew = dataSource.Copy();
+            dtNew.Columns.Add("ZEWM", typeof(string));
+            string text = "";
+            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)base.FormTab.Current["UUID"], text);
+            foreach (DataRow dr in dtNew.Rows)
             {
-                DataRow["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, createAyCode));
+                dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
             }
             //加载RDLC报表数据
-            DataSource.TableName = "TABLE0";
-            DialogPreview DialogPreview = new DialogPreview();//写死报表显示窗体直接打开，不走MDI窗体了
-            DialogPreview.Init(false, MenuStrip_Tool_Print_ReporterF, "DialogPreview");
-            DialogPreview.Report.LoadReportDefinition(new StringReader(rdlc));
-            ReportDataSource item = new ReportDataSource("TABLE0", DataSource);
-            DialogPreview.Report.DataSources.Add(item);
-            DialogPreview.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
-            DialogPreview.ShowDesktop();
+            dtNew.TableName = "TABLE0";
+            DialogPreview dlg = new DialogPreview();//写死报表显示窗体直接打开，不走MDI窗体了
+            dlg.Init(false, MenuStrip_Tool_Print_ReporterF, "DialogPreview");
+            dlg.Report.LoadReportDefinition(new StringReader(rdlc));
+            ReportDataSource rds = new ReportDataSource("TABLE0", dtNew);
+            dlg.Report.DataSources.Add(rds);
+            dlg.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
+            dlg.ShowDesktop();
         }
 
         protected virtual AyToolStripMenuItem DefaultMenuStrip_Tool_Print_ReporterG()
@@ -657,23 +657,23 @@ namespace DORLADOR.Fi.BmFile
             int qsize = 0;
             string qindex = null;
             DataTable dataSource = Runings.DefaultDB.DBSqlQuery(qquery, qsource, qwhere, qgroupBy, qhaving, qorderBy, qskip, qsize, qindex);
-            DataTable DataSource = dataSource.Copy();
-            DataSource.Columns.Add("ZEWM", typeof(string));
-            string mid = "";
-            string createAyCode = AyCodeTool.createAyCode("DORLADOR", (string)base.FormTab.Current["UUID"], mid);
-            foreach (DataRow DataRow in DataSource.Rows)
+            DataTable dtNew = dataSource.Copy();
+            dtNew.Columns.Add("ZEWM", typeof(string));
+            string text = "";
+            string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)base.FormTab.Current["UUID"], text);
+            foreach (DataRow dr in dtNew.Rows)
             {
-                DataRow["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, createAyCode));
+                dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
             }
             //加载RDLC报表数据
-            DataSource.TableName = "TABLE0";
-            DialogPreview DialogPreview = new DialogPreview();//写死报表显示窗体直接打开，不走MDI窗体了
-            DialogPreview.Init(false, MenuStrip_Tool_Print_ReporterG, "DialogPreview");
-            DialogPreview.Report.LoadReportDefinition(new StringReader(rdlc));
-            ReportDataSource item = new ReportDataSource("TABLE0", DataSource);
-            DialogPreview.Report.DataSources.Add(item);
-            DialogPreview.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
-            DialogPreview.ShowDesktop();
+            dtNew.TableName = "TABLE0";
+            DialogPreview dlg = new DialogPreview();//写死报表显示窗体直接打开，不走MDI窗体了
+            dlg.Init(false, MenuStrip_Tool_Print_ReporterG, "DialogPreview");
+            dlg.Report.LoadReportDefinition(new StringReader(rdlc));
+            ReportDataSource rds = new ReportDataSource("TABLE0", dtNew);
+            dlg.Report.DataSources.Add(rds);
+            dlg.RptViewer.SetDisplayMode(DisplayMode.PrintLayout);
+            dlg.ShowDesktop();
         }
 
 		protected virtual AyToolStripSplitButton DefaultMenuStrip_Tool_Print_ReporterH()
