@@ -20,7 +20,7 @@ namespace DORLADOR.Fi.BmFile
       name=".Fi.BmFile.IxviVan.";
       // The layout is looked up by this key in the report store. A null result means no layout is
       // registered under it, and the key is shown to the user.
-      DataRowView reporter=((CN.Common.ModSet)CN.Common.Runings.ReporterSet).TableBase.DBRead(name);
+      DataRowView reporter=CN.Common.Runings.ReporterSet.TableBase.DBRead(name);
       if(reporter==null)
       {
         MessageBox.Show($"读取（{name}）的报表不存在！");
@@ -28,7 +28,7 @@ namespace DORLADOR.Fi.BmFile
       }
       // DATA holds a reference to the stored blob, not the RDLC text itself. The text is loaded
       // here.
-      string rdlc=((CN.Common.ModSet)CN.Common.Runings.ReporterSet).TableBase.DBBlobLoadString(reporter["DATA"].ToString());
+      string rdlc=CN.Common.Runings.ReporterSet.TableBase.DBBlobLoadString(reporter["DATA"].ToString());
       // If the blob resolves to empty text, stop before handing an empty definition to the viewer.
       if(rdlc.IsEmpty())
       {
@@ -37,7 +37,7 @@ namespace DORLADOR.Fi.BmFile
       }
       // The record UUID is spliced into the filter text, so each single quote is doubled to keep
       // it inside the SQL literal. Rows come back ordered by SN, which sets the print order.
-      DataTable dt=(CN.Common.Runings.DefaultDB as CN.Common.DataDB).DBSqlQuery("*","IxviVanBase","HOST='"+FormTab.Current["UUID"]?.ToString().Replace("'","''")+"'",null,null,"SN",0,0);
+      DataTable dt=CN.Common.Runings.DefaultDB.DBSqlQuery("*","IxviVanBase","HOST='"+FormTab.Current["UUID"]?.ToString().Replace("'","''")+"'",null,null,"SN",0,0);
       // Work on a copy so that adding the ZEWM column leaves the queried table's schema unchanged.
       DataTable dtNew=dt.Copy();
       dtNew.Columns.Add("ZEWM",typeof(string));
@@ -145,19 +145,19 @@ namespace DORLADOR.Fi.BmFile
     {
       string name="";
       name=".Fi.BmFile.BmH1.";
-      DataRowView reporter=((CN.Common.ModSet)CN.Common.Runings.ReporterSet).TableBase.DBRead(name);
+      DataRowView reporter=CN.Common.Runings.ReporterSet.TableBase.DBRead(name);
       if(reporter==null)
       {
         MessageBox.Show($"读取（{name}）的报表不存在！");
         return;
       }
-      string rdlc=((CN.Common.ModSet)CN.Common.Runings.ReporterSet).TableBase.DBBlobLoadString(reporter["DATA"].ToString());
+      string rdlc=CN.Common.Runings.ReporterSet.TableBase.DBBlobLoadString(reporter["DATA"].ToString());
       if(rdlc.IsEmpty())
       {
         MessageBox.Show($"无法加载RDLC报表！");
         return;
       }
-      DataTable dt=(CN.Common.Runings.DefaultDB as CN.Common.DataDB).DBSqlQuery("*","BmH1Base","HOST='"+FormTab.Current["UUID"]?.ToString().Replace("'","''")+"'",null,null,"SN",0,0);
+      DataTable dt=CN.Common.Runings.DefaultDB.DBSqlQuery("*","BmH1Base","HOST='"+FormTab.Current["UUID"]?.ToString().Replace("'","''")+"'",null,null,"SN",0,0);
       DataTable dtNew=dt.Copy();
       dtNew.Columns.Add("ZEWM",typeof(string));
       string text="";
@@ -241,19 +241,19 @@ namespace DORLADOR.Fi.BmFile
     {
       string name="";
       name=".Fi.BmFile.ValleRel.";
-      DataRowView reporter=((CN.Common.ModSet)CN.Common.Runings.ReporterSet).TableBase.DBRead(name);
+      DataRowView reporter=CN.Common.Runings.ReporterSet.TableBase.DBRead(name);
       if(reporter==null)
       {
         MessageBox.Show($"读取（{name}）的报表不存在！");
         return;
       }
-      string rdlc=((CN.Common.ModSet)CN.Common.Runings.ReporterSet).TableBase.DBBlobLoadString(reporter["DATA"].ToString());
+      string rdlc=CN.Common.Runings.ReporterSet.TableBase.DBBlobLoadString(reporter["DATA"].ToString());
       if(rdlc.IsEmpty())
       {
         MessageBox.Show($"无法加载RDLC报表！");
         return;
       }
-      DataTable dt=(CN.Common.Runings.DefaultDB as CN.Common.DataDB).DBSqlQuery("*","BmH2Base","HOST='"+FormTab.Current["UUID"]?.ToString().Replace("'","''")+"'",null,null,"SN",0,0);
+      DataTable dt=CN.Common.Runings.DefaultDB.DBSqlQuery("*","BmH2Base","HOST='"+FormTab.Current["UUID"]?.ToString().Replace("'","''")+"'",null,null,"SN",0,0);
       DataTable dtNew=dt.Copy();
       dtNew.Columns.Add("ZEWM",typeof(string));
       string text="";
@@ -337,19 +337,19 @@ namespace DORLADOR.Fi.BmFile
     {
       string name="";
       name=".Fi.BmFile.BmI1.";
-      DataRowView reporter=((CN.Common.ModSet)CN.Common.Runings.ReporterSet).TableBase.DBRead(name);
+      DataRowView reporter=CN.Common.Runings.ReporterSet.TableBase.DBRead(name);
       if(reporter==null)
       {
         MessageBox.Show($"读取（{name}）的报表不存在！");
         return;
       }
-      string rdlc=((CN.Common.ModSet)CN.Common.Runings.ReporterSet).TableBase.DBBlobLoadString(reporter["DATA"].ToString());
+      string rdlc=CN.Common.Runings.ReporterSet.TableBase.DBBlobLoadString(reporter["DATA"].ToString());
       if(rdlc.IsEmpty())
       {
         MessageBox.Show($"无法加载RDLC报表！");
         return;
       }
-      DataTable dt=(CN.Common.Runings.DefaultDB as CN.Common.DataDB).DBSqlQuery("*","BmI1Base","HOST='"+FormTab.Current["UUID"]?.ToString().Replace("'","''")+"'",null,null,"SN",0,0);
+      DataTable dt=CN.Common.Runings.DefaultDB.DBSqlQuery("*","BmI1Base","HOST='"+FormTab.Current["UUID"]?.ToString().Replace("'","''")+"'",null,null,"SN",0,0);
       DataTable dtNew=dt.Copy();
       dtNew.Columns.Add("ZEWM",typeof(string));
       string text="";
@@ -442,19 +442,19 @@ namespace DORLADOR.Fi.BmFile
       }
       string name="";
       name=".Fi.BmFile.BmI2.";
-      DataRowView reporter=((CN.Common.ModSet)CN.Common.Runings.ReporterSet).TableBase.DBRead(name);
+      DataRowView reporter=CN.Common.Runings.ReporterSet.TableBase.DBRead(name);
       if(reporter==null)
       {
         MessageBox.Show($"读取（{name}）的报表不存在！");
         return;
       }
-      string rdlc=((CN.Common.ModSet)CN.Common.Runings.ReporterSet).TableBase.DBBlobLoadString(reporter["DATA"].ToString());
+      string rdlc=CN.Common.Runings.ReporterSet.TableBase.DBBlobLoadString(reporter["DATA"].ToString());
       if(rdlc.IsEmpty())
       {
         MessageBox.Show($"无法加载RDLC报表！");
         return;
       }
-      DataTable dt=(CN.Common.Runings.DefaultDB as CN.Common.DataDB).DBSqlQuery("*","BmI2Base","HOST='"+FormTab.Current["UUID"]?.ToString().Replace("'","''")+"'",null,null,"SN",0,0);
+      DataTable dt=CN.Common.Runings.DefaultDB.DBSqlQuery("*","BmI2Base","HOST='"+FormTab.Current["UUID"]?.ToString().Replace("'","''")+"'",null,null,"SN",0,0);
       DataTable dtNew=dt.Copy();
       dtNew.Columns.Add("ZEWM",typeof(string));
       string text="";

@@ -23,7 +23,7 @@ using DORLADOR.Fi.AlneVex.Base;
 path = ".Fi.BmFile.AlneVex.";
 // The layout is looked up by this dotted path in the reporter set. A null result means no layout
 // is stored under the path, and the user gets a message instead of a preview.
-DataRowView info = ((ModTable)((ModSet)Runings.ReporterSet).TableBase).DBRead(path);
+DataRowView info = Runings.ReporterSet.TableBase.DBRead(path);
 if (info == null)
 {
     MessageBox.Show("读取（" + path + "）的报表不存在！");
@@ -32,7 +32,7 @@ else
 {
     // The DATA column holds a key to a stored blob, not the layout itself; the RDLC text is loaded
     // from that blob.
-    String strRDLCTemplate = ((ModTable)((ModSet)Runings.ReporterSet).TableBase).DBBlobLoadString(info["DATA"].ToString());
+    String strRDLCTemplate = Runings.ReporterSet.TableBase.DBBlobLoadString(info["DATA"].ToString());
     // An empty layout stops here, because LoadReportDefinition cannot load an empty definition.
     if (MemTool.IsEmpty(strRDLCTemplate))
     {
@@ -43,7 +43,7 @@ else
         // Detail rows are those whose HOST equals the current record's UUID, ordered by SN. Single
         // quotes in the UUID are doubled before it goes into the literal, so a value such as a'b
         // becomes 'a''b' and cannot end the string early.
-        DataTable dataTable = ((DataDB)Runings.DefaultDB).DBSqlQuery("*", "AlneVexBase", "HOST='" + Convert.ToString(FormTab.Current["UUID"]).Replace("'", "''") + "'", null, null, "SN", 0, 0, null);
+        DataTable dataTable = Runings.DefaultDB.DBSqlQuery("*", "AlneVexBase", "HOST='" + Convert.ToString(FormTab.Current["UUID"]).Replace("'", "''") + "'", null, null, "SN", 0, 0, null);
         // The copy gets the extra ZEWM column, so the table returned by the query keeps its own
         // schema unchanged.
         DataTable dataTable2 = dataTable.Copy();
@@ -60,7 +60,7 @@ else
         {
             // ToBytes runs again for every row even though its input does not change; the
             // resulting bytes are Base64-encoded so they fit in a string column.
-            row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, (string)ayCode));
+            row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
         }
 
         // The table name must match the data set name "TABLE0" used in the stored RDLC layout and
@@ -159,14 +159,14 @@ public virtual void MenuStrip_Tool_Print_ReporterG_Click(object sender, EventArg
 public virtual void Tool_Print_ReporterG() {
 String path = "";
 path = ".Fi.BmFile.BmG.";
-DataRowView info = ((ModTable)((ModSet)Runings.ReporterSet).TableBase).DBRead(path);
+DataRowView info = Runings.ReporterSet.TableBase.DBRead(path);
 if (info == null)
 {
     MessageBox.Show("读取（" + path + "）的报表不存在！");
 }
 else
 {
-    String strRDLCTemplate = ((ModTable)((ModSet)Runings.ReporterSet).TableBase).DBBlobLoadString(info["DATA"].ToString());
+    String strRDLCTemplate = Runings.ReporterSet.TableBase.DBBlobLoadString(info["DATA"].ToString());
     if (MemTool.IsEmpty(strRDLCTemplate))
     {
         MessageBox.Show("无法加载RDLC报表！");
@@ -175,7 +175,7 @@ else
     {
         // This is the same sequence as ReporterF, but it reads the BmG layout and rows from
         // BmGBase.
-        DataTable dataTable = ((DataDB)Runings.DefaultDB).DBSqlQuery("*", "BmGBase", "HOST='" + Convert.ToString(FormTab.Current["UUID"]).Replace("'", "''") + "'", null, null, "SN", 0, 0, null);
+        DataTable dataTable = Runings.DefaultDB.DBSqlQuery("*", "BmGBase", "HOST='" + Convert.ToString(FormTab.Current["UUID"]).Replace("'", "''") + "'", null, null, "SN", 0, 0, null);
         DataTable dataTable2 = dataTable.Copy();
         dataTable2.Columns.Add("ZEWM", typeof(string));
             string text = "";
@@ -184,7 +184,7 @@ else
             string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)base.FormTab.Current["UUID"], text);
             foreach (DataRow row in dataTable2.Rows)
         {
-            row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, (string)ayCode));
+            row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
         }
 
         dataTable2.TableName = "TABLE0";
@@ -328,14 +328,14 @@ public virtual void MenuStrip_Tool_Print_ReporterJ_Click(object sender, EventArg
 public virtual void Tool_Print_ReporterJ() {
 String path = "";
 path = ".Fi.BmFile.JalbeRex.";
-DataRowView info = ((ModTable)((ModSet)Runings.ReporterSet).TableBase).DBRead(path);
+DataRowView info = Runings.ReporterSet.TableBase.DBRead(path);
 if (info == null)
 {
     MessageBox.Show("读取（" + path + "）的报表不存在！");
 }
 else
 {
-    String strRDLCTemplate = ((ModTable)((ModSet)Runings.ReporterSet).TableBase).DBBlobLoadString(info["DATA"].ToString());
+    String strRDLCTemplate = Runings.ReporterSet.TableBase.DBBlobLoadString(info["DATA"].ToString());
     if (MemTool.IsEmpty(strRDLCTemplate))
     {
         MessageBox.Show("无法加载RDLC报表！");
@@ -344,7 +344,7 @@ else
     {
         // This is the same sequence as ReporterF, but it reads the JalbeRex layout and rows from
         // JalbeRexBase.
-        DataTable dataTable = ((DataDB)Runings.DefaultDB).DBSqlQuery("*", "JalbeRexBase", "HOST='" + Convert.ToString(FormTab.Current["UUID"]).Replace("'", "''") + "'", null, null, "SN", 0, 0, null);
+        DataTable dataTable = Runings.DefaultDB.DBSqlQuery("*", "JalbeRexBase", "HOST='" + Convert.ToString(FormTab.Current["UUID"]).Replace("'", "''") + "'", null, null, "SN", 0, 0, null);
         DataTable dataTable2 = dataTable.Copy();
         dataTable2.Columns.Add("ZEWM", typeof(string));
             string text = "";
@@ -353,7 +353,7 @@ else
             string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)base.FormTab.Current["UUID"], text);
             foreach (DataRow row in dataTable2.Rows)
         {
-            row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, (string)ayCode));
+            row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
         }
 
         dataTable2.TableName = "TABLE0";
@@ -423,14 +423,14 @@ public virtual void MenuStrip_Tool_Print_ReporterX_Click(object sender, EventArg
 public virtual void Tool_Print_ReporterX() {
 String path = "";
 path = ".Fi.BmFile.BmX.";
-DataRowView info = ((ModTable)((ModSet)Runings.ReporterSet).TableBase).DBRead(path);
+DataRowView info = Runings.ReporterSet.TableBase.DBRead(path);
 if (info == null)
 {
     MessageBox.Show("读取（" + path + "）的报表不存在！");
 }
 else
 {
-    String strRDLCTemplate = ((ModTable)((ModSet)Runings.ReporterSet).TableBase).DBBlobLoadString(info["DATA"].ToString());
+    String strRDLCTemplate = Runings.ReporterSet.TableBase.DBBlobLoadString(info["DATA"].ToString());
     if (MemTool.IsEmpty(strRDLCTemplate))
     {
         MessageBox.Show("无法加载RDLC报表！");
@@ -439,7 +439,7 @@ else
     {
         // This is the same sequence as ReporterF, but it reads the BmX layout and rows from
         // BmXBase.
-        DataTable dataTable = ((DataDB)Runings.DefaultDB).DBSqlQuery("*", "BmXBase", "HOST='" + Convert.ToString(FormTab.Current["UUID"]).Replace("'", "''") + "'", null, null, "SN", 0, 0, null);
+        DataTable dataTable = Runings.DefaultDB.DBSqlQuery("*", "BmXBase", "HOST='" + Convert.ToString(FormTab.Current["UUID"]).Replace("'", "''") + "'", null, null, "SN", 0, 0, null);
         DataTable dataTable2 = dataTable.Copy();
         dataTable2.Columns.Add("ZEWM", typeof(string));
             string text = "";
@@ -448,7 +448,7 @@ else
             string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)base.FormTab.Current["UUID"], text);
             foreach (DataRow row in dataTable2.Rows)
         {
-            row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, (string)ayCode));
+            row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
         }
 
         dataTable2.TableName = "TABLE0";
@@ -518,14 +518,14 @@ public virtual void MenuStrip_Tool_Print_ReporterK_Click(object sender, EventArg
 public virtual void Tool_Print_ReporterK() {
 String path = "";
 path = ".Fi.BmFile.ZenbeVik.";
-DataRowView info = ((ModTable)((ModSet)Runings.ReporterSet).TableBase).DBRead(path);
+DataRowView info = Runings.ReporterSet.TableBase.DBRead(path);
 if (info == null)
 {
     MessageBox.Show("读取（" + path + "）的报表不存在！");
 }
 else
 {
-    String strRDLCTemplate = ((ModTable)((ModSet)Runings.ReporterSet).TableBase).DBBlobLoadString(info["DATA"].ToString());
+    String strRDLCTemplate = Runings.ReporterSet.TableBase.DBBlobLoadString(info["DATA"].ToString());
     if (MemTool.IsEmpty(strRDLCTemplate))
     {
         MessageBox.Show("无法加载RDLC报表！");
@@ -534,7 +534,7 @@ else
     {
         // This is the same sequence as ReporterF, but it reads the ZenbeVik layout and rows from
         // ZenbeVikBase.
-        DataTable dataTable = ((DataDB)Runings.DefaultDB).DBSqlQuery("*", "ZenbeVikBase", "HOST='" + Convert.ToString(FormTab.Current["UUID"]).Replace("'", "''") + "'", null, null, "SN", 0, 0, null);
+        DataTable dataTable = Runings.DefaultDB.DBSqlQuery("*", "ZenbeVikBase", "HOST='" + Convert.ToString(FormTab.Current["UUID"]).Replace("'", "''") + "'", null, null, "SN", 0, 0, null);
         DataTable dataTable2 = dataTable.Copy();
         dataTable2.Columns.Add("ZEWM", typeof(string));
             string text = "";
@@ -543,7 +543,7 @@ else
             string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)base.FormTab.Current["UUID"], text);
             foreach (DataRow row in dataTable2.Rows)
         {
-            row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, (string)ayCode));
+            row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
         }
 
         dataTable2.TableName = "TABLE0";

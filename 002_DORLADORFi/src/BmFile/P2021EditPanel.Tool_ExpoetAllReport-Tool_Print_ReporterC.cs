@@ -491,7 +491,7 @@ List< String > lstMod = new List<String>(){"FiIna","FiInb","BranoDex","FiInd","F
 			// Rows for this document are read ordered by SN, then copied so that the extra ZEWM
 			// column can be added without altering the table returned by the query.
 			var data = Runings.DefaultDB.DBSqlQuery("*", "BmABase", "HOST='" + FormTab.Current["UUID"]?.ToString().Replace("'", "''") + "'",null,null, "SN");
-			var dataNew = data.Copy() as DataTable;
+			var dataNew = data.Copy();
 			dataNew.Columns.Add("ZEWM", typeof(String));
 			
 			String text = "";
@@ -596,7 +596,7 @@ List< String > lstMod = new List<String>(){"FiIna","FiInb","BranoDex","FiInd","F
 			// The same per-document query and QR column preparation as report A, but against the
 			// BmBBase table.
 			var data = Runings.DefaultDB.DBSqlQuery("*", "BmBBase", "HOST='" + FormTab.Current["UUID"]?.ToString().Replace("'", "''") + "'",null,null, "SN");
-			var dataNew = data.Copy() as DataTable;
+			var dataNew = data.Copy();
 			dataNew.Columns.Add("ZEWM", typeof(String));
 			
 			String text = "";

@@ -20,20 +20,20 @@ namespace DORLADOR.Fi.BmFile
         {
             string fileName="";
             fileName=".Fi.BmFile.BmX.";
-            System.Data.DataRowView drv = ((ModTable)(((ModSet)(CN.Common.Runings.ReporterSet)).TableBase)).DBRead(fileName);
+            System.Data.DataRowView drv = CN.Common.Runings.ReporterSet.TableBase.DBRead(fileName);
             if (drv==null)
             {
                 MessageBox.Show("读取（" + fileName + "）的报表不存在！");
                 return;
             }
-            string rdlcData=((ModTable)(((ModSet)(CN.Common.Runings.ReporterSet)).TableBase)).DBBlobLoadString(drv["DATA"].ToString());
+            string rdlcData=CN.Common.Runings.ReporterSet.TableBase.DBBlobLoadString(drv["DATA"].ToString());
             if (MemTool.IsEmpty(rdlcData))
             {
                 MessageBox.Show("无法加载RDLC报表！");
                 return;
             }
 
-            System.Data.DataTable source= ((DataDB)CN.Common.Runings.DefaultDB).DBSqlQuery("*", "BmXBase", "HOST='"+base.FormTab.Current["UUID"]?.ToString().Replace("'", "''")+"'",null, null, "SN", 0, 0);
+            System.Data.DataTable source= CN.Common.Runings.DefaultDB.DBSqlQuery("*", "BmXBase", "HOST='"+base.FormTab.Current["UUID"]?.ToString().Replace("'", "''")+"'",null, null, "SN", 0, 0);
             System.Data.DataTable dt=source.Copy();
             dt.Columns.Add("ZEWM",typeof(string));
             string text="";
@@ -131,20 +131,20 @@ namespace DORLADOR.Fi.BmFile
         {
             string fileName="";
             fileName=".Fi.BmFile.ZenbeVik.";
-            System.Data.DataRowView drv = ((ModTable)(((ModSet)(CN.Common.Runings.ReporterSet)).TableBase)).DBRead(fileName);
+            System.Data.DataRowView drv = CN.Common.Runings.ReporterSet.TableBase.DBRead(fileName);
             if (drv==null)
             {
                 MessageBox.Show("读取（" + fileName + "）的报表不存在！");
                 return;
             }
-            string rdlcData=((ModTable)(((ModSet)(CN.Common.Runings.ReporterSet)).TableBase)).DBBlobLoadString(drv["DATA"].ToString());
+            string rdlcData=CN.Common.Runings.ReporterSet.TableBase.DBBlobLoadString(drv["DATA"].ToString());
             if (MemTool.IsEmpty(rdlcData))
             {
                 MessageBox.Show("无法加载RDLC报表！");
                 return;
             }
 
-            System.Data.DataTable source= ((DataDB)CN.Common.Runings.DefaultDB).DBSqlQuery("*", "ZenbeVikBase", "HOST='"+base.FormTab.Current["UUID"]?.ToString().Replace("'", "''")+"'",null, null, "SN", 0, 0);
+            System.Data.DataTable source= CN.Common.Runings.DefaultDB.DBSqlQuery("*", "ZenbeVikBase", "HOST='"+base.FormTab.Current["UUID"]?.ToString().Replace("'", "''")+"'",null, null, "SN", 0, 0);
             System.Data.DataTable dt=source.Copy();
             dt.Columns.Add("ZEWM",typeof(string));
             string text="";
@@ -242,20 +242,20 @@ namespace DORLADOR.Fi.BmFile
         {
             string fileName="";
             fileName=".Fi.BmFile.BmL.";
-            System.Data.DataRowView drv = ((ModTable)(((ModSet)(CN.Common.Runings.ReporterSet)).TableBase)).DBRead(fileName);
+            System.Data.DataRowView drv = CN.Common.Runings.ReporterSet.TableBase.DBRead(fileName);
             if (drv==null)
             {
                 MessageBox.Show("读取（" + fileName + "）的报表不存在！");
                 return;
             }
-            string rdlcData=((ModTable)(((ModSet)(CN.Common.Runings.ReporterSet)).TableBase)).DBBlobLoadString(drv["DATA"].ToString());
+            string rdlcData=CN.Common.Runings.ReporterSet.TableBase.DBBlobLoadString(drv["DATA"].ToString());
             if (MemTool.IsEmpty(rdlcData))
             {
                 MessageBox.Show("无法加载RDLC报表！");
                 return;
             }
 
-            System.Data.DataTable source= ((DataDB)CN.Common.Runings.DefaultDB).DBSqlQuery("*", "BmLBase", "HOST='"+base.FormTab.Current["UUID"]?.ToString().Replace("'", "''")+"'",null, null, "SN", 0, 0);
+            System.Data.DataTable source= CN.Common.Runings.DefaultDB.DBSqlQuery("*", "BmLBase", "HOST='"+base.FormTab.Current["UUID"]?.ToString().Replace("'", "''")+"'",null, null, "SN", 0, 0);
             System.Data.DataTable dt=source.Copy();
             dt.Columns.Add("ZEWM",typeof(string));
             string text="";
@@ -353,20 +353,20 @@ namespace DORLADOR.Fi.BmFile
         {
             string fileName="";
             fileName=".Fi.BmFile.MelvoNor.";
-            System.Data.DataRowView drv = ((ModTable)(((ModSet)(CN.Common.Runings.ReporterSet)).TableBase)).DBRead(fileName);
+            System.Data.DataRowView drv = CN.Common.Runings.ReporterSet.TableBase.DBRead(fileName);
             if (drv==null)
             {
                 MessageBox.Show("读取（" + fileName + "）的报表不存在！");
                 return;
             }
-            string rdlcData=((ModTable)(((ModSet)(CN.Common.Runings.ReporterSet)).TableBase)).DBBlobLoadString(drv["DATA"].ToString());
+            string rdlcData=CN.Common.Runings.ReporterSet.TableBase.DBBlobLoadString(drv["DATA"].ToString());
             if (MemTool.IsEmpty(rdlcData))
             {
                 MessageBox.Show("无法加载RDLC报表！");
                 return;
             }
 
-            System.Data.DataTable source= ((DataDB)CN.Common.Runings.DefaultDB).DBSqlQuery("*", "MelvoNorBase", "HOST='"+base.FormTab.Current["UUID"]?.ToString().Replace("'", "''")+"'",null, null, "SN", 0, 0);
+            System.Data.DataTable source= CN.Common.Runings.DefaultDB.DBSqlQuery("*", "MelvoNorBase", "HOST='"+base.FormTab.Current["UUID"]?.ToString().Replace("'", "''")+"'",null, null, "SN", 0, 0);
             System.Data.DataTable dt=source.Copy();
             dt.Columns.Add("ZEWM",typeof(string));
             string text="";
@@ -464,20 +464,20 @@ namespace DORLADOR.Fi.BmFile
         {
             string fileName="";
             fileName=".Fi.BmFile.BmN.";
-            System.Data.DataRowView drv = ((ModTable)(((ModSet)(CN.Common.Runings.ReporterSet)).TableBase)).DBRead(fileName);
+            System.Data.DataRowView drv = CN.Common.Runings.ReporterSet.TableBase.DBRead(fileName);
             if (drv==null)
             {
                 MessageBox.Show("读取（" + fileName + "）的报表不存在！");
                 return;
             }
-            string rdlcData=((ModTable)(((ModSet)(CN.Common.Runings.ReporterSet)).TableBase)).DBBlobLoadString(drv["DATA"].ToString());
+            string rdlcData=CN.Common.Runings.ReporterSet.TableBase.DBBlobLoadString(drv["DATA"].ToString());
             if (MemTool.IsEmpty(rdlcData))
             {
                 MessageBox.Show("无法加载RDLC报表！");
                 return;
             }
 
-            System.Data.DataTable source= ((DataDB)CN.Common.Runings.DefaultDB).DBSqlQuery("*", "BmNBase", "HOST='"+base.FormTab.Current["UUID"]?.ToString().Replace("'", "''")+"'",null, null, "SN", 0, 0);
+            System.Data.DataTable source= CN.Common.Runings.DefaultDB.DBSqlQuery("*", "BmNBase", "HOST='"+base.FormTab.Current["UUID"]?.ToString().Replace("'", "''")+"'",null, null, "SN", 0, 0);
             System.Data.DataTable dt=source.Copy();
             dt.Columns.Add("ZEWM",typeof(string));
             string text="";
@@ -575,20 +575,20 @@ namespace DORLADOR.Fi.BmFile
         {
             string fileName="";
             fileName=".Fi.BmFile.WelsaLix.";
-            System.Data.DataRowView drv = ((ModTable)(((ModSet)(CN.Common.Runings.ReporterSet)).TableBase)).DBRead(fileName);
+            System.Data.DataRowView drv = CN.Common.Runings.ReporterSet.TableBase.DBRead(fileName);
             if (drv==null)
             {
                 MessageBox.Show("读取（" + fileName + "）的报表不存在！");
                 return;
             }
-            string rdlcData=((ModTable)(((ModSet)(CN.Common.Runings.ReporterSet)).TableBase)).DBBlobLoadString(drv["DATA"].ToString());
+            string rdlcData=CN.Common.Runings.ReporterSet.TableBase.DBBlobLoadString(drv["DATA"].ToString());
             if (MemTool.IsEmpty(rdlcData))
             {
                 MessageBox.Show("无法加载RDLC报表！");
                 return;
             }
 
-            System.Data.DataTable source= ((DataDB)CN.Common.Runings.DefaultDB).DBSqlQuery("*", "WelsaLixBase", "HOST='"+base.FormTab.Current["UUID"]?.ToString().Replace("'", "''")+"'",null, null, "SN", 0, 0);
+            System.Data.DataTable source= CN.Common.Runings.DefaultDB.DBSqlQuery("*", "WelsaLixBase", "HOST='"+base.FormTab.Current["UUID"]?.ToString().Replace("'", "''")+"'",null, null, "SN", 0, 0);
             System.Data.DataTable dt=source.Copy();
             dt.Columns.Add("ZEWM",typeof(string));
             string text="";

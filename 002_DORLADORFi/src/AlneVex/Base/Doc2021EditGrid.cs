@@ -2814,7 +2814,7 @@ namespace DORLADOR.Fi.AlneVex.Base
             {
                 // Last year's rows are read from the shared AlneVex/Base table, through the default
                 // database, not through this grid's own ModTable.
-                ModTable table = ((DataDB)Runings.DefaultDB).GetOrAdd("AlneVex", "Base");
+                ModTable table = Runings.DefaultDB.GetOrAdd("AlneVex", "Base");
                 int n;
                 // YEAR must parse as a whole number. If it does not, a message is shown and no
                 // query runs.

@@ -1240,7 +1240,7 @@ namespace DORLADOR.Fi.BmFile.Base
             ModTable modtable = DataDB.GetOrAdd("BmFile", "Base");
             // The AccBlan table is reached through Runings.DefaultDB cast to DataDB, so that
             // object must be a DataDB or the cast throws, and the click handler logs the error.
-            ModTable ModTable2020 = ((DataDB)Runings.DefaultDB).GetOrAdd("AccBlan", "Base");
+            ModTable ModTable2020 = Runings.DefaultDB.GetOrAdd("AccBlan", "Base");
 
 
             if (inputscreen.DialogResult == DialogResult.OK)
@@ -1463,7 +1463,7 @@ namespace DORLADOR.Fi.BmFile.Base
             inputscreen.ShowDialog(null, null);
 
             ModTable modtable = DataDB.GetOrAdd("BmFile", "Base");
-            ModTable ModTable2021 = ((DataDB)Runings.DefaultDB).GetOrAdd("AccBlan", "Base");
+            ModTable ModTable2021 = Runings.DefaultDB.GetOrAdd("AccBlan", "Base");
 
             if (inputscreen.DialogResult == DialogResult.OK)
             {
@@ -1665,7 +1665,7 @@ namespace DORLADOR.Fi.BmFile.Base
             inputscreen.ShowDialog(null, null);
 
             ModTable modtable = DataDB.GetOrAdd("BmFile", "Base");
-            ModTable ModTable2020 = ((DataDB)Runings.DefaultDB).GetOrAdd("AccBlan", "Base");
+            ModTable ModTable2020 = Runings.DefaultDB.GetOrAdd("AccBlan", "Base");
 
 
             if (inputscreen.DialogResult == DialogResult.OK)
