@@ -76,7 +76,7 @@ namespace DORLADOR.Fi.BmFile.Base
         PropertyChangeHandler<GroupLinkLabel> b92Changed = this.B92Changed;
         if (b92Changed == null)
           return;
-        b92Changed((object) this, e);
+        b92Changed(this, e);
       }
     }
 
@@ -138,7 +138,7 @@ namespace DORLADOR.Fi.BmFile.Base
         PropertyChangeHandler<PanelViewItem> b10ItemChanged = this.B10_itemChanged;
         if (b10ItemChanged == null)
           return;
-        b10ItemChanged((object) this, e);
+        b10ItemChanged(this, e);
       }
     }
 
@@ -189,7 +189,7 @@ namespace DORLADOR.Fi.BmFile.Base
         PropertyChangeHandler<GroupLinkLabel> b10Changed = this.B10Changed;
         if (b10Changed == null)
           return;
-        b10Changed((object) this, e);
+        b10Changed(this, e);
       }
     }
 
@@ -240,7 +240,7 @@ namespace DORLADOR.Fi.BmFile.Base
         PropertyChangeHandler<PanelViewItem> b11ItemChanged = this.B11_itemChanged;
         if (b11ItemChanged == null)
           return;
-        b11ItemChanged((object) this, e);
+        b11ItemChanged(this, e);
       }
     }
 
@@ -287,7 +287,7 @@ namespace DORLADOR.Fi.BmFile.Base
         PropertyChangeHandler<GroupLinkLabel> b11Changed = this.B11Changed;
         if (b11Changed == null)
           return;
-        b11Changed((object) this, e);
+        b11Changed(this, e);
       }
     }
 
@@ -334,7 +334,7 @@ namespace DORLADOR.Fi.BmFile.Base
         PropertyChangeHandler<PanelViewItem> b12ItemChanged = this.B12_itemChanged;
         if (b12ItemChanged == null)
           return;
-        b12ItemChanged((object) this, e);
+        b12ItemChanged(this, e);
       }
     }
 
@@ -381,7 +381,7 @@ namespace DORLADOR.Fi.BmFile.Base
         PropertyChangeHandler<GroupLinkLabel> b12Changed = this.B12Changed;
         if (b12Changed == null)
           return;
-        b12Changed((object) this, e);
+        b12Changed(this, e);
       }
     }
 
@@ -428,7 +428,7 @@ namespace DORLADOR.Fi.BmFile.Base
         PropertyChangeHandler<PanelViewItem> b13ItemChanged = this.B13_itemChanged;
         if (b13ItemChanged == null)
           return;
-        b13ItemChanged((object) this, e);
+        b13ItemChanged(this, e);
       }
     }
 
@@ -475,7 +475,7 @@ namespace DORLADOR.Fi.BmFile.Base
         PropertyChangeHandler<GroupLinkLabel> b13Changed = this.B13Changed;
         if (b13Changed == null)
           return;
-        b13Changed((object) this, e);
+        b13Changed(this, e);
       }
     }
 
@@ -522,7 +522,7 @@ namespace DORLADOR.Fi.BmFile.Base
         PropertyChangeHandler<PanelViewItem> b14ItemChanged = this.B14_itemChanged;
         if (b14ItemChanged == null)
           return;
-        b14ItemChanged((object) this, e);
+        b14ItemChanged(this, e);
       }
     }
 
@@ -569,7 +569,7 @@ namespace DORLADOR.Fi.BmFile.Base
         PropertyChangeHandler<GroupLinkLabel> b14Changed = this.B14Changed;
         if (b14Changed == null)
           return;
-        b14Changed((object) this, e);
+        b14Changed(this, e);
       }
     }
 
@@ -616,7 +616,7 @@ namespace DORLADOR.Fi.BmFile.Base
         PropertyChangeHandler<PanelViewItem> b15ItemChanged = this.B15_itemChanged;
         if (b15ItemChanged == null)
           return;
-        b15ItemChanged((object) this, e);
+        b15ItemChanged(this, e);
       }
     }
 
@@ -663,7 +663,7 @@ namespace DORLADOR.Fi.BmFile.Base
         PropertyChangeHandler<GroupLinkLabel> b15Changed = this.B15Changed;
         if (b15Changed == null)
           return;
-        b15Changed((object) this, e);
+        b15Changed(this, e);
       }
     }
 
@@ -710,7 +710,7 @@ namespace DORLADOR.Fi.BmFile.Base
         PropertyChangeHandler<PanelViewItem> b16ItemChanged = this.B16_itemChanged;
         if (b16ItemChanged == null)
           return;
-        b16ItemChanged((object) this, e);
+        b16ItemChanged(this, e);
       }
     }
 
@@ -757,7 +757,7 @@ namespace DORLADOR.Fi.BmFile.Base
         PropertyChangeHandler<GroupLinkLabel> b16Changed = this.B16Changed;
         if (b16Changed == null)
           return;
-        b16Changed((object) this, e);
+        b16Changed(this, e);
       }
     }
 
@@ -804,7 +804,7 @@ namespace DORLADOR.Fi.BmFile.Base
         PropertyChangeHandler<PanelViewItem> b17ItemChanged = this.B17_itemChanged;
         if (b17ItemChanged == null)
           return;
-        b17ItemChanged((object) this, e);
+        b17ItemChanged(this, e);
       }
     }
 
@@ -851,7 +851,7 @@ namespace DORLADOR.Fi.BmFile.Base
         PropertyChangeHandler<GroupLinkLabel> b17Changed = this.B17Changed;
         if (b17Changed == null)
           return;
-        b17Changed((object) this, e);
+        b17Changed(this, e);
       }
     }
 
@@ -898,7 +898,7 @@ namespace DORLADOR.Fi.BmFile.Base
         PropertyChangeHandler<PanelViewItem> b18ItemChanged = this.B18_itemChanged;
         if (b18ItemChanged == null)
           return;
-        b18ItemChanged((object) this, e);
+        b18ItemChanged(this, e);
       }
     }
 
@@ -945,7 +945,7 @@ namespace DORLADOR.Fi.BmFile.Base
         PropertyChangeHandler<GroupLinkLabel> b18Changed = this.B18Changed;
         if (b18Changed == null)
           return;
-        b18Changed((object) this, e);
+        b18Changed(this, e);
       }
     }
 
@@ -992,7 +992,7 @@ namespace DORLADOR.Fi.BmFile.Base
         PropertyChangeHandler<PanelViewItem> b19ItemChanged = this.B19_itemChanged;
         if (b19ItemChanged == null)
           return;
-        b19ItemChanged((object) this, e);
+        b19ItemChanged(this, e);
       }
     }
 
@@ -1039,7 +1039,7 @@ namespace DORLADOR.Fi.BmFile.Base
         PropertyChangeHandler<GroupLinkLabel> b19Changed = this.B19Changed;
         if (b19Changed == null)
           return;
-        b19Changed((object) this, e);
+        b19Changed(this, e);
       }
     }
 
@@ -1086,7 +1086,7 @@ namespace DORLADOR.Fi.BmFile.Base
         PropertyChangeHandler<PanelViewItem> b20ItemChanged = this.B20_itemChanged;
         if (b20ItemChanged == null)
           return;
-        b20ItemChanged((object) this, e);
+        b20ItemChanged(this, e);
       }
     }
 
@@ -1133,7 +1133,7 @@ namespace DORLADOR.Fi.BmFile.Base
         PropertyChangeHandler<GroupLinkLabel> b20Changed = this.B20Changed;
         if (b20Changed == null)
           return;
-        b20Changed((object) this, e);
+        b20Changed(this, e);
       }
     }
 

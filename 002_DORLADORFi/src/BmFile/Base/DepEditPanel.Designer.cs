@@ -43,7 +43,7 @@ namespace DORLADOR.Fi.BmFile.Base
         PropertyChangeHandler<PanelView> panel1Changed = this.Panel1Changed;
         if (panel1Changed == null)
           return;
-        panel1Changed((object) this, e);
+        panel1Changed(this, e);
       }
     }
 
@@ -93,7 +93,7 @@ namespace DORLADOR.Fi.BmFile.Base
         PropertyChangeHandler<PanelView> panel2Changed = this.Panel2Changed;
         if (panel2Changed == null)
           return;
-        panel2Changed((object) this, e);
+        panel2Changed(this, e);
       }
     }
 
@@ -143,7 +143,7 @@ namespace DORLADOR.Fi.BmFile.Base
         PropertyChangeHandler<PanelViewItem> itemChanged = this.CREATETITLE_itemChanged;
         if (itemChanged == null)
           return;
-        itemChanged((object) this, e);
+        itemChanged(this, e);
       }
     }
 
@@ -193,7 +193,7 @@ namespace DORLADOR.Fi.BmFile.Base
         PropertyChangeHandler<AyLabel> labelChanged = this.CREATETITLE_labelChanged;
         if (labelChanged == null)
           return;
-        labelChanged((object) this, e);
+        labelChanged(this, e);
       }
     }
 
@@ -243,7 +243,7 @@ namespace DORLADOR.Fi.BmFile.Base
         PropertyChangeHandler<CREATELinkLabel> cretitleChanged = this.CREATETITLEChanged;
         if (cretitleChanged == null)
           return;
-        cretitleChanged((object) this, e);
+        cretitleChanged(this, e);
       }
     }
 
@@ -293,7 +293,7 @@ namespace DORLADOR.Fi.BmFile.Base
         PropertyChangeHandler<PanelViewItem> itemChanged = this.CREATETIME_itemChanged;
         if (itemChanged == null)
           return;
-        itemChanged((object) this, e);
+        itemChanged(this, e);
       }
     }
 
@@ -343,7 +343,7 @@ namespace DORLADOR.Fi.BmFile.Base
         PropertyChangeHandler<AyLabel> labelChanged = this.CREATETIME_labelChanged;
         if (labelChanged == null)
           return;
-        labelChanged((object) this, e);
+        labelChanged(this, e);
       }
     }
 
@@ -393,7 +393,7 @@ namespace DORLADOR.Fi.BmFile.Base
         PropertyChangeHandler<AyMaskedTextBox> cretimeChanged = this.CREATETIMEChanged;
         if (cretimeChanged == null)
           return;
-        cretimeChanged((object) this, e);
+        cretimeChanged(this, e);
       }
     }
 
@@ -443,7 +443,7 @@ namespace DORLADOR.Fi.BmFile.Base
         PropertyChangeHandler<PanelViewItem> itemChanged = this.STATUS_itemChanged;
         if (itemChanged == null)
           return;
-        itemChanged((object) this, e);
+        itemChanged(this, e);
       }
     }
 
@@ -493,7 +493,7 @@ namespace DORLADOR.Fi.BmFile.Base
         PropertyChangeHandler<AyLabel> labelChanged = this.STATUS_labelChanged;
         if (labelChanged == null)
           return;
-        labelChanged((object) this, e);
+        labelChanged(this, e);
       }
     }
 
@@ -543,7 +543,7 @@ namespace DORLADOR.Fi.BmFile.Base
         PropertyChangeHandler<AyTextBox> statusChanged = this.STATUSChanged;
         if (statusChanged == null)
           return;
-        statusChanged((object) this, e);
+        statusChanged(this, e);
       }
     }
 
@@ -593,7 +593,7 @@ namespace DORLADOR.Fi.BmFile.Base
         PropertyChangeHandler<PanelViewItem> itemChanged = this.CDIR_itemChanged;
         if (itemChanged == null)
           return;
-        itemChanged((object) this, e);
+        itemChanged(this, e);
       }
     }
 
@@ -643,7 +643,7 @@ namespace DORLADOR.Fi.BmFile.Base
         PropertyChangeHandler<AyLabel> labelChanged = this.CDIR_labelChanged;
         if (labelChanged == null)
           return;
-        labelChanged((object) this, e);
+        labelChanged(this, e);
       }
     }
 
@@ -693,7 +693,7 @@ namespace DORLADOR.Fi.BmFile.Base
         PropertyChangeHandler<AyTextBox> cdirChanged = this.CDIRChanged;
         if (cdirChanged == null)
           return;
-        cdirChanged((object) this, e);
+        cdirChanged(this, e);
       }
     }
 
@@ -743,7 +743,7 @@ namespace DORLADOR.Fi.BmFile.Base
         PropertyChangeHandler<PanelViewItem> itemChanged = this.DEPTITLE_itemChanged;
         if (itemChanged == null)
           return;
-        itemChanged((object) this, e);
+        itemChanged(this, e);
       }
     }
 
@@ -793,7 +793,7 @@ namespace DORLADOR.Fi.BmFile.Base
         PropertyChangeHandler<AyLinkLabel> labelChanged = this.DEPTITLE_labelChanged;
         if (labelChanged == null)
           return;
-        labelChanged((object) this, e);
+        labelChanged(this, e);
       }
     }
 
@@ -843,7 +843,7 @@ namespace DORLADOR.Fi.BmFile.Base
         PropertyChangeHandler<AyTextBox> depTitleChanged = this.DEPTITLEChanged;
         if (depTitleChanged == null)
           return;
-        depTitleChanged((object) this, e);
+        depTitleChanged(this, e);
       }
     }
 
@@ -893,7 +893,7 @@ namespace DORLADOR.Fi.BmFile.Base
         PropertyChangeHandler<PanelViewItem> itemChanged = this.TITLE_itemChanged;
         if (itemChanged == null)
           return;
-        itemChanged((object) this, e);
+        itemChanged(this, e);
       }
     }
 
@@ -943,7 +943,7 @@ namespace DORLADOR.Fi.BmFile.Base
         PropertyChangeHandler<AyLabel> labelChanged = this.TITLE_labelChanged;
         if (labelChanged == null)
           return;
-        labelChanged((object) this, e);
+        labelChanged(this, e);
       }
     }
 
@@ -993,7 +993,7 @@ namespace DORLADOR.Fi.BmFile.Base
         PropertyChangeHandler<AyTextBox> titleChanged = this.TITLEChanged;
         if (titleChanged == null)
           return;
-        titleChanged((object) this, e);
+        titleChanged(this, e);
       }
     }
 
@@ -1043,7 +1043,7 @@ namespace DORLADOR.Fi.BmFile.Base
         PropertyChangeHandler<PanelViewItem> itemChanged = this.YEAR_itemChanged;
         if (itemChanged == null)
           return;
-        itemChanged((object) this, e);
+        itemChanged(this, e);
       }
     }
 
@@ -1093,7 +1093,7 @@ namespace DORLADOR.Fi.BmFile.Base
         PropertyChangeHandler<AyLabel> labelChanged = this.YEAR_labelChanged;
         if (labelChanged == null)
           return;
-        labelChanged((object) this, e);
+        labelChanged(this, e);
       }
     }
 

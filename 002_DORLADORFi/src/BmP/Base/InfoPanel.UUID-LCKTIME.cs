@@ -53,7 +53,7 @@ namespace DORLADOR.Fi.BmP.Base
         PropertyChangeHandler<PanelView> panel0Changed = this.Panel0Changed;
         if (panel0Changed == null)
           return;
-        panel0Changed((object) this, args);
+        panel0Changed(this, args);
       }
     }
 
@@ -116,7 +116,7 @@ namespace DORLADOR.Fi.BmP.Base
         PropertyChangeHandler<PanelViewItem> uuidItemChanged = this.UUID_itemChanged;
         if (uuidItemChanged == null)
           return;
-        uuidItemChanged((object) this, args);
+        uuidItemChanged(this, args);
       }
     }
 
@@ -170,7 +170,7 @@ namespace DORLADOR.Fi.BmP.Base
         PropertyChangeHandler<AyLabel> uuidLabelChanged = this.UUID_labelChanged;
         if (uuidLabelChanged == null)
           return;
-        uuidLabelChanged((object) this, args);
+        uuidLabelChanged(this, args);
       }
     }
 
@@ -224,7 +224,7 @@ namespace DORLADOR.Fi.BmP.Base
         PropertyChangeHandler<AySelectTextBox> uuidChanged = this.UUIDChanged;
         if (uuidChanged == null)
           return;
-        uuidChanged((object) this, args);
+        uuidChanged(this, args);
       }
     }
 
@@ -275,7 +275,7 @@ namespace DORLADOR.Fi.BmP.Base
         PropertyChangeHandler<PanelViewItem> tidItemChanged = this.TID_itemChanged;
         if (tidItemChanged == null)
           return;
-        tidItemChanged((object) this, args);
+        tidItemChanged(this, args);
       }
     }
 
@@ -325,7 +325,7 @@ namespace DORLADOR.Fi.BmP.Base
         PropertyChangeHandler<AyLabel> tidLabelChanged = this.TID_labelChanged;
         if (tidLabelChanged == null)
           return;
-        tidLabelChanged((object) this, args);
+        tidLabelChanged(this, args);
       }
     }
 
@@ -372,7 +372,7 @@ namespace DORLADOR.Fi.BmP.Base
         PropertyChangeHandler<AySelectTextBox> tidChanged = this.TIDChanged;
         if (tidChanged == null)
           return;
-        tidChanged((object) this, args);
+        tidChanged(this, args);
       }
     }
 
@@ -419,7 +419,7 @@ namespace DORLADOR.Fi.BmP.Base
         PropertyChangeHandler<PanelViewItem> bzItemChanged = this.BZ_itemChanged;
         if (bzItemChanged == null)
           return;
-        bzItemChanged((object) this, args);
+        bzItemChanged(this, args);
       }
     }
 
@@ -463,7 +463,7 @@ namespace DORLADOR.Fi.BmP.Base
         PropertyChangeHandler<AyLabel> bzLabelChanged = this.BZ_labelChanged;
         if (bzLabelChanged == null)
           return;
-        bzLabelChanged((object) this, args);
+        bzLabelChanged(this, args);
       }
     }
 
@@ -510,7 +510,7 @@ namespace DORLADOR.Fi.BmP.Base
         PropertyChangeHandler<AySelectTextBox> bzChanged = this.BZChanged;
         if (bzChanged == null)
           return;
-        bzChanged((object) this, args);
+        bzChanged(this, args);
       }
     }
 
@@ -557,7 +557,7 @@ namespace DORLADOR.Fi.BmP.Base
         PropertyChangeHandler<PanelViewItem> nodesItemChanged = this.NODES_itemChanged;
         if (nodesItemChanged == null)
           return;
-        nodesItemChanged((object) this, args);
+        nodesItemChanged(this, args);
       }
     }
 
@@ -601,7 +601,7 @@ namespace DORLADOR.Fi.BmP.Base
         PropertyChangeHandler<AyLabel> nodesLabelChanged = this.NODES_labelChanged;
         if (nodesLabelChanged == null)
           return;
-        nodesLabelChanged((object) this, args);
+        nodesLabelChanged(this, args);
       }
     }
 
@@ -648,7 +648,7 @@ namespace DORLADOR.Fi.BmP.Base
         PropertyChangeHandler<AySelectTextBox> nodesChanged = this.NODESChanged;
         if (nodesChanged == null)
           return;
-        nodesChanged((object) this, args);
+        nodesChanged(this, args);
       }
     }
 
@@ -695,7 +695,7 @@ namespace DORLADOR.Fi.BmP.Base
         PropertyChangeHandler<PanelViewItem> verItemChanged = this.VER_itemChanged;
         if (verItemChanged == null)
           return;
-        verItemChanged((object) this, args);
+        verItemChanged(this, args);
       }
     }
 
@@ -739,7 +739,7 @@ namespace DORLADOR.Fi.BmP.Base
         PropertyChangeHandler<AyLabel> verLabelChanged = this.VER_labelChanged;
         if (verLabelChanged == null)
           return;
-        verLabelChanged((object) this, args);
+        verLabelChanged(this, args);
       }
     }
 
@@ -786,7 +786,7 @@ namespace DORLADOR.Fi.BmP.Base
         PropertyChangeHandler<AySelectTextBox> verChanged = this.VERChanged;
         if (verChanged == null)
           return;
-        verChanged((object) this, args);
+        verChanged(this, args);
       }
     }
 
@@ -833,7 +833,7 @@ namespace DORLADOR.Fi.BmP.Base
         PropertyChangeHandler<PanelViewItem> lckItemChanged = this.LCK_itemChanged;
         if (lckItemChanged == null)
           return;
-        lckItemChanged((object) this, args);
+        lckItemChanged(this, args);
       }
     }
 
@@ -877,7 +877,7 @@ namespace DORLADOR.Fi.BmP.Base
         PropertyChangeHandler<AyLabel> lckLabelChanged = this.LCK_labelChanged;
         if (lckLabelChanged == null)
           return;
-        lckLabelChanged((object) this, args);
+        lckLabelChanged(this, args);
       }
     }
 
@@ -924,7 +924,7 @@ namespace DORLADOR.Fi.BmP.Base
         PropertyChangeHandler<AySelectTextBox> lckChanged = this.LCKChanged;
         if (lckChanged == null)
           return;
-        lckChanged((object) this, args);
+        lckChanged(this, args);
       }
     }
 
@@ -971,7 +971,7 @@ namespace DORLADOR.Fi.BmP.Base
         PropertyChangeHandler<PanelViewItem> lcktitleItemChanged = this.LCKTITLE_itemChanged;
         if (lcktitleItemChanged == null)
           return;
-        lcktitleItemChanged((object) this, args);
+        lcktitleItemChanged(this, args);
       }
     }
 
@@ -1015,7 +1015,7 @@ namespace DORLADOR.Fi.BmP.Base
         PropertyChangeHandler<AyLabel> lcktitleLabelChanged = this.LCKTITLE_labelChanged;
         if (lcktitleLabelChanged == null)
           return;
-        lcktitleLabelChanged((object) this, args);
+        lcktitleLabelChanged(this, args);
       }
     }
 
@@ -1062,7 +1062,7 @@ namespace DORLADOR.Fi.BmP.Base
         PropertyChangeHandler<AySelectTextBox> lcktitleChanged = this.LCKTITLEChanged;
         if (lcktitleChanged == null)
           return;
-        lcktitleChanged((object) this, args);
+        lcktitleChanged(this, args);
       }
     }
 
@@ -1110,7 +1110,7 @@ namespace DORLADOR.Fi.BmP.Base
         PropertyChangeHandler<PanelViewItem> lcktimeItemChanged = this.LCKTIME_itemChanged;
         if (lcktimeItemChanged == null)
           return;
-        lcktimeItemChanged((object) this, args);
+        lcktimeItemChanged(this, args);
       }
     }
 

@@ -70,7 +70,7 @@ namespace DORLADOR.Fi.BmU.Ac
                 PropertyChangeHandler<AyLabel> lckTimeLabelChanged = this.LCKTIME_labelChanged;
                 if (lckTimeLabelChanged == null)
                     return;
-                lckTimeLabelChanged((object)this, propertyChangeArgs);
+                lckTimeLabelChanged(this, propertyChangeArgs);
             }
         }
 
@@ -310,7 +310,7 @@ namespace DORLADOR.Fi.BmU.Ac
                 PropertyChangeHandler<AyLabel> chkLabelChanged = this.CHK_labelChanged;
                 if (chkLabelChanged == null)
                     return;
-                chkLabelChanged((object)this, propertyChangeArgs);
+                chkLabelChanged(this, propertyChangeArgs);
             }
         }
 
@@ -384,7 +384,7 @@ namespace DORLADOR.Fi.BmU.Ac
                 PropertyChangeHandler<AySelectTextBox> chkChanged = this.CHKChanged;
                 if (chkChanged == null)
                     return;
-                chkChanged((object)this, propertyChangeArgs);
+                chkChanged(this, propertyChangeArgs);
             }
         }
 
@@ -457,7 +457,7 @@ namespace DORLADOR.Fi.BmU.Ac
                 PropertyChangeHandler<PanelViewItem> chktitleItemChanged = this.CHKTITLE_itemChanged;
                 if (chktitleItemChanged == null)
                     return;
-                chktitleItemChanged((object)this, propertyChangeArgs);
+                chktitleItemChanged(this, propertyChangeArgs);
             }
         }
 
@@ -527,7 +527,7 @@ namespace DORLADOR.Fi.BmU.Ac
                 PropertyChangeHandler<AyLabel> chktitleLabelChanged = this.CHKTITLE_labelChanged;
                 if (chktitleLabelChanged == null)
                     return;
-                chktitleLabelChanged((object)this, propertyChangeArgs);
+                chktitleLabelChanged(this, propertyChangeArgs);
             }
         }
 
@@ -596,7 +596,7 @@ namespace DORLADOR.Fi.BmU.Ac
                 PropertyChangeHandler<AySelectTextBox> chktitleChanged = this.CHKTITLEChanged;
                 if (chktitleChanged == null)
                     return;
-                chktitleChanged((object)this, propertyChangeArgs);
+                chktitleChanged(this, propertyChangeArgs);
             }
         }
 
@@ -666,7 +666,7 @@ namespace DORLADOR.Fi.BmU.Ac
                 PropertyChangeHandler<PanelViewItem> chktimeItemChanged = this.CHKTIME_itemChanged;
                 if (chktimeItemChanged == null)
                     return;
-                chktimeItemChanged((object)this, propertyChangeArgs);
+                chktimeItemChanged(this, propertyChangeArgs);
             }
         }
 
@@ -736,7 +736,7 @@ namespace DORLADOR.Fi.BmU.Ac
                 PropertyChangeHandler<AyLabel> chktimeLabelChanged = this.CHKTIME_labelChanged;
                 if (chktimeLabelChanged == null)
                     return;
-                chktimeLabelChanged((object)this, propertyChangeArgs);
+                chktimeLabelChanged(this, propertyChangeArgs);
             }
         }
 
@@ -805,7 +805,7 @@ namespace DORLADOR.Fi.BmU.Ac
                 PropertyChangeHandler<DateTimeBox> chktimeChanged = this.CHKTIMEChanged;
                 if (chktimeChanged == null)
                     return;
-                chktimeChanged((object)this, propertyChangeArgs);
+                chktimeChanged(this, propertyChangeArgs);
             }
         }
 
@@ -875,7 +875,7 @@ namespace DORLADOR.Fi.BmU.Ac
                 PropertyChangeHandler<PanelViewItem> chkpathItemChanged = this.CHKPATH_itemChanged;
                 if (chkpathItemChanged == null)
                     return;
-                chkpathItemChanged((object)this, propertyChangeArgs);
+                chkpathItemChanged(this, propertyChangeArgs);
             }
         }
 
@@ -945,7 +945,7 @@ namespace DORLADOR.Fi.BmU.Ac
                 PropertyChangeHandler<AyLabel> chkpathLabelChanged = this.CHKPATH_labelChanged;
                 if (chkpathLabelChanged == null)
                     return;
-                chkpathLabelChanged((object)this, propertyChangeArgs);
+                chkpathLabelChanged(this, propertyChangeArgs);
             }
         }
 
@@ -1015,7 +1015,7 @@ namespace DORLADOR.Fi.BmU.Ac
                 PropertyChangeHandler<AyMulTextBox> chkpathChanged = this.CHKPATHChanged;
                 if (chkpathChanged == null)
                     return;
-                chkpathChanged((object)this, propertyChangeArgs);
+                chkpathChanged(this, propertyChangeArgs);
             }
         }
 
@@ -1085,7 +1085,7 @@ namespace DORLADOR.Fi.BmU.Ac
                 PropertyChangeHandler<PanelViewItem> crcItemChanged = this.CRC_itemChanged;
                 if (crcItemChanged == null)
                     return;
-                crcItemChanged((object)this, propertyChangeArgs);
+                crcItemChanged(this, propertyChangeArgs);
             }
         }
 
@@ -1155,7 +1155,7 @@ namespace DORLADOR.Fi.BmU.Ac
                 PropertyChangeHandler<AyLabel> crcLabelChanged = this.CRC_labelChanged;
                 if (crcLabelChanged == null)
                     return;
-                crcLabelChanged((object)this, propertyChangeArgs);
+                crcLabelChanged(this, propertyChangeArgs);
             }
         }
 
@@ -1224,7 +1224,7 @@ namespace DORLADOR.Fi.BmU.Ac
                 PropertyChangeHandler<AySelectTextBox> crcChanged = this.CRCChanged;
                 if (crcChanged == null)
                     return;
-                crcChanged((object)this, propertyChangeArgs);
+                crcChanged(this, propertyChangeArgs);
             }
         }
 
@@ -1293,7 +1293,7 @@ namespace DORLADOR.Fi.BmU.Ac
                 PropertyChangeHandler<PanelViewItem> nodescountItemChanged = this.NODESCOUNT_itemChanged;
                 if (nodescountItemChanged == null)
                     return;
-                nodescountItemChanged((object)this, propertyChangeArgs);
+                nodescountItemChanged(this, propertyChangeArgs);
             }
         }
 
@@ -1363,7 +1363,7 @@ namespace DORLADOR.Fi.BmU.Ac
                 PropertyChangeHandler<AyLabel> nodescountLabelChanged = this.NODESCOUNT_labelChanged;
                 if (nodescountLabelChanged == null)
                     return;
-                nodescountLabelChanged((object)this, propertyChangeArgs);
+                nodescountLabelChanged(this, propertyChangeArgs);
             }
         }
 
@@ -1432,7 +1432,7 @@ namespace DORLADOR.Fi.BmU.Ac
                 PropertyChangeHandler<AySelectTextBox> nodescountChanged = this.NODESCOUNTChanged;
                 if (nodescountChanged == null)
                     return;
-                nodescountChanged((object)this, propertyChangeArgs);
+                nodescountChanged(this, propertyChangeArgs);
             }
         }
 
@@ -1502,7 +1502,7 @@ namespace DORLADOR.Fi.BmU.Ac
                 PropertyChangeHandler<PanelViewItem> vieItemChanged = this.VIE_itemChanged;
                 if (vieItemChanged == null)
                     return;
-                vieItemChanged((object)this, propertyChangeArgs);
+                vieItemChanged(this, propertyChangeArgs);
             }
         }
 
@@ -1572,7 +1572,7 @@ namespace DORLADOR.Fi.BmU.Ac
                 PropertyChangeHandler<AyLabel> vieLabelChanged = this.VIE_labelChanged;
                 if (vieLabelChanged == null)
                     return;
-                vieLabelChanged((object)this, propertyChangeArgs);
+                vieLabelChanged(this, propertyChangeArgs);
             }
         }
 

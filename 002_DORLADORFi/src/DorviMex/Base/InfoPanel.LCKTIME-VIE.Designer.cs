@@ -17,7 +17,7 @@ public bool HasLCKTIME_label { get { return _LCKTIME_label != null; } set { if (
         PropertyChangeArgs<AyLabel> e = new PropertyChangeArgs<AyLabel>(_LCKTIME_label, value);
         _LCKTIME_label = value;
         this.OnLCKTIME_labelChanged(e);
-        LCKTIME_labelChanged?.Invoke((object) this, e);
+        LCKTIME_labelChanged?.Invoke(this, e);
       }
     }
 
@@ -47,7 +47,7 @@ public bool HasLCKTIME { get { return _LCKTIME != null; } set { if (HasLCKTIME =
         PropertyChangeArgs<DateTimeBox> e = new PropertyChangeArgs<DateTimeBox>(_LCKTIME, value);
         _LCKTIME = value;
         this.OnLCKTIMEChanged(e);
-        LCKTIMEChanged?.Invoke((object) this, e);
+        LCKTIMEChanged?.Invoke(this, e);
       }
     }
 
@@ -77,7 +77,7 @@ public bool HasCHK_item { get { return _CHK_item != null; } set { if (HasCHK_ite
         PropertyChangeArgs<PanelViewItem> e = new PropertyChangeArgs<PanelViewItem>(_CHK_item, value);
         _CHK_item = value;
         this.OnCHK_itemChanged(e);
-        CHK_itemChanged?.Invoke((object) this, e);
+        CHK_itemChanged?.Invoke(this, e);
       }
     }
 
@@ -107,7 +107,7 @@ public bool HasCHK_label { get { return _CHK_label != null; } set { if (HasCHK_l
         PropertyChangeArgs<AyLabel> e = new PropertyChangeArgs<AyLabel>(_CHK_label, value);
         _CHK_label = value;
         this.OnCHK_labelChanged(e);
-        CHK_labelChanged?.Invoke((object) this, e);
+        CHK_labelChanged?.Invoke(this, e);
       }
     }
 
@@ -137,7 +137,7 @@ public bool HasCHK { get { return _CHK != null; } set { if (HasCHK == value) ret
         PropertyChangeArgs<AySelectTextBox> e = new PropertyChangeArgs<AySelectTextBox>(_CHK, value);
         _CHK = value;
         this.OnCHKChanged(e);
-        CHKChanged?.Invoke((object) this, e);
+        CHKChanged?.Invoke(this, e);
       }
     }
 
@@ -167,7 +167,7 @@ public bool HasCHKTITLE_item { get { return _CHKTITLE_item != null; } set { if (
         PropertyChangeArgs<PanelViewItem> e = new PropertyChangeArgs<PanelViewItem>(_CHKTITLE_item, value);
         _CHKTITLE_item = value;
         this.OnCHKTITLE_itemChanged(e);
-        CHKTITLE_itemChanged?.Invoke((object) this, e);
+        CHKTITLE_itemChanged?.Invoke(this, e);
       }
     }
 
@@ -197,7 +197,7 @@ public bool HasCHKTITLE_label { get { return _CHKTITLE_label != null; } set { if
         PropertyChangeArgs<AyLabel> e = new PropertyChangeArgs<AyLabel>(_CHKTITLE_label, value);
         _CHKTITLE_label = value;
         this.OnCHKTITLE_labelChanged(e);
-        CHKTITLE_labelChanged?.Invoke((object) this, e);
+        CHKTITLE_labelChanged?.Invoke(this, e);
       }
     }
 
@@ -227,7 +227,7 @@ public bool HasCHKTITLE { get { return _CHKTITLE != null; } set { if (HasCHKTITL
         PropertyChangeArgs<AySelectTextBox> e = new PropertyChangeArgs<AySelectTextBox>(_CHKTITLE, value);
         _CHKTITLE = value;
         this.OnCHKTITLEChanged(e);
-        CHKTITLEChanged?.Invoke((object) this, e);
+        CHKTITLEChanged?.Invoke(this, e);
       }
     }
 
@@ -257,7 +257,7 @@ public bool HasCHKTIME_item { get { return _CHKTIME_item != null; } set { if (Ha
         PropertyChangeArgs<PanelViewItem> e = new PropertyChangeArgs<PanelViewItem>(_CHKTIME_item, value);
         _CHKTIME_item = value;
         this.OnCHKTIME_itemChanged(e);
-        CHKTIME_itemChanged?.Invoke((object) this, e);
+        CHKTIME_itemChanged?.Invoke(this, e);
       }
     }
 
@@ -287,7 +287,7 @@ public bool HasCHKTIME_label { get { return _CHKTIME_label != null; } set { if (
         PropertyChangeArgs<AyLabel> e = new PropertyChangeArgs<AyLabel>(_CHKTIME_label, value);
         _CHKTIME_label = value;
         this.OnCHKTIME_labelChanged(e);
-        CHKTIME_labelChanged?.Invoke((object) this, e);
+        CHKTIME_labelChanged?.Invoke(this, e);
       }
     }
 
@@ -317,7 +317,7 @@ public bool HasCHKTIME { get { return _CHKTIME != null; } set { if (HasCHKTIME =
         PropertyChangeArgs<DateTimeBox> e = new PropertyChangeArgs<DateTimeBox>(_CHKTIME, value);
         _CHKTIME = value;
         this.OnCHKTIMEChanged(e);
-        CHKTIMEChanged?.Invoke((object) this, e);
+        CHKTIMEChanged?.Invoke(this, e);
       }
     }
 
@@ -347,7 +347,7 @@ public bool HasCHKPATH_item { get { return _CHKPATH_item != null; } set { if (Ha
         PropertyChangeArgs<PanelViewItem> e = new PropertyChangeArgs<PanelViewItem>(_CHKPATH_item, value);
         _CHKPATH_item = value;
         this.OnCHKPATH_itemChanged(e);
-        CHKPATH_itemChanged?.Invoke((object) this, e);
+        CHKPATH_itemChanged?.Invoke(this, e);
       }
     }
 
@@ -377,7 +377,7 @@ public bool HasCHKPATH_label { get { return _CHKPATH_label != null; } set { if (
         PropertyChangeArgs<AyLabel> e = new PropertyChangeArgs<AyLabel>(_CHKPATH_label, value);
         _CHKPATH_label = value;
         this.OnCHKPATH_labelChanged(e);
-        CHKPATH_labelChanged?.Invoke((object) this, e);
+        CHKPATH_labelChanged?.Invoke(this, e);
       }
     }
 
@@ -407,7 +407,7 @@ public bool HasCHKPATH { get { return _CHKPATH != null; } set { if (HasCHKPATH =
         PropertyChangeArgs<AyMulTextBox> e = new PropertyChangeArgs<AyMulTextBox>(_CHKPATH, value);
         _CHKPATH = value;
         this.OnCHKPATHChanged(e);
-        CHKPATHChanged?.Invoke((object) this, e);
+        CHKPATHChanged?.Invoke(this, e);
       }
     }
 
@@ -437,7 +437,7 @@ public bool HasCRC_item { get { return _CRC_item != null; } set { if (HasCRC_ite
         PropertyChangeArgs<PanelViewItem> e = new PropertyChangeArgs<PanelViewItem>(_CRC_item, value);
         _CRC_item = value;
         this.OnCRC_itemChanged(e);
-        CRC_itemChanged?.Invoke((object) this, e);
+        CRC_itemChanged?.Invoke(this, e);
       }
     }
 
@@ -467,7 +467,7 @@ public bool HasCRC_label { get { return _CRC_label != null; } set { if (HasCRC_l
         PropertyChangeArgs<AyLabel> e = new PropertyChangeArgs<AyLabel>(_CRC_label, value);
         _CRC_label = value;
         this.OnCRC_labelChanged(e);
-        CRC_labelChanged?.Invoke((object) this, e);
+        CRC_labelChanged?.Invoke(this, e);
       }
     }
 
@@ -497,7 +497,7 @@ public bool HasCRC { get { return _CRC != null; } set { if (HasCRC == value) ret
         PropertyChangeArgs<AySelectTextBox> e = new PropertyChangeArgs<AySelectTextBox>(_CRC, value);
         _CRC = value;
         this.OnCRCChanged(e);
-        CRCChanged?.Invoke((object) this, e);
+        CRCChanged?.Invoke(this, e);
       }
     }
 
@@ -527,7 +527,7 @@ public bool HasNODESCOUNT_item { get { return _NODESCOUNT_item != null; } set { 
         PropertyChangeArgs<PanelViewItem> e = new PropertyChangeArgs<PanelViewItem>(_NODESCOUNT_item, value);
         _NODESCOUNT_item = value;
         this.OnNODESCOUNT_itemChanged(e);
-        NODESCOUNT_itemChanged?.Invoke((object) this, e);
+        NODESCOUNT_itemChanged?.Invoke(this, e);
       }
     }
 
@@ -557,7 +557,7 @@ public bool HasNODESCOUNT_label { get { return _NODESCOUNT_label != null; } set 
         PropertyChangeArgs<AyLabel> e = new PropertyChangeArgs<AyLabel>(_NODESCOUNT_label, value);
         _NODESCOUNT_label = value;
         this.OnNODESCOUNT_labelChanged(e);
-        NODESCOUNT_labelChanged?.Invoke((object) this, e);
+        NODESCOUNT_labelChanged?.Invoke(this, e);
       }
     }
 
@@ -587,7 +587,7 @@ public bool HasNODESCOUNT { get { return _NODESCOUNT != null; } set { if (HasNOD
         PropertyChangeArgs<AySelectTextBox> e = new PropertyChangeArgs<AySelectTextBox>(_NODESCOUNT, value);
         _NODESCOUNT = value;
         this.OnNODESCOUNTChanged(e);
-        NODESCOUNTChanged?.Invoke((object) this, e);
+        NODESCOUNTChanged?.Invoke(this, e);
       }
     }
 
@@ -617,7 +617,7 @@ public bool HasVIE_item { get { return _VIE_item != null; } set { if (HasVIE_ite
         PropertyChangeArgs<PanelViewItem> e = new PropertyChangeArgs<PanelViewItem>(_VIE_item, value);
         _VIE_item = value;
         this.OnVIE_itemChanged(e);
-        VIE_itemChanged?.Invoke((object) this, e);
+        VIE_itemChanged?.Invoke(this, e);
       }
     }
 
@@ -647,7 +647,7 @@ public bool HasVIE_label { get { return _VIE_label != null; } set { if (HasVIE_l
         PropertyChangeArgs<AyLabel> e = new PropertyChangeArgs<AyLabel>(_VIE_label, value);
         _VIE_label = value;
         this.OnVIE_labelChanged(e);
-        VIE_labelChanged?.Invoke((object) this, e);
+        VIE_labelChanged?.Invoke(this, e);
       }
     }
 

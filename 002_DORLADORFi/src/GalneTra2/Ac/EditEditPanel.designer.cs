@@ -142,7 +142,7 @@ namespace DORLADOR.Fi.GalneTra2.Ac
                 this._Panel0= value;
                 this.OnPanel0Changed(e);
                 if (this.Panel0Changed != null)
-                    this.Panel0Changed((object)this, e);
+                    this.Panel0Changed(this, e);
             }
         }
 
@@ -210,7 +210,7 @@ namespace DORLADOR.Fi.GalneTra2.Ac
                 this._MESSAGE_item= value;
                 this.OnMESSAGE_itemChanged(e);
                 if (this.MESSAGE_itemChanged != null)
-                    this.MESSAGE_itemChanged((object)this, e);
+                    this.MESSAGE_itemChanged(this, e);
             }
         }
 
@@ -278,7 +278,7 @@ namespace DORLADOR.Fi.GalneTra2.Ac
                 this._MESSAGE_label= value;
                 this.OnMESSAGE_labelChanged(e);
                 if (this.MESSAGE_labelChanged != null)
-                    this.MESSAGE_labelChanged((object)this, e);
+                    this.MESSAGE_labelChanged(this, e);
             }
         }
 
@@ -346,7 +346,7 @@ namespace DORLADOR.Fi.GalneTra2.Ac
                 this._MESSAGE= value;
                 this.OnMESSAGEChanged(e);
                 if (this.MESSAGEChanged != null)
-                    this.MESSAGEChanged((object)this, e);
+                    this.MESSAGEChanged(this, e);
             }
         }
 

@@ -57,7 +57,7 @@ namespace DORLADOR.Fi.JalbeRex.Ac
                 // Subscribers run after OnVIEChanged, so e.OldValue has already been disposed when
                 // they see it. Handlers may compare or detach from it but should not use it as a
                 // live control.
-                viechanged((object)this, propertyChangeArgs);
+                viechanged(this, propertyChangeArgs);
             }
         }
 
@@ -139,7 +139,7 @@ namespace DORLADOR.Fi.JalbeRex.Ac
                 if (dirItemChanged == null)
                     return;
                 // By this point the previous item has been disposed inside OnDIR_itemChanged.
-                dirItemChanged((object)this, propertyChangeArgs);
+                dirItemChanged(this, propertyChangeArgs);
             }
         }
 
@@ -202,7 +202,7 @@ namespace DORLADOR.Fi.JalbeRex.Ac
                 if (dirLabelChanged == null)
                     return;
                 // Handlers get an OldValue that has already been disposed.
-                dirLabelChanged((object)this, propertyChangeArgs);
+                dirLabelChanged(this, propertyChangeArgs);
             }
         }
 
@@ -264,7 +264,7 @@ namespace DORLADOR.Fi.JalbeRex.Ac
                 PropertyChangeHandler<AyMulTextBox> dirChanged = this.DIRChanged;
                 if (dirChanged == null)
                     return;
-                dirChanged((object)this, propertyChangeArgs);
+                dirChanged(this, propertyChangeArgs);
             }
         }
 
@@ -325,7 +325,7 @@ namespace DORLADOR.Fi.JalbeRex.Ac
                 PropertyChangeHandler<PanelViewItem> pathItemChanged = this.PATH_itemChanged;
                 if (pathItemChanged == null)
                     return;
-                pathItemChanged((object)this, propertyChangeArgs);
+                pathItemChanged(this, propertyChangeArgs);
             }
         }
 
@@ -384,7 +384,7 @@ namespace DORLADOR.Fi.JalbeRex.Ac
                 PropertyChangeHandler<AyLabel> pathLabelChanged = this.PATH_labelChanged;
                 if (pathLabelChanged == null)
                     return;
-                pathLabelChanged((object)this, propertyChangeArgs);
+                pathLabelChanged(this, propertyChangeArgs);
             }
         }
 
@@ -442,7 +442,7 @@ namespace DORLADOR.Fi.JalbeRex.Ac
                 PropertyChangeHandler<AyMulTextBox> pathChanged = this.PATHChanged;
                 if (pathChanged == null)
                     return;
-                pathChanged((object)this, propertyChangeArgs);
+                pathChanged(this, propertyChangeArgs);
             }
         }
 
@@ -500,7 +500,7 @@ namespace DORLADOR.Fi.JalbeRex.Ac
                 PropertyChangeHandler<PanelViewItem> snItemChanged = this.SN_itemChanged;
                 if (snItemChanged == null)
                     return;
-                snItemChanged((object)this, propertyChangeArgs);
+                snItemChanged(this, propertyChangeArgs);
             }
         }
 
@@ -558,7 +558,7 @@ namespace DORLADOR.Fi.JalbeRex.Ac
                 PropertyChangeHandler<AyLabel> snLabelChanged = this.SN_labelChanged;
                 if (snLabelChanged == null)
                     return;
-                snLabelChanged((object)this, propertyChangeArgs);
+                snLabelChanged(this, propertyChangeArgs);
             }
         }
 
@@ -617,7 +617,7 @@ namespace DORLADOR.Fi.JalbeRex.Ac
                 PropertyChangeHandler<AySelectTextBox> snChanged = this.SNChanged;
                 if (snChanged == null)
                     return;
-                snChanged((object)this, propertyChangeArgs);
+                snChanged(this, propertyChangeArgs);
             }
         }
 
@@ -675,7 +675,7 @@ namespace DORLADOR.Fi.JalbeRex.Ac
                 PropertyChangeHandler<PanelViewItem> staItemChanged = this.STA_itemChanged;
                 if (staItemChanged == null)
                     return;
-                staItemChanged((object)this, propertyChangeArgs);
+                staItemChanged(this, propertyChangeArgs);
             }
         }
 
@@ -733,7 +733,7 @@ namespace DORLADOR.Fi.JalbeRex.Ac
                 PropertyChangeHandler<AyLabel> staLabelChanged = this.STA_labelChanged;
                 if (staLabelChanged == null)
                     return;
-                staLabelChanged((object)this, propertyChangeArgs);
+                staLabelChanged(this, propertyChangeArgs);
             }
         }
 
@@ -791,7 +791,7 @@ namespace DORLADOR.Fi.JalbeRex.Ac
                 PropertyChangeHandler<AySelectTextBox> staChanged = this.STAChanged;
                 if (staChanged == null)
                     return;
-                staChanged((object)this, propertyChangeArgs);
+                staChanged(this, propertyChangeArgs);
             }
         }
 
@@ -849,7 +849,7 @@ namespace DORLADOR.Fi.JalbeRex.Ac
                 PropertyChangeHandler<PanelViewItem> periodUuidItemChanged = this.PERIODUUID_itemChanged;
                 if (periodUuidItemChanged == null)
                     return;
-                periodUuidItemChanged((object)this, propertyChangeArgs);
+                periodUuidItemChanged(this, propertyChangeArgs);
             }
         }
 
@@ -907,7 +907,7 @@ namespace DORLADOR.Fi.JalbeRex.Ac
                 PropertyChangeHandler<AyLabel> periodUuidLabelChanged = this.PERIODUUID_labelChanged;
                 if (periodUuidLabelChanged == null)
                     return;
-                periodUuidLabelChanged((object)this, propertyChangeArgs);
+                periodUuidLabelChanged(this, propertyChangeArgs);
             }
         }
 
@@ -965,7 +965,7 @@ namespace DORLADOR.Fi.JalbeRex.Ac
                 PropertyChangeHandler<AySelectTextBox> periodUuidChanged = this.PERIODUUIDChanged;
                 if (periodUuidChanged == null)
                     return;
-                periodUuidChanged((object)this, propertyChangeArgs);
+                periodUuidChanged(this, propertyChangeArgs);
             }
         }
 
@@ -1023,7 +1023,7 @@ namespace DORLADOR.Fi.JalbeRex.Ac
                 PropertyChangeHandler<PanelViewItem> positionUuidItemChanged = this.POSITIONUUID_itemChanged;
                 if (positionUuidItemChanged == null)
                     return;
-                positionUuidItemChanged((object)this, propertyChangeArgs);
+                positionUuidItemChanged(this, propertyChangeArgs);
             }
         }
 
@@ -1081,7 +1081,7 @@ namespace DORLADOR.Fi.JalbeRex.Ac
                 PropertyChangeHandler<AyLabel> positionUuidLabelChanged = this.POSITIONUUID_labelChanged;
                 if (positionUuidLabelChanged == null)
                     return;
-                positionUuidLabelChanged((object)this, propertyChangeArgs);
+                positionUuidLabelChanged(this, propertyChangeArgs);
             }
         }
 
@@ -1139,7 +1139,7 @@ namespace DORLADOR.Fi.JalbeRex.Ac
                 PropertyChangeHandler<AySelectTextBox> positionUuidChanged = this.POSITIONUUIDChanged;
                 if (positionUuidChanged == null)
                     return;
-                positionUuidChanged((object)this, propertyChangeArgs);
+                positionUuidChanged(this, propertyChangeArgs);
             }
         }
 
@@ -1197,7 +1197,7 @@ namespace DORLADOR.Fi.JalbeRex.Ac
                 PropertyChangeHandler<PanelViewItem> hostItemChanged = this.HOST_itemChanged;
                 if (hostItemChanged == null)
                     return;
-                hostItemChanged((object)this, propertyChangeArgs);
+                hostItemChanged(this, propertyChangeArgs);
             }
         }
 
@@ -1255,7 +1255,7 @@ namespace DORLADOR.Fi.JalbeRex.Ac
                 PropertyChangeHandler<AyLabel> hostLabelChanged = this.HOST_labelChanged;
                 if (hostLabelChanged == null)
                     return;
-                hostLabelChanged((object)this, propertyChangeArgs);
+                hostLabelChanged(this, propertyChangeArgs);
             }
         }
 
@@ -1313,7 +1313,7 @@ namespace DORLADOR.Fi.JalbeRex.Ac
                 PropertyChangeHandler<AySelectTextBox> hostChanged = this.HOSTChanged;
                 if (hostChanged == null)
                     return;
-                hostChanged((object)this, propertyChangeArgs);
+                hostChanged(this, propertyChangeArgs);
             }
         }
 
@@ -1374,7 +1374,7 @@ namespace DORLADOR.Fi.JalbeRex.Ac
                 PropertyChangeHandler<PanelViewItem> linkerItemChanged = this.LINKER_itemChanged;
                 if (linkerItemChanged == null)
                     return;
-                linkerItemChanged((object)this, propertyChangeArgs);
+                linkerItemChanged(this, propertyChangeArgs);
             }
         }
 

@@ -54,7 +54,7 @@ namespace DORLADOR.Fi.WelsaLix.Base
         PropertyChangeHandler<AyLabel> lckTimeLabelChanged = this.LCKTIME_labelChanged;
         if (lckTimeLabelChanged == null)
           return;
-        lckTimeLabelChanged((object) this, e);
+        lckTimeLabelChanged(this, e);
       }
     }
 
@@ -119,7 +119,7 @@ namespace DORLADOR.Fi.WelsaLix.Base
         PropertyChangeHandler<DateTimeBox> lcktimeChanged = this.LCKTIMEChanged;
         if (lcktimeChanged == null)
           return;
-        lcktimeChanged((object) this, e);
+        lcktimeChanged(this, e);
       }
     }
 
@@ -171,7 +171,7 @@ namespace DORLADOR.Fi.WelsaLix.Base
         PropertyChangeHandler<PanelViewItem> chkItemChanged = this.CHK_itemChanged;
         if (chkItemChanged == null)
           return;
-        chkItemChanged((object) this, e);
+        chkItemChanged(this, e);
       }
     }
 
@@ -216,7 +216,7 @@ namespace DORLADOR.Fi.WelsaLix.Base
         PropertyChangeHandler<AyLabel> chkLabelChanged = this.CHK_labelChanged;
         if (chkLabelChanged == null)
           return;
-        chkLabelChanged((object) this, e);
+        chkLabelChanged(this, e);
       }
     }
 
@@ -264,7 +264,7 @@ namespace DORLADOR.Fi.WelsaLix.Base
         PropertyChangeHandler<AySelectTextBox> chkChanged = this.CHKChanged;
         if (chkChanged == null)
           return;
-        chkChanged((object) this, e);
+        chkChanged(this, e);
       }
     }
 
@@ -308,7 +308,7 @@ namespace DORLADOR.Fi.WelsaLix.Base
         PropertyChangeHandler<PanelViewItem> chktitleItemChanged = this.CHKTITLE_itemChanged;
         if (chktitleItemChanged == null)
           return;
-        chktitleItemChanged((object) this, e);
+        chktitleItemChanged(this, e);
       }
     }
 
@@ -349,7 +349,7 @@ namespace DORLADOR.Fi.WelsaLix.Base
         PropertyChangeHandler<AyLabel> chktitleLabelChanged = this.CHKTITLE_labelChanged;
         if (chktitleLabelChanged == null)
           return;
-        chktitleLabelChanged((object) this, e);
+        chktitleLabelChanged(this, e);
       }
     }
 
@@ -393,7 +393,7 @@ namespace DORLADOR.Fi.WelsaLix.Base
         PropertyChangeHandler<AySelectTextBox> chktitleChanged = this.CHKTITLEChanged;
         if (chktitleChanged == null)
           return;
-        chktitleChanged((object) this, e);
+        chktitleChanged(this, e);
       }
     }
 
@@ -437,7 +437,7 @@ namespace DORLADOR.Fi.WelsaLix.Base
         PropertyChangeHandler<PanelViewItem> chktimeItemChanged = this.CHKTIME_itemChanged;
         if (chktimeItemChanged == null)
           return;
-        chktimeItemChanged((object) this, e);
+        chktimeItemChanged(this, e);
       }
     }
 
@@ -478,7 +478,7 @@ namespace DORLADOR.Fi.WelsaLix.Base
         PropertyChangeHandler<AyLabel> chktimeLabelChanged = this.CHKTIME_labelChanged;
         if (chktimeLabelChanged == null)
           return;
-        chktimeLabelChanged((object) this, e);
+        chktimeLabelChanged(this, e);
       }
     }
 
@@ -523,7 +523,7 @@ namespace DORLADOR.Fi.WelsaLix.Base
         PropertyChangeHandler<DateTimeBox> chktimeChanged = this.CHKTIMEChanged;
         if (chktimeChanged == null)
           return;
-        chktimeChanged((object) this, e);
+        chktimeChanged(this, e);
       }
     }
 
@@ -567,7 +567,7 @@ namespace DORLADOR.Fi.WelsaLix.Base
         PropertyChangeHandler<PanelViewItem> chkpathItemChanged = this.CHKPATH_itemChanged;
         if (chkpathItemChanged == null)
           return;
-        chkpathItemChanged((object) this, e);
+        chkpathItemChanged(this, e);
       }
     }
 
@@ -608,7 +608,7 @@ namespace DORLADOR.Fi.WelsaLix.Base
         PropertyChangeHandler<AyLabel> chkpathLabelChanged = this.CHKPATH_labelChanged;
         if (chkpathLabelChanged == null)
           return;
-        chkpathLabelChanged((object) this, e);
+        chkpathLabelChanged(this, e);
       }
     }
 
@@ -655,7 +655,7 @@ namespace DORLADOR.Fi.WelsaLix.Base
         PropertyChangeHandler<AyMulTextBox> chkpathChanged = this.CHKPATHChanged;
         if (chkpathChanged == null)
           return;
-        chkpathChanged((object) this, e);
+        chkpathChanged(this, e);
       }
     }
 
@@ -699,7 +699,7 @@ namespace DORLADOR.Fi.WelsaLix.Base
         PropertyChangeHandler<PanelViewItem> crcItemChanged = this.CRC_itemChanged;
         if (crcItemChanged == null)
           return;
-        crcItemChanged((object) this, e);
+        crcItemChanged(this, e);
       }
     }
 
@@ -740,7 +740,7 @@ namespace DORLADOR.Fi.WelsaLix.Base
         PropertyChangeHandler<AyLabel> crcLabelChanged = this.CRC_labelChanged;
         if (crcLabelChanged == null)
           return;
-        crcLabelChanged((object) this, e);
+        crcLabelChanged(this, e);
       }
     }
 
@@ -784,7 +784,7 @@ namespace DORLADOR.Fi.WelsaLix.Base
         PropertyChangeHandler<AySelectTextBox> crcChanged = this.CRCChanged;
         if (crcChanged == null)
           return;
-        crcChanged((object) this, e);
+        crcChanged(this, e);
       }
     }
 
@@ -829,7 +829,7 @@ namespace DORLADOR.Fi.WelsaLix.Base
         PropertyChangeHandler<PanelViewItem> nodescountItemChanged = this.NODESCOUNT_itemChanged;
         if (nodescountItemChanged == null)
           return;
-        nodescountItemChanged((object) this, e);
+        nodescountItemChanged(this, e);
       }
     }
 
@@ -870,7 +870,7 @@ namespace DORLADOR.Fi.WelsaLix.Base
         PropertyChangeHandler<AyLabel> nodescountLabelChanged = this.NODESCOUNT_labelChanged;
         if (nodescountLabelChanged == null)
           return;
-        nodescountLabelChanged((object) this, e);
+        nodescountLabelChanged(this, e);
       }
     }
 
@@ -914,7 +914,7 @@ namespace DORLADOR.Fi.WelsaLix.Base
         PropertyChangeHandler<AySelectTextBox> nodescountChanged = this.NODESCOUNTChanged;
         if (nodescountChanged == null)
           return;
-        nodescountChanged((object) this, e);
+        nodescountChanged(this, e);
       }
     }
 
@@ -958,7 +958,7 @@ namespace DORLADOR.Fi.WelsaLix.Base
         PropertyChangeHandler<PanelViewItem> vieItemChanged = this.VIE_itemChanged;
         if (vieItemChanged == null)
           return;
-        vieItemChanged((object) this, e);
+        vieItemChanged(this, e);
       }
     }
 
@@ -1002,7 +1002,7 @@ namespace DORLADOR.Fi.WelsaLix.Base
         PropertyChangeHandler<AyLabel> vieLabelChanged = this.VIE_labelChanged;
         if (vieLabelChanged == null)
           return;
-        vieLabelChanged((object) this, e);
+        vieLabelChanged(this, e);
       }
     }
 
