@@ -63,7 +63,7 @@ namespace DORLADOR.Fi.BmFile
             {
                 // The report gets the code image as Base64 text in a string column. The template
                 // has to decode ZEWM as an image for it to show.
-                newRow["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, barcode));
+                newRow["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, barcode));
             }
             // The table name, the ReportDataSource name and the dataset name inside the RDLC must
             // all be "TABLE0". If the dataset name does not match, the report cannot bind its
@@ -200,7 +200,7 @@ namespace DORLADOR.Fi.BmFile
             foreach (DataRow newRow
                 in newTable.Rows)
             {
-                newRow["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, barcode));
+                newRow["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, barcode));
             }
             newTable.TableName = "TABLE0";
             DialogPreview dlg = new DialogPreview();
@@ -403,7 +403,7 @@ namespace DORLADOR.Fi.BmFile
             foreach (DataRow newRow
                 in newTable.Rows)
             {
-                newRow["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, barcode));
+                newRow["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, barcode));
             }
             newTable.TableName = "TABLE0";
             DialogPreview dlg = new DialogPreview();
@@ -513,7 +513,7 @@ namespace DORLADOR.Fi.BmFile
             foreach (DataRow newRow
                 in newTable.Rows)
             {
-                newRow["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, barcode));
+                newRow["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, barcode));
             }
             newTable.TableName = "TABLE0";
             DialogPreview dlg = new DialogPreview();
@@ -623,7 +623,7 @@ namespace DORLADOR.Fi.BmFile
             foreach (DataRow newRow
                 in newTable.Rows)
             {
-                newRow["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, barcode));
+                newRow["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, barcode));
             }
             newTable.TableName = "TABLE0";
             DialogPreview dlg = new DialogPreview();

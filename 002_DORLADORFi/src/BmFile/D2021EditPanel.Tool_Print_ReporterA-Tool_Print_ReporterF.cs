@@ -141,7 +141,7 @@ namespace DORLADOR.Fi.BmFile
                 // Every row gets the same Base64 text, because the input to ToBytes does not
                 // change inside the loop. The value is Base64 so it fits the string column added
                 // above.
-                dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
+                dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, ayCode));
             }
             // The table name matches the data source name used below. The stored RDLC layout has
             // to refer to a dataset with this name, or the report finds no data.
@@ -274,7 +274,7 @@ namespace DORLADOR.Fi.BmFile
             string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
             foreach (DataRow dr in vTableAdd.Rows)
             {
-                dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
+                dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, ayCode));
             }
             vTableAdd.TableName = "TABLE0";
 
@@ -386,7 +386,7 @@ namespace DORLADOR.Fi.BmFile
             string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
             foreach (DataRow dr in vTableAdd.Rows)
             {
-                dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
+                dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, ayCode));
             }
             vTableAdd.TableName = "TABLE0";
 
@@ -498,7 +498,7 @@ namespace DORLADOR.Fi.BmFile
             string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
             foreach (DataRow dr in vTableAdd.Rows)
             {
-                dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
+                dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, ayCode));
             }
             vTableAdd.TableName = "TABLE0";
 
@@ -610,7 +610,7 @@ namespace DORLADOR.Fi.BmFile
             string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
             foreach (DataRow dr in vTableAdd.Rows)
             {
-                dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
+                dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, ayCode));
             }
             vTableAdd.TableName = "TABLE0";
 

@@ -97,7 +97,7 @@ namespace DORLADOR.Fi.BmFile
             {
                 // Every row carries the same Base64 text, so the layout can read it from any row.
                 // If the query returns no rows, the report receives no code at all.
-                tR["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
+                tR["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, ayCode));
             }
             // The table name must match the dataset name inside the stored RDLC. A mismatch leaves
             // the report without data.
@@ -219,7 +219,7 @@ namespace DORLADOR.Fi.BmFile
             string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
             foreach (DataRow tR in dtNew.Rows)
             {
-                tR["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
+                tR["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, ayCode));
             }
             // This must match the dataset name in the .Fi.BmFile.MelvoNor. layout.
             dtNew.TableName = "TABLE0";
@@ -324,7 +324,7 @@ namespace DORLADOR.Fi.BmFile
             string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
             foreach (DataRow tR in dtNew.Rows)
             {
-                tR["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
+                tR["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, ayCode));
             }
             // Must match the dataset name in the .Fi.BmFile.BmN. layout.
             dtNew.TableName = "TABLE0";
@@ -427,7 +427,7 @@ namespace DORLADOR.Fi.BmFile
             string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
             foreach (DataRow tR in dtNew.Rows)
             {
-                tR["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
+                tR["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, ayCode));
             }
             // Must match the dataset name in the .Fi.BmFile.WelsaLix. layout.
             dtNew.TableName = "TABLE0";
@@ -530,7 +530,7 @@ namespace DORLADOR.Fi.BmFile
             string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
             foreach (DataRow tR in dtNew.Rows)
             {
-                tR["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
+                tR["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, ayCode));
             }
             // Must match the dataset name in the .Fi.BmFile.BmP. layout.
             dtNew.TableName = "TABLE0";

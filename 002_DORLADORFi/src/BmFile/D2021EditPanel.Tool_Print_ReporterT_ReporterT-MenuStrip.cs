@@ -53,7 +53,7 @@ namespace DORLADOR.Fi.BmFile
 				// Each row gets the rendered code as Base64 text so it fits the string column
 				// added above; an empty result set leaves the report with no detail rows, and no
 				// message is shown.
-				dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
+				dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, ayCode));
 			}
 			// The table name must match the dataset name "TABLE0" that the stored RDLC template
 			// and the ReportDataSource below both use, or the report finds no data.
@@ -173,7 +173,7 @@ namespace DORLADOR.Fi.BmFile
 			
 			foreach(DataRow dr in dtNew.Rows)
 			{
-				dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
+				dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, ayCode));
 			}
 			dtNew.TableName = "TABLE0";
 			
@@ -274,7 +274,7 @@ namespace DORLADOR.Fi.BmFile
 			
 			foreach(DataRow dr in dtNew.Rows)
 			{
-				dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
+				dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, ayCode));
 			}
 			dtNew.TableName = "TABLE0";
 			
@@ -375,7 +375,7 @@ namespace DORLADOR.Fi.BmFile
 			
 			foreach(DataRow dr in dtNew.Rows)
 			{
-				dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
+				dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, ayCode));
 			}
 			dtNew.TableName = "TABLE0";
 			

@@ -34,7 +34,7 @@ namespace DORLADOR.Fi.BmFile {
             string text = "";
             string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], text);
             foreach (DataRow row in _ViewTable.Rows) {
-                row["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
+                row["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, ayCode));
             }
             _ViewTable.TableName = "TABLE0";
             // 报表预览窗口
@@ -121,7 +121,7 @@ namespace DORLADOR.Fi.BmFile {
             string text = "";
             string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], text);
             foreach (DataRow row in _ViewTable.Rows) {
-                row["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
+                row["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, ayCode));
             }
             _ViewTable.TableName = "TABLE0";
             // 报表预览窗口
@@ -208,7 +208,7 @@ namespace DORLADOR.Fi.BmFile {
             string text = "";
             string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], text);
             foreach (DataRow row in _ViewTable.Rows) {
-                row["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
+                row["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, ayCode));
             }
             _ViewTable.TableName = "TABLE0";
             // 报表预览窗口
@@ -296,7 +296,7 @@ namespace DORLADOR.Fi.BmFile {
             string text = "";
             string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], text);
             foreach (DataRow row in _ViewTable.Rows) {
-                row["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
+                row["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, ayCode));
             }
             _ViewTable.TableName = "TABLE0";
             // 报表预览窗口
@@ -388,7 +388,7 @@ namespace DORLADOR.Fi.BmFile {
             string text = "";
             string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], text);
             foreach (DataRow row in _ViewTable.Rows) {
-                row["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
+                row["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, ayCode));
             }
             _ViewTable.TableName = "TABLE0";
             // 报表预览窗口

@@ -35,7 +35,7 @@ namespace DORLADOR.Fi.BmFile
                     string text = "";
                     string ayCode = CN.Common.AyCodeTool.createAyCode("DORLADOR",(string)FormTab.Current["UUID"], text);
                     foreach(System.Data.DataRow dr in dt.Rows){
-                        dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
+                        dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, ayCode));
                     }
                     dt.TableName = "TABLE0";
 
@@ -130,7 +130,7 @@ namespace DORLADOR.Fi.BmFile
                     string text = "";
                     string ayCode = CN.Common.AyCodeTool.createAyCode("DORLADOR",(string)FormTab.Current["UUID"], text);
                     foreach(System.Data.DataRow dr in dt.Rows){
-                        dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
+                        dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, ayCode));
                     }
                     dt.TableName = "TABLE0";
 
@@ -224,7 +224,7 @@ namespace DORLADOR.Fi.BmFile
                     string text = "";
                     string ayCode = CN.Common.AyCodeTool.createAyCode("DORLADOR",(string)FormTab.Current["UUID"], text);
                     foreach(System.Data.DataRow dr in dt.Rows){
-                        dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
+                        dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, ayCode));
                     }
                     dt.TableName = "TABLE0";
 
@@ -358,7 +358,7 @@ namespace DORLADOR.Fi.BmFile
                     string text = "";
                     string ayCode = CN.Common.AyCodeTool.createAyCode("DORLADOR",(string)FormTab.Current["UUID"], text);
                     foreach(System.Data.DataRow dr in dt.Rows){
-                        dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
+                        dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, ayCode));
                     }
                     dt.TableName = "TABLE0";
 
@@ -452,7 +452,7 @@ namespace DORLADOR.Fi.BmFile
                     string text = "";
                     string ayCode = CN.Common.AyCodeTool.createAyCode("DORLADOR",(string)FormTab.Current["UUID"], text);
                     foreach(System.Data.DataRow dr in dt.Rows){
-                        dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
+                        dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, ayCode));
                     }
                     dt.TableName = "TABLE0";
 

@@ -151,7 +151,7 @@ namespace DORLADOR.Fi.BmFile
 				// Every row carries the same Base64 text, because BarCode does not change inside
 				// the loop. The column is typed as string, so the encoded bytes are stored as
 				// Base64 rather than as a byte array.
-				rr["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0,BarCode));
+				rr["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M,BarCode));
 			}
 			// The name TABLE0 has to match the ReportDataSource name below and the dataset name
 			// used in the stored template. Otherwise the report finds no data.
@@ -275,7 +275,7 @@ namespace DORLADOR.Fi.BmFile
 			string BarCode = CN.Common.AyCodeTool.createAyCode("DORLADOR",(string)this.FormTab.Current["UUID"], text);
 			foreach(DataRow rr in table0.Rows)
 			{
-				rr["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0,BarCode));
+				rr["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M,BarCode));
 			}
 			// Must stay TABLE0 to match the data source name and the template's dataset.
 			table0.TableName = "TABLE0";
@@ -390,7 +390,7 @@ namespace DORLADOR.Fi.BmFile
 			string BarCode = CN.Common.AyCodeTool.createAyCode("DORLADOR",(string)this.FormTab.Current["UUID"], text);
 			foreach(DataRow rr in table0.Rows)
 			{
-				rr["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0,BarCode));
+				rr["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M,BarCode));
 			}
 			// Must stay TABLE0 to match the data source name and the template's dataset.
 			table0.TableName = "TABLE0";
@@ -505,7 +505,7 @@ namespace DORLADOR.Fi.BmFile
 			string BarCode = CN.Common.AyCodeTool.createAyCode("DORLADOR",(string)this.FormTab.Current["UUID"], text);
 			foreach(DataRow rr in table0.Rows)
 			{
-				rr["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0,BarCode));
+				rr["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M,BarCode));
 			}
 			// Must stay TABLE0 to match the data source name and the template's dataset.
 			table0.TableName = "TABLE0";
@@ -620,7 +620,7 @@ namespace DORLADOR.Fi.BmFile
 			string BarCode = CN.Common.AyCodeTool.createAyCode("DORLADOR",(string)this.FormTab.Current["UUID"], text);
 			foreach(DataRow rr in table0.Rows)
 			{
-				rr["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0,BarCode));
+				rr["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M,BarCode));
 			}
 			// Must stay TABLE0 to match the data source name and the template's dataset.
 			table0.TableName = "TABLE0";

@@ -164,7 +164,7 @@ namespace DORLADOR.Fi.BmFile
                 // Every row gets the same value, because the code is built once from the record's
                 // UUID before the loop. If the query returns no rows, the column still exists but
                 // nothing is written, and the report shows no lines.
-                Row1["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, sZEWM));
+                Row1["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, sZEWM));
             }
             //--------------------------------------------------
             DT1.TableName = "TABLE0";
@@ -250,7 +250,7 @@ namespace DORLADOR.Fi.BmFile
             string sZEWM = AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], text);
             foreach(System.Data.DataRow Row1 in DT1.Rows) {
                 // Every row carries the same encoded value.
-                Row1["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, sZEWM));
+                Row1["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, sZEWM));
             }
             //--------------------------------------------------
             DT1.TableName = "TABLE0";
@@ -335,7 +335,7 @@ namespace DORLADOR.Fi.BmFile
             // click handler.
             string sZEWM = AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], text);
             foreach(System.Data.DataRow Row1 in DT1.Rows) {
-                Row1["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, sZEWM));
+                Row1["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, sZEWM));
             }
             //--------------------------------------------------
             DT1.TableName = "TABLE0";
@@ -418,7 +418,7 @@ namespace DORLADOR.Fi.BmFile
             string sZEWM = AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], text);
             foreach(System.Data.DataRow Row1 in DT1.Rows) {
                 // The same encoded code is written on every row. No rows means no writes.
-                Row1["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, sZEWM));
+                Row1["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, sZEWM));
             }
             //--------------------------------------------------
             DT1.TableName = "TABLE0";
@@ -500,7 +500,7 @@ namespace DORLADOR.Fi.BmFile
             string text = "";
             string sZEWM = AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], text);
             foreach(System.Data.DataRow Row1 in DT1.Rows) {
-                Row1["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, sZEWM));
+                Row1["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, sZEWM));
             }
             //--------------------------------------------------
             DT1.TableName = "TABLE0";

@@ -77,7 +77,7 @@ namespace DORLADOR.Fi.BmFile
             string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
             foreach(DataRow dr in tbl.Rows)
             {
-                dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
+                dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, ayCode));
             }
 
             tbl.TableName = "TABLE0";
@@ -181,7 +181,7 @@ namespace DORLADOR.Fi.BmFile
             string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
             foreach(DataRow dr in tbl.Rows)
             {
-                dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
+                dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, ayCode));
             }
 
             tbl.TableName = "TABLE0";
@@ -362,7 +362,7 @@ namespace DORLADOR.Fi.BmFile
             string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
             foreach(DataRow dr in tbl.Rows)
             {
-                dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
+                dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, ayCode));
             }
 
             tbl.TableName = "TABLE0";
@@ -465,7 +465,7 @@ namespace DORLADOR.Fi.BmFile
             string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
             foreach(DataRow dr in tbl.Rows)
             {
-                dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
+                dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, ayCode));
             }
 
             tbl.TableName = "TABLE0";
@@ -600,7 +600,7 @@ namespace DORLADOR.Fi.BmFile
             string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
             foreach(DataRow dr in tbl.Rows)
             {
-                dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
+                dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, ayCode));
             }
 
             // Must match the name given to the ReportDataSource below and the data set name in the

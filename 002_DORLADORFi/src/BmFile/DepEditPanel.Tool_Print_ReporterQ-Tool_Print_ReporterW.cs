@@ -67,7 +67,7 @@ namespace DORLADOR.Fi.BmFile
             {
                 // Each row receives the same Base64 text. The report decodes it back to the image
                 // bytes, because a DataTable string column cannot carry the raw byte array.
-                dataRow["ZEWM"]=System.Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, barcodeStr));
+                dataRow["ZEWM"]=System.Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, barcodeStr));
             }
             // The table name must match the data source name passed to ReportDataSource below and
             // the dataset name in the RDLC. If they differ, the report renders without data.
@@ -206,7 +206,7 @@ namespace DORLADOR.Fi.BmFile
             var barcodeStr = CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
             foreach (System.Data.DataRow dataRow in dataTable.Rows)
             {
-                dataRow["ZEWM"]=System.Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, barcodeStr));
+                dataRow["ZEWM"]=System.Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, barcodeStr));
             }
             // This must match the "TABLE0" data source name below and the dataset name in the
             // template.
@@ -320,7 +320,7 @@ namespace DORLADOR.Fi.BmFile
             var barcodeStr = CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
             foreach (System.Data.DataRow dataRow in dataTable.Rows)
             {
-                dataRow["ZEWM"]=System.Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, barcodeStr));
+                dataRow["ZEWM"]=System.Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, barcodeStr));
             }
             dataTable.TableName = "TABLE0";
 
@@ -478,7 +478,7 @@ namespace DORLADOR.Fi.BmFile
             var barcodeStr = CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
             foreach (System.Data.DataRow dataRow in dataTable.Rows)
             {
-                dataRow["ZEWM"]=System.Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, barcodeStr));
+                dataRow["ZEWM"]=System.Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, barcodeStr));
             }
             dataTable.TableName = "TABLE0";
 
@@ -588,7 +588,7 @@ namespace DORLADOR.Fi.BmFile
             var barcodeStr = CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
             foreach (System.Data.DataRow dataRow in dataTable.Rows)
             {
-                dataRow["ZEWM"]=System.Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, barcodeStr));
+                dataRow["ZEWM"]=System.Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, barcodeStr));
             }
             dataTable.TableName = "TABLE0";
 

@@ -53,7 +53,7 @@ namespace DORLADOR.Fi.BmFile
                         // Every row gets the same image, because sEwm depends only on the document
                         // UUID. The bytes are regenerated on each pass. With zero detail rows the
                         // loop does nothing, and the preview still opens with an empty TABLE0.
-                        dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));//获取二维码图片（base64编码的字符串）
+                        dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, ayCode));//获取二维码图片（base64编码的字符串）
                     }
                     // The table name and the data source name must both equal the dataset name
                     // inside the stored RDLC, or the report finds no data for that dataset.
@@ -198,7 +198,7 @@ namespace DORLADOR.Fi.BmFile
                     string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text); //生成以 DORLADOR 开头的含 FormTab.Current["UUID"]的编码（单据id）
                     foreach (DataRow dr in dtTable0New.Rows)
                     {
-                        dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));//获取二维码图片（base64编码的字符串）
+                        dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, ayCode));//获取二维码图片（base64编码的字符串）
                     }
                     // The name TABLE0 must match the dataset in the GalneTra1 template.
                     dtTable0New.TableName = "TABLE0";
@@ -317,7 +317,7 @@ namespace DORLADOR.Fi.BmFile
                     string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text); //生成以 DORLADOR 开头的含 FormTab.Current["UUID"]的编码（单据id）
                     foreach (DataRow dr in dtTable0New.Rows)
                     {
-                        dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));//获取二维码图片（base64编码的字符串）
+                        dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, ayCode));//获取二维码图片（base64编码的字符串）
                     }
                     // The name TABLE0 must match the dataset in the GalneTra2 template.
                     dtTable0New.TableName = "TABLE0";
@@ -436,7 +436,7 @@ namespace DORLADOR.Fi.BmFile
                     string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text); //生成以 DORLADOR 开头的含 FormTab.Current["UUID"]的编码（单据id）
                     foreach (DataRow dr in dtTable0New.Rows)
                     {
-                        dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));//获取二维码图片（base64编码的字符串）
+                        dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, ayCode));//获取二维码图片（base64编码的字符串）
                     }
                     // The name TABLE0 must match the dataset in the GalneTra3 template.
                     dtTable0New.TableName = "TABLE0";

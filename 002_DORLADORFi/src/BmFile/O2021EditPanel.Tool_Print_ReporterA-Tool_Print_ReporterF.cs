@@ -117,7 +117,7 @@ public partial class O2021EditPanel : ModEdit
         foreach (DataRow dr in dtNew.Rows) {
             // Every row receives the same encoded value, because all rows belong to the same
             // record.
-            dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
+            dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, ayCode));
         }
         // This name must match the dataset name used in the stored template, or the report finds
         // no data.
@@ -211,7 +211,7 @@ public partial class O2021EditPanel : ModEdit
         // handler.
         string ayCode = AyCodeTool.createAyCode("DORLADOR", (String)FormTab.Current["UUID"], text);
         foreach (DataRow dr in dtNew.Rows) {
-            dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
+            dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, ayCode));
         }
         // This name must match the template dataset and the data source name below.
         dtNew.TableName = "TABLE0";
@@ -291,7 +291,7 @@ public partial class O2021EditPanel : ModEdit
         var text = "";
         string ayCode = AyCodeTool.createAyCode("DORLADOR", (String)FormTab.Current["UUID"], text);
         foreach (DataRow dr in dtNew.Rows) {
-            dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
+            dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, ayCode));
         }
         // This name must match the template dataset name "TABLE0".
         dtNew.TableName = "TABLE0";
@@ -372,7 +372,7 @@ public partial class O2021EditPanel : ModEdit
         var text = "";
         string ayCode = AyCodeTool.createAyCode("DORLADOR", (String)FormTab.Current["UUID"], text);
         foreach (DataRow dr in dtNew.Rows) {
-            dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
+            dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, ayCode));
         }
         // This name must match the template dataset name "TABLE0".
         dtNew.TableName = "TABLE0";
@@ -451,7 +451,7 @@ public partial class O2021EditPanel : ModEdit
         var text = "";
         string ayCode = AyCodeTool.createAyCode("DORLADOR", (String)FormTab.Current["UUID"], text);
         foreach (DataRow dr in dtNew.Rows) {
-            dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
+            dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, ayCode));
         }
         // This name must match the template dataset name "TABLE0".
         dtNew.TableName = "TABLE0";

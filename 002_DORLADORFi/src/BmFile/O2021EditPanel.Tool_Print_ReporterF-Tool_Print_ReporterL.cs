@@ -60,7 +60,7 @@ else
         {
             // ToBytes runs again for every row even though its input does not change; the
             // resulting bytes are Base64-encoded so they fit in a string column.
-            row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
+            row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, ayCode));
         }
 
         // The table name must match the data set name "TABLE0" used in the stored RDLC layout and
@@ -184,7 +184,7 @@ else
             string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)base.FormTab.Current["UUID"], text);
             foreach (DataRow row in dataTable2.Rows)
         {
-            row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
+            row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, ayCode));
         }
 
         dataTable2.TableName = "TABLE0";
@@ -353,7 +353,7 @@ else
             string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)base.FormTab.Current["UUID"], text);
             foreach (DataRow row in dataTable2.Rows)
         {
-            row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
+            row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, ayCode));
         }
 
         dataTable2.TableName = "TABLE0";
@@ -448,7 +448,7 @@ else
             string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)base.FormTab.Current["UUID"], text);
             foreach (DataRow row in dataTable2.Rows)
         {
-            row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
+            row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, ayCode));
         }
 
         dataTable2.TableName = "TABLE0";
@@ -543,7 +543,7 @@ else
             string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)base.FormTab.Current["UUID"], text);
             foreach (DataRow row in dataTable2.Rows)
         {
-            row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
+            row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, ayCode));
         }
 
         dataTable2.TableName = "TABLE0";

@@ -67,7 +67,7 @@ namespace DORLADOR.Fi.BmFile
 			string ayCode = CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
 			foreach (System.Data.DataRow dataRow in dataTable2.Rows)
 			{
-				dataRow["ZEWM"] = System.Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, ayCode));
+				dataRow["ZEWM"] = System.Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, ayCode));
 			}
 			// Must match the dataset name in the stored layout.
 			dataTable2.TableName = "TABLE0";
@@ -221,7 +221,7 @@ namespace DORLADOR.Fi.BmFile
 				// The QR image bytes are stored as Base64 text because ZEWM is a string column.
 				// With zero matching rows the loop does nothing and the preview shows the layout
 				// with no data.
-				dataRow["ZEWM"] = System.Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, ayCode));
+				dataRow["ZEWM"] = System.Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, ayCode));
 			}
 			// This name and the ReportDataSource name below must both equal the dataset name
 			// inside the stored RDLC layout, or the report finds no data.
@@ -345,7 +345,7 @@ namespace DORLADOR.Fi.BmFile
 			string ayCode = CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
 			foreach (System.Data.DataRow dataRow in dataTable2.Rows)
 			{
-				dataRow["ZEWM"] = System.Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, ayCode));
+				dataRow["ZEWM"] = System.Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, ayCode));
 			}
 			// Must match the dataset name in the stored layout.
 			dataTable2.TableName = "TABLE0";
@@ -462,7 +462,7 @@ namespace DORLADOR.Fi.BmFile
 			string ayCode = CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
 			foreach (System.Data.DataRow dataRow in dataTable2.Rows)
 			{
-				dataRow["ZEWM"] = System.Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, ayCode));
+				dataRow["ZEWM"] = System.Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, ayCode));
 			}
 			// Must match the dataset name in the stored layout.
 			dataTable2.TableName = "TABLE0";
@@ -579,7 +579,7 @@ namespace DORLADOR.Fi.BmFile
 			string ayCode = CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
 			foreach (System.Data.DataRow dataRow in dataTable2.Rows)
 			{
-				dataRow["ZEWM"] = System.Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, ayCode));
+				dataRow["ZEWM"] = System.Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, ayCode));
 			}
 			// Must match the dataset name in the stored layout.
 			dataTable2.TableName = "TABLE0";

@@ -30,7 +30,7 @@ namespace DORLADOR.Fi.BmFile
             string text = "";
             string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
             foreach (System.Data.DataRow dr in dt.Rows) {
-                dr["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
+                dr["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, ayCode));
             }
             dt.TableName = "TABLE0";
 
@@ -179,7 +179,7 @@ namespace DORLADOR.Fi.BmFile
             // Every row gets the same Base64 text, because nstr11 does not vary inside the loop.
             // With no matching records the loop does nothing and the report shows no detail rows.
             foreach (System.Data.DataRow dr in dt.Rows) {
-                dr["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
+                dr["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, ayCode));
             }
             // The table name and the ReportDataSource name must both equal the dataset name
             // declared in the stored RDLC template, or the report cannot bind its data.
@@ -292,7 +292,7 @@ namespace DORLADOR.Fi.BmFile
             string text = "";
             string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
             foreach (System.Data.DataRow dr in dt.Rows) {
-                dr["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
+                dr["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, ayCode));
             }
             dt.TableName = "TABLE0";
 
@@ -452,7 +452,7 @@ namespace DORLADOR.Fi.BmFile
             string text = "";
             string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
             foreach (System.Data.DataRow dr in dt.Rows) {
-                dr["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
+                dr["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, ayCode));
             }
             dt.TableName = "TABLE0";
 
@@ -559,7 +559,7 @@ namespace DORLADOR.Fi.BmFile
             string text = "";
             string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
             foreach (System.Data.DataRow dr in dt.Rows) {
-                dr["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
+                dr["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, ayCode));
             }
             dt.TableName = "TABLE0";
 

@@ -68,7 +68,7 @@ namespace DORLADOR.Fi.BmFile
               {
                   // z1 is built once before the loop, so every row receives the same Base64 text.
                   // A document with 12 detail rows carries 12 identical ZEWM values.
-                  dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
+                  dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, ayCode));
               }
 
 
@@ -220,7 +220,7 @@ namespace DORLADOR.Fi.BmFile
               {
                   // One shared code is built from the document UUID, so every row gets the same
                   // value.
-                  dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
+                  dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, ayCode));
               }
 
 
@@ -345,7 +345,7 @@ namespace DORLADOR.Fi.BmFile
               foreach (DataRow dr in dataTable2.Rows)
               {
                   // Every row gets the same encoded document code.
-                  dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
+                  dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, ayCode));
               }
 
 
@@ -470,7 +470,7 @@ namespace DORLADOR.Fi.BmFile
               foreach (DataRow dr in dataTable2.Rows)
               {
                   // Every row gets the same encoded document code.
-                  dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
+                  dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, ayCode));
               }
 
 

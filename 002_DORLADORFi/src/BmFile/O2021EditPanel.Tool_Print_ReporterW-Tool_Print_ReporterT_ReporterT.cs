@@ -56,7 +56,7 @@ namespace DORLADOR.Fi.BmFile
                 // document's UUID and not on the row. The code is encoded once per row so that
                 // each printed line carries it; moving the encoding outside the loop would give
                 // the same output.
-                row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, AyCode));
+                row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, AyCode));
             }
             // The name set here has to match both the ReportDataSource name below and the dataset
             // name inside the stored RDLC. If any of the three differ, the report shows no data.
@@ -194,7 +194,7 @@ namespace DORLADOR.Fi.BmFile
             String AyCode = AyCodeTool.createAyCode("DORLADOR", (String)FormTab.Current["UUID"], text);
             foreach (DataRow row in dtData.Rows)
             {
-                row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, AyCode));
+                row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, AyCode));
             }
             dtData.TableName = "TABLE0";
             DialogPreview fm = new DialogPreview();
@@ -304,7 +304,7 @@ namespace DORLADOR.Fi.BmFile
             String AyCode = AyCodeTool.createAyCode("DORLADOR", (String)FormTab.Current["UUID"], text);
             foreach (DataRow row in dtData.Rows)
             {
-                row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, AyCode));
+                row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, AyCode));
             }
             dtData.TableName = "TABLE0";
             DialogPreview fm = new DialogPreview();
@@ -414,7 +414,7 @@ namespace DORLADOR.Fi.BmFile
             String AyCode = AyCodeTool.createAyCode("DORLADOR", (String)FormTab.Current["UUID"], text);
             foreach (DataRow row in dtData.Rows)
             {
-                row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, AyCode));
+                row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, AyCode));
             }
             dtData.TableName = "TABLE0";
             DialogPreview fm = new DialogPreview();
@@ -533,7 +533,7 @@ namespace DORLADOR.Fi.BmFile
             String AyCode = AyCodeTool.createAyCode("DORLADOR", (String)FormTab.Current["UUID"], text);
             foreach (DataRow row in dtData.Rows)
             {
-                row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, AyCode));
+                row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, AyCode));
             }
             dtData.TableName = "TABLE0";
             DialogPreview fm = new DialogPreview();

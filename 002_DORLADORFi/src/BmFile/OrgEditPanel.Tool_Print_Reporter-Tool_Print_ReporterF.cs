@@ -211,7 +211,7 @@ public partial class OrgEditPanel : ModEdit
         {
             // Every row gets the same image bytes. The image is stored as Base64 because ZEWM is a
             // string column, so the template has to read it as Base64 text.
-            dataRow["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, Code_String));
+            dataRow["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, Code_String));
         }
         // The table name is set to match the ReportDataSource name below, so both refer to the
         // same dataset.
@@ -328,7 +328,7 @@ public partial class OrgEditPanel : ModEdit
         string Code_String = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
         foreach (DataRow dataRow in data.Rows)
         {
-            dataRow["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, Code_String));
+            dataRow["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, Code_String));
         }
         data.TableName = "TABLE0";
         DialogPreview Preview = new DialogPreview();
@@ -439,7 +439,7 @@ public partial class OrgEditPanel : ModEdit
         string Code_String = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
         foreach (DataRow dataRow in data.Rows)
         {
-            dataRow["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, Code_String));
+            dataRow["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, Code_String));
         }
         data.TableName = "TABLE0";
         DialogPreview Preview = new DialogPreview();
@@ -549,7 +549,7 @@ public partial class OrgEditPanel : ModEdit
         string Code_String = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
         foreach (DataRow dataRow in data.Rows)
         {
-            dataRow["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, Code_String));
+            dataRow["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, Code_String));
         }
         data.TableName = "TABLE0";
         DialogPreview Preview = new DialogPreview();
@@ -659,7 +659,7 @@ public partial class OrgEditPanel : ModEdit
         string Code_String = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
         foreach (DataRow dataRow in data.Rows)
         {
-            dataRow["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, Code_String));
+            dataRow["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, Code_String));
         }
         data.TableName = "TABLE0";
         DialogPreview Preview = new DialogPreview();

@@ -103,7 +103,7 @@ namespace DORLADOR.Fi.BmFile
                 // Each row gets the same Base64 text of the code bytes. The report layout reads
                 // this string column, so the column name ZEWM must match the field name used in
                 // the stored RDLC.
-                r["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, code));
+                r["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, code));
 
             }
             // This name, and the dataset name passed below, must equal the dataset name declared
@@ -229,7 +229,7 @@ namespace DORLADOR.Fi.BmFile
             string code = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
             foreach (System.Data.DataRow r in table.Rows)
             {
-                r["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, code));
+                r["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, code));
 
             }
             table.TableName = "TABLE0";
@@ -429,7 +429,7 @@ namespace DORLADOR.Fi.BmFile
             string code = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
             foreach (System.Data.DataRow r in table.Rows)
             {
-                r["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, code));
+                r["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, code));
 
             }
             table.TableName = "TABLE0";
@@ -531,7 +531,7 @@ namespace DORLADOR.Fi.BmFile
             string code = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
             foreach (System.Data.DataRow r in table.Rows)
             {
-                r["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, code));
+                r["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, code));
 
             }
             table.TableName = "TABLE0";
@@ -632,7 +632,7 @@ namespace DORLADOR.Fi.BmFile
             string code = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
             foreach (System.Data.DataRow r in table.Rows)
             {
-                r["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, code));
+                r["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, code));
 
             }
             table.TableName = "TABLE0";

@@ -123,7 +123,7 @@ namespace DORLADOR.Fi.BmFile
 				// Every row gets the same image, because the code string s is built once from the
 				// record's UUID and nothing row-specific goes into it. The bytes are stored as
 				// Base64 text so they fit the string column ZEWM.
-				adr["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(1, 0, s));
+				adr["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, s));
             }
 			// The table name, the ReportDataSource name and the dataset name inside the stored
 			// RDLC must all be TABLE0. If they differ, the report finds no data.
@@ -221,7 +221,7 @@ namespace DORLADOR.Fi.BmFile
             // The code is built once per print, so all rows share the same QR image.
             String s = AyCodeTool.createAyCode("DORLADOR", (String)this.FormTab.Current["UUID"], text);
             foreach (System.Data.DataRow adr in barDt.Rows) {
-				adr["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(1, 0, s));
+				adr["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, s));
             }
 			barDt.TableName = "TABLE0";
 			DialogPreview frm = new DialogPreview();
@@ -311,7 +311,7 @@ namespace DORLADOR.Fi.BmFile
             // The cast throws if the UUID is not a string.
             String s = AyCodeTool.createAyCode("DORLADOR", (String)this.FormTab.Current["UUID"], text);
             foreach (System.Data.DataRow adr in barDt.Rows) {
-				adr["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(1, 0, s));
+				adr["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, s));
             }
 			barDt.TableName = "TABLE0";
 			DialogPreview frm = new DialogPreview();
@@ -400,7 +400,7 @@ namespace DORLADOR.Fi.BmFile
 			string text = "";
             String s = AyCodeTool.createAyCode("DORLADOR", (String)this.FormTab.Current["UUID"], text);
             foreach (System.Data.DataRow adr in barDt.Rows) {
-				adr["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(1, 0, s));
+				adr["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, s));
             }
 			// This name must match the ReportDataSource name and the RDLC dataset name.
 			barDt.TableName = "TABLE0";
@@ -490,7 +490,7 @@ namespace DORLADOR.Fi.BmFile
 			string text = "";
             String s = AyCodeTool.createAyCode("DORLADOR", (String)this.FormTab.Current["UUID"], text);
             foreach (System.Data.DataRow adr in barDt.Rows) {
-				adr["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(1, 0, s));
+				adr["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, s));
             }
 			// This name must match the ReportDataSource name and the RDLC dataset name.
 			barDt.TableName = "TABLE0";

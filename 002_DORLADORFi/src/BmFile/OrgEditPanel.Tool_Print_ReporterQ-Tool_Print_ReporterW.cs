@@ -58,7 +58,7 @@ namespace DORLADOR.Fi.BmFile
 				// Every row gets the same Base64 text, because ayCode does not change inside the
 				// loop. If the query returns no rows, the loop does nothing and the report gets an
 				// empty table.
-				row["ZEWM"]=Convert.ToBase64String(Code2Tool.ToBytes(1,0,ayCode));
+				row["ZEWM"]=Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode,Code2Level.M,ayCode));
 			}
 			// The table name, the ReportDataSource name and the dataset name inside the stored
 			// RDLC must all be "TABLE0". If they differ, the report finds no data for its dataset.
@@ -206,7 +206,7 @@ namespace DORLADOR.Fi.BmFile
 			string ayCode=AyCodeTool.createAyCode("DORLADOR",(string)FormTab.Current["UUID"],text);
 			foreach(DataRow row in dt.Rows)
 			{
-				row["ZEWM"]=Convert.ToBase64String(Code2Tool.ToBytes(1,0,ayCode));
+				row["ZEWM"]=Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode,Code2Level.M,ayCode));
 			}
 			dt.TableName="TABLE0";
 			DialogPreview preview=new DialogPreview();
@@ -320,7 +320,7 @@ namespace DORLADOR.Fi.BmFile
 			string ayCode=AyCodeTool.createAyCode("DORLADOR",(string)FormTab.Current["UUID"],text);
 			foreach(DataRow row in dt.Rows)
 			{
-				row["ZEWM"]=Convert.ToBase64String(Code2Tool.ToBytes(1,0,ayCode));
+				row["ZEWM"]=Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode,Code2Level.M,ayCode));
 			}
 			dt.TableName="TABLE0";
 			DialogPreview preview=new DialogPreview();
@@ -486,7 +486,7 @@ namespace DORLADOR.Fi.BmFile
 			string ayCode=AyCodeTool.createAyCode("DORLADOR",(string)FormTab.Current["UUID"],text);
 			foreach(DataRow row in dt.Rows)
 			{
-				row["ZEWM"]=Convert.ToBase64String(Code2Tool.ToBytes(1,0,ayCode));
+				row["ZEWM"]=Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode,Code2Level.M,ayCode));
 			}
 			dt.TableName="TABLE0";
 			DialogPreview preview=new DialogPreview();
@@ -595,7 +595,7 @@ namespace DORLADOR.Fi.BmFile
 			string ayCode=AyCodeTool.createAyCode("DORLADOR",(string)FormTab.Current["UUID"],text);
 			foreach(DataRow row in dt.Rows)
 			{
-				row["ZEWM"]=Convert.ToBase64String(Code2Tool.ToBytes(1,0,ayCode));
+				row["ZEWM"]=Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode,Code2Level.M,ayCode));
 			}
 			dt.TableName="TABLE0";
 			DialogPreview preview=new DialogPreview();

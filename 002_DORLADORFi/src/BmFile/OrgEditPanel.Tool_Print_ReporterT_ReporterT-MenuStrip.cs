@@ -63,7 +63,7 @@ namespace DORLADOR.Fi.BmFile
 			// empty table.
 			foreach(DataRow row in dt.Rows)
 			{
-			    row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
+			    row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, ayCode));
 			    
 			}
 			
@@ -191,7 +191,7 @@ namespace DORLADOR.Fi.BmFile
 			
 			foreach(DataRow row in dt.Rows)
 			{
-			    row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
+			    row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, ayCode));
 			    
 			}
 			
@@ -297,7 +297,7 @@ namespace DORLADOR.Fi.BmFile
 			
 			foreach(DataRow row in dt.Rows)
 			{
-			    row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
+			    row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, ayCode));
 			    
 			}
 			
@@ -403,7 +403,7 @@ namespace DORLADOR.Fi.BmFile
 			
 			foreach(DataRow row in dt.Rows)
 			{
-			    row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
+			    row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, ayCode));
 			    
 			}
 			

@@ -66,7 +66,7 @@ namespace DORLADOR.Fi.BmFile
 			{
 				// Every row gets the same Base64 text because the code depends only on the current
 				// UUID. An empty result table still opens a preview with no rows.
-				dr["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, AyCode));
+				dr["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, AyCode));
 			}
 			// This name must match both the ReportDataSource name and the dataset name inside the
 			// stored layout. If any of the three differ, the report finds no data.
@@ -220,7 +220,7 @@ namespace DORLADOR.Fi.BmFile
 			string AyCode = CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
 			foreach (DataRow dr in dtNew.Rows)
 			{
-				dr["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, AyCode));
+				dr["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, AyCode));
 			}
 			dtNew.TableName = "TABLE0";
 
@@ -353,7 +353,7 @@ namespace DORLADOR.Fi.BmFile
 			string AyCode = CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
 			foreach (DataRow dr in dtNew.Rows)
 			{
-				dr["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, AyCode));
+				dr["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, AyCode));
 			}
 			dtNew.TableName = "TABLE0";
 
@@ -479,7 +479,7 @@ namespace DORLADOR.Fi.BmFile
 			string AyCode = CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
 			foreach (DataRow dr in dtNew.Rows)
 			{
-				dr["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, AyCode));
+				dr["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, AyCode));
 			}
 			dtNew.TableName = "TABLE0";
 
@@ -615,7 +615,7 @@ namespace DORLADOR.Fi.BmFile
 			string AyCode = CN.Common.AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
 			foreach (DataRow dr in dtNew.Rows)
 			{
-				dr["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(1, 0, AyCode));
+				dr["ZEWM"] = Convert.ToBase64String(CN.Common.Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, AyCode));
 			}
 			dtNew.TableName = "TABLE0";
 

@@ -81,7 +81,7 @@ public virtual void Tool_Print_ReporterT_ReporterT3()
         string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)this.FormTab.Current["UUID"], text);
         foreach (DataRow dr in newDT.Rows)
         {
-            dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
+            dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, ayCode));
         }
         // This name must match the dataset name in the RDLC and the ReportDataSource below, or the
         // report finds no data.

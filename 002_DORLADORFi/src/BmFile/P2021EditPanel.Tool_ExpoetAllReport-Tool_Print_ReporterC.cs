@@ -502,7 +502,7 @@ List< String > lstMod = new List<String>(){"FiIna","FiInb","BranoDex","FiInd","F
 			{
 				// ZEWM holds the image bytes from Code2Tool encoded as Base64, because the report
 				// field is declared as a string column and the RDLC decodes it for display.
-				r["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
+				r["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, ayCode));
 			}
 			
 			// The table is renamed to TABLE0 to match the data source name the report definition
@@ -603,7 +603,7 @@ List< String > lstMod = new List<String>(){"FiIna","FiInb","BranoDex","FiInd","F
 			String ayCode = AyCodeTool.createAyCode("DORLADOR", FormTab.Current["UUID"] as String, text);
 			foreach (DataRow r in dataNew.Rows)
 			{
-				r["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
+				r["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, ayCode));
 			}
 			
 			dataNew.TableName = "TABLE0";

@@ -119,10 +119,10 @@ namespace DORLADOR.Fi.BmFile
             string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)base.FormTab.Current["UUID"], text);
             foreach (DataRow dr in dtNew.Rows)
             {
-                // Code2Tool.ToBytes(1, 0, createAyCode) yields the same bytes on every pass
+                // Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, createAyCode) yields the same bytes on every pass
                 // because none of its inputs change inside the loop; the bytes are Base64 encoded
                 // so that a string column can carry them into the report.
-                dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
+                dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, ayCode));
             }
             //加载RDLC报表数据
             dtNew.TableName = "TABLE0";
@@ -267,7 +267,7 @@ namespace DORLADOR.Fi.BmFile
             string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)base.FormTab.Current["UUID"], text);
             foreach (DataRow dr in dtNew.Rows)
             {
-                dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
+                dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, ayCode));
             }
             //加载RDLC报表数据
             dtNew.TableName = "TABLE0";
@@ -399,7 +399,7 @@ namespace DORLADOR.Fi.BmFile
             string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)base.FormTab.Current["UUID"], text);
             foreach (DataRow dr in dtNew.Rows)
             {
-                dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
+                dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, ayCode));
             }
             //加载RDLC报表数据
             dtNew.TableName = "TABLE0";
@@ -531,7 +531,7 @@ namespace DORLADOR.Fi.BmFile
             string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)base.FormTab.Current["UUID"], text);
             foreach (DataRow dr in dtNew.Rows)
             {
-                dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
+                dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, ayCode));
             }
             //加载RDLC报表数据
             dtNew.TableName = "TABLE0";
@@ -663,7 +663,7 @@ namespace DORLADOR.Fi.BmFile
             string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)base.FormTab.Current["UUID"], text);
             foreach (DataRow dr in dtNew.Rows)
             {
-                dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
+                dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, ayCode));
             }
             //加载RDLC报表数据
             dtNew.TableName = "TABLE0";

@@ -98,7 +98,7 @@ namespace DORLADOR.Fi.BmFile {
   	     // report reads ZEWM as a string, which is why the bytes are Base64 encoded. With zero
   	     // rows the loop does nothing and the preview still opens.
   	     foreach (DataRow r in result.Rows) {
-  	         r["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
+  	         r["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, ayCode));
   	     }
   
   	    // The table name and the ReportDataSource name must both match the dataset name "TABLE0"
@@ -207,7 +207,7 @@ namespace DORLADOR.Fi.BmFile {
 
        // One shared code value is written to every row, as in the other reports.
        foreach (DataRow r in result.Rows) {
-           r["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
+           r["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, ayCode));
        }
 
       result.TableName = "TABLE0";
@@ -294,7 +294,7 @@ namespace DORLADOR.Fi.BmFile {
   		  var ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], param);
   
   	     foreach (DataRow r in result.Rows) {
-  	         r["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
+  	         r["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, ayCode));
   	     }
   
   	    // "TABLE0" must match the dataset name in the stored layout.
@@ -376,7 +376,7 @@ namespace DORLADOR.Fi.BmFile {
   
   	     // Every row receives the same Base64 code, built from the current UUID.
   	     foreach (DataRow r in result.Rows) {
-  	         r["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
+  	         r["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, ayCode));
   	     }
   
   	    result.TableName = "TABLE0";
@@ -457,7 +457,7 @@ namespace DORLADOR.Fi.BmFile {
   
   	     // Every row receives the same Base64 code, built from the current UUID.
   	     foreach (DataRow r in result.Rows) {
-  	         r["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
+  	         r["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, ayCode));
   	     }
   
   	    result.TableName = "TABLE0";

@@ -145,7 +145,7 @@ namespace DORLADOR.Fi.BmFile
                 {
                     // The report reads ZEWM as Base64 text, so the code image bytes are encoded
                     // here rather than passed as a byte array.
-                    row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
+                    row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, ayCode));
                 }
 
                 // "TABLE0" must match the dataset name in the stored RDLC, or ReportViewer reports
@@ -276,7 +276,7 @@ namespace DORLADOR.Fi.BmFile
                 var ayCode = AyCodeTool.createAyCode("DORLADOR", id, text);
                 foreach (System.Data.DataRow row in dataTable.Rows)
                 {
-                    row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
+                    row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, ayCode));
                 }
 
                 // Must match the dataset name inside the stored layout.
@@ -398,7 +398,7 @@ namespace DORLADOR.Fi.BmFile
                 var ayCode = AyCodeTool.createAyCode("DORLADOR", id, text);
                 foreach (System.Data.DataRow row in dataTable.Rows)
                 {
-                    row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
+                    row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, ayCode));
                 }
 
                 dataTable.TableName = "TABLE0";
@@ -518,7 +518,7 @@ namespace DORLADOR.Fi.BmFile
                 var ayCode = AyCodeTool.createAyCode("DORLADOR", id, text);
                 foreach (System.Data.DataRow row in dataTable.Rows)
                 {
-                    row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
+                    row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, ayCode));
                 }
 
                 dataTable.TableName = "TABLE0";
@@ -638,7 +638,7 @@ namespace DORLADOR.Fi.BmFile
                 var ayCode = AyCodeTool.createAyCode("DORLADOR", id, text);
                 foreach (System.Data.DataRow row in dataTable.Rows)
                 {
-                    row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
+                    row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, ayCode));
                 }
 
                 dataTable.TableName = "TABLE0";

@@ -39,7 +39,7 @@ public partial class P2021EditPanel : ModEdit {
             // Every row gets the same QR payload because it is built once from the document UUID
             // and not from row data. The string is Base64 because the column is typed string, so
             // the report layout has to decode it before it can show it as an image.
-            item["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1,0,qrdata));
+            item["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode,Code2Level.M,qrdata));
          }
          // The table name and the data source name are both TABLE0. The stored layout has to
          // declare a dataset with that same name, or ReportViewer cannot bind the rows.
@@ -139,7 +139,7 @@ public partial class P2021EditPanel : ModEdit {
          string text="";
          string qrdata = AyCodeTool.createAyCode("DORLADOR",(string)FormTab.Current["UUID"],text);
          foreach(System.Data.DataRow item in 表元组2.Rows){
-            item["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1,0,qrdata));
+            item["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode,Code2Level.M,qrdata));
          }
          表元组2.TableName ="TABLE0";
          var 预览表单 = new DialogPreview();
@@ -209,7 +209,7 @@ public partial class P2021EditPanel : ModEdit {
          string text="";
          string qrdata = AyCodeTool.createAyCode("DORLADOR",(string)FormTab.Current["UUID"],text);
          foreach(System.Data.DataRow item in 表元组2.Rows){
-            item["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1,0,qrdata));
+            item["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode,Code2Level.M,qrdata));
          }
          表元组2.TableName ="TABLE0";
          var 预览表单 = new DialogPreview();
@@ -279,7 +279,7 @@ public partial class P2021EditPanel : ModEdit {
          string text="";
          string qrdata = AyCodeTool.createAyCode("DORLADOR",(string)FormTab.Current["UUID"],text);
          foreach(System.Data.DataRow item in 表元组2.Rows){
-            item["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1,0,qrdata));
+            item["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode,Code2Level.M,qrdata));
          }
          表元组2.TableName ="TABLE0";
          var 预览表单 = new DialogPreview();
@@ -349,7 +349,7 @@ public partial class P2021EditPanel : ModEdit {
          string text="";
          string qrdata = AyCodeTool.createAyCode("DORLADOR",(string)FormTab.Current["UUID"],text);
          foreach(System.Data.DataRow item in 表元组2.Rows){
-            item["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1,0,qrdata));
+            item["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode,Code2Level.M,qrdata));
          }
          表元组2.TableName ="TABLE0";
          var 预览表单 = new DialogPreview();
@@ -419,7 +419,7 @@ public partial class P2021EditPanel : ModEdit {
          string text="";
          string qrdata = AyCodeTool.createAyCode("DORLADOR",(string)FormTab.Current["UUID"],text);
          foreach(System.Data.DataRow item in 表元组2.Rows){
-            item["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1,0,qrdata));
+            item["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode,Code2Level.M,qrdata));
          }
          表元组2.TableName ="TABLE0";
          var 预览表单 = new DialogPreview();

@@ -190,7 +190,7 @@ namespace DORLADOR.Fi.BmFile
             // Every row gets the same code image, because the value is computed once above. It is
             // stored as Base64 text because the column is typed as string. With zero rows, no
             // image value is written anywhere.
-            foreach(DataRow row in tbNew.Rows){ row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1,0,zewm)); }
+            foreach(DataRow row in tbNew.Rows){ row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode,Code2Level.M,zewm)); }
             // This name must match the ReportDataSource name below and the dataset name inside the
             // stored layout. If any of the three differ, the report finds no data.
             tbNew.TableName = "TABLE0";
@@ -300,7 +300,7 @@ namespace DORLADOR.Fi.BmFile
 			tbNew.Columns.Add("ZEWM",typeof(System.String));
 			string text="", zewm;
             zewm = AyCodeTool.createAyCode("DORLADOR",(string)FormTab.Current["UUID"],text);
-            foreach(DataRow row in tbNew.Rows){ row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1,0,zewm)); }
+            foreach(DataRow row in tbNew.Rows){ row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode,Code2Level.M,zewm)); }
             tbNew.TableName = "TABLE0";
             DialogPreview dlg = new DialogPreview();
             dlg.Init(false, this.MenuStrip_Tool_Print_ReporterV, "DialogPreview");
@@ -403,7 +403,7 @@ namespace DORLADOR.Fi.BmFile
 			tbNew.Columns.Add("ZEWM",typeof(System.String));
 			string text="", zewm;
             zewm = AyCodeTool.createAyCode("DORLADOR",(string)FormTab.Current["UUID"],text);
-            foreach(DataRow row in tbNew.Rows){ row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1,0,zewm)); }
+            foreach(DataRow row in tbNew.Rows){ row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode,Code2Level.M,zewm)); }
             tbNew.TableName = "TABLE0";
             DialogPreview dlg = new DialogPreview();
             dlg.Init(false, this.MenuStrip_Tool_Print_ReporterW, "DialogPreview");
@@ -507,7 +507,7 @@ namespace DORLADOR.Fi.BmFile
 			tbNew.Columns.Add("ZEWM",typeof(System.String));
 			string text="", zewm;
             zewm = AyCodeTool.createAyCode("DORLADOR",(string)FormTab.Current["UUID"],text);
-            foreach(DataRow row in tbNew.Rows){ row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1,0,zewm)); }
+            foreach(DataRow row in tbNew.Rows){ row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode,Code2Level.M,zewm)); }
             tbNew.TableName = "TABLE0";
             DialogPreview dlg = new DialogPreview();
             dlg.Init(false, this.MenuStrip_Tool_Print_ReporterH_ReporterH1, "DialogPreview");
@@ -611,7 +611,7 @@ namespace DORLADOR.Fi.BmFile
 			tbNew.Columns.Add("ZEWM",typeof(System.String));
 			string text="", zewm;
             zewm = AyCodeTool.createAyCode("DORLADOR",(string)FormTab.Current["UUID"],text);
-            foreach(DataRow row in tbNew.Rows){ row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1,0,zewm)); }
+            foreach(DataRow row in tbNew.Rows){ row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode,Code2Level.M,zewm)); }
             tbNew.TableName = "TABLE0";
             DialogPreview dlg = new DialogPreview();
             dlg.Init(false, this.MenuStrip_Tool_Print_ReporterH_ReporterH2, "DialogPreview");

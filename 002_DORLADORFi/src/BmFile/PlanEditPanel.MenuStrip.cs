@@ -52,7 +52,7 @@ namespace DORLADOR.Fi.BmFile
             {
                 // The QR bytes are stored as Base64 so the report can bind the image from a plain
                 // string column. All rows hold the same value.
-                row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
+                row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, ayCode));
             }
             // This name must match the dataset name in the stored RDLC layout, or the report finds
             // no data.
@@ -181,7 +181,7 @@ namespace DORLADOR.Fi.BmFile
             string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
             foreach (DataRow row in table0.Rows)
             {
-                row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
+                row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, ayCode));
             }
             table0.TableName = "TABLE0";
 
@@ -280,7 +280,7 @@ namespace DORLADOR.Fi.BmFile
             string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
             foreach (DataRow row in table0.Rows)
             {
-                row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
+                row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, ayCode));
             }
             table0.TableName = "TABLE0";
 
@@ -379,7 +379,7 @@ namespace DORLADOR.Fi.BmFile
             string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
             foreach (DataRow row in table0.Rows)
             {
-                row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
+                row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, ayCode));
             }
             table0.TableName = "TABLE0";
 
@@ -478,7 +478,7 @@ namespace DORLADOR.Fi.BmFile
             string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
             foreach (DataRow row in table0.Rows)
             {
-                row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
+                row["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, ayCode));
             }
             table0.TableName = "TABLE0";
 

@@ -164,7 +164,7 @@ namespace DORLADOR.Fi.BmFile
             {
                 // The QR bytes are stored as Base64 text because ZEWM is a string column; the
                 // layout must decode it to show an image.
-                row["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
+                row["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, ayCode));
             }
 
 
@@ -340,7 +340,7 @@ namespace DORLADOR.Fi.BmFile
             // Same value on every row; nothing is written when there are no rows.
             foreach (DataRow row in table0.Rows)
             {
-                row["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
+                row["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, ayCode));
             }
 
 
@@ -505,7 +505,7 @@ namespace DORLADOR.Fi.BmFile
             // Same value on every row; nothing is written when there are no rows.
             foreach (DataRow row in table0.Rows)
             {
-                row["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
+                row["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, ayCode));
             }
 
 
@@ -792,7 +792,7 @@ namespace DORLADOR.Fi.BmFile
             // Same value on every row; nothing is written when there are no rows.
             foreach (DataRow row in table0.Rows)
             {
-                row["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
+                row["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, ayCode));
             }
 
 

@@ -136,7 +136,7 @@ namespace DORLADOR.Fi.BmFile
                 // The code is turned into bytes and then Base64 text, so the layout can read it
                 // from a plain string column. With zero plan rows nothing is stamped and the
                 // preview still opens, just empty.
-                dri["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
+                dri["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, ayCode));
             }
             // The table name and the data source name below must both match the dataset name
             // inside the stored layout, or the report finds no data.
@@ -263,7 +263,7 @@ namespace DORLADOR.Fi.BmFile
             string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
             foreach (DataRow dri in dtNew.Rows)
             {
-                dri["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
+                dri["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, ayCode));
             }
             dtNew.TableName = "TABLE0";
             DialogPreview dlg = new DialogPreview();
@@ -382,7 +382,7 @@ namespace DORLADOR.Fi.BmFile
             string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
             foreach (DataRow dri in dtNew.Rows)
             {
-                dri["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
+                dri["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, ayCode));
             }
             dtNew.TableName = "TABLE0";
             DialogPreview dlg = new DialogPreview();
@@ -501,7 +501,7 @@ namespace DORLADOR.Fi.BmFile
             string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
             foreach (DataRow dri in dtNew.Rows)
             {
-                dri["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
+                dri["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, ayCode));
             }
             dtNew.TableName = "TABLE0";
             DialogPreview dlg = new DialogPreview();
@@ -686,7 +686,7 @@ namespace DORLADOR.Fi.BmFile
             string ayCode = AyCodeTool.createAyCode("DORLADOR", (string)FormTab.Current["UUID"], text);
             foreach (DataRow dri in dtNew.Rows)
             {
-                dri["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, ayCode));
+                dri["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, ayCode));
             }
             dtNew.TableName = "TABLE0";
             DialogPreview dlg = new DialogPreview();

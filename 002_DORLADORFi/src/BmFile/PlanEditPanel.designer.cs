@@ -42,7 +42,7 @@ namespace DORLADOR.Fi.BmFile
             
             foreach(System.Data.DataRow dr in dt.Rows)
             {
-                dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, strCode));
+                dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, strCode));
             }
 
 
@@ -153,7 +153,7 @@ namespace DORLADOR.Fi.BmFile
             
             foreach(System.Data.DataRow dr in dt.Rows)
             {
-                dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, strCode));
+                dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, strCode));
             }
 
 
@@ -264,7 +264,7 @@ namespace DORLADOR.Fi.BmFile
             
             foreach(System.Data.DataRow dr in dt.Rows)
             {
-                dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, strCode));
+                dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, strCode));
             }
 
 
@@ -375,7 +375,7 @@ namespace DORLADOR.Fi.BmFile
             
             foreach(System.Data.DataRow dr in dt.Rows)
             {
-                dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, strCode));
+                dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, strCode));
             }
 
 
@@ -486,7 +486,7 @@ namespace DORLADOR.Fi.BmFile
             
             foreach(System.Data.DataRow dr in dt.Rows)
             {
-                dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, strCode));
+                dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, strCode));
             }
 
 
@@ -597,7 +597,7 @@ namespace DORLADOR.Fi.BmFile
             
             foreach(System.Data.DataRow dr in dt.Rows)
             {
-                dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(1, 0, strCode));
+                dr["ZEWM"] = Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, strCode));
             }
 
 

@@ -106,7 +106,7 @@ namespace DORLADOR.Fi.BmFile
             {
                 // The same bytes are re-encoded for every row; the report template expects the
                 // ZEWM column on each row, even though its value is the same throughout.
-                dataRow["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(1, 0, code));
+                dataRow["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, code));
             }
             // Must match the data source name on the ReportDataSource and the dataset name in the
             // RDLC template, or the report finds no data.
@@ -193,7 +193,7 @@ namespace DORLADOR.Fi.BmFile
             code = AyCodeTool.createAyCode("DORLADOR", ((string)(this.FormTab.Current["UUID"])), text);
             foreach (DataRow dataRow in table.Rows)
             {
-                dataRow["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(1, 0, code));
+                dataRow["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, code));
             }
             // The dataset name stays TABLE0 for every report, so each template must use that name.
             table.TableName = "TABLE0";
@@ -270,7 +270,7 @@ namespace DORLADOR.Fi.BmFile
             code = AyCodeTool.createAyCode("DORLADOR", ((string)(this.FormTab.Current["UUID"])), text);
             foreach (DataRow dataRow in table.Rows)
             {
-                dataRow["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(1, 0, code));
+                dataRow["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, code));
             }
             table.TableName = "TABLE0";
             DialogPreview preview;
@@ -346,7 +346,7 @@ namespace DORLADOR.Fi.BmFile
             code = AyCodeTool.createAyCode("DORLADOR", ((string)(this.FormTab.Current["UUID"])), text);
             foreach (DataRow dataRow in table.Rows)
             {
-                dataRow["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(1, 0, code));
+                dataRow["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, code));
             }
             table.TableName = "TABLE0";
             DialogPreview preview;
@@ -422,7 +422,7 @@ namespace DORLADOR.Fi.BmFile
             code = AyCodeTool.createAyCode("DORLADOR", ((string)(this.FormTab.Current["UUID"])), text);
             foreach (DataRow dataRow in table.Rows)
             {
-                dataRow["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(1, 0, code));
+                dataRow["ZEWM"] = System.Convert.ToBase64String(Code2Tool.ToBytes(Code2Mode.QRCode, Code2Level.M, code));
             }
             table.TableName = "TABLE0";
             DialogPreview preview;
