@@ -3761,19 +3761,19 @@ namespace DORLADOR.Fi.AlneVex.Base
         /// the parent's LM8 and STATUS checks below.
         /// </summary>
         public virtual void Tool_CustomNew(){
-                ModMapping moderp=ModTable.ModMappingHOST;
-                string uuiderp = MemoryRow.GetString(moderp.TargetColumn.ColumnName);
+                ModMapping mapping=ModTable.ModMappingHOST;
+                string hostId = MemoryRow.GetString(mapping.TargetColumn.ColumnName);
                 // The parent is looked up by the uuid held in the mapped HOST column of the
                 // current memory row; the code assumes it is found, as ety is used without a null
                 // check.
-                DataEntity ety = moderp.SourceModTable.GetEntityByUuid(uuiderp, true);       
+                DataEntity hostEntity = mapping.SourceModTable.GetEntityByUuid(hostId, true);       
                 
                 // Parents whose LM8 is one of these two values get no new record and no message;
                 // the return is silent.
-                if ("社区".Equals(ety.Row["LM8"])  ||  "农办".Equals(ety.Row["LM8"])) return;
+                if ("社区".Equals(hostEntity.Row["LM8"])  ||  "农办".Equals(hostEntity.Row["LM8"])) return;
                 // New records may only be added while the parent report is a draft or was sent
                 // back for changes; any other STATUS, including null, is refused with a message.
-                if (!"草稿".Equals(ety.Row["STATUS"])  && !"退回修改".Equals(ety.Row["STATUS"]))
+                if (!"草稿".Equals(hostEntity.Row["STATUS"])  && !"退回修改".Equals(hostEntity.Row["STATUS"]))
                 {
                     MessageBox.Show("此表 不是“草稿”状态，不能办理!!");
                     return;
@@ -3787,10 +3787,10 @@ namespace DORLADOR.Fi.AlneVex.Base
                 };
                 DataRow newRow = ModTable.NewRow(mRow.ToMemoryView());
                 // Links the new record to its parent report so it is listed under that report.
-                newRow["HOST"] = ety.Uuid;
+                newRow["HOST"] = hostEntity.Uuid;
                 // The new record takes its YEAR from the parent report, never from the current
                 // view.
-                newRow["YEAR"] = ety.Row["YEAR"];
+                newRow["YEAR"] = hostEntity.Row["YEAR"];
 
 
                 // The loop writes S5 through S22 (i + 5 for i = 0..17), so every numeric column of
