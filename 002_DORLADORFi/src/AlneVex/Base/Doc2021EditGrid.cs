@@ -2597,8 +2597,8 @@ namespace DORLADOR.Fi.AlneVex.Base
             // The import is tied to the parent form: its uuid is read from the current MemoryRow,
             // under the HOST mapping's target column.
             ModMapping mapping = ModTable.ModMappingHOST;
-            string impostUuid = MemoryRow.GetString(mapping.TargetColumn.ColumnName);
-            DataEntity hostentity = mapping.SourceModTable.GetEntityByUuid(impostUuid, true);
+            string hostId = MemoryRow.GetString(mapping.TargetColumn.ColumnName);
+            DataEntity hostentity = mapping.SourceModTable.GetEntityByUuid(hostId, true);
 
             DORLADOR.Pd.ImportNcData data = new DORLADOR.Pd.ImportNcData();
             // ImportNcData builds the rows for this table, for view VieName, under the parent's
@@ -2677,10 +2677,10 @@ namespace DORLADOR.Fi.AlneVex.Base
             // The parent form is found through the HOST mapping. The uuid is read from this grid's
             // current MemoryRow, under the mapping's target column.
             ModMapping mapping = ModTable.ModMappingHOST;
-            string impostUuid = MemoryRow.GetString(mapping.TargetColumn.ColumnName);
+            string hostId = MemoryRow.GetString(mapping.TargetColumn.ColumnName);
             // The call passes true. The entity it returns is used with no null check, so a missing
             // parent fails at the first access to .Row.
-            DataEntity hostentity = mapping.SourceModTable.GetEntityByUuid(impostUuid, true);
+            DataEntity hostentity = mapping.SourceModTable.GetEntityByUuid(hostId, true);
 
             // Parent forms whose LM8 is "社区" or "农办" return at once, with no message. These rows
             // come before the status check, so such forms can never get a blank row added.
@@ -2795,8 +2795,8 @@ namespace DORLADOR.Fi.AlneVex.Base
         public virtual void Tool_Copyoldyear()
         {
             ModMapping mapping = ModTable.ModMappingHOST;
-            string impostUuid = MemoryRow.GetString(mapping.TargetColumn.ColumnName);
-            DataEntity hostentity = mapping.SourceModTable.GetEntityByUuid(impostUuid, true);
+            string hostId = MemoryRow.GetString(mapping.TargetColumn.ColumnName);
+            DataEntity hostentity = mapping.SourceModTable.GetEntityByUuid(hostId, true);
 
             // Same guard as in Tool_CustomNew: parents whose LM8 is "社区" or "农办" return silently
             // before anything else is checked.
