@@ -3396,28 +3396,28 @@ namespace DORLADOR.Fi.IxviVan.Base
             ModView view;
             // The host mapping links this summary to its parent record. The parent's identifier is
             // read from the current memory row through the mapping's target column.
-            ModMapping map1 = ModTable.ModMappingHOST;
-            string strhid = MemoryRow.GetString(map1.TargetColumn.ColumnName);
+            ModMapping mapping = ModTable.ModMappingHOST;
+            string hostId = MemoryRow.GetString(mapping.TargetColumn.ColumnName);
             // The parent entity supplies the reporting year, which is stored as a string in its
             // YEAR field.
-            DataEntity entity1 = map1.SourceModTable.GetEntityByUuid(strhid,true);
+            DataEntity hostEntity = mapping.SourceModTable.GetEntityByUuid(hostId,true);
             //拿到“合同总表”子表数据
-           view = ModTable.DBSeachMx(null,  strhid,null);
+           view = ModTable.DBSeachMx(null,  hostId,null);
             // With no child rows there is nothing to compare or save, so the method leaves before
             // the year is checked and before any message is shown.
             if (view.Count == 0) return;
             // An empty year stops the check with a message before any parsing, so int.Parse below
             // never sees an empty value.
-            if (MemTool.IsEmpty(entity1.Row["YEAR"]))
+            if (MemTool.IsEmpty(hostEntity.Row["YEAR"]))
             {
                 MessageBox.Show("统计年度未填写！");
                 return;
             }
-            string  pdate  =  (string)entity1.Row["YEAR"];
+            string  pdate  =  (string)hostEntity.Row["YEAR"];
             // The comparison year is the year before the reporting year, for example "2020" gives
             // 2019. A YEAR value that is not a whole number throws here, and the exception goes to
             // the click handler's error log.
-            int year = int.Parse((string)entity1.Row["YEAR"]) - 1;
+            int year = int.Parse((string)hostEntity.Row["YEAR"]) - 1;
             //拿到mx数据1
             ModView view1 = ModTable.DBSeach("*","GalneTraBase", " YEAR='"+year+"'", null, null, 0, 0);
               
