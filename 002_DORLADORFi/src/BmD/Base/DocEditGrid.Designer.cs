@@ -596,10 +596,10 @@ namespace DORLADOR.Fi.BmD.Base
         {
             ModMapping mc = this.ModTable.ModMappingHOST;
             string hostValue = this.MemoryRow.GetString(mc.TargetColumn.ColumnName); // ***注意输入值有时不是当前文档的
-            DataEntity after = mc.SourceModTable.GetEntityByUuid(hostValue, true);
+            DataEntity hostEntity = mc.SourceModTable.GetEntityByUuid(hostValue, true);
             // 调用数据加载控件
             DORLADOR.Pd.ImportNcData import = new DORLADOR.Pd.ImportNcData();
-            ModView mv = import.ImportToFiModule(this.ModTable, VieName, after.Uuid);
+            ModView mv = import.ImportToFiModule(this.ModTable, VieName, hostEntity.Uuid);
             this.ModView.AddRange(mv);
             this.Engineer.ReputAll();
         }
@@ -719,11 +719,11 @@ namespace DORLADOR.Fi.BmD.Base
             // 取得当前文档对应的宿主记录
             ModMapping mc = this.ModTable.ModMappingHOST;
             string hostValue = this.MemoryRow.GetString(mc.TargetColumn.ColumnName); // ***注意输入值有时不是当前文档的
-            DataEntity after = mc.SourceModTable.GetEntityByUuid(hostValue, true);
+            DataEntity hostEntity = mc.SourceModTable.GetEntityByUuid(hostValue, true);
             //忽略镇农办的表，因为已存在表，可以重新生成
-            if ("社区".Equals(after.Row["LM8"]) || "农办".Equals(after.Row["LM8"])) return;
+            if ("社区".Equals(hostEntity.Row["LM8"]) || "农办".Equals(hostEntity.Row["LM8"])) return;
             // 判断状态是否正确
-            if (!"草稿".Equals(after.Row["STATUS"]) && !"退回修改".Equals(after.Row["STATUS"]))
+            if (!"草稿".Equals(hostEntity.Row["STATUS"]) && !"退回修改".Equals(hostEntity.Row["STATUS"]))
             {
                 MessageBox.Show("此表 不是“草稿”状态，不能办理!!");
                 return;
@@ -731,8 +731,8 @@ namespace DORLADOR.Fi.BmD.Base
             // 创建包含VIE的记忆行
             CN.Common.MemoryRow mrNewDef = new CN.Common.MemoryRow() { { "VIE", "Doc" }, { "DIR", "." } };//***注意 存放已经产生的 为.文档使用
             DataRow dr = this.ModTable.NewRow(mrNewDef.ToMemoryView());
-            dr["HOST"] = after.Uuid;
-            dr["YEAR"] = after.Row["YEAR"];
+            dr["HOST"] = hostEntity.Uuid;
+            dr["YEAR"] = hostEntity.Row["YEAR"];
             for (int iNY = 0; iNY < 8; iNY++)
             {
                 dr["S" + (iNY + 8).ToString()] = 0d;
@@ -856,11 +856,11 @@ namespace DORLADOR.Fi.BmD.Base
         {
             ModMapping mc = this.ModTable.ModMappingHOST;
             string hostValue = this.MemoryRow.GetString(mc.TargetColumn.ColumnName); // ***注意输入值有时不是当前文档的
-            DataEntity after = mc.SourceModTable.GetEntityByUuid(hostValue, true);
+            DataEntity hostEntity = mc.SourceModTable.GetEntityByUuid(hostValue, true);
             //忽略镇农办的表，因为已存在表，可以重新生成
-            if ("社区".Equals(after.Row["LM8"]) || "农办".Equals(after.Row["LM8"])) return;
+            if ("社区".Equals(hostEntity.Row["LM8"]) || "农办".Equals(hostEntity.Row["LM8"])) return;
             // 判断状态是否正确
-            if (!"草稿".Equals(after.Row["STATUS"]) && !"退回修改".Equals(after.Row["STATUS"]))
+            if (!"草稿".Equals(hostEntity.Row["STATUS"]) && !"退回修改".Equals(hostEntity.Row["STATUS"]))
             {
                 MessageBox.Show("此表 不是“草稿”状态，不能办理!!");
                 return;
@@ -869,7 +869,7 @@ namespace DORLADOR.Fi.BmD.Base
             ModTable fileModTable = Runings.DefaultDB.GetOrAdd(@"BmD", @"Base");
             int year;
             //判断年份是否为整数
-            if (!int.TryParse(after.Row["YEAR"].ToString(), out year))
+            if (!int.TryParse(hostEntity.Row["YEAR"].ToString(), out year))
             {
                 MessageBox.Show("年份请填写整数！");
                 return;
@@ -877,7 +877,7 @@ namespace DORLADOR.Fi.BmD.Base
             ModView currentView = fileModTable.DBSeach(@"*", @"BmDBase", " "
                                                                      + " " + "LM8='单位'  AND "
                                                                      + " " + "YEAR='" + (year - 1).ToString() + "' AND "
-                                                                     + " " + "DEPCDIR='" + after.Row["DEPCDIR"]?.ToString()?.Replace("'", "''") + "'" + ""
+                                                                     + " " + "DEPCDIR='" + hostEntity.Row["DEPCDIR"]?.ToString()?.Replace("'", "''") + "'" + ""
                                                                      + "", null, null);
             if (currentView.Count == 0)
             {
@@ -892,8 +892,8 @@ namespace DORLADOR.Fi.BmD.Base
                 DataRowView drv = currentView[iCount];
                 fileModTable.SyncUserValue(newDatas[iCount], drv.Row);
                 // 二次同步可能带来读取错误的外键数据，如 类别 单位 级次 等
-                newDatas[iCount]["HOST"] = after.Uuid;
-                newDatas[iCount]["YEAR"] = after.Row["YEAR"];
+                newDatas[iCount]["HOST"] = hostEntity.Uuid;
+                newDatas[iCount]["YEAR"] = hostEntity.Row["YEAR"];
             }
             this.ModView.AddRange(fileModTable.DBNewRows(true, newDatas));
             this.Engineer.ReputAll();
