@@ -211,13 +211,13 @@ namespace DORLADOR.Fi.TelleZo.Base
         /// </summary>
         public virtual void Tool_CustomNew()
         {
-            var ci = ModTable.ModMappingHOST;
-            var cu = MemoryRow.GetString(ci.TargetColumn.ColumnName);
-            DataEntity m = ci.SourceModTable.GetEntityByUuid(cu, true);
+            var mapping = ModTable.ModMappingHOST;
+            var hostId = MemoryRow.GetString(mapping.TargetColumn.ColumnName);
+            DataEntity hostEntity = mapping.SourceModTable.GetEntityByUuid(hostId, true);
 
-            if ("社区".Equals(m.Row["LM8"]) || "农办".Equals(m.Row["LM8"])) return;
+            if ("社区".Equals(hostEntity.Row["LM8"]) || "农办".Equals(hostEntity.Row["LM8"])) return;
 
-            if ("草稿".Equals(m.Row["STATUS"]) == false && "退回修改".Equals(m.Row["STATUS"]) == false)
+            if ("草稿".Equals(hostEntity.Row["STATUS"]) == false && "退回修改".Equals(hostEntity.Row["STATUS"]) == false)
             {
                 System.Windows.Forms.MessageBox.Show("此表 不是“草稿”状态，不能办理!!");
                 return;
@@ -227,8 +227,8 @@ namespace DORLADOR.Fi.TelleZo.Base
             row.Add("VIE", "Doc");
             row.Add("DIR", ".");
             var dataRow = ModTable.NewRow(row.ToMemoryView());
-            dataRow["HOST"] = m.Uuid;
-            dataRow["YEAR"] = m.Row["YEAR"];
+            dataRow["HOST"] = hostEntity.Uuid;
+            dataRow["YEAR"] = hostEntity.Row["YEAR"];
             for (int i = 0; i < 14; i++)
             {
                 dataRow["S" + (i + 6)] = 0d;
