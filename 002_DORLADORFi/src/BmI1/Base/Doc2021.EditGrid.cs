@@ -3041,10 +3041,10 @@ namespace DORLADOR.Fi.BmI1.Base
                 var memoryRow = new MemoryRow { { "VIE", "Doc2021"} };
                 // One new row is created per old record. The loop pairs new row i with old row i,
                 // so both collections must keep the same count and order.
-                var mvCheckMOver = ModTable.NewRows(mvOld.Count, new MemoryView() { memoryRow });
-                for (int i = 0; i < mvCheckMOver.Count; i++)
+                var newRows = ModTable.NewRows(mvOld.Count, new MemoryView() { memoryRow });
+                for (int i = 0; i < newRows.Count; i++)
                 {
-                    var dr = mvCheckMOver[i];
+                    var dr = newRows[i];
                     var row = mvOld[i];
                     // User-entered values are copied from the old record first. HOST and YEAR are
                     // then overwritten, so the copies belong to the current report and year rather
@@ -3055,7 +3055,7 @@ namespace DORLADOR.Fi.BmI1.Base
                 }
                 // The new rows are written to the database before they are added to the view, and
                 // the refresh shows them.
-                ModView.AddRange(ModTable.DBNewRows(true, mvCheckMOver));
+                ModView.AddRange(ModTable.DBNewRows(true, newRows));
                 Engineer.ReputAll();
             }
         }
