@@ -2791,14 +2791,14 @@ public virtual void Tool_Copyoldyear()
 	// The query selects the previous year's "单位" rows for the same DEPCDIR. For a host year of
 	// 2021, YEAR='2020' is matched. A null DEPCDIR becomes an empty string, and quotes are doubled
 	// before the value goes into the literal.
-	var dbBackslice = BmG88.DBSeach("*", "BmGBase", "  LM8='单位'  AND  YEAR='"+(year-1)+"' AND  DEPCDIR='"+(hostRow.Row["DEPCDIR"]?.ToString() ?? "").Replace("'", "''")+"'");
+	var mvOld = BmG88.DBSeach("*", "BmGBase", "  LM8='单位'  AND  YEAR='"+(year-1)+"' AND  DEPCDIR='"+(hostRow.Row["DEPCDIR"]?.ToString() ?? "").Replace("'", "''")+"'");
 	// When the previous year has no rows, a message is shown and nothing is copied.
-	if (dbBackslice.Count == 0)
+	if (mvOld.Count == 0)
 	{ 
 		MessageBox.Show(" 找不到上一年度经营性固资信息");
 		return;
 	}
-	else if(dbBackslice.Count > 0)
+	else if(mvOld.Count > 0)
 	{
 		var fromRow = new MemoryRow ();
 		{
@@ -2806,11 +2806,11 @@ public virtual void Tool_Copyoldyear()
 		};
 		// Creates exactly as many new rows as old ones, so indexes i pair each new row with its
 		// source row.
-		var dbNewslice =BmG88.NewRows(dbBackslice.Count ,new MemoryView(){fromRow});
-		for (int i = 0 ; i < dbNewslice .Count; i++)
+		var newRows =BmG88.NewRows(mvOld.Count ,new MemoryView(){fromRow});
+		for (int i = 0 ; i < newRows .Count; i++)
 		{
-			var newRow = dbNewslice[i];
-			var oldRow  = (dbBackslice[i]).Row;
+			var newRow = newRows[i];
+			var oldRow  = (mvOld[i]).Row;
 			// User values are copied from the old row first. HOST and YEAR are then overwritten,
 			// so the copy belongs to this host and this year instead of last year's.
 			BmG88.SyncUserValue(newRow, oldRow);
@@ -2819,7 +2819,7 @@ public virtual void Tool_Copyoldyear()
 		}
 		// All copies are written in one call and added to the view together, and the display is
 		// refreshed once.
-		this.ModView.AddRange(BmG88.DBNewRows(true,dbNewslice));
+		this.ModView.AddRange(BmG88.DBNewRows(true,newRows));
 		Engineer.ReputAll();					
 	}
 	
