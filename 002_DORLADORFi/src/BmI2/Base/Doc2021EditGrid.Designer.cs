@@ -2503,20 +2503,20 @@ namespace DORLADOR.Fi.BmI2.Base
                     MessageBox.Show("年份请填写整数！");
                     return;
                 }
-                var odt = ModTable.DBSeach("*", "BmI2Base", "  LM8='单位'  AND  YEAR='" + (year - 1).ToString() + "' AND  DEPCDIR='" + ent.Row["DEPCDIR"]?.ToString().Replace("'", "''") + "'");
-                if(odt.Count == 0)
+                var mvOld = ModTable.DBSeach("*", "BmI2Base", "  LM8='单位'  AND  YEAR='" + (year - 1).ToString() + "' AND  DEPCDIR='" + ent.Row["DEPCDIR"]?.ToString().Replace("'", "''") + "'");
+                if(mvOld.Count == 0)
                 {
                         MessageBox.Show(" 找不到上一年度经营性固资信息");
                         return;
                 }
-                else if(odt.Count>0)
+                else if(mvOld.Count>0)
                 {
                         MemoryRow row = new MemoryRow { { "VIE", "Doc2021" } };
-                        List<DataRow> newRows = ModTable.NewRows(odt.Count, new MemoryView(row));
+                        List<DataRow> newRows = ModTable.NewRows(mvOld.Count, new MemoryView(row));
                         for (int i = 0; i < newRows.Count; i++)
                         {
                             DataRow newRow = newRows[i];
-                            DataRowView oldRow = odt[i];
+                            DataRowView oldRow = mvOld[i];
                             ModTable.SyncUserValue(newRow, oldRow.Row);
                             newRow["HOST"] = ent.Uuid;
                             newRow["YEAR"] = ent.Row["YEAR"];
