@@ -48,9 +48,7 @@ namespace DORLADOR.Fi.BmD
 
 		protected virtual CN.Common.Finger.Base.EditTree DefaultFingerBaseEditTree()
 		{
-			CN.Common.Finger.Base.EditTree d = new CN.Common.Finger.Base.EditTree();
-
-			return d;
+			return new CN.Common.Finger.Base.EditTree();
 		}
 
 		/// <summary>
@@ -113,9 +111,7 @@ namespace DORLADOR.Fi.BmD
 
 		protected virtual DORLADOR.Fi.BmD.Base.ExpressPanel DefaultBmDBaseExpressPanel()
 		{
-			DORLADOR.Fi.BmD.Base.ExpressPanel d = new DORLADOR.Fi.BmD.Base.ExpressPanel();
-
-			return d;
+			return new DORLADOR.Fi.BmD.Base.ExpressPanel();
 		}
 
 		/// <summary>

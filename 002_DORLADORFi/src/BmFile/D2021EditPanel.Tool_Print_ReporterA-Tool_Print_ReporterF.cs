@@ -173,8 +173,7 @@ namespace DORLADOR.Fi.BmFile
         /// </summary>
         protected virtual AyToolStripMenuItem DefaultMenuStrip_Tool_Print_ReporterB()
         {
-            AyToolStripMenuItem menuItem = new AyToolStripMenuItem();
-            return menuItem;
+            return new AyToolStripMenuItem();
         }
         /// <summary>
         /// Setting this to true always replaces the existing item with a fresh default one, because
@@ -295,8 +294,7 @@ namespace DORLADOR.Fi.BmFile
         #region ============== Event AyToolStripMenuItem MenuStrip_Tool_Print_ReporterC ==============
         protected virtual AyToolStripMenuItem DefaultMenuStrip_Tool_Print_ReporterC()
         {
-            AyToolStripMenuItem menuItem = new AyToolStripMenuItem();
-            return menuItem;
+            return new AyToolStripMenuItem();
         }
         public bool HasMenuStrip_Tool_Print_ReporterC
         {
@@ -407,8 +405,7 @@ namespace DORLADOR.Fi.BmFile
         #region ============== Event AyToolStripMenuItem MenuStrip_Tool_Print_ReporterD ==============
         protected virtual AyToolStripMenuItem DefaultMenuStrip_Tool_Print_ReporterD()
         {
-            AyToolStripMenuItem menuItem = new AyToolStripMenuItem();
-            return menuItem;
+            return new AyToolStripMenuItem();
         }
         public bool HasMenuStrip_Tool_Print_ReporterD
         {
@@ -519,8 +516,7 @@ namespace DORLADOR.Fi.BmFile
         #region ============== Event AyToolStripMenuItem MenuStrip_Tool_Print_ReporterE ==============
         protected virtual AyToolStripMenuItem DefaultMenuStrip_Tool_Print_ReporterE()
         {
-            AyToolStripMenuItem menuItem = new AyToolStripMenuItem();
-            return menuItem;
+            return new AyToolStripMenuItem();
         }
         public bool HasMenuStrip_Tool_Print_ReporterE
         {
@@ -635,8 +631,7 @@ namespace DORLADOR.Fi.BmFile
         /// </summary>
         protected virtual AyToolStripMenuItem DefaultMenuStrip_Tool_Print_ReporterF()
         {
-            AyToolStripMenuItem menuItem = new AyToolStripMenuItem();
-            return menuItem;
+            return new AyToolStripMenuItem();
         }
         /// <summary>
         /// Setting this to true always builds a new item and replaces the old one. Setting it to

@@ -49,8 +49,7 @@ namespace DORLADOR.Fi.BmFile {
 
         #region MenuStrip_Tool_Print_ReporterH_ReporterH1
         protected virtual AyToolStripMenuItem DefaultMenuStrip_Tool_Print_ReporterH_ReporterH1() {
-            AyToolStripMenuItem result = new AyToolStripMenuItem();
-            return result;
+            return new AyToolStripMenuItem();
         }
 
         public bool HasMenuStrip_Tool_Print_ReporterH_ReporterH1 {
@@ -137,8 +136,7 @@ namespace DORLADOR.Fi.BmFile {
 
         #region MenuStrip_Tool_Print_ReporterH_ReporterH2
         protected virtual AyToolStripMenuItem DefaultMenuStrip_Tool_Print_ReporterH_ReporterH2() {
-            AyToolStripMenuItem result = new AyToolStripMenuItem();
-            return result;
+            return new AyToolStripMenuItem();
         }
 
         public bool HasMenuStrip_Tool_Print_ReporterH_ReporterH2 {
@@ -224,8 +222,7 @@ namespace DORLADOR.Fi.BmFile {
 
         #region MenuStrip_Tool_Print_ReporterI_ReporterI1
         protected virtual AyToolStripMenuItem DefaultMenuStrip_Tool_Print_ReporterI_ReporterI1() {
-            AyToolStripMenuItem result = new AyToolStripMenuItem();
-            return result;
+            return new AyToolStripMenuItem();
         }
 
         public bool HasMenuStrip_Tool_Print_ReporterI_ReporterI1 {
@@ -312,8 +309,7 @@ namespace DORLADOR.Fi.BmFile {
 
         #region MenuStrip_Tool_Print_ReporterI_ReporterI2
         protected virtual AyToolStripMenuItem DefaultMenuStrip_Tool_Print_ReporterI_ReporterI2() {
-            AyToolStripMenuItem result = new AyToolStripMenuItem();
-            return result;
+            return new AyToolStripMenuItem();
         }
 
         public bool HasMenuStrip_Tool_Print_ReporterI_ReporterI2 {
@@ -404,8 +400,7 @@ namespace DORLADOR.Fi.BmFile {
 
         #region MenuStrip_Tool_Print_ReporterT_ReporterT
         protected virtual AyToolStripMenuItem DefaultMenuStrip_Tool_Print_ReporterT_ReporterT() {
-            AyToolStripMenuItem result = new AyToolStripMenuItem();
-            return result;
+            return new AyToolStripMenuItem();
         }
 
         public bool HasMenuStrip_Tool_Print_ReporterT_ReporterT {

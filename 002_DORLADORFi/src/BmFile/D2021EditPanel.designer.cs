@@ -53,8 +53,7 @@ namespace DORLADOR.Fi.BmFile
         
         protected virtual AyToolStripMenuItem DefaultMenuStrip_Tool_Print_ReporterR() {
             
-            AyToolStripMenuItem xAyToolStripMenuItem = new AyToolStripMenuItem();
-            return xAyToolStripMenuItem;
+            return new AyToolStripMenuItem();
         }
         
         public bool HasMenuStrip_Tool_Print_ReporterR {
@@ -147,8 +146,7 @@ namespace DORLADOR.Fi.BmFile
         }
         protected virtual AyToolStripMenuItem DefaultMenuStrip_Tool_Print_ReporterS() {
             
-            AyToolStripMenuItem xAyToolStripMenuItem = new AyToolStripMenuItem();
-            return xAyToolStripMenuItem;
+            return new AyToolStripMenuItem();
         }
         
         public bool HasMenuStrip_Tool_Print_ReporterS {
@@ -241,8 +239,7 @@ namespace DORLADOR.Fi.BmFile
         }
         protected virtual AyToolStripSplitButton DefaultMenuStrip_Tool_Print_ReporterT() {
             
-            AyToolStripSplitButton xAyToolStripSplitButton = new AyToolStripSplitButton();
-            return xAyToolStripSplitButton;
+            return new AyToolStripSplitButton();
         }
         
         public bool HasMenuStrip_Tool_Print_ReporterT {
@@ -281,8 +278,7 @@ namespace DORLADOR.Fi.BmFile
         }
         protected virtual AyToolStripMenuItem DefaultMenuStrip_Tool_Print_ReporterU() {
             
-            AyToolStripMenuItem xAyToolStripMenuItem = new AyToolStripMenuItem();
-            return xAyToolStripMenuItem;
+            return new AyToolStripMenuItem();
         }
         
         public bool HasMenuStrip_Tool_Print_ReporterU {
@@ -375,8 +371,7 @@ namespace DORLADOR.Fi.BmFile
         }
         protected virtual AyToolStripMenuItem DefaultMenuStrip_Tool_Print_ReporterV() {
             
-            AyToolStripMenuItem xAyToolStripMenuItem = new AyToolStripMenuItem();
-            return xAyToolStripMenuItem;
+            return new AyToolStripMenuItem();
         }
         
         public bool HasMenuStrip_Tool_Print_ReporterV {
@@ -469,8 +464,7 @@ namespace DORLADOR.Fi.BmFile
         }
         protected virtual AyToolStripMenuItem DefaultMenuStrip_Tool_Print_ReporterW() {
             
-            AyToolStripMenuItem xAyToolStripMenuItem = new AyToolStripMenuItem();
-            return xAyToolStripMenuItem;
+            return new AyToolStripMenuItem();
         }
         
         public bool HasMenuStrip_Tool_Print_ReporterW {

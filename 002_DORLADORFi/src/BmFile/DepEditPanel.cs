@@ -173,8 +173,7 @@ namespace DORLADOR.Fi.BmFile {
         /// <summary>创建默认的属性值</summary>
         [DebuggerStepThrough]
         protected virtual DORLADOR.Fi.BmA.Base.DocEditGrid DefaultBmABase() {
-            DORLADOR.Fi.BmA.Base.DocEditGrid value = new DORLADOR.Fi.BmA.Base.DocEditGrid();
-            return value;
+            return new DORLADOR.Fi.BmA.Base.DocEditGrid();
         }
         [Browsable(false)]
         public bool HasBmABaseButton {
@@ -243,8 +242,7 @@ namespace DORLADOR.Fi.BmFile {
         /// <summary>创建默认的属性值</summary>
         [DebuggerStepThrough]
         protected virtual CN.Common.FormButton DefaultBmABaseButton() {
-            CN.Common.FormButton value = new CN.Common.FormButton();
-            return value;
+            return new CN.Common.FormButton();
         }
         [Browsable(false)]
         public bool HasBmBBase {
@@ -286,8 +284,7 @@ namespace DORLADOR.Fi.BmFile {
         /// <summary>创建默认的属性值</summary>
         [DebuggerStepThrough]
         protected virtual DORLADOR.Fi.BmB.Base.DocEditGrid DefaultBmBBase() {
-            DORLADOR.Fi.BmB.Base.DocEditGrid value = new DORLADOR.Fi.BmB.Base.DocEditGrid();
-            return value;
+            return new DORLADOR.Fi.BmB.Base.DocEditGrid();
         }
         [Browsable(false)]
         public bool HasBmBBaseButton {
@@ -336,8 +333,7 @@ namespace DORLADOR.Fi.BmFile {
         /// <summary>创建默认的属性值</summary>
         [DebuggerStepThrough]
         protected virtual CN.Common.FormButton DefaultBmBBaseButton() {
-            CN.Common.FormButton value = new CN.Common.FormButton();
-            return value;
+            return new CN.Common.FormButton();
         }
         [Browsable(false)]
         public bool HasDorviMexBase {
@@ -377,8 +373,7 @@ namespace DORLADOR.Fi.BmFile {
         /// <summary>创建默认的属性值</summary>
         [DebuggerStepThrough]
         protected virtual DORLADOR.Fi.DorviMex.Base.DocEditGrid DefaultDorviMexBase() {
-            DORLADOR.Fi.DorviMex.Base.DocEditGrid value = new DORLADOR.Fi.DorviMex.Base.DocEditGrid();
-            return value;
+            return new DORLADOR.Fi.DorviMex.Base.DocEditGrid();
         }
         [Browsable(false)]
         public bool HasDorviMexBaseButton {
@@ -425,8 +420,7 @@ namespace DORLADOR.Fi.BmFile {
         /// <summary>创建默认的属性值</summary>
         [DebuggerStepThrough]
         protected virtual CN.Common.FormButton DefaultDorviMexBaseButton() {
-            CN.Common.FormButton value = new CN.Common.FormButton();
-            return value;
+            return new CN.Common.FormButton();
         }
         [Browsable(false)]
         public bool HasBmDBase {
@@ -464,8 +458,7 @@ namespace DORLADOR.Fi.BmFile {
         /// <summary>创建默认的属性值</summary>
         [DebuggerStepThrough]
         protected virtual DORLADOR.Fi.BmD.Base.DocEditGrid DefaultBmDBase() {
-            DORLADOR.Fi.BmD.Base.DocEditGrid value = new DORLADOR.Fi.BmD.Base.DocEditGrid();
-            return value;
+            return new DORLADOR.Fi.BmD.Base.DocEditGrid();
         }
         [Browsable(false)]
         public bool HasBmDBaseButton {
@@ -510,8 +503,7 @@ namespace DORLADOR.Fi.BmFile {
         /// <summary>创建默认的属性值</summary>
         [DebuggerStepThrough]
         protected virtual CN.Common.FormButton DefaultBmDBaseButton() {
-            CN.Common.FormButton value = new CN.Common.FormButton();
-            return value;
+            return new CN.Common.FormButton();
         }
         [Browsable(false)]
         public bool HasTelleZoBase {
@@ -549,8 +541,7 @@ namespace DORLADOR.Fi.BmFile {
         /// <summary>创建默认的属性值</summary>
         [DebuggerStepThrough]
         protected virtual DORLADOR.Fi.TelleZo.Base.DocEditGrid DefaultTelleZoBase() {
-            DORLADOR.Fi.TelleZo.Base.DocEditGrid value = new DORLADOR.Fi.TelleZo.Base.DocEditGrid();
-            return value;
+            return new DORLADOR.Fi.TelleZo.Base.DocEditGrid();
         }
         [Browsable(false)]
         public bool HasTelleZoBaseButton {
@@ -595,8 +586,7 @@ namespace DORLADOR.Fi.BmFile {
         /// <summary>创建默认的属性值</summary>
         [DebuggerStepThrough]
         protected virtual CN.Common.FormButton DefaultTelleZoBaseButton() {
-            CN.Common.FormButton value = new CN.Common.FormButton();
-            return value;
+            return new CN.Common.FormButton();
         }
         [Browsable(false)]
         public bool HasAlneVexBase {
@@ -634,8 +624,7 @@ namespace DORLADOR.Fi.BmFile {
         /// <summary>创建默认的属性值</summary>
         [DebuggerStepThrough]
         protected virtual DORLADOR.Fi.AlneVex.Base.DocEditGrid DefaultAlneVexBase() {
-            DORLADOR.Fi.AlneVex.Base.DocEditGrid value = new DORLADOR.Fi.AlneVex.Base.DocEditGrid();
-            return value;
+            return new DORLADOR.Fi.AlneVex.Base.DocEditGrid();
         }
         [Browsable(false)]
         public bool HasAlneVexBaseButton {
@@ -680,8 +669,7 @@ namespace DORLADOR.Fi.BmFile {
         /// <summary>创建默认的属性值</summary>
         [DebuggerStepThrough]
         protected virtual CN.Common.FormButton DefaultAlneVexBaseButton() {
-            CN.Common.FormButton value = new CN.Common.FormButton();
-            return value;
+            return new CN.Common.FormButton();
         }
         [Browsable(false)]
         public bool HasBmGBase {
@@ -719,8 +707,7 @@ namespace DORLADOR.Fi.BmFile {
         /// <summary>创建默认的属性值</summary>
         [DebuggerStepThrough]
         protected virtual DORLADOR.Fi.BmG.Base.DocEditGrid DefaultBmGBase() {
-            DORLADOR.Fi.BmG.Base.DocEditGrid value = new DORLADOR.Fi.BmG.Base.DocEditGrid();
-            return value;
+            return new DORLADOR.Fi.BmG.Base.DocEditGrid();
         }
         [Browsable(false)]
         public bool HasBmGBaseButton {

@@ -100,9 +100,7 @@ namespace DORLADOR.Fi.BmFile
 
 		protected virtual AyToolStripMenuItem DefaultMenuStrip_Tool_Print_ReporterT_ReporterT1()
 		{
-	    var comp = new AyToolStripMenuItem() ;
-
-	    return comp;
+	    return new AyToolStripMenuItem();
 
 		}
 
@@ -245,9 +243,7 @@ namespace DORLADOR.Fi.BmFile
 
 		protected virtual AyToolStripMenuItem DefaultMenuStrip_Tool_Print_ReporterT_ReporterT2()
 		{
-	    var comp = new AyToolStripMenuItem() ;
-
-	    return comp;
+	    return new AyToolStripMenuItem();
 
 		}
 
@@ -370,9 +366,7 @@ namespace DORLADOR.Fi.BmFile
 
 		protected virtual AyToolStripMenuItem DefaultMenuStrip_Tool_Print_ReporterT_ReporterT3()
 		{
-	    var comp = new AyToolStripMenuItem() ;
-
-	    return comp;
+	    return new AyToolStripMenuItem();
 
 		}
 

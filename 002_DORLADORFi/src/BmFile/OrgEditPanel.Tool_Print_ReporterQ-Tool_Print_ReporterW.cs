@@ -85,8 +85,7 @@ namespace DORLADOR.Fi.BmFile
 		/// </summary>
 		protected virtual AyToolStripMenuItem DefaultMenuStrip_Tool_Print_ReporterR()
 		{
-			AyToolStripMenuItem menu=new AyToolStripMenuItem();
-			return menu;
+			return new AyToolStripMenuItem();
 		}
 
 		/// <summary>
@@ -220,8 +219,7 @@ namespace DORLADOR.Fi.BmFile
 
 		protected virtual AyToolStripMenuItem DefaultMenuStrip_Tool_Print_ReporterS()
 		{
-			AyToolStripMenuItem menu=new AyToolStripMenuItem();
-			return menu;
+			return new AyToolStripMenuItem();
 		}
 
 		public bool HasMenuStrip_Tool_Print_ReporterS
@@ -334,8 +332,7 @@ namespace DORLADOR.Fi.BmFile
 
 		protected virtual AyToolStripSplitButton DefaultMenuStrip_Tool_Print_ReporterT()
 		{
-			AyToolStripSplitButton menu=new AyToolStripSplitButton();
-			return menu;
+			return new AyToolStripSplitButton();
 		}
 
 		public bool HasMenuStrip_Tool_Print_ReporterT
@@ -391,8 +388,7 @@ namespace DORLADOR.Fi.BmFile
 
 		protected virtual AyToolStripMenuItem DefaultMenuStrip_Tool_Print_ReporterU()
 		{
-			AyToolStripMenuItem menu=new AyToolStripMenuItem();
-			return menu;
+			return new AyToolStripMenuItem();
 		}
 
 		public bool HasMenuStrip_Tool_Print_ReporterU
@@ -500,8 +496,7 @@ namespace DORLADOR.Fi.BmFile
 
 		protected virtual AyToolStripMenuItem DefaultMenuStrip_Tool_Print_ReporterV()
 		{
-			AyToolStripMenuItem menu=new AyToolStripMenuItem();
-			return menu;
+			return new AyToolStripMenuItem();
 		}
 
 		public bool HasMenuStrip_Tool_Print_ReporterV
@@ -609,8 +604,7 @@ namespace DORLADOR.Fi.BmFile
 
 		protected virtual AyToolStripMenuItem DefaultMenuStrip_Tool_Print_ReporterW()
 		{
-			AyToolStripMenuItem menu=new AyToolStripMenuItem();
-			return menu;
+			return new AyToolStripMenuItem();
 		}
 
 		public bool HasMenuStrip_Tool_Print_ReporterW

@@ -824,8 +824,7 @@ namespace DORLADOR.Fi.BmFile
 
         protected virtual AyToolStripMenuItem DefaultMenuStrip_Tool_ImpExcel()
         {
-            AyToolStripMenuItem R = new AyToolStripMenuItem();
-            return R;
+            return new AyToolStripMenuItem();
         }
         /// <summary>
         /// Setting true builds a fresh item from the Default method; setting false assigns null,
@@ -933,8 +932,7 @@ namespace DORLADOR.Fi.BmFile
 
         protected virtual AyToolStripMenuItem DefaultMenuStrip_Tool_AddStand()
         {
-            AyToolStripMenuItem R = new AyToolStripMenuItem();
-            return R;
+            return new AyToolStripMenuItem();
         }
         public bool HasMenuStrip_Tool_AddStand
         {
@@ -1050,8 +1048,7 @@ namespace DORLADOR.Fi.BmFile
 
         protected virtual AyToolStripMenuItem DefaultMenuStrip_Tool_ExpoetAllReport()
         {
-            AyToolStripMenuItem R = new AyToolStripMenuItem();
-            return R;
+            return new AyToolStripMenuItem();
         }
         public bool HasMenuStrip_Tool_ExpoetAllReport
         {

@@ -541,8 +541,7 @@ namespace DORLADOR.Fi.BmFile
         /// </summary>
         protected virtual AyToolStripSplitButton DefaultMenuStrip_Tool_Print_ReporterH()
         {
-            AyToolStripSplitButton button = new AyToolStripSplitButton();
-            return button;
+            return new AyToolStripSplitButton();
         }
 
         /// <summary>
@@ -601,8 +600,7 @@ namespace DORLADOR.Fi.BmFile
         #region MenuStrip_Tool_Print_ReporterI
         protected virtual AyToolStripSplitButton DefaultMenuStrip_Tool_Print_ReporterI()
         {
-            AyToolStripSplitButton button = new AyToolStripSplitButton();
-            return button;
+            return new AyToolStripSplitButton();
         }
 
         /// <summary>

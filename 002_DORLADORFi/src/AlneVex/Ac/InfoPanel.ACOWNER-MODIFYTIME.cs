@@ -64,8 +64,7 @@ namespace DORLADOR.Fi.AlneVex.Ac
         /// </summary>
         protected virtual AyLabel DefaultACOWNER_label()
         {
-            AyLabel res = new AyLabel();
-            return res;
+            return new AyLabel();
         }
         /// <summary>
         /// 是否使用 有关方
@@ -139,8 +138,7 @@ namespace DORLADOR.Fi.AlneVex.Ac
         /// </summary>
         protected virtual AyMulTextBox DefaultACOWNER()
         {
-            AyMulTextBox res = new AyMulTextBox();
-            return res;
+            return new AyMulTextBox();
         }
         public bool HasACOWNER
         {
@@ -202,8 +200,7 @@ namespace DORLADOR.Fi.AlneVex.Ac
         /// </summary>
         protected virtual PanelViewItem DefaultOWNERUUID_item()
         {
-            PanelViewItem res = new PanelViewItem();
-            return res;
+            return new PanelViewItem();
         }
         public bool HasOWNERUUID_item
         {
@@ -262,8 +259,7 @@ namespace DORLADOR.Fi.AlneVex.Ac
         }
         protected virtual AyLabel DefaultOWNERUUID_label()
         {
-            AyLabel res = new AyLabel();
-            return res;
+            return new AyLabel();
         }
         /// <summary>
         /// 是否使用 标识码
@@ -326,8 +322,7 @@ namespace DORLADOR.Fi.AlneVex.Ac
         /// </summary>
         protected virtual AySelectTextBox DefaultOWNERUUID()
         {
-            AySelectTextBox res = new AySelectTextBox();
-            return res;
+            return new AySelectTextBox();
         }
         /// <summary>
         /// 是否使用 标识码
@@ -389,8 +384,7 @@ namespace DORLADOR.Fi.AlneVex.Ac
         }
         protected virtual PanelViewItem DefaultOWNERTITLE_item()
         {
-            PanelViewItem res = new PanelViewItem();
-            return res;
+            return new PanelViewItem();
         }
         public bool HasOWNERTITLE_item
         {
@@ -448,8 +442,7 @@ namespace DORLADOR.Fi.AlneVex.Ac
         }
         protected virtual AyLabel DefaultOWNERTITLE_label()
         {
-            AyLabel res = new AyLabel();
-            return res;
+            return new AyLabel();
         }
         public bool HasOWNERTITLE_label
         {
@@ -506,8 +499,7 @@ namespace DORLADOR.Fi.AlneVex.Ac
         /// </summary>
         protected virtual AySelectTextBox DefaultOWNERTITLE()
         {
-            AySelectTextBox res = new AySelectTextBox();
-            return res;
+            return new AySelectTextBox();
         }
         public bool HasOWNERTITLE
         {
@@ -563,8 +555,7 @@ namespace DORLADOR.Fi.AlneVex.Ac
         }
         protected virtual PanelViewItem DefaultOWNERTIME_item()
         {
-            PanelViewItem res = new PanelViewItem();
-            return res;
+            return new PanelViewItem();
         }
         public bool HasOWNERTIME_item
         {
@@ -617,8 +608,7 @@ namespace DORLADOR.Fi.AlneVex.Ac
         }
         protected virtual AyLabel DefaultOWNERTIME_label()
         {
-            AyLabel res = new AyLabel();
-            return res;
+            return new AyLabel();
         }
         public bool HasOWNERTIME_label
         {
@@ -675,8 +665,7 @@ namespace DORLADOR.Fi.AlneVex.Ac
         /// </summary>
         protected virtual DateTimeBox DefaultOWNERTIME()
         {
-            DateTimeBox res = new DateTimeBox();
-            return res;
+            return new DateTimeBox();
         }
         public bool HasOWNERTIME
         {
@@ -734,8 +723,7 @@ namespace DORLADOR.Fi.AlneVex.Ac
         }
         protected virtual PanelViewItem DefaultMODIFYUUID_item()
         {
-            PanelViewItem res = new PanelViewItem();
-            return res;
+            return new PanelViewItem();
         }
         public bool HasMODIFYUUID_item
         {
@@ -792,8 +780,7 @@ namespace DORLADOR.Fi.AlneVex.Ac
         }
         protected virtual AyLabel DefaultMODIFYUUID_label()
         {
-            AyLabel res = new AyLabel();
-            return res;
+            return new AyLabel();
         }
         /// <summary>
         /// 是否使用 标识码
@@ -852,8 +839,7 @@ namespace DORLADOR.Fi.AlneVex.Ac
         }
         protected virtual AySelectTextBox DefaultMODIFYUUID()
         {
-            AySelectTextBox res = new AySelectTextBox();
-            return res;
+            return new AySelectTextBox();
         }
         /// <summary>
         /// 是否使用 标识码
@@ -912,8 +898,7 @@ namespace DORLADOR.Fi.AlneVex.Ac
         }
         protected virtual PanelViewItem DefaultMODIFYTITLE_item()
         {
-            PanelViewItem res = new PanelViewItem();
-            return res;
+            return new PanelViewItem();
         }
         public bool HasMODIFYTITLE_item
         {
@@ -969,8 +954,7 @@ namespace DORLADOR.Fi.AlneVex.Ac
         }
         protected virtual AyLabel DefaultMODIFYTITLE_label()
         {
-            AyLabel res = new AyLabel();
-            return res;
+            return new AyLabel();
         }
         public bool HasMODIFYTITLE_label
         {
@@ -1023,8 +1007,7 @@ namespace DORLADOR.Fi.AlneVex.Ac
         }
         protected virtual AySelectTextBox DefaultMODIFYTITLE()
         {
-            AySelectTextBox res = new AySelectTextBox();
-            return res;
+            return new AySelectTextBox();
         }
         public bool HasMODIFYTITLE
         {
@@ -1080,8 +1063,7 @@ namespace DORLADOR.Fi.AlneVex.Ac
         }
         protected virtual PanelViewItem DefaultMODIFYTIME_item()
         {
-            PanelViewItem res = new PanelViewItem();
-            return res;
+            return new PanelViewItem();
         }
         public bool HasMODIFYTIME_item
         {
@@ -1137,8 +1119,7 @@ namespace DORLADOR.Fi.AlneVex.Ac
         }
         protected virtual AyLabel DefaultMODIFYTIME_label()
         {
-            AyLabel res = new AyLabel();
-            return res;
+            return new AyLabel();
         }
         public bool HasMODIFYTIME_label
         {
@@ -1195,8 +1176,7 @@ namespace DORLADOR.Fi.AlneVex.Ac
         /// </summary>
         protected virtual DateTimeBox DefaultMODIFYTIME()
         {
-            DateTimeBox res = new DateTimeBox();
-            return res;
+            return new DateTimeBox();
         }
         public bool HasMODIFYTIME
         {

@@ -167,8 +167,7 @@ namespace DORLADOR.Fi.BmA.Ac
     {
       // Overridable factory. A subclass may return a pre-configured item, and the change handler
       // skips Init when IsInited is already true.
-      PanelViewItem ret = new PanelViewItem();
-      return ret;
+      return new PanelViewItem();
     }
 
     #endregion DIR_item
@@ -242,8 +241,7 @@ namespace DORLADOR.Fi.BmA.Ac
     /// </summary>
     protected virtual AyLabel DefaultDIR_label()
     {
-      AyLabel ret = new AyLabel();
-      return ret;
+      return new AyLabel();
     }
 
     #endregion DIR_label
@@ -322,8 +320,7 @@ namespace DORLADOR.Fi.BmA.Ac
     {
       // Overridable factory. An already-initialised instance returned here is not initialised a
       // second time.
-      AyMulTextBox ret = new AyMulTextBox();
-      return ret;
+      return new AyMulTextBox();
     }
 
     #endregion DIR
@@ -399,8 +396,7 @@ namespace DORLADOR.Fi.BmA.Ac
     /// </summary>
     protected virtual PanelViewItem DefaultPATH_item()
     {
-      PanelViewItem ret = new PanelViewItem();
-      return ret;
+      return new PanelViewItem();
     }
 
     #endregion PATH_item
@@ -475,8 +471,7 @@ namespace DORLADOR.Fi.BmA.Ac
     /// </summary>
     protected virtual AyLabel DefaultPATH_label()
     {
-      AyLabel ret = new AyLabel();
-      return ret;
+      return new AyLabel();
     }
 
     #endregion PATH_label
@@ -551,8 +546,7 @@ namespace DORLADOR.Fi.BmA.Ac
     /// </summary>
     protected virtual AyMulTextBox DefaultPATH()
     {
-      AyMulTextBox ret = new AyMulTextBox();
-      return ret;
+      return new AyMulTextBox();
     }
 
     #endregion PATH
@@ -625,8 +619,7 @@ namespace DORLADOR.Fi.BmA.Ac
     /// </summary>
     protected virtual PanelViewItem DefaultSN_item()
     {
-      PanelViewItem ret = new PanelViewItem();
-      return ret;
+      return new PanelViewItem();
     }
 
     #endregion SN_item
@@ -699,8 +692,7 @@ namespace DORLADOR.Fi.BmA.Ac
     /// </summary>
     protected virtual AyLabel DefaultSN_label()
     {
-      AyLabel ret = new AyLabel();
-      return ret;
+      return new AyLabel();
     }
 
     #endregion SN_label
@@ -774,8 +766,7 @@ namespace DORLADOR.Fi.BmA.Ac
     /// </summary>
     protected virtual AySelectTextBox DefaultSN()
     {
-      AySelectTextBox ret = new AySelectTextBox();
-      return ret;
+      return new AySelectTextBox();
     }
 
     #endregion SN
@@ -848,8 +839,7 @@ namespace DORLADOR.Fi.BmA.Ac
     /// </summary>
     protected virtual PanelViewItem DefaultSTA_item()
     {
-      PanelViewItem ret = new PanelViewItem();
-      return ret;
+      return new PanelViewItem();
     }
 
     #endregion STA_item
@@ -922,8 +912,7 @@ namespace DORLADOR.Fi.BmA.Ac
     /// </summary>
     protected virtual AyLabel DefaultSTA_label()
     {
-      AyLabel ret = new AyLabel();
-      return ret;
+      return new AyLabel();
     }
 
     #endregion STA_label
@@ -997,8 +986,7 @@ namespace DORLADOR.Fi.BmA.Ac
     /// </summary>
     protected virtual AySelectTextBox DefaultSTA()
     {
-      AySelectTextBox ret = new AySelectTextBox();
-      return ret;
+      return new AySelectTextBox();
     }
 
     #endregion STA
@@ -1071,8 +1059,7 @@ namespace DORLADOR.Fi.BmA.Ac
     /// </summary>
     protected virtual PanelViewItem DefaultPERIODUUID_item()
     {
-      PanelViewItem ret = new PanelViewItem();
-      return ret;
+      return new PanelViewItem();
     }
 
     #endregion PERIODUUID_item
@@ -1145,8 +1132,7 @@ namespace DORLADOR.Fi.BmA.Ac
     /// </summary>
     protected virtual AyLabel DefaultPERIODUUID_label()
     {
-      AyLabel ret = new AyLabel();
-      return ret;
+      return new AyLabel();
     }
 
     #endregion PERIODUUID_label
@@ -1220,8 +1206,7 @@ namespace DORLADOR.Fi.BmA.Ac
     /// </summary>
     protected virtual AySelectTextBox DefaultPERIODUUID()
     {
-      AySelectTextBox ret = new AySelectTextBox();
-      return ret;
+      return new AySelectTextBox();
     }
 
     #endregion PERIODUUID
@@ -1294,8 +1279,7 @@ namespace DORLADOR.Fi.BmA.Ac
     /// </summary>
     protected virtual PanelViewItem DefaultPOSITIONUUID_item()
     {
-      PanelViewItem ret = new PanelViewItem();
-      return ret;
+      return new PanelViewItem();
     }
 
     #endregion POSITIONUUID_item
@@ -1368,8 +1352,7 @@ namespace DORLADOR.Fi.BmA.Ac
     /// </summary>
     protected virtual AyLabel DefaultPOSITIONUUID_label()
     {
-      AyLabel ret = new AyLabel();
-      return ret;
+      return new AyLabel();
     }
 
     #endregion POSITIONUUID_label
@@ -1444,8 +1427,7 @@ namespace DORLADOR.Fi.BmA.Ac
     /// </summary>
     protected virtual AySelectTextBox DefaultPOSITIONUUID()
     {
-      AySelectTextBox ret = new AySelectTextBox();
-      return ret;
+      return new AySelectTextBox();
     }
 
     #endregion POSITIONUUID
@@ -1518,8 +1500,7 @@ namespace DORLADOR.Fi.BmA.Ac
     /// </summary>
     protected virtual PanelViewItem DefaultHOST_item()
     {
-      PanelViewItem ret = new PanelViewItem();
-      return ret;
+      return new PanelViewItem();
     }
 
     #endregion HOST_item
@@ -1592,8 +1573,7 @@ namespace DORLADOR.Fi.BmA.Ac
     /// </summary>
     protected virtual AyLabel DefaultHOST_label()
     {
-      AyLabel ret = new AyLabel();
-      return ret;
+      return new AyLabel();
     }
 
     #endregion HOST_label
@@ -1667,8 +1647,7 @@ namespace DORLADOR.Fi.BmA.Ac
     /// </summary>
     protected virtual AySelectTextBox DefaultHOST()
     {
-      AySelectTextBox ret = new AySelectTextBox();
-      return ret;
+      return new AySelectTextBox();
     }
 
     #endregion HOST
@@ -1721,8 +1700,7 @@ namespace DORLADOR.Fi.BmA.Ac
     protected virtual PanelViewItem DefaultLINKER_item()
     {
       // Overridable factory used when HasLINKER_item is set to true.
-      PanelViewItem ret = new PanelViewItem();
-      return ret;
+      return new PanelViewItem();
     }
 
     #endregion LINKER_item

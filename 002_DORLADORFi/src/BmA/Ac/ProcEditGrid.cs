@@ -40,9 +40,7 @@ namespace DORLADOR.Fi.BmA.Ac {
         /// an uninitialised column, which OnCDIRChanged initialises and adds.
         /// </summary>
         protected virtual AyDataGridViewTextBoxColumn DefaultCDIR() {
-            AyDataGridViewTextBoxColumn temp = new AyDataGridViewTextBoxColumn();
-
-            return temp;
+            return new AyDataGridViewTextBoxColumn();
         }
         public bool HasCDIR {
             get { return _CDIR != null; }
@@ -101,9 +99,7 @@ namespace DORLADOR.Fi.BmA.Ac {
 
         private CN.Common.AyDataGridViewTextBoxColumn _TITLE;
         protected virtual AyDataGridViewTextBoxColumn DefaultTITLE() {
-            AyDataGridViewTextBoxColumn temp = new AyDataGridViewTextBoxColumn();
-
-            return temp;
+            return new AyDataGridViewTextBoxColumn();
         }
         public bool HasTITLE {
             get { return _TITLE != null; }
@@ -143,9 +139,7 @@ namespace DORLADOR.Fi.BmA.Ac {
 
         private CN.Common.AyDataGridViewTextBoxColumn _READABLE;
         protected virtual AyDataGridViewTextBoxColumn DefaultREADABLE() {
-            AyDataGridViewTextBoxColumn temp = new AyDataGridViewTextBoxColumn();
-
-            return temp;
+            return new AyDataGridViewTextBoxColumn();
         }
         public bool HasREADABLE {
             get { return _READABLE != null; }
@@ -185,9 +179,7 @@ namespace DORLADOR.Fi.BmA.Ac {
 
         private CN.Common.AyDataGridViewTextBoxColumn _WRITEABLE;
         protected virtual AyDataGridViewTextBoxColumn DefaultWRITEABLE() {
-            AyDataGridViewTextBoxColumn temp = new AyDataGridViewTextBoxColumn();
-
-            return temp;
+            return new AyDataGridViewTextBoxColumn();
         }
         public bool HasWRITEABLE {
             get { return _WRITEABLE != null; }
@@ -227,9 +219,7 @@ namespace DORLADOR.Fi.BmA.Ac {
 
         private CN.Common.AyDataGridViewTextBoxColumn _HOSTVER;
         protected virtual AyDataGridViewTextBoxColumn DefaultHOSTVER() {
-            AyDataGridViewTextBoxColumn temp = new AyDataGridViewTextBoxColumn();
-
-            return temp;
+            return new AyDataGridViewTextBoxColumn();
         }
         public bool HasHOSTVER {
             get { return _HOSTVER != null; }
@@ -273,9 +263,7 @@ namespace DORLADOR.Fi.BmA.Ac {
 
         private CN.Common.AyDataGridViewTextBoxColumn _HOSTTITLE;
         protected virtual AyDataGridViewTextBoxColumn DefaultHOSTTITLE() {
-            AyDataGridViewTextBoxColumn temp = new AyDataGridViewTextBoxColumn();
-
-            return temp;
+            return new AyDataGridViewTextBoxColumn();
         }
         public bool HasHOSTTITLE {
             get { return _HOSTTITLE != null; }
@@ -315,9 +303,7 @@ namespace DORLADOR.Fi.BmA.Ac {
 
         private CN.Common.AyDataGridViewTextBoxColumn _MESSAGE;
         protected virtual AyDataGridViewTextBoxColumn DefaultMESSAGE() {
-            AyDataGridViewTextBoxColumn temp = new AyDataGridViewTextBoxColumn();
-
-            return temp;
+            return new AyDataGridViewTextBoxColumn();
         }
         public bool HasMESSAGE {
             get { return _MESSAGE != null; }
@@ -357,9 +343,7 @@ namespace DORLADOR.Fi.BmA.Ac {
 
         private CN.Common.AyDataGridViewTextBoxColumn _SCRIPT;
         protected virtual AyDataGridViewTextBoxColumn DefaultSCRIPT() {
-            AyDataGridViewTextBoxColumn temp = new AyDataGridViewTextBoxColumn();
-
-            return temp;
+            return new AyDataGridViewTextBoxColumn();
         }
         public bool HasSCRIPT {
             get { return _SCRIPT != null; }

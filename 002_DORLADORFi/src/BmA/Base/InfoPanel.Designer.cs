@@ -40,8 +40,7 @@ namespace DORLADOR.Fi.BmA.Base
     #region ACOWNER_label
     protected virtual AyLabel DefaultACOWNER_label()
     {
-      AyLabel defaultValue = new AyLabel();
-      return defaultValue;
+      return new AyLabel();
     }
 
     public bool HasACOWNER_label
@@ -85,8 +84,7 @@ namespace DORLADOR.Fi.BmA.Base
     #region ACOWNER
     protected virtual AyMulTextBox DefaultACOWNER()
     {
-      AyMulTextBox defaultValue = new AyMulTextBox();
-      return defaultValue;
+      return new AyMulTextBox();
     }
 
     public bool HasACOWNER
@@ -130,8 +128,7 @@ namespace DORLADOR.Fi.BmA.Base
     #region OWNERUUID_item
     protected virtual PanelViewItem DefaultOWNERUUID_item()
     {
-      PanelViewItem defaultValue = new PanelViewItem();
-      return defaultValue;
+      return new PanelViewItem();
     }
 
     public bool HasOWNERUUID_item
@@ -175,8 +172,7 @@ namespace DORLADOR.Fi.BmA.Base
     #region OWNERUUID_label
     protected virtual AyLabel DefaultOWNERUUID_label()
     {
-      AyLabel defaultValue = new AyLabel();
-      return defaultValue;
+      return new AyLabel();
     }
 
     public bool HasOWNERUUID_label
@@ -220,8 +216,7 @@ namespace DORLADOR.Fi.BmA.Base
     #region OWNERUUID
     protected virtual AySelectTextBox DefaultOWNERUUID()
     {
-      AySelectTextBox defaultValue = new AySelectTextBox();
-      return defaultValue;
+      return new AySelectTextBox();
     }
 
     public bool HasOWNERUUID
@@ -265,8 +260,7 @@ namespace DORLADOR.Fi.BmA.Base
     #region OWNERTITLE_item
     protected virtual PanelViewItem DefaultOWNERTITLE_item()
     {
-      PanelViewItem defaultValue = new PanelViewItem();
-      return defaultValue;
+      return new PanelViewItem();
     }
 
     public bool HasOWNERTITLE_item
@@ -310,8 +304,7 @@ namespace DORLADOR.Fi.BmA.Base
     #region OWNERTITLE_label
     protected virtual AyLabel DefaultOWNERTITLE_label()
     {
-      AyLabel defaultValue = new AyLabel();
-      return defaultValue;
+      return new AyLabel();
     }
 
     public bool HasOWNERTITLE_label
@@ -355,8 +348,7 @@ namespace DORLADOR.Fi.BmA.Base
     #region OWNERTITLE
     protected virtual AySelectTextBox DefaultOWNERTITLE()
     {
-      AySelectTextBox defaultValue = new AySelectTextBox();
-      return defaultValue;
+      return new AySelectTextBox();
     }
 
     public bool HasOWNERTITLE
@@ -400,8 +392,7 @@ namespace DORLADOR.Fi.BmA.Base
     #region OWNERTIME_item
     protected virtual PanelViewItem DefaultOWNERTIME_item()
     {
-      PanelViewItem defaultValue = new PanelViewItem();
-      return defaultValue;
+      return new PanelViewItem();
     }
 
     public bool HasOWNERTIME_item
@@ -445,8 +436,7 @@ namespace DORLADOR.Fi.BmA.Base
     #region OWNERTIME_label
     protected virtual AyLabel DefaultOWNERTIME_label()
     {
-      AyLabel defaultValue = new AyLabel();
-      return defaultValue;
+      return new AyLabel();
     }
 
     public bool HasOWNERTIME_label
@@ -490,8 +480,7 @@ namespace DORLADOR.Fi.BmA.Base
     #region OWNERTIME
     protected virtual DateTimeBox DefaultOWNERTIME()
     {
-      DateTimeBox defaultValue = new DateTimeBox();
-      return defaultValue;
+      return new DateTimeBox();
     }
 
     public bool HasOWNERTIME
@@ -535,8 +524,7 @@ namespace DORLADOR.Fi.BmA.Base
     #region MODIFYUUID_item
     protected virtual PanelViewItem DefaultMODIFYUUID_item()
     {
-      PanelViewItem defaultValue = new PanelViewItem();
-      return defaultValue;
+      return new PanelViewItem();
     }
 
     public bool HasMODIFYUUID_item
@@ -580,8 +568,7 @@ namespace DORLADOR.Fi.BmA.Base
     #region MODIFYUUID_label
     protected virtual AyLabel DefaultMODIFYUUID_label()
     {
-      AyLabel defaultValue = new AyLabel();
-      return defaultValue;
+      return new AyLabel();
     }
 
     public bool HasMODIFYUUID_label
@@ -625,8 +612,7 @@ namespace DORLADOR.Fi.BmA.Base
     #region MODIFYUUID
     protected virtual AySelectTextBox DefaultMODIFYUUID()
     {
-      AySelectTextBox defaultValue = new AySelectTextBox();
-      return defaultValue;
+      return new AySelectTextBox();
     }
 
     public bool HasMODIFYUUID
@@ -670,8 +656,7 @@ namespace DORLADOR.Fi.BmA.Base
     #region MODIFYTITLE_item
     protected virtual PanelViewItem DefaultMODIFYTITLE_item()
     {
-      PanelViewItem defaultValue = new PanelViewItem();
-      return defaultValue;
+      return new PanelViewItem();
     }
 
     public bool HasMODIFYTITLE_item
@@ -715,8 +700,7 @@ namespace DORLADOR.Fi.BmA.Base
     #region MODIFYTITLE_label
     protected virtual AyLabel DefaultMODIFYTITLE_label()
     {
-      AyLabel defaultValue = new AyLabel();
-      return defaultValue;
+      return new AyLabel();
     }
 
     public bool HasMODIFYTITLE_label
@@ -760,8 +744,7 @@ namespace DORLADOR.Fi.BmA.Base
     #region MODIFYTITLE
     protected virtual AySelectTextBox DefaultMODIFYTITLE()
     {
-      AySelectTextBox defaultValue = new AySelectTextBox();
-      return defaultValue;
+      return new AySelectTextBox();
     }
 
     public bool HasMODIFYTITLE
@@ -805,8 +788,7 @@ namespace DORLADOR.Fi.BmA.Base
     #region MODIFYTIME_item
     protected virtual PanelViewItem DefaultMODIFYTIME_item()
     {
-      PanelViewItem defaultValue = new PanelViewItem();
-      return defaultValue;
+      return new PanelViewItem();
     }
 
     public bool HasMODIFYTIME_item
@@ -850,8 +832,7 @@ namespace DORLADOR.Fi.BmA.Base
     #region MODIFYTIME_label
     protected virtual AyLabel DefaultMODIFYTIME_label()
     {
-      AyLabel defaultValue = new AyLabel();
-      return defaultValue;
+      return new AyLabel();
     }
 
     public bool HasMODIFYTIME_label
@@ -895,8 +876,7 @@ namespace DORLADOR.Fi.BmA.Base
     #region MODIFYTIME
     protected virtual DateTimeBox DefaultMODIFYTIME()
     {
-      DateTimeBox defaultValue = new DateTimeBox();
-      return defaultValue;
+      return new DateTimeBox();
     }
 
     public bool HasMODIFYTIME

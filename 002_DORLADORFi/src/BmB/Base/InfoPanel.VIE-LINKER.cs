@@ -103,9 +103,7 @@ namespace DORLADOR.Fi.BmB.Base
         /// </summary>
         protected virtual CN.Common.PanelViewItem DefaultDIR_item()
         {
-            var r = new CN.Common.PanelViewItem();
-
-            return r;
+            return new CN.Common.PanelViewItem();
         }
 
         /// <summary>
@@ -191,9 +189,7 @@ namespace DORLADOR.Fi.BmB.Base
         /// </summary>
         protected virtual CN.Common.AyLabel DefaultDIR_label()
         {
-            var r = new CN.Common.AyLabel();
-
-            return r;
+            return new CN.Common.AyLabel();
         }
 
         public bool HasDIR_label
@@ -264,9 +260,7 @@ namespace DORLADOR.Fi.BmB.Base
         /// </summary>
         protected virtual CN.Common.AyMulTextBox DefaultDIR()
         {
-            var r = new CN.Common.AyMulTextBox();
-
-            return r;
+            return new CN.Common.AyMulTextBox();
         }
 
         public bool HasDIR
@@ -336,9 +330,7 @@ namespace DORLADOR.Fi.BmB.Base
         /// </summary>
         protected virtual CN.Common.PanelViewItem DefaultPATH_item()
         {
-            var r = new CN.Common.PanelViewItem();
-
-            return r;
+            return new CN.Common.PanelViewItem();
         }
 
         public bool HasPATH_item
@@ -406,9 +398,7 @@ namespace DORLADOR.Fi.BmB.Base
         /// </summary>
         protected virtual CN.Common.AyLabel DefaultPATH_label()
         {
-            var r = new CN.Common.AyLabel();
-
-            return r;
+            return new CN.Common.AyLabel();
         }
 
         public bool HasPATH_label
@@ -471,9 +461,7 @@ namespace DORLADOR.Fi.BmB.Base
         /// </summary>
         protected virtual CN.Common.AyMulTextBox DefaultPATH()
         {
-            var r = new CN.Common.AyMulTextBox();
-
-            return r;
+            return new CN.Common.AyMulTextBox();
         }
 
         public bool HasPATH
@@ -538,9 +526,7 @@ namespace DORLADOR.Fi.BmB.Base
         /// </summary>
         protected virtual CN.Common.PanelViewItem DefaultSN_item()
         {
-            var r = new CN.Common.PanelViewItem();
-
-            return r;
+            return new CN.Common.PanelViewItem();
         }
 
         public bool HasSN_item
@@ -604,9 +590,7 @@ namespace DORLADOR.Fi.BmB.Base
         /// </summary>
         protected virtual CN.Common.AyLabel DefaultSN_label()
         {
-            var r = new CN.Common.AyLabel();
-
-            return r;
+            return new CN.Common.AyLabel();
         }
 
         public bool HasSN_label
@@ -668,9 +652,7 @@ namespace DORLADOR.Fi.BmB.Base
         /// </summary>
         protected virtual CN.Common.AySelectTextBox DefaultSN()
         {
-            var r = new CN.Common.AySelectTextBox();
-
-            return r;
+            return new CN.Common.AySelectTextBox();
         }
 
         public bool HasSN
@@ -736,9 +718,7 @@ namespace DORLADOR.Fi.BmB.Base
         /// </summary>
         protected virtual CN.Common.PanelViewItem DefaultSTA_item()
         {
-            var r = new CN.Common.PanelViewItem();
-
-            return r;
+            return new CN.Common.PanelViewItem();
         }
 
         public bool HasSTA_item
@@ -801,9 +781,7 @@ namespace DORLADOR.Fi.BmB.Base
         /// </summary>
         protected virtual CN.Common.AyLabel DefaultSTA_label()
         {
-            var r = new CN.Common.AyLabel();
-
-            return r;
+            return new CN.Common.AyLabel();
         }
 
         public bool HasSTA_label
@@ -865,9 +843,7 @@ namespace DORLADOR.Fi.BmB.Base
         /// </summary>
         protected virtual CN.Common.AySelectTextBox DefaultSTA()
         {
-            var r = new CN.Common.AySelectTextBox();
-
-            return r;
+            return new CN.Common.AySelectTextBox();
         }
 
         public bool HasSTA
@@ -930,9 +906,7 @@ namespace DORLADOR.Fi.BmB.Base
         /// </summary>
         protected virtual CN.Common.PanelViewItem DefaultPERIODUUID_item()
         {
-            var r = new CN.Common.PanelViewItem();
-
-            return r;
+            return new CN.Common.PanelViewItem();
         }
 
         public bool HasPERIODUUID_item
@@ -995,9 +969,7 @@ namespace DORLADOR.Fi.BmB.Base
         /// </summary>
         protected virtual CN.Common.AyLabel DefaultPERIODUUID_label()
         {
-            var r = new CN.Common.AyLabel();
-
-            return r;
+            return new CN.Common.AyLabel();
         }
 
         public bool HasPERIODUUID_label
@@ -1059,9 +1031,7 @@ namespace DORLADOR.Fi.BmB.Base
         /// </summary>
         protected virtual CN.Common.AySelectTextBox DefaultPERIODUUID()
         {
-            var r = new CN.Common.AySelectTextBox();
-
-            return r;
+            return new CN.Common.AySelectTextBox();
         }
 
         public bool HasPERIODUUID
@@ -1124,9 +1094,7 @@ namespace DORLADOR.Fi.BmB.Base
         /// </summary>
         protected virtual CN.Common.PanelViewItem DefaultPOSITIONUUID_item()
         {
-            var r = new CN.Common.PanelViewItem();
-
-            return r;
+            return new CN.Common.PanelViewItem();
         }
 
         public bool HasPOSITIONUUID_item
@@ -1189,9 +1157,7 @@ namespace DORLADOR.Fi.BmB.Base
         /// </summary>
         protected virtual CN.Common.AyLabel DefaultPOSITIONUUID_label()
         {
-            var r = new CN.Common.AyLabel();
-
-            return r;
+            return new CN.Common.AyLabel();
         }
 
         public bool HasPOSITIONUUID_label
@@ -1253,9 +1219,7 @@ namespace DORLADOR.Fi.BmB.Base
         /// </summary>
         protected virtual CN.Common.AySelectTextBox DefaultPOSITIONUUID()
         {
-            var r = new CN.Common.AySelectTextBox();
-
-            return r;
+            return new CN.Common.AySelectTextBox();
         }
 
         public bool HasPOSITIONUUID
@@ -1318,9 +1282,7 @@ namespace DORLADOR.Fi.BmB.Base
         /// </summary>
         protected virtual CN.Common.PanelViewItem DefaultHOST_item()
         {
-            var r = new CN.Common.PanelViewItem();
-
-            return r;
+            return new CN.Common.PanelViewItem();
         }
 
         public bool HasHOST_item
@@ -1383,9 +1345,7 @@ namespace DORLADOR.Fi.BmB.Base
         /// </summary>
         protected virtual CN.Common.AyLabel DefaultHOST_label()
         {
-            var r = new CN.Common.AyLabel();
-
-            return r;
+            return new CN.Common.AyLabel();
         }
 
         public bool HasHOST_label
@@ -1447,9 +1407,7 @@ namespace DORLADOR.Fi.BmB.Base
         /// </summary>
         protected virtual CN.Common.AySelectTextBox DefaultHOST()
         {
-            var r = new CN.Common.AySelectTextBox();
-
-            return r;
+            return new CN.Common.AySelectTextBox();
         }
 
         public bool HasHOST
@@ -1512,9 +1470,7 @@ namespace DORLADOR.Fi.BmB.Base
         /// </summary>
         protected virtual CN.Common.PanelViewItem DefaultLINKER_item()
         {
-            var r = new CN.Common.PanelViewItem();
-
-            return r;
+            return new CN.Common.PanelViewItem();
         }
 
         public bool HasLINKER_item

@@ -42,8 +42,7 @@ namespace DORLADOR.Fi.BmD.Ac
         /// </summary>
         protected virtual AyDataGridViewTextBoxColumn DefaultCDIR()
         {
-            var column = new AyDataGridViewTextBoxColumn();
-            return column;
+            return new AyDataGridViewTextBoxColumn();
         }
 
         public bool HasCDIR
@@ -108,8 +107,7 @@ namespace DORLADOR.Fi.BmD.Ac
 
         protected virtual AyDataGridViewTextBoxColumn DefaultTITLE()
         {
-            var column = new AyDataGridViewTextBoxColumn();
-            return column;
+            return new AyDataGridViewTextBoxColumn();
         }
 
         public bool HasTITLE
@@ -159,8 +157,7 @@ namespace DORLADOR.Fi.BmD.Ac
 
         protected virtual AyDataGridViewTextBoxColumn DefaultREADABLE()
         {
-            var column = new AyDataGridViewTextBoxColumn();
-            return column;
+            return new AyDataGridViewTextBoxColumn();
         }
 
         public bool HasREADABLE
@@ -210,8 +207,7 @@ namespace DORLADOR.Fi.BmD.Ac
 
         protected virtual AyDataGridViewTextBoxColumn DefaultWRITEABLE()
         {
-            var column = new AyDataGridViewTextBoxColumn();
-            return column;
+            return new AyDataGridViewTextBoxColumn();
         }
 
         public bool HasWRITEABLE
@@ -261,8 +257,7 @@ namespace DORLADOR.Fi.BmD.Ac
 
         protected virtual AyDataGridViewTextBoxColumn DefaultHOSTVER()
         {
-            var column = new AyDataGridViewTextBoxColumn();
-            return column;
+            return new AyDataGridViewTextBoxColumn();
         }
 
         public bool HasHOSTVER
@@ -312,8 +307,7 @@ namespace DORLADOR.Fi.BmD.Ac
 
         protected virtual AyDataGridViewTextBoxColumn DefaultHOSTTITLE()
         {
-            var column = new AyDataGridViewTextBoxColumn();
-            return column;
+            return new AyDataGridViewTextBoxColumn();
         }
 
         public bool HasHOSTTITLE
@@ -363,8 +357,7 @@ namespace DORLADOR.Fi.BmD.Ac
 
         protected virtual AyDataGridViewTextBoxColumn DefaultMESSAGE()
         {
-            var column = new AyDataGridViewTextBoxColumn();
-            return column;
+            return new AyDataGridViewTextBoxColumn();
         }
 
         public bool HasMESSAGE
@@ -414,8 +407,7 @@ namespace DORLADOR.Fi.BmD.Ac
 
         protected virtual AyDataGridViewTextBoxColumn DefaultSCRIPT()
         {
-            var column = new AyDataGridViewTextBoxColumn();
-            return column;
+            return new AyDataGridViewTextBoxColumn();
         }
 
         public bool HasSCRIPT

@@ -40,9 +40,7 @@ namespace DORLADOR.Fi.BmD.Ac
 
 		protected virtual AyColumnHeader DefaultCDIR()
 		{
-			AyColumnHeader d = new AyColumnHeader();
-
-			return d;
+			return new AyColumnHeader();
 		}
 
 		public bool HasCDIR
@@ -107,9 +105,7 @@ namespace DORLADOR.Fi.BmD.Ac
 
 		protected virtual AyColumnHeader DefaultTITLE()
 		{
-			AyColumnHeader d = new AyColumnHeader();
-
-			return d;
+			return new AyColumnHeader();
 		}
 
 		public bool HasTITLE
@@ -166,9 +162,7 @@ namespace DORLADOR.Fi.BmD.Ac
 
 		protected virtual AyColumnHeader DefaultMESSAGE()
 		{
-			AyColumnHeader d = new AyColumnHeader();
-
-			return d;
+			return new AyColumnHeader();
 		}
 
 		public bool HasMESSAGE

@@ -26,8 +26,7 @@ partial class InfoPanel {
 	/// the label is disposed when it is replaced or cleared.
 	/// </summary>
 	protected virtual AyLabel DefaultLINKER_label() {
-		var r = new AyLabel();
-		return r;
+		return new AyLabel();
 	}
 	public bool HasLINKER_label {
 		get => LINKER_label is not null;
@@ -80,8 +79,7 @@ partial class InfoPanel {
 	/// AySelectTextBox.
 	/// </summary>
 	protected virtual AyMulTextBox DefaultLINKER() {
-		var r = new AyMulTextBox();
-		return r;
+		return new AyMulTextBox();
 	}
 	/// <summary>
 	/// Setting false on the field leaves LINKER_label and LINKER_item in place. Each part is
@@ -117,8 +115,7 @@ partial class InfoPanel {
 	}
 
 	protected virtual PanelViewItem DefaultNSP_item() {
-		var r = new PanelViewItem();
-		return r;
+		return new PanelViewItem();
 	}
 	/// <summary>
 	/// The NSP row follows the same create, dispose and set-up rules as LINKER. Only the control
@@ -152,8 +149,7 @@ partial class InfoPanel {
 	}
 
 	protected virtual AyLabel DefaultNSP_label() {
-		var r = new AyLabel();
-		return r;
+		return new AyLabel();
 	}
 	public bool HasNSP_label {
 		get => NSP_label is not null;
@@ -186,8 +182,7 @@ partial class InfoPanel {
 	/// NSP is also a multi-line text box, like LINKER.
 	/// </summary>
 	protected virtual AyMulTextBox DefaultNSP() {
-		var r = new AyMulTextBox();
-		return r;
+		return new AyMulTextBox();
 	}
 	public bool HasNSP {
 		get => NSP is not null;
@@ -221,8 +216,7 @@ partial class InfoPanel {
 	/// label and an AySelectTextBox. Each part is created, replaced and released on its own.
 	/// </summary>
 	protected virtual PanelViewItem DefaultX_item() {
-		var r = new PanelViewItem();
-		return r;
+		return new PanelViewItem();
 	}
 	public bool HasX_item {
 		get => X_item is not null;
@@ -252,8 +246,7 @@ partial class InfoPanel {
 	}
 
 	protected virtual AyLabel DefaultX_label() {
-		var r = new AyLabel();
-		return r;
+		return new AyLabel();
 	}
 	public bool HasX_label {
 		get => X_label is not null;
@@ -283,8 +276,7 @@ partial class InfoPanel {
 	}
 
 	protected virtual AySelectTextBox DefaultX() {
-		var r = new AySelectTextBox();
-		return r;
+		return new AySelectTextBox();
 	}
 	public bool HasX {
 		get => X is not null;
@@ -322,8 +314,7 @@ partial class InfoPanel {
 	}
 
 	protected virtual PanelViewItem DefaultY_item() {
-		var r = new PanelViewItem();
-		return r;
+		return new PanelViewItem();
 	}
 	public bool HasY_item {
 		get => Y_item is not null;
@@ -353,8 +344,7 @@ partial class InfoPanel {
 	}
 
 	protected virtual AyLabel DefaultY_label() {
-		var r = new AyLabel();
-		return r;
+		return new AyLabel();
 	}
 	public bool HasY_label {
 		get => Y_label is not null;
@@ -384,8 +374,7 @@ partial class InfoPanel {
 	}
 
 	protected virtual AySelectTextBox DefaultY() {
-		var r = new AySelectTextBox();
-		return r;
+		return new AySelectTextBox();
 	}
 	public bool HasY {
 		get => Y is not null;
@@ -415,8 +404,7 @@ partial class InfoPanel {
 	}
 
 	protected virtual PanelViewItem DefaultZ_item() {
-		var r = new PanelViewItem();
-		return r;
+		return new PanelViewItem();
 	}
 	public bool HasZ_item {
 		get => Z_item is not null;
@@ -446,8 +434,7 @@ partial class InfoPanel {
 	}
 
 	protected virtual AyLabel DefaultZ_label() {
-		var r = new AyLabel();
-		return r;
+		return new AyLabel();
 	}
 	public bool HasZ_label {
 		get => Z_label is not null;
@@ -477,8 +464,7 @@ partial class InfoPanel {
 	}
 
 	protected virtual AySelectTextBox DefaultZ() {
-		var r = new AySelectTextBox();
-		return r;
+		return new AySelectTextBox();
 	}
 	public bool HasZ {
 		get => Z is not null;
@@ -508,8 +494,7 @@ partial class InfoPanel {
 	}
 
 	protected virtual PanelViewItem DefaultANGLE_item() {
-		var r = new PanelViewItem();
-		return r;
+		return new PanelViewItem();
 	}
 	public bool HasANGLE_item {
 		get => ANGLE_item is not null;
@@ -539,8 +524,7 @@ partial class InfoPanel {
 	}
 
 	protected virtual AyLabel DefaultANGLE_label() {
-		var r = new AyLabel();
-		return r;
+		return new AyLabel();
 	}
 	public bool HasANGLE_label {
 		get => ANGLE_label is not null;
@@ -570,8 +554,7 @@ partial class InfoPanel {
 	}
 
 	protected virtual AySelectTextBox DefaultANGLE() {
-		var r = new AySelectTextBox();
-		return r;
+		return new AySelectTextBox();
 	}
 	public bool HasANGLE {
 		get => ANGLE is not null;
@@ -601,8 +584,7 @@ partial class InfoPanel {
 	}
 
 	protected virtual PanelViewItem DefaultWIDTH_item() {
-		var r = new PanelViewItem();
-		return r;
+		return new PanelViewItem();
 	}
 	public bool HasWIDTH_item {
 		get => WIDTH_item is not null;
@@ -632,8 +614,7 @@ partial class InfoPanel {
 	}
 
 	protected virtual AyLabel DefaultWIDTH_label() {
-		var r = new AyLabel();
-		return r;
+		return new AyLabel();
 	}
 	public bool HasWIDTH_label {
 		get => WIDTH_label is not null;
@@ -663,8 +644,7 @@ partial class InfoPanel {
 	}
 
 	protected virtual AySelectTextBox DefaultWIDTH() {
-		var r = new AySelectTextBox();
-		return r;
+		return new AySelectTextBox();
 	}
 	public bool HasWIDTH {
 		get => WIDTH is not null;
@@ -694,8 +674,7 @@ partial class InfoPanel {
 	}
 
 	protected virtual PanelViewItem DefaultHEIGHT_item() {
-		var r = new PanelViewItem();
-		return r;
+		return new PanelViewItem();
 	}
 	public bool HasHEIGHT_item {
 		get => HEIGHT_item is not null;
@@ -725,8 +704,7 @@ partial class InfoPanel {
 	}
 
 	protected virtual AyLabel DefaultHEIGHT_label() {
-		var r = new AyLabel();
-		return r;
+		return new AyLabel();
 	}
 	public bool HasHEIGHT_label {
 		get => HEIGHT_label is not null;
@@ -756,8 +734,7 @@ partial class InfoPanel {
 	}
 
 	protected virtual AySelectTextBox DefaultHEIGHT() {
-		var r = new AySelectTextBox();
-		return r;
+		return new AySelectTextBox();
 	}
 	public bool HasHEIGHT {
 		get => HEIGHT is not null;

@@ -228,23 +228,17 @@ namespace DORLADOR.Fi.BmFile.Ac
 
         protected virtual CN.Common.PanelView DefaultPanel1()
         {
-            var xc = new CN.Common.PanelView();
-
-            return xc;
+            return new CN.Common.PanelView();
         }
 
         protected virtual CN.Common.PanelViewItem DefaultMESSAGE_item()
         {
-            var xc = new CN.Common.PanelViewItem();
-
-            return xc;
+            return new CN.Common.PanelViewItem();
         }
 
         protected virtual CN.Common.MESSAGETextBox DefaultMESSAGE()
         {
-            var xc = new CN.Common.MESSAGETextBox();
-
-            return xc;
+            return new CN.Common.MESSAGETextBox();
         }
         #endregion
     }

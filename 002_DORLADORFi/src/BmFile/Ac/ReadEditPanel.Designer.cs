@@ -223,9 +223,7 @@ namespace DORLADOR.Fi.BmFile.Ac
 
         protected virtual CN.Common.AyToolStripMenuItem DefaultToolStrip_Menu_Edit_Text_Input()
         {
-            var xc = new CN.Common.AyToolStripMenuItem();
-
-            return xc;
+            return new CN.Common.AyToolStripMenuItem();
         }
 
         public bool HasToolStrip_Menu_Edit_Text_Input
@@ -360,30 +358,22 @@ namespace DORLADOR.Fi.BmFile.Ac
 
         protected virtual CN.Common.PanelView DefaultPanel1()
         {
-            var xc = new CN.Common.PanelView();
-
-            return xc;
+            return new CN.Common.PanelView();
         }
 
         protected virtual CN.Common.PanelViewItem DefaultMESSAGE_item()
         {
-            var xc = new CN.Common.PanelViewItem();
-
-            return xc;
+            return new CN.Common.PanelViewItem();
         }
 
         protected virtual CN.Common.AyLabel DefaultMESSAGE_label()
         {
-            var xc = new CN.Common.AyLabel();
-
-            return xc;
+            return new CN.Common.AyLabel();
         }
 
         protected virtual CN.Common.MESSAGETextBox DefaultMESSAGE()
         {
-            var xc = new CN.Common.MESSAGETextBox();
-
-            return xc;
+            return new CN.Common.MESSAGETextBox();
         }
         #endregion
     }
