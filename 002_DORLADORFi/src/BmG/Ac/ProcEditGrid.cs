@@ -59,8 +59,7 @@ comboBoxTable.EndLoadData();
 		/// </summary>
 		protected virtual AyDataGridViewTextBoxColumn DefaultCDIR()
 		{
-			var c = new AyDataGridViewTextBoxColumn();
-			return c;
+			return new AyDataGridViewTextBoxColumn();
 		}
 		public bool HasCDIR {
 			get { return CDIR is not null; }
@@ -120,8 +119,7 @@ comboBoxTable.EndLoadData();
 		#region HasTITLE
 		protected virtual AyDataGridViewTextBoxColumn DefaultTITLE()
 		{
-			var c = new AyDataGridViewTextBoxColumn();
-			return c;
+			return new AyDataGridViewTextBoxColumn();
 		}
 		public bool HasTITLE {
 			get { return TITLE is not null; }
@@ -166,8 +164,7 @@ comboBoxTable.EndLoadData();
 		#region HasREADABLE
 		protected virtual AyDataGridViewTextBoxColumn DefaultREADABLE()
 		{
-			var c = new AyDataGridViewTextBoxColumn();
-			return c;
+			return new AyDataGridViewTextBoxColumn();
 		}
 		public bool HasREADABLE {
 			get { return READABLE is not null; }
@@ -208,8 +205,7 @@ comboBoxTable.EndLoadData();
 		#region HasWRITEABLE
 		protected virtual AyDataGridViewTextBoxColumn DefaultWRITEABLE()
 		{
-			var c = new AyDataGridViewTextBoxColumn();
-			return c;
+			return new AyDataGridViewTextBoxColumn();
 		}
 		public bool HasWRITEABLE {
 			get { return WRITEABLE is not null; }
@@ -250,8 +246,7 @@ comboBoxTable.EndLoadData();
 		#region HasHOSTVER
 		protected virtual AyDataGridViewTextBoxColumn DefaultHOSTVER()
 		{
-			var c = new AyDataGridViewTextBoxColumn();
-			return c;
+			return new AyDataGridViewTextBoxColumn();
 		}
 		public bool HasHOSTVER {
 			get { return HOSTVER is not null; }
@@ -292,8 +287,7 @@ comboBoxTable.EndLoadData();
 		#region HasHOSTTITLE
 		protected virtual AyDataGridViewTextBoxColumn DefaultHOSTTITLE()
 		{
-			var c = new AyDataGridViewTextBoxColumn();
-			return c;
+			return new AyDataGridViewTextBoxColumn();
 		}
 		public bool HasHOSTTITLE {
 			get { return HOSTTITLE is not null; }
@@ -334,8 +328,7 @@ comboBoxTable.EndLoadData();
 		#region HasMESSAGE
 		protected virtual AyDataGridViewTextBoxColumn DefaultMESSAGE()
 		{
-			var c = new AyDataGridViewTextBoxColumn();
-			return c;
+			return new AyDataGridViewTextBoxColumn();
 		}
 		public bool HasMESSAGE {
 			get { return MESSAGE is not null; }
@@ -376,8 +369,7 @@ comboBoxTable.EndLoadData();
 		#region HasSCRIPT
 		protected virtual AyDataGridViewTextBoxColumn DefaultSCRIPT()
 		{
-			var c = new AyDataGridViewTextBoxColumn();
-			return c;
+			return new AyDataGridViewTextBoxColumn();
 		}
 		public bool HasSCRIPT {
 			get { return SCRIPT is not null; }

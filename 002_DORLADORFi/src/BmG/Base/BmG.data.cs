@@ -313,106 +313,84 @@ namespace DORLADOR.Fi.BmG.Base {
         /// one.
         /// </summary>
         protected virtual PanelViewItem DefaultTHICK_item() {
-            var __result = new PanelViewItem();
-            return __result;
+            return new PanelViewItem();
         }
         protected virtual AyLabel DefaultTHICK_label() {
-            var __result = new AyLabel();
-            return __result;
+            return new AyLabel();
         }
         /// <summary>
         /// An override that returns an instance already initialised is accepted, because the
         /// IsInited check then skips the second Init.
         /// </summary>
         protected virtual AySelectTextBox DefaultTHICK() {
-            var __result = new AySelectTextBox();
-            return __result;
+            return new AySelectTextBox();
         }
         protected virtual PanelViewItem DefaultFONT_item() {
-            var __result = new PanelViewItem();
-            return __result;
+            return new PanelViewItem();
         }
         protected virtual AyLabel DefaultFONT_label() {
-            var __result = new AyLabel();
-            return __result;
+            return new AyLabel();
         }
         /// <summary>
         /// This has to return an AyMulTextBox to match the FONT property type.
         /// </summary>
         protected virtual AyMulTextBox DefaultFONT() {
-            var __result = new AyMulTextBox();
-            return __result;
+            return new AyMulTextBox();
         }
         protected virtual PanelViewItem DefaultFORECOLOR_item() {
-            var __result = new PanelViewItem();
-            return __result;
+            return new PanelViewItem();
         }
         protected virtual AyLabel DefaultFORECOLOR_label() {
-            var __result = new AyLabel();
-            return __result;
+            return new AyLabel();
         }
         protected virtual AySelectTextBox DefaultFORECOLOR() {
-            var __result = new AySelectTextBox();
-            return __result;
+            return new AySelectTextBox();
         }
         protected virtual PanelViewItem DefaultBACKCOLOR_item() {
-            var __result = new PanelViewItem();
-            return __result;
+            return new PanelViewItem();
         }
         protected virtual AyLabel DefaultBACKCOLOR_label() {
-            var __result = new AyLabel();
-            return __result;
+            return new AyLabel();
         }
         protected virtual AySelectTextBox DefaultBACKCOLOR() {
-            var __result = new AySelectTextBox();
-            return __result;
+            return new AySelectTextBox();
         }
         protected virtual PanelViewItem DefaultIMAGE_item() {
-            var __result = new PanelViewItem();
-            return __result;
+            return new PanelViewItem();
         }
         protected virtual AyLabel DefaultIMAGE_label() {
-            var __result = new AyLabel();
-            return __result;
+            return new AyLabel();
         }
         protected virtual AySelectTextBox DefaultIMAGE() {
-            var __result = new AySelectTextBox();
-            return __result;
+            return new AySelectTextBox();
         }
         protected virtual PanelViewItem DefaultBACKIMAGE_item() {
-            var __result = new PanelViewItem();
-            return __result;
+            return new PanelViewItem();
         }
         protected virtual AyLabel DefaultBACKIMAGE_label() {
-            var __result = new AyLabel();
-            return __result;
+            return new AyLabel();
         }
         protected virtual AySelectTextBox DefaultBACKIMAGE() {
-            var __result = new AySelectTextBox();
-            return __result;
+            return new AySelectTextBox();
         }
         protected virtual PanelViewItem DefaultPROPERTY_item() {
-            var __result = new PanelViewItem();
-            return __result;
+            return new PanelViewItem();
         }
         protected virtual AyLabel DefaultPROPERTY_label() {
-            var __result = new AyLabel();
-            return __result;
+            return new AyLabel();
         }
         /// <summary>
         /// This returns a FormRichTextBox to match PROPERTY. An override must keep that type.
         /// </summary>
         protected virtual FormRichTextBox DefaultPROPERTY() {
-            var __result = new FormRichTextBox();
-            return __result;
+            return new FormRichTextBox();
         }
         /// <summary>
         /// This is only reached through HasACOWNER_item = true. Like the other factories it returns
         /// a new, uninitialised PanelViewItem.
         /// </summary>
         protected virtual PanelViewItem DefaultACOWNER_item() {
-            var __result = new PanelViewItem();
-            return __result;
+            return new PanelViewItem();
         }
     }
 }

@@ -12,8 +12,7 @@ namespace DORLADOR.Fi.BmI1.Ac
         /// </summary>
         protected virtual CN.Common.AyLabel DefaultCREATETIME_label()
         {
-            var currentO = new CN.Common.AyLabel();
-            return currentO;
+            return new CN.Common.AyLabel();
         }
         /// <summary>
         /// Presence flag: reads as false until a label is assigned or created on demand.
@@ -84,8 +83,7 @@ namespace DORLADOR.Fi.BmI1.Ac
         /// </summary>
         protected virtual CN.Common.DateTimeBox DefaultCREATETIME()
         {
-            var currentO = new CN.Common.DateTimeBox();
-            return currentO;
+            return new CN.Common.DateTimeBox();
         }
         public bool HasCREATETIME
         {
@@ -137,8 +135,7 @@ namespace DORLADOR.Fi.BmI1.Ac
         /// </summary>
         protected virtual CN.Common.PanelViewItem DefaultCREATETIME_item()
         {
-            var currentO = new CN.Common.PanelViewItem();
-            return currentO;
+            return new CN.Common.PanelViewItem();
         }
         public bool HasCREATETIME_item
         {
@@ -198,8 +195,7 @@ namespace DORLADOR.Fi.BmI1.Ac
         }
         protected virtual CN.Common.AyLabel DefaultCREATETITLE_label()
         {
-            var currentO = new CN.Common.AyLabel();
-            return currentO;
+            return new CN.Common.AyLabel();
         }
         public bool HasCREATETITLE_label
         {
@@ -243,8 +239,7 @@ namespace DORLADOR.Fi.BmI1.Ac
         }
         protected virtual CN.Common.AySelectTextBox DefaultCREATETITLE()
         {
-            var currentO = new CN.Common.AySelectTextBox();
-            return currentO;
+            return new CN.Common.AySelectTextBox();
         }
         public bool HasCREATETITLE
         {
@@ -289,8 +284,7 @@ namespace DORLADOR.Fi.BmI1.Ac
         }
         protected virtual CN.Common.PanelViewItem DefaultCREATETITLE_item()
         {
-            var currentO = new CN.Common.PanelViewItem();
-            return currentO;
+            return new CN.Common.PanelViewItem();
         }
         public bool HasCREATETITLE_item
         {
@@ -341,8 +335,7 @@ namespace DORLADOR.Fi.BmI1.Ac
         }
         protected virtual CN.Common.AyLabel DefaultCREATEUUID_label()
         {
-            var currentO = new CN.Common.AyLabel();
-            return currentO;
+            return new CN.Common.AyLabel();
         }
         public bool HasCREATEUUID_label
         {
@@ -388,8 +381,7 @@ namespace DORLADOR.Fi.BmI1.Ac
         }
         protected virtual CN.Common.AySelectTextBox DefaultCREATEUUID()
         {
-            var currentO = new CN.Common.AySelectTextBox();
-            return currentO;
+            return new CN.Common.AySelectTextBox();
         }
         public bool HasCREATEUUID
         {
@@ -433,8 +425,7 @@ namespace DORLADOR.Fi.BmI1.Ac
         }
         protected virtual CN.Common.PanelViewItem DefaultCREATEUUID_item()
         {
-            var currentO = new CN.Common.PanelViewItem();
-            return currentO;
+            return new CN.Common.PanelViewItem();
         }
         public bool HasCREATEUUID_item
         {
@@ -485,8 +476,7 @@ namespace DORLADOR.Fi.BmI1.Ac
         }
         protected virtual CN.Common.AyLabel DefaultKIND_label()
         {
-            var currentO = new CN.Common.AyLabel();
-            return currentO;
+            return new CN.Common.AyLabel();
         }
         public bool HasKIND_label
         {
@@ -530,8 +520,7 @@ namespace DORLADOR.Fi.BmI1.Ac
         }
         protected virtual CN.Common.AySelectTextBox DefaultKIND()
         {
-            var currentO = new CN.Common.AySelectTextBox();
-            return currentO;
+            return new CN.Common.AySelectTextBox();
         }
         public bool HasKIND
         {
@@ -575,8 +564,7 @@ namespace DORLADOR.Fi.BmI1.Ac
         }
         protected virtual CN.Common.PanelViewItem DefaultKIND_item()
         {
-            var currentO = new CN.Common.PanelViewItem();
-            return currentO;
+            return new CN.Common.PanelViewItem();
         }
         public bool HasKIND_item
         {
@@ -625,8 +613,7 @@ namespace DORLADOR.Fi.BmI1.Ac
         }
         protected virtual CN.Common.AyLabel DefaultMARK_label()
         {
-            var currentO = new CN.Common.AyLabel();
-            return currentO;
+            return new CN.Common.AyLabel();
         }
         public bool HasMARK_label
         {
@@ -670,8 +657,7 @@ namespace DORLADOR.Fi.BmI1.Ac
         }
         protected virtual CN.Common.AySelectTextBox DefaultMARK()
         {
-            var currentO = new CN.Common.AySelectTextBox();
-            return currentO;
+            return new CN.Common.AySelectTextBox();
         }
         public bool HasMARK
         {
@@ -714,8 +700,7 @@ namespace DORLADOR.Fi.BmI1.Ac
         }
         protected virtual CN.Common.PanelViewItem DefaultMARK_item()
         {
-            var currentO = new CN.Common.PanelViewItem();
-            return currentO;
+            return new CN.Common.PanelViewItem();
         }
         public bool HasMARK_item
         {
@@ -764,8 +749,7 @@ namespace DORLADOR.Fi.BmI1.Ac
         }
         protected virtual CN.Common.AyLabel DefaultSTATUS_label()
         {
-            var currentO = new CN.Common.AyLabel();
-            return currentO;
+            return new CN.Common.AyLabel();
         }
         public bool HasSTATUS_label
         {
@@ -808,8 +792,7 @@ namespace DORLADOR.Fi.BmI1.Ac
         }
         protected virtual CN.Common.AySelectTextBox DefaultSTATUS()
         {
-            var currentO = new CN.Common.AySelectTextBox();
-            return currentO;
+            return new CN.Common.AySelectTextBox();
         }
         public bool HasSTATUS
         {
@@ -852,8 +835,7 @@ namespace DORLADOR.Fi.BmI1.Ac
         }
         protected virtual CN.Common.PanelViewItem DefaultSTATUS_item()
         {
-            var currentO = new CN.Common.PanelViewItem();
-            return currentO;
+            return new CN.Common.PanelViewItem();
         }
         public bool HasSTATUS_item
         {
@@ -904,8 +886,7 @@ namespace DORLADOR.Fi.BmI1.Ac
         }
         protected virtual CN.Common.AyLabel DefaultPRI_label()
         {
-            var currentO = new CN.Common.AyLabel();
-            return currentO;
+            return new CN.Common.AyLabel();
         }
         public bool HasPRI_label
         {
@@ -948,8 +929,7 @@ namespace DORLADOR.Fi.BmI1.Ac
         }
         protected virtual CN.Common.AySelectTextBox DefaultPRI()
         {
-            var currentO = new CN.Common.AySelectTextBox();
-            return currentO;
+            return new CN.Common.AySelectTextBox();
         }
         public bool HasPRI
         {
@@ -992,8 +972,7 @@ namespace DORLADOR.Fi.BmI1.Ac
         }
         protected virtual CN.Common.PanelViewItem DefaultPRI_item()
         {
-            var currentO = new CN.Common.PanelViewItem();
-            return currentO;
+            return new CN.Common.PanelViewItem();
         }
         public bool HasPRI_item
         {

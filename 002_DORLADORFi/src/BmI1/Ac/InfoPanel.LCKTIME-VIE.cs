@@ -72,8 +72,7 @@ namespace DORLADOR.Fi.BmI1.Ac
         /// </summary>
         protected virtual DateTimeBox DefaultLCKTIME()
         {
-            DateTimeBox ctl = new DateTimeBox();
-            return ctl;
+            return new DateTimeBox();
         }
 
         public bool HasLCKTIME
@@ -119,8 +118,7 @@ namespace DORLADOR.Fi.BmI1.Ac
         /// </summary>
         protected virtual PanelViewItem DefaultCHK_item()
         {
-            PanelViewItem ctl = new PanelViewItem();
-            return ctl;
+            return new PanelViewItem();
         }
 
         public bool HasCHK_item
@@ -161,8 +159,7 @@ namespace DORLADOR.Fi.BmI1.Ac
 
         protected virtual AyLabel DefaultCHK_label()
         {
-            AyLabel ctl = new AyLabel();
-            return ctl;
+            return new AyLabel();
         }
 
         public bool HasCHK_label
@@ -198,8 +195,7 @@ namespace DORLADOR.Fi.BmI1.Ac
 
         protected virtual AySelectTextBox DefaultCHK()
         {
-            AySelectTextBox ctl = new AySelectTextBox();
-            return ctl;
+            return new AySelectTextBox();
         }
 
         public bool HasCHK
@@ -241,8 +237,7 @@ namespace DORLADOR.Fi.BmI1.Ac
 
         protected virtual PanelViewItem DefaultCHKTITLE_item()
         {
-            PanelViewItem ctl = new PanelViewItem();
-            return ctl;
+            return new PanelViewItem();
         }
 
         public bool HasCHKTITLE_item
@@ -280,8 +275,7 @@ namespace DORLADOR.Fi.BmI1.Ac
 
         protected virtual AyLabel DefaultCHKTITLE_label()
         {
-            AyLabel ctl = new AyLabel();
-            return ctl;
+            return new AyLabel();
         }
 
         public bool HasCHKTITLE_label
@@ -317,8 +311,7 @@ namespace DORLADOR.Fi.BmI1.Ac
 
         protected virtual AySelectTextBox DefaultCHKTITLE()
         {
-            AySelectTextBox ctl = new AySelectTextBox();
-            return ctl;
+            return new AySelectTextBox();
         }
 
         public bool HasCHKTITLE
@@ -356,8 +349,7 @@ namespace DORLADOR.Fi.BmI1.Ac
 
         protected virtual PanelViewItem DefaultCHKTIME_item()
         {
-            PanelViewItem ctl = new PanelViewItem();
-            return ctl;
+            return new PanelViewItem();
         }
 
         public bool HasCHKTIME_item
@@ -393,8 +385,7 @@ namespace DORLADOR.Fi.BmI1.Ac
 
         protected virtual AyLabel DefaultCHKTIME_label()
         {
-            AyLabel ctl = new AyLabel();
-            return ctl;
+            return new AyLabel();
         }
 
         public bool HasCHKTIME_label
@@ -430,8 +421,7 @@ namespace DORLADOR.Fi.BmI1.Ac
 
         protected virtual DateTimeBox DefaultCHKTIME()
         {
-            DateTimeBox ctl = new DateTimeBox();
-            return ctl;
+            return new DateTimeBox();
         }
 
         public bool HasCHKTIME
@@ -470,8 +460,7 @@ namespace DORLADOR.Fi.BmI1.Ac
 
         protected virtual PanelViewItem DefaultCHKPATH_item()
         {
-            PanelViewItem ctl = new PanelViewItem();
-            return ctl;
+            return new PanelViewItem();
         }
 
         public bool HasCHKPATH_item
@@ -507,8 +496,7 @@ namespace DORLADOR.Fi.BmI1.Ac
 
         protected virtual AyLabel DefaultCHKPATH_label()
         {
-            AyLabel ctl = new AyLabel();
-            return ctl;
+            return new AyLabel();
         }
 
         public bool HasCHKPATH_label
@@ -548,8 +536,7 @@ namespace DORLADOR.Fi.BmI1.Ac
         /// </summary>
         protected virtual AyMulTextBox DefaultCHKPATH()
         {
-            AyMulTextBox ctl = new AyMulTextBox();
-            return ctl;
+            return new AyMulTextBox();
         }
 
         public bool HasCHKPATH
@@ -589,8 +576,7 @@ namespace DORLADOR.Fi.BmI1.Ac
 
         protected virtual PanelViewItem DefaultCRC_item()
         {
-            PanelViewItem ctl = new PanelViewItem();
-            return ctl;
+            return new PanelViewItem();
         }
 
         public bool HasCRC_item
@@ -626,8 +612,7 @@ namespace DORLADOR.Fi.BmI1.Ac
 
         protected virtual AyLabel DefaultCRC_label()
         {
-            AyLabel ctl = new AyLabel();
-            return ctl;
+            return new AyLabel();
         }
 
         public bool HasCRC_label
@@ -663,8 +648,7 @@ namespace DORLADOR.Fi.BmI1.Ac
 
         protected virtual AySelectTextBox DefaultCRC()
         {
-            AySelectTextBox ctl = new AySelectTextBox();
-            return ctl;
+            return new AySelectTextBox();
         }
 
         public bool HasCRC
@@ -702,8 +686,7 @@ namespace DORLADOR.Fi.BmI1.Ac
 
         protected virtual PanelViewItem DefaultNODESCOUNT_item()
         {
-            PanelViewItem ctl = new PanelViewItem();
-            return ctl;
+            return new PanelViewItem();
         }
 
         public bool HasNODESCOUNT_item
@@ -739,8 +722,7 @@ namespace DORLADOR.Fi.BmI1.Ac
 
         protected virtual AyLabel DefaultNODESCOUNT_label()
         {
-            AyLabel ctl = new AyLabel();
-            return ctl;
+            return new AyLabel();
         }
 
         public bool HasNODESCOUNT_label
@@ -776,8 +758,7 @@ namespace DORLADOR.Fi.BmI1.Ac
 
         protected virtual AySelectTextBox DefaultNODESCOUNT()
         {
-            AySelectTextBox ctl = new AySelectTextBox();
-            return ctl;
+            return new AySelectTextBox();
         }
 
         public bool HasNODESCOUNT
@@ -816,8 +797,7 @@ namespace DORLADOR.Fi.BmI1.Ac
 
         protected virtual PanelViewItem DefaultVIE_item()
         {
-            PanelViewItem ctl = new PanelViewItem();
-            return ctl;
+            return new PanelViewItem();
         }
 
         public bool HasVIE_item
@@ -855,8 +835,7 @@ namespace DORLADOR.Fi.BmI1.Ac
 
         protected virtual AyLabel DefaultVIE_label()
         {
-            AyLabel ctl = new AyLabel();
-            return ctl;
+            return new AyLabel();
         }
 
         public bool HasVIE_label
@@ -897,8 +876,7 @@ namespace DORLADOR.Fi.BmI1.Ac
         /// </summary>
         protected virtual AySelectTextBox DefaultVIE()
         {
-            AySelectTextBox ctl = new AySelectTextBox();
-            return ctl;
+            return new AySelectTextBox();
         }
 
         #endregion VIE

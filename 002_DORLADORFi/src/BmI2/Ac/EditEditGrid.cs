@@ -39,8 +39,7 @@ namespace DORLADOR.Fi.BmI2.Ac
 		/// </summary>
 		protected virtual AyDataGridViewTextBoxColumn DefaultCDIR()
 		{
-			AyDataGridViewTextBoxColumn rvl = new AyDataGridViewTextBoxColumn();
-			return rvl;
+			return new AyDataGridViewTextBoxColumn();
 		}
 		/// <summary>
 		/// Reading is true exactly when a column object is held. Setting true creates the default
@@ -108,8 +107,7 @@ namespace DORLADOR.Fi.BmI2.Ac
 		/// </summary>
 		protected virtual AyDataGridViewTextBoxColumn DefaultTITLE()
 		{
-			AyDataGridViewTextBoxColumn rvl = new AyDataGridViewTextBoxColumn();
-			return rvl;
+			return new AyDataGridViewTextBoxColumn();
 		}
 		public bool HasTITLE
 		{
@@ -154,8 +152,7 @@ namespace DORLADOR.Fi.BmI2.Ac
 		/// </summary>
 		protected virtual AyDataGridViewTextBoxColumn DefaultREADABLE()
 		{
-			AyDataGridViewTextBoxColumn rvl = new AyDataGridViewTextBoxColumn();
-			return rvl;
+			return new AyDataGridViewTextBoxColumn();
 		}
 		public bool HasREADABLE
 		{
@@ -200,8 +197,7 @@ namespace DORLADOR.Fi.BmI2.Ac
 		/// </summary>
 		protected virtual AyDataGridViewTextBoxColumn DefaultWRITEABLE()
 		{
-			AyDataGridViewTextBoxColumn rvl = new AyDataGridViewTextBoxColumn();
-			return rvl;
+			return new AyDataGridViewTextBoxColumn();
 		}
 		public bool HasWRITEABLE
 		{
@@ -246,8 +242,7 @@ namespace DORLADOR.Fi.BmI2.Ac
 		/// </summary>
 		protected virtual AyDataGridViewTextBoxColumn DefaultHOSTVER()
 		{
-			AyDataGridViewTextBoxColumn rvl = new AyDataGridViewTextBoxColumn();
-			return rvl;
+			return new AyDataGridViewTextBoxColumn();
 		}
 		public bool HasHOSTVER
 		{
@@ -292,8 +287,7 @@ namespace DORLADOR.Fi.BmI2.Ac
 		/// </summary>
 		protected virtual AyDataGridViewTextBoxColumn DefaultHOSTTITLE()
 		{
-			AyDataGridViewTextBoxColumn rvl = new AyDataGridViewTextBoxColumn();
-			return rvl;
+			return new AyDataGridViewTextBoxColumn();
 		}
 		public bool HasHOSTTITLE
 		{
@@ -338,8 +332,7 @@ namespace DORLADOR.Fi.BmI2.Ac
 		/// </summary>
 		protected virtual AyDataGridViewTextBoxColumn DefaultMESSAGE()
 		{
-			AyDataGridViewTextBoxColumn rvl = new AyDataGridViewTextBoxColumn();
-			return rvl;
+			return new AyDataGridViewTextBoxColumn();
 		}
 		public bool HasMESSAGE
 		{
@@ -385,8 +378,7 @@ namespace DORLADOR.Fi.BmI2.Ac
 		/// </summary>
 		protected virtual AyDataGridViewTextBoxColumn DefaultSCRIPT()
 		{
-			AyDataGridViewTextBoxColumn rvl = new AyDataGridViewTextBoxColumn();
-			return rvl;
+			return new AyDataGridViewTextBoxColumn();
 		}
 		public bool HasSCRIPT
 		{

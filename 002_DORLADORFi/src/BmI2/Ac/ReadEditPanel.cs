@@ -131,8 +131,7 @@ namespace DORLADOR.Fi.BmI2.Ac
         /// </summary>
         protected virtual PanelView DefaultPanel0()
         {
-            var panel0 = new PanelView();
-            return panel0;
+            return new PanelView();
         }
 
         public bool HasPanel0
@@ -193,8 +192,7 @@ namespace DORLADOR.Fi.BmI2.Ac
 
         protected virtual PanelViewItem DefaultMESSAGE_item()
         {
-            var mESSAGE_item = new PanelViewItem();
-            return mESSAGE_item;
+            return new PanelViewItem();
         }
 
         public bool HasMESSAGE_item
@@ -246,8 +244,7 @@ namespace DORLADOR.Fi.BmI2.Ac
 
         protected virtual AyLabel DefaultMESSAGE_label()
         {
-            var mESSAGE_label = new AyLabel();
-            return mESSAGE_label;
+            return new AyLabel();
         }
 
         public bool HasMESSAGE_label
@@ -298,8 +295,7 @@ namespace DORLADOR.Fi.BmI2.Ac
 
         protected virtual AyMulTextBox DefaultMESSAGE()
         {
-            var mESSAGE = new AyMulTextBox();
-            return mESSAGE;
+            return new AyMulTextBox();
         }
 
         public bool HasMESSAGE

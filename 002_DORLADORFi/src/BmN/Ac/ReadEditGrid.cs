@@ -50,8 +50,7 @@ namespace DORLADOR.Fi.BmN.Ac
                 /// </summary>
                 protected virtual AyDataGridViewTextBoxColumn DefaultCDIR()
                 {
-                    AyDataGridViewTextBoxColumn value = new AyDataGridViewTextBoxColumn();
-                    return value;
+                    return new AyDataGridViewTextBoxColumn();
                 }
                 public bool HasCDIR
                 {
@@ -119,8 +118,7 @@ namespace DORLADOR.Fi.BmN.Ac
             #region TITLE
                 protected virtual AyDataGridViewTextBoxColumn DefaultTITLE()
                 {
-                    AyDataGridViewTextBoxColumn value = new AyDataGridViewTextBoxColumn();
-                    return value;
+                    return new AyDataGridViewTextBoxColumn();
                 }
                 public bool HasTITLE
                 {
@@ -175,8 +173,7 @@ namespace DORLADOR.Fi.BmN.Ac
             #region READABLE
                 protected virtual AyDataGridViewTextBoxColumn DefaultREADABLE()
                 {
-                    AyDataGridViewTextBoxColumn value = new AyDataGridViewTextBoxColumn();
-                    return value;
+                    return new AyDataGridViewTextBoxColumn();
                 }
                 public bool HasREADABLE
                 {
@@ -231,8 +228,7 @@ namespace DORLADOR.Fi.BmN.Ac
             #region WRITEABLE
                 protected virtual AyDataGridViewTextBoxColumn DefaultWRITEABLE()
                 {
-                    AyDataGridViewTextBoxColumn value = new AyDataGridViewTextBoxColumn();
-                    return value;
+                    return new AyDataGridViewTextBoxColumn();
                 }
                 public bool HasWRITEABLE
                 {
@@ -287,8 +283,7 @@ namespace DORLADOR.Fi.BmN.Ac
             #region HOSTVER
                 protected virtual AyDataGridViewTextBoxColumn DefaultHOSTVER()
                 {
-                    AyDataGridViewTextBoxColumn value = new AyDataGridViewTextBoxColumn();
-                    return value;
+                    return new AyDataGridViewTextBoxColumn();
                 }
                 public bool HasHOSTVER
                 {
@@ -343,8 +338,7 @@ namespace DORLADOR.Fi.BmN.Ac
             #region HOSTTITLE
                 protected virtual AyDataGridViewTextBoxColumn DefaultHOSTTITLE()
                 {
-                    AyDataGridViewTextBoxColumn value = new AyDataGridViewTextBoxColumn();
-                    return value;
+                    return new AyDataGridViewTextBoxColumn();
                 }
                 public bool HasHOSTTITLE
                 {
@@ -399,8 +393,7 @@ namespace DORLADOR.Fi.BmN.Ac
             #region MESSAGE
                 protected virtual AyDataGridViewTextBoxColumn DefaultMESSAGE()
                 {
-                    AyDataGridViewTextBoxColumn value = new AyDataGridViewTextBoxColumn();
-                    return value;
+                    return new AyDataGridViewTextBoxColumn();
                 }
                 public bool HasMESSAGE
                 {
@@ -455,8 +448,7 @@ namespace DORLADOR.Fi.BmN.Ac
             #region SCRIPT
                 protected virtual AyDataGridViewTextBoxColumn DefaultSCRIPT()
                 {
-                    AyDataGridViewTextBoxColumn value = new AyDataGridViewTextBoxColumn();
-                    return value;
+                    return new AyDataGridViewTextBoxColumn();
                 }
                 public bool HasSCRIPT
                 {

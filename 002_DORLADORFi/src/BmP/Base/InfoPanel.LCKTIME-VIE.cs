@@ -77,8 +77,7 @@ namespace DORLADOR.Fi.BmP.Base
 			/// </summary>
 			protected virtual DateTimeBox DefaultLCKTIME()
 			{
-				DateTimeBox c=new DateTimeBox();				
-				return c;
+				return new DateTimeBox();
 			}
 		 
 			public bool HasLCKTIME 
@@ -134,8 +133,7 @@ namespace DORLADOR.Fi.BmP.Base
 			/// </summary>
 			protected virtual PanelViewItem DefaultCHK_item()
 			{
-				PanelViewItem c=new PanelViewItem();				
-				return c;
+				return new PanelViewItem();
 			}
 		 
 			public bool HasCHK_item 
@@ -189,8 +187,7 @@ namespace DORLADOR.Fi.BmP.Base
 			/// </summary>
 			protected virtual AyLabel DefaultCHK_label()
 			{
-				AyLabel c=new AyLabel();				
-				return c;
+				return new AyLabel();
 			}
 		 
 			public bool HasCHK_label 
@@ -240,8 +237,7 @@ namespace DORLADOR.Fi.BmP.Base
 			/// </summary>
 			protected virtual AySelectTextBox DefaultCHK()
 			{
-				AySelectTextBox c=new AySelectTextBox();				
-				return c;
+				return new AySelectTextBox();
 			}
 		 
 			public bool HasCHK 
@@ -291,8 +287,7 @@ namespace DORLADOR.Fi.BmP.Base
 		#region CHKTITLE_item
 			protected virtual PanelViewItem DefaultCHKTITLE_item()
 			{
-				PanelViewItem c=new PanelViewItem();				
-				return c;
+				return new PanelViewItem();
 			}
 		 
 			public bool HasCHKTITLE_item 
@@ -339,8 +334,7 @@ namespace DORLADOR.Fi.BmP.Base
 		#region CHKTITLE_label
 			protected virtual AyLabel DefaultCHKTITLE_label()
 			{
-				AyLabel c=new AyLabel();				
-				return c;
+				return new AyLabel();
 			}
 		 
 			public bool HasCHKTITLE_label 
@@ -385,8 +379,7 @@ namespace DORLADOR.Fi.BmP.Base
 		#region CHKTITLE
 			protected virtual AySelectTextBox DefaultCHKTITLE()
 			{
-				AySelectTextBox c=new AySelectTextBox();				
-				return c;
+				return new AySelectTextBox();
 			}
 		 
 			public bool HasCHKTITLE 
@@ -433,8 +426,7 @@ namespace DORLADOR.Fi.BmP.Base
 		#region CHKTIME_item
 			protected virtual PanelViewItem DefaultCHKTIME_item()
 			{
-				PanelViewItem c=new PanelViewItem();				
-				return c;
+				return new PanelViewItem();
 			}
 		 
 			public bool HasCHKTIME_item 
@@ -479,8 +471,7 @@ namespace DORLADOR.Fi.BmP.Base
 		#region CHKTIME_label
 			protected virtual AyLabel DefaultCHKTIME_label()
 			{
-				AyLabel c=new AyLabel();				
-				return c;
+				return new AyLabel();
 			}
 		 
 			public bool HasCHKTIME_label 
@@ -530,8 +521,7 @@ namespace DORLADOR.Fi.BmP.Base
 			/// </summary>
 			protected virtual DateTimeBox DefaultCHKTIME()
 			{
-				DateTimeBox c=new DateTimeBox();				
-				return c;
+				return new DateTimeBox();
 			}
 		 
 			public bool HasCHKTIME 
@@ -576,8 +566,7 @@ namespace DORLADOR.Fi.BmP.Base
 		#region CHKPATH_item
 			protected virtual PanelViewItem DefaultCHKPATH_item()
 			{
-				PanelViewItem c=new PanelViewItem();				
-				return c;
+				return new PanelViewItem();
 			}
 		 
 			public bool HasCHKPATH_item 
@@ -623,8 +612,7 @@ namespace DORLADOR.Fi.BmP.Base
 		#region CHKPATH_label
 			protected virtual AyLabel DefaultCHKPATH_label()
 			{
-				AyLabel c=new AyLabel();				
-				return c;
+				return new AyLabel();
 			}
 		 
 			public bool HasCHKPATH_label 
@@ -673,8 +661,7 @@ namespace DORLADOR.Fi.BmP.Base
 			/// </summary>
 			protected virtual AyMulTextBox DefaultCHKPATH()
 			{
-				AyMulTextBox c=new AyMulTextBox();				
-				return c;
+				return new AyMulTextBox();
 			}
 		 
 			public bool HasCHKPATH 
@@ -720,8 +707,7 @@ namespace DORLADOR.Fi.BmP.Base
 		#region CRC_item
 			protected virtual PanelViewItem DefaultCRC_item()
 			{
-				PanelViewItem c=new PanelViewItem();				
-				return c;
+				return new PanelViewItem();
 			}
 		 
 			public bool HasCRC_item 
@@ -766,8 +752,7 @@ namespace DORLADOR.Fi.BmP.Base
 		#region CRC_label
 			protected virtual AyLabel DefaultCRC_label()
 			{
-				AyLabel c=new AyLabel();				
-				return c;
+				return new AyLabel();
 			}
 		 
 			public bool HasCRC_label 
@@ -812,8 +797,7 @@ namespace DORLADOR.Fi.BmP.Base
 		#region CRC
 			protected virtual AySelectTextBox DefaultCRC()
 			{
-				AySelectTextBox c=new AySelectTextBox();				
-				return c;
+				return new AySelectTextBox();
 			}
 		 
 			public bool HasCRC 
@@ -858,8 +842,7 @@ namespace DORLADOR.Fi.BmP.Base
 		#region NODESCOUNT_item
 			protected virtual PanelViewItem DefaultNODESCOUNT_item()
 			{
-				PanelViewItem c=new PanelViewItem();				
-				return c;
+				return new PanelViewItem();
 			}
 		 
 			public bool HasNODESCOUNT_item 
@@ -904,8 +887,7 @@ namespace DORLADOR.Fi.BmP.Base
 		#region NODESCOUNT_label
 			protected virtual AyLabel DefaultNODESCOUNT_label()
 			{
-				AyLabel c=new AyLabel();				
-				return c;
+				return new AyLabel();
 			}
 		 
 			public bool HasNODESCOUNT_label 
@@ -950,8 +932,7 @@ namespace DORLADOR.Fi.BmP.Base
 		#region NODESCOUNT
 			protected virtual AySelectTextBox DefaultNODESCOUNT()
 			{
-				AySelectTextBox c=new AySelectTextBox();				
-				return c;
+				return new AySelectTextBox();
 			}
 		 
 			public bool HasNODESCOUNT 
@@ -997,8 +978,7 @@ namespace DORLADOR.Fi.BmP.Base
 		#region VIE_item
 			protected virtual PanelViewItem DefaultVIE_item()
 			{
-				PanelViewItem c=new PanelViewItem();				
-				return c;
+				return new PanelViewItem();
 			}
 		 
 			public bool HasVIE_item 
@@ -1044,8 +1024,7 @@ namespace DORLADOR.Fi.BmP.Base
 		#region VIE_label
 			protected virtual AyLabel DefaultVIE_label()
 			{
-				AyLabel c=new AyLabel();				
-				return c;
+				return new AyLabel();
 			}
 		 
 			public bool HasVIE_label 
@@ -1094,8 +1073,7 @@ namespace DORLADOR.Fi.BmP.Base
 			/// </summary>
 			protected virtual AySelectTextBox DefaultVIE()
 			{
-				AySelectTextBox c=new AySelectTextBox();				
-				return c;
+				return new AySelectTextBox();
 			}
 		#endregion
 	}
