@@ -159,8 +159,7 @@ namespace DORLADOR.Fi.BmQ.Ac
         {
             // This returns an uninitialised box. Init is applied afterwards by OnLCKTIMEChanged,
             // so overrides should not call Init themselves unless IsInited then reports true.
-            DateTimeBox item = new DateTimeBox();
-            return item;
+            return new DateTimeBox();
         }
         #endregion
         #region CHK_item
@@ -229,8 +228,7 @@ namespace DORLADOR.Fi.BmQ.Ac
         /// </summary>
         protected virtual PanelViewItem DefaultCHK_item()
         {
-            PanelViewItem item = new PanelViewItem();
-            return item;
+            return new PanelViewItem();
         }
         #endregion
         #region CHK_label
@@ -297,8 +295,7 @@ namespace DORLADOR.Fi.BmQ.Ac
         /// </summary>
         protected virtual AyLabel DefaultCHK_label()
         {
-            AyLabel item = new AyLabel();
-            return item;
+            return new AyLabel();
         }
         #endregion
         #region CHK
@@ -366,8 +363,7 @@ namespace DORLADOR.Fi.BmQ.Ac
         /// </summary>
         protected virtual AySelectTextBox DefaultCHK()
         {
-            AySelectTextBox item = new AySelectTextBox();
-            return item;
+            return new AySelectTextBox();
         }
         #endregion
         #region CHKTITLE_item
@@ -432,8 +428,7 @@ namespace DORLADOR.Fi.BmQ.Ac
         /// </summary>
         protected virtual PanelViewItem DefaultCHKTITLE_item()
         {
-            PanelViewItem item = new PanelViewItem();
-            return item;
+            return new PanelViewItem();
         }
         #endregion
         #region CHKTITLE_label
@@ -498,8 +493,7 @@ namespace DORLADOR.Fi.BmQ.Ac
         /// </summary>
         protected virtual AyLabel DefaultCHKTITLE_label()
         {
-            AyLabel item = new AyLabel();
-            return item;
+            return new AyLabel();
         }
         #endregion
         #region CHKTITLE
@@ -564,8 +558,7 @@ namespace DORLADOR.Fi.BmQ.Ac
         /// </summary>
         protected virtual AySelectTextBox DefaultCHKTITLE()
         {
-            AySelectTextBox item = new AySelectTextBox();
-            return item;
+            return new AySelectTextBox();
         }
         #endregion
         #region CHKTIME_item
@@ -630,8 +623,7 @@ namespace DORLADOR.Fi.BmQ.Ac
         /// </summary>
         protected virtual PanelViewItem DefaultCHKTIME_item()
         {
-            PanelViewItem item = new PanelViewItem();
-            return item;
+            return new PanelViewItem();
         }
         #endregion
         #region CHKTIME_label
@@ -695,8 +687,7 @@ namespace DORLADOR.Fi.BmQ.Ac
         /// </summary>
         protected virtual AyLabel DefaultCHKTIME_label()
         {
-            AyLabel item = new AyLabel();
-            return item;
+            return new AyLabel();
         }
         #endregion
         #region CHKTIME
@@ -761,8 +752,7 @@ namespace DORLADOR.Fi.BmQ.Ac
         /// </summary>
         protected virtual DateTimeBox DefaultCHKTIME()
         {
-            DateTimeBox item = new DateTimeBox();
-            return item;
+            return new DateTimeBox();
         }
         #endregion
         #region CHKPATH_item
@@ -826,8 +816,7 @@ namespace DORLADOR.Fi.BmQ.Ac
         /// </summary>
         protected virtual PanelViewItem DefaultCHKPATH_item()
         {
-            PanelViewItem item = new PanelViewItem();
-            return item;
+            return new PanelViewItem();
         }
         #endregion
         #region CHKPATH_label
@@ -891,8 +880,7 @@ namespace DORLADOR.Fi.BmQ.Ac
         /// </summary>
         protected virtual AyLabel DefaultCHKPATH_label()
         {
-            AyLabel item = new AyLabel();
-            return item;
+            return new AyLabel();
         }
         #endregion
         #region CHKPATH
@@ -957,8 +945,7 @@ namespace DORLADOR.Fi.BmQ.Ac
         /// </summary>
         protected virtual AyMulTextBox DefaultCHKPATH()
         {
-            AyMulTextBox item = new AyMulTextBox();
-            return item;
+            return new AyMulTextBox();
         }
         #endregion
         #region CRC_item
@@ -1022,8 +1009,7 @@ namespace DORLADOR.Fi.BmQ.Ac
         /// </summary>
         protected virtual PanelViewItem DefaultCRC_item()
         {
-            PanelViewItem item = new PanelViewItem();
-            return item;
+            return new PanelViewItem();
         }
         #endregion
         #region CRC_label
@@ -1087,8 +1073,7 @@ namespace DORLADOR.Fi.BmQ.Ac
         /// </summary>
         protected virtual AyLabel DefaultCRC_label()
         {
-            AyLabel item = new AyLabel();
-            return item;
+            return new AyLabel();
         }
         #endregion
         #region CRC
@@ -1152,8 +1137,7 @@ namespace DORLADOR.Fi.BmQ.Ac
         /// </summary>
         protected virtual AySelectTextBox DefaultCRC()
         {
-            AySelectTextBox item = new AySelectTextBox();
-            return item;
+            return new AySelectTextBox();
         }
         #endregion
         #region NODESCOUNT_item
@@ -1217,8 +1201,7 @@ namespace DORLADOR.Fi.BmQ.Ac
         /// </summary>
         protected virtual PanelViewItem DefaultNODESCOUNT_item()
         {
-            PanelViewItem item = new PanelViewItem();
-            return item;
+            return new PanelViewItem();
         }
         #endregion
         #region NODESCOUNT_label
@@ -1282,8 +1265,7 @@ namespace DORLADOR.Fi.BmQ.Ac
         /// </summary>
         protected virtual AyLabel DefaultNODESCOUNT_label()
         {
-            AyLabel item = new AyLabel();
-            return item;
+            return new AyLabel();
         }
         #endregion
         #region NODESCOUNT
@@ -1347,8 +1329,7 @@ namespace DORLADOR.Fi.BmQ.Ac
         /// </summary>
         protected virtual AySelectTextBox DefaultNODESCOUNT()
         {
-            AySelectTextBox item = new AySelectTextBox();
-            return item;
+            return new AySelectTextBox();
         }
         #endregion
         #region VIE_item
@@ -1412,8 +1393,7 @@ namespace DORLADOR.Fi.BmQ.Ac
         /// </summary>
         protected virtual PanelViewItem DefaultVIE_item()
         {
-            PanelViewItem item = new PanelViewItem();
-            return item;
+            return new PanelViewItem();
         }
         #endregion
         #region VIE_label
@@ -1477,8 +1457,7 @@ namespace DORLADOR.Fi.BmQ.Ac
         /// </summary>
         protected virtual AyLabel DefaultVIE_label()
         {
-            AyLabel item = new AyLabel();
-            return item;
+            return new AyLabel();
         }
         #endregion
         #region VIE
@@ -1487,8 +1466,7 @@ namespace DORLADOR.Fi.BmQ.Ac
         /// </summary>
         protected virtual AySelectTextBox DefaultVIE()
         {
-            AySelectTextBox item = new AySelectTextBox();
-            return item;
+            return new AySelectTextBox();
         }
         #endregion
     }

@@ -63,8 +63,7 @@ namespace DORLADOR.Fi.BmQ.Base
         /// </summary>
         protected virtual PanelViewItem DefaultDIR_item()
         {
-            PanelViewItem rr = new PanelViewItem();
-            return rr;
+            return new PanelViewItem();
         }
         /// <summary>
         /// The row item, label and editor of one field are separate properties with independent Has
@@ -105,8 +104,7 @@ namespace DORLADOR.Fi.BmQ.Base
         }
         protected virtual AyLabel DefaultDIR_label()
         {
-            AyLabel rr = new AyLabel();
-            return rr;
+            return new AyLabel();
         }
         public bool HasDIR_label { get => DIR_label != null; set { if (HasDIR_label == value) return; DIR_label = value ? DefaultDIR_label() : null; } }
         public AyLabel DIR_label
@@ -145,8 +143,7 @@ namespace DORLADOR.Fi.BmQ.Base
         /// </summary>
         protected virtual AyMulTextBox DefaultDIR()
         {
-            AyMulTextBox rr = new AyMulTextBox();
-            return rr;
+            return new AyMulTextBox();
         }
         public bool HasDIR { get => DIR != null; set { if (HasDIR == value) return; DIR = value ? DefaultDIR() : null; } }
         public AyMulTextBox DIR
@@ -185,8 +182,7 @@ namespace DORLADOR.Fi.BmQ.Base
         }
         protected virtual PanelViewItem DefaultPATH_item()
         {
-            PanelViewItem rr = new PanelViewItem();
-            return rr;
+            return new PanelViewItem();
         }
         /// <summary>
         /// Enabling PATH_item when it already exists is a no-op, and does not rebuild it.
@@ -221,8 +217,7 @@ namespace DORLADOR.Fi.BmQ.Base
         }
         protected virtual AyLabel DefaultPATH_label()
         {
-            AyLabel rr = new AyLabel();
-            return rr;
+            return new AyLabel();
         }
         public bool HasPATH_label { get => PATH_label != null; set { if (HasPATH_label == value) return; PATH_label = value ? DefaultPATH_label() : null; } }
         public AyLabel PATH_label
@@ -254,8 +249,7 @@ namespace DORLADOR.Fi.BmQ.Base
         }
         protected virtual AyMulTextBox DefaultPATH()
         {
-            AyMulTextBox rr = new AyMulTextBox();
-            return rr;
+            return new AyMulTextBox();
         }
         /// <summary>
         /// Setting false disposes the current PATH editor through the setter; setting true
@@ -291,8 +285,7 @@ namespace DORLADOR.Fi.BmQ.Base
         }
         protected virtual PanelViewItem DefaultSN_item()
         {
-            PanelViewItem rr = new PanelViewItem();
-            return rr;
+            return new PanelViewItem();
         }
         /// <summary>
         /// Same toggle rules as the other Has properties: an existing instance is kept when set to
@@ -328,8 +321,7 @@ namespace DORLADOR.Fi.BmQ.Base
         }
         protected virtual AyLabel DefaultSN_label()
         {
-            AyLabel rr = new AyLabel();
-            return rr;
+            return new AyLabel();
         }
         public bool HasSN_label { get => SN_label != null; set { if (HasSN_label == value) return; SN_label = value ? DefaultSN_label() : null; } }
         public AyLabel SN_label
@@ -361,8 +353,7 @@ namespace DORLADOR.Fi.BmQ.Base
         }
         protected virtual AySelectTextBox DefaultSN()
         {
-            AySelectTextBox rr = new AySelectTextBox();
-            return rr;
+            return new AySelectTextBox();
         }
         /// <summary>
         /// Clearing SN disposes the selector. Any reference a caller kept to it refers to a
@@ -401,8 +392,7 @@ namespace DORLADOR.Fi.BmQ.Base
         }
         protected virtual PanelViewItem DefaultSTA_item()
         {
-            PanelViewItem rr = new PanelViewItem();
-            return rr;
+            return new PanelViewItem();
         }
         /// <summary>
         /// Each toggle rebuilds its control from its own factory; the item, label and editor
@@ -438,8 +428,7 @@ namespace DORLADOR.Fi.BmQ.Base
         }
         protected virtual AyLabel DefaultSTA_label()
         {
-            AyLabel rr = new AyLabel();
-            return rr;
+            return new AyLabel();
         }
         public bool HasSTA_label { get => STA_label != null; set { if (HasSTA_label == value) return; STA_label = value ? DefaultSTA_label() : null; } }
         public AyLabel STA_label
@@ -471,8 +460,7 @@ namespace DORLADOR.Fi.BmQ.Base
         }
         protected virtual AySelectTextBox DefaultSTA()
         {
-            AySelectTextBox rr = new AySelectTextBox();
-            return rr;
+            return new AySelectTextBox();
         }
         /// <summary>
         /// Setting false here disposes the status selector.
@@ -509,8 +497,7 @@ namespace DORLADOR.Fi.BmQ.Base
         }
         protected virtual PanelViewItem DefaultPERIODUUID_item()
         {
-            PanelViewItem rr = new PanelViewItem();
-            return rr;
+            return new PanelViewItem();
         }
         /// <summary>
         /// Same toggle rules apply to the period row.
@@ -545,8 +532,7 @@ namespace DORLADOR.Fi.BmQ.Base
         }
         protected virtual AyLabel DefaultPERIODUUID_label()
         {
-            AyLabel rr = new AyLabel();
-            return rr;
+            return new AyLabel();
         }
         public bool HasPERIODUUID_label { get => PERIODUUID_label != null; set { if (HasPERIODUUID_label == value) return; PERIODUUID_label = value ? DefaultPERIODUUID_label() : null; } }
         public AyLabel PERIODUUID_label
@@ -578,8 +564,7 @@ namespace DORLADOR.Fi.BmQ.Base
         }
         protected virtual AySelectTextBox DefaultPERIODUUID()
         {
-            AySelectTextBox rr = new AySelectTextBox();
-            return rr;
+            return new AySelectTextBox();
         }
         /// <summary>
         /// Setting false disposes the period selector through the setter.
@@ -615,8 +600,7 @@ namespace DORLADOR.Fi.BmQ.Base
         }
         protected virtual PanelViewItem DefaultPOSITIONUUID_item()
         {
-            PanelViewItem rr = new PanelViewItem();
-            return rr;
+            return new PanelViewItem();
         }
         public bool HasPOSITIONUUID_item { get => POSITIONUUID_item != null; set { if (HasPOSITIONUUID_item == value) return; POSITIONUUID_item = value ? DefaultPOSITIONUUID_item() : null; } }
         public PanelViewItem POSITIONUUID_item
@@ -648,8 +632,7 @@ namespace DORLADOR.Fi.BmQ.Base
         }
         protected virtual AyLabel DefaultPOSITIONUUID_label()
         {
-            AyLabel rr = new AyLabel();
-            return rr;
+            return new AyLabel();
         }
         public bool HasPOSITIONUUID_label { get => POSITIONUUID_label != null; set { if (HasPOSITIONUUID_label == value) return; POSITIONUUID_label = value ? DefaultPOSITIONUUID_label() : null; } }
         public AyLabel POSITIONUUID_label
@@ -681,8 +664,7 @@ namespace DORLADOR.Fi.BmQ.Base
         }
         protected virtual AySelectTextBox DefaultPOSITIONUUID()
         {
-            AySelectTextBox rr = new AySelectTextBox();
-            return rr;
+            return new AySelectTextBox();
         }
         /// <summary>
         /// Setting false disposes the position selector through the setter.
@@ -719,8 +701,7 @@ namespace DORLADOR.Fi.BmQ.Base
         }
         protected virtual PanelViewItem DefaultHOST_item()
         {
-            PanelViewItem rr = new PanelViewItem();
-            return rr;
+            return new PanelViewItem();
         }
         /// <summary>
         /// Same toggle rules apply to the host row.
@@ -755,8 +736,7 @@ namespace DORLADOR.Fi.BmQ.Base
         }
         protected virtual AyLabel DefaultHOST_label()
         {
-            AyLabel rr = new AyLabel();
-            return rr;
+            return new AyLabel();
         }
         public bool HasHOST_label { get => HOST_label != null; set { if (HasHOST_label == value) return; HOST_label = value ? DefaultHOST_label() : null; } }
         public AyLabel HOST_label
@@ -788,8 +768,7 @@ namespace DORLADOR.Fi.BmQ.Base
         }
         protected virtual AySelectTextBox DefaultHOST()
         {
-            AySelectTextBox rr = new AySelectTextBox();
-            return rr;
+            return new AySelectTextBox();
         }
         /// <summary>
         /// Setting false disposes the host selector.
@@ -825,8 +804,7 @@ namespace DORLADOR.Fi.BmQ.Base
         }
         protected virtual PanelViewItem DefaultLINKER_item()
         {
-            PanelViewItem rr = new PanelViewItem();
-            return rr;
+            return new PanelViewItem();
         }
         /// <summary>
         /// LINKER_item follows the same toggle rule: it keeps an existing instance on true and

@@ -35,8 +35,7 @@ namespace DORLADOR.Fi.BmQ.Base
 
         protected virtual AyDataGridViewLinkColumn DefaultSTATUS()
         {
-            AyDataGridViewLinkColumn result = new AyDataGridViewLinkColumn();
-            return result;
+            return new AyDataGridViewLinkColumn();
         }
         #region 组件按钮
         public bool HasSTATUS
@@ -100,8 +99,7 @@ namespace DORLADOR.Fi.BmQ.Base
 
         protected virtual AyDataGridViewTextBoxColumn DefaultGRPCDIR()
         {
-            AyDataGridViewTextBoxColumn result = new AyDataGridViewTextBoxColumn();
-            return result;
+            return new AyDataGridViewTextBoxColumn();
         }
         #region 组件按钮
         public bool HasGRPCDIR
@@ -152,8 +150,7 @@ namespace DORLADOR.Fi.BmQ.Base
 
         protected virtual AyDataGridViewTextBoxColumn DefaultGRPTITLE()
         {
-            AyDataGridViewTextBoxColumn result = new AyDataGridViewTextBoxColumn();
-            return result;
+            return new AyDataGridViewTextBoxColumn();
         }
         #region 组件按钮
         public bool HasGRPTITLE
@@ -204,8 +201,7 @@ namespace DORLADOR.Fi.BmQ.Base
 
         protected virtual AyDataGridViewTextBoxColumn DefaultBH()
         {
-            AyDataGridViewTextBoxColumn result = new AyDataGridViewTextBoxColumn();
-            return result;
+            return new AyDataGridViewTextBoxColumn();
         }
         #region 组件按钮
         public bool HasBH
@@ -256,8 +252,7 @@ namespace DORLADOR.Fi.BmQ.Base
 
         protected virtual AyDataGridViewTextBoxColumn DefaultPanel1()
         {
-            AyDataGridViewTextBoxColumn result = new AyDataGridViewTextBoxColumn();
-            return result;
+            return new AyDataGridViewTextBoxColumn();
         }
         #region 组件按钮
         public bool HasPanel1
@@ -312,8 +307,7 @@ namespace DORLADOR.Fi.BmQ.Base
 
         protected virtual AyDataGridViewTextBoxColumn DefaultPanel2()
         {
-            AyDataGridViewTextBoxColumn result = new AyDataGridViewTextBoxColumn();
-            return result;
+            return new AyDataGridViewTextBoxColumn();
         }
         #region 组件按钮
         public bool HasPanel2
@@ -362,8 +356,7 @@ namespace DORLADOR.Fi.BmQ.Base
 
         protected virtual AyDataGridViewTextBoxColumn DefaultPanel3()
         {
-            AyDataGridViewTextBoxColumn result = new AyDataGridViewTextBoxColumn();
-            return result;
+            return new AyDataGridViewTextBoxColumn();
         }
         #region 组件按钮
         public bool HasPanel3
@@ -412,8 +405,7 @@ namespace DORLADOR.Fi.BmQ.Base
 
         protected virtual AyDataGridViewTextBoxColumn DefaultPanel4()
         {
-            AyDataGridViewTextBoxColumn result = new AyDataGridViewTextBoxColumn();
-            return result;
+            return new AyDataGridViewTextBoxColumn();
         }
         #region 组件按钮
         public bool HasPanel4
@@ -462,8 +454,7 @@ namespace DORLADOR.Fi.BmQ.Base
 
         protected virtual AyDataGridViewTextBoxColumn DefaultPanel5()
         {
-            AyDataGridViewTextBoxColumn result = new AyDataGridViewTextBoxColumn();
-            return result;
+            return new AyDataGridViewTextBoxColumn();
         }
         #region 组件按钮
         public bool HasPanel5
@@ -512,8 +503,7 @@ namespace DORLADOR.Fi.BmQ.Base
 
         protected virtual AyDataGridViewTextBoxColumn DefaultPanel6()
         {
-            AyDataGridViewTextBoxColumn result = new AyDataGridViewTextBoxColumn();
-            return result;
+            return new AyDataGridViewTextBoxColumn();
         }
         #region 组件按钮
         public bool HasPanel6
@@ -562,8 +552,7 @@ namespace DORLADOR.Fi.BmQ.Base
 
         protected virtual AyDataGridViewTextBoxColumn DefaultPanel7()
         {
-            AyDataGridViewTextBoxColumn result = new AyDataGridViewTextBoxColumn();
-            return result;
+            return new AyDataGridViewTextBoxColumn();
         }
         #region 组件按钮
         public bool HasPanel7
@@ -612,8 +601,7 @@ namespace DORLADOR.Fi.BmQ.Base
 
         protected virtual AyDataGridViewTextBoxColumn DefaultPanel9()
         {
-            AyDataGridViewTextBoxColumn result = new AyDataGridViewTextBoxColumn();
-            return result;
+            return new AyDataGridViewTextBoxColumn();
         }
         #region 组件按钮
         public bool HasPanel9
@@ -662,8 +650,7 @@ namespace DORLADOR.Fi.BmQ.Base
 
         protected virtual AyDataGridViewTextBoxColumn DefaultPanel93()
         {
-            AyDataGridViewTextBoxColumn result = new AyDataGridViewTextBoxColumn();
-            return result;
+            return new AyDataGridViewTextBoxColumn();
         }
         #region 组件按钮
         public bool HasPanel93
@@ -712,8 +699,7 @@ namespace DORLADOR.Fi.BmQ.Base
 
         protected virtual AyDataGridViewTextBoxColumn DefaultPanel94()
         {
-            AyDataGridViewTextBoxColumn result = new AyDataGridViewTextBoxColumn();
-            return result;
+            return new AyDataGridViewTextBoxColumn();
         }
         #region 组件按钮
         public bool HasPanel94
@@ -762,8 +748,7 @@ namespace DORLADOR.Fi.BmQ.Base
 
         protected virtual AyDataGridViewTextBoxColumn DefaultPanelW()
         {
-            AyDataGridViewTextBoxColumn result = new AyDataGridViewTextBoxColumn();
-            return result;
+            return new AyDataGridViewTextBoxColumn();
         }
         #region 组件按钮
         public bool HasPanelW
@@ -812,8 +797,7 @@ namespace DORLADOR.Fi.BmQ.Base
 
         protected virtual AyDataGridViewTextBoxColumn DefaultS2()
         {
-            AyDataGridViewTextBoxColumn result = new AyDataGridViewTextBoxColumn();
-            return result;
+            return new AyDataGridViewTextBoxColumn();
         }
         #region 组件按钮
         public bool HasS2
@@ -870,8 +854,7 @@ namespace DORLADOR.Fi.BmQ.Base
 
         protected virtual AyDataGridViewTextBoxColumn DefaultS3()
         {
-            AyDataGridViewTextBoxColumn result = new AyDataGridViewTextBoxColumn();
-            return result;
+            return new AyDataGridViewTextBoxColumn();
         }
         #region 组件按钮
         public bool HasS3
@@ -922,8 +905,7 @@ namespace DORLADOR.Fi.BmQ.Base
 
         protected virtual AyDataGridViewTextBoxColumn DefaultS4()
         {
-            AyDataGridViewTextBoxColumn result = new AyDataGridViewTextBoxColumn();
-            return result;
+            return new AyDataGridViewTextBoxColumn();
         }
         #region 组件按钮
         public bool HasS4
@@ -974,8 +956,7 @@ namespace DORLADOR.Fi.BmQ.Base
 
         protected virtual AyDataGridViewTextBoxColumn DefaultS5()
         {
-            AyDataGridViewTextBoxColumn result = new AyDataGridViewTextBoxColumn();
-            return result;
+            return new AyDataGridViewTextBoxColumn();
         }
         #region 组件按钮
         public bool HasS5
@@ -1026,8 +1007,7 @@ namespace DORLADOR.Fi.BmQ.Base
 
         protected virtual AyDataGridViewTextBoxColumn DefaultPanel51()
         {
-            AyDataGridViewTextBoxColumn result = new AyDataGridViewTextBoxColumn();
-            return result;
+            return new AyDataGridViewTextBoxColumn();
         }
         #region 组件按钮
         public bool HasPanel51
@@ -1078,8 +1058,7 @@ namespace DORLADOR.Fi.BmQ.Base
 
         protected virtual AyDataGridViewTextBoxColumn DefaultPanel52()
         {
-            AyDataGridViewTextBoxColumn result = new AyDataGridViewTextBoxColumn();
-            return result;
+            return new AyDataGridViewTextBoxColumn();
         }
         #region 组件按钮
         public bool HasPanel52
@@ -1130,8 +1109,7 @@ namespace DORLADOR.Fi.BmQ.Base
 
         protected virtual AyDataGridViewMoneyBoxColumn DefaultS6()
         {
-            AyDataGridViewMoneyBoxColumn result = new AyDataGridViewMoneyBoxColumn();
-            return result;
+            return new AyDataGridViewMoneyBoxColumn();
         }
         #region 组件按钮
         public bool HasS6
@@ -1182,8 +1160,7 @@ namespace DORLADOR.Fi.BmQ.Base
 
         protected virtual AyDataGridViewMoneyBoxColumn DefaultS7()
         {
-            AyDataGridViewMoneyBoxColumn result = new AyDataGridViewMoneyBoxColumn();
-            return result;
+            return new AyDataGridViewMoneyBoxColumn();
         }
         #region 组件按钮
         public bool HasS7
@@ -1234,8 +1211,7 @@ namespace DORLADOR.Fi.BmQ.Base
 
         protected virtual AyDataGridViewMoneyBoxColumn DefaultS8()
         {
-            AyDataGridViewMoneyBoxColumn result = new AyDataGridViewMoneyBoxColumn();
-            return result;
+            return new AyDataGridViewMoneyBoxColumn();
         }
         #region 组件按钮
         public bool HasS8
@@ -1286,8 +1262,7 @@ namespace DORLADOR.Fi.BmQ.Base
 
         protected virtual AyDataGridViewTextBoxColumn DefaultPanel71()
         {
-            AyDataGridViewTextBoxColumn result = new AyDataGridViewTextBoxColumn();
-            return result;
+            return new AyDataGridViewTextBoxColumn();
         }
         #region 组件按钮
         public bool HasPanel71
@@ -1338,8 +1313,7 @@ namespace DORLADOR.Fi.BmQ.Base
 
         protected virtual AyDataGridViewTextBoxColumn DefaultPanel72()
         {
-            AyDataGridViewTextBoxColumn result = new AyDataGridViewTextBoxColumn();
-            return result;
+            return new AyDataGridViewTextBoxColumn();
         }
         #region 组件按钮
         public bool HasPanel72
@@ -1388,8 +1362,7 @@ namespace DORLADOR.Fi.BmQ.Base
 
         protected virtual AyDataGridViewMoneyBoxColumn DefaultS9()
         {
-            AyDataGridViewMoneyBoxColumn result = new AyDataGridViewMoneyBoxColumn();
-            return result;
+            return new AyDataGridViewMoneyBoxColumn();
         }
         #region 组件按钮
         public bool HasS9
@@ -1440,8 +1413,7 @@ namespace DORLADOR.Fi.BmQ.Base
 
         protected virtual AyDataGridViewMoneyBoxColumn DefaultS10()
         {
-            AyDataGridViewMoneyBoxColumn result = new AyDataGridViewMoneyBoxColumn();
-            return result;
+            return new AyDataGridViewMoneyBoxColumn();
         }
         #region 组件按钮
         public bool HasS10
@@ -1492,8 +1464,7 @@ namespace DORLADOR.Fi.BmQ.Base
 
         protected virtual AyDataGridViewTextBoxColumn DefaultPanel91()
         {
-            AyDataGridViewTextBoxColumn result = new AyDataGridViewTextBoxColumn();
-            return result;
+            return new AyDataGridViewTextBoxColumn();
         }
         #region 组件按钮
         public bool HasPanel91
@@ -1544,8 +1515,7 @@ namespace DORLADOR.Fi.BmQ.Base
 
         protected virtual AyDataGridViewTextBoxColumn DefaultPanel92()
         {
-            AyDataGridViewTextBoxColumn result = new AyDataGridViewTextBoxColumn();
-            return result;
+            return new AyDataGridViewTextBoxColumn();
         }
         #region 组件按钮
         public bool HasPanel92
@@ -1594,8 +1564,7 @@ namespace DORLADOR.Fi.BmQ.Base
 
         protected virtual AyDataGridViewMoneyBoxColumn DefaultS11()
         {
-            AyDataGridViewMoneyBoxColumn result = new AyDataGridViewMoneyBoxColumn();
-            return result;
+            return new AyDataGridViewMoneyBoxColumn();
         }
         #region 组件按钮
         public bool HasS11
@@ -1646,8 +1615,7 @@ namespace DORLADOR.Fi.BmQ.Base
 
         protected virtual AyDataGridViewMoneyBoxColumn DefaultS12()
         {
-            AyDataGridViewMoneyBoxColumn result = new AyDataGridViewMoneyBoxColumn();
-            return result;
+            return new AyDataGridViewMoneyBoxColumn();
         }
         #region 组件按钮
         public bool HasS12
@@ -1698,8 +1666,7 @@ namespace DORLADOR.Fi.BmQ.Base
 
         protected virtual AyDataGridViewTextBoxColumn DefaultS13()
         {
-            AyDataGridViewTextBoxColumn result = new AyDataGridViewTextBoxColumn();
-            return result;
+            return new AyDataGridViewTextBoxColumn();
         }
         #region 组件按钮
         public bool HasS13
@@ -1750,8 +1717,7 @@ namespace DORLADOR.Fi.BmQ.Base
 
         protected virtual AyDataGridViewMoneyBoxColumn DefaultS14()
         {
-            AyDataGridViewMoneyBoxColumn result = new AyDataGridViewMoneyBoxColumn();
-            return result;
+            return new AyDataGridViewMoneyBoxColumn();
         }
         #region 组件按钮
         public bool HasS14
@@ -1802,8 +1768,7 @@ namespace DORLADOR.Fi.BmQ.Base
 
         protected virtual AyDataGridViewMoneyBoxColumn DefaultS15()
         {
-            AyDataGridViewMoneyBoxColumn result = new AyDataGridViewMoneyBoxColumn();
-            return result;
+            return new AyDataGridViewMoneyBoxColumn();
         }
         #region 组件按钮
         public bool HasS15
@@ -1856,8 +1821,7 @@ namespace DORLADOR.Fi.BmQ.Base
 
         protected virtual AyDataGridViewTextBoxColumn DefaultZY()
         {
-            AyDataGridViewTextBoxColumn result = new AyDataGridViewTextBoxColumn();
-            return result;
+            return new AyDataGridViewTextBoxColumn();
         }
         #region 组件按钮
         public bool HasZY
@@ -1910,8 +1874,7 @@ namespace DORLADOR.Fi.BmQ.Base
 
         protected virtual AyDataGridViewTextBoxColumn DefaultLM1()
         {
-            AyDataGridViewTextBoxColumn result = new AyDataGridViewTextBoxColumn();
-            return result;
+            return new AyDataGridViewTextBoxColumn();
         }
         #region 组件按钮
         public bool HasLM1
@@ -2392,8 +2355,7 @@ namespace DORLADOR.Fi.BmQ.Base
 
         protected virtual AyToolStripMenuItem DefaultMenuStrip_Tool_ImpExcel()
         {
-            AyToolStripMenuItem result = new AyToolStripMenuItem();
-            return result;
+            return new AyToolStripMenuItem();
         }
 
         #region 组件按钮
@@ -2499,8 +2461,7 @@ namespace DORLADOR.Fi.BmQ.Base
 
         protected virtual AyToolStripMenuItem DefaultMenuStrip_Tool_CustomNew()
         {
-            AyToolStripMenuItem result = new AyToolStripMenuItem();
-            return result;
+            return new AyToolStripMenuItem();
         }
 
         #region 组件按钮

@@ -17,8 +17,7 @@ namespace DORLADOR.Fi.BmS.Ac
 		{
 			// The part is returned uninitialised. Init happens in OnCREATEUUID_itemChanged when
 			// the part is assigned, so an override should not initialise it itself.
-			PanelViewItem item = new PanelViewItem();
-			return item;
+			return new PanelViewItem();
 		}
 
 		/// <summary>
@@ -103,8 +102,7 @@ namespace DORLADOR.Fi.BmS.Ac
 		/// </summary>
 		protected virtual AyLabel DefaultCREATEUUID_label()
 		{
-			AyLabel item = new AyLabel();
-			return item;
+			return new AyLabel();
 		}
 
 		/// <summary>
@@ -176,8 +174,7 @@ namespace DORLADOR.Fi.BmS.Ac
 		/// </summary>
 		protected virtual AySelectTextBox DefaultCREATEUUID()
 		{
-			AySelectTextBox item = new AySelectTextBox();
-			return item;
+			return new AySelectTextBox();
 		}
 
 		/// <summary>
@@ -249,8 +246,7 @@ namespace DORLADOR.Fi.BmS.Ac
 		/// </summary>
 		protected virtual PanelViewItem DefaultCREATETITLE_item()
 		{
-			PanelViewItem item = new PanelViewItem();
-			return item;
+			return new PanelViewItem();
 		}
 
 		/// <summary>
@@ -318,8 +314,7 @@ namespace DORLADOR.Fi.BmS.Ac
 		/// </summary>
 		protected virtual AyLabel DefaultCREATETITLE_label()
 		{
-			AyLabel item = new AyLabel();
-			return item;
+			return new AyLabel();
 		}
 
 		/// <summary>
@@ -386,8 +381,7 @@ namespace DORLADOR.Fi.BmS.Ac
 		/// </summary>
 		protected virtual AySelectTextBox DefaultCREATETITLE()
 		{
-			AySelectTextBox item = new AySelectTextBox();
-			return item;
+			return new AySelectTextBox();
 		}
 
 		/// <summary>
@@ -455,8 +449,7 @@ namespace DORLADOR.Fi.BmS.Ac
 		/// </summary>
 		protected virtual PanelViewItem DefaultCREATETIME_item()
 		{
-			PanelViewItem item = new PanelViewItem();
-			return item;
+			return new PanelViewItem();
 		}
 
 		/// <summary>
@@ -524,8 +517,7 @@ namespace DORLADOR.Fi.BmS.Ac
 		/// </summary>
 		protected virtual AyLabel DefaultCREATETIME_label()
 		{
-			AyLabel item = new AyLabel();
-			return item;
+			return new AyLabel();
 		}
 
 		/// <summary>
@@ -594,8 +586,7 @@ namespace DORLADOR.Fi.BmS.Ac
 		{
 			// The factory returns a DateTimeBox rather than the select box used by the other
 			// fields. An override must keep this type.
-			DateTimeBox item = new DateTimeBox();
-			return item;
+			return new DateTimeBox();
 		}
 
 		/// <summary>
@@ -664,8 +655,7 @@ namespace DORLADOR.Fi.BmS.Ac
 		/// </summary>
 		protected virtual PanelViewItem DefaultKIND_item()
 		{
-			PanelViewItem item = new PanelViewItem();
-			return item;
+			return new PanelViewItem();
 		}
 
 		/// <summary>
@@ -732,8 +722,7 @@ namespace DORLADOR.Fi.BmS.Ac
 		/// </summary>
 		protected virtual AyLabel DefaultKIND_label()
 		{
-			AyLabel item = new AyLabel();
-			return item;
+			return new AyLabel();
 		}
 
 		/// <summary>
@@ -800,8 +789,7 @@ namespace DORLADOR.Fi.BmS.Ac
 		/// </summary>
 		protected virtual AySelectTextBox DefaultKIND()
 		{
-			AySelectTextBox item = new AySelectTextBox();
-			return item;
+			return new AySelectTextBox();
 		}
 
 		/// <summary>
@@ -869,8 +857,7 @@ namespace DORLADOR.Fi.BmS.Ac
 		/// </summary>
 		protected virtual PanelViewItem DefaultSTATUS_item()
 		{
-			PanelViewItem item = new PanelViewItem();
-			return item;
+			return new PanelViewItem();
 		}
 
 		/// <summary>
@@ -937,8 +924,7 @@ namespace DORLADOR.Fi.BmS.Ac
 		/// </summary>
 		protected virtual AyLabel DefaultSTATUS_label()
 		{
-			AyLabel item = new AyLabel();
-			return item;
+			return new AyLabel();
 		}
 
 		/// <summary>
@@ -1005,8 +991,7 @@ namespace DORLADOR.Fi.BmS.Ac
 		/// </summary>
 		protected virtual AySelectTextBox DefaultSTATUS()
 		{
-			AySelectTextBox item = new AySelectTextBox();
-			return item;
+			return new AySelectTextBox();
 		}
 
 		/// <summary>
@@ -1074,8 +1059,7 @@ namespace DORLADOR.Fi.BmS.Ac
 		/// </summary>
 		protected virtual PanelViewItem DefaultMARK_item()
 		{
-			PanelViewItem item = new PanelViewItem();
-			return item;
+			return new PanelViewItem();
 		}
 
 		/// <summary>
@@ -1142,8 +1126,7 @@ namespace DORLADOR.Fi.BmS.Ac
 		/// </summary>
 		protected virtual AyLabel DefaultMARK_label()
 		{
-			AyLabel item = new AyLabel();
-			return item;
+			return new AyLabel();
 		}
 
 		/// <summary>
@@ -1210,8 +1193,7 @@ namespace DORLADOR.Fi.BmS.Ac
 		/// </summary>
 		protected virtual AySelectTextBox DefaultMARK()
 		{
-			AySelectTextBox item = new AySelectTextBox();
-			return item;
+			return new AySelectTextBox();
 		}
 
 		/// <summary>
@@ -1279,8 +1261,7 @@ namespace DORLADOR.Fi.BmS.Ac
 		/// </summary>
 		protected virtual PanelViewItem DefaultPRI_item()
 		{
-			PanelViewItem item = new PanelViewItem();
-			return item;
+			return new PanelViewItem();
 		}
 
 		/// <summary>
@@ -1347,8 +1328,7 @@ namespace DORLADOR.Fi.BmS.Ac
 		/// </summary>
 		protected virtual AyLabel DefaultPRI_label()
 		{
-			AyLabel item = new AyLabel();
-			return item;
+			return new AyLabel();
 		}
 
 		/// <summary>
@@ -1415,8 +1395,7 @@ namespace DORLADOR.Fi.BmS.Ac
 		/// </summary>
 		protected virtual AySelectTextBox DefaultPRI()
 		{
-			AySelectTextBox item = new AySelectTextBox();
-			return item;
+			return new AySelectTextBox();
 		}
 
 		/// <summary>

@@ -35,8 +35,7 @@ namespace DORLADOR.Fi.BmS.Ac {
 		/// one.
 		/// </summary>
 		protected virtual AyDataGridViewTextBoxColumn DefaultCDIR() {
-			AyDataGridViewTextBoxColumn component = new AyDataGridViewTextBoxColumn();
-			return component;
+			return new AyDataGridViewTextBoxColumn();
 		}
 		public bool HasCDIR {
 			get { return _CDIR != null; }
@@ -92,8 +91,7 @@ namespace DORLADOR.Fi.BmS.Ac {
 		#region TITLE
 		private AyDataGridViewTextBoxColumn _TITLE;
 		protected virtual AyDataGridViewTextBoxColumn DefaultTITLE() {
-			AyDataGridViewTextBoxColumn component = new AyDataGridViewTextBoxColumn();
-			return component;
+			return new AyDataGridViewTextBoxColumn();
 		}
 		public bool HasTITLE {
 			get { return _TITLE != null; }
@@ -132,8 +130,7 @@ namespace DORLADOR.Fi.BmS.Ac {
 		#region READABLE
 		private AyDataGridViewTextBoxColumn _READABLE;
 		protected virtual AyDataGridViewTextBoxColumn DefaultREADABLE() {
-			AyDataGridViewTextBoxColumn component = new AyDataGridViewTextBoxColumn();
-			return component;
+			return new AyDataGridViewTextBoxColumn();
 		}
 		public bool HasREADABLE {
 			get { return _READABLE != null; }
@@ -172,8 +169,7 @@ namespace DORLADOR.Fi.BmS.Ac {
 		#region WRITEABLE
 		private AyDataGridViewTextBoxColumn _WRITEABLE;
 		protected virtual AyDataGridViewTextBoxColumn DefaultWRITEABLE() {
-			AyDataGridViewTextBoxColumn component = new AyDataGridViewTextBoxColumn();
-			return component;
+			return new AyDataGridViewTextBoxColumn();
 		}
 		public bool HasWRITEABLE {
 			get { return _WRITEABLE != null; }
@@ -212,8 +208,7 @@ namespace DORLADOR.Fi.BmS.Ac {
 		#region HOSTVER
 		private AyDataGridViewTextBoxColumn _HOSTVER;
 		protected virtual AyDataGridViewTextBoxColumn DefaultHOSTVER() {
-			AyDataGridViewTextBoxColumn component = new AyDataGridViewTextBoxColumn();
-			return component;
+			return new AyDataGridViewTextBoxColumn();
 		}
 		public bool HasHOSTVER {
 			get { return _HOSTVER != null; }
@@ -252,8 +247,7 @@ namespace DORLADOR.Fi.BmS.Ac {
 		#region HOSTTITLE
 		private AyDataGridViewTextBoxColumn _HOSTTITLE;
 		protected virtual AyDataGridViewTextBoxColumn DefaultHOSTTITLE() {
-			AyDataGridViewTextBoxColumn component = new AyDataGridViewTextBoxColumn();
-			return component;
+			return new AyDataGridViewTextBoxColumn();
 		}
 		public bool HasHOSTTITLE {
 			get { return _HOSTTITLE != null; }
@@ -292,8 +286,7 @@ namespace DORLADOR.Fi.BmS.Ac {
 		#region MESSAGE
 		private AyDataGridViewTextBoxColumn _MESSAGE;
 		protected virtual AyDataGridViewTextBoxColumn DefaultMESSAGE() {
-			AyDataGridViewTextBoxColumn component = new AyDataGridViewTextBoxColumn();
-			return component;
+			return new AyDataGridViewTextBoxColumn();
 		}
 		public bool HasMESSAGE {
 			get { return _MESSAGE != null; }
@@ -332,8 +325,7 @@ namespace DORLADOR.Fi.BmS.Ac {
 		#region SCRIPT
 		private AyDataGridViewTextBoxColumn _SCRIPT;
 		protected virtual AyDataGridViewTextBoxColumn DefaultSCRIPT() {
-			AyDataGridViewTextBoxColumn component = new AyDataGridViewTextBoxColumn();
-			return component;
+			return new AyDataGridViewTextBoxColumn();
 		}
 		public bool HasSCRIPT {
 			get { return _SCRIPT != null; }

@@ -265,8 +265,7 @@ namespace DORLADOR.Fi.BmU.Ac
         /// </summary>
         protected virtual PanelViewItem DefaultCHK_item()
         {
-            var res = new PanelViewItem();
-            return res;
+            return new PanelViewItem();
         }
 
         /// <summary>
@@ -484,8 +483,7 @@ namespace DORLADOR.Fi.BmU.Ac
         /// </summary>
         protected virtual PanelViewItem DefaultCHKTITLE_item()
         {
-            PanelViewItem panelViewItem = new PanelViewItem();
-            return panelViewItem;
+            return new PanelViewItem();
         }
 
         /// <summary>
@@ -693,8 +691,7 @@ namespace DORLADOR.Fi.BmU.Ac
         /// </summary>
         protected virtual PanelViewItem DefaultCHKTIME_item()
         {
-            PanelViewItem panelViewItem = new PanelViewItem();
-            return panelViewItem;
+            return new PanelViewItem();
         }
 
         /// <summary>
@@ -902,8 +899,7 @@ namespace DORLADOR.Fi.BmU.Ac
         /// </summary>
         protected virtual PanelViewItem DefaultCHKPATH_item()
         {
-            PanelViewItem panelViewItem = new PanelViewItem();
-            return panelViewItem;
+            return new PanelViewItem();
         }
 
         /// <summary>
@@ -1112,8 +1108,7 @@ namespace DORLADOR.Fi.BmU.Ac
         /// </summary>
         protected virtual PanelViewItem DefaultCRC_item()
         {
-            PanelViewItem panelViewItem = new PanelViewItem();
-            return panelViewItem;
+            return new PanelViewItem();
         }
 
         /// <summary>
@@ -1320,8 +1315,7 @@ namespace DORLADOR.Fi.BmU.Ac
         /// </summary>
         protected virtual PanelViewItem DefaultNODESCOUNT_item()
         {
-            PanelViewItem panelViewItem = new PanelViewItem();
-            return panelViewItem;
+            return new PanelViewItem();
         }
 
         /// <summary>
@@ -1529,8 +1523,7 @@ namespace DORLADOR.Fi.BmU.Ac
         /// </summary>
         protected virtual PanelViewItem DefaultVIE_item()
         {
-            PanelViewItem panelViewItem = new PanelViewItem();
-            return panelViewItem;
+            return new PanelViewItem();
         }
 
         /// <summary>

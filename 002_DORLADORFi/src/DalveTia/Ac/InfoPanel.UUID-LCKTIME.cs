@@ -13,8 +13,7 @@ namespace DORLADOR.Fi.DalveTia.Ac {
         /// OnPanel0Changed when it is assigned, not here.
         /// </summary>
         protected virtual PanelView DefaultPanel0() {
-            var View = new PanelView();
-            return View;
+            return new PanelView();
         }
         public bool HasPanel0 {
             get { return _Panel0 != null; }
@@ -62,8 +61,7 @@ namespace DORLADOR.Fi.DalveTia.Ac {
             }
         }
         protected virtual PanelViewItem DefaultUUID_item() {
-            var View = new PanelViewItem();
-            return View;
+            return new PanelViewItem();
         }
         public bool HasUUID_item {
             get { return _UUID_item != null; }
@@ -104,8 +102,7 @@ namespace DORLADOR.Fi.DalveTia.Ac {
             }
         }
         protected virtual AyLabel DefaultUUID_label() {
-            var _Label = new AyLabel();
-            return _Label;
+            return new AyLabel();
         }
         public bool HasUUID_label {
             get { return _UUID_label != null; }
@@ -140,8 +137,7 @@ namespace DORLADOR.Fi.DalveTia.Ac {
             }
         }
         protected virtual AySelectTextBox DefaultUUID() {
-            var _TextBox = new AySelectTextBox();
-            return _TextBox;
+            return new AySelectTextBox();
         }
         public bool HasUUID {
             get { return _UUID != null; }
@@ -181,8 +177,7 @@ namespace DORLADOR.Fi.DalveTia.Ac {
             }
         }
         protected virtual PanelViewItem DefaultTID_item() {
-            var View = new PanelViewItem();
-            return View;
+            return new PanelViewItem();
         }
         public bool HasTID_item {
             get { return _TID_item != null; }
@@ -215,8 +210,7 @@ namespace DORLADOR.Fi.DalveTia.Ac {
             }
         }
         protected virtual AyLabel DefaultTID_label() {
-            var _Label = new AyLabel();
-            return _Label;
+            return new AyLabel();
         }
         public bool HasTID_label {
             get { return _TID_label != null; }
@@ -249,8 +243,7 @@ namespace DORLADOR.Fi.DalveTia.Ac {
             }
         }
         protected virtual AySelectTextBox DefaultTID() {
-            var _TextBox = new AySelectTextBox();
-            return _TextBox;
+            return new AySelectTextBox();
         }
         public bool HasTID {
             get { return _TID != null; }
@@ -283,8 +276,7 @@ namespace DORLADOR.Fi.DalveTia.Ac {
             }
         }
         protected virtual PanelViewItem DefaultBZ_item() {
-            var View = new PanelViewItem();
-            return View;
+            return new PanelViewItem();
         }
         public bool HasBZ_item {
             get { return _BZ_item != null; }
@@ -317,8 +309,7 @@ namespace DORLADOR.Fi.DalveTia.Ac {
             }
         }
         protected virtual AyLabel DefaultBZ_label() {
-            var _Label = new AyLabel();
-            return _Label;
+            return new AyLabel();
         }
         public bool HasBZ_label {
             get { return _BZ_label != null; }
@@ -351,8 +342,7 @@ namespace DORLADOR.Fi.DalveTia.Ac {
             }
         }
         protected virtual AySelectTextBox DefaultBZ() {
-            var _TextBox = new AySelectTextBox();
-            return _TextBox;
+            return new AySelectTextBox();
         }
         public bool HasBZ {
             get { return _BZ != null; }
@@ -385,8 +375,7 @@ namespace DORLADOR.Fi.DalveTia.Ac {
             }
         }
         protected virtual PanelViewItem DefaultNODES_item() {
-            var View = new PanelViewItem();
-            return View;
+            return new PanelViewItem();
         }
         public bool HasNODES_item {
             get { return _NODES_item != null; }
@@ -419,8 +408,7 @@ namespace DORLADOR.Fi.DalveTia.Ac {
             }
         }
         protected virtual AyLabel DefaultNODES_label() {
-            var _Label = new AyLabel();
-            return _Label;
+            return new AyLabel();
         }
         public bool HasNODES_label {
             get { return _NODES_label != null; }
@@ -453,8 +441,7 @@ namespace DORLADOR.Fi.DalveTia.Ac {
             }
         }
         protected virtual AySelectTextBox DefaultNODES() {
-            var _TextBox = new AySelectTextBox();
-            return _TextBox;
+            return new AySelectTextBox();
         }
         public bool HasNODES {
             get { return _NODES != null; }
@@ -487,8 +474,7 @@ namespace DORLADOR.Fi.DalveTia.Ac {
             }
         }
         protected virtual PanelViewItem DefaultVER_item() {
-            var View = new PanelViewItem();
-            return View;
+            return new PanelViewItem();
         }
         public bool HasVER_item {
             get { return _VER_item != null; }
@@ -521,8 +507,7 @@ namespace DORLADOR.Fi.DalveTia.Ac {
             }
         }
         protected virtual AyLabel DefaultVER_label() {
-            var _Label = new AyLabel();
-            return _Label;
+            return new AyLabel();
         }
         public bool HasVER_label {
             get { return _VER_label != null; }
@@ -555,8 +540,7 @@ namespace DORLADOR.Fi.DalveTia.Ac {
             }
         }
         protected virtual AySelectTextBox DefaultVER() {
-            var _TextBox = new AySelectTextBox();
-            return _TextBox;
+            return new AySelectTextBox();
         }
         public bool HasVER {
             get { return _VER != null; }
@@ -589,8 +573,7 @@ namespace DORLADOR.Fi.DalveTia.Ac {
             }
         }
         protected virtual PanelViewItem DefaultLCK_item() {
-            var View = new PanelViewItem();
-            return View;
+            return new PanelViewItem();
         }
         public bool HasLCK_item {
             get { return _LCK_item != null; }
@@ -623,8 +606,7 @@ namespace DORLADOR.Fi.DalveTia.Ac {
             }
         }
         protected virtual AyLabel DefaultLCK_label() {
-            var _Label = new AyLabel();
-            return _Label;
+            return new AyLabel();
         }
         public bool HasLCK_label {
             get { return _LCK_label != null; }
@@ -657,8 +639,7 @@ namespace DORLADOR.Fi.DalveTia.Ac {
             }
         }
         protected virtual AySelectTextBox DefaultLCK() {
-            var _TextBox = new AySelectTextBox();
-            return _TextBox;
+            return new AySelectTextBox();
         }
         public bool HasLCK {
             get { return _LCK != null; }
@@ -691,8 +672,7 @@ namespace DORLADOR.Fi.DalveTia.Ac {
             }
         }
         protected virtual PanelViewItem DefaultLCKTITLE_item() {
-            var View = new PanelViewItem();
-            return View;
+            return new PanelViewItem();
         }
         public bool HasLCKTITLE_item {
             get { return _LCKTITLE_item != null; }
@@ -725,8 +705,7 @@ namespace DORLADOR.Fi.DalveTia.Ac {
             }
         }
         protected virtual AyLabel DefaultLCKTITLE_label() {
-            var _Label = new AyLabel();
-            return _Label;
+            return new AyLabel();
         }
         public bool HasLCKTITLE_label {
             get { return _LCKTITLE_label != null; }
@@ -759,8 +738,7 @@ namespace DORLADOR.Fi.DalveTia.Ac {
             }
         }
         protected virtual AySelectTextBox DefaultLCKTITLE() {
-            var _TextBox = new AySelectTextBox();
-            return _TextBox;
+            return new AySelectTextBox();
         }
         public bool HasLCKTITLE {
             get { return _LCKTITLE != null; }
@@ -793,8 +771,7 @@ namespace DORLADOR.Fi.DalveTia.Ac {
             }
         }
         protected virtual PanelViewItem DefaultLCKTIME_item() {
-            var View = new PanelViewItem();
-            return View;
+            return new PanelViewItem();
         }
         public bool HasLCKTIME_item {
             get { return _LCKTIME_item != null; }
@@ -830,8 +807,7 @@ namespace DORLADOR.Fi.DalveTia.Ac {
         /// Override to customize the lock time label.
         /// </summary>
         protected virtual AyLabel DefaultLCKTIME_label() {
-            var _Label = new AyLabel();
-            return _Label;
+            return new AyLabel();
         }
     }
 }

@@ -15,8 +15,7 @@ namespace DORLADOR.Fi.DorviMex.Ac
             // Returned uninitialised on purpose: the property setter calls Init with this panel
             // and the slot name. An override can return a preconfigured instance, or null to leave
             // the slot empty.
-            var control = new PanelViewItem();
-            return control;
+            return new PanelViewItem();
         }
 
         /// <summary>
@@ -103,8 +102,7 @@ namespace DORLADOR.Fi.DorviMex.Ac
         {
             // Left uninitialised; the property setter performs Init. Overrides may return a
             // customised label.
-            var control = new AyLabel();
-            return control;
+            return new AyLabel();
         }
 
         /// <summary>
@@ -182,8 +180,7 @@ namespace DORLADOR.Fi.DorviMex.Ac
         {
             // The setter, not this factory, performs Init, so overrides should return an
             // uninitialised or already inited box.
-            var control = new AySelectTextBox();
-            return control;
+            return new AySelectTextBox();
         }
 
         /// <summary>
@@ -256,8 +253,7 @@ namespace DORLADOR.Fi.DorviMex.Ac
         /// </summary>
         protected virtual PanelViewItem DefaultCREATETITLE_item()
         {
-            var control = new PanelViewItem();
-            return control;
+            return new PanelViewItem();
         }
 
         /// <summary>
@@ -326,8 +322,7 @@ namespace DORLADOR.Fi.DorviMex.Ac
         /// </summary>
         protected virtual AyLabel DefaultCREATETITLE_label()
         {
-            var control = new AyLabel();
-            return control;
+            return new AyLabel();
         }
 
         /// <summary>
@@ -396,8 +391,7 @@ namespace DORLADOR.Fi.DorviMex.Ac
         /// </summary>
         protected virtual AySelectTextBox DefaultCREATETITLE()
         {
-            var control = new AySelectTextBox();
-            return control;
+            return new AySelectTextBox();
         }
 
         /// <summary>
@@ -466,8 +460,7 @@ namespace DORLADOR.Fi.DorviMex.Ac
         /// </summary>
         protected virtual PanelViewItem DefaultCREATETIME_item()
         {
-            var control = new PanelViewItem();
-            return control;
+            return new PanelViewItem();
         }
 
         /// <summary>
@@ -537,8 +530,7 @@ namespace DORLADOR.Fi.DorviMex.Ac
         /// </summary>
         protected virtual AyLabel DefaultCREATETIME_label()
         {
-            var control = new AyLabel();
-            return control;
+            return new AyLabel();
         }
 
         /// <summary>
@@ -609,8 +601,7 @@ namespace DORLADOR.Fi.DorviMex.Ac
         {
             // Unlike the other inputs, the time field defaults to a DateTimeBox. Its Init is left
             // to the setter.
-            var control = new DateTimeBox();
-            return control;
+            return new DateTimeBox();
         }
 
         /// <summary>
@@ -680,8 +671,7 @@ namespace DORLADOR.Fi.DorviMex.Ac
         /// </summary>
         protected virtual PanelViewItem DefaultKIND_item()
         {
-            var control = new PanelViewItem();
-            return control;
+            return new PanelViewItem();
         }
 
         /// <summary>
@@ -750,8 +740,7 @@ namespace DORLADOR.Fi.DorviMex.Ac
         /// </summary>
         protected virtual AyLabel DefaultKIND_label()
         {
-            var control = new AyLabel();
-            return control;
+            return new AyLabel();
         }
 
         /// <summary>
@@ -819,8 +808,7 @@ namespace DORLADOR.Fi.DorviMex.Ac
         /// </summary>
         protected virtual AySelectTextBox DefaultKIND()
         {
-            var control = new AySelectTextBox();
-            return control;
+            return new AySelectTextBox();
         }
 
         /// <summary>
@@ -889,8 +877,7 @@ namespace DORLADOR.Fi.DorviMex.Ac
         /// </summary>
         protected virtual PanelViewItem DefaultSTATUS_item()
         {
-            var control = new PanelViewItem();
-            return control;
+            return new PanelViewItem();
         }
 
         /// <summary>
@@ -958,8 +945,7 @@ namespace DORLADOR.Fi.DorviMex.Ac
         /// </summary>
         protected virtual AyLabel DefaultSTATUS_label()
         {
-            var control = new AyLabel();
-            return control;
+            return new AyLabel();
         }
 
         /// <summary>
@@ -1027,8 +1013,7 @@ namespace DORLADOR.Fi.DorviMex.Ac
         /// </summary>
         protected virtual AySelectTextBox DefaultSTATUS()
         {
-            var control = new AySelectTextBox();
-            return control;
+            return new AySelectTextBox();
         }
 
         /// <summary>
@@ -1097,8 +1082,7 @@ namespace DORLADOR.Fi.DorviMex.Ac
         /// </summary>
         protected virtual PanelViewItem DefaultMARK_item()
         {
-            var control = new PanelViewItem();
-            return control;
+            return new PanelViewItem();
         }
 
         /// <summary>
@@ -1166,8 +1150,7 @@ namespace DORLADOR.Fi.DorviMex.Ac
         /// </summary>
         protected virtual AyLabel DefaultMARK_label()
         {
-            var control = new AyLabel();
-            return control;
+            return new AyLabel();
         }
 
         /// <summary>
@@ -1235,8 +1218,7 @@ namespace DORLADOR.Fi.DorviMex.Ac
         /// </summary>
         protected virtual AySelectTextBox DefaultMARK()
         {
-            var control = new AySelectTextBox();
-            return control;
+            return new AySelectTextBox();
         }
 
         /// <summary>
@@ -1305,8 +1287,7 @@ namespace DORLADOR.Fi.DorviMex.Ac
         /// </summary>
         protected virtual PanelViewItem DefaultPRI_item()
         {
-            var control = new PanelViewItem();
-            return control;
+            return new PanelViewItem();
         }
 
         /// <summary>
@@ -1374,8 +1355,7 @@ namespace DORLADOR.Fi.DorviMex.Ac
         /// </summary>
         protected virtual AyLabel DefaultPRI_label()
         {
-            var control = new AyLabel();
-            return control;
+            return new AyLabel();
         }
 
         /// <summary>
@@ -1443,8 +1423,7 @@ namespace DORLADOR.Fi.DorviMex.Ac
         /// </summary>
         protected virtual AySelectTextBox DefaultPRI()
         {
-            var control = new AySelectTextBox();
-            return control;
+            return new AySelectTextBox();
         }
 
         /// <summary>

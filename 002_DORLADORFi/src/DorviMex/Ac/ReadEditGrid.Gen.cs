@@ -38,8 +38,7 @@ namespace DORLADOR.Fi.DorviMex.Ac {
     /// because removal later disposes whatever instance was installed.
     /// </summary>
     protected virtual CN.Common.AyDataGridViewTextBoxColumn DefaultCDIR() {
-      var anElement = new CN.Common.AyDataGridViewTextBoxColumn();
-      return anElement;
+      return new CN.Common.AyDataGridViewTextBoxColumn();
     }
 
     public CN.Common.AyDataGridViewTextBoxColumn CDIR {
@@ -98,8 +97,7 @@ namespace DORLADOR.Fi.DorviMex.Ac {
       }
     }
     protected virtual CN.Common.AyDataGridViewTextBoxColumn DefaultTITLE() {
-      var anElement = new CN.Common.AyDataGridViewTextBoxColumn();
-      return anElement;
+      return new CN.Common.AyDataGridViewTextBoxColumn();
     }
 
     public CN.Common.AyDataGridViewTextBoxColumn TITLE {
@@ -140,8 +138,7 @@ namespace DORLADOR.Fi.DorviMex.Ac {
       }
     }
     protected virtual CN.Common.AyDataGridViewTextBoxColumn DefaultREADABLE() {
-      var anElement = new CN.Common.AyDataGridViewTextBoxColumn();
-      return anElement;
+      return new CN.Common.AyDataGridViewTextBoxColumn();
     }
 
     public CN.Common.AyDataGridViewTextBoxColumn READABLE {
@@ -182,8 +179,7 @@ namespace DORLADOR.Fi.DorviMex.Ac {
       }
     }
     protected virtual CN.Common.AyDataGridViewTextBoxColumn DefaultWRITEABLE() {
-      var anElement = new CN.Common.AyDataGridViewTextBoxColumn();
-      return anElement;
+      return new CN.Common.AyDataGridViewTextBoxColumn();
     }
 
     public CN.Common.AyDataGridViewTextBoxColumn WRITEABLE {
@@ -225,8 +221,7 @@ namespace DORLADOR.Fi.DorviMex.Ac {
       }
     }
     protected virtual CN.Common.AyDataGridViewTextBoxColumn DefaultHOSTVER() {
-      var anElement = new CN.Common.AyDataGridViewTextBoxColumn();
-      return anElement;
+      return new CN.Common.AyDataGridViewTextBoxColumn();
     }
 
     public CN.Common.AyDataGridViewTextBoxColumn HOSTVER {
@@ -267,8 +262,7 @@ namespace DORLADOR.Fi.DorviMex.Ac {
       }
     }
     protected virtual CN.Common.AyDataGridViewTextBoxColumn DefaultHOSTTITLE() {
-      var anElement = new CN.Common.AyDataGridViewTextBoxColumn();
-      return anElement;
+      return new CN.Common.AyDataGridViewTextBoxColumn();
     }
 
     public CN.Common.AyDataGridViewTextBoxColumn HOSTTITLE {
@@ -309,8 +303,7 @@ namespace DORLADOR.Fi.DorviMex.Ac {
       }
     }
     protected virtual CN.Common.AyDataGridViewTextBoxColumn DefaultMESSAGE() {
-      var anElement = new CN.Common.AyDataGridViewTextBoxColumn();
-      return anElement;
+      return new CN.Common.AyDataGridViewTextBoxColumn();
     }
 
     public CN.Common.AyDataGridViewTextBoxColumn MESSAGE {
@@ -351,8 +344,7 @@ namespace DORLADOR.Fi.DorviMex.Ac {
       }
     }
     protected virtual CN.Common.AyDataGridViewTextBoxColumn DefaultSCRIPT() {
-      var anElement = new CN.Common.AyDataGridViewTextBoxColumn();
-      return anElement;
+      return new CN.Common.AyDataGridViewTextBoxColumn();
     }
 
     public CN.Common.AyDataGridViewTextBoxColumn SCRIPT {
