@@ -55,8 +55,7 @@ namespace DORLADOR.Fi.GalneTra.Ac
 		/// </summary>
 		protected virtual DateTimeBox DefaultLCKTIME()
 		{
-			var obj = new DateTimeBox();
-			return obj;
+			return new DateTimeBox();
 		}
 
 		public bool HasLCKTIME
@@ -109,8 +108,7 @@ namespace DORLADOR.Fi.GalneTra.Ac
 
 		protected virtual PanelViewItem DefaultCHK_item()
 		{
-			var obj = new PanelViewItem();
-			return obj;
+			return new PanelViewItem();
 		}
 
 		public bool HasCHK_item
@@ -154,8 +152,7 @@ namespace DORLADOR.Fi.GalneTra.Ac
 
 		protected virtual AyLabel DefaultCHK_label()
 		{
-			var obj = new AyLabel();
-			return obj;
+			return new AyLabel();
 		}
 
 		public bool HasCHK_label
@@ -188,8 +185,7 @@ namespace DORLADOR.Fi.GalneTra.Ac
 
 		protected virtual AySelectTextBox DefaultCHK()
 		{
-			var obj = new AySelectTextBox();
-			return obj;
+			return new AySelectTextBox();
 		}
 
 		public bool HasCHK
@@ -226,8 +222,7 @@ namespace DORLADOR.Fi.GalneTra.Ac
 
 		protected virtual PanelViewItem DefaultCHKTITLE_item()
 		{
-			var obj = new PanelViewItem();
-			return obj;
+			return new PanelViewItem();
 		}
 
 		public bool HasCHKTITLE_item
@@ -260,8 +255,7 @@ namespace DORLADOR.Fi.GalneTra.Ac
 
 		protected virtual AyLabel DefaultCHKTITLE_label()
 		{
-			var obj = new AyLabel();
-			return obj;
+			return new AyLabel();
 		}
 
 		public bool HasCHKTITLE_label
@@ -294,8 +288,7 @@ namespace DORLADOR.Fi.GalneTra.Ac
 
 		protected virtual AySelectTextBox DefaultCHKTITLE()
 		{
-			var obj = new AySelectTextBox();
-			return obj;
+			return new AySelectTextBox();
 		}
 
 		public bool HasCHKTITLE
@@ -328,8 +321,7 @@ namespace DORLADOR.Fi.GalneTra.Ac
 
 		protected virtual PanelViewItem DefaultCHKTIME_item()
 		{
-			var obj = new PanelViewItem();
-			return obj;
+			return new PanelViewItem();
 		}
 
 		public bool HasCHKTIME_item
@@ -362,8 +354,7 @@ namespace DORLADOR.Fi.GalneTra.Ac
 
 		protected virtual AyLabel DefaultCHKTIME_label()
 		{
-			var obj = new AyLabel();
-			return obj;
+			return new AyLabel();
 		}
 
 		public bool HasCHKTIME_label
@@ -396,8 +387,7 @@ namespace DORLADOR.Fi.GalneTra.Ac
 
 		protected virtual DateTimeBox DefaultCHKTIME()
 		{
-			var obj = new DateTimeBox();
-			return obj;
+			return new DateTimeBox();
 		}
 
 		public bool HasCHKTIME
@@ -430,8 +420,7 @@ namespace DORLADOR.Fi.GalneTra.Ac
 
 		protected virtual PanelViewItem DefaultCHKPATH_item()
 		{
-			var obj = new PanelViewItem();
-			return obj;
+			return new PanelViewItem();
 		}
 
 		public bool HasCHKPATH_item
@@ -464,8 +453,7 @@ namespace DORLADOR.Fi.GalneTra.Ac
 
 		protected virtual AyLabel DefaultCHKPATH_label()
 		{
-			var obj = new AyLabel();
-			return obj;
+			return new AyLabel();
 		}
 
 		public bool HasCHKPATH_label
@@ -502,8 +490,7 @@ namespace DORLADOR.Fi.GalneTra.Ac
 		/// </summary>
 		protected virtual AyMulTextBox DefaultCHKPATH()
 		{
-			var obj = new AyMulTextBox();
-			return obj;
+			return new AyMulTextBox();
 		}
 
 		public bool HasCHKPATH
@@ -540,8 +527,7 @@ namespace DORLADOR.Fi.GalneTra.Ac
 
 		protected virtual PanelViewItem DefaultCRC_item()
 		{
-			var obj = new PanelViewItem();
-			return obj;
+			return new PanelViewItem();
 		}
 
 		public bool HasCRC_item
@@ -574,8 +560,7 @@ namespace DORLADOR.Fi.GalneTra.Ac
 
 		protected virtual AyLabel DefaultCRC_label()
 		{
-			var obj = new AyLabel();
-			return obj;
+			return new AyLabel();
 		}
 
 		public bool HasCRC_label
@@ -608,8 +593,7 @@ namespace DORLADOR.Fi.GalneTra.Ac
 
 		protected virtual AySelectTextBox DefaultCRC()
 		{
-			var obj = new AySelectTextBox();
-			return obj;
+			return new AySelectTextBox();
 		}
 
 		public bool HasCRC
@@ -646,8 +630,7 @@ namespace DORLADOR.Fi.GalneTra.Ac
 
 		protected virtual PanelViewItem DefaultNODESCOUNT_item()
 		{
-			var obj = new PanelViewItem();
-			return obj;
+			return new PanelViewItem();
 		}
 
 		public bool HasNODESCOUNT_item
@@ -680,8 +663,7 @@ namespace DORLADOR.Fi.GalneTra.Ac
 
 		protected virtual AyLabel DefaultNODESCOUNT_label()
 		{
-			var obj = new AyLabel();
-			return obj;
+			return new AyLabel();
 		}
 
 		public bool HasNODESCOUNT_label
@@ -714,8 +696,7 @@ namespace DORLADOR.Fi.GalneTra.Ac
 
 		protected virtual AySelectTextBox DefaultNODESCOUNT()
 		{
-			var obj = new AySelectTextBox();
-			return obj;
+			return new AySelectTextBox();
 		}
 
 		public bool HasNODESCOUNT
@@ -752,8 +733,7 @@ namespace DORLADOR.Fi.GalneTra.Ac
 
 		protected virtual PanelViewItem DefaultVIE_item()
 		{
-			var obj = new PanelViewItem();
-			return obj;
+			return new PanelViewItem();
 		}
 
 		public bool HasVIE_item
@@ -786,8 +766,7 @@ namespace DORLADOR.Fi.GalneTra.Ac
 
 		protected virtual AyLabel DefaultVIE_label()
 		{
-			var obj = new AyLabel();
-			return obj;
+			return new AyLabel();
 		}
 
 		public bool HasVIE_label
@@ -824,8 +803,7 @@ namespace DORLADOR.Fi.GalneTra.Ac
 		/// </summary>
 		protected virtual AySelectTextBox DefaultVIE()
 		{
-			var obj = new AySelectTextBox();
-			return obj;
+			return new AySelectTextBox();
 		}
 	}
 }

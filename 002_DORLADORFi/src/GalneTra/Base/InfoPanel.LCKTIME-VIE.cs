@@ -74,8 +74,7 @@ namespace DORLADOR.Fi.GalneTra.Base
 		/// </summary>
 		protected virtual CN.Common.DateTimeBox DefaultLCKTIME()
 		{
-			CN.Common.DateTimeBox wa = new CN.Common.DateTimeBox();
-			return wa;
+			return new CN.Common.DateTimeBox();
 		}
 		public bool HasLCKTIME
 		{
@@ -128,8 +127,7 @@ namespace DORLADOR.Fi.GalneTra.Base
 		/// </summary>
 		protected virtual CN.Common.PanelViewItem DefaultCHK_item()
 		{
-			CN.Common.PanelViewItem item = new CN.Common.PanelViewItem();
-			return item;
+			return new CN.Common.PanelViewItem();
 		}
 		public bool HasCHK_item
 		{
@@ -225,8 +223,7 @@ namespace DORLADOR.Fi.GalneTra.Base
 		/// </summary>
 		protected virtual CN.Common.AyLabel DefaultCHK_label()
 		{
-			CN.Common.AyLabel wa = new CN.Common.AyLabel();
-			return wa;
+			return new CN.Common.AyLabel();
 		}
 		/// <summary>
 		/// This is the default CHK input. A derived panel can override it to supply a different
@@ -234,8 +231,7 @@ namespace DORLADOR.Fi.GalneTra.Base
 		/// </summary>
 		protected virtual CN.Common.AySelectTextBox DefaultCHK()
 		{
-			CN.Common.AySelectTextBox wa = new CN.Common.AySelectTextBox();
-			return wa;
+			return new CN.Common.AySelectTextBox();
 		}
 		public bool HasCHK
 		{
@@ -288,8 +284,7 @@ namespace DORLADOR.Fi.GalneTra.Base
 		/// </summary>
 		protected virtual CN.Common.PanelViewItem DefaultCHKTITLE_item()
 		{
-			CN.Common.PanelViewItem item = new CN.Common.PanelViewItem();
-			return item;
+			return new CN.Common.PanelViewItem();
 		}
 		public bool HasCHKTITLE_item
 		{
@@ -377,16 +372,14 @@ namespace DORLADOR.Fi.GalneTra.Base
 		}
 		protected virtual CN.Common.AyLabel DefaultCHKTITLE_label()
 		{
-			CN.Common.AyLabel wa = new CN.Common.AyLabel();
-			return wa;
+			return new CN.Common.AyLabel();
 		}
 		/// <summary>
 		/// This is the factory for the title input, and it is overridable.
 		/// </summary>
 		protected virtual CN.Common.AySelectTextBox DefaultCHKTITLE()
 		{
-			CN.Common.AySelectTextBox wa = new CN.Common.AySelectTextBox();
-			return wa;
+			return new CN.Common.AySelectTextBox();
 		}
 		public bool HasCHKTITLE
 		{
@@ -434,8 +427,7 @@ namespace DORLADOR.Fi.GalneTra.Base
 		}
 		protected virtual CN.Common.PanelViewItem DefaultCHKTIME_item()
 		{
-			CN.Common.PanelViewItem item = new CN.Common.PanelViewItem();
-			return item;
+			return new CN.Common.PanelViewItem();
 		}
 		public bool HasCHKTIME_item
 		{
@@ -522,16 +514,14 @@ namespace DORLADOR.Fi.GalneTra.Base
 		}
 		protected virtual CN.Common.AyLabel DefaultCHKTIME_label()
 		{
-			CN.Common.AyLabel wa = new CN.Common.AyLabel();
-			return wa;
+			return new CN.Common.AyLabel();
 		}
 		/// <summary>
 		/// This is the default time input. It is the same control type used for LCKTIME.
 		/// </summary>
 		protected virtual CN.Common.DateTimeBox DefaultCHKTIME()
 		{
-			CN.Common.DateTimeBox wa = new CN.Common.DateTimeBox();
-			return wa;
+			return new CN.Common.DateTimeBox();
 		}
 		public bool HasCHKTIME
 		{
@@ -578,8 +568,7 @@ namespace DORLADOR.Fi.GalneTra.Base
 		}
 		protected virtual CN.Common.PanelViewItem DefaultCHKPATH_item()
 		{
-			CN.Common.PanelViewItem item = new CN.Common.PanelViewItem();
-			return item;
+			return new CN.Common.PanelViewItem();
 		}
 		public bool HasCHKPATH_item
 		{
@@ -666,8 +655,7 @@ namespace DORLADOR.Fi.GalneTra.Base
 		}
 		protected virtual CN.Common.AyLabel DefaultCHKPATH_label()
 		{
-			CN.Common.AyLabel wa = new CN.Common.AyLabel();
-			return wa;
+			return new CN.Common.AyLabel();
 		}
 		/// <summary>
 		/// The path field defaults to a multi-line box, unlike the single-line select boxes used
@@ -675,8 +663,7 @@ namespace DORLADOR.Fi.GalneTra.Base
 		/// </summary>
 		protected virtual CN.Common.AyMulTextBox DefaultCHKPATH()
 		{
-			CN.Common.AyMulTextBox wa = new CN.Common.AyMulTextBox();
-			return wa;
+			return new CN.Common.AyMulTextBox();
 		}
 		public bool HasCHKPATH
 		{
@@ -724,8 +711,7 @@ namespace DORLADOR.Fi.GalneTra.Base
 		}
 		protected virtual CN.Common.PanelViewItem DefaultCRC_item()
 		{
-			CN.Common.PanelViewItem item = new CN.Common.PanelViewItem();
-			return item;
+			return new CN.Common.PanelViewItem();
 		}
 		public bool HasCRC_item
 		{
@@ -812,16 +798,14 @@ namespace DORLADOR.Fi.GalneTra.Base
 		}
 		protected virtual CN.Common.AyLabel DefaultCRC_label()
 		{
-			CN.Common.AyLabel wa = new CN.Common.AyLabel();
-			return wa;
+			return new CN.Common.AyLabel();
 		}
 		/// <summary>
 		/// This is an overridable factory for the checksum input.
 		/// </summary>
 		protected virtual CN.Common.AySelectTextBox DefaultCRC()
 		{
-			CN.Common.AySelectTextBox wa = new CN.Common.AySelectTextBox();
-			return wa;
+			return new CN.Common.AySelectTextBox();
 		}
 		public bool HasCRC
 		{
@@ -868,8 +852,7 @@ namespace DORLADOR.Fi.GalneTra.Base
 		}
 		protected virtual CN.Common.PanelViewItem DefaultNODESCOUNT_item()
 		{
-			CN.Common.PanelViewItem item = new CN.Common.PanelViewItem();
-			return item;
+			return new CN.Common.PanelViewItem();
 		}
 		public bool HasNODESCOUNT_item
 		{
@@ -957,8 +940,7 @@ namespace DORLADOR.Fi.GalneTra.Base
 		}
 		protected virtual CN.Common.AyLabel DefaultNODESCOUNT_label()
 		{
-			CN.Common.AyLabel wa = new CN.Common.AyLabel();
-			return wa;
+			return new CN.Common.AyLabel();
 		}
 		/// <summary>
 		/// The node count uses a text select box, not a numeric control, so any number handling
@@ -966,8 +948,7 @@ namespace DORLADOR.Fi.GalneTra.Base
 		/// </summary>
 		protected virtual CN.Common.AySelectTextBox DefaultNODESCOUNT()
 		{
-			CN.Common.AySelectTextBox wa = new CN.Common.AySelectTextBox();
-			return wa;
+			return new CN.Common.AySelectTextBox();
 		}
 		public bool HasNODESCOUNT
 		{
@@ -1014,8 +995,7 @@ namespace DORLADOR.Fi.GalneTra.Base
 		}
 		protected virtual CN.Common.PanelViewItem DefaultVIE_item()
 		{
-			CN.Common.PanelViewItem item = new CN.Common.PanelViewItem();
-			return item;
+			return new CN.Common.PanelViewItem();
 		}
 		public bool HasVIE_item
 		{
@@ -1103,16 +1083,14 @@ namespace DORLADOR.Fi.GalneTra.Base
 		}
 		protected virtual CN.Common.AyLabel DefaultVIE_label()
 		{
-			CN.Common.AyLabel wa = new CN.Common.AyLabel();
-			return wa;
+			return new CN.Common.AyLabel();
 		}
 		/// <summary>
 		/// This is an overridable factory for the viewer input.
 		/// </summary>
 		protected virtual CN.Common.AySelectTextBox DefaultVIE()
 		{
-			CN.Common.AySelectTextBox wa = new CN.Common.AySelectTextBox();
-			return wa;
+			return new CN.Common.AySelectTextBox();
 		}
 	}
 }

@@ -90,8 +90,7 @@ namespace DORLADOR.Fi.GalneTra1.Ac {
       protected virtual PanelViewItem DefaultCREATEUUID_item() {
          // The plain default instance. Override this to supply a preconfigured control. The result
          // still goes through the property setter, so it is initialised there.
-         PanelViewItem CREATEUUID_item = new PanelViewItem();
-         return CREATEUUID_item;
+         return new PanelViewItem();
       }
 
       /// <summary>
@@ -158,8 +157,7 @@ namespace DORLADOR.Fi.GalneTra1.Ac {
       protected virtual AyLabel DefaultCREATEUUID_label() {
          // Overridable factory. A null result leaves HasCREATEUUID_label false without raising an
          // event.
-         AyLabel CREATEUUID_label = new AyLabel();
-         return CREATEUUID_label;
+         return new AyLabel();
       }
 
       /// <summary>
@@ -223,8 +221,7 @@ namespace DORLADOR.Fi.GalneTra1.Ac {
       /// <returns></returns>
       protected virtual AySelectTextBox DefaultCREATEUUID() {
          // Overridable factory used only by HasCREATEUUID = true.
-         AySelectTextBox CREATEUUID = new AySelectTextBox();
-         return CREATEUUID;
+         return new AySelectTextBox();
       }
 
       /// <summary>
@@ -286,8 +283,7 @@ namespace DORLADOR.Fi.GalneTra1.Ac {
       /// </summary>
       /// <returns></returns>
       protected virtual PanelViewItem DefaultCREATETITLE_item() {
-         PanelViewItem CREATETITLE_item = new PanelViewItem();
-         return CREATETITLE_item;
+         return new PanelViewItem();
       }
 
       /// <summary>
@@ -349,8 +345,7 @@ namespace DORLADOR.Fi.GalneTra1.Ac {
       /// </summary>
       /// <returns></returns>
       protected virtual AyLabel DefaultCREATETITLE_label() {
-         AyLabel CREATETITLE_label = new AyLabel();
-         return CREATETITLE_label;
+         return new AyLabel();
       }
 
       /// <summary>
@@ -412,8 +407,7 @@ namespace DORLADOR.Fi.GalneTra1.Ac {
       /// </summary>
       /// <returns></returns>
       protected virtual AySelectTextBox DefaultCREATETITLE() {
-         AySelectTextBox CREATETITLE = new AySelectTextBox();
-         return CREATETITLE;
+         return new AySelectTextBox();
       }
 
       /// <summary>
@@ -475,8 +469,7 @@ namespace DORLADOR.Fi.GalneTra1.Ac {
       /// </summary>
       /// <returns></returns>
       protected virtual PanelViewItem DefaultCREATETIME_item() {
-         PanelViewItem CREATETIME_item = new PanelViewItem();
-         return CREATETIME_item;
+         return new PanelViewItem();
       }
 
       /// <summary>
@@ -538,8 +531,7 @@ namespace DORLADOR.Fi.GalneTra1.Ac {
       /// </summary>
       /// <returns></returns>
       protected virtual AyLabel DefaultCREATETIME_label() {
-         AyLabel CREATETIME_label = new AyLabel();
-         return CREATETIME_label;
+         return new AyLabel();
       }
 
       /// <summary>
@@ -602,8 +594,7 @@ namespace DORLADOR.Fi.GalneTra1.Ac {
       /// <returns></returns>
       protected virtual DateTimeBox DefaultCREATETIME() {
          // Overridable factory. A null result leaves the slot empty and raises no event.
-         DateTimeBox CREATETIME = new DateTimeBox();
-         return CREATETIME;
+         return new DateTimeBox();
       }
 
       /// <summary>
@@ -665,8 +656,7 @@ namespace DORLADOR.Fi.GalneTra1.Ac {
       /// </summary>
       /// <returns></returns>
       protected virtual PanelViewItem DefaultKIND_item() {
-         PanelViewItem KIND_item = new PanelViewItem();
-         return KIND_item;
+         return new PanelViewItem();
       }
 
       /// <summary>
@@ -728,8 +718,7 @@ namespace DORLADOR.Fi.GalneTra1.Ac {
       /// </summary>
       /// <returns></returns>
       protected virtual AyLabel DefaultKIND_label() {
-         AyLabel KIND_label = new AyLabel();
-         return KIND_label;
+         return new AyLabel();
       }
 
       /// <summary>
@@ -791,8 +780,7 @@ namespace DORLADOR.Fi.GalneTra1.Ac {
       /// </summary>
       /// <returns></returns>
       protected virtual AySelectTextBox DefaultKIND() {
-         AySelectTextBox KIND = new AySelectTextBox();
-         return KIND;
+         return new AySelectTextBox();
       }
 
       /// <summary>
@@ -854,8 +842,7 @@ namespace DORLADOR.Fi.GalneTra1.Ac {
       /// </summary>
       /// <returns></returns>
       protected virtual PanelViewItem DefaultSTATUS_item() {
-         PanelViewItem STATUS_item = new PanelViewItem();
-         return STATUS_item;
+         return new PanelViewItem();
       }
 
       /// <summary>
@@ -917,8 +904,7 @@ namespace DORLADOR.Fi.GalneTra1.Ac {
       /// </summary>
       /// <returns></returns>
       protected virtual AyLabel DefaultSTATUS_label() {
-         AyLabel STATUS_label = new AyLabel();
-         return STATUS_label;
+         return new AyLabel();
       }
 
       /// <summary>
@@ -980,8 +966,7 @@ namespace DORLADOR.Fi.GalneTra1.Ac {
       /// </summary>
       /// <returns></returns>
       protected virtual AySelectTextBox DefaultSTATUS() {
-         AySelectTextBox STATUS = new AySelectTextBox();
-         return STATUS;
+         return new AySelectTextBox();
       }
 
       /// <summary>
@@ -1043,8 +1028,7 @@ namespace DORLADOR.Fi.GalneTra1.Ac {
       /// </summary>
       /// <returns></returns>
       protected virtual PanelViewItem DefaultMARK_item() {
-         PanelViewItem MARK_item = new PanelViewItem();
-         return MARK_item;
+         return new PanelViewItem();
       }
 
       /// <summary>
@@ -1106,8 +1090,7 @@ namespace DORLADOR.Fi.GalneTra1.Ac {
       /// </summary>
       /// <returns></returns>
       protected virtual AyLabel DefaultMARK_label() {
-         AyLabel MARK_label = new AyLabel();
-         return MARK_label;
+         return new AyLabel();
       }
 
       /// <summary>
@@ -1169,8 +1152,7 @@ namespace DORLADOR.Fi.GalneTra1.Ac {
       /// </summary>
       /// <returns></returns>
       protected virtual AySelectTextBox DefaultMARK() {
-         AySelectTextBox MARK = new AySelectTextBox();
-         return MARK;
+         return new AySelectTextBox();
       }
 
       /// <summary>
@@ -1232,8 +1214,7 @@ namespace DORLADOR.Fi.GalneTra1.Ac {
       /// </summary>
       /// <returns></returns>
       protected virtual PanelViewItem DefaultPRI_item() {
-         PanelViewItem PRI_item = new PanelViewItem();
-         return PRI_item;
+         return new PanelViewItem();
       }
 
       /// <summary>
@@ -1295,8 +1276,7 @@ namespace DORLADOR.Fi.GalneTra1.Ac {
       /// </summary>
       /// <returns></returns>
       protected virtual AyLabel DefaultPRI_label() {
-         AyLabel PRI_label = new AyLabel();
-         return PRI_label;
+         return new AyLabel();
       }
 
       /// <summary>
@@ -1359,8 +1339,7 @@ namespace DORLADOR.Fi.GalneTra1.Ac {
       /// <returns></returns>
       protected virtual AySelectTextBox DefaultPRI() {
          // Overridable factory. A null result leaves HasPRI false without raising an event.
-         AySelectTextBox PRI = new AySelectTextBox();
-         return PRI;
+         return new AySelectTextBox();
       }
 
 

@@ -61,8 +61,7 @@ namespace DORLADOR.Fi.GalneTra1.Base
 		/// </summary>
 		protected virtual CN.Common.AyLabel DefaultACOWNER_label()
 		{
-			CN.Common.AyLabel _v = new CN.Common.AyLabel();
-			return _v;
+			return new CN.Common.AyLabel();
 		}
 		[Category("Create"), Description("")]
 		public bool HasACOWNER_label
@@ -115,8 +114,7 @@ namespace DORLADOR.Fi.GalneTra1.Base
 		/// </summary>
 		protected virtual CN.Common.AyMulTextBox DefaultACOWNER()
 		{
-			CN.Common.AyMulTextBox _v = new CN.Common.AyMulTextBox();
-			return _v;
+			return new CN.Common.AyMulTextBox();
 		}
 		[Category("Create"), Description("")]
 		public bool HasACOWNER
@@ -162,8 +160,7 @@ namespace DORLADOR.Fi.GalneTra1.Base
 		//制单人
 		protected virtual CN.Common.PanelViewItem DefaultOWNERUUID_item()
 		{
-			CN.Common.PanelViewItem _v = new CN.Common.PanelViewItem();
-			return _v;
+			return new CN.Common.PanelViewItem();
 		}
 		[Category("Create"), Description("")]
 		public bool HasOWNERUUID_item
@@ -209,8 +206,7 @@ namespace DORLADOR.Fi.GalneTra1.Base
 
 		protected virtual CN.Common.AyLabel DefaultOWNERUUID_label()
 		{
-			CN.Common.AyLabel _v = new CN.Common.AyLabel();
-			return _v;
+			return new CN.Common.AyLabel();
 		}
 		[Category("Create"), Description("")]
 		public bool HasOWNERUUID_label
@@ -253,8 +249,7 @@ namespace DORLADOR.Fi.GalneTra1.Base
 		/// </summary>
 		protected virtual CN.Common.AySelectTextBox DefaultOWNERUUID()
 		{
-			CN.Common.AySelectTextBox _v = new CN.Common.AySelectTextBox();
-			return _v;
+			return new CN.Common.AySelectTextBox();
 		}
 		[Category("Create"), Description("")]
 		public bool HasOWNERUUID
@@ -300,8 +295,7 @@ namespace DORLADOR.Fi.GalneTra1.Base
 		//制单职位
 		protected virtual CN.Common.PanelViewItem DefaultOWNERTITLE_item()
 		{
-			CN.Common.PanelViewItem _v = new CN.Common.PanelViewItem();
-			return _v;
+			return new CN.Common.PanelViewItem();
 		}
 		[Category("Create"), Description("")]
 		public bool HasOWNERTITLE_item
@@ -344,8 +338,7 @@ namespace DORLADOR.Fi.GalneTra1.Base
 
 		protected virtual CN.Common.AyLabel DefaultOWNERTITLE_label()
 		{
-			CN.Common.AyLabel _v = new CN.Common.AyLabel();
-			return _v;
+			return new CN.Common.AyLabel();
 		}
 		[Category("Create"), Description("")]
 		public bool HasOWNERTITLE_label
@@ -389,8 +382,7 @@ namespace DORLADOR.Fi.GalneTra1.Base
 		/// </summary>
 		protected virtual CN.Common.AySelectTextBox DefaultOWNERTITLE()
 		{
-			CN.Common.AySelectTextBox _v = new CN.Common.AySelectTextBox();
-			return _v;
+			return new CN.Common.AySelectTextBox();
 		}
 		[Category("Create"), Description("")]
 		public bool HasOWNERTITLE
@@ -432,8 +424,7 @@ namespace DORLADOR.Fi.GalneTra1.Base
 		//制单时间
 		protected virtual CN.Common.PanelViewItem DefaultOWNERTIME_item()
 		{
-			CN.Common.PanelViewItem _v = new CN.Common.PanelViewItem();
-			return _v;
+			return new CN.Common.PanelViewItem();
 		}
 		[Category("Create"), Description("")]
 		public bool HasOWNERTIME_item
@@ -473,8 +464,7 @@ namespace DORLADOR.Fi.GalneTra1.Base
 
 		protected virtual CN.Common.AyLabel DefaultOWNERTIME_label()
 		{
-			CN.Common.AyLabel _v = new CN.Common.AyLabel();
-			return _v;
+			return new CN.Common.AyLabel();
 		}
 		[Category("Create"), Description("")]
 		public bool HasOWNERTIME_label
@@ -518,8 +508,7 @@ namespace DORLADOR.Fi.GalneTra1.Base
 		/// </summary>
 		protected virtual CN.Common.DateTimeBox DefaultOWNERTIME()
 		{
-			CN.Common.DateTimeBox _v = new CN.Common.DateTimeBox();
-			return _v;
+			return new CN.Common.DateTimeBox();
 		}
 		[Category("Create"), Description("")]
 		public bool HasOWNERTIME
@@ -563,8 +552,7 @@ namespace DORLADOR.Fi.GalneTra1.Base
 		//修改人
 		protected virtual CN.Common.PanelViewItem DefaultMODIFYUUID_item()
 		{
-			CN.Common.PanelViewItem _v = new CN.Common.PanelViewItem();
-			return _v;
+			return new CN.Common.PanelViewItem();
 		}
 		[Category("Create"), Description("")]
 		public bool HasMODIFYUUID_item
@@ -604,8 +592,7 @@ namespace DORLADOR.Fi.GalneTra1.Base
 
 		protected virtual CN.Common.AyLabel DefaultMODIFYUUID_label()
 		{
-			CN.Common.AyLabel _v = new CN.Common.AyLabel();
-			return _v;
+			return new CN.Common.AyLabel();
 		}
 		[Category("Create"), Description("")]
 		public bool HasMODIFYUUID_label
@@ -645,8 +632,7 @@ namespace DORLADOR.Fi.GalneTra1.Base
 
 		protected virtual CN.Common.AySelectTextBox DefaultMODIFYUUID()
 		{
-			CN.Common.AySelectTextBox _v = new CN.Common.AySelectTextBox();
-			return _v;
+			return new CN.Common.AySelectTextBox();
 		}
 		[Category("Create"), Description("")]
 		public bool HasMODIFYUUID
@@ -691,8 +677,7 @@ namespace DORLADOR.Fi.GalneTra1.Base
 		//修改职位
 		protected virtual CN.Common.PanelViewItem DefaultMODIFYTITLE_item()
 		{
-			CN.Common.PanelViewItem _v = new CN.Common.PanelViewItem();
-			return _v;
+			return new CN.Common.PanelViewItem();
 		}
 		[Category("Create"), Description("")]
 		public bool HasMODIFYTITLE_item
@@ -732,8 +717,7 @@ namespace DORLADOR.Fi.GalneTra1.Base
 
 		protected virtual CN.Common.AyLabel DefaultMODIFYTITLE_label()
 		{
-			CN.Common.AyLabel _v = new CN.Common.AyLabel();
-			return _v;
+			return new CN.Common.AyLabel();
 		}
 		[Category("Create"), Description("")]
 		public bool HasMODIFYTITLE_label
@@ -773,8 +757,7 @@ namespace DORLADOR.Fi.GalneTra1.Base
 
 		protected virtual CN.Common.AySelectTextBox DefaultMODIFYTITLE()
 		{
-			CN.Common.AySelectTextBox _v = new CN.Common.AySelectTextBox();
-			return _v;
+			return new CN.Common.AySelectTextBox();
 		}
 		[Category("Create"), Description("")]
 		public bool HasMODIFYTITLE
@@ -817,8 +800,7 @@ namespace DORLADOR.Fi.GalneTra1.Base
 		//修改时间
 		protected virtual CN.Common.PanelViewItem DefaultMODIFYTIME_item()
 		{
-			CN.Common.PanelViewItem _v = new CN.Common.PanelViewItem();
-			return _v;
+			return new CN.Common.PanelViewItem();
 		}
 		[Category("Create"), Description("")]
 		public bool HasMODIFYTIME_item
@@ -858,8 +840,7 @@ namespace DORLADOR.Fi.GalneTra1.Base
 
 		protected virtual CN.Common.AyLabel DefaultMODIFYTIME_label()
 		{
-			CN.Common.AyLabel _v = new CN.Common.AyLabel();
-			return _v;
+			return new CN.Common.AyLabel();
 		}
 		[Category("Create"), Description("")]
 		public bool HasMODIFYTIME_label
@@ -902,8 +883,7 @@ namespace DORLADOR.Fi.GalneTra1.Base
 		/// </summary>
 		protected virtual CN.Common.DateTimeBox DefaultMODIFYTIME()
 		{
-			CN.Common.DateTimeBox _v = new CN.Common.DateTimeBox();
-			return _v;
+			return new CN.Common.DateTimeBox();
 		}
 		[Category("Create"), Description("")]
 		public bool HasMODIFYTIME

@@ -43,8 +43,7 @@ namespace DORLADOR.Fi.GalneTra2.Ac
     /// </summary>
     protected virtual AyDataGridViewTextBoxColumn DefaultCDIR()
     {
-      AyDataGridViewTextBoxColumn t = new AyDataGridViewTextBoxColumn();
-      return t;
+      return new AyDataGridViewTextBoxColumn();
     }
     /// <summary>
     /// This reports whether the column is present, which is the same as CDIR being non-null.
@@ -106,8 +105,7 @@ namespace DORLADOR.Fi.GalneTra2.Ac
     }
     protected virtual AyDataGridViewTextBoxColumn DefaultTITLE()
     {
-      AyDataGridViewTextBoxColumn t = new AyDataGridViewTextBoxColumn();
-      return t;
+      return new AyDataGridViewTextBoxColumn();
     }
     public bool HasTITLE
     {
@@ -147,8 +145,7 @@ namespace DORLADOR.Fi.GalneTra2.Ac
     }
     protected virtual AyDataGridViewTextBoxColumn DefaultREADABLE()
     {
-      AyDataGridViewTextBoxColumn t = new AyDataGridViewTextBoxColumn();
-      return t;
+      return new AyDataGridViewTextBoxColumn();
     }
     public bool HasREADABLE
     {
@@ -192,8 +189,7 @@ namespace DORLADOR.Fi.GalneTra2.Ac
     }
     protected virtual AyDataGridViewTextBoxColumn DefaultWRITEABLE()
     {
-      AyDataGridViewTextBoxColumn t = new AyDataGridViewTextBoxColumn();
-      return t;
+      return new AyDataGridViewTextBoxColumn();
     }
     public bool HasWRITEABLE
     {
@@ -233,8 +229,7 @@ namespace DORLADOR.Fi.GalneTra2.Ac
     }
     protected virtual AyDataGridViewTextBoxColumn DefaultHOSTVER()
     {
-      AyDataGridViewTextBoxColumn t = new AyDataGridViewTextBoxColumn();
-      return t;
+      return new AyDataGridViewTextBoxColumn();
     }
     public bool HasHOSTVER
     {
@@ -278,8 +273,7 @@ namespace DORLADOR.Fi.GalneTra2.Ac
     }
     protected virtual AyDataGridViewTextBoxColumn DefaultHOSTTITLE()
     {
-      AyDataGridViewTextBoxColumn t = new AyDataGridViewTextBoxColumn();
-      return t;
+      return new AyDataGridViewTextBoxColumn();
     }
     public bool HasHOSTTITLE
     {
@@ -319,8 +313,7 @@ namespace DORLADOR.Fi.GalneTra2.Ac
     }
     protected virtual AyDataGridViewTextBoxColumn DefaultMESSAGE()
     {
-      AyDataGridViewTextBoxColumn t = new AyDataGridViewTextBoxColumn();
-      return t;
+      return new AyDataGridViewTextBoxColumn();
     }
     public bool HasMESSAGE
     {
@@ -360,8 +353,7 @@ namespace DORLADOR.Fi.GalneTra2.Ac
     }
     protected virtual AyDataGridViewTextBoxColumn DefaultSCRIPT()
     {
-      AyDataGridViewTextBoxColumn t = new AyDataGridViewTextBoxColumn();
-      return t;
+      return new AyDataGridViewTextBoxColumn();
     }
     public bool HasSCRIPT
     {

@@ -125,8 +125,7 @@ namespace DORLADOR.Fi.GalneTra2.Ac
         /// </summary>
         protected virtual DateTimeBox DefaultLCKTIME()
         {
-            DateTimeBox _LCKTIME = new DateTimeBox();
-            return _LCKTIME;
+            return new DateTimeBox();
         }
 
         /// <summary>
@@ -179,8 +178,7 @@ namespace DORLADOR.Fi.GalneTra2.Ac
         /// </summary>
         protected virtual PanelViewItem DefaultCHK_item()
         {
-            PanelViewItem _CHK_item = new PanelViewItem();
-            return _CHK_item;
+            return new PanelViewItem();
         }
 
         public bool HasCHK_label
@@ -223,8 +221,7 @@ namespace DORLADOR.Fi.GalneTra2.Ac
         }
         protected virtual AyLabel DefaultCHK_label()
         {
-            AyLabel _CHK_label = new AyLabel();
-            return _CHK_label;
+            return new AyLabel();
         }
 
         public bool HasCHK
@@ -269,8 +266,7 @@ namespace DORLADOR.Fi.GalneTra2.Ac
         /// </summary>
         protected virtual AySelectTextBox DefaultCHK()
         {
-            AySelectTextBox _CHK = new AySelectTextBox();
-            return _CHK;
+            return new AySelectTextBox();
         }
 
         public bool HasCHKTITLE_item
@@ -309,8 +305,7 @@ namespace DORLADOR.Fi.GalneTra2.Ac
         }
         protected virtual PanelViewItem DefaultCHKTITLE_item()
         {
-            PanelViewItem _CHKTITLE_item = new PanelViewItem();
-            return _CHKTITLE_item;
+            return new PanelViewItem();
         }
 
         public bool HasCHKTITLE_label
@@ -349,8 +344,7 @@ namespace DORLADOR.Fi.GalneTra2.Ac
         }
         protected virtual AyLabel DefaultCHKTITLE_label()
         {
-            AyLabel _CHKTITLE_label = new AyLabel();
-            return _CHKTITLE_label;
+            return new AyLabel();
         }
 
         public bool HasCHKTITLE
@@ -392,8 +386,7 @@ namespace DORLADOR.Fi.GalneTra2.Ac
         }
         protected virtual AySelectTextBox DefaultCHKTITLE()
         {
-            AySelectTextBox _CHKTITLE = new AySelectTextBox();
-            return _CHKTITLE;
+            return new AySelectTextBox();
         }
 
         public bool HasCHKTIME_item
@@ -431,8 +424,7 @@ namespace DORLADOR.Fi.GalneTra2.Ac
         }
         protected virtual PanelViewItem DefaultCHKTIME_item()
         {
-            PanelViewItem _CHKTIME_item = new PanelViewItem();
-            return _CHKTIME_item;
+            return new PanelViewItem();
         }
 
         public bool HasCHKTIME_label
@@ -471,8 +463,7 @@ namespace DORLADOR.Fi.GalneTra2.Ac
         }
         protected virtual AyLabel DefaultCHKTIME_label()
         {
-            AyLabel _CHKTIME_label = new AyLabel();
-            return _CHKTIME_label;
+            return new AyLabel();
         }
 
         public bool HasCHKTIME
@@ -515,8 +506,7 @@ namespace DORLADOR.Fi.GalneTra2.Ac
         }
         protected virtual DateTimeBox DefaultCHKTIME()
         {
-            DateTimeBox _CHKTIME = new DateTimeBox();
-            return _CHKTIME;
+            return new DateTimeBox();
         }
 
         public bool HasCHKPATH_item
@@ -554,8 +544,7 @@ namespace DORLADOR.Fi.GalneTra2.Ac
         }
         protected virtual PanelViewItem DefaultCHKPATH_item()
         {
-            PanelViewItem _CHKPATH_item = new PanelViewItem();
-            return _CHKPATH_item;
+            return new PanelViewItem();
         }
 
         public bool HasCHKPATH_label
@@ -592,8 +581,7 @@ namespace DORLADOR.Fi.GalneTra2.Ac
         }
         protected virtual AyLabel DefaultCHKPATH_label()
         {
-            AyLabel _CHKPATH_label = new AyLabel();
-            return _CHKPATH_label;
+            return new AyLabel();
         }
 
         public bool HasCHKPATH
@@ -636,8 +624,7 @@ namespace DORLADOR.Fi.GalneTra2.Ac
         }
         protected virtual AyMulTextBox DefaultCHKPATH()
         {
-            AyMulTextBox _CHKPATH = new AyMulTextBox();
-            return _CHKPATH;
+            return new AyMulTextBox();
         }
 
         public bool HasCRC_item
@@ -675,8 +662,7 @@ namespace DORLADOR.Fi.GalneTra2.Ac
         }
         protected virtual PanelViewItem DefaultCRC_item()
         {
-            PanelViewItem _CRC_item = new PanelViewItem();
-            return _CRC_item;
+            return new PanelViewItem();
         }
 
         public bool HasCRC_label
@@ -713,8 +699,7 @@ namespace DORLADOR.Fi.GalneTra2.Ac
         }
         protected virtual AyLabel DefaultCRC_label()
         {
-            AyLabel _CRC_label = new AyLabel();
-            return _CRC_label;
+            return new AyLabel();
         }
 
         public bool HasCRC
@@ -752,8 +737,7 @@ namespace DORLADOR.Fi.GalneTra2.Ac
         }
         protected virtual AySelectTextBox DefaultCRC()
         {
-            AySelectTextBox _CRC = new AySelectTextBox();
-            return _CRC;
+            return new AySelectTextBox();
         }
 
         public bool HasNODESCOUNT_item
@@ -791,8 +775,7 @@ namespace DORLADOR.Fi.GalneTra2.Ac
         }
         protected virtual PanelViewItem DefaultNODESCOUNT_item()
         {
-            PanelViewItem _NODESCOUNT_item = new PanelViewItem();
-            return _NODESCOUNT_item;
+            return new PanelViewItem();
         }
 
         public bool HasNODESCOUNT_label
@@ -829,8 +812,7 @@ namespace DORLADOR.Fi.GalneTra2.Ac
         }
         protected virtual AyLabel DefaultNODESCOUNT_label()
         {
-            AyLabel _NODESCOUNT_label = new AyLabel();
-            return _NODESCOUNT_label;
+            return new AyLabel();
         }
 
         public bool HasNODESCOUNT
@@ -869,8 +851,7 @@ namespace DORLADOR.Fi.GalneTra2.Ac
         }
         protected virtual AySelectTextBox DefaultNODESCOUNT()
         {
-            AySelectTextBox _NODESCOUNT = new AySelectTextBox();
-            return _NODESCOUNT;
+            return new AySelectTextBox();
         }
 
         public bool HasVIE_item
@@ -909,8 +890,7 @@ namespace DORLADOR.Fi.GalneTra2.Ac
         }
         protected virtual PanelViewItem DefaultVIE_item()
         {
-            PanelViewItem _VIE_item = new PanelViewItem();
-            return _VIE_item;
+            return new PanelViewItem();
         }
 
         public bool HasVIE_label
@@ -949,8 +929,7 @@ namespace DORLADOR.Fi.GalneTra2.Ac
         }
         protected virtual AyLabel DefaultVIE_label()
         {
-            AyLabel _VIE_label = new AyLabel();
-            return _VIE_label;
+            return new AyLabel();
         }
         /// <summary>
         /// This factory returns a new uninitialised AySelectTextBox on each call. The caller takes
@@ -958,8 +937,7 @@ namespace DORLADOR.Fi.GalneTra2.Ac
         /// </summary>
         protected virtual AySelectTextBox DefaultVIE()
         {
-            AySelectTextBox _VIE = new AySelectTextBox();
-            return _VIE;
+            return new AySelectTextBox();
         }
     }
 }

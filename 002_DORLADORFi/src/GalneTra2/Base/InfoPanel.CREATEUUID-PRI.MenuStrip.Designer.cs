@@ -13,8 +13,7 @@ namespace DORLADOR.Fi.GalneTra2.Base
         //创建默认控件
         protected virtual PanelViewItem DefaultCREATEUUID_item()
         {
-            PanelViewItem control = new PanelViewItem();
-            return control;
+            return new PanelViewItem();
         }
         //是否具有实例
         public bool HasCREATEUUID_item
@@ -157,8 +156,7 @@ namespace DORLADOR.Fi.GalneTra2.Base
         //创建默认控件
         protected virtual PanelViewItem DefaultCREATETITLE_item()
         {
-            PanelViewItem control = new PanelViewItem();
-            return control;
+            return new PanelViewItem();
         }
         //是否具有实例
         public bool HasCREATETITLE_item
@@ -301,8 +299,7 @@ namespace DORLADOR.Fi.GalneTra2.Base
         //创建默认控件
         protected virtual PanelViewItem DefaultCREATETIME_item()
         {
-            PanelViewItem control = new PanelViewItem();
-            return control;
+            return new PanelViewItem();
         }
         //是否具有实例
         public bool HasCREATETIME_item
@@ -445,8 +442,7 @@ namespace DORLADOR.Fi.GalneTra2.Base
         //创建默认控件
         protected virtual PanelViewItem DefaultKIND_item()
         {
-            PanelViewItem control = new PanelViewItem();
-            return control;
+            return new PanelViewItem();
         }
         //是否具有实例
         public bool HasKIND_item
@@ -589,8 +585,7 @@ namespace DORLADOR.Fi.GalneTra2.Base
         //创建默认控件
         protected virtual PanelViewItem DefaultSTATUS_item()
         {
-            PanelViewItem control = new PanelViewItem();
-            return control;
+            return new PanelViewItem();
         }
         //是否具有实例
         public bool HasSTATUS_item
@@ -733,8 +728,7 @@ namespace DORLADOR.Fi.GalneTra2.Base
         //创建默认控件
         protected virtual PanelViewItem DefaultMARK_item()
         {
-            PanelViewItem control = new PanelViewItem();
-            return control;
+            return new PanelViewItem();
         }
         //是否具有实例
         public bool HasMARK_item
@@ -877,8 +871,7 @@ namespace DORLADOR.Fi.GalneTra2.Base
         //创建默认控件
         protected virtual PanelViewItem DefaultPRI_item()
         {
-            PanelViewItem control = new PanelViewItem();
-            return control;
+            return new PanelViewItem();
         }
         //是否具有实例
         public bool HasPRI_item

@@ -37,8 +37,7 @@ namespace DORLADOR.Fi.GalneTra2.Base
 		/// </summary>
 		protected virtual AyLabel DefaultLINKER_label()
 		{
-			var rt = new AyLabel();
-			return rt;
+			return new AyLabel();
 		}
 		/// <summary>
 		/// A presence switch over the LINKER_label slot. Setting true creates the default label
@@ -118,8 +117,7 @@ namespace DORLADOR.Fi.GalneTra2.Base
 		/// </summary>
 		protected virtual AyMulTextBox DefaultLINKER()
 		{
-			var rt = new AyMulTextBox();
-			return rt;
+			return new AyMulTextBox();
 		}
 		/// <summary>
 		/// Same contract as HasLINKER_label. True creates the input on demand. False disposes and
@@ -190,8 +188,7 @@ namespace DORLADOR.Fi.GalneTra2.Base
 		/// </summary>
 		protected virtual PanelViewItem DefaultNSP_item()
 		{
-			var rt = new PanelViewItem();
-			return rt;
+			return new PanelViewItem();
 		}
 		/// <summary>
 		/// True creates the default row if absent. False clears the slot, which disposes the
@@ -255,8 +252,7 @@ namespace DORLADOR.Fi.GalneTra2.Base
 		#region NSP_label
 		protected virtual AyLabel DefaultNSP_label()
 		{
-			var rt = new AyLabel();
-			return rt;
+			return new AyLabel();
 		}
 		public bool HasNSP_label
 		{
@@ -313,8 +309,7 @@ namespace DORLADOR.Fi.GalneTra2.Base
 		#region NSP
 		protected virtual AyMulTextBox DefaultNSP()
 		{
-			var rt = new AyMulTextBox();
-			return rt;
+			return new AyMulTextBox();
 		}
 		/// <summary>
 		/// On-demand creation for the NSP input. Turning it off disposes the box the panel holds.
@@ -378,8 +373,7 @@ namespace DORLADOR.Fi.GalneTra2.Base
 		/// </summary>
 		protected virtual PanelViewItem DefaultX_item()
 		{
-			var rt = new PanelViewItem();
-			return rt;
+			return new PanelViewItem();
 		}
 		public bool HasX_item
 		{
@@ -437,8 +431,7 @@ namespace DORLADOR.Fi.GalneTra2.Base
 		#region X_label
 		protected virtual AyLabel DefaultX_label()
 		{
-			var rt = new AyLabel();
-			return rt;
+			return new AyLabel();
 		}
 		public bool HasX_label
 		{
@@ -498,8 +491,7 @@ namespace DORLADOR.Fi.GalneTra2.Base
 		/// </summary>
 		protected virtual AySelectTextBox DefaultX()
 		{
-			var rt = new AySelectTextBox();
-			return rt;
+			return new AySelectTextBox();
 		}
 		/// <summary>
 		/// True creates the X input only when none exists. False disposes it and raises XChanged
@@ -562,8 +554,7 @@ namespace DORLADOR.Fi.GalneTra2.Base
 		#region Y_item
 		protected virtual PanelViewItem DefaultY_item()
 		{
-			var rt = new PanelViewItem();
-			return rt;
+			return new PanelViewItem();
 		}
 		public bool HasY_item
 		{
@@ -620,8 +611,7 @@ namespace DORLADOR.Fi.GalneTra2.Base
 		#region Y_label
 		protected virtual AyLabel DefaultY_label()
 		{
-			var rt = new AyLabel();
-			return rt;
+			return new AyLabel();
 		}
 		public bool HasY_label
 		{
@@ -677,8 +667,7 @@ namespace DORLADOR.Fi.GalneTra2.Base
 		#region Y
 		protected virtual AySelectTextBox DefaultY()
 		{
-			var rt = new AySelectTextBox();
-			return rt;
+			return new AySelectTextBox();
 		}
 		public bool HasY
 		{
@@ -734,8 +723,7 @@ namespace DORLADOR.Fi.GalneTra2.Base
 		#region Z_item
 		protected virtual PanelViewItem DefaultZ_item()
 		{
-			var rt = new PanelViewItem();
-			return rt;
+			return new PanelViewItem();
 		}
 		public bool HasZ_item
 		{
@@ -792,8 +780,7 @@ namespace DORLADOR.Fi.GalneTra2.Base
 		#region Z_label
 		protected virtual AyLabel DefaultZ_label()
 		{
-			var rt = new AyLabel();
-			return rt;
+			return new AyLabel();
 		}
 		public bool HasZ_label
 		{
@@ -849,8 +836,7 @@ namespace DORLADOR.Fi.GalneTra2.Base
 		#region Z
 		protected virtual AySelectTextBox DefaultZ()
 		{
-			var rt = new AySelectTextBox();
-			return rt;
+			return new AySelectTextBox();
 		}
 		public bool HasZ
 		{
@@ -906,8 +892,7 @@ namespace DORLADOR.Fi.GalneTra2.Base
 		#region ANGLE_item
 		protected virtual PanelViewItem DefaultANGLE_item()
 		{
-			var rt = new PanelViewItem();
-			return rt;
+			return new PanelViewItem();
 		}
 		public bool HasANGLE_item
 		{
@@ -965,8 +950,7 @@ namespace DORLADOR.Fi.GalneTra2.Base
 		#region ANGLE_label
 		protected virtual AyLabel DefaultANGLE_label()
 		{
-			var rt = new AyLabel();
-			return rt;
+			return new AyLabel();
 		}
 		public bool HasANGLE_label
 		{
@@ -1022,8 +1006,7 @@ namespace DORLADOR.Fi.GalneTra2.Base
 		#region ANGLE
 		protected virtual AySelectTextBox DefaultANGLE()
 		{
-			var rt = new AySelectTextBox();
-			return rt;
+			return new AySelectTextBox();
 		}
 		public bool HasANGLE
 		{
@@ -1080,8 +1063,7 @@ namespace DORLADOR.Fi.GalneTra2.Base
 		#region WIDTH_item
 		protected virtual PanelViewItem DefaultWIDTH_item()
 		{
-			var rt = new PanelViewItem();
-			return rt;
+			return new PanelViewItem();
 		}
 		public bool HasWIDTH_item
 		{
@@ -1138,8 +1120,7 @@ namespace DORLADOR.Fi.GalneTra2.Base
 		#region WIDTH_label
 		protected virtual AyLabel DefaultWIDTH_label()
 		{
-			var rt = new AyLabel();
-			return rt;
+			return new AyLabel();
 		}
 		public bool HasWIDTH_label
 		{
@@ -1196,8 +1177,7 @@ namespace DORLADOR.Fi.GalneTra2.Base
 		#region WIDTH
 		protected virtual AySelectTextBox DefaultWIDTH()
 		{
-			var rt = new AySelectTextBox();
-			return rt;
+			return new AySelectTextBox();
 		}
 		public bool HasWIDTH
 		{
@@ -1254,8 +1234,7 @@ namespace DORLADOR.Fi.GalneTra2.Base
 		#region HEIGHT_item
 		protected virtual PanelViewItem DefaultHEIGHT_item()
 		{
-			var rt = new PanelViewItem();
-			return rt;
+			return new PanelViewItem();
 		}
 		public bool HasHEIGHT_item
 		{
@@ -1312,8 +1291,7 @@ namespace DORLADOR.Fi.GalneTra2.Base
 		#region HEIGHT_label
 		protected virtual AyLabel DefaultHEIGHT_label()
 		{
-			var rt = new AyLabel();
-			return rt;
+			return new AyLabel();
 		}
 		public bool HasHEIGHT_label
 		{
@@ -1370,8 +1348,7 @@ namespace DORLADOR.Fi.GalneTra2.Base
 		#region HEIGHT
 		protected virtual AySelectTextBox DefaultHEIGHT()
 		{
-			var rt = new AySelectTextBox();
-			return rt;
+			return new AySelectTextBox();
 		}
 		/// <summary>
 		/// True creates the HEIGHT input on demand. False assigns null through the HEIGHT setter.

@@ -25,9 +25,7 @@ namespace DORLADOR.Fi.GalneTra3.Ac{
         
         #region CDIR
 		protected virtual AyDataGridViewTextBoxColumn DefaultCDIR(){
-			AyDataGridViewTextBoxColumn objectRef=new AyDataGridViewTextBoxColumn();
-				
-			return objectRef;
+			return new AyDataGridViewTextBoxColumn();
 		}
 		public bool HasCDIR{
 			get{return _CDIR!=null;}
@@ -65,8 +63,7 @@ namespace DORLADOR.Fi.GalneTra3.Ac{
         
         #region TITLE
 		protected virtual AyDataGridViewTextBoxColumn DefaultTITLE(){
-			AyDataGridViewTextBoxColumn objectRef=new AyDataGridViewTextBoxColumn();
-			return objectRef;
+			return new AyDataGridViewTextBoxColumn();
 		}
 		public bool HasTITLE{
 			get{return _TITLE!=null;}
@@ -104,8 +101,7 @@ namespace DORLADOR.Fi.GalneTra3.Ac{
         
         #region READABLE
 		protected virtual AyDataGridViewTextBoxColumn DefaultREADABLE(){
-			AyDataGridViewTextBoxColumn objectRef=new AyDataGridViewTextBoxColumn();
-			return objectRef;
+			return new AyDataGridViewTextBoxColumn();
 		}
 		public bool HasREADABLE{
 			get{return _READABLE!=null;}
@@ -143,8 +139,7 @@ namespace DORLADOR.Fi.GalneTra3.Ac{
         
         #region WRITEABLE
 		protected virtual AyDataGridViewTextBoxColumn DefaultWRITEABLE(){
-			AyDataGridViewTextBoxColumn objectRef=new AyDataGridViewTextBoxColumn();
-			return objectRef;
+			return new AyDataGridViewTextBoxColumn();
 		}
 		public bool HasWRITEABLE{
 			get{return _WRITEABLE!=null;}
@@ -182,8 +177,7 @@ namespace DORLADOR.Fi.GalneTra3.Ac{
         
         #region HOSTVER
 		protected virtual AyDataGridViewTextBoxColumn DefaultHOSTVER(){
-			AyDataGridViewTextBoxColumn objectRef=new AyDataGridViewTextBoxColumn();
-			return objectRef;
+			return new AyDataGridViewTextBoxColumn();
 		}
 		public bool HasHOSTVER{
 			get{return _HOSTVER!=null;}
@@ -221,8 +215,7 @@ namespace DORLADOR.Fi.GalneTra3.Ac{
         
         #region HOSTTITLE
 		protected virtual AyDataGridViewTextBoxColumn DefaultHOSTTITLE(){
-			AyDataGridViewTextBoxColumn objectRef=new AyDataGridViewTextBoxColumn();
-			return objectRef;
+			return new AyDataGridViewTextBoxColumn();
 		}
 		public bool HasHOSTTITLE{
 			get{return _HOSTTITLE!=null;}
@@ -260,8 +253,7 @@ namespace DORLADOR.Fi.GalneTra3.Ac{
         
         #region MESSAGE
 		protected virtual AyDataGridViewTextBoxColumn DefaultMESSAGE(){
-			AyDataGridViewTextBoxColumn objectRef=new AyDataGridViewTextBoxColumn();
-			return objectRef;
+			return new AyDataGridViewTextBoxColumn();
 		}
 		public bool HasMESSAGE{
 			get{return _MESSAGE!=null;}
@@ -299,8 +291,7 @@ namespace DORLADOR.Fi.GalneTra3.Ac{
         
         #region SCRIPT
 		protected virtual AyDataGridViewTextBoxColumn DefaultSCRIPT(){
-			AyDataGridViewTextBoxColumn objectRef=new AyDataGridViewTextBoxColumn();
-			return objectRef;
+			return new AyDataGridViewTextBoxColumn();
 		}
 		public bool HasSCRIPT{
 			get{return _SCRIPT!=null;}

@@ -24,8 +24,7 @@ namespace DORLADOR.Fi.GalneTra3.Ac {
 		/// supply a configured label instead of a blank one.
 		/// </summary>
 		protected virtual Ay.AyLabel DefaultLINKER_label  ( ) {
-			var value = new Ay.AyLabel ( );
-			return value;
+			return new Ay.AyLabel ( );
 		}
 		/// <summary>
 		/// True exactly when a label is present. Setting it to true creates a default label, and
@@ -92,8 +91,7 @@ namespace DORLADOR.Fi.GalneTra3.Ac {
 		/// position, angle and size slots use a select text box.
 		/// </summary>
 		protected virtual Ay.AyMulTextBox DefaultLINKER  ( ) {
-			var value = new Ay.AyMulTextBox ( );
-			return value;
+			return new Ay.AyMulTextBox ( );
 		}
 		/// <summary>
 		/// Switching this off disposes the current editor, so any text it held is gone. Switching
@@ -138,8 +136,7 @@ namespace DORLADOR.Fi.GalneTra3.Ac {
 		/// in when Init runs.
 		/// </summary>
 		protected virtual Ay.PanelViewItem DefaultNSP_item  ( ) {
-			var value = new Ay.PanelViewItem ( );
-			return value;
+			return new Ay.PanelViewItem ( );
 		}
 		/// <summary>
 		/// Toggles the NSP row container. This flag only tracks whether the container itself is
@@ -180,8 +177,7 @@ namespace DORLADOR.Fi.GalneTra3.Ac {
 			}
 		}
 		protected virtual Ay.AyLabel DefaultNSP_label  ( ) {
-			var value = new Ay.AyLabel ( );
-			return value;
+			return new Ay.AyLabel ( );
 		}
 		/// <summary>
 		/// True when the NSP label is present. Toggling it creates or disposes that label only.
@@ -215,8 +211,7 @@ namespace DORLADOR.Fi.GalneTra3.Ac {
 			}
 		}
 		protected virtual Ay.AyMulTextBox DefaultNSP  ( ) {
-			var value = new Ay.AyMulTextBox ( );
-			return value;
+			return new Ay.AyMulTextBox ( );
 		}
 		/// <summary>
 		/// True when the NSP editor is present. Switching it off disposes the editor and raises
@@ -258,8 +253,7 @@ namespace DORLADOR.Fi.GalneTra3.Ac {
 		/// container, a label and a select text box. Each slot is toggled on its own.
 		/// </summary>
 		protected virtual Ay.PanelViewItem DefaultX_item  ( ) {
-			var value = new Ay.PanelViewItem ( );
-			return value;
+			return new Ay.PanelViewItem ( );
 		}
 		public bool HasX_item {
 			get { return _X_item != null; }
@@ -292,8 +286,7 @@ namespace DORLADOR.Fi.GalneTra3.Ac {
 			}
 		}
 		protected virtual Ay.AyLabel DefaultX_label  ( ) {
-			var value = new Ay.AyLabel ( );
-			return value;
+			return new Ay.AyLabel ( );
 		}
 		public bool HasX_label {
 			get { return _X_label != null; }
@@ -328,8 +321,7 @@ namespace DORLADOR.Fi.GalneTra3.Ac {
 		/// formatting.
 		/// </summary>
 		protected virtual Ay.AySelectTextBox DefaultX  ( ) {
-			var value = new Ay.AySelectTextBox ( );
-			return value;
+			return new Ay.AySelectTextBox ( );
 		}
 		public bool HasX {
 			get { return _X != null; }
@@ -366,8 +358,7 @@ namespace DORLADOR.Fi.GalneTra3.Ac {
 			}
 		}
 		protected virtual Ay.PanelViewItem DefaultY_item  ( ) {
-			var value = new Ay.PanelViewItem ( );
-			return value;
+			return new Ay.PanelViewItem ( );
 		}
 		public bool HasY_item {
 			get { return _Y_item != null; }
@@ -398,8 +389,7 @@ namespace DORLADOR.Fi.GalneTra3.Ac {
 			}
 		}
 		protected virtual Ay.AyLabel DefaultY_label  ( ) {
-			var value = new Ay.AyLabel ( );
-			return value;
+			return new Ay.AyLabel ( );
 		}
 		public bool HasY_label {
 			get { return _Y_label != null; }
@@ -430,8 +420,7 @@ namespace DORLADOR.Fi.GalneTra3.Ac {
 			}
 		}
 		protected virtual Ay.AySelectTextBox DefaultY  ( ) {
-			var value = new Ay.AySelectTextBox ( );
-			return value;
+			return new Ay.AySelectTextBox ( );
 		}
 		/// <summary>
 		/// Same toggle rules as for X: setting true when an editor exists keeps it, and does not
@@ -466,8 +455,7 @@ namespace DORLADOR.Fi.GalneTra3.Ac {
 			}
 		}
 		protected virtual Ay.PanelViewItem DefaultZ_item  ( ) {
-			var value = new Ay.PanelViewItem ( );
-			return value;
+			return new Ay.PanelViewItem ( );
 		}
 		public bool HasZ_item {
 			get { return _Z_item != null; }
@@ -498,8 +486,7 @@ namespace DORLADOR.Fi.GalneTra3.Ac {
 			}
 		}
 		protected virtual Ay.AyLabel DefaultZ_label  ( ) {
-			var value = new Ay.AyLabel ( );
-			return value;
+			return new Ay.AyLabel ( );
 		}
 		public bool HasZ_label {
 			get { return _Z_label != null; }
@@ -530,8 +517,7 @@ namespace DORLADOR.Fi.GalneTra3.Ac {
 			}
 		}
 		protected virtual Ay.AySelectTextBox DefaultZ  ( ) {
-			var value = new Ay.AySelectTextBox ( );
-			return value;
+			return new Ay.AySelectTextBox ( );
 		}
 		/// <summary>
 		/// Setting false on an absent editor raises no event, because the flag already matches.
@@ -568,8 +554,7 @@ namespace DORLADOR.Fi.GalneTra3.Ac {
 		/// The angle row follows the same ownership rules as the coordinate rows.
 		/// </summary>
 		protected virtual Ay.PanelViewItem DefaultANGLE_item  ( ) {
-			var value = new Ay.PanelViewItem ( );
-			return value;
+			return new Ay.PanelViewItem ( );
 		}
 		public bool HasANGLE_item {
 			get { return _ANGLE_item != null; }
@@ -600,8 +585,7 @@ namespace DORLADOR.Fi.GalneTra3.Ac {
 			}
 		}
 		protected virtual Ay.AyLabel DefaultANGLE_label  ( ) {
-			var value = new Ay.AyLabel ( );
-			return value;
+			return new Ay.AyLabel ( );
 		}
 		public bool HasANGLE_label {
 			get { return _ANGLE_label != null; }
@@ -632,8 +616,7 @@ namespace DORLADOR.Fi.GalneTra3.Ac {
 			}
 		}
 		protected virtual Ay.AySelectTextBox DefaultANGLE  ( ) {
-			var value = new Ay.AySelectTextBox ( );
-			return value;
+			return new Ay.AySelectTextBox ( );
 		}
 		/// <summary>
 		/// Replacing the angle editor through this flag always goes through ANGLE, so the hook and
@@ -672,8 +655,7 @@ namespace DORLADOR.Fi.GalneTra3.Ac {
 		/// other rows.
 		/// </summary>
 		protected virtual Ay.PanelViewItem DefaultWIDTH_item  ( ) {
-			var value = new Ay.PanelViewItem ( );
-			return value;
+			return new Ay.PanelViewItem ( );
 		}
 		public bool HasWIDTH_item {
 			get { return _WIDTH_item != null; }
@@ -704,8 +686,7 @@ namespace DORLADOR.Fi.GalneTra3.Ac {
 			}
 		}
 		protected virtual Ay.AyLabel DefaultWIDTH_label  ( ) {
-			var value = new Ay.AyLabel ( );
-			return value;
+			return new Ay.AyLabel ( );
 		}
 		public bool HasWIDTH_label {
 			get { return _WIDTH_label != null; }
@@ -736,8 +717,7 @@ namespace DORLADOR.Fi.GalneTra3.Ac {
 			}
 		}
 		protected virtual Ay.AySelectTextBox DefaultWIDTH  ( ) {
-			var value = new Ay.AySelectTextBox ( );
-			return value;
+			return new Ay.AySelectTextBox ( );
 		}
 		/// <summary>
 		/// Turning WIDTH off and on gives a new default editor, not the earlier instance.
@@ -775,8 +755,7 @@ namespace DORLADOR.Fi.GalneTra3.Ac {
 		/// other rows.
 		/// </summary>
 		protected virtual Ay.PanelViewItem DefaultHEIGHT_item  ( ) {
-			var value = new Ay.PanelViewItem ( );
-			return value;
+			return new Ay.PanelViewItem ( );
 		}
 		public bool HasHEIGHT_item {
 			get { return _HEIGHT_item != null; }
@@ -807,8 +786,7 @@ namespace DORLADOR.Fi.GalneTra3.Ac {
 			}
 		}
 		protected virtual Ay.AyLabel DefaultHEIGHT_label  ( ) {
-			var value = new Ay.AyLabel ( );
-			return value;
+			return new Ay.AyLabel ( );
 		}
 		public bool HasHEIGHT_label {
 			get { return _HEIGHT_label != null; }
@@ -839,8 +817,7 @@ namespace DORLADOR.Fi.GalneTra3.Ac {
 			}
 		}
 		protected virtual Ay.AySelectTextBox DefaultHEIGHT  ( ) {
-			var value = new Ay.AySelectTextBox ( );
-			return value;
+			return new Ay.AySelectTextBox ( );
 		}
 		/// <summary>
 		/// Toggles the height editor through HEIGHT, so the change is announced like any direct

@@ -117,9 +117,7 @@ namespace DORLADOR.Fi.GalneTra3.Base {
         /// preconfigured link column.
         /// </summary>
         protected virtual AyDataGridViewLinkColumn DefaultSTATUS() {
-            var c = new AyDataGridViewLinkColumn();
-
-            return c;
+            return new AyDataGridViewLinkColumn();
         }
 
         /// <summary>
@@ -183,9 +181,7 @@ namespace DORLADOR.Fi.GalneTra3.Base {
         }
 
         protected virtual AyDataGridViewTextBoxColumn DefaultGRPCDIR() {
-            var c = new AyDataGridViewTextBoxColumn();
-
-            return c;
+            return new AyDataGridViewTextBoxColumn();
         }
 
         public bool HasGRPCDIR {
@@ -231,9 +227,7 @@ namespace DORLADOR.Fi.GalneTra3.Base {
         }
 
         protected virtual AyDataGridViewTextBoxColumn DefaultGRPTITLE() {
-            var c = new AyDataGridViewTextBoxColumn();
-
-            return c;
+            return new AyDataGridViewTextBoxColumn();
         }
 
         public bool HasGRPTITLE {
@@ -279,9 +273,7 @@ namespace DORLADOR.Fi.GalneTra3.Base {
         }
 
         protected virtual AyDataGridViewTextBoxColumn DefaultS2() {
-            var c = new AyDataGridViewTextBoxColumn();
-
-            return c;
+            return new AyDataGridViewTextBoxColumn();
         }
 
         public bool HasS2 {
@@ -326,9 +318,7 @@ namespace DORLADOR.Fi.GalneTra3.Base {
         }
 
         protected virtual AyDataGridViewTextBoxColumn DefaultS3() {
-            var c = new AyDataGridViewTextBoxColumn();
-
-            return c;
+            return new AyDataGridViewTextBoxColumn();
         }
 
         public bool HasS3 {
@@ -373,9 +363,7 @@ namespace DORLADOR.Fi.GalneTra3.Base {
         }
 
         protected virtual AyDataGridViewTextBoxColumn DefaultPanel1() {
-            var c = new AyDataGridViewTextBoxColumn();
-
-            return c;
+            return new AyDataGridViewTextBoxColumn();
         }
 
         public bool HasPanel1 {
@@ -422,9 +410,7 @@ namespace DORLADOR.Fi.GalneTra3.Base {
         }
 
         protected virtual AyDataGridViewTextBoxColumn DefaultPanel2() {
-            var c = new AyDataGridViewTextBoxColumn();
-
-            return c;
+            return new AyDataGridViewTextBoxColumn();
         }
 
         public bool HasPanel2 {
@@ -468,9 +454,7 @@ namespace DORLADOR.Fi.GalneTra3.Base {
         }
 
         protected virtual AyDataGridViewTextBoxColumn DefaultPanel3() {
-            var c = new AyDataGridViewTextBoxColumn();
-
-            return c;
+            return new AyDataGridViewTextBoxColumn();
         }
 
         public bool HasPanel3 {
@@ -514,9 +498,7 @@ namespace DORLADOR.Fi.GalneTra3.Base {
         }
 
         protected virtual AyDataGridViewTextBoxColumn DefaultPanel4() {
-            var c = new AyDataGridViewTextBoxColumn();
-
-            return c;
+            return new AyDataGridViewTextBoxColumn();
         }
 
         public bool HasPanel4 {
@@ -560,9 +542,7 @@ namespace DORLADOR.Fi.GalneTra3.Base {
         }
 
         protected virtual AyDataGridViewTextBoxColumn DefaultPanelW() {
-            var c = new AyDataGridViewTextBoxColumn();
-
-            return c;
+            return new AyDataGridViewTextBoxColumn();
         }
 
         public bool HasPanelW {
@@ -606,9 +586,7 @@ namespace DORLADOR.Fi.GalneTra3.Base {
         }
 
         protected virtual AyDataGridViewTextBoxColumn DefaultS4() {
-            var c = new AyDataGridViewTextBoxColumn();
-
-            return c;
+            return new AyDataGridViewTextBoxColumn();
         }
 
         public bool HasS4 {
@@ -657,9 +635,7 @@ namespace DORLADOR.Fi.GalneTra3.Base {
         }
 
         protected virtual AyDataGridViewTextBoxColumn DefaultPanel21() {
-            var c = new AyDataGridViewTextBoxColumn();
-
-            return c;
+            return new AyDataGridViewTextBoxColumn();
         }
 
         public bool HasPanel21 {
@@ -704,9 +680,7 @@ namespace DORLADOR.Fi.GalneTra3.Base {
         }
 
         protected virtual AyDataGridViewTextBoxColumn DefaultPanel22() {
-            var c = new AyDataGridViewTextBoxColumn();
-
-            return c;
+            return new AyDataGridViewTextBoxColumn();
         }
 
         public bool HasPanel22 {
@@ -750,9 +724,7 @@ namespace DORLADOR.Fi.GalneTra3.Base {
         }
 
         protected virtual AyDataGridViewTextBoxColumn DefaultPanel23() {
-            var c = new AyDataGridViewTextBoxColumn();
-
-            return c;
+            return new AyDataGridViewTextBoxColumn();
         }
 
         public bool HasPanel23 {
@@ -796,9 +768,7 @@ namespace DORLADOR.Fi.GalneTra3.Base {
         }
 
         protected virtual AyDataGridViewTextBoxColumn DefaultPanel24() {
-            var c = new AyDataGridViewTextBoxColumn();
-
-            return c;
+            return new AyDataGridViewTextBoxColumn();
         }
 
         public bool HasPanel24 {
@@ -842,9 +812,7 @@ namespace DORLADOR.Fi.GalneTra3.Base {
         }
 
         protected virtual AyDataGridViewTextBoxColumn DefaultS5() {
-            var c = new AyDataGridViewTextBoxColumn();
-
-            return c;
+            return new AyDataGridViewTextBoxColumn();
         }
 
         public bool HasS5 {
@@ -890,9 +858,7 @@ namespace DORLADOR.Fi.GalneTra3.Base {
         }
 
         protected virtual AyDataGridViewTextBoxColumn DefaultPanel221() {
-            var c = new AyDataGridViewTextBoxColumn();
-
-            return c;
+            return new AyDataGridViewTextBoxColumn();
         }
 
         public bool HasPanel221 {
@@ -936,9 +902,7 @@ namespace DORLADOR.Fi.GalneTra3.Base {
         }
 
         protected virtual AyDataGridViewTextBoxColumn DefaultPanel222() {
-            var c = new AyDataGridViewTextBoxColumn();
-
-            return c;
+            return new AyDataGridViewTextBoxColumn();
         }
 
         public bool HasPanel222 {
@@ -981,9 +945,7 @@ namespace DORLADOR.Fi.GalneTra3.Base {
         }
 
         protected virtual AyDataGridViewTextBoxColumn DefaultS6() {
-            var c = new AyDataGridViewTextBoxColumn();
-
-            return c;
+            return new AyDataGridViewTextBoxColumn();
         }
 
         public bool HasS6 {
@@ -1028,9 +990,7 @@ namespace DORLADOR.Fi.GalneTra3.Base {
         }
 
         protected virtual AyDataGridViewMoneyBoxColumn DefaultS7() {
-            var c = new AyDataGridViewMoneyBoxColumn();
-
-            return c;
+            return new AyDataGridViewMoneyBoxColumn();
         }
 
         public bool HasS7 {
@@ -1076,9 +1036,7 @@ namespace DORLADOR.Fi.GalneTra3.Base {
         }
 
         protected virtual AyDataGridViewTextBoxColumn DefaultPanel231() {
-            var c = new AyDataGridViewTextBoxColumn();
-
-            return c;
+            return new AyDataGridViewTextBoxColumn();
         }
 
         public bool HasPanel231 {
@@ -1121,9 +1079,7 @@ namespace DORLADOR.Fi.GalneTra3.Base {
         }
 
         protected virtual AyDataGridViewTextBoxColumn DefaultPanel232() {
-            var c = new AyDataGridViewTextBoxColumn();
-
-            return c;
+            return new AyDataGridViewTextBoxColumn();
         }
 
         public bool HasPanel232 {
@@ -1166,9 +1122,7 @@ namespace DORLADOR.Fi.GalneTra3.Base {
         }
 
         protected virtual AyDataGridViewTextBoxColumn DefaultPanel233() {
-            var c = new AyDataGridViewTextBoxColumn();
-
-            return c;
+            return new AyDataGridViewTextBoxColumn();
         }
 
         public bool HasPanel233 {
@@ -1211,9 +1165,7 @@ namespace DORLADOR.Fi.GalneTra3.Base {
         }
 
         protected virtual AyDataGridViewTextBoxColumn DefaultPanel234() {
-            var c = new AyDataGridViewTextBoxColumn();
-
-            return c;
+            return new AyDataGridViewTextBoxColumn();
         }
 
         public bool HasPanel234 {
@@ -1256,9 +1208,7 @@ namespace DORLADOR.Fi.GalneTra3.Base {
         }
 
         protected virtual AyDataGridViewTextBoxColumn DefaultS8() {
-            var c = new AyDataGridViewTextBoxColumn();
-
-            return c;
+            return new AyDataGridViewTextBoxColumn();
         }
 
         public bool HasS8 {
@@ -1303,9 +1253,7 @@ namespace DORLADOR.Fi.GalneTra3.Base {
         }
 
         protected virtual AyDataGridViewTextBoxColumn DefaultS9() {
-            var c = new AyDataGridViewTextBoxColumn();
-
-            return c;
+            return new AyDataGridViewTextBoxColumn();
         }
 
         public bool HasS9 {
@@ -1350,9 +1298,7 @@ namespace DORLADOR.Fi.GalneTra3.Base {
         }
 
         protected virtual AyDataGridViewTextBoxColumn DefaultS10() {
-            var c = new AyDataGridViewTextBoxColumn();
-
-            return c;
+            return new AyDataGridViewTextBoxColumn();
         }
 
         public bool HasS10 {
@@ -1397,9 +1343,7 @@ namespace DORLADOR.Fi.GalneTra3.Base {
         }
 
         protected virtual AyDataGridViewMoneyBoxColumn DefaultS11() {
-            var c = new AyDataGridViewMoneyBoxColumn();
-
-            return c;
+            return new AyDataGridViewMoneyBoxColumn();
         }
 
         public bool HasS11 {
@@ -1444,9 +1388,7 @@ namespace DORLADOR.Fi.GalneTra3.Base {
         }
 
         protected virtual AyDataGridViewTextBoxColumn DefaultPanel241() {
-            var c = new AyDataGridViewTextBoxColumn();
-
-            return c;
+            return new AyDataGridViewTextBoxColumn();
         }
 
         public bool HasPanel241 {
@@ -1489,9 +1431,7 @@ namespace DORLADOR.Fi.GalneTra3.Base {
         }
 
         protected virtual AyDataGridViewTextBoxColumn DefaultPanel242() {
-            var c = new AyDataGridViewTextBoxColumn();
-
-            return c;
+            return new AyDataGridViewTextBoxColumn();
         }
 
         public bool HasPanel242 {
@@ -1534,9 +1474,7 @@ namespace DORLADOR.Fi.GalneTra3.Base {
         }
 
         protected virtual AyDataGridViewTextBoxColumn DefaultS12() {
-            var c = new AyDataGridViewTextBoxColumn();
-
-            return c;
+            return new AyDataGridViewTextBoxColumn();
         }
 
         public bool HasS12 {
@@ -1581,9 +1519,7 @@ namespace DORLADOR.Fi.GalneTra3.Base {
         }
 
         protected virtual AyDataGridViewMoneyBoxColumn DefaultS13() {
-            var c = new AyDataGridViewMoneyBoxColumn();
-
-            return c;
+            return new AyDataGridViewMoneyBoxColumn();
         }
 
         public bool HasS13 {
@@ -1628,9 +1564,7 @@ namespace DORLADOR.Fi.GalneTra3.Base {
         }
 
         protected virtual AyDataGridViewTextBoxColumn DefaultS14() {
-            var c = new AyDataGridViewTextBoxColumn();
-
-            return c;
+            return new AyDataGridViewTextBoxColumn();
         }
 
         public bool HasS14 {
@@ -1675,9 +1609,7 @@ namespace DORLADOR.Fi.GalneTra3.Base {
         }
 
         protected virtual AyDataGridViewTextBoxColumn DefaultPanel41() {
-            var c = new AyDataGridViewTextBoxColumn();
-
-            return c;
+            return new AyDataGridViewTextBoxColumn();
         }
 
         public bool HasPanel41 {
@@ -1720,9 +1652,7 @@ namespace DORLADOR.Fi.GalneTra3.Base {
         }
 
         protected virtual AyDataGridViewTextBoxColumn DefaultS15() {
-            var c = new AyDataGridViewTextBoxColumn();
-
-            return c;
+            return new AyDataGridViewTextBoxColumn();
         }
 
         public bool HasS15 {
@@ -1767,9 +1697,7 @@ namespace DORLADOR.Fi.GalneTra3.Base {
         }
 
         protected virtual AyDataGridViewTextBoxColumn DefaultZY() {
-            var c = new AyDataGridViewTextBoxColumn();
-
-            return c;
+            return new AyDataGridViewTextBoxColumn();
         }
 
         public bool HasZY {
@@ -1815,9 +1743,7 @@ namespace DORLADOR.Fi.GalneTra3.Base {
         }
 
         protected virtual AyDataGridViewTextBoxColumn DefaultLM1() {
-            var c = new AyDataGridViewTextBoxColumn();
-
-            return c;
+            return new AyDataGridViewTextBoxColumn();
         }
 
         public bool HasLM1 {

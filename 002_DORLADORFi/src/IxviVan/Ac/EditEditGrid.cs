@@ -40,8 +40,7 @@ namespace DORLADOR.Fi.IxviVan.Ac
         /// </summary>
         protected virtual CN.Common.AyDataGridViewTextBoxColumn DefaultCDIR()
         {
-            CN.Common.AyDataGridViewTextBoxColumn __CDIR = new CN.Common.AyDataGridViewTextBoxColumn();
-            return __CDIR;
+            return new CN.Common.AyDataGridViewTextBoxColumn();
         }
 
         public bool HasCDIR
@@ -108,8 +107,7 @@ namespace DORLADOR.Fi.IxviVan.Ac
 
         protected virtual CN.Common.AyDataGridViewTextBoxColumn DefaultTITLE()
         {
-            CN.Common.AyDataGridViewTextBoxColumn __TITLE = new CN.Common.AyDataGridViewTextBoxColumn();
-            return __TITLE;
+            return new CN.Common.AyDataGridViewTextBoxColumn();
         }
 
         public bool HasTITLE
@@ -163,8 +161,7 @@ namespace DORLADOR.Fi.IxviVan.Ac
 
         protected virtual CN.Common.AyDataGridViewTextBoxColumn DefaultREADABLE()
         {
-            CN.Common.AyDataGridViewTextBoxColumn __READABLE = new CN.Common.AyDataGridViewTextBoxColumn();
-            return __READABLE;
+            return new CN.Common.AyDataGridViewTextBoxColumn();
         }
 
         public bool HasREADABLE
@@ -217,8 +214,7 @@ namespace DORLADOR.Fi.IxviVan.Ac
 
         protected virtual CN.Common.AyDataGridViewTextBoxColumn DefaultWRITEABLE()
         {
-            CN.Common.AyDataGridViewTextBoxColumn __WRITEABLE = new CN.Common.AyDataGridViewTextBoxColumn();
-            return __WRITEABLE;
+            return new CN.Common.AyDataGridViewTextBoxColumn();
         }
 
         public bool HasWRITEABLE
@@ -271,8 +267,7 @@ namespace DORLADOR.Fi.IxviVan.Ac
 
         protected virtual CN.Common.AyDataGridViewTextBoxColumn DefaultHOSTVER()
         {
-            CN.Common.AyDataGridViewTextBoxColumn __HOSTVER = new CN.Common.AyDataGridViewTextBoxColumn();
-            return __HOSTVER;
+            return new CN.Common.AyDataGridViewTextBoxColumn();
         }
 
         public bool HasHOSTVER
@@ -325,8 +320,7 @@ namespace DORLADOR.Fi.IxviVan.Ac
 
         protected virtual CN.Common.AyDataGridViewTextBoxColumn DefaultHOSTTITLE()
         {
-            CN.Common.AyDataGridViewTextBoxColumn __HOSTTITLE = new CN.Common.AyDataGridViewTextBoxColumn();
-            return __HOSTTITLE;
+            return new CN.Common.AyDataGridViewTextBoxColumn();
         }
 
         public bool HasHOSTTITLE
@@ -379,8 +373,7 @@ namespace DORLADOR.Fi.IxviVan.Ac
 
         protected virtual CN.Common.AyDataGridViewTextBoxColumn DefaultMESSAGE()
         {
-            CN.Common.AyDataGridViewTextBoxColumn __MESSAGE = new CN.Common.AyDataGridViewTextBoxColumn();
-            return __MESSAGE;
+            return new CN.Common.AyDataGridViewTextBoxColumn();
         }
 
         public bool HasMESSAGE
@@ -433,8 +426,7 @@ namespace DORLADOR.Fi.IxviVan.Ac
 
         protected virtual CN.Common.AyDataGridViewTextBoxColumn DefaultSCRIPT()
         {
-            CN.Common.AyDataGridViewTextBoxColumn __SCRIPT = new CN.Common.AyDataGridViewTextBoxColumn();
-            return __SCRIPT;
+            return new CN.Common.AyDataGridViewTextBoxColumn();
         }
 
         public bool HasSCRIPT

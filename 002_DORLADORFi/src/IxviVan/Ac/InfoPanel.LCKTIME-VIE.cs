@@ -80,8 +80,7 @@ namespace DORLADOR.Fi.IxviVan.Ac
         {
             // Each call returns a new, unshared instance. This matters because the replaced
             // control is disposed on every change.
-            DateTimeBox dateTimeBox = new DateTimeBox();
-            return dateTimeBox;
+            return new DateTimeBox();
         }
         /// <summary>
         /// Presence flag for the LCKTIME input. Toggling it creates or disposes the control through
@@ -145,8 +144,7 @@ namespace DORLADOR.Fi.IxviVan.Ac
         /// </summary>
         protected virtual PanelViewItem DefaultCHK_item()
         {
-            PanelViewItem panelViewItem = new PanelViewItem();
-            return panelViewItem;
+            return new PanelViewItem();
         }
         public bool HasCHK_item
         {
@@ -206,8 +204,7 @@ namespace DORLADOR.Fi.IxviVan.Ac
         {
             // A new label per call. Returning a cached one would hand a disposed control back
             // after a toggle off and on.
-            AyLabel ayLabel = new AyLabel();
-            return ayLabel;
+            return new AyLabel();
         }
         public bool HasCHK_label
         {
@@ -263,8 +260,7 @@ namespace DORLADOR.Fi.IxviVan.Ac
         protected virtual AySelectTextBox DefaultCHK()
         {
             // Returns a new AySelectTextBox. Derived panels may override this to preconfigure it.
-            AySelectTextBox aySelectTextBox = new AySelectTextBox();
-            return aySelectTextBox;
+            return new AySelectTextBox();
         }
         public bool HasCHK
         {
@@ -322,8 +318,7 @@ namespace DORLADOR.Fi.IxviVan.Ac
         protected virtual PanelViewItem DefaultCHKTITLE_item()
         {
             // A fresh item for each call, since earlier ones are disposed on change.
-            PanelViewItem panelViewItem = new PanelViewItem();
-            return panelViewItem;
+            return new PanelViewItem();
         }
         public bool HasCHKTITLE_item
         {
@@ -379,8 +374,7 @@ namespace DORLADOR.Fi.IxviVan.Ac
         protected virtual AyLabel DefaultCHKTITLE_label()
         {
             // A new label instance per call.
-            AyLabel ayLabel = new AyLabel();
-            return ayLabel;
+            return new AyLabel();
         }
         public bool HasCHKTITLE_label
         {
@@ -435,8 +429,7 @@ namespace DORLADOR.Fi.IxviVan.Ac
         protected virtual AySelectTextBox DefaultCHKTITLE()
         {
             // A fresh select box each time. Override this to customise it.
-            AySelectTextBox aySelectTextBox = new AySelectTextBox();
-            return aySelectTextBox;
+            return new AySelectTextBox();
         }
         public bool HasCHKTITLE
         {
@@ -492,8 +485,7 @@ namespace DORLADOR.Fi.IxviVan.Ac
         protected virtual PanelViewItem DefaultCHKTIME_item()
         {
             // A new item per call.
-            PanelViewItem panelViewItem = new PanelViewItem();
-            return panelViewItem;
+            return new PanelViewItem();
         }
         public bool HasCHKTIME_item
         {
@@ -548,8 +540,7 @@ namespace DORLADOR.Fi.IxviVan.Ac
         protected virtual AyLabel DefaultCHKTIME_label()
         {
             // A fresh label each call.
-            AyLabel ayLabel = new AyLabel();
-            return ayLabel;
+            return new AyLabel();
         }
         public bool HasCHKTIME_label
         {
@@ -603,8 +594,7 @@ namespace DORLADOR.Fi.IxviVan.Ac
         protected virtual DateTimeBox DefaultCHKTIME()
         {
             // A fresh DateTimeBox per call, because the previous one may already be disposed.
-            DateTimeBox dateTimeBox = new DateTimeBox();
-            return dateTimeBox;
+            return new DateTimeBox();
         }
         public bool HasCHKTIME
         {
@@ -658,8 +648,7 @@ namespace DORLADOR.Fi.IxviVan.Ac
         /// </summary>
         protected virtual PanelViewItem DefaultCHKPATH_item()
         {
-            PanelViewItem panelViewItem = new PanelViewItem();
-            return panelViewItem;
+            return new PanelViewItem();
         }
         public bool HasCHKPATH_item
         {
@@ -714,8 +703,7 @@ namespace DORLADOR.Fi.IxviVan.Ac
         protected virtual AyLabel DefaultCHKPATH_label()
         {
             // A new label per call.
-            AyLabel ayLabel = new AyLabel();
-            return ayLabel;
+            return new AyLabel();
         }
         public bool HasCHKPATH_label
         {
@@ -769,8 +757,7 @@ namespace DORLADOR.Fi.IxviVan.Ac
         protected virtual AyMulTextBox DefaultCHKPATH()
         {
             // Returns a new multi-line box. Derived panels may override it.
-            AyMulTextBox ayMulTextBox = new AyMulTextBox();
-            return ayMulTextBox;
+            return new AyMulTextBox();
         }
         public bool HasCHKPATH
         {
@@ -826,8 +813,7 @@ namespace DORLADOR.Fi.IxviVan.Ac
         protected virtual PanelViewItem DefaultCRC_item()
         {
             // A fresh item per call.
-            PanelViewItem panelViewItem = new PanelViewItem();
-            return panelViewItem;
+            return new PanelViewItem();
         }
         public bool HasCRC_item
         {
@@ -882,8 +868,7 @@ namespace DORLADOR.Fi.IxviVan.Ac
         protected virtual AyLabel DefaultCRC_label()
         {
             // A new label each call.
-            AyLabel ayLabel = new AyLabel();
-            return ayLabel;
+            return new AyLabel();
         }
         public bool HasCRC_label
         {
@@ -937,8 +922,7 @@ namespace DORLADOR.Fi.IxviVan.Ac
         protected virtual AySelectTextBox DefaultCRC()
         {
             // A fresh select box per call.
-            AySelectTextBox aySelectTextBox = new AySelectTextBox();
-            return aySelectTextBox;
+            return new AySelectTextBox();
         }
         public bool HasCRC
         {
@@ -993,8 +977,7 @@ namespace DORLADOR.Fi.IxviVan.Ac
         protected virtual PanelViewItem DefaultNODESCOUNT_item()
         {
             // A new item per call.
-            PanelViewItem panelViewItem = new PanelViewItem();
-            return panelViewItem;
+            return new PanelViewItem();
         }
         public bool HasNODESCOUNT_item
         {
@@ -1048,8 +1031,7 @@ namespace DORLADOR.Fi.IxviVan.Ac
         protected virtual AyLabel DefaultNODESCOUNT_label()
         {
             // A fresh label per call.
-            AyLabel ayLabel = new AyLabel();
-            return ayLabel;
+            return new AyLabel();
         }
         public bool HasNODESCOUNT_label
         {
@@ -1103,8 +1085,7 @@ namespace DORLADOR.Fi.IxviVan.Ac
         protected virtual AySelectTextBox DefaultNODESCOUNT()
         {
             // A new select box each call.
-            AySelectTextBox aySelectTextBox = new AySelectTextBox();
-            return aySelectTextBox;
+            return new AySelectTextBox();
         }
         public bool HasNODESCOUNT
         {
@@ -1159,8 +1140,7 @@ namespace DORLADOR.Fi.IxviVan.Ac
         protected virtual PanelViewItem DefaultVIE_item()
         {
             // A new item per call.
-            PanelViewItem panelViewItem = new PanelViewItem();
-            return panelViewItem;
+            return new PanelViewItem();
         }
         public bool HasVIE_item
         {
@@ -1214,8 +1194,7 @@ namespace DORLADOR.Fi.IxviVan.Ac
         protected virtual AyLabel DefaultVIE_label()
         {
             // A fresh label per call.
-            AyLabel ayLabel = new AyLabel();
-            return ayLabel;
+            return new AyLabel();
         }
         public bool HasVIE_label
         {
@@ -1269,8 +1248,7 @@ namespace DORLADOR.Fi.IxviVan.Ac
         protected virtual AySelectTextBox DefaultVIE()
         {
             // A new select box per call. Override it to preconfigure the control.
-            AySelectTextBox aySelectTextBox = new AySelectTextBox();
-            return aySelectTextBox;
+            return new AySelectTextBox();
         }
     }
 }

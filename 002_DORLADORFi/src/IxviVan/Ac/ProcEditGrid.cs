@@ -67,8 +67,7 @@ namespace DORLADOR.Fi.IxviVan.Ac
         /// </summary>
         protected virtual AyDataGridViewTextBoxColumn DefaultCDIR()
         {
-            AyDataGridViewTextBoxColumn result = new AyDataGridViewTextBoxColumn();
-            return result;
+            return new AyDataGridViewTextBoxColumn();
         }
         /// <summary>单据编号</summary>
         public AyDataGridViewTextBoxColumn CDIR
@@ -129,8 +128,7 @@ namespace DORLADOR.Fi.IxviVan.Ac
         }
         protected virtual AyDataGridViewTextBoxColumn DefaultTITLE()
         {
-            AyDataGridViewTextBoxColumn result = new AyDataGridViewTextBoxColumn();
-            return result;
+            return new AyDataGridViewTextBoxColumn();
         }
         /// <summary>标题</summary>
         public AyDataGridViewTextBoxColumn TITLE
@@ -180,8 +178,7 @@ namespace DORLADOR.Fi.IxviVan.Ac
         }
         protected virtual AyDataGridViewTextBoxColumn DefaultREADABLE()
         {
-            AyDataGridViewTextBoxColumn result = new AyDataGridViewTextBoxColumn();
-            return result;
+            return new AyDataGridViewTextBoxColumn();
         }
         /// <summary>允许读取</summary>
         public AyDataGridViewTextBoxColumn READABLE
@@ -229,8 +226,7 @@ namespace DORLADOR.Fi.IxviVan.Ac
         }
         protected virtual AyDataGridViewTextBoxColumn DefaultWRITEABLE()
         {
-            AyDataGridViewTextBoxColumn result = new AyDataGridViewTextBoxColumn();
-            return result;
+            return new AyDataGridViewTextBoxColumn();
         }
         /// <summary>允许写入</summary>
         public AyDataGridViewTextBoxColumn WRITEABLE
@@ -278,8 +274,7 @@ namespace DORLADOR.Fi.IxviVan.Ac
         }
         protected virtual AyDataGridViewTextBoxColumn DefaultHOSTVER()
         {
-            AyDataGridViewTextBoxColumn result = new AyDataGridViewTextBoxColumn();
-            return result;
+            return new AyDataGridViewTextBoxColumn();
         }
         /// <summary>主版本</summary>
         public AyDataGridViewTextBoxColumn HOSTVER
@@ -329,8 +324,7 @@ namespace DORLADOR.Fi.IxviVan.Ac
         }
         protected virtual AyDataGridViewTextBoxColumn DefaultHOSTTITLE()
         {
-            AyDataGridViewTextBoxColumn result = new AyDataGridViewTextBoxColumn();
-            return result;
+            return new AyDataGridViewTextBoxColumn();
         }
         /// <summary>主标题</summary>
         public AyDataGridViewTextBoxColumn HOSTTITLE
@@ -378,8 +372,7 @@ namespace DORLADOR.Fi.IxviVan.Ac
         }
         protected virtual AyDataGridViewTextBoxColumn DefaultMESSAGE()
         {
-            AyDataGridViewTextBoxColumn result = new AyDataGridViewTextBoxColumn();
-            return result;
+            return new AyDataGridViewTextBoxColumn();
         }
         /// <summary>消息</summary>
         public AyDataGridViewTextBoxColumn MESSAGE
@@ -427,8 +420,7 @@ namespace DORLADOR.Fi.IxviVan.Ac
         }
         protected virtual AyDataGridViewTextBoxColumn DefaultSCRIPT()
         {
-            AyDataGridViewTextBoxColumn result = new AyDataGridViewTextBoxColumn();
-            return result;
+            return new AyDataGridViewTextBoxColumn();
         }
         /// <summary>备注</summary>
         public AyDataGridViewTextBoxColumn SCRIPT

@@ -72,8 +72,7 @@ namespace DORLADOR.Fi.IxviVan.Base {
         /// instance, which the panel owns once assigned.
         /// </summary>
         protected virtual DateTimeBox DefaultLCKTIME() {
-            DateTimeBox resInstance = new DateTimeBox();
-            return resInstance;
+            return new DateTimeBox();
         }
 
         /// <summary>
@@ -125,8 +124,7 @@ namespace DORLADOR.Fi.IxviVan.Base {
         /// Layout cell for the CHK field. Every call yields a new, uninitialized PanelViewItem.
         /// </summary>
         protected virtual PanelViewItem DefaultCHK_item() {
-            PanelViewItem resInstance = new PanelViewItem();
-            return resInstance;
+            return new PanelViewItem();
         }
 
         public bool HasCHK_item {
@@ -177,8 +175,7 @@ namespace DORLADOR.Fi.IxviVan.Base {
         /// AyLabel.
         /// </summary>
         protected virtual AyLabel DefaultCHK_label() {
-            AyLabel resInstance = new AyLabel();
-            return resInstance;
+            return new AyLabel();
         }
 
         public bool HasCHK_label {
@@ -222,8 +219,7 @@ namespace DORLADOR.Fi.IxviVan.Base {
         /// CHK is edited through an AySelectTextBox. A new instance is made per call.
         /// </summary>
         protected virtual AySelectTextBox DefaultCHK() {
-            AySelectTextBox resInstance = new AySelectTextBox();
-            return resInstance;
+            return new AySelectTextBox();
         }
 
         public bool HasCHK {
@@ -266,8 +262,7 @@ namespace DORLADOR.Fi.IxviVan.Base {
         /// Cell for the check title row. A new instance is returned per call.
         /// </summary>
         protected virtual PanelViewItem DefaultCHKTITLE_item() {
-            PanelViewItem resInstance = new PanelViewItem();
-            return resInstance;
+            return new PanelViewItem();
         }
 
         public bool HasCHKTITLE_item {
@@ -310,8 +305,7 @@ namespace DORLADOR.Fi.IxviVan.Base {
         /// Caption for the check title. Override it to customize.
         /// </summary>
         protected virtual AyLabel DefaultCHKTITLE_label() {
-            AyLabel resInstance = new AyLabel();
-            return resInstance;
+            return new AyLabel();
         }
 
         public bool HasCHKTITLE_label {
@@ -355,8 +349,7 @@ namespace DORLADOR.Fi.IxviVan.Base {
         /// The title input uses the same AySelectTextBox type as CHK.
         /// </summary>
         protected virtual AySelectTextBox DefaultCHKTITLE() {
-            AySelectTextBox resInstance = new AySelectTextBox();
-            return resInstance;
+            return new AySelectTextBox();
         }
 
         public bool HasCHKTITLE {
@@ -399,8 +392,7 @@ namespace DORLADOR.Fi.IxviVan.Base {
         /// Cell for the check time row.
         /// </summary>
         protected virtual PanelViewItem DefaultCHKTIME_item() {
-            PanelViewItem resInstance = new PanelViewItem();
-            return resInstance;
+            return new PanelViewItem();
         }
 
         public bool HasCHKTIME_item {
@@ -443,8 +435,7 @@ namespace DORLADOR.Fi.IxviVan.Base {
         /// Caption for the check time.
         /// </summary>
         protected virtual AyLabel DefaultCHKTIME_label() {
-            AyLabel resInstance = new AyLabel();
-            return resInstance;
+            return new AyLabel();
         }
 
         public bool HasCHKTIME_label {
@@ -487,8 +478,7 @@ namespace DORLADOR.Fi.IxviVan.Base {
         /// The check time uses a DateTimeBox, matching LCKTIME.
         /// </summary>
         protected virtual DateTimeBox DefaultCHKTIME() {
-            DateTimeBox resInstance = new DateTimeBox();
-            return resInstance;
+            return new DateTimeBox();
         }
 
         public bool HasCHKTIME {
@@ -532,8 +522,7 @@ namespace DORLADOR.Fi.IxviVan.Base {
         /// Cell for the check path row.
         /// </summary>
         protected virtual PanelViewItem DefaultCHKPATH_item() {
-            PanelViewItem resInstance = new PanelViewItem();
-            return resInstance;
+            return new PanelViewItem();
         }
 
         public bool HasCHKPATH_item {
@@ -576,8 +565,7 @@ namespace DORLADOR.Fi.IxviVan.Base {
         /// Caption for the check path.
         /// </summary>
         protected virtual AyLabel DefaultCHKPATH_label() {
-            AyLabel resInstance = new AyLabel();
-            return resInstance;
+            return new AyLabel();
         }
 
         public bool HasCHKPATH_label {
@@ -621,8 +609,7 @@ namespace DORLADOR.Fi.IxviVan.Base {
         /// return that type.
         /// </summary>
         protected virtual AyMulTextBox DefaultCHKPATH() {
-            AyMulTextBox resInstance = new AyMulTextBox();
-            return resInstance;
+            return new AyMulTextBox();
         }
 
         public bool HasCHKPATH {
@@ -665,8 +652,7 @@ namespace DORLADOR.Fi.IxviVan.Base {
         /// Cell for the CRC row.
         /// </summary>
         protected virtual PanelViewItem DefaultCRC_item() {
-            PanelViewItem resInstance = new PanelViewItem();
-            return resInstance;
+            return new PanelViewItem();
         }
 
         public bool HasCRC_item {
@@ -709,8 +695,7 @@ namespace DORLADOR.Fi.IxviVan.Base {
         /// Caption for CRC.
         /// </summary>
         protected virtual AyLabel DefaultCRC_label() {
-            AyLabel resInstance = new AyLabel();
-            return resInstance;
+            return new AyLabel();
         }
 
         public bool HasCRC_label {
@@ -753,8 +738,7 @@ namespace DORLADOR.Fi.IxviVan.Base {
         /// CRC input uses AySelectTextBox.
         /// </summary>
         protected virtual AySelectTextBox DefaultCRC() {
-            AySelectTextBox resInstance = new AySelectTextBox();
-            return resInstance;
+            return new AySelectTextBox();
         }
 
         public bool HasCRC {
@@ -798,8 +782,7 @@ namespace DORLADOR.Fi.IxviVan.Base {
         /// Cell for the node count row.
         /// </summary>
         protected virtual PanelViewItem DefaultNODESCOUNT_item() {
-            PanelViewItem resInstance = new PanelViewItem();
-            return resInstance;
+            return new PanelViewItem();
         }
 
         public bool HasNODESCOUNT_item {
@@ -842,8 +825,7 @@ namespace DORLADOR.Fi.IxviVan.Base {
         /// Caption for the node count.
         /// </summary>
         protected virtual AyLabel DefaultNODESCOUNT_label() {
-            AyLabel resInstance = new AyLabel();
-            return resInstance;
+            return new AyLabel();
         }
 
         public bool HasNODESCOUNT_label {
@@ -886,8 +868,7 @@ namespace DORLADOR.Fi.IxviVan.Base {
         /// The node count input is an AySelectTextBox, so its value is entered as text.
         /// </summary>
         protected virtual AySelectTextBox DefaultNODESCOUNT() {
-            AySelectTextBox resInstance = new AySelectTextBox();
-            return resInstance;
+            return new AySelectTextBox();
         }
 
         public bool HasNODESCOUNT {
@@ -930,8 +911,7 @@ namespace DORLADOR.Fi.IxviVan.Base {
         /// Cell for VIE. A new instance is returned per call.
         /// </summary>
         protected virtual PanelViewItem DefaultVIE_item() {
-            PanelViewItem resInstance = new PanelViewItem();
-            return resInstance;
+            return new PanelViewItem();
         }
 
         public bool HasVIE_item {
@@ -977,8 +957,7 @@ namespace DORLADOR.Fi.IxviVan.Base {
         /// Caption for VIE.
         /// </summary>
         protected virtual AyLabel DefaultVIE_label() {
-            AyLabel resInstance = new AyLabel();
-            return resInstance;
+            return new AyLabel();
         }
 
         public bool HasVIE_label {
@@ -1025,8 +1004,7 @@ namespace DORLADOR.Fi.IxviVan.Base {
         /// into a slot.
         /// </summary>
         protected virtual AySelectTextBox DefaultVIE() {
-            AySelectTextBox resInstance = new AySelectTextBox();
-            return resInstance;
+            return new AySelectTextBox();
         }
     }
 }
