@@ -112,8 +112,7 @@ namespace DORLADOR.Fi.MelvoNor.Ac
 		#region "Items"
 		protected virtual PanelView DefaultPanel0()
 		{
-			PanelView c = new PanelView();
-			return c;
+			return new PanelView();
 		}
 
 		/// <summary>
@@ -173,8 +172,7 @@ if(!e.NewValue.IsInited) e.NewValue.Init(false, this, "Panel0");
 		}
 		protected virtual PanelViewItem DefaultMESSAGE_item()
 		{
-			PanelViewItem c = new PanelViewItem();
-			return c;
+			return new PanelViewItem();
 		}
 
 		/// <summary>
@@ -231,8 +229,7 @@ if(!e.NewValue.IsInited) e.NewValue.Init(false, this, "MESSAGE_item");
 		}
 		protected virtual AyLabel DefaultMESSAGE_label()
 		{
-			AyLabel c = new AyLabel();
-			return c;
+			return new AyLabel();
 		}
 
 		/// <summary>
@@ -288,8 +285,7 @@ if(!e.NewValue.IsInited) e.NewValue.Init(false, this, "MESSAGE_label");
 		}
 		protected virtual AyMulTextBox DefaultMESSAGE()
 		{
-			AyMulTextBox c = new AyMulTextBox();
-			return c;
+			return new AyMulTextBox();
 		}
 
 		/// <summary>

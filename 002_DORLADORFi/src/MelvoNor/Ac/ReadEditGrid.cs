@@ -33,8 +33,7 @@ namespace DORLADOR.Fi.MelvoNor.Ac
         /// </summary>
         protected virtual AyDataGridViewTextBoxColumn DefaultCDIR()
         {
-            AyDataGridViewTextBoxColumn rtn = new AyDataGridViewTextBoxColumn();
-            return rtn;
+            return new AyDataGridViewTextBoxColumn();
         }
 
         /// <summary>
@@ -112,8 +111,7 @@ namespace DORLADOR.Fi.MelvoNor.Ac
 
         protected virtual AyDataGridViewTextBoxColumn DefaultTITLE()
         {
-            AyDataGridViewTextBoxColumn rtn = new AyDataGridViewTextBoxColumn();
-            return rtn;
+            return new AyDataGridViewTextBoxColumn();
         }
 
         public bool HasTITLE
@@ -171,8 +169,7 @@ namespace DORLADOR.Fi.MelvoNor.Ac
 
         protected virtual AyDataGridViewTextBoxColumn DefaultREADABLE()
         {
-            AyDataGridViewTextBoxColumn rtn = new AyDataGridViewTextBoxColumn();
-            return rtn;
+            return new AyDataGridViewTextBoxColumn();
         }
 
         public bool HasREADABLE
@@ -230,8 +227,7 @@ namespace DORLADOR.Fi.MelvoNor.Ac
 
         protected virtual AyDataGridViewTextBoxColumn DefaultWRITEABLE()
         {
-            AyDataGridViewTextBoxColumn rtn = new AyDataGridViewTextBoxColumn();
-            return rtn;
+            return new AyDataGridViewTextBoxColumn();
         }
 
         public bool HasWRITEABLE
@@ -289,8 +285,7 @@ namespace DORLADOR.Fi.MelvoNor.Ac
 
         protected virtual AyDataGridViewTextBoxColumn DefaultHOSTVER()
         {
-            AyDataGridViewTextBoxColumn rtn = new AyDataGridViewTextBoxColumn();
-            return rtn;
+            return new AyDataGridViewTextBoxColumn();
         }
 
         public bool HasHOSTVER
@@ -348,8 +343,7 @@ namespace DORLADOR.Fi.MelvoNor.Ac
 
         protected virtual AyDataGridViewTextBoxColumn DefaultHOSTTITLE()
         {
-            AyDataGridViewTextBoxColumn rtn = new AyDataGridViewTextBoxColumn();
-            return rtn;
+            return new AyDataGridViewTextBoxColumn();
         }
 
         public bool HasHOSTTITLE
@@ -407,8 +401,7 @@ namespace DORLADOR.Fi.MelvoNor.Ac
 
         protected virtual AyDataGridViewTextBoxColumn DefaultMESSAGE()
         {
-            AyDataGridViewTextBoxColumn rtn = new AyDataGridViewTextBoxColumn();
-            return rtn;
+            return new AyDataGridViewTextBoxColumn();
         }
 
         public bool HasMESSAGE
@@ -466,8 +459,7 @@ namespace DORLADOR.Fi.MelvoNor.Ac
 
         protected virtual AyDataGridViewTextBoxColumn DefaultSCRIPT()
         {
-            AyDataGridViewTextBoxColumn rtn = new AyDataGridViewTextBoxColumn();
-            return rtn;
+            return new AyDataGridViewTextBoxColumn();
         }
 
         public bool HasSCRIPT

@@ -44,9 +44,7 @@ namespace DORLADOR.Fi.TorriRia.Base
         /// </summary>
         protected virtual AyColumnHeader DefaultYEAR()
         {
-            AyColumnHeader _YEAR = new AyColumnHeader();
-
-            return _YEAR;
+            return new AyColumnHeader();
         }
 
         /// <summary>
@@ -154,9 +152,7 @@ namespace DORLADOR.Fi.TorriRia.Base
         /// </summary>
         protected virtual AyColumnHeader DefaultORGTITLE()
         {
-            AyColumnHeader _ORGTITLE = new AyColumnHeader();
-
-            return _ORGTITLE;
+            return new AyColumnHeader();
         }
 
         /// <summary>
@@ -241,9 +237,7 @@ namespace DORLADOR.Fi.TorriRia.Base
         /// </summary>
         protected virtual AyColumnHeader DefaultDEPTITLE()
         {
-            AyColumnHeader _DEPTITLE = new AyColumnHeader();
-
-            return _DEPTITLE;
+            return new AyColumnHeader();
         }
 
         public bool HasDEPTITLE
@@ -320,9 +314,7 @@ namespace DORLADOR.Fi.TorriRia.Base
         /// </summary>
         protected virtual AyColumnHeader DefaultBH()
         {
-            AyColumnHeader _BH = new AyColumnHeader();
-
-            return _BH;
+            return new AyColumnHeader();
         }
 
         public bool HasBH
@@ -399,9 +391,7 @@ namespace DORLADOR.Fi.TorriRia.Base
         /// </summary>
         protected virtual AyColumnHeader DefaultS1()
         {
-            AyColumnHeader _S1 = new AyColumnHeader();
-
-            return _S1;
+            return new AyColumnHeader();
         }
 
         public bool HasS1
@@ -480,9 +470,7 @@ namespace DORLADOR.Fi.TorriRia.Base
         
         protected virtual AyColumnHeader DefaultS2()
         {
-            AyColumnHeader _S2 = new AyColumnHeader();
-
-            return _S2;
+            return new AyColumnHeader();
         }
 
         public bool HasS2
@@ -550,9 +538,7 @@ namespace DORLADOR.Fi.TorriRia.Base
         
         protected virtual AyColumnHeader DefaultS3()
         {
-            AyColumnHeader _S3 = new AyColumnHeader();
-
-            return _S3;
+            return new AyColumnHeader();
         }
 
         public bool HasS3
@@ -620,9 +606,7 @@ namespace DORLADOR.Fi.TorriRia.Base
         
         protected virtual AyColumnHeader DefaultS4()
         {
-            AyColumnHeader _S4 = new AyColumnHeader();
-
-            return _S4;
+            return new AyColumnHeader();
         }
 
         public bool HasS4
@@ -690,9 +674,7 @@ namespace DORLADOR.Fi.TorriRia.Base
         
         protected virtual AyColumnHeader DefaultS5()
         {
-            AyColumnHeader _S5 = new AyColumnHeader();
-
-            return _S5;
+            return new AyColumnHeader();
         }
 
         public bool HasS5
@@ -760,9 +742,7 @@ namespace DORLADOR.Fi.TorriRia.Base
         
         protected virtual AyColumnHeader DefaultS6()
         {
-            AyColumnHeader _S6 = new AyColumnHeader();
-
-            return _S6;
+            return new AyColumnHeader();
         }
 
         public bool HasS6
@@ -830,9 +810,7 @@ namespace DORLADOR.Fi.TorriRia.Base
         
         protected virtual AyColumnHeader DefaultS7()
         {
-            AyColumnHeader _S7 = new AyColumnHeader();
-
-            return _S7;
+            return new AyColumnHeader();
         }
 
         public bool HasS7
@@ -900,9 +878,7 @@ namespace DORLADOR.Fi.TorriRia.Base
         
         protected virtual AyColumnHeader DefaultS8()
         {
-            AyColumnHeader _S8 = new AyColumnHeader();
-
-            return _S8;
+            return new AyColumnHeader();
         }
 
         public bool HasS8
@@ -970,9 +946,7 @@ namespace DORLADOR.Fi.TorriRia.Base
         
         protected virtual AyColumnHeader DefaultS9()
         {
-            AyColumnHeader _S9 = new AyColumnHeader();
-
-            return _S9;
+            return new AyColumnHeader();
         }
 
         public bool HasS9
@@ -1040,9 +1014,7 @@ namespace DORLADOR.Fi.TorriRia.Base
         
         protected virtual AyColumnHeader DefaultS10()
         {
-            AyColumnHeader _S10 = new AyColumnHeader();
-
-            return _S10;
+            return new AyColumnHeader();
         }
 
         public bool HasS10
@@ -1110,9 +1082,7 @@ namespace DORLADOR.Fi.TorriRia.Base
         
         protected virtual AyColumnHeader DefaultS11()
         {
-            AyColumnHeader _S11 = new AyColumnHeader();
-
-            return _S11;
+            return new AyColumnHeader();
         }
 
         public bool HasS11
@@ -1180,9 +1150,7 @@ namespace DORLADOR.Fi.TorriRia.Base
         
         protected virtual AyColumnHeader DefaultS12()
         {
-            AyColumnHeader _S12 = new AyColumnHeader();
-
-            return _S12;
+            return new AyColumnHeader();
         }
 
         public bool HasS12
@@ -1250,9 +1218,7 @@ namespace DORLADOR.Fi.TorriRia.Base
         
         protected virtual AyColumnHeader DefaultS13()
         {
-            AyColumnHeader _S13 = new AyColumnHeader();
-
-            return _S13;
+            return new AyColumnHeader();
         }
 
         public bool HasS13
@@ -1320,9 +1286,7 @@ namespace DORLADOR.Fi.TorriRia.Base
         
         protected virtual AyColumnHeader DefaultS14()
         {
-            AyColumnHeader _S14 = new AyColumnHeader();
-
-            return _S14;
+            return new AyColumnHeader();
         }
 
         public bool HasS14
@@ -1390,9 +1354,7 @@ namespace DORLADOR.Fi.TorriRia.Base
         
         protected virtual AyColumnHeader DefaultS15()
         {
-            AyColumnHeader _S15 = new AyColumnHeader();
-
-            return _S15;
+            return new AyColumnHeader();
         }
 
         public bool HasS15
@@ -1460,9 +1422,7 @@ namespace DORLADOR.Fi.TorriRia.Base
         
         protected virtual AyColumnHeader DefaultS16()
         {
-            AyColumnHeader _S16 = new AyColumnHeader();
-
-            return _S16;
+            return new AyColumnHeader();
         }
 
         public bool HasS16
@@ -1530,9 +1490,7 @@ namespace DORLADOR.Fi.TorriRia.Base
         
         protected virtual AyColumnHeader DefaultS17()
         {
-            AyColumnHeader _S17 = new AyColumnHeader();
-
-            return _S17;
+            return new AyColumnHeader();
         }
 
         public bool HasS17
@@ -1600,9 +1558,7 @@ namespace DORLADOR.Fi.TorriRia.Base
         
         protected virtual AyColumnHeader DefaultS18()
         {
-            AyColumnHeader _S18 = new AyColumnHeader();
-
-            return _S18;
+            return new AyColumnHeader();
         }
 
         public bool HasS18
@@ -1670,9 +1626,7 @@ namespace DORLADOR.Fi.TorriRia.Base
         
         protected virtual AyColumnHeader DefaultS19()
         {
-            AyColumnHeader _S19 = new AyColumnHeader();
-
-            return _S19;
+            return new AyColumnHeader();
         }
 
         public bool HasS19
@@ -1740,9 +1694,7 @@ namespace DORLADOR.Fi.TorriRia.Base
         
         protected virtual AyColumnHeader DefaultS20()
         {
-            AyColumnHeader _S20 = new AyColumnHeader();
-
-            return _S20;
+            return new AyColumnHeader();
         }
 
         public bool HasS20
@@ -1810,9 +1762,7 @@ namespace DORLADOR.Fi.TorriRia.Base
         
         protected virtual AyColumnHeader DefaultS21()
         {
-            AyColumnHeader _S21 = new AyColumnHeader();
-
-            return _S21;
+            return new AyColumnHeader();
         }
 
         public bool HasS21
@@ -1880,9 +1830,7 @@ namespace DORLADOR.Fi.TorriRia.Base
         
         protected virtual AyColumnHeader DefaultS22()
         {
-            AyColumnHeader _S22 = new AyColumnHeader();
-
-            return _S22;
+            return new AyColumnHeader();
         }
 
         public bool HasS22
@@ -1950,9 +1898,7 @@ namespace DORLADOR.Fi.TorriRia.Base
         
         protected virtual AyColumnHeader DefaultS23()
         {
-            AyColumnHeader _S23 = new AyColumnHeader();
-
-            return _S23;
+            return new AyColumnHeader();
         }
 
         public bool HasS23
@@ -2020,9 +1966,7 @@ namespace DORLADOR.Fi.TorriRia.Base
         
         protected virtual AyColumnHeader DefaultS24()
         {
-            AyColumnHeader _S24 = new AyColumnHeader();
-
-            return _S24;
+            return new AyColumnHeader();
         }
 
         public bool HasS24
@@ -2090,9 +2034,7 @@ namespace DORLADOR.Fi.TorriRia.Base
         
         protected virtual AyColumnHeader DefaultS25()
         {
-            AyColumnHeader _S25 = new AyColumnHeader();
-
-            return _S25;
+            return new AyColumnHeader();
         }
 
         public bool HasS25
@@ -2160,9 +2102,7 @@ namespace DORLADOR.Fi.TorriRia.Base
         
         protected virtual AyColumnHeader DefaultS26()
         {
-            AyColumnHeader _S26 = new AyColumnHeader();
-
-            return _S26;
+            return new AyColumnHeader();
         }
 
         public bool HasS26
@@ -2230,9 +2170,7 @@ namespace DORLADOR.Fi.TorriRia.Base
         
         protected virtual AyColumnHeader DefaultS27()
         {
-            AyColumnHeader _S27 = new AyColumnHeader();
-
-            return _S27;
+            return new AyColumnHeader();
         }
 
         public bool HasS27
@@ -2300,9 +2238,7 @@ namespace DORLADOR.Fi.TorriRia.Base
         
         protected virtual AyColumnHeader DefaultS28()
         {
-            AyColumnHeader _S28 = new AyColumnHeader();
-
-            return _S28;
+            return new AyColumnHeader();
         }
 
         public bool HasS28
@@ -2370,9 +2306,7 @@ namespace DORLADOR.Fi.TorriRia.Base
         
         protected virtual AyColumnHeader DefaultS29()
         {
-            AyColumnHeader _S29 = new AyColumnHeader();
-
-            return _S29;
+            return new AyColumnHeader();
         }
 
         public bool HasS29
@@ -2440,9 +2374,7 @@ namespace DORLADOR.Fi.TorriRia.Base
         
         protected virtual AyColumnHeader DefaultS30()
         {
-            AyColumnHeader _S30 = new AyColumnHeader();
-
-            return _S30;
+            return new AyColumnHeader();
         }
 
         public bool HasS30
@@ -2510,9 +2442,7 @@ namespace DORLADOR.Fi.TorriRia.Base
         
         protected virtual AyColumnHeader DefaultS31()
         {
-            AyColumnHeader _S31 = new AyColumnHeader();
-
-            return _S31;
+            return new AyColumnHeader();
         }
 
         public bool HasS31
@@ -2580,9 +2510,7 @@ namespace DORLADOR.Fi.TorriRia.Base
         
         protected virtual AyColumnHeader DefaultS32()
         {
-            AyColumnHeader _S32 = new AyColumnHeader();
-
-            return _S32;
+            return new AyColumnHeader();
         }
 
         public bool HasS32
@@ -2650,9 +2578,7 @@ namespace DORLADOR.Fi.TorriRia.Base
         
         protected virtual AyColumnHeader DefaultS33()
         {
-            AyColumnHeader _S33 = new AyColumnHeader();
-
-            return _S33;
+            return new AyColumnHeader();
         }
 
         public bool HasS33
@@ -2720,9 +2646,7 @@ namespace DORLADOR.Fi.TorriRia.Base
         
         protected virtual AyColumnHeader DefaultS34()
         {
-            AyColumnHeader _S34 = new AyColumnHeader();
-
-            return _S34;
+            return new AyColumnHeader();
         }
 
         public bool HasS34
@@ -2790,9 +2714,7 @@ namespace DORLADOR.Fi.TorriRia.Base
         
         protected virtual AyColumnHeader DefaultS35()
         {
-            AyColumnHeader _S35 = new AyColumnHeader();
-
-            return _S35;
+            return new AyColumnHeader();
         }
 
         public bool HasS35
@@ -2860,9 +2782,7 @@ namespace DORLADOR.Fi.TorriRia.Base
         
         protected virtual AyColumnHeader DefaultS36()
         {
-            AyColumnHeader _S36 = new AyColumnHeader();
-
-            return _S36;
+            return new AyColumnHeader();
         }
 
         public bool HasS36
@@ -2930,9 +2850,7 @@ namespace DORLADOR.Fi.TorriRia.Base
         
         protected virtual AyColumnHeader DefaultS37()
         {
-            AyColumnHeader _S37 = new AyColumnHeader();
-
-            return _S37;
+            return new AyColumnHeader();
         }
 
         public bool HasS37
@@ -3000,9 +2918,7 @@ namespace DORLADOR.Fi.TorriRia.Base
         
         protected virtual AyColumnHeader DefaultS38()
         {
-            AyColumnHeader _S38 = new AyColumnHeader();
-
-            return _S38;
+            return new AyColumnHeader();
         }
 
         public bool HasS38
@@ -3073,9 +2989,7 @@ namespace DORLADOR.Fi.TorriRia.Base
         /// </summary>
         protected virtual AyColumnHeader DefaultQCSJ()
         {
-            AyColumnHeader _QCSJ = new AyColumnHeader();
-
-            return _QCSJ;
+            return new AyColumnHeader();
         }
 
         public bool HasQCSJ

@@ -24,9 +24,7 @@ namespace DORLADOR.Fi.TorriRia.Base
         /// </summary>
         protected virtual PanelViewItem DefaultCREATEUUID_item()
         {
-            var d = new PanelViewItem();
-
-            return d;
+            return new PanelViewItem();
         }
 
         /// <summary>
@@ -112,9 +110,7 @@ namespace DORLADOR.Fi.TorriRia.Base
         /// </summary>
         protected virtual AyLabel DefaultCREATEUUID_label()
         {
-            var d = new AyLabel();
-
-            return d;
+            return new AyLabel();
         }
 
         /// <summary>
@@ -183,9 +179,7 @@ namespace DORLADOR.Fi.TorriRia.Base
         /// </summary>
         protected virtual AySelectTextBox DefaultCREATEUUID()
         {
-            var d = new AySelectTextBox();
-
-            return d;
+            return new AySelectTextBox();
         }
 
         public bool HasCREATEUUID
@@ -251,9 +245,7 @@ namespace DORLADOR.Fi.TorriRia.Base
         /// </summary>
         protected virtual PanelViewItem DefaultCREATETITLE_item()
         {
-            var d = new PanelViewItem();
-
-            return d;
+            return new PanelViewItem();
         }
 
         public bool HasCREATETITLE_item
@@ -313,9 +305,7 @@ namespace DORLADOR.Fi.TorriRia.Base
 
         protected virtual AyLabel DefaultCREATETITLE_label()
         {
-            var d = new AyLabel();
-
-            return d;
+            return new AyLabel();
         }
 
         public bool HasCREATETITLE_label
@@ -375,9 +365,7 @@ namespace DORLADOR.Fi.TorriRia.Base
 
         protected virtual AySelectTextBox DefaultCREATETITLE()
         {
-            var d = new AySelectTextBox();
-
-            return d;
+            return new AySelectTextBox();
         }
 
         public bool HasCREATETITLE
@@ -440,9 +428,7 @@ namespace DORLADOR.Fi.TorriRia.Base
         /// </summary>
         protected virtual PanelViewItem DefaultCREATETIME_item()
         {
-            var d = new PanelViewItem();
-
-            return d;
+            return new PanelViewItem();
         }
 
         public bool HasCREATETIME_item
@@ -501,9 +487,7 @@ namespace DORLADOR.Fi.TorriRia.Base
 
         protected virtual AyLabel DefaultCREATETIME_label()
         {
-            var d = new AyLabel();
-
-            return d;
+            return new AyLabel();
         }
 
         public bool HasCREATETIME_label
@@ -566,9 +550,7 @@ namespace DORLADOR.Fi.TorriRia.Base
         /// </summary>
         protected virtual DateTimeBox DefaultCREATETIME()
         {
-            var d = new DateTimeBox();
-
-            return d;
+            return new DateTimeBox();
         }
 
         public bool HasCREATETIME
@@ -631,9 +613,7 @@ namespace DORLADOR.Fi.TorriRia.Base
         /// </summary>
         protected virtual PanelViewItem DefaultKIND_item()
         {
-            var d = new PanelViewItem();
-
-            return d;
+            return new PanelViewItem();
         }
 
         public bool HasKIND_item
@@ -692,9 +672,7 @@ namespace DORLADOR.Fi.TorriRia.Base
 
         protected virtual AyLabel DefaultKIND_label()
         {
-            var d = new AyLabel();
-
-            return d;
+            return new AyLabel();
         }
 
         public bool HasKIND_label
@@ -753,9 +731,7 @@ namespace DORLADOR.Fi.TorriRia.Base
 
         protected virtual AySelectTextBox DefaultKIND()
         {
-            var d = new AySelectTextBox();
-
-            return d;
+            return new AySelectTextBox();
         }
 
         public bool HasKIND
@@ -818,9 +794,7 @@ namespace DORLADOR.Fi.TorriRia.Base
         /// </summary>
         protected virtual PanelViewItem DefaultSTATUS_item()
         {
-            var d = new PanelViewItem();
-
-            return d;
+            return new PanelViewItem();
         }
 
         public bool HasSTATUS_item
@@ -879,9 +853,7 @@ namespace DORLADOR.Fi.TorriRia.Base
 
         protected virtual AyLabel DefaultSTATUS_label()
         {
-            var d = new AyLabel();
-
-            return d;
+            return new AyLabel();
         }
 
         public bool HasSTATUS_label
@@ -940,9 +912,7 @@ namespace DORLADOR.Fi.TorriRia.Base
 
         protected virtual AySelectTextBox DefaultSTATUS()
         {
-            var d = new AySelectTextBox();
-
-            return d;
+            return new AySelectTextBox();
         }
 
         public bool HasSTATUS
@@ -1005,9 +975,7 @@ namespace DORLADOR.Fi.TorriRia.Base
         /// </summary>
         protected virtual PanelViewItem DefaultMARK_item()
         {
-            var d = new PanelViewItem();
-
-            return d;
+            return new PanelViewItem();
         }
 
         public bool HasMARK_item
@@ -1066,9 +1034,7 @@ namespace DORLADOR.Fi.TorriRia.Base
 
         protected virtual AyLabel DefaultMARK_label()
         {
-            var d = new AyLabel();
-
-            return d;
+            return new AyLabel();
         }
 
         public bool HasMARK_label
@@ -1127,9 +1093,7 @@ namespace DORLADOR.Fi.TorriRia.Base
 
         protected virtual AySelectTextBox DefaultMARK()
         {
-            var d = new AySelectTextBox();
-
-            return d;
+            return new AySelectTextBox();
         }
 
         public bool HasMARK
@@ -1192,9 +1156,7 @@ namespace DORLADOR.Fi.TorriRia.Base
         /// </summary>
         protected virtual PanelViewItem DefaultPRI_item()
         {
-            var d = new PanelViewItem();
-
-            return d;
+            return new PanelViewItem();
         }
 
         public bool HasPRI_item
@@ -1253,9 +1215,7 @@ namespace DORLADOR.Fi.TorriRia.Base
 
         protected virtual AyLabel DefaultPRI_label()
         {
-            var d = new AyLabel();
-
-            return d;
+            return new AyLabel();
         }
 
         public bool HasPRI_label
@@ -1314,9 +1274,7 @@ namespace DORLADOR.Fi.TorriRia.Base
 
         protected virtual AySelectTextBox DefaultPRI()
         {
-            var d = new AySelectTextBox();
-
-            return d;
+            return new AySelectTextBox();
         }
 
         public bool HasPRI

@@ -32,8 +32,7 @@ namespace DORLADOR.Fi.TorriRia.Base
         /// </summary>
         protected virtual AySelectTextBox DefaultVIE()
         {
-            AySelectTextBox c = new AySelectTextBox();
-            return c;
+            return new AySelectTextBox();
         }
 
         public AySelectTextBox VIE
@@ -105,8 +104,7 @@ namespace DORLADOR.Fi.TorriRia.Base
         /// </summary>
         protected virtual PanelViewItem DefaultDIR_item()
         {
-            PanelViewItem c = new PanelViewItem();
-            return c;
+            return new PanelViewItem();
         }
 
         public PanelViewItem DIR_item
@@ -167,8 +165,7 @@ namespace DORLADOR.Fi.TorriRia.Base
         }
         protected virtual AyLabel DefaultDIR_label()
         {
-            AyLabel c = new AyLabel();
-            return c;
+            return new AyLabel();
         }
 
         public AyLabel DIR_label
@@ -225,8 +222,7 @@ namespace DORLADOR.Fi.TorriRia.Base
         }
         protected virtual AyMulTextBox DefaultDIR()
         {
-            AyMulTextBox c = new AyMulTextBox();
-            return c;
+            return new AyMulTextBox();
         }
 
         public AyMulTextBox DIR
@@ -284,8 +280,7 @@ namespace DORLADOR.Fi.TorriRia.Base
         }
         protected virtual PanelViewItem DefaultPATH_item()
         {
-            PanelViewItem c = new PanelViewItem();          
-            return c;
+            return new PanelViewItem();
         }
 
         public PanelViewItem PATH_item
@@ -343,8 +338,7 @@ namespace DORLADOR.Fi.TorriRia.Base
         }
         protected virtual AyLabel DefaultPATH_label()
         {
-            AyLabel c = new AyLabel();            
-            return c;
+            return new AyLabel();
         }
 
         public AyLabel PATH_label
@@ -399,8 +393,7 @@ namespace DORLADOR.Fi.TorriRia.Base
         }
         protected virtual AyMulTextBox DefaultPATH()
         {
-            AyMulTextBox c = new AyMulTextBox();
-            return c;
+            return new AyMulTextBox();
         }
 
         public AyMulTextBox PATH
@@ -454,8 +447,7 @@ namespace DORLADOR.Fi.TorriRia.Base
         }
         protected virtual PanelViewItem DefaultSN_item()
         {
-            PanelViewItem c = new PanelViewItem();
-            return c;
+            return new PanelViewItem();
         }
 
         public PanelViewItem SN_item
@@ -510,8 +502,7 @@ namespace DORLADOR.Fi.TorriRia.Base
         }
         protected virtual AyLabel DefaultSN_label()
         {
-            AyLabel c = new AyLabel();
-            return c;
+            return new AyLabel();
         }
 
         public AyLabel SN_label
@@ -566,8 +557,7 @@ namespace DORLADOR.Fi.TorriRia.Base
         }
         protected virtual AySelectTextBox DefaultSN()
         {
-            AySelectTextBox c = new AySelectTextBox();
-            return c;
+            return new AySelectTextBox();
         }
 
         public AySelectTextBox SN
@@ -622,8 +612,7 @@ namespace DORLADOR.Fi.TorriRia.Base
         }
         protected virtual PanelViewItem DefaultSTA_item()
         {
-            PanelViewItem c = new PanelViewItem();
-            return c;
+            return new PanelViewItem();
         }
 
         public PanelViewItem STA_item
@@ -678,8 +667,7 @@ namespace DORLADOR.Fi.TorriRia.Base
         }
         protected virtual AyLabel DefaultSTA_label()
         {
-            AyLabel c = new AyLabel();
-            return c;
+            return new AyLabel();
         }
 
         public AyLabel STA_label
@@ -734,8 +722,7 @@ namespace DORLADOR.Fi.TorriRia.Base
         }
         protected virtual AySelectTextBox DefaultSTA()
         {
-            AySelectTextBox c = new AySelectTextBox();
-            return c;
+            return new AySelectTextBox();
         }
 
         public AySelectTextBox STA
@@ -789,8 +776,7 @@ namespace DORLADOR.Fi.TorriRia.Base
         }
         protected virtual PanelViewItem DefaultPERIODUUID_item()
         {
-            PanelViewItem c = new PanelViewItem();
-            return c;
+            return new PanelViewItem();
         }
 
         public PanelViewItem PERIODUUID_item
@@ -845,8 +831,7 @@ namespace DORLADOR.Fi.TorriRia.Base
         }
         protected virtual AyLabel DefaultPERIODUUID_label()
         {
-            AyLabel c = new AyLabel();
-            return c;
+            return new AyLabel();
         }
 
         public AyLabel PERIODUUID_label
@@ -902,8 +887,7 @@ namespace DORLADOR.Fi.TorriRia.Base
         }
         protected virtual AySelectTextBox DefaultPERIODUUID()
         {
-            AySelectTextBox c = new AySelectTextBox();
-            return c;
+            return new AySelectTextBox();
         }
 
         public AySelectTextBox PERIODUUID
@@ -957,8 +941,7 @@ namespace DORLADOR.Fi.TorriRia.Base
         }
         protected virtual PanelViewItem DefaultPOSITIONUUID_item()
         {
-            PanelViewItem c = new PanelViewItem();
-            return c;
+            return new PanelViewItem();
         }
 
         public PanelViewItem POSITIONUUID_item
@@ -1013,8 +996,7 @@ namespace DORLADOR.Fi.TorriRia.Base
         }
         protected virtual AyLabel DefaultPOSITIONUUID_label()
         {
-            AyLabel c = new AyLabel();
-            return c;
+            return new AyLabel();
         }
 
         public AyLabel POSITIONUUID_label
@@ -1070,8 +1052,7 @@ namespace DORLADOR.Fi.TorriRia.Base
         }
         protected virtual AySelectTextBox DefaultPOSITIONUUID()
         {
-            AySelectTextBox c = new AySelectTextBox();
-            return c;
+            return new AySelectTextBox();
         }
 
         public AySelectTextBox POSITIONUUID
@@ -1125,8 +1106,7 @@ namespace DORLADOR.Fi.TorriRia.Base
         }
         protected virtual PanelViewItem DefaultHOST_item()
         {
-            PanelViewItem c = new PanelViewItem();
-            return c;
+            return new PanelViewItem();
         }
 
         public PanelViewItem HOST_item
@@ -1181,8 +1161,7 @@ namespace DORLADOR.Fi.TorriRia.Base
         }
         protected virtual AyLabel DefaultHOST_label()
         {
-            AyLabel c = new AyLabel();
-            return c;
+            return new AyLabel();
         }
 
         public AyLabel HOST_label
@@ -1237,8 +1216,7 @@ namespace DORLADOR.Fi.TorriRia.Base
         }
         protected virtual AySelectTextBox DefaultHOST()
         {
-            AySelectTextBox c = new AySelectTextBox();
-            return c;
+            return new AySelectTextBox();
         }
 
         public AySelectTextBox HOST
@@ -1293,8 +1271,7 @@ namespace DORLADOR.Fi.TorriRia.Base
         }
         protected virtual PanelViewItem DefaultLINKER_item()
         {
-            PanelViewItem c = new PanelViewItem();
-            return c;
+            return new PanelViewItem();
         }
 
         public PanelViewItem LINKER_item

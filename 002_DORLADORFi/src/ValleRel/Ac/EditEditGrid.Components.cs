@@ -41,8 +41,7 @@ namespace DORLADOR.Fi.ValleRel.Ac
         /// </summary>
         protected virtual AyDataGridViewTextBoxColumn DefaultCDIR()
         {
-			AyDataGridViewTextBoxColumn cDIR = new AyDataGridViewTextBoxColumn();
-			return cDIR;
+			return new AyDataGridViewTextBoxColumn();
         }
         
         /// <summary>
@@ -129,8 +128,7 @@ namespace DORLADOR.Fi.ValleRel.Ac
         
         protected virtual AyDataGridViewTextBoxColumn DefaultTITLE()
         {
-			AyDataGridViewTextBoxColumn tITLE = new AyDataGridViewTextBoxColumn();
-			return tITLE;
+			return new AyDataGridViewTextBoxColumn();
         }
         
         /// <summary>
@@ -201,8 +199,7 @@ namespace DORLADOR.Fi.ValleRel.Ac
         
         protected virtual AyDataGridViewTextBoxColumn DefaultREADABLE()
         {
-			AyDataGridViewTextBoxColumn rEADABLE = new AyDataGridViewTextBoxColumn();
-			return rEADABLE;
+			return new AyDataGridViewTextBoxColumn();
         }
         
         /// <summary>
@@ -272,8 +269,7 @@ namespace DORLADOR.Fi.ValleRel.Ac
         
         protected virtual AyDataGridViewTextBoxColumn DefaultWRITEABLE()
         {
-			AyDataGridViewTextBoxColumn wRITEABLE = new AyDataGridViewTextBoxColumn();
-			return wRITEABLE;
+			return new AyDataGridViewTextBoxColumn();
         }
         
         /// <summary>
@@ -343,8 +339,7 @@ namespace DORLADOR.Fi.ValleRel.Ac
         
         protected virtual AyDataGridViewTextBoxColumn DefaultHOSTVER()
         {
-			AyDataGridViewTextBoxColumn hOSTVER = new AyDataGridViewTextBoxColumn();
-			return hOSTVER;
+			return new AyDataGridViewTextBoxColumn();
         }
         
         /// <summary>
@@ -414,8 +409,7 @@ namespace DORLADOR.Fi.ValleRel.Ac
         
         protected virtual AyDataGridViewTextBoxColumn DefaultHOSTTITLE()
         {
-			AyDataGridViewTextBoxColumn hOSTTITLE = new AyDataGridViewTextBoxColumn();
-			return hOSTTITLE;
+			return new AyDataGridViewTextBoxColumn();
         }
         
         /// <summary>
@@ -485,8 +479,7 @@ namespace DORLADOR.Fi.ValleRel.Ac
         
         protected virtual AyDataGridViewTextBoxColumn DefaultMESSAGE()
         {
-			AyDataGridViewTextBoxColumn mESSAGE = new AyDataGridViewTextBoxColumn();
-			return mESSAGE;
+			return new AyDataGridViewTextBoxColumn();
         }
         
         /// <summary>
@@ -556,8 +549,7 @@ namespace DORLADOR.Fi.ValleRel.Ac
         
         protected virtual AyDataGridViewTextBoxColumn DefaultSCRIPT()
         {
-			AyDataGridViewTextBoxColumn sCRIPT = new AyDataGridViewTextBoxColumn();
-			return sCRIPT;
+			return new AyDataGridViewTextBoxColumn();
         }
         
         /// <summary>

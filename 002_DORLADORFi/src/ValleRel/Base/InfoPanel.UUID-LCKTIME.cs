@@ -230,8 +230,7 @@ namespace DORLADOR.Fi.ValleRel.Base
         {
             // The text box is created with no further configuration, and the setter initialises it
             // later through Init; an override can configure the instance before returning it.
-            var c =  new CN.Common.AySelectTextBox();
-            return c;
+            return new CN.Common.AySelectTextBox();
         }
 
 
@@ -411,8 +410,7 @@ namespace DORLADOR.Fi.ValleRel.Base
         //
         protected virtual CN.Common.AySelectTextBox DefaultTID()
         {
-            var c = new CN.Common.AySelectTextBox();
-            return c;
+            return new CN.Common.AySelectTextBox();
         }
 
 
@@ -586,8 +584,7 @@ namespace DORLADOR.Fi.ValleRel.Base
         //
         protected virtual CN.Common.AySelectTextBox DefaultBZ()
         {
-            var c = new CN.Common.AySelectTextBox();
-            return c;
+            return new CN.Common.AySelectTextBox();
         }
 
 
@@ -762,8 +759,7 @@ namespace DORLADOR.Fi.ValleRel.Base
         //
         protected virtual CN.Common.AySelectTextBox DefaultNODES()
         {
-            var c = new CN.Common.AySelectTextBox();
-            return c;
+            return new CN.Common.AySelectTextBox();
         }
 
 
@@ -937,8 +933,7 @@ namespace DORLADOR.Fi.ValleRel.Base
         //
         protected virtual CN.Common.AySelectTextBox DefaultVER()
         {
-            var c = new CN.Common.AySelectTextBox();
-            return c;
+            return new CN.Common.AySelectTextBox();
         }
 
 
@@ -1113,8 +1108,7 @@ namespace DORLADOR.Fi.ValleRel.Base
         //
         protected virtual CN.Common.AySelectTextBox DefaultLCK()
         {
-            var c = new CN.Common.AySelectTextBox();
-            return c;
+            return new CN.Common.AySelectTextBox();
         }
 
 
@@ -1287,8 +1281,7 @@ namespace DORLADOR.Fi.ValleRel.Base
         //
         protected virtual CN.Common.AySelectTextBox DefaultLCKTITLE()
         {
-            var c = new CN.Common.AySelectTextBox();
-            return c;
+            return new CN.Common.AySelectTextBox();
         }
 
 

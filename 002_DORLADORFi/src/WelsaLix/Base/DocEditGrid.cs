@@ -58,8 +58,7 @@ namespace DORLADOR.Fi.WelsaLix.Base
         {
             // Each Default* factory is virtual so that a subclass can supply a preconfigured
             // column. The matching Has* setter calls it only when the column is turned on.
-            var result = new AyDataGridViewLinkColumn();
-            return result;
+            return new AyDataGridViewLinkColumn();
         }
 
         /// <summary>
@@ -137,8 +136,7 @@ namespace DORLADOR.Fi.WelsaLix.Base
         /// </summary>
         protected virtual AyDataGridViewTextBoxColumn DefaultGRPCDIR()
         {
-            var result = new AyDataGridViewTextBoxColumn();
-            return result;
+            return new AyDataGridViewTextBoxColumn();
         }
 
         /// <summary>
@@ -199,8 +197,7 @@ namespace DORLADOR.Fi.WelsaLix.Base
         /// </summary>
         protected virtual AyDataGridViewTextBoxColumn DefaultGRPTITLE()
         {
-            var result = new AyDataGridViewTextBoxColumn();
-            return result;
+            return new AyDataGridViewTextBoxColumn();
         }
 
         /// <summary>
@@ -261,8 +258,7 @@ namespace DORLADOR.Fi.WelsaLix.Base
         /// </summary>
         protected virtual AyDataGridViewTextBoxColumn DefaultBH()
         {
-            var result = new AyDataGridViewTextBoxColumn();
-            return result;
+            return new AyDataGridViewTextBoxColumn();
         }
 
         /// <summary>
@@ -323,8 +319,7 @@ namespace DORLADOR.Fi.WelsaLix.Base
         /// </summary>
         protected virtual AyDataGridViewTextBoxColumn DefaultPanel1()
         {
-            var result = new AyDataGridViewTextBoxColumn();
-            return result;
+            return new AyDataGridViewTextBoxColumn();
         }
 
         /// <summary>
@@ -387,8 +382,7 @@ namespace DORLADOR.Fi.WelsaLix.Base
         /// </summary>
         protected virtual AyDataGridViewTextBoxColumn DefaultPanel2()
         {
-            var result = new AyDataGridViewTextBoxColumn();
-            return result;
+            return new AyDataGridViewTextBoxColumn();
         }
 
         /// <summary>
@@ -447,8 +441,7 @@ namespace DORLADOR.Fi.WelsaLix.Base
         /// </summary>
         protected virtual AyDataGridViewTextBoxColumn DefaultPanel3()
         {
-            var result = new AyDataGridViewTextBoxColumn();
-            return result;
+            return new AyDataGridViewTextBoxColumn();
         }
 
         /// <summary>
@@ -507,8 +500,7 @@ namespace DORLADOR.Fi.WelsaLix.Base
         /// </summary>
         protected virtual AyDataGridViewTextBoxColumn DefaultPanel7()
         {
-            var result = new AyDataGridViewTextBoxColumn();
-            return result;
+            return new AyDataGridViewTextBoxColumn();
         }
 
         /// <summary>
@@ -567,8 +559,7 @@ namespace DORLADOR.Fi.WelsaLix.Base
         /// </summary>
         protected virtual AyDataGridViewTextBoxColumn DefaultPanel8()
         {
-            var result = new AyDataGridViewTextBoxColumn();
-            return result;
+            return new AyDataGridViewTextBoxColumn();
         }
 
         /// <summary>
@@ -627,8 +618,7 @@ namespace DORLADOR.Fi.WelsaLix.Base
         /// </summary>
         protected virtual AyDataGridViewTextBoxColumn DefaultPanel9()
         {
-            var result = new AyDataGridViewTextBoxColumn();
-            return result;
+            return new AyDataGridViewTextBoxColumn();
         }
 
         /// <summary>
@@ -687,8 +677,7 @@ namespace DORLADOR.Fi.WelsaLix.Base
         /// </summary>
         protected virtual AyDataGridViewTextBoxColumn DefaultPanel93()
         {
-            var result = new AyDataGridViewTextBoxColumn();
-            return result;
+            return new AyDataGridViewTextBoxColumn();
         }
 
         /// <summary>
@@ -747,8 +736,7 @@ namespace DORLADOR.Fi.WelsaLix.Base
         /// </summary>
         protected virtual AyDataGridViewTextBoxColumn DefaultPanel94()
         {
-            var result = new AyDataGridViewTextBoxColumn();
-            return result;
+            return new AyDataGridViewTextBoxColumn();
         }
 
         /// <summary>
@@ -807,8 +795,7 @@ namespace DORLADOR.Fi.WelsaLix.Base
         /// </summary>
         protected virtual AyDataGridViewTextBoxColumn DefaultPanelW()
         {
-            var result = new AyDataGridViewTextBoxColumn();
-            return result;
+            return new AyDataGridViewTextBoxColumn();
         }
 
         /// <summary>
@@ -867,8 +854,7 @@ namespace DORLADOR.Fi.WelsaLix.Base
         /// </summary>
         protected virtual AyDataGridViewTextBoxColumn DefaultS2()
         {
-            var result = new AyDataGridViewTextBoxColumn();
-            return result;
+            return new AyDataGridViewTextBoxColumn();
         }
 
         /// <summary>
@@ -931,8 +917,7 @@ namespace DORLADOR.Fi.WelsaLix.Base
         /// </summary>
         protected virtual AyDataGridViewTextBoxColumn DefaultS3()
         {
-            var result = new AyDataGridViewTextBoxColumn();
-            return result;
+            return new AyDataGridViewTextBoxColumn();
         }
 
         /// <summary>
@@ -994,8 +979,7 @@ namespace DORLADOR.Fi.WelsaLix.Base
         /// </summary>
         protected virtual AyDataGridViewTextBoxColumn DefaultS4()
         {
-            var result = new AyDataGridViewTextBoxColumn();
-            return result;
+            return new AyDataGridViewTextBoxColumn();
         }
 
         /// <summary>
@@ -1057,8 +1041,7 @@ namespace DORLADOR.Fi.WelsaLix.Base
         /// </summary>
         protected virtual AyDataGridViewTextBoxColumn DefaultPanel71()
         {
-            var result = new AyDataGridViewTextBoxColumn();
-            return result;
+            return new AyDataGridViewTextBoxColumn();
         }
 
         /// <summary>
@@ -1119,8 +1102,7 @@ namespace DORLADOR.Fi.WelsaLix.Base
         /// </summary>
         protected virtual AyDataGridViewTextBoxColumn DefaultPanel72()
         {
-            var result = new AyDataGridViewTextBoxColumn();
-            return result;
+            return new AyDataGridViewTextBoxColumn();
         }
 
         /// <summary>
@@ -1180,8 +1162,7 @@ namespace DORLADOR.Fi.WelsaLix.Base
         /// </summary>
         protected virtual AyDataGridViewTextBoxColumn DefaultS5()
         {
-            var result = new AyDataGridViewTextBoxColumn();
-            return result;
+            return new AyDataGridViewTextBoxColumn();
         }
 
         /// <summary>
@@ -1244,8 +1225,7 @@ namespace DORLADOR.Fi.WelsaLix.Base
         /// </summary>
         protected virtual AyDataGridViewMoneyBoxColumn DefaultS6()
         {
-            var result = new AyDataGridViewMoneyBoxColumn();
-            return result;
+            return new AyDataGridViewMoneyBoxColumn();
         }
 
         /// <summary>
@@ -1308,8 +1288,7 @@ namespace DORLADOR.Fi.WelsaLix.Base
         /// </summary>
         protected virtual AyDataGridViewTextBoxColumn DefaultPanel81()
         {
-            var result = new AyDataGridViewTextBoxColumn();
-            return result;
+            return new AyDataGridViewTextBoxColumn();
         }
 
         /// <summary>
@@ -1370,8 +1349,7 @@ namespace DORLADOR.Fi.WelsaLix.Base
         /// </summary>
         protected virtual AyDataGridViewTextBoxColumn DefaultPanel82()
         {
-            var result = new AyDataGridViewTextBoxColumn();
-            return result;
+            return new AyDataGridViewTextBoxColumn();
         }
 
         /// <summary>
@@ -1431,8 +1409,7 @@ namespace DORLADOR.Fi.WelsaLix.Base
         /// </summary>
         protected virtual AyDataGridViewTextBoxColumn DefaultS7()
         {
-            var result = new AyDataGridViewTextBoxColumn();
-            return result;
+            return new AyDataGridViewTextBoxColumn();
         }
 
         /// <summary>
@@ -1494,8 +1471,7 @@ namespace DORLADOR.Fi.WelsaLix.Base
         /// </summary>
         protected virtual AyDataGridViewMoneyBoxColumn DefaultS8()
         {
-            var result = new AyDataGridViewMoneyBoxColumn();
-            return result;
+            return new AyDataGridViewMoneyBoxColumn();
         }
 
         /// <summary>
@@ -1557,8 +1533,7 @@ namespace DORLADOR.Fi.WelsaLix.Base
         /// </summary>
         protected virtual AyDataGridViewTextBoxColumn DefaultPanel91()
         {
-            var result = new AyDataGridViewTextBoxColumn();
-            return result;
+            return new AyDataGridViewTextBoxColumn();
         }
 
         /// <summary>
@@ -1619,8 +1594,7 @@ namespace DORLADOR.Fi.WelsaLix.Base
         /// </summary>
         protected virtual AyDataGridViewTextBoxColumn DefaultPanel92()
         {
-            var result = new AyDataGridViewTextBoxColumn();
-            return result;
+            return new AyDataGridViewTextBoxColumn();
         }
 
         /// <summary>
@@ -1680,8 +1654,7 @@ namespace DORLADOR.Fi.WelsaLix.Base
         /// </summary>
         protected virtual AyDataGridViewMoneyBoxColumn DefaultS9()
         {
-            var result = new AyDataGridViewMoneyBoxColumn();
-            return result;
+            return new AyDataGridViewMoneyBoxColumn();
         }
 
         /// <summary>
@@ -1743,8 +1716,7 @@ namespace DORLADOR.Fi.WelsaLix.Base
         /// </summary>
         protected virtual AyDataGridViewMoneyBoxColumn DefaultS10()
         {
-            var result = new AyDataGridViewMoneyBoxColumn();
-            return result;
+            return new AyDataGridViewMoneyBoxColumn();
         }
 
         /// <summary>
@@ -1806,8 +1778,7 @@ namespace DORLADOR.Fi.WelsaLix.Base
         /// </summary>
         protected virtual AyDataGridViewTextBoxColumn DefaultS11()
         {
-            var result = new AyDataGridViewTextBoxColumn();
-            return result;
+            return new AyDataGridViewTextBoxColumn();
         }
 
         /// <summary>
@@ -1869,8 +1840,7 @@ namespace DORLADOR.Fi.WelsaLix.Base
         /// </summary>
         protected virtual AyDataGridViewMoneyBoxColumn DefaultS12()
         {
-            var result = new AyDataGridViewMoneyBoxColumn();
-            return result;
+            return new AyDataGridViewMoneyBoxColumn();
         }
 
         /// <summary>
@@ -1932,8 +1902,7 @@ namespace DORLADOR.Fi.WelsaLix.Base
         /// </summary>
         protected virtual AyDataGridViewMoneyBoxColumn DefaultS13()
         {
-            var result = new AyDataGridViewMoneyBoxColumn();
-            return result;
+            return new AyDataGridViewMoneyBoxColumn();
         }
 
         /// <summary>
@@ -1995,8 +1964,7 @@ namespace DORLADOR.Fi.WelsaLix.Base
         /// </summary>
         protected virtual AyDataGridViewTextBoxColumn DefaultZY()
         {
-            var result = new AyDataGridViewTextBoxColumn();
-            return result;
+            return new AyDataGridViewTextBoxColumn();
         }
 
         /// <summary>
@@ -2058,8 +2026,7 @@ namespace DORLADOR.Fi.WelsaLix.Base
         /// </summary>
         protected virtual AyDataGridViewTextBoxColumn DefaultLM1()
         {
-            var result = new AyDataGridViewTextBoxColumn();
-            return result;
+            return new AyDataGridViewTextBoxColumn();
         }
 
         /// <summary>
@@ -2451,8 +2418,7 @@ namespace DORLADOR.Fi.WelsaLix.Base
         /// </summary>
         protected virtual AyToolStripMenuItem DefaultMenuStrip_Tool_ImpExcel()
         {
-            var result = new AyToolStripMenuItem();
-            return result;
+            return new AyToolStripMenuItem();
         }
 
 
@@ -2576,8 +2542,7 @@ namespace DORLADOR.Fi.WelsaLix.Base
 
         protected virtual AyToolStripMenuItem DefaultMenuStrip_Tool_CustomNew()
         {
-            var result = new AyToolStripMenuItem();
-            return result;
+            return new AyToolStripMenuItem();
         }
 
 

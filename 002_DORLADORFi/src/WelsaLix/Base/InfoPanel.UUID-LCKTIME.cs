@@ -14,8 +14,7 @@ namespace DORLADOR.Fi.WelsaLix.Base
 		/// </summary>
 		protected virtual CN.Common.PanelView DefaultPanel0()
 		{
-			var re = new CN.Common.PanelView();
-			return re;
+			return new CN.Common.PanelView();
 		}
 
 		/// <summary>
@@ -99,8 +98,7 @@ namespace DORLADOR.Fi.WelsaLix.Base
 		/// </summary>
 		protected virtual CN.Common.PanelViewItem DefaultUUID_item()
 		{
-			var re = new CN.Common.PanelViewItem();
-			return re;
+			return new CN.Common.PanelViewItem();
 		}
 
 		/// <summary>
@@ -172,8 +170,7 @@ namespace DORLADOR.Fi.WelsaLix.Base
 
 		protected virtual CN.Common.AyLabel DefaultUUID_label()
 		{
-			var re = new CN.Common.AyLabel();
-			return re;
+			return new CN.Common.AyLabel();
 		}
 
 		/// <summary>
@@ -243,8 +240,7 @@ namespace DORLADOR.Fi.WelsaLix.Base
 
 		protected virtual CN.Common.AySelectTextBox DefaultUUID()
 		{
-			var re = new CN.Common.AySelectTextBox();
-			return re;
+			return new CN.Common.AySelectTextBox();
 		}
 
 		/// <summary>
@@ -315,8 +311,7 @@ namespace DORLADOR.Fi.WelsaLix.Base
 
 		protected virtual CN.Common.PanelViewItem DefaultTID_item()
 		{
-			var re = new CN.Common.PanelViewItem();
-			return re;
+			return new CN.Common.PanelViewItem();
 		}
 
 		/// <summary>
@@ -386,8 +381,7 @@ namespace DORLADOR.Fi.WelsaLix.Base
 
 		protected virtual CN.Common.AyLabel DefaultTID_label()
 		{
-			var re = new CN.Common.AyLabel();
-			return re;
+			return new CN.Common.AyLabel();
 		}
 
 		/// <summary>
@@ -453,8 +447,7 @@ namespace DORLADOR.Fi.WelsaLix.Base
 
 		protected virtual CN.Common.AySelectTextBox DefaultTID()
 		{
-			var re = new CN.Common.AySelectTextBox();
-			return re;
+			return new CN.Common.AySelectTextBox();
 		}
 
 		/// <summary>
@@ -522,8 +515,7 @@ namespace DORLADOR.Fi.WelsaLix.Base
 
 		protected virtual CN.Common.PanelViewItem DefaultBZ_item()
 		{
-			var re = new CN.Common.PanelViewItem();
-			return re;
+			return new CN.Common.PanelViewItem();
 		}
 
 		/// <summary>
@@ -589,8 +581,7 @@ namespace DORLADOR.Fi.WelsaLix.Base
 
 		protected virtual CN.Common.AyLabel DefaultBZ_label()
 		{
-			var re = new CN.Common.AyLabel();
-			return re;
+			return new CN.Common.AyLabel();
 		}
 
 		/// <summary>
@@ -656,8 +647,7 @@ namespace DORLADOR.Fi.WelsaLix.Base
 
 		protected virtual CN.Common.AySelectTextBox DefaultBZ()
 		{
-			var re = new CN.Common.AySelectTextBox();
-			return re;
+			return new CN.Common.AySelectTextBox();
 		}
 
 		/// <summary>
@@ -723,8 +713,7 @@ namespace DORLADOR.Fi.WelsaLix.Base
 
 		protected virtual CN.Common.PanelViewItem DefaultNODES_item()
 		{
-			var re = new CN.Common.PanelViewItem();
-			return re;
+			return new CN.Common.PanelViewItem();
 		}
 
 		/// <summary>
@@ -790,8 +779,7 @@ namespace DORLADOR.Fi.WelsaLix.Base
 
 		protected virtual CN.Common.AyLabel DefaultNODES_label()
 		{
-			var re = new CN.Common.AyLabel();
-			return re;
+			return new CN.Common.AyLabel();
 		}
 
 		/// <summary>
@@ -857,8 +845,7 @@ namespace DORLADOR.Fi.WelsaLix.Base
 
 		protected virtual CN.Common.AySelectTextBox DefaultNODES()
 		{
-			var re = new CN.Common.AySelectTextBox();
-			return re;
+			return new CN.Common.AySelectTextBox();
 		}
 
 		/// <summary>
@@ -924,8 +911,7 @@ namespace DORLADOR.Fi.WelsaLix.Base
 
 		protected virtual CN.Common.PanelViewItem DefaultVER_item()
 		{
-			var re = new CN.Common.PanelViewItem();
-			return re;
+			return new CN.Common.PanelViewItem();
 		}
 
 		/// <summary>
@@ -991,8 +977,7 @@ namespace DORLADOR.Fi.WelsaLix.Base
 
 		protected virtual CN.Common.AyLabel DefaultVER_label()
 		{
-			var re = new CN.Common.AyLabel();
-			return re;
+			return new CN.Common.AyLabel();
 		}
 
 		/// <summary>
@@ -1058,8 +1043,7 @@ namespace DORLADOR.Fi.WelsaLix.Base
 
 		protected virtual CN.Common.AySelectTextBox DefaultVER()
 		{
-			var re = new CN.Common.AySelectTextBox();
-			return re;
+			return new CN.Common.AySelectTextBox();
 		}
 
 		/// <summary>
@@ -1125,8 +1109,7 @@ namespace DORLADOR.Fi.WelsaLix.Base
 
 		protected virtual CN.Common.PanelViewItem DefaultLCK_item()
 		{
-			var re = new CN.Common.PanelViewItem();
-			return re;
+			return new CN.Common.PanelViewItem();
 		}
 
 		/// <summary>
@@ -1192,8 +1175,7 @@ namespace DORLADOR.Fi.WelsaLix.Base
 
 		protected virtual CN.Common.AyLabel DefaultLCK_label()
 		{
-			var re = new CN.Common.AyLabel();
-			return re;
+			return new CN.Common.AyLabel();
 		}
 
 		/// <summary>
@@ -1259,8 +1241,7 @@ namespace DORLADOR.Fi.WelsaLix.Base
 
 		protected virtual CN.Common.AySelectTextBox DefaultLCK()
 		{
-			var re = new CN.Common.AySelectTextBox();
-			return re;
+			return new CN.Common.AySelectTextBox();
 		}
 
 		/// <summary>
@@ -1326,8 +1307,7 @@ namespace DORLADOR.Fi.WelsaLix.Base
 
 		protected virtual CN.Common.PanelViewItem DefaultLCKTITLE_item()
 		{
-			var re = new CN.Common.PanelViewItem();
-			return re;
+			return new CN.Common.PanelViewItem();
 		}
 
 		/// <summary>
@@ -1393,8 +1373,7 @@ namespace DORLADOR.Fi.WelsaLix.Base
 
 		protected virtual CN.Common.AyLabel DefaultLCKTITLE_label()
 		{
-			var re = new CN.Common.AyLabel();
-			return re;
+			return new CN.Common.AyLabel();
 		}
 
 		/// <summary>
@@ -1460,8 +1439,7 @@ namespace DORLADOR.Fi.WelsaLix.Base
 
 		protected virtual CN.Common.AySelectTextBox DefaultLCKTITLE()
 		{
-			var re = new CN.Common.AySelectTextBox();
-			return re;
+			return new CN.Common.AySelectTextBox();
 		}
 
 		/// <summary>
@@ -1527,8 +1505,7 @@ namespace DORLADOR.Fi.WelsaLix.Base
 
 		protected virtual CN.Common.PanelViewItem DefaultLCKTIME_item()
 		{
-			var re = new CN.Common.PanelViewItem();
-			return re;
+			return new CN.Common.PanelViewItem();
 		}
 
 		/// <summary>
@@ -1595,8 +1572,7 @@ namespace DORLADOR.Fi.WelsaLix.Base
 
 		protected virtual CN.Common.AyLabel DefaultLCKTIME_label()
 		{
-			var re = new CN.Common.AyLabel();
-			return re;
+			return new CN.Common.AyLabel();
 		}
 
 	}

@@ -12,8 +12,7 @@ namespace DORLADOR.Fi.ZenbeVik.Ac
         /// </summary>
         protected virtual PanelView DefaultPanel0()
         {
-            var value = new PanelView();
-            return value;
+            return new PanelView();
         }
 
         /// <summary>
@@ -93,8 +92,7 @@ namespace DORLADOR.Fi.ZenbeVik.Ac
         /// </summary>
         protected virtual PanelViewItem DefaultUUID_item()
         {
-            var value = new PanelViewItem();
-            return value;
+            return new PanelViewItem();
         }
 
         public bool HasUUID_item
@@ -148,8 +146,7 @@ namespace DORLADOR.Fi.ZenbeVik.Ac
         /// </summary>
         protected virtual AyLabel DefaultUUID_label()
         {
-            var value = new AyLabel();
-            return value;
+            return new AyLabel();
         }
 
         public bool HasUUID_label
@@ -199,8 +196,7 @@ namespace DORLADOR.Fi.ZenbeVik.Ac
         /// </summary>
         protected virtual AySelectTextBox DefaultUUID()
         {
-            var value = new AySelectTextBox();
-            return value;
+            return new AySelectTextBox();
         }
 
         public bool HasUUID
@@ -250,8 +246,7 @@ namespace DORLADOR.Fi.ZenbeVik.Ac
         /// </summary>
         protected virtual PanelViewItem DefaultTID_item()
         {
-            var value = new PanelViewItem();
-            return value;
+            return new PanelViewItem();
         }
 
         public bool HasTID_item
@@ -296,8 +291,7 @@ namespace DORLADOR.Fi.ZenbeVik.Ac
         /// </summary>
         protected virtual AyLabel DefaultTID_label()
         {
-            var value = new AyLabel();
-            return value;
+            return new AyLabel();
         }
 
         public bool HasTID_label
@@ -342,8 +336,7 @@ namespace DORLADOR.Fi.ZenbeVik.Ac
         /// </summary>
         protected virtual AySelectTextBox DefaultTID()
         {
-            var value = new AySelectTextBox();
-            return value;
+            return new AySelectTextBox();
         }
 
         public bool HasTID
@@ -390,8 +383,7 @@ namespace DORLADOR.Fi.ZenbeVik.Ac
         /// </summary>
         protected virtual PanelViewItem DefaultBZ_item()
         {
-            var value = new PanelViewItem();
-            return value;
+            return new PanelViewItem();
         }
 
         public bool HasBZ_item
@@ -436,8 +428,7 @@ namespace DORLADOR.Fi.ZenbeVik.Ac
         /// </summary>
         protected virtual AyLabel DefaultBZ_label()
         {
-            var value = new AyLabel();
-            return value;
+            return new AyLabel();
         }
 
         public bool HasBZ_label
@@ -481,8 +472,7 @@ namespace DORLADOR.Fi.ZenbeVik.Ac
         /// </summary>
         protected virtual AySelectTextBox DefaultBZ()
         {
-            var value = new AySelectTextBox();
-            return value;
+            return new AySelectTextBox();
         }
 
         public bool HasBZ
@@ -529,8 +519,7 @@ namespace DORLADOR.Fi.ZenbeVik.Ac
         /// </summary>
         protected virtual PanelViewItem DefaultNODES_item()
         {
-            var value = new PanelViewItem();
-            return value;
+            return new PanelViewItem();
         }
 
         public bool HasNODES_item
@@ -575,8 +564,7 @@ namespace DORLADOR.Fi.ZenbeVik.Ac
         /// </summary>
         protected virtual AyLabel DefaultNODES_label()
         {
-            var value = new AyLabel();
-            return value;
+            return new AyLabel();
         }
 
         public bool HasNODES_label
@@ -620,8 +608,7 @@ namespace DORLADOR.Fi.ZenbeVik.Ac
         /// </summary>
         protected virtual AySelectTextBox DefaultNODES()
         {
-            var value = new AySelectTextBox();
-            return value;
+            return new AySelectTextBox();
         }
 
         public bool HasNODES
@@ -667,8 +654,7 @@ namespace DORLADOR.Fi.ZenbeVik.Ac
         /// </summary>
         protected virtual PanelViewItem DefaultVER_item()
         {
-            var value = new PanelViewItem();
-            return value;
+            return new PanelViewItem();
         }
 
         public bool HasVER_item
@@ -713,8 +699,7 @@ namespace DORLADOR.Fi.ZenbeVik.Ac
         /// </summary>
         protected virtual AyLabel DefaultVER_label()
         {
-            var value = new AyLabel();
-            return value;
+            return new AyLabel();
         }
 
         public bool HasVER_label
@@ -758,8 +743,7 @@ namespace DORLADOR.Fi.ZenbeVik.Ac
         /// </summary>
         protected virtual AySelectTextBox DefaultVER()
         {
-            var value = new AySelectTextBox();
-            return value;
+            return new AySelectTextBox();
         }
 
         public bool HasVER
@@ -805,8 +789,7 @@ namespace DORLADOR.Fi.ZenbeVik.Ac
         /// </summary>
         protected virtual PanelViewItem DefaultLCK_item()
         {
-            var value = new PanelViewItem();
-            return value;
+            return new PanelViewItem();
         }
 
         public bool HasLCK_item
@@ -850,8 +833,7 @@ namespace DORLADOR.Fi.ZenbeVik.Ac
         /// </summary>
         protected virtual AyLabel DefaultLCK_label()
         {
-            var value = new AyLabel();
-            return value;
+            return new AyLabel();
         }
 
         public bool HasLCK_label
@@ -895,8 +877,7 @@ namespace DORLADOR.Fi.ZenbeVik.Ac
         /// </summary>
         protected virtual AySelectTextBox DefaultLCK()
         {
-            var value = new AySelectTextBox();
-            return value;
+            return new AySelectTextBox();
         }
 
         public bool HasLCK
@@ -943,8 +924,7 @@ namespace DORLADOR.Fi.ZenbeVik.Ac
         /// </summary>
         protected virtual PanelViewItem DefaultLCKTITLE_item()
         {
-            var value = new PanelViewItem();
-            return value;
+            return new PanelViewItem();
         }
 
         public bool HasLCKTITLE_item
@@ -989,8 +969,7 @@ namespace DORLADOR.Fi.ZenbeVik.Ac
         /// </summary>
         protected virtual AyLabel DefaultLCKTITLE_label()
         {
-            var value = new AyLabel();
-            return value;
+            return new AyLabel();
         }
 
         public bool HasLCKTITLE_label
@@ -1034,8 +1013,7 @@ namespace DORLADOR.Fi.ZenbeVik.Ac
         /// </summary>
         protected virtual AySelectTextBox DefaultLCKTITLE()
         {
-            var value = new AySelectTextBox();
-            return value;
+            return new AySelectTextBox();
         }
 
         public bool HasLCKTITLE
@@ -1082,8 +1060,7 @@ namespace DORLADOR.Fi.ZenbeVik.Ac
         /// </summary>
         protected virtual PanelViewItem DefaultLCKTIME_item()
         {
-            var value = new PanelViewItem();
-            return value;
+            return new PanelViewItem();
         }
 
         public bool HasLCKTIME_item

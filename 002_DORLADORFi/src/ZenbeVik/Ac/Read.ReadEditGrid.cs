@@ -38,8 +38,7 @@ namespace DORLADOR.Fi.ZenbeVik.Ac {
 		}
 
 		protected virtual AyDataGridViewTextBoxColumn DefaultCDIR() {
-			AyDataGridViewTextBoxColumn c = new AyDataGridViewTextBoxColumn();
-			return c;
+			return new AyDataGridViewTextBoxColumn();
 		}
 		/// <summary>
 		/// Setting true on a column that already exists does nothing, so the existing column and
@@ -71,8 +70,7 @@ namespace DORLADOR.Fi.ZenbeVik.Ac {
 		}
 
 		protected virtual AyDataGridViewTextBoxColumn DefaultTITLE() {
-			AyDataGridViewTextBoxColumn c = new AyDataGridViewTextBoxColumn();
-			return c;
+			return new AyDataGridViewTextBoxColumn();
 		}
 		public bool HasTITLE {
 			get { return this._TITLE !=null;}
@@ -96,8 +94,7 @@ namespace DORLADOR.Fi.ZenbeVik.Ac {
 		}
 
 		protected virtual AyDataGridViewTextBoxColumn DefaultREADABLE() {
-			AyDataGridViewTextBoxColumn c = new AyDataGridViewTextBoxColumn();
-			return c;
+			return new AyDataGridViewTextBoxColumn();
 		}
 		public bool HasREADABLE {
 			get { return this._READABLE !=null;}
@@ -121,8 +118,7 @@ namespace DORLADOR.Fi.ZenbeVik.Ac {
 		}
 
 		protected virtual AyDataGridViewTextBoxColumn DefaultWRITEABLE() {
-			AyDataGridViewTextBoxColumn c = new AyDataGridViewTextBoxColumn();
-			return c;
+			return new AyDataGridViewTextBoxColumn();
 		}
 		public bool HasWRITEABLE {
 			get { return this._WRITEABLE !=null;}
@@ -146,8 +142,7 @@ namespace DORLADOR.Fi.ZenbeVik.Ac {
 		}
 
 		protected virtual AyDataGridViewTextBoxColumn DefaultHOSTVER() {
-			AyDataGridViewTextBoxColumn c = new AyDataGridViewTextBoxColumn();
-			return c;
+			return new AyDataGridViewTextBoxColumn();
 		}
 		public bool HasHOSTVER {
 			get { return this._HOSTVER !=null;}
@@ -171,8 +166,7 @@ namespace DORLADOR.Fi.ZenbeVik.Ac {
 		}
 
 		protected virtual AyDataGridViewTextBoxColumn DefaultHOSTTITLE() {
-			AyDataGridViewTextBoxColumn c = new AyDataGridViewTextBoxColumn();
-			return c;
+			return new AyDataGridViewTextBoxColumn();
 		}
 		public bool HasHOSTTITLE {
 			get { return this._HOSTTITLE !=null;}
@@ -196,8 +190,7 @@ namespace DORLADOR.Fi.ZenbeVik.Ac {
 		}
 
 		protected virtual AyDataGridViewTextBoxColumn DefaultMESSAGE() {
-			AyDataGridViewTextBoxColumn c = new AyDataGridViewTextBoxColumn();
-			return c;
+			return new AyDataGridViewTextBoxColumn();
 		}
 		public bool HasMESSAGE {
 			get { return this._MESSAGE !=null;}
@@ -221,8 +214,7 @@ namespace DORLADOR.Fi.ZenbeVik.Ac {
 		}
 
 		protected virtual AyDataGridViewTextBoxColumn DefaultSCRIPT() {
-			AyDataGridViewTextBoxColumn c = new AyDataGridViewTextBoxColumn();
-			return c;
+			return new AyDataGridViewTextBoxColumn();
 		}
 		public bool HasSCRIPT {
 			get { return this._SCRIPT !=null;}
