@@ -3128,8 +3128,7 @@ public class DocEditGrid : FormGridView
 			ImportNcData DefaultImportNcData =new ImportNcData();
 			// The import is keyed by this grid's table, view name and host. Its result is appended
 			// to the view and not merged with rows already shown.
-			var xx=DefaultImportNcData.ImportToFiModule(this.ModTable,this.VieName,Host.Uuid);
-			this.ModView.AddRange(xx);
+			this.ModView.AddRange(DefaultImportNcData.ImportToFiModule(this.ModTable,this.VieName,Host.Uuid));
 			// ReputAll redraws the grid after the view has changed.
 			this.Engineer.ReputAll();
 		}		
