@@ -2767,10 +2767,10 @@ new DataColumn("DEFAULTVALUE", typeof(string))});
 			// A call that does not come from an IToolStripItem, for example a direct call with a
 			// null sender, falls back to this grid's own menu item so that Engineer is still
 			// available.
-			IToolStripItem zSender = sender as IToolStripItem;
-			if(zSender == null)
+			IToolStripItem item = sender as IToolStripItem;
+			if(item == null)
 			{
-				zSender = MenuStrip_Tool_ImpExcel;
+				item = MenuStrip_Tool_ImpExcel;
 			}
 			// ExecuteEnd runs in finally so it always pairs with ExecuteBegin. Errors from
 			// Tool_ImpExcel are logged, not rethrown, so the caller never sees them.
@@ -2778,16 +2778,16 @@ new DataColumn("DEFAULTVALUE", typeof(string))});
 			{
 				// If ExecuteBegin itself throws, the catch logs the error and ExecuteEnd still
 				// runs.
-				zSender.Engineer.ExecuteBegin();
+				item.Engineer.ExecuteBegin();
 				Tool_ImpExcel();
 			}
 			catch(Exception E)
 			{
-				zSender.Engineer.LogError(E);
+				item.Engineer.LogError(E);
 			}
 			finally
 			{
-				zSender.Engineer.ExecuteEnd();
+				item.Engineer.ExecuteEnd();
 			}
 		}
 		/// <summary>
@@ -2865,25 +2865,25 @@ new DataColumn("DEFAULTVALUE", typeof(string))});
 		{
 			// This has the same sender fallback as the import handler, so Engineer comes from this
 			// grid's own item when the sender is not a tool-strip item.
-			IToolStripItem zSender = sender as IToolStripItem;
-			if(zSender == null)
+			IToolStripItem item = sender as IToolStripItem;
+			if(item == null)
 			{
-				zSender = MenuStrip_Tool_CustomNew;
+				item = MenuStrip_Tool_CustomNew;
 			}
 			// Messages and early returns inside Tool_CustomNew still pass through finally, so
 			// ExecuteEnd runs on every path.
 			try
 			{
-				zSender.Engineer.ExecuteBegin();
+				item.Engineer.ExecuteBegin();
 				Tool_CustomNew();
 			}
 			catch(Exception E)
 			{
-				zSender.Engineer.LogError(E);
+				item.Engineer.LogError(E);
 			}
 			finally
 			{
-				zSender.Engineer.ExecuteEnd();
+				item.Engineer.ExecuteEnd();
 			}
 		}
 		/// <summary>
