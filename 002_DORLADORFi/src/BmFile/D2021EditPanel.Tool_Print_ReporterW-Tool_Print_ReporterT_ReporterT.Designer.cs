@@ -87,15 +87,15 @@ namespace DORLADOR.Fi.BmFile {
             }
         }
         public virtual void MenuStrip_Tool_Print_ReporterH_ReporterH1_Click(object sender, System.EventArgs e) {
-            IToolStripItem sedner = sender as IToolStripItem;
-            if ((sedner == null)) sedner = this.MenuStrip_Tool_Print_ReporterH_ReporterH1;
+            IToolStripItem item = sender as IToolStripItem;
+            if ((item == null)) item = this.MenuStrip_Tool_Print_ReporterH_ReporterH1;
             try {
-				sedner.Engineer.ExecuteBegin();
+				item.Engineer.ExecuteBegin();
                 this.Tool_Print_ReporterH_ReporterH1();
             } catch (System.Exception error) {
-                sedner.Engineer.LogError(error);
+                item.Engineer.LogError(error);
             } finally {
-				sedner.Engineer.ExecuteEnd();
+				item.Engineer.ExecuteEnd();
             }
         }
 
@@ -174,15 +174,15 @@ namespace DORLADOR.Fi.BmFile {
             }
         }
         public virtual void MenuStrip_Tool_Print_ReporterH_ReporterH2_Click(object sender, System.EventArgs e) {
-            IToolStripItem sedner = sender as IToolStripItem;
-            if ((sedner == null)) sedner = this.MenuStrip_Tool_Print_ReporterH_ReporterH2;
+            IToolStripItem item = sender as IToolStripItem;
+            if ((item == null)) item = this.MenuStrip_Tool_Print_ReporterH_ReporterH2;
             try {
-				sedner.Engineer.ExecuteBegin();
+				item.Engineer.ExecuteBegin();
                 this.Tool_Print_ReporterH_ReporterH2();
             } catch (System.Exception error) {
-                sedner.Engineer.LogError(error);
+                item.Engineer.LogError(error);
             } finally {
-				sedner.Engineer.ExecuteEnd();
+				item.Engineer.ExecuteEnd();
             }
         }
         public virtual void Tool_Print_ReporterH_ReporterH2() {
@@ -260,15 +260,15 @@ namespace DORLADOR.Fi.BmFile {
             }
         }
         public virtual void MenuStrip_Tool_Print_ReporterI_ReporterI1_Click(object sender, System.EventArgs e) {
-            IToolStripItem sedner = sender as IToolStripItem;
-            if ((sedner == null)) sedner = this.MenuStrip_Tool_Print_ReporterI_ReporterI1;
+            IToolStripItem item = sender as IToolStripItem;
+            if ((item == null)) item = this.MenuStrip_Tool_Print_ReporterI_ReporterI1;
             try {
-				sedner.Engineer.ExecuteBegin();
+				item.Engineer.ExecuteBegin();
                 this.Tool_Print_ReporterI_ReporterI1();
             } catch (System.Exception error) {
-                sedner.Engineer.LogError(error);
+                item.Engineer.LogError(error);
             } finally {
-				sedner.Engineer.ExecuteEnd();
+				item.Engineer.ExecuteEnd();
             }
         }
 
@@ -347,15 +347,15 @@ namespace DORLADOR.Fi.BmFile {
             }
         }
         public virtual void MenuStrip_Tool_Print_ReporterI_ReporterI2_Click(object sender, System.EventArgs e) {
-            IToolStripItem sedner = sender as IToolStripItem;
-            if ((sedner == null)) sedner = this.MenuStrip_Tool_Print_ReporterI_ReporterI2;
+            IToolStripItem item = sender as IToolStripItem;
+            if ((item == null)) item = this.MenuStrip_Tool_Print_ReporterI_ReporterI2;
             try {
-				sedner.Engineer.ExecuteBegin();
+				item.Engineer.ExecuteBegin();
                 this.Tool_Print_ReporterI_ReporterI2();
             } catch (System.Exception error) {
-                sedner.Engineer.LogError(error);
+                item.Engineer.LogError(error);
             } finally {
-				sedner.Engineer.ExecuteEnd();
+				item.Engineer.ExecuteEnd();
             }
         }
         public virtual void Tool_Print_ReporterI_ReporterI2() {
@@ -438,15 +438,15 @@ namespace DORLADOR.Fi.BmFile {
             }
         }
         public virtual void MenuStrip_Tool_Print_ReporterT_ReporterT_Click(object sender, System.EventArgs e) {
-            IToolStripItem sedner = sender as IToolStripItem;
-            if ((sedner == null)) sedner = this.MenuStrip_Tool_Print_ReporterT_ReporterT;
+            IToolStripItem item = sender as IToolStripItem;
+            if ((item == null)) item = this.MenuStrip_Tool_Print_ReporterT_ReporterT;
             try {
-				sedner.Engineer.ExecuteBegin();
+				item.Engineer.ExecuteBegin();
                 this.Tool_Print_ReporterT_ReporterT();
             } catch (System.Exception error) {
-                sedner.Engineer.LogError(error);
+                item.Engineer.LogError(error);
             } finally {
-				sedner.Engineer.ExecuteEnd();
+				item.Engineer.ExecuteEnd();
             }
         }
         #endregion

@@ -14,22 +14,22 @@ namespace DORLADOR.Fi.BmFile
         //--------------------------------------------------
         public virtual void MenuStrip_Tool_Print_Reporter_Click(object sender, System.EventArgs e)
         {
-            IToolStripItem ToolStrip1 = sender as IToolStripItem;
+            IToolStripItem item = sender as IToolStripItem;
             // The fallback covers a call whose sender is null or not an IToolStripItem, for
             // example a direct call from code. Begin, log and end then still go to this menu item.
-            if (ToolStrip1 == null) ToolStrip1 = this.MenuStrip_Tool_Print_Reporter;
+            if (item == null) item = this.MenuStrip_Tool_Print_Reporter;
             try
             {
-                ToolStrip1.Engineer.ExecuteBegin();
+                item.Engineer.ExecuteBegin();
                 this.Tool_Print_Reporter();
             } catch (System.Exception err) {
                 // Errors are logged and not rethrown, so a failed print never reaches the caller
                 // of the click handler.
-                ToolStrip1.Engineer.LogError(err);
+                item.Engineer.LogError(err);
             } finally {
                 // ExecuteEnd runs in finally, so it is always paired with ExecuteBegin, even when
                 // the report method throws or returns early.
-                ToolStrip1.Engineer.ExecuteEnd();
+                item.Engineer.ExecuteEnd();
             }
         }
         //--------------------------------------------------
@@ -118,18 +118,18 @@ namespace DORLADOR.Fi.BmFile
         //--------------------------------------------------
         public virtual void MenuStrip_Tool_Print_ReporterA_Click(object sender, System.EventArgs e)
         {
-            IToolStripItem ToolStrip1 = sender as IToolStripItem;
+            IToolStripItem item = sender as IToolStripItem;
             // Same fallback as the overall report: a missing or foreign sender still reports
             // against this register's item.
-            if (ToolStrip1 == null) ToolStrip1 = this.MenuStrip_Tool_Print_ReporterA;
+            if (item == null) item = this.MenuStrip_Tool_Print_ReporterA;
             try
             {
-                ToolStrip1.Engineer.ExecuteBegin();
+                item.Engineer.ExecuteBegin();
                 this.Tool_Print_ReporterA();
             } catch (System.Exception err) {
-                ToolStrip1.Engineer.LogError(err);
+                item.Engineer.LogError(err);
             } finally {
-                ToolStrip1.Engineer.ExecuteEnd();
+                item.Engineer.ExecuteEnd();
             }
         }
         //--------------------------------------------------
@@ -213,17 +213,17 @@ namespace DORLADOR.Fi.BmFile
         //--------------------------------------------------
         public virtual void MenuStrip_Tool_Print_ReporterB_Click(object sender, System.EventArgs e)
         {
-            IToolStripItem ToolStrip1 = sender as IToolStripItem;
+            IToolStripItem item = sender as IToolStripItem;
             // The fallback uses this register's menu item.
-            if (ToolStrip1 == null) ToolStrip1 = this.MenuStrip_Tool_Print_ReporterB;
+            if (item == null) item = this.MenuStrip_Tool_Print_ReporterB;
             try
             {
-                ToolStrip1.Engineer.ExecuteBegin();
+                item.Engineer.ExecuteBegin();
                 this.Tool_Print_ReporterB();
             } catch (System.Exception err) {
-                ToolStrip1.Engineer.LogError(err);
+                item.Engineer.LogError(err);
             } finally {
-                ToolStrip1.Engineer.ExecuteEnd();
+                item.Engineer.ExecuteEnd();
             }
         }
         //--------------------------------------------------
@@ -297,17 +297,17 @@ namespace DORLADOR.Fi.BmFile
         //--------------------------------------------------
         public virtual void MenuStrip_Tool_Print_ReporterC_Click(object sender, System.EventArgs e)
         {
-            IToolStripItem ToolStrip1 = sender as IToolStripItem;
+            IToolStripItem item = sender as IToolStripItem;
             // The fallback uses this register's menu item.
-            if (ToolStrip1 == null) ToolStrip1 = this.MenuStrip_Tool_Print_ReporterC;
+            if (item == null) item = this.MenuStrip_Tool_Print_ReporterC;
             try
             {
-                ToolStrip1.Engineer.ExecuteBegin();
+                item.Engineer.ExecuteBegin();
                 this.Tool_Print_ReporterC();
             } catch (System.Exception err) {
-                ToolStrip1.Engineer.LogError(err);
+                item.Engineer.LogError(err);
             } finally {
-                ToolStrip1.Engineer.ExecuteEnd();
+                item.Engineer.ExecuteEnd();
             }
         }
         //--------------------------------------------------
@@ -381,17 +381,17 @@ namespace DORLADOR.Fi.BmFile
         //--------------------------------------------------
         public virtual void MenuStrip_Tool_Print_ReporterD_Click(object sender, System.EventArgs e)
         {
-            IToolStripItem ToolStrip1 = sender as IToolStripItem;
+            IToolStripItem item = sender as IToolStripItem;
             // The fallback uses this register's menu item.
-            if (ToolStrip1 == null) ToolStrip1 = this.MenuStrip_Tool_Print_ReporterD;
+            if (item == null) item = this.MenuStrip_Tool_Print_ReporterD;
             try
             {
-                ToolStrip1.Engineer.ExecuteBegin();
+                item.Engineer.ExecuteBegin();
                 this.Tool_Print_ReporterD();
             } catch (System.Exception err) {
-                ToolStrip1.Engineer.LogError(err);
+                item.Engineer.LogError(err);
             } finally {
-                ToolStrip1.Engineer.ExecuteEnd();
+                item.Engineer.ExecuteEnd();
             }
         }
         //--------------------------------------------------
@@ -464,17 +464,17 @@ namespace DORLADOR.Fi.BmFile
         //--------------------------------------------------
         public virtual void MenuStrip_Tool_Print_ReporterE_Click(object sender, System.EventArgs e)
         {
-            IToolStripItem ToolStrip1 = sender as IToolStripItem;
+            IToolStripItem item = sender as IToolStripItem;
             // The fallback uses this register's menu item.
-            if (ToolStrip1 == null) ToolStrip1 = this.MenuStrip_Tool_Print_ReporterE;
+            if (item == null) item = this.MenuStrip_Tool_Print_ReporterE;
             try
             {
-                ToolStrip1.Engineer.ExecuteBegin();
+                item.Engineer.ExecuteBegin();
                 this.Tool_Print_ReporterE();
             } catch (System.Exception err) {
-                ToolStrip1.Engineer.LogError(err);
+                item.Engineer.LogError(err);
             } finally {
-                ToolStrip1.Engineer.ExecuteEnd();
+                item.Engineer.ExecuteEnd();
             }
         }
         //--------------------------------------------------

@@ -30,20 +30,20 @@ namespace DORLADOR.Fi.BmFile
 
         public virtual void MenuStrip_Tool_Print_ReporterF_Click(object sender, EventArgs e)
         {
-            IToolStripItem mp = sender as IToolStripItem;
-            if(mp == null) mp = MenuStrip_Tool_Print_ReporterF;
+            IToolStripItem item = sender as IToolStripItem;
+            if(item == null) item = MenuStrip_Tool_Print_ReporterF;
             try
             {
-                mp.Engineer.ExecuteBegin();
+                item.Engineer.ExecuteBegin();
                 Tool_Print_ReporterF();
             }
             catch(Exception ex)
             {
-                mp.Engineer.LogError(ex);
+                item.Engineer.LogError(ex);
             }
             finally
             {
-                mp.Engineer.ExecuteEnd();
+                item.Engineer.ExecuteEnd();
             }
         }
 
@@ -133,20 +133,20 @@ namespace DORLADOR.Fi.BmFile
 
         public virtual void MenuStrip_Tool_Print_ReporterG_Click(object sender, EventArgs e)
         {
-            IToolStripItem mp = sender as IToolStripItem;
-            if(mp == null) mp = MenuStrip_Tool_Print_ReporterG;
+            IToolStripItem item = sender as IToolStripItem;
+            if(item == null) item = MenuStrip_Tool_Print_ReporterG;
             try
             {
-                mp.Engineer.ExecuteBegin();
+                item.Engineer.ExecuteBegin();
                 Tool_Print_ReporterG();
             }
             catch(Exception ex)
             {
-                mp.Engineer.LogError(ex);
+                item.Engineer.LogError(ex);
             }
             finally
             {
-                mp.Engineer.ExecuteEnd();
+                item.Engineer.ExecuteEnd();
             }
         }
 
@@ -315,20 +315,20 @@ namespace DORLADOR.Fi.BmFile
 
         public virtual void MenuStrip_Tool_Print_ReporterJ_Click(object sender, EventArgs e)
         {
-            IToolStripItem mp = sender as IToolStripItem;
-            if(mp == null) mp = MenuStrip_Tool_Print_ReporterJ;
+            IToolStripItem item = sender as IToolStripItem;
+            if(item == null) item = MenuStrip_Tool_Print_ReporterJ;
             try
             {
-                mp.Engineer.ExecuteBegin();
+                item.Engineer.ExecuteBegin();
                 Tool_Print_ReporterJ();
             }
             catch(Exception ex)
             {
-                mp.Engineer.LogError(ex);
+                item.Engineer.LogError(ex);
             }
             finally
             {
-                mp.Engineer.ExecuteEnd();
+                item.Engineer.ExecuteEnd();
             }
         }
 
@@ -418,20 +418,20 @@ namespace DORLADOR.Fi.BmFile
 
         public virtual void MenuStrip_Tool_Print_ReporterX_Click(object sender, EventArgs e)
         {
-            IToolStripItem mp = sender as IToolStripItem;
-            if(mp == null) mp = MenuStrip_Tool_Print_ReporterX;
+            IToolStripItem item = sender as IToolStripItem;
+            if(item == null) item = MenuStrip_Tool_Print_ReporterX;
             try
             {
-                mp.Engineer.ExecuteBegin();
+                item.Engineer.ExecuteBegin();
                 Tool_Print_ReporterX();
             }
             catch(Exception ex)
             {
-                mp.Engineer.LogError(ex);
+                item.Engineer.LogError(ex);
             }
             finally
             {
-                mp.Engineer.ExecuteEnd();
+                item.Engineer.ExecuteEnd();
             }
         }
 
@@ -535,22 +535,22 @@ namespace DORLADOR.Fi.BmFile
         {
             // The sender is not an IToolStripItem when this is called directly or from another
             // control, so the handler falls back to the property's item.
-            IToolStripItem mp = sender as IToolStripItem;
-            if(mp == null) mp = MenuStrip_Tool_Print_ReporterK;
+            IToolStripItem item = sender as IToolStripItem;
+            if(item == null) item = MenuStrip_Tool_Print_ReporterK;
             try
             {
-                mp.Engineer.ExecuteBegin();
+                item.Engineer.ExecuteBegin();
                 Tool_Print_ReporterK();
             }
             catch(Exception ex)
             {
-                mp.Engineer.LogError(ex);
+                item.Engineer.LogError(ex);
             }
             finally
             {
                 // Runs on every path, including the early returns in the print method, so each
                 // ExecuteBegin is matched.
-                mp.Engineer.ExecuteEnd();
+                item.Engineer.ExecuteEnd();
             }
         }
 

@@ -67,22 +67,22 @@ namespace DORLADOR.Fi.BmFile
 
 		public virtual void MenuStrip_Tool_Print_ReporterL_Click(object sender, EventArgs e)
 		{
-            IToolStripItem xrI0 = sender as IToolStripItem;
+            IToolStripItem item = sender as IToolStripItem;
             // The sender may not be an IToolStripItem, for example when this is called directly
             // with a null sender. In that case the menu item itself supplies the Engineer. That
             // item must not be null here.
-            if (xrI0 == null) xrI0 = MenuStrip_Tool_Print_ReporterL;
+            if (item == null) item = MenuStrip_Tool_Print_ReporterL;
             try {
                 // ExecuteBegin is always matched by ExecuteEnd in the finally block, even when
                 // printing fails.
-                xrI0.Engineer.ExecuteBegin();
+                item.Engineer.ExecuteBegin();
                 this.Tool_Print_ReporterL();
             } catch (System.Exception xe) {
                 // Exceptions are logged and not rethrown, so a failed print does not escape the
                 // click handler.
-                xrI0.Engineer.LogError(xe);
+                item.Engineer.LogError(xe);
             } finally {
-                xrI0.Engineer.ExecuteEnd();
+                item.Engineer.ExecuteEnd();
             }
         }
 		/// <summary>
@@ -180,16 +180,16 @@ namespace DORLADOR.Fi.BmFile
 
 		public virtual void MenuStrip_Tool_Print_ReporterM_Click(object sender, EventArgs e)
 		{
-            IToolStripItem xrI0 = sender as IToolStripItem;
+            IToolStripItem item = sender as IToolStripItem;
             // If the sender is not a tool strip item, fall back to this entry's own menu item.
-            if (xrI0 == null) xrI0 = MenuStrip_Tool_Print_ReporterM;
+            if (item == null) item = MenuStrip_Tool_Print_ReporterM;
             try {
-                xrI0.Engineer.ExecuteBegin();
+                item.Engineer.ExecuteBegin();
                 this.Tool_Print_ReporterM();
             } catch (System.Exception xe) {
-                xrI0.Engineer.LogError(xe);
+                item.Engineer.LogError(xe);
             } finally {
-                xrI0.Engineer.ExecuteEnd();
+                item.Engineer.ExecuteEnd();
             }
         }
 		/// <summary>
@@ -271,15 +271,15 @@ namespace DORLADOR.Fi.BmFile
 
 		public virtual void MenuStrip_Tool_Print_ReporterN_Click(object sender, EventArgs e)
 		{
-            IToolStripItem xrI0 = sender as IToolStripItem;
-            if (xrI0 == null) xrI0 = MenuStrip_Tool_Print_ReporterN;
+            IToolStripItem item = sender as IToolStripItem;
+            if (item == null) item = MenuStrip_Tool_Print_ReporterN;
             try {
-                xrI0.Engineer.ExecuteBegin();
+                item.Engineer.ExecuteBegin();
                 this.Tool_Print_ReporterN();
             } catch (System.Exception xe) {
-                xrI0.Engineer.LogError(xe);
+                item.Engineer.LogError(xe);
             } finally {
-                xrI0.Engineer.ExecuteEnd();
+                item.Engineer.ExecuteEnd();
             }
         }
 		/// <summary>
@@ -361,15 +361,15 @@ namespace DORLADOR.Fi.BmFile
 
 		public virtual void MenuStrip_Tool_Print_ReporterO_Click(object sender, EventArgs e)
 		{
-            IToolStripItem xrI0 = sender as IToolStripItem;
-            if (xrI0 == null) xrI0 = MenuStrip_Tool_Print_ReporterO;
+            IToolStripItem item = sender as IToolStripItem;
+            if (item == null) item = MenuStrip_Tool_Print_ReporterO;
             try {
-                xrI0.Engineer.ExecuteBegin();
+                item.Engineer.ExecuteBegin();
                 this.Tool_Print_ReporterO();
             } catch (System.Exception xe) {
-                xrI0.Engineer.LogError(xe);
+                item.Engineer.LogError(xe);
             } finally {
-                xrI0.Engineer.ExecuteEnd();
+                item.Engineer.ExecuteEnd();
             }
         }
 		/// <summary>
@@ -451,15 +451,15 @@ namespace DORLADOR.Fi.BmFile
 
 		public virtual void MenuStrip_Tool_Print_ReporterP_Click(object sender, EventArgs e)
 		{
-            IToolStripItem xrI0 = sender as IToolStripItem;
-            if (xrI0 == null) xrI0 = MenuStrip_Tool_Print_ReporterP;
+            IToolStripItem item = sender as IToolStripItem;
+            if (item == null) item = MenuStrip_Tool_Print_ReporterP;
             try {
-                xrI0.Engineer.ExecuteBegin();
+                item.Engineer.ExecuteBegin();
                 this.Tool_Print_ReporterP();
             } catch (System.Exception xe) {
-                xrI0.Engineer.LogError(xe);
+                item.Engineer.LogError(xe);
             } finally {
-                xrI0.Engineer.ExecuteEnd();
+                item.Engineer.ExecuteEnd();
             }
         }
 		/// <summary>
@@ -542,17 +542,17 @@ namespace DORLADOR.Fi.BmFile
 
 		public virtual void MenuStrip_Tool_Print_ReporterQ_Click(object sender, EventArgs e)
 		{
-            IToolStripItem xrI0 = sender as IToolStripItem;
+            IToolStripItem item = sender as IToolStripItem;
             // If the sender is not a tool strip item, fall back to this entry's own menu item.
             // Begin and End stay paired through the finally block.
-            if (xrI0 == null) xrI0 = MenuStrip_Tool_Print_ReporterQ;
+            if (item == null) item = MenuStrip_Tool_Print_ReporterQ;
             try {
-                xrI0.Engineer.ExecuteBegin();
+                item.Engineer.ExecuteBegin();
                 this.Tool_Print_ReporterQ();
             } catch (System.Exception xe) {
-                xrI0.Engineer.LogError(xe);
+                item.Engineer.LogError(xe);
             } finally {
-                xrI0.Engineer.ExecuteEnd();
+                item.Engineer.ExecuteEnd();
             }
         }
     }

@@ -898,21 +898,21 @@ namespace DORLADOR.Fi.BmFile
         /// </summary>
         public virtual void MenuStrip_Tool_ImpExcel_Click(object sender, System.EventArgs e)
         {
-            IToolStripItem aF = sender as IToolStripItem;
-            if (aF == null)
-                aF = MenuStrip_Tool_ImpExcel;
+            IToolStripItem item = sender as IToolStripItem;
+            if (item == null)
+                item = MenuStrip_Tool_ImpExcel;
             try
             {
-                aF.Engineer.ExecuteBegin();
+                item.Engineer.ExecuteBegin();
                 Tool_ImpExcel();
             }
             catch (Exception ex)
             {
-                aF.Engineer.LogError(ex);
+                item.Engineer.LogError(ex);
             }
             finally
             {
-                aF.Engineer.ExecuteEnd();
+                item.Engineer.ExecuteEnd();
             }
         }        
         /// <summary>
@@ -994,21 +994,21 @@ namespace DORLADOR.Fi.BmFile
         /// </summary>
         public virtual void MenuStrip_Tool_AddStand_Click(object sender, System.EventArgs e)
         {
-            IToolStripItem aF = sender as IToolStripItem;
-            if (aF == null)
-                aF = MenuStrip_Tool_AddStand;
+            IToolStripItem item = sender as IToolStripItem;
+            if (item == null)
+                item = MenuStrip_Tool_AddStand;
             try
             {
-                aF.Engineer.ExecuteBegin();
+                item.Engineer.ExecuteBegin();
                 Tool_AddStand();
             }
             catch (Exception ex)
             {
-                aF.Engineer.LogError(ex);
+                item.Engineer.LogError(ex);
             }
             finally
             {
-                aF.Engineer.ExecuteEnd();
+                item.Engineer.ExecuteEnd();
             }
         }
         /// <summary>

@@ -33,22 +33,22 @@ public virtual void MenuStrip_Tool_Print_ReporterT_ReporterT3_Click(object sende
 {
     // A caller that is not a menu item, such as a direct invocation, falls back to the ReporterT3
     // item so the Engineer calls still have a target.
-    IToolStripItem olep = (sender as IToolStripItem);
-    if (olep == null) olep = this.MenuStrip_Tool_Print_ReporterT_ReporterT3;
+    IToolStripItem item = (sender as IToolStripItem);
+    if (item == null) item = this.MenuStrip_Tool_Print_ReporterT_ReporterT3;
     try
     {
         // ExecuteEnd in the finally pairs with this ExecuteBegin even when printing throws; errors
         // are logged rather than rethrown.
-        olep.Engineer.ExecuteBegin();
+        item.Engineer.ExecuteBegin();
         this.Tool_Print_ReporterT_ReporterT3();
     }
     catch (Exception oex)
     {
-        olep.Engineer.LogError(oex);
+        item.Engineer.LogError(oex);
     }
     finally
     {
-        olep.Engineer.ExecuteEnd();
+        item.Engineer.ExecuteEnd();
     }
 }
 

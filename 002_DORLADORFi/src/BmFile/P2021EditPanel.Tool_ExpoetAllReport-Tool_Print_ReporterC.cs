@@ -27,24 +27,24 @@ namespace DORLADOR.Fi.BmFile
 		
 		public virtual void MenuStrip_Tool_ExpoetAllReport_Click(object sender, EventArgs e)
 		{
-			IToolStripItem ctor = (sender as IToolStripItem);
+			IToolStripItem item = (sender as IToolStripItem);
 			// When the handler is invoked directly and not by a toolbar item, the panel's own menu
 			// item supplies the Engineer used for begin, error logging and end.
-			if ((ctor == null)) ctor = MenuStrip_Tool_ExpoetAllReport;
+			if ((item == null)) item = MenuStrip_Tool_ExpoetAllReport;
 			try
 			{
-				ctor.Engineer.ExecuteBegin();
+				item.Engineer.ExecuteBegin();
 				Tool_ExpoetAllReport();
 			}
 			catch (Exception ex)
 			{
-				ctor.Engineer.LogError(ex);
+				item.Engineer.LogError(ex);
 			}
 			finally
 			{
 				// ExecuteEnd sits in finally so it runs whether the export succeeds or throws,
 				// pairing every ExecuteBegin.
-				ctor.Engineer.ExecuteEnd();
+				item.Engineer.ExecuteEnd();
 			}
 		}
 		public virtual void Tool_ExpoetAllReport()
@@ -187,20 +187,20 @@ if((DORLADOR.Daemon.CheckData.DoCheck(ModName, args,DORLADOR.Daemon.CheckData.BM
 		
 		public virtual void MenuStrip_Tool_DeleteMx_Click(object sender, EventArgs e)
 		{
-			IToolStripItem ctor = (sender as IToolStripItem);
-			if ((ctor == null)) ctor = MenuStrip_Tool_DeleteMx;
+			IToolStripItem item = (sender as IToolStripItem);
+			if ((item == null)) item = MenuStrip_Tool_DeleteMx;
 			try
 			{
-				ctor.Engineer.ExecuteBegin();
+				item.Engineer.ExecuteBegin();
 				Tool_DeleteMx();
 			}
 			catch (Exception ex)
 			{
-				ctor.Engineer.LogError(ex);
+				item.Engineer.LogError(ex);
 			}
 			finally
 			{
-				ctor.Engineer.ExecuteEnd();
+				item.Engineer.ExecuteEnd();
 			}
 		}
 		public virtual void Tool_DeleteMx()
@@ -282,20 +282,20 @@ List< String > lstMod = new List<String>(){"FiIna","FiInb","BranoDex","FiInd","F
 		
 		public virtual void MenuStrip_Tool_CustomSendNext_Click(object sender, EventArgs e)
 		{
-			IToolStripItem ctor = (sender as IToolStripItem);
-			if ((ctor == null)) ctor = MenuStrip_Tool_CustomSendNext;
+			IToolStripItem item = (sender as IToolStripItem);
+			if ((item == null)) item = MenuStrip_Tool_CustomSendNext;
 			try
 			{
-				ctor.Engineer.ExecuteBegin();
+				item.Engineer.ExecuteBegin();
 				Tool_CustomSendNext();
 			}
 			catch (Exception ex)
 			{
-				ctor.Engineer.LogError(ex);
+				item.Engineer.LogError(ex);
 			}
 			finally
 			{
-				ctor.Engineer.ExecuteEnd();
+				item.Engineer.ExecuteEnd();
 			}
 		}
 		public virtual void Tool_CustomSendNext()
@@ -368,20 +368,20 @@ List< String > lstMod = new List<String>(){"FiIna","FiInb","BranoDex","FiInd","F
 		
 		public virtual void MenuStrip_Tool_Print_Reporter_Click(object sender, EventArgs e)
 		{
-			IToolStripItem ctor = (sender as IToolStripItem);
-			if ((ctor == null)) ctor = MenuStrip_Tool_Print_Reporter;
+			IToolStripItem item = (sender as IToolStripItem);
+			if ((item == null)) item = MenuStrip_Tool_Print_Reporter;
 			try
 			{
-				ctor.Engineer.ExecuteBegin();
+				item.Engineer.ExecuteBegin();
 				Tool_Print_Reporter();
 			}
 			catch (Exception ex)
 			{
-				ctor.Engineer.LogError(ex);
+				item.Engineer.LogError(ex);
 			}
 			finally
 			{
-				ctor.Engineer.ExecuteEnd();
+				item.Engineer.ExecuteEnd();
 			}
 		}
 		public virtual void Tool_Print_Reporter()
@@ -456,20 +456,20 @@ List< String > lstMod = new List<String>(){"FiIna","FiInb","BranoDex","FiInd","F
 		
 		public virtual void MenuStrip_Tool_Print_ReporterA_Click(object sender, EventArgs e)
 		{
-			IToolStripItem ctor = (sender as IToolStripItem);
-			if ((ctor == null)) ctor = MenuStrip_Tool_Print_ReporterA;
+			IToolStripItem item = (sender as IToolStripItem);
+			if ((item == null)) item = MenuStrip_Tool_Print_ReporterA;
 			try
 			{
-				ctor.Engineer.ExecuteBegin();
+				item.Engineer.ExecuteBegin();
 				Tool_Print_ReporterA();
 			}
 			catch (Exception ex)
 			{
-				ctor.Engineer.LogError(ex);
+				item.Engineer.LogError(ex);
 			}
 			finally
 			{
-				ctor.Engineer.ExecuteEnd();
+				item.Engineer.ExecuteEnd();
 			}
 		}
 		public virtual void Tool_Print_ReporterA()
@@ -561,20 +561,20 @@ List< String > lstMod = new List<String>(){"FiIna","FiInb","BranoDex","FiInd","F
 		
 		public virtual void MenuStrip_Tool_Print_ReporterB_Click(object sender, EventArgs e)
 		{
-			IToolStripItem ctor = (sender as IToolStripItem);
-			if ((ctor == null)) ctor = MenuStrip_Tool_Print_ReporterB;
+			IToolStripItem item = (sender as IToolStripItem);
+			if ((item == null)) item = MenuStrip_Tool_Print_ReporterB;
 			try
 			{
-				ctor.Engineer.ExecuteBegin();
+				item.Engineer.ExecuteBegin();
 				Tool_Print_ReporterB();
 			}
 			catch (Exception ex)
 			{
-				ctor.Engineer.LogError(ex);
+				item.Engineer.LogError(ex);
 			}
 			finally
 			{
-				ctor.Engineer.ExecuteEnd();
+				item.Engineer.ExecuteEnd();
 			}
 		}
 		public virtual void Tool_Print_ReporterB()

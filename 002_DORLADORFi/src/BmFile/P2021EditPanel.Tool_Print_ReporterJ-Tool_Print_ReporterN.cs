@@ -82,25 +82,25 @@ namespace DORLADOR.Fi.BmFile
         /// </summary>
         public virtual void MenuStrip_Tool_Print_ReporterJ_Click(object sender, EventArgs e)
         {
-            IToolStripItem vTag = sender as IToolStripItem;
-            if (vTag == null)
-                vTag=MenuStrip_Tool_Print_ReporterJ;
+            IToolStripItem item = sender as IToolStripItem;
+            if (item == null)
+                item=MenuStrip_Tool_Print_ReporterJ;
             try
             {
                 // ExecuteBegin and ExecuteEnd come as a pair, and the finally block closes the
                 // pair even when printing throws.
-                vTag.Engineer.ExecuteBegin();
+                item.Engineer.ExecuteBegin();
                 Tool_Print_ReporterJ();
             }
             catch (Exception vException)
             {
                 // Exceptions are logged through the item's Engineer and are not rethrown, so a
                 // failed print does not reach the form.
-                vTag.Engineer.LogError(vException);
+                item.Engineer.LogError(vException);
             }
             finally
             {
-                vTag.Engineer.ExecuteEnd();
+                item.Engineer.ExecuteEnd();
             }
         }
 
@@ -231,22 +231,22 @@ namespace DORLADOR.Fi.BmFile
         {
             // Falls back to the held item when the handler is called with a sender that is not a
             // menu item.
-            IToolStripItem vTag = sender as IToolStripItem;
-            if (vTag == null)
-                vTag = MenuStrip_Tool_Print_ReporterX;
+            IToolStripItem item = sender as IToolStripItem;
+            if (item == null)
+                item = MenuStrip_Tool_Print_ReporterX;
             try
             {
-                vTag.Engineer.ExecuteBegin();
+                item.Engineer.ExecuteBegin();
                 Tool_Print_ReporterX();
             }
             catch (Exception vException)
             {
-                vTag.Engineer.LogError(vException);
+                item.Engineer.LogError(vException);
             }
             finally
             {
                 // Always balances ExecuteBegin, even after a logged exception.
-                vTag.Engineer.ExecuteEnd();
+                item.Engineer.ExecuteEnd();
             }
         }
 
@@ -353,22 +353,22 @@ namespace DORLADOR.Fi.BmFile
 
         public virtual void MenuStrip_Tool_Print_ReporterK_Click(object sender, EventArgs e)
         {
-            IToolStripItem vTag = sender as IToolStripItem;
-            if (vTag == null)
-                vTag = MenuStrip_Tool_Print_ReporterK;
+            IToolStripItem item = sender as IToolStripItem;
+            if (item == null)
+                item = MenuStrip_Tool_Print_ReporterK;
             try
             {
-                vTag.Engineer.ExecuteBegin();
+                item.Engineer.ExecuteBegin();
                 // Errors are logged, and ExecuteEnd still runs.
                 Tool_Print_ReporterK();
             }
             catch (Exception vException)
             {
-                vTag.Engineer.LogError(vException);
+                item.Engineer.LogError(vException);
             }
             finally
             {
-                vTag.Engineer.ExecuteEnd();
+                item.Engineer.ExecuteEnd();
             }
         }
 
@@ -474,21 +474,21 @@ namespace DORLADOR.Fi.BmFile
 
         public virtual void MenuStrip_Tool_Print_ReporterL_Click(object sender, EventArgs e)
         {
-            IToolStripItem vTag = sender as IToolStripItem;
-            if (vTag == null)
-                vTag = MenuStrip_Tool_Print_ReporterL;
+            IToolStripItem item = sender as IToolStripItem;
+            if (item == null)
+                item = MenuStrip_Tool_Print_ReporterL;
             try
             {
-                vTag.Engineer.ExecuteBegin();
+                item.Engineer.ExecuteBegin();
                 Tool_Print_ReporterL();
             }
             catch (Exception vException)
             {
-                vTag.Engineer.LogError(vException);
+                item.Engineer.LogError(vException);
             }
             finally
             {
-                vTag.Engineer.ExecuteEnd();
+                item.Engineer.ExecuteEnd();
             }
         }
 
@@ -594,21 +594,21 @@ namespace DORLADOR.Fi.BmFile
 
         public virtual void MenuStrip_Tool_Print_ReporterM_Click(object sender, EventArgs e)
         {
-            IToolStripItem vTag = sender as IToolStripItem;
-            if (vTag == null)
-                vTag = MenuStrip_Tool_Print_ReporterM;
+            IToolStripItem item = sender as IToolStripItem;
+            if (item == null)
+                item = MenuStrip_Tool_Print_ReporterM;
             try
             {
-                vTag.Engineer.ExecuteBegin();
+                item.Engineer.ExecuteBegin();
                 Tool_Print_ReporterM();
             }
             catch (Exception vException)
             {
-                vTag.Engineer.LogError(vException);
+                item.Engineer.LogError(vException);
             }
             finally
             {
-                vTag.Engineer.ExecuteEnd();
+                item.Engineer.ExecuteEnd();
             }
         }
 
@@ -714,23 +714,23 @@ namespace DORLADOR.Fi.BmFile
 
         public virtual void MenuStrip_Tool_Print_ReporterN_Click(object sender, EventArgs e)
         {
-            IToolStripItem vTag = sender as IToolStripItem;
-            if (vTag == null)
-                vTag = MenuStrip_Tool_Print_ReporterN;
+            IToolStripItem item = sender as IToolStripItem;
+            if (item == null)
+                item = MenuStrip_Tool_Print_ReporterN;
             try
             {
                 // The Begin/End pair wraps Tool_Print_ReporterN, and its exceptions are logged,
                 // not rethrown.
-                vTag.Engineer.ExecuteBegin();
+                item.Engineer.ExecuteBegin();
                 Tool_Print_ReporterN();
             }
             catch (Exception vException)
             {
-                vTag.Engineer.LogError(vException);
+                item.Engineer.LogError(vException);
             }
             finally
             {
-                vTag.Engineer.ExecuteEnd();
+                item.Engineer.ExecuteEnd();
             }
         }
 

@@ -75,25 +75,25 @@ namespace DORLADOR.Fi.BmFile
         /// </summary>
         public virtual void MenuStrip_Tool_Print_ReporterP_Click(object sender, EventArgs e)
         {
-            IToolStripItem ct = sender as IToolStripItem;
-            if (ct == null)
-                ct = MenuStrip_Tool_Print_ReporterP;
+            IToolStripItem item = sender as IToolStripItem;
+            if (item == null)
+                item = MenuStrip_Tool_Print_ReporterP;
 
             // ExecuteBegin and ExecuteEnd are always paired, because ExecuteEnd sits in finally.
             // Any exception from the print is logged, not rethrown, so a failed print never
             // reaches the caller.
             try
             {
-                ct.Engineer.ExecuteBegin();
+                item.Engineer.ExecuteBegin();
                 Tool_Print_ReporterP();
             }
             catch (Exception xe)
             {
-                ct.Engineer.LogError(xe);
+                item.Engineer.LogError(xe);
             }
             finally
             {
-                ct.Engineer.ExecuteEnd();
+                item.Engineer.ExecuteEnd();
             }
         }
 
@@ -218,22 +218,22 @@ namespace DORLADOR.Fi.BmFile
 
         public virtual void MenuStrip_Tool_Print_ReporterQ_Click(object sender, EventArgs e)
         {
-            IToolStripItem ct = sender as IToolStripItem;
-            if (ct == null)
-                ct = MenuStrip_Tool_Print_ReporterQ;
+            IToolStripItem item = sender as IToolStripItem;
+            if (item == null)
+                item = MenuStrip_Tool_Print_ReporterQ;
 
             try
             {
-                ct.Engineer.ExecuteBegin();
+                item.Engineer.ExecuteBegin();
                 Tool_Print_ReporterQ();
             }
             catch (Exception xe)
             {
-                ct.Engineer.LogError(xe);
+                item.Engineer.LogError(xe);
             }
             finally
             {
-                ct.Engineer.ExecuteEnd();
+                item.Engineer.ExecuteEnd();
             }
         }
 
@@ -338,22 +338,22 @@ namespace DORLADOR.Fi.BmFile
 
         public virtual void MenuStrip_Tool_Print_ReporterR_Click(object sender, EventArgs e)
         {
-            IToolStripItem ct = sender as IToolStripItem;
-            if (ct == null)
-                ct = MenuStrip_Tool_Print_ReporterR;
+            IToolStripItem item = sender as IToolStripItem;
+            if (item == null)
+                item = MenuStrip_Tool_Print_ReporterR;
 
             try
             {
-                ct.Engineer.ExecuteBegin();
+                item.Engineer.ExecuteBegin();
                 Tool_Print_ReporterR();
             }
             catch (Exception xe)
             {
-                ct.Engineer.LogError(xe);
+                item.Engineer.LogError(xe);
             }
             finally
             {
-                ct.Engineer.ExecuteEnd();
+                item.Engineer.ExecuteEnd();
             }
         }
 
@@ -457,22 +457,22 @@ namespace DORLADOR.Fi.BmFile
 
         public virtual void MenuStrip_Tool_Print_ReporterS_Click(object sender, EventArgs e)
         {
-            IToolStripItem ct = sender as IToolStripItem;
-            if (ct == null)
-                ct = MenuStrip_Tool_Print_ReporterS;
+            IToolStripItem item = sender as IToolStripItem;
+            if (item == null)
+                item = MenuStrip_Tool_Print_ReporterS;
 
             try
             {
-                ct.Engineer.ExecuteBegin();
+                item.Engineer.ExecuteBegin();
                 Tool_Print_ReporterS();
             }
             catch (Exception xe)
             {
-                ct.Engineer.LogError(xe);
+                item.Engineer.LogError(xe);
             }
             finally
             {
-                ct.Engineer.ExecuteEnd();
+                item.Engineer.ExecuteEnd();
             }
         }
 
@@ -642,22 +642,22 @@ namespace DORLADOR.Fi.BmFile
 
         public virtual void MenuStrip_Tool_Print_ReporterU_Click(object sender, EventArgs e)
         {
-            IToolStripItem ct = sender as IToolStripItem;
-            if (ct == null)
-                ct = MenuStrip_Tool_Print_ReporterU;
+            IToolStripItem item = sender as IToolStripItem;
+            if (item == null)
+                item = MenuStrip_Tool_Print_ReporterU;
 
             try
             {
-                ct.Engineer.ExecuteBegin();
+                item.Engineer.ExecuteBegin();
                 Tool_Print_ReporterU();
             }
             catch (Exception xe)
             {
-                ct.Engineer.LogError(xe);
+                item.Engineer.LogError(xe);
             }
             finally
             {
-                ct.Engineer.ExecuteEnd();
+                item.Engineer.ExecuteEnd();
             }
         }
 
