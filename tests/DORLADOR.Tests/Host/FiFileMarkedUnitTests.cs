@@ -66,19 +66,7 @@ namespace DORLADOR.Tests.Host
             TestDb.AddRow("AccBlan", "Base", "VIE", "Dep", "DIR", orgPath, "TITLE", "一村", "LXMC", "经济社");
             var list = new DORLADOR.FA.FiFile.Base.EditList();
             list.DBReload();
-            using (var timer = new Timer { Interval = 50 })
-            {
-                timer.Tick += delegate
-                {
-                    foreach (var dialog in Application.OpenForms.OfType<DialogInput>().Where(f => f.Visible).ToList())
-                    {
-                        dialog.Controls.OfType<TextBox>().First().Text = "2021";
-                        dialog.DialogResult = DialogResult.OK;
-                    }
-                };
-                timer.Start();
-                list.Tool_AddZT();
-            }
+            ReturnDataTests.Run(list.Tool_AddZT, "2021");
             var rows = Runings.DefaultDB.DBSqlQuery("*", "FiFileBase", "YEAR='2021'").DefaultView.Cast<DataRowView>().ToList();
             Assert.Equal(2, rows.Count(r => "Dep".Equals(r["VIE"])));
             Assert.Equal("一村", rows.Single(r => "Plan".Equals(r["VIE"]))["DEPTITLE"]);

@@ -13,7 +13,7 @@ namespace DORLADOR.Tests.Host
     {
         /// <summary>Runs the action, fills each DialogInput it shows (text boxes, then combo boxes) and accepts it, answers
         /// message boxes; returns the message texts.</summary>
-        static List<string> Run(Action action, params string[] inputs)
+        internal static List<string> Run(Action action, params string[] inputs)
         {
             var texts = new List<string>();
             using (var timer = new Timer { Interval = 50 })
