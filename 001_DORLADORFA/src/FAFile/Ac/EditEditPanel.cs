@@ -459,12 +459,8 @@ namespace DORLADOR.FA.FAFile.Ac
             // Looks up the parent record whose UUID equals this row's HOST and takes the first
             // hit; with no hit the parent rule below is skipped. The HOST value is quoted as a
             // literal in the filter text.
-            DataRowView row = null;
-            foreach (DataRowView found in this.DataDB.GetOrAdd(this.ModName, "Base").DBSeach("*", (this.ModName + "Base"), ("UUID = '" + Convert.ToString(this.Current["HOST"]).Replace("'", "''") + "'"), null, null, 0, 0))
-            {
-                row = found;
-                break;
-            }
+            var rows = this.DataDB.GetOrAdd(this.ModName, "Base").DBSeach("*", (this.ModName + "Base"), ("UUID = '" + Convert.ToString(this.Current["HOST"]).Replace("'", "''") + "'"), null, null, 0, 0);
+            DataRowView row = rows.Count > 0 ? rows[0] : null;
             // Locks the text only when the parent is not a draft and its owner differs from this
             // row's owner; either condition alone leaves the current ReadOnly state unchanged.
             if ((row != null) && (("草稿".Equals(row["STATUS"].ToString()) == false) 

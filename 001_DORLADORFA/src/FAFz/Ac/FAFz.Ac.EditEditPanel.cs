@@ -396,11 +396,7 @@ public partial class EditEditPanel: FormEditPanel {
     protected override void OnShown(FormEventArgs e) {
         //操作关系，查看是否选中了别人弹出的审核中的消息		
         var hostRows = this.DataDB.GetOrAdd(this.ModName, "Base").DBSeach("*", this.ModName + "Base", "UUID = '" + this.Current["HOST"]?.ToString() + "'", null, null, 0, 0);
-        DataRowView hostRow = null;
-        foreach (DataRowView row in hostRows) {
-            hostRow = row;
-            break;
-        }
+        DataRowView hostRow = hostRows.Count > 0 ? hostRows[0] : null;
         // The text is locked when the host record is no longer in draft and its owner differs from
         // this comment's owner. The check is skipped if no host row matches the HOST value, or if
         // HOST is null.
