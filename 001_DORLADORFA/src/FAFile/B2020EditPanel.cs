@@ -1345,11 +1345,11 @@ namespace DORLADOR.FA.FAFile
             // balance sheet.
             http.TIMEOUT = 300000;
             var rpcRun = http.Post(rpcRunning1) as CN.Common.JavaRuning;
-            // Success is reported whenever the post returns a JavaRuning. The returned
-            // errorMessage is not read here.
+            // The server's errorMessage is shown when it is set; success only when it is empty.
             if (rpcRun != null)
             {
-                MessageBox.Show("导入成功！");
+                string errorMessage = rpcRun.GetString("errorMessage");
+                MessageBox.Show(string.IsNullOrEmpty(errorMessage) ? "导入成功！" : errorMessage);
             }
         }
         /// <summary>

@@ -1431,11 +1431,11 @@ namespace DORLADOR.FA.FAFile {
                 httpToMainSvr.TIMEOUT = 5 * 60 * 1000;
                 var result = (CN.Common.JavaRuning)httpToMainSvr.Post(jrUpdateToMainSvr);
 
-                // Success is reported only when the post returns a result object. The errorMessage
-                // return value is not shown to the user here.
+                // The server's errorMessage is shown when it is set; success only when it is empty.
                 if (result != null)
                 {
-                    MessageBox.Show("导入成功！");
+                    string errorMessage = result.GetString("errorMessage");
+                    MessageBox.Show(string.IsNullOrEmpty(errorMessage) ? "导入成功！" : errorMessage);
                 }
             }
 		}

@@ -10,8 +10,8 @@ namespace DORLADOR.Tests.Fi
 {
     public class ImportJobTests
     {
-        /// <summary>Runs the action, answers message boxes Yes; returns the message texts.</summary>
-        static List<string> Run(Action action)
+        /// <summary>Runs the action, answers message boxes Yes and a file dialog with the file; returns the message texts.</summary>
+        static List<string> Run(Action action, string file = null)
         {
             var texts = new List<string>();
             using (var timer = new Timer { Interval = 50 })
@@ -22,12 +22,63 @@ namespace DORLADOR.Tests.Fi
                     {
                         var text = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
                         if (text != null) { texts.Add((string)text.GetValue(form)); form.DialogResult = DialogResult.Yes; }
+                        else if (file != null && form.GetType().Name == "DialogForm" && form.Visible)
+                        {
+                            FileNameBox(form).Text = file;
+                            ((Button)form.AcceptButton).PerformClick();
+                        }
                     }
                 };
                 timer.Start();
                 action();
             }
             return texts;
+        }
+
+        /// <summary>The file name box of a file dialog: its editable combo box.</summary>
+        static ComboBox FileNameBox(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                var box = c is ComboBox && ((ComboBox)c).DropDownStyle == ComboBoxStyle.DropDown ? (ComboBox)c : FileNameBox(c);
+                if (box != null) return box;
+            }
+            return null;
+        }
+
+        /// <summary>A B2020 or P2020 return of a unit, opened; its balance sheet (as J27) to import.</summary>
+        static T OpenReturn<T>(T window, string vie) where T : ModEdit
+        {
+            TestDb.Create();
+            string unit = TestDb.AddRow("AccBlan", "Base", "VIE", "Dep", "TITLE", "一村");
+            window.Open(TestDb.AddRow("FAFile", "Base", "VIE", vie, "STATUS", "草稿", "YEAR", "2020", "DWUUID", unit, "LM8", "单位"));
+            return window;
+        }
+
+        static string BalanceSheet()
+        {
+            return DORLADOR.Tests.Daemon.DaemonTestKit.Workbook("科目余额表", new object[] { "科目余额表" }, new object[] { "期间: 2020.01-2020.06" }, new object[0],
+                new object[] { "科目编码", "科目名称", "方向", "期初余额", "借方", "贷方", "方向", "期末余额" },
+                new object[] { 1001, "现金", "借", 100, 20.5, null, "借", 120.5 });
+        }
+
+        static readonly string[] ServersAnswer = { "当前导入表统计日期为2020-01至2020-06，请确认是否正确继续导入", Http.NoServer };
+
+        // 工具 ▸ 导入余额表 of a B2020 return sends the balance sheet to the script server and shows its answer: with no
+        // server reachable its error, not 导入成功！.
+        [Fact]
+        public void B2020BalanceImportShowsTheServersError()
+        {
+            var window = OpenReturn(new DORLADOR.FA.FAFile.B2020EditPanel(), "B2020");
+            Assert.Equal(ServersAnswer, Run(window.Tool_ImpExcelAccBlan, BalanceSheet()));
+        }
+
+        // The same through the P2020 return's own 导入余额表.
+        [Fact]
+        public void P2020BalanceImportShowsTheServersError()
+        {
+            var window = OpenReturn(new DORLADOR.FA.FAFile.P2020EditPanel(), "P2020");
+            Assert.Equal(ServersAnswer, Run(window.Tool_ImpExcelAccBlan, BalanceSheet()));
         }
 
         // J26: 导入数据 on a register tab of a unit return with rows asks before replacing them, then shows the script
