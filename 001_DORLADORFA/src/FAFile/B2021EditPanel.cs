@@ -1728,7 +1728,8 @@ abm.setStarDate(DateTool.yyMMParse(startDate));
 			var runing=(JavaRuning)http.Post(jr);
 			if(runing!=null)
 			{
-				System.Windows.Forms.MessageBox.Show("导入成功！");
+				string errorMessage=runing.GetString("errorMessage");
+				System.Windows.Forms.MessageBox.Show(string.IsNullOrEmpty(errorMessage)?"导入成功！":errorMessage);
 			}
 		}
 
