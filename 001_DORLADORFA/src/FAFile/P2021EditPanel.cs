@@ -1614,12 +1614,13 @@ namespace DORLADOR.FA.FAFile
 			// The timeout is in milliseconds: 300000 ms is 5 minutes, enough for a large sheet to
 			// be imported in one call.
 			http.TIMEOUT = 300000;
-			// A null reply shows no message; the success box appears only when a reply object
-			// comes back.
+			// A null reply shows no message; a reply shows the server's errorMessage when it is
+			// set, success only when it is empty.
 			var ret = (CN.Common.JavaRuning)http.Post(runing);
 			if(ret != null)
 			{
-				System.Windows.Forms.MessageBox.Show("导入成功！");
+				string errorMessage = ret.GetString("errorMessage");
+				System.Windows.Forms.MessageBox.Show(string.IsNullOrEmpty(errorMessage) ? "导入成功！" : errorMessage);
 			}
 		}
 
