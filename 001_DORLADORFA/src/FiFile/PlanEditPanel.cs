@@ -3040,11 +3040,11 @@ namespace DORLADOR.FA.FiFile
                 // 300000 ms is a five-minute timeout, which allows for large balance sheets.
                 Postman.TIMEOUT = 300000;
                 var Result = (JavaRuning)Postman.Post(jClass);
-                // Success is reported only when a reply object comes back. The errorMessage return
-                // value is declared but not shown to the user.
+                // The server's errorMessage is shown when it is set; success only when it is empty.
                 if (Result != null)
                 {
-                    MessageBox.Show("导入成功！");
+                    string errorMessage = Result.GetString("errorMessage");
+                    MessageBox.Show(string.IsNullOrEmpty(errorMessage) ? "导入成功！" : errorMessage);
                 }
             }
 
