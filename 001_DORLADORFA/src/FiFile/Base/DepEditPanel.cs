@@ -2511,8 +2511,7 @@ namespace DORLADOR.FA.FiFile.Base
             CN.Common.ModView mv0 = top.DBSeach("*", "AccBlanBase", " VIE = 'Org'",null,null,0,0);
             // Only the first selected row is used further down, even if several are chosen.
             CN.Common.ModView mv = CN.Common.ModSelecter.SelectLists(this, "AccBlan", "Base", mv0.Uuids, null, true);
-            // Assumes the selection holds at least one row; an empty or cancelled selection
-            // reaches this index with nothing in it.
+            if (mv == null || mv.Count == 0) return;
             System.Data.DataRowView dr = (System.Data.DataRowView)mv[0];
             // These fields are copied from the same chosen row so the unit name, code, path and id
             // stay consistent with one another.
