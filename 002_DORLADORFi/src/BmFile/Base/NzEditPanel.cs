@@ -4397,6 +4397,7 @@ namespace DORLADOR.Fi.BmFile.Base
             // The selector is built from the UUIDs found by the search above, so the user can only
             // choose among those units.
             ModView modView1   = ModSelecter.SelectLists(this, "AccBlan", "Base", modView.Uuids, null, true);
+            if (modView1 == null || modView1.Count == 0) return;
 
             // Only the first selected row is used; any further selections are ignored.
             DataRowView row1 = modView1[0];
