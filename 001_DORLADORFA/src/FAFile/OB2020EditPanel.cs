@@ -1260,7 +1260,7 @@ namespace DORLADOR.FA.FAFile
 			expReportToExcel.HostUuid = FormTab.Current["UUID"].ToString();
 			// The export reads these module tables and selects rows by the filing UUID. The
 			// workbook layout comes from the template path above.
-			expReportToExcel.SourceDataFromModTableList = new List<string> { "FAMa", "FAMb", "FAMg", "BellaBex", "FAMi", "FAMj" };
+			expReportToExcel.SourceDataFromModTableList = new List<string> { "FAMa", "FAMb", "FAMg", "BellaBex", "FAMi", "FAMj", "FAMc" };
 			expReportToExcel.WriteToNewExcelFile();
 		}
 		#endregion MenuStrip.Tool
