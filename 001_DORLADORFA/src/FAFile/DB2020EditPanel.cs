@@ -1399,7 +1399,7 @@ namespace DORLADOR.FA.FAFile {
             // 合并哪些报表内容到新EXCEL表里
             exporter.SourceDataFromModTableList = new System.Collections.Generic.List<string>() 
             { 
-                 "FAMa","FAMb","FAMg","BellaBex","FAMi","FAMj"
+                 "FAMa","FAMb","FAMg","BellaBex","FAMi","FAMj","FAMc"
             };
             exporter.WriteToNewExcelFile();
         }
