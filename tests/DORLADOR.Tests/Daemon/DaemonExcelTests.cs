@@ -48,6 +48,21 @@ namespace DORLADOR.Tests.Daemon
             Assert.Equal(1, book.GetSheet("FAMd").LastRowNum);
         }
 
+        [Fact] // J40: 导出合并表 of the 2020 农办 and 社区 returns writes their FAMc rows too
+        public void J40_Return2020ExportsFAMc()
+        {
+            TestDb.Create();
+            foreach (CN.Common.ModEdit window in new CN.Common.ModEdit[] { new DORLADOR.FA.FAFile.OB2020EditPanel(), new DORLADOR.FA.FAFile.DB2020EditPanel() })
+            {
+                string ret = TestDb.AddRow("FAFile", "Base", "VIE", window.GetType().Name.Replace("EditPanel", ""), "STATUS", "草稿", "YEAR", "2020");
+                TestDb.AddRow("FAMc", "Base", "HOST", ret, "SN", "1", "TITLE", "家庭农场");
+                window.Open(ret);
+                string file = TempFile(".xlsx");
+                Answer(() => SaveAs(file, () => window.GetType().GetMethod("Tool_ExpoetAllReport").Invoke(window, null)));
+                Assert.Contains("家庭农场", Read(file).GetSheet("FAMc").GetRow(1).Cells.Select(c => c.ToString()));
+            }
+        }
+
         [Fact] // J41: one report grid ("ReFile-ReA") into its template from PrefsBase; rows below the template row move down
         public void J41_ReportGridIntoTemplate()
         {

@@ -106,5 +106,23 @@ namespace DORLADOR.Tests.Fi
             }
             finally { ModSelecter.ListPicker = picker; }
         }
+
+        // J34: cancelling the 填报单位 picker of a 年中 return leaves the return as it was.
+        [Fact]
+        public void CancelPickOfNzUnit()
+        {
+            TestDb.Create();
+            TestDb.AddRow("AccBlan", "Base", "VIE", "Dep", "DIR", ".L1.", "TITLE", "一村", "LXMC", "经济社");
+            string ret = TestDb.AddRow("BmFile", "Base", "VIE", "Nz", "STATUS", "草稿", "LOCA", ".L1.");
+            var window = new DORLADOR.Fi.BmFile.NzEditPanel();
+            window.Open(ret);
+            var click = typeof(DORLADOR.Fi.BmFile.Base.NzEditPanel).GetMethod("DEPTITLE_label_Click", BindingFlags.Instance | BindingFlags.NonPublic);
+            var picker = ModSelecter.ListPicker;
+            ModSelecter.ListPicker = (owner, mod, table, uuids, several) => null;
+            try { Run(() => click.Invoke(window.FormEditPanel, new object[] { null, null })); }
+            finally { ModSelecter.ListPicker = picker; }
+
+            Assert.Equal(DBNull.Value, Read(ret, "DEPTITLE"));
+        }
     }
 }

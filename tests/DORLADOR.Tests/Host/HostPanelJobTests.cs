@@ -88,6 +88,24 @@ namespace DORLADOR.Tests.Host
             Assert.Equal("东社区", form.DEPTITLE.Text);
         }
 
+        // J34: cancelling the 填报单位 picker of a FiFile 社区 return leaves the return as it was.
+        [Fact]
+        public void CancelPickOfFiFileCommunity()
+        {
+            var db = TestDb.Create();
+            TestDb.AddRow("AccBlan", "Base", "VIE", "Org", "TITLE", "东社区");
+            string ret = TestDb.AddRow("FiFile", "Base", "VIE", "Dep", "STATUS", "草稿", "YEAR", "2021");
+            var window = new DORLADOR.FA.FiFile.DepEditPanel();
+            window.Open(ret);
+            var click = typeof(DORLADOR.FA.FiFile.Base.DepEditPanel).GetMethod("DEPTITLE_label_Click", BindingFlags.Instance | BindingFlags.NonPublic);
+            var picker = ModSelecter.ListPicker;
+            ModSelecter.ListPicker = (owner, mod, table, uuids, several) => null;
+            try { Run(() => click.Invoke(window.FormEditPanel, new object[] { null, null })); }
+            finally { ModSelecter.ListPicker = picker; }
+
+            Assert.Equal(DBNull.Value, db.GetOrAdd("FiFile", "Base").DBReadRowByUuid(ret)["DEPTITLE"]);
+        }
+
         // J37: a table link of the 农办 cover form (B3, captioned 表...) brings its host's third tab forward; a table the
         // host does not know is named in a message.
         [Fact]
