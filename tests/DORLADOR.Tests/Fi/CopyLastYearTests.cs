@@ -28,6 +28,28 @@ namespace DORLADOR.Tests.Fi
             Assert.Equal(new object[] { "办公楼", "2021" }, new[] { row["S1"], row["YEAR"] });
         }
 
+        // 复制上期 on a tab that has rows, when last year has none, shows its message and keeps the rows.
+        [Fact]
+        public void CopyOldYearWithoutLastYearRowsKeepsTheRows()
+        {
+            TestDb.Create();
+            string ret = TestDb.AddRow("BmFile", "Base", "VIE", "P2021", "STATUS", "草稿", "YEAR", "2021", "LM8", "单位", "DEPCDIR", "D01");
+            TestDb.AddRow("ValleRel", "Base", "VIE", "Doc2021", "HOST", ret, "S1", "仓库");
+            var window = new P2021EditPanel();
+            using (var form = new Form())
+            {
+                form.Controls.Add(window);
+                form.Show();
+                window.Open(ret);
+                window.MxMdi.CurrentMdi = window.BmH2BaseButton.Form;
+
+                var texts = Host.ReturnDataTests.Run(window.BmH2Base.Tool_Copyoldyear);
+
+                Assert.Equal(new[] { " 找不到上一年度经营性固资信息" }, texts);
+            }
+            Assert.Equal("仓库", Rows("ValleRelBase", "HOST='" + ret + "'").Cast<DataRowView>().Single()["S1"]);
+        }
+
         // The 表24 (TorriRia) tab puts its 新建数据 and 同步 under 工具: 新建数据 adds the return's row, 同步 fills it
         // from the unit's closing balance of the subject an OAFile standard item names.
         [Fact]
