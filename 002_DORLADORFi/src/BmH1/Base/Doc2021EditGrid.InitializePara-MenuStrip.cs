@@ -625,16 +625,6 @@ namespace DORLADOR.Fi.BmH1.Base {
                 MessageBox.Show("此表 不是“草稿”状态，不能办理!!");
                 return;
             }
-            // Any existing detail rows of this host are marked deleted and saved before the copy
-            // starts. As a result, repeating the copy replaces the rows rather than adding to
-            // them.
-            if(this.DataGridView.Rows.Count > 0) {
-                ModView __tmod = this.ModTable.DBSeachMx(null, __entity.Uuid);
-                __tmod.SetDeleted();
-                this.ModTable.DBSave(__tmod);
-                this.ModView.Clear();
-                this.Engineer.ReputAll();
-            }
             int __thisyear;
             // YEAR must parse as an integer, because the previous period is found as YEAR − 1. For
             // example, YEAR "2021" searches for YEAR = '2020'.
@@ -652,6 +642,16 @@ namespace DORLADOR.Fi.BmH1.Base {
             if(__modView.Count == 0) {
                 MessageBox.Show(" 找不到上一期经营性固资信息");
                 return;
+            }
+            // Any existing detail rows of this host are marked deleted and saved before the copy
+            // starts. As a result, repeating the copy replaces the rows rather than adding to
+            // them.
+            if(this.DataGridView.Rows.Count > 0) {
+                ModView __tmod = this.ModTable.DBSeachMx(null, __entity.Uuid);
+                __tmod.SetDeleted();
+                this.ModTable.DBSave(__tmod);
+                this.ModView.Clear();
+                this.Engineer.ReputAll();
             }
             if(__modView.Count > 0) {
                 #region 金额统计
