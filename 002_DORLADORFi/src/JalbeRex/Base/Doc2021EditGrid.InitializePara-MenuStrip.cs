@@ -525,19 +525,6 @@ namespace DORLADOR.Fi.JalbeRex.Base
                 MessageBox.Show("此表 不是“草稿”状态，不能办理!!");
                 return;
             }
-            // Rows that already exist for this host are deleted from the database before the copy,
-            // so running the command twice does not duplicate them.
-            if (DataGridView.Rows.Count > 0)
-            {
-                // The query is scoped by the master's UUID, so only this host's detail rows are
-                // marked deleted.
-                ModView modViewTemp = ModTable.DBSeachMx(null, masterEntity.Uuid, null);
-                modViewTemp.SetDeleted();
-                ModTable.DBSave(modViewTemp);
-                Engineer.ReputAll();
-                // The in-memory view is cleared so that the deleted rows do not remain displayed.
-                ModView.Clear();
-            }
 
             // 复制上一年数据
             Int32 nYear;
@@ -561,6 +548,19 @@ namespace DORLADOR.Fi.JalbeRex.Base
             {
                 MessageBox.Show(" 找不到上一期经营性固资信息");
                 return;
+            }
+            // Rows that already exist for this host are deleted from the database before the copy,
+            // so running the command twice does not duplicate them.
+            if (DataGridView.Rows.Count > 0)
+            {
+                // The query is scoped by the master's UUID, so only this host's detail rows are
+                // marked deleted.
+                ModView modViewTemp = ModTable.DBSeachMx(null, masterEntity.Uuid, null);
+                modViewTemp.SetDeleted();
+                ModTable.DBSave(modViewTemp);
+                Engineer.ReputAll();
+                // The in-memory view is cleared so that the deleted rows do not remain displayed.
+                ModView.Clear();
             }
             if (modView.Count > 0)
             {
