@@ -2489,14 +2489,6 @@ namespace DORLADOR.Fi.BmI2.Base
             if ("草稿".Equals(ent.Row["STATUS"]) ||
             "退回修改".Equals(ent.Row["STATUS"]))
             { 
-                if (DataGridView.Rows.Count > 0)
-                {
-                    var dboldView = ModTable.DBSeachMx(null, ent.Uuid);
-                    dboldView.SetDeleted();
-                    ModTable.DBSave(dboldView);
-                    ModView.Clear();
-                    Engineer.ReputAll();
-                }
                 int year;
                 if (!int.TryParse(ent.Row["YEAR"].ToString(), out year))
                 {
@@ -2511,6 +2503,14 @@ namespace DORLADOR.Fi.BmI2.Base
                 }
                 else if(mvOld.Count>0)
                 {
+                        if (DataGridView.Rows.Count > 0)
+                        {
+                            var dboldView = ModTable.DBSeachMx(null, ent.Uuid);
+                            dboldView.SetDeleted();
+                            ModTable.DBSave(dboldView);
+                            ModView.Clear();
+                            Engineer.ReputAll();
+                        }
                         MemoryRow row = new MemoryRow { { "VIE", "Doc2021" } };
                         List<DataRow> newRows = ModTable.NewRows(mvOld.Count, new MemoryView(row));
                         for (int i = 0; i < newRows.Count; i++)
