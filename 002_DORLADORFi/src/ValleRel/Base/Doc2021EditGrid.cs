@@ -4202,18 +4202,6 @@ namespace DORLADOR.Fi.ValleRel.Base
                 MessageBox.Show(string.Format("此表 不是“草稿”状态，不能办理!!"));
                 return;
             }
-            // When the grid already has rows, every detail row saved under this report is marked
-            // deleted and saved, and the view is cleared. This happens before the year is read and
-            // last year's rows are looked up. The copy therefore replaces this report's rows
-            // rather than adding to them.
-            if(this.DataGridView.Rows.Count > 0)
-            {
-                CN.Common.ModView modView = ModTable.DBSeachMx(null, dataEntity.Uuid);
-                modView.SetDeleted();
-                ModTable.DBSave(modView);
-                ModView.Clear();
-                Engineer.ReputAll();
-            }
             
             // YEAR is read from the report header as text. A value that does not parse as an
             // integer stops the copy with a message, before last year's data is searched.
@@ -4235,6 +4223,18 @@ namespace DORLADOR.Fi.ValleRel.Base
             }
             else if (modView_2019.Count > 0)
             {
+                // When the grid already has rows, every detail row saved under this report is
+                // marked deleted and saved, and the view is cleared. This happens only once last
+                // year's rows are found. The copy therefore replaces this report's rows rather
+                // than adding to them.
+                if(this.DataGridView.Rows.Count > 0)
+                {
+                    CN.Common.ModView modView = ModTable.DBSeachMx(null, dataEntity.Uuid);
+                    modView.SetDeleted();
+                    ModTable.DBSave(modView);
+                    ModView.Clear();
+                    Engineer.ReputAll();
+                }
                 // Creates one new row per row of last year. Each new row is filled with that
                 // year's user values and then moved to this report by overwriting HOST and YEAR.
                 // The overwrite has to come after SyncUserValue, or the copied HOST and YEAR would
