@@ -2999,21 +2999,6 @@ namespace DORLADOR.Fi.BmI1.Base
                 return;
             }
 
-            // Any rows already in the grid are first marked deleted in the database and cleared
-            // from the view. Rows copied below therefore replace the current entries rather than
-            // adding to them. This happens before the YEAR check, so the deletion stands even when
-            // the year turns out to be invalid.
-            if (DataGridView.Rows.Count > 0)
-            {
-                // Selects the detail rows whose host is the current report, so only this report's
-                // rows are deleted.
-                ModView _mvSeachMx = ModTable.DBSeachMx(null, EntityGrp.Uuid, null);
-                _mvSeachMx.SetDeleted();
-                ModTable.DBSave(_mvSeachMx);
-                ModView.Clear();
-                // Refreshes the display after the view has been emptied.
-                Engineer.ReputAll();
-            }
             int YEAR;
 
             // YEAR is read as text and must parse as an int. A null cell throws here instead of
@@ -3028,11 +3013,25 @@ namespace DORLADOR.Fi.BmI1.Base
             ModView mvOld = ModTable.DBSeach("*", 
                 "BmI1Base", 
                 "  LM8='单位'  AND  YEAR='" + (YEAR - 1) + "' AND  DEPCDIR='" + EntityGrp.Row["DEPCDIR"]?.ToString()?.Replace("'", "''") + "'");
-            // When nothing matches, the grid has already been emptied above and stays empty.
+            // When nothing matches, the message is shown and the grid keeps its rows.
             if (mvOld.Count == 0)
             {
                 MessageBox.Show(" 找不到上一期经营性固资信息");
                 return;
+            }
+            // Any rows already in the grid are then marked deleted in the database and cleared
+            // from the view. Rows copied below therefore replace the current entries rather than
+            // adding to them.
+            if (DataGridView.Rows.Count > 0)
+            {
+                // Selects the detail rows whose host is the current report, so only this report's
+                // rows are deleted.
+                ModView _mvSeachMx = ModTable.DBSeachMx(null, EntityGrp.Uuid, null);
+                _mvSeachMx.SetDeleted();
+                ModTable.DBSave(_mvSeachMx);
+                ModView.Clear();
+                // Refreshes the display after the view has been emptied.
+                Engineer.ReputAll();
             }
             if (mvOld.Count > 0)
             {
