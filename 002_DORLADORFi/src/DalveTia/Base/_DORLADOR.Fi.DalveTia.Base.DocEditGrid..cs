@@ -1768,16 +1768,10 @@ namespace DORLADOR.Fi.DalveTia.Base
 
         public virtual void Tool_CombineData()
         {
-            // The old rows of the current host are deleted and saved before the new ones are
-            // built. If the later checks fail, the sheet is left empty.
+            // The old rows of the current host are deleted and saved after the checks, before the
+            // new ones are built.
             var m = ModTable.ModMappingHOST;
             string host = MemoryRow.GetString(m.TargetColumn.ColumnName);
-            if (DataGridView.Rows.Count > 0)
-            {
-                var mv = ModTable.DBSeachMx(null, host, null);
-                mv.SetDeleted();
-                ModTable.DBSave(mv);
-            }
 
 
             var modTable = Runings.DefaultDB.GetOrAdd("BmU", "Base");
@@ -1802,6 +1796,12 @@ namespace DORLADOR.Fi.DalveTia.Base
                     System.Windows.Forms.MessageBox.Show("资产负债表（组织类）记录数和资产负债表（全资企业表）记录数不一致！");
                     return;
                 }
+            }
+            if (DataGridView.Rows.Count > 0)
+            {
+                var mv = ModTable.DBSeachMx(null, host, null);
+                mv.SetDeleted();
+                ModTable.DBSave(mv);
             }
 
             var dr = new MemoryRow() {
