@@ -3371,12 +3371,12 @@ namespace DORLADOR.Fi.TelleZo.Base
             HasPanel60 = true;
             HasPanel601 = true;
             HasPanel602 = true;
-            HasS17 = true;
-            HasS18 = true;
             HasPanel691 = true;
             HasPanel692 = true;
             HasS15 = true;
             HasS16 = true;
+            HasS17 = true;
+            HasS18 = true;
             HasPanel70 = true;
             HasS19 = true;
             HasMS1 = true;
