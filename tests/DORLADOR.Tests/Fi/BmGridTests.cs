@@ -100,5 +100,18 @@ namespace DORLADOR.Tests.Fi
             var rows = Runings.DefaultDB.Query("SELECT S1, YEAR FROM BmI2Base WHERE HOST=@p0 ORDER BY S1", host);
             Assert.Equal(new[] { "a2022", "b2022" }, rows.Rows.Cast<System.Data.DataRow>().Select(r => r["S1"] + "" + r["YEAR"]).ToArray());
         }
+
+        // J2: the TelleZo (牲畜(禽)5) grids show the 产役畜 columns 盘盈 14, 15 before 盘亏 16, 17.
+        [Fact]
+        public void TelleZoGridsShowColumns14To17InOrder()
+        {
+            TestDb.Create();
+            foreach (FormGridView grid in new FormGridView[] { new DORLADOR.Fi.TelleZo.Base.DocEditGrid(), new DORLADOR.Fi.TelleZo.Base.Doc2021EditGrid() })
+            {
+                var heads = grid.DataGridView.Columns.Cast<System.Windows.Forms.DataGridViewColumn>().Select(c => c.HeaderText)
+                    .Where(h => h == "14" || h == "15" || h == "16" || h == "17").ToArray();
+                Assert.Equal(new[] { "14", "15", "16", "17" }, heads);
+            }
+        }
     }
 }

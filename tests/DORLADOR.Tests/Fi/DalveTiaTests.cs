@@ -25,5 +25,21 @@ namespace DORLADOR.Tests.Fi
             Assert.Equal(15m, ToolObject.ParseDecimal(grid.DataGridView[s4, Row("zc01")].Value, -1m));
             Assert.Equal(23m, ToolObject.ParseDecimal(grid.DataGridView[s4, Row("zc22")].Value, -1m));
         }
+
+        // J22: 合并数据 with no 资产负债表（组织类） rows for the return says so and keeps the sheet's rows.
+        [Fact]
+        public void CombineWithAnEmptySourceKeepsTheRows()
+        {
+            TestDb.Create();
+            string host = TestDb.AddRow("DalveTia", "Base", "VIE", "Doc", "STATUS", "草稿");
+            TestDb.AddRow("DalveTia", "Base", "VIE", "Mx", "HOST", host, "BH1", "zc01", "S4", "5");
+            var grid = new DORLADOR.Fi.DalveTia.Base.DocEditGrid { MemoryRow = new MemoryRow { { "HOST", host } } };
+            grid.DBReload();
+
+            var texts = DORLADOR.Tests.Host.ReturnDataTests.Run(grid.Tool_CombineData);
+
+            Assert.Contains("资产负债表（组织类）找不到数据记录！", texts);
+            Assert.Equal(1, Runings.DefaultDB.Query("SELECT UUID FROM DalveTiaBase WHERE HOST=@p0", host).Rows.Count);
+        }
     }
 }
