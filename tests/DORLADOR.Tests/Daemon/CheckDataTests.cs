@@ -16,10 +16,10 @@ namespace DORLADOR.Tests.Daemon
             window.Open(ret);
             string file = TempFile(".xlsx");
 
-            Assert.Equal(new[] { "资产负债表（组织类）找不到数据记录！" }, Answer(() => SaveAs(file, window.Tool_ExpoetAllReport)));
+            Assert.Equal(new[] { "资产负债表（组织类）找不到数据记录！" }, Answer(() => ChooseFile(file, window.Tool_ExpoetAllReport)));
             Assert.False(File.Exists(file));
             TestDb.AddRow("BmU", "Base", "VIE", "Doc", "HOST", ret, "S1", "资产");
-            Assert.Equal(new[] { "导出完成！\r\n" + file }, Answer(() => SaveAs(file, window.Tool_ExpoetAllReport)));
+            Assert.Equal(new[] { "导出完成！\r\n" + file }, Answer(() => ChooseFile(file, window.Tool_ExpoetAllReport)));
             Assert.True(File.Exists(file));
         }
     }

@@ -36,7 +36,7 @@ namespace DORLADOR.Tests.Daemon
             window.Open(ret);
             string file = TempFile(".xlsx");
 
-            Assert.Contains("导出完成！\r\n" + file, Answer(() => SaveAs(file, window.Tool_ExpoetAllReport)));
+            Assert.Contains("导出完成！\r\n" + file, Answer(() => ChooseFile(file, window.Tool_ExpoetAllReport)));
             IWorkbook book = Read(file);
             Func<string, int, string, string> cell = (sheet, row, column) =>
             {
@@ -58,7 +58,7 @@ namespace DORLADOR.Tests.Daemon
                 TestDb.AddRow("FAMc", "Base", "HOST", ret, "SN", "1", "TITLE", "家庭农场");
                 window.Open(ret);
                 string file = TempFile(".xlsx");
-                Answer(() => SaveAs(file, () => window.GetType().GetMethod("Tool_ExpoetAllReport").Invoke(window, null)));
+                Answer(() => ChooseFile(file, () => window.GetType().GetMethod("Tool_ExpoetAllReport").Invoke(window, null)));
                 Assert.Contains("家庭农场", Read(file).GetSheet("FAMc").GetRow(1).Cells.Select(c => c.ToString()));
             }
         }

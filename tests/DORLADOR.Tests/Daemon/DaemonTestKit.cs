@@ -88,8 +88,8 @@ namespace DORLADOR.Tests.Daemon
             return texts;
         }
 
-        /// <summary>Runs the action and answers the Save dialog it shows with the file (types it into the name box, presses Save).</summary>
-        public static void SaveAs(string file, Action action)
+        /// <summary>Runs the action and answers the Save or Open dialog it shows with the file (types it into the name box, presses Save or Open).</summary>
+        public static void ChooseFile(string file, Action action)
         {
             using (Timer timer = new Timer { Interval = 100 })
             {
@@ -98,11 +98,11 @@ namespace DORLADOR.Tests.Daemon
                     foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
                     {
                         List<Control> all = Controls(form).ToList();
-                        Button save = all.OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "Save");
+                        Button accept = all.OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "Save" || b.Text.Replace("&", "") == "Open");
                         ComboBox name = all.OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
-                        if (save == null || name == null || !form.Visible) continue;
+                        if (accept == null || name == null || !form.Visible) continue;
                         name.Text = file;
-                        save.PerformClick();
+                        accept.PerformClick();
                     }
                 };
                 timer.Start();

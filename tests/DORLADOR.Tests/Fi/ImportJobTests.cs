@@ -5,13 +5,14 @@ using System.Reflection;
 using System.Windows.Forms;
 using CN.Common;
 using Xunit;
+using static DORLADOR.Tests.Daemon.DaemonTestKit;
 
 namespace DORLADOR.Tests.Fi
 {
     public class ImportJobTests
     {
-        /// <summary>Runs the action, answers message boxes Yes and a file dialog with the file; returns the message texts.</summary>
-        static List<string> Run(Action action, string file = null)
+        /// <summary>Runs the action, answers message boxes Yes; returns the message texts.</summary>
+        static List<string> Run(Action action)
         {
             var texts = new List<string>();
             using (var timer = new Timer { Interval = 50 })
@@ -22,28 +23,12 @@ namespace DORLADOR.Tests.Fi
                     {
                         var text = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
                         if (text != null) { texts.Add((string)text.GetValue(form)); form.DialogResult = DialogResult.Yes; }
-                        else if (file != null && form.GetType().Name == "DialogForm" && form.Visible)
-                        {
-                            FileNameBox(form).Text = file;
-                            ((Button)form.AcceptButton).PerformClick();
-                        }
                     }
                 };
                 timer.Start();
                 action();
             }
             return texts;
-        }
-
-        /// <summary>The file name box of a file dialog: its editable combo box.</summary>
-        static ComboBox FileNameBox(Control parent)
-        {
-            foreach (Control c in parent.Controls)
-            {
-                var box = c is ComboBox && ((ComboBox)c).DropDownStyle == ComboBoxStyle.DropDown ? (ComboBox)c : FileNameBox(c);
-                if (box != null) return box;
-            }
-            return null;
         }
 
         /// <summary>A B2020 or P2020 return of a unit, opened; its balance sheet (as J27) to import.</summary>
@@ -57,7 +42,7 @@ namespace DORLADOR.Tests.Fi
 
         static string BalanceSheet()
         {
-            return DORLADOR.Tests.Daemon.DaemonTestKit.Workbook("科目余额表", new object[] { "科目余额表" }, new object[] { "期间: 2020.01-2020.06" }, new object[0],
+            return Workbook("科目余额表", new object[] { "科目余额表" }, new object[] { "期间: 2020.01-2020.06" }, new object[0],
                 new object[] { "科目编码", "科目名称", "方向", "期初余额", "借方", "贷方", "方向", "期末余额" },
                 new object[] { 1001, "现金", "借", 100, 20.5, null, "借", 120.5 });
         }
@@ -70,7 +55,7 @@ namespace DORLADOR.Tests.Fi
         public void B2020BalanceImportShowsTheServersError()
         {
             var window = OpenReturn(new DORLADOR.FA.FAFile.B2020EditPanel(), "B2020");
-            Assert.Equal(ServersAnswer, Run(window.Tool_ImpExcelAccBlan, BalanceSheet()));
+            Assert.Equal(ServersAnswer, Answer(() => ChooseFile(BalanceSheet(), window.Tool_ImpExcelAccBlan)));
         }
 
         // The same through the P2020 return's own 导入余额表.
@@ -78,7 +63,7 @@ namespace DORLADOR.Tests.Fi
         public void P2020BalanceImportShowsTheServersError()
         {
             var window = OpenReturn(new DORLADOR.FA.FAFile.P2020EditPanel(), "P2020");
-            Assert.Equal(ServersAnswer, Run(window.Tool_ImpExcelAccBlan, BalanceSheet()));
+            Assert.Equal(ServersAnswer, Answer(() => ChooseFile(BalanceSheet(), window.Tool_ImpExcelAccBlan)));
         }
 
         // J26: 导入数据 on a register tab of a unit return with rows asks before replacing them, then shows the script

@@ -1768,8 +1768,6 @@ namespace DORLADOR.Fi.DalveTia.Base
 
         public virtual void Tool_CombineData()
         {
-            // The old rows of the current host are deleted and saved after the checks, before the
-            // new ones are built.
             var m = ModTable.ModMappingHOST;
             string host = MemoryRow.GetString(m.TargetColumn.ColumnName);
 
@@ -1797,6 +1795,8 @@ namespace DORLADOR.Fi.DalveTia.Base
                     return;
                 }
             }
+            // The old rows of the current host are deleted and saved after the checks, before the
+            // new ones are built.
             if (DataGridView.Rows.Count > 0)
             {
                 var mv = ModTable.DBSeachMx(null, host, null);
